@@ -1,0 +1,25 @@
+using Third.Common;
+
+namespace Third.Config
+{
+    /// <summary>
+    /// Channel a GPI output follows; None, the zero value, disables it.
+    /// </summary>
+    public enum GpiOutputChannel
+    {
+        [Alias("None")]
+        None,
+        [Alias("R1")]
+        R1,
+        [Alias("R2")]
+        R2,
+        [Alias("R3")]
+        R3,
+        [Alias("P1")]
+        P1,
+        [Alias("P2")]
+        P2,
+        [Alias("P3")]
+        P3,
+    }
+}

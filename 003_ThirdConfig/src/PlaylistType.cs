@@ -1,0 +1,15 @@
+using Third.Common;
+
+namespace Third.Config
+{
+    /// <summary>
+    /// Kind of playlist: a normal list or a timeline.
+    /// </summary>
+    public enum PlaylistType
+    {
+        [Alias("Normal")]
+        Normal,
+        [Alias("Timeline")]
+        Timeline,
+    }
+}

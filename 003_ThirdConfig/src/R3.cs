@@ -1,0 +1,48 @@
+using Cytaria.Config;
+using Third.Config;
+
+namespace Third.Config
+{
+    partial class General
+    {
+        partial class IOMode
+        {
+            partial class IoTerminal_0in1outQL
+            {
+                partial class Ip
+                {
+                    partial class Input
+                    {
+                        partial class Ndi
+                        {
+                            public partial class R3
+                            {
+                                /// <summary>
+                                /// Path of this group; the child settings' keys begin with this
+                                /// path.
+                                /// </summary>
+                                public static string Key = "General/IOMode/IoTerminal_0in1outQL/Ip/Input/Ndi/R3";
+
+                                /// <summary>
+                                /// Looked up by key on every access, so no group reference is
+                                /// cached here.
+                                /// </summary>
+                                public static Group Group => Cytaria.Config.Config.Util.GetGroup(Key);
+
+                                /// <summary>
+                                /// Each call returns a new accessor; callers may keep or discard it
+                                /// freely.
+                                /// </summary>
+                                public static Third.Config.General.IOMode.IoTerminal_0in1outQL.Ip.Input.Ndi.R3.GroupAccessor GetAccessor()
+                                {
+                                    return new Third.Config.General.IOMode.IoTerminal_0in1outQL.Ip.Input.Ndi.R3.GroupAccessor();
+                                }
+
+                            }
+                        }
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,101 @@
+namespace Third.Config
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using Cytaria.Config;
+    using Third.Common;
+
+    partial class Transfer
+    {
+        partial class Export
+        {
+            partial class Avi
+            {
+                partial class MXF_XAVC_QFHD_Long422_200_
+                {
+                    partial class Video
+                    {
+                        partial class Format
+                        {
+                            /// <summary>
+                            /// Path of this preset's video format setting.
+                            /// </summary>
+                            public static string Key = "Transfer/Export/Avi/MXF(XAVC QFHD Long422 200)/Video/Format";
+                            public static string Value {
+                                get{
+                                    return Cytaria.Config.Config.Util.GetValue(Key);
+                                }
+                            }
+                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            public static Cytaria.Config.Item Item {
+                                get{ return Cytaria.Config.Config.Util.GetItem(Key); }
+                            }
+                            public static IEnumerable<string> Candidates {
+                                get { return Item.Candidates; }
+                            }
+                            public static int SettingLevel = 100;
+                            /// <summary>
+                            /// The stored text uses a space and a decimal point. For example,
+                            /// _3840x2160_2997p is stored as "3840x2160 29.97p".
+                            /// </summary>
+                            static Dictionary<VideoFormatQfhd, string> _table = new Dictionary<VideoFormatQfhd, string>() {
+                                { VideoFormatQfhd._3840x2160_5994p, "3840x2160 59.94p" },
+                                { VideoFormatQfhd._3840x2160_50p, "3840x2160 50p" },
+                                { VideoFormatQfhd._3840x2160_2997p, "3840x2160 29.97p" },
+                                { VideoFormatQfhd._3840x2160_25p, "3840x2160 25p" },
+                                { VideoFormatQfhd._3840x2160_2398p, "3840x2160 23.98p" },
+                            };
+                            /// <summary>
+                            /// Requires the exact text, including the space and the dot. Anything
+                            /// else returns false and sets key to the default.
+                            /// </summary>
+                            public static bool TryParse(string value, out VideoFormatQfhd key) {
+                                key = default(VideoFormatQfhd);
+                                if(!_table.ContainsValue(value)) {
+                                    return false;
+                                }
+                                // The ContainsValue check above guarantees that exactly one entry
+                                // matches.
+                                key = _table.FirstOrDefault(s => s.Value == value).Key;
+                                return true;
+                            }
+                            /// <summary>
+                            /// Throws when the stored text is outside the table.
+                            /// </summary>
+                            public static VideoFormatQfhd TypeValue {
+                                get {
+                                    VideoFormatQfhd result;
+                                    if(!TryParse(Value, out result)) {
+                                        throw new InvalidOperationException("No typed value for " + Value);
+                                    }
+                                    return result;
+                                }
+                            }
+                            /// <summary>
+                            /// The alias must reproduce the table text exactly, or TypeValue throws
+                            /// on the next read.
+                            /// </summary>
+                            public static void SetValue(VideoFormatQfhd value) {
+                                Item.Value = value.ToAlias();
+                            }
+                            /// <summary>
+                            /// Stores the text unchecked.
+                            /// </summary>
+                            public static void SetValue(string value) {
+                                Item.Value = value;
+                            }
+                            public static Accessor<
+                                Transfer.Export.Avi.MXF_XAVC_QFHD_Long422_200_.Video.Format,
+                                VideoFormatQfhd> GetAccessor() {
+                                return new Accessor<
+                                    Transfer.Export.Avi.MXF_XAVC_QFHD_Long422_200_.Video.Format,
+                                    VideoFormatQfhd>();
+                            }
+                        }
+                    }
+                }
+            }
+        }
+    }
+}

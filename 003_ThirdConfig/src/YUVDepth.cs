@@ -1,0 +1,14 @@
+namespace Third.Config
+{
+    /// <summary>
+    /// The enum value is a position, not the bit depth: _8 is 0 and _10 is 1. Use the label text
+    /// for the depth.
+    /// </summary>
+    public enum YUVDepth
+    {
+        [Third.Common.Alias("8")]
+        _8,
+        [Third.Common.Alias("10")]
+        _10,
+    }
+}

@@ -1,0 +1,38 @@
+using Third.Common;
+using Third.Config;
+using Third.Core.MediaManager;
+using Third.Core.MediaObject.Image;
+using Third.Core.Util;
+using Third.Database;
+using Third.Error;
+using Third.Log;
+using Third.Media;
+using Cytaria.Contents.Common;
+using Third.PropertyArchive;
+using Cytaria.Contents.Marker;
+
+namespace Cytaria.Contents.Database
+{
+    public enum ClipProperty
+    {
+        /// <summary>
+        /// Identifies which clip property changed in notifications; order gives stored values.
+        /// </summary>
+        TimeCode,
+        MarkInFrame,
+        State,
+        AudioGain
+    }
+
+    /// <summary>
+    /// Updating and Recording are transient states; code reading a clip should not treat them as
+    /// final.
+    /// </summary>
+    public enum ClipState
+    {
+        Normal,
+        Recording,
+        Broken,
+        Updating
+    }
+}

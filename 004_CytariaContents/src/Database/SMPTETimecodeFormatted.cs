@@ -1,0 +1,6 @@
+using Third.Common;
+using Cytaria.Contents.Database;
+
+namespace Cytaria.Contents.Database
+{
+}

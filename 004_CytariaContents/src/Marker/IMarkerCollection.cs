@@ -1,0 +1,13 @@
+using System.Collections.ObjectModel;
+using Third.Util;
+
+namespace Cytaria.Contents.Marker
+{
+    /// <summary>
+    /// Exposes markers read-only; changes go through IMarkerOperation.
+    /// </summary>
+    interface IMarkerCollection<T>
+    {
+        ReadOnlyCollection<MarkerData<T>> Markers { get; }
+    }
+}

@@ -1,0 +1,7 @@
+using Third.Common;
+using Third.Core.Device;
+using Third.Log;
+
+namespace Cytaria.Contents.Transfer
+{
+}

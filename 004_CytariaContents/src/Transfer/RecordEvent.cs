@@ -1,0 +1,6 @@
+using Third.Config;
+using Third.Log;
+
+namespace Cytaria.Contents.Transfer
+{
+}

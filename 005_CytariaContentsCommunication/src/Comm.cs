@@ -1,0 +1,138 @@
+using System;
+using System.Collections;
+using System.Linq;
+using System.Runtime.Remoting;
+using System.Runtime.Remoting.Channels;
+using System.Runtime.Remoting.Channels.Ipc;
+
+namespace Cytaria.Contents.Communication
+{
+    public class Client<T>
+        : IDisposable
+        where T : MarshalByRefObject
+    {
+        private readonly IpcClientChannel _channel;
+        private readonly string _url;
+        private bool _isDisposed;
+
+        public Client(string portName, string uri)
+        {
+            _url = String.Format("ipc://{0}/{1}", portName, uri);
+            _channel = new IpcClientChannel();
+
+            if (ChannelServices.RegisteredChannels.All(ch => ch.ChannelName != _channel.ChannelName))
+            {
+                ChannelServices.RegisterChannel(_channel, true);
+            }
+
+            Data = (T)Activator.GetObject(typeof(T), _url);
+
+            _isDisposed = false;
+        }
+
+        ~Client()
+        {
+            Dispose();
+        }
+
+        public T Data { get; private set; }
+
+        public void Dispose()
+        {
+            if (!_isDisposed)
+            {
+                try
+                {
+                    ChannelServices.UnregisterChannel(_channel);
+                }
+                catch (Exception) {}
+                _isDisposed = true;
+            }
+        }
+    }
+    
+    public class Server<T>
+        where T : MarshalByRefObject, new()
+    {
+        public T Data;
+
+        private readonly IpcServerChannel _channel;
+        private readonly string _uri;
+
+        /// <param name="portName">若只允許單一 process 使用遠端物件，port name 需為唯一且不同於 uri。</param>
+        /// <param name="uri">必須在 ipc 的 root directory 底下。</param>
+        public Server(string portName, string uri)
+        {
+            try
+            {
+                _uri = uri;
+
+                var properties = new Hashtable
+                                  {
+                                      { "name", string.Empty }, // give a server-generated name
+                                      { "portName", portName }
+                                  };
+
+                var binaryFormatter = new BinaryServerFormatterSinkProvider
+                {
+                    TypeFilterLevel = System.Runtime.Serialization.Formatters.TypeFilterLevel.Full
+                };
+                _channel = new IpcServerChannel(properties, binaryFormatter);
+                ChannelServices.RegisterChannel(_channel, true);
+
+                Data = new T();
+                RemotingServices.Marshal(Data, _uri, typeof(T));
+            }
+            catch (Exception) {}
+        }
+
+        ~Server()
+        {
+            if (_channel == null)
+            {
+                return;
+            }
+            ChannelServices.UnregisterChannel(_channel);
+            RemotingServices.Disconnect(Data);
+        }
+    }
+
+    public class Communicator<TServer, TClient>
+        where TServer : MarshalByRefObject, new()
+        where TClient : MarshalByRefObject, new()
+    {
+        private const string Uri = "Cytaria.Contents.Comunication";
+
+        private readonly string _clientPort;
+        private Client<TClient> _client;
+
+        /// <param name="serverPort">server將創建的port</param>
+        /// <param name="clientPort">client將連線的port name</param>
+        internal Communicator(string serverPort, string clientPort)
+        {
+            _clientPort = clientPort;
+
+            Server = new Server<TServer>(serverPort, Uri);
+            _client = new Client<TClient>(clientPort, Uri);
+        }
+
+        /// <param name="serverPort">server將創建的port</param>
+        /// <param name="clientPort">client將連線的port name</param>
+        /// <param name="server">client端為null，此參數 server 需給予server物件</param>
+        /// <param name="client">server端為null，此參數 client 需給予client物件</param>
+        internal Communicator(string serverPort, string clientPort, Server<TServer> server, Client<TClient> client)
+        {
+            _clientPort = clientPort;
+
+            Server = server ?? (new Server<TServer>(serverPort, Uri));
+            _client = client ?? (new Client<TClient>(clientPort, Uri));
+        }
+
+        protected Client<TClient> Client
+        {
+            get { return _client ?? (_client = new Client<TClient>(_clientPort, Uri)); }
+            set { _client = value; }
+        }
+        protected Server<TServer> Server { get; set; }
+    }
+}

@@ -1,0 +1,323 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Third.Common;
+using Third.Common.Application;
+using Third.Config;
+using Third.Config.General;
+using Third.Core;
+
+namespace Cytaria.UI.Internal
+{
+    /// <summary>
+    /// Carries the channel, stream, format and stream state produced when a device is reactivated
+    /// after a stream switch.
+    /// </summary>
+    public class StreamFormatChangedEventArgs : EventArgs
+    {
+        private static readonly TraceHelper Logger =
+            new TraceHelper("StreamFormatChangedEventArgs");
+
+        public ChannelType Channel { get; }
+        public string Stream { get; }
+        public string Format { get; }
+        public StreamState State { get; }
+
+        public StreamFormatChangedEventArgs(ChannelType channel, string stream, string format,
+            StreamState state)
+        {
+            Channel = channel;
+            Stream = stream;
+            Format = format;
+            State = state;
+        }
+    }
+
+    /// <summary>
+    ///     ストリーム切替名のログ
+    /// </summary>
+    internal class ChangeStreamFormat : IDisposable
+    {
+        /// <summary>
+        /// Left at its default when the constructor receives a null device, so the change event
+        /// then reports that default channel.
+        /// </summary>
+        private readonly ChannelType _ch;
+
+        private readonly object _device;
+
+        private readonly string _name;
+
+        private readonly Stopwatch _sw = Stopwatch.StartNew();
+
+        /// <summary>
+        ///     変更イベント
+        /// </summary>
+        public static event EventHandler<StreamFormatChangedEventArgs> StreamFormatChanged;
+
+        /// <summary>
+        ///     コンストラクタ
+        /// </summary>
+        /// <param name="player">ストリーム切替があるデバイス</param>
+        /// <param name="ch">シグナル切替を行うチャンネル</param>
+        public ChangeStreamFormat(ContentPlayer player, ChannelType ch)
+        {
+            if (player == null)
+                return;
+            _device = player;
+            _name = player.Name;
+            // The player is deactivated only when active, so the switch happens on an idle device
+            // and Dispose reactivates it.
+            if (player.IsActivated)
+                player.Inactivate();
+            _ch = ch;
+        }
+
+        /// <summary>
+        ///     コンストラクタ
+        /// </summary>
+        /// <param name="recorder">ストリーム切替があるデバイス</param>
+        /// <param name="ch">シグナル切替を行うチャンネル</param>
+        public ChangeStreamFormat(ContentRecorder recorder, ChannelType ch)
+        {
+            if (recorder == null)
+                return;
+            _device = recorder;
+            _name = recorder.Name;
+            // Unlike the player constructor, the recorder is deactivated without first checking
+            // whether it is active.
+            recorder.Inactivate();
+            _ch = ch;
+        }
+
+        /// <summary>
+        ///     ストリーム切替名のログ
+        /// </summary>
+        public void Dispose()
+        {
+            try
+            {
+                var stream = string.Empty;
+                var fmt = string.Empty;
+                // -1 marks "no state" when there is no device or it has no current format.
+                var streamState = (StreamState)(-1);
+                var player = _device as ContentPlayer;
+                if (player != null)
+                {
+                    if (player.CurrentFormat != null)
+                    {
+                        // DVCPRO is the default; each terminal layout below lists the player
+                        // channels that keep it, and every other channel drops to SD.
+                        var s = StreamState.DVCPRO;
+                        switch (General.IOMode.IOTerminal.TypeValue)
+                        {
+                            case IoTerminal.SD1_SD3:
+                            case IoTerminal.SD1_HD4:
+                            case IoTerminal.SDI_12G:
+                                s = StreamState.SD;
+                                break;
+                            case IoTerminal.HD1_SD1:
+                            case IoTerminal.HD1_HD3:
+                            case IoTerminal.SDI:
+                            case IoTerminal.HD_3G:
+                                // For example, with HD1_SD1 only channel D stays DVCPRO and A
+                                // through C get SD.
+                                if (player.Channel != ChannelType.D)
+                                    s = StreamState.SD;
+                                break;
+                            case IoTerminal.HD2_UHD:
+                            case IoTerminal.HD2_HD1345:
+                            case IoTerminal.HD2_SD23:
+                            case IoTerminal.HD_12G:
+                                if (player.Channel != ChannelType.D && player.Channel != ChannelType.E)
+                                    s = StreamState.SD;
+                                break;
+                            case IoTerminal.HD3_SD1:
+                            case IoTerminal.SDI_3G:
+                                if (player.Channel != ChannelType.D && player.Channel != ChannelType.E &&
+                                    player.Channel != ChannelType.F)
+                                    s = StreamState.SD;
+                                break;
+                            default:
+                                // An unlisted terminal type throws here, which the catch below
+                                // turns into a logged failure, and the device is then left
+                                // inactive.
+                                throw new ArgumentOutOfRangeException();
+                        }
+
+                        player.Activate(s);
+                        stream = player.CurrentStream.ToString();
+                        fmt = player.CurrentFormat.ToString();
+                        streamState = player.DeviceStreamState;
+                        Logger.Process.Debug(
+                            $"PlayerActivation({s}) {player.Channel} {player.CurrentStream} {player.CurrentFormat} {player.DeviceStreamState}");
+                    }
+                }
+                else
+                {
+                    var recorder = _device as ContentRecorder;
+                    if (recorder != null && recorder.CurrentFormat != null)
+                    {
+                        // The recorder table mirrors the player table from the A side: the listed
+                        // leading channels keep DVCPRO.
+                        var s = StreamState.DVCPRO;
+                        switch (General.IOMode.IOTerminal.TypeValue)
+                        {
+                            case IoTerminal.HD1_SD1:
+                            case IoTerminal.HD2_UHD:
+                            case IoTerminal.HD2_HD1345:
+                            case IoTerminal.HD3_SD1:
+                            case IoTerminal.SDI_3G:
+                                s = StreamState.SD;
+                                break;
+                            case IoTerminal.SD1_SD3:
+                            case IoTerminal.HD1_HD3:
+                            case IoTerminal.HD2_SD23:
+                            case IoTerminal.HD_12G:
+                                // Uses the channel passed to the constructor rather than a
+                                // property of the recorder.
+                                if (_ch != ChannelType.A)
+                                    s = StreamState.SD;
+                                break;
+                            case IoTerminal.SDI:
+                            case IoTerminal.HD_3G:
+                                if (_ch != ChannelType.A && _ch != ChannelType.B)
+                                    s = StreamState.SD;
+                                break;
+                            case IoTerminal.SD1_HD4:
+                            case IoTerminal.SDI_12G:
+                                if (_ch != ChannelType.A && _ch != ChannelType.B && _ch != ChannelType.C)
+                                    s = StreamState.SD;
+                                break;
+                            default:
+                                throw new ArgumentOutOfRangeException();
+                        }
+
+                        recorder.Activate(s);
+                        stream = recorder.CurrentStream.ToString();
+                        fmt = recorder.CurrentFormat.ToString();
+                        streamState = recorder.DeviceStreamState;
+                        Logger.Process.Debug(
+                            $"RecorderActivation({s}) {recorder.Name} {recorder.CurrentStream} {recorder.CurrentFormat} {recorder.DeviceStreamState}");
+                    }
+                }
+
+                // Raised even when no activation happened, with the empty defaults set above.
+                StreamFormatChanged?.Invoke(this, new StreamFormatChangedEventArgs(_ch, stream, fmt, streamState));
+            }
+            catch (Exception e)
+            {
+                Logging.Error("{0} Activated failed {1}ms {2}", _name, _sw.ElapsedMilliseconds, e.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Selects a stream and format on the player that match the requested video format, aspect
+        /// and YUV depth. Returns false only for a recorder or null device, a UHD capture-only
+        /// setup, or a terminal with no properties for this device; otherwise true even when only
+        /// the Output fallback was applied.
+        /// </summary>
+        public bool SetStreamFormat(string videoFormat, string videoAspect, int yuvDepth)
+        {
+            var player = _device as ContentPlayer;
+            if (player == null)
+                return false;
+             
+            if (General.IOMode.IOTerminal.IsUhdCapture && !General.IOMode.IOTerminal.IsUhdPlayout)
+            {
+                return false;
+            }
+
+            var tp = ProductSpecification.GetAccessor().GetTerminalProperties(player.DeviceName);
+            if (!tp.ContainsKey(General.IOMode.IOTerminal.TypeValue))
+            {
+                return false;
+            }
+
+            var t = tp[General.IOMode.IOTerminal.TypeValue];
+            var result = false;
+            foreach (var assignment in
+                t.Where(x => x.Channel == (player.SyncMode ? ChannelType.None : _ch))
+                    .Select(x => x))
+            {
+                // 必要なユースケースには「StreamInfo内にFormatの指定あり」だが、
+                // とりあえず最速で、中の型名が "videoFormat StreamState videoAspect" になっていることに着目して決め打ち。
+                foreach (var si in player.SupportedStreams.Where(x => x.ToString() == assignment.StreamInfoName)
+                    .Select(x => x))
+                {
+                    result = StreamAndFormat(player, si, videoFormat, videoAspect, yuvDepth);
+                    if (result)
+                        break;
+                }
+
+                if (result)
+                    break;
+            }
+
+            // Falls back to the stream named "Output", and if nothing there matches either, forces
+            // its first supported format so the player is never left without one.
+            if (player.CurrentFormat == null || !result)
+            {
+                var outputStreamInfos = player.SupportedStreams.ToList().Where(si => si.ToString() == "Output")
+                    .Select(si => si).ToArray();
+                if (outputStreamInfos.Any())
+                {
+                    var outputStreamInfo = outputStreamInfos.First();
+                    result = StreamAndFormat(player, outputStreamInfo, videoFormat, videoAspect, yuvDepth);
+
+                    if (player.CurrentFormat == null || !result)
+                    {
+                        player.CurrentStream = outputStreamInfo;
+                        player.CurrentFormat = outputStreamInfo.SupportedFormats.First();
+                    }
+                }
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        ///     指定のStreamの中から現在設定中のVideoFormatに適合するものを探してセットする。
+        /// </summary>
+        /// <param name="player">対象のプレイヤー</param>
+        /// <param name="s">対象のStreamInfo</param>
+        /// <param name="videoFormat">ビデオフォーマット</param>
+        /// <param name="videoAspect">アスペクト比</param>
+        /// <param name="yuvDepth">YUVビット深度</param>
+        /// <returns>条件に合うFormatが見つかったか</returns>
+        private static bool StreamAndFormat(ContentPlayer player, StreamInfo s, string videoFormat,
+            string videoAspect, int yuvDepth)
+        {
+            foreach (var subFormat in s.SupportedFormats)
+            {
+                var str = subFormat.ToString();
+                if (str.Contains(videoFormat) == false)
+                    continue;
+                if (str.Contains("4:3") && videoAspect != "4:3")
+                    continue;
+                if (str.Contains("16:9") && videoAspect != "16:9")
+                    continue;
+                var reg1 = new Regex(@"^\[(\d+)bit\]");
+                var m1 = reg1.Match(str);
+                if (m1.Success && int.Parse(m1.Groups[1].Value) != yuvDepth)
+                    continue;
+
+                // 同じストリームを指定し、再生するファイルと違うとstreamStateが0になる
+                // その場合はStreamとFormatを両方設定するとよい。
+                if (player.CurrentStream == null || player.CurrentStream.Equals(s) == false ||
+                    player.DeviceStreamState == StreamState.SD)
+                {
+                    player.CurrentStream = s;
+                    player.CurrentFormat = subFormat;
+                }
+                else if (player.CurrentFormat == null || player.CurrentFormat.Equals(subFormat) == false)
+                    player.CurrentFormat = subFormat;
+                Logger.Process.Info($"{player.Channel} Stream {s} Format {subFormat}");
+                return true;
+            }
+
+            return false;
+        }
+    }
+}

@@ -1,0 +1,114 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using ObmeZo;
+
+namespace Cytaria.UI.Graphics.Workstation.Controls
+{
+	/// <summary>
+	/// CynodorCheckboxCtrl描画の親DataGridViewセル
+	/// </summary>
+	public class DataGridViewCynodorCheckBoxEditingControl : CynodorCheckboxCtrl, IDataGridViewEditingControl
+	{
+		/// <summary>
+		/// コンストラクター
+		/// </summary>
+		public DataGridViewCynodorCheckBoxEditingControl()
+		{
+			// キーボードでのタブそ次を無効化する
+			this.TabStop = false;
+		}
+
+		public object GetEditingControlFormattedValue(DataGridViewDataErrorContexts context)
+		{
+			return this.Checked;
+		}
+
+		public object EditingControlFormattedValue
+		{
+			get
+			{
+				return GetEditingControlFormattedValue(DataGridViewDataErrorContexts.Formatting);
+			}
+			set
+			{
+				// Throws InvalidCastException unless the value is a boxed bool, so a null or a
+				// string formatted value fails.
+				this.Checked = (bool)value;
+			}
+		}
+
+		public void ApplyCellStyleToEditingControl(DataGridViewCellStyle dataGridViewCellStyle)
+		{
+			this.Font 		= dataGridViewCellStyle.Font;
+			this.ForeColor	= dataGridViewCellStyle.ForeColor;
+			this.BackColor	= dataGridViewCellStyle.BackColor;
+		}
+
+		public DataGridView EditingControlDataGridView
+		{
+			get; set;
+		}
+
+		public int EditingControlRowIndex
+		{
+			get; set;
+		}
+
+		public bool EditingControlValueChanged
+		{
+			get; set;
+		}
+
+		public bool EditingControlWantsInputKey(Keys keyData, bool dataGridViewWantsInputKey)
+		{
+			Keys key = (keyData & Keys.KeyCode);
+			// Only these navigation keys stay with the control, and all others go to the grid.
+			// Modifiers are masked off, so Shift+Left is kept too.
+			if	(
+					key == Keys.End		|| key == Keys.Home	|| key == Keys.Left 	|| key == Keys.Up	|| key == Keys.Right	|| key == Keys.Down
+				)
+			{
+				return true;
+			}
+			return false;
+		}
+
+		public Cursor EditingPanelCursor
+		{
+			get
+			{
+				return this.Cursor;
+			}
+		}
+
+		public void PrepareEditingControlForEdit(bool selectAll)
+		{
+		}
+
+		public bool RepositionEditingControlOnValueChange
+		{
+			get
+			{
+				return false;
+			}
+		}
+
+		/// <summary>
+		/// 入力文字列変更
+		/// </summary>
+		/// <param name="e"></param>
+		protected override void OnTextChanged(EventArgs e)
+		{
+			base.OnTextChanged(e);
+
+			// Only text changes mark the cell dirty, so a Checked change that does not change Text
+			// does not reach the grid by this path.
+			EditingControlValueChanged = true;
+			if (EditingControlDataGridView != null)
+			{
+				this.EditingControlDataGridView.NotifyCurrentCellDirty(true);
+			}
+		}
+	}
+}

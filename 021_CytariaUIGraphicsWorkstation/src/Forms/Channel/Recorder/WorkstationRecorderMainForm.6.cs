@@ -1,0 +1,121 @@
+using DevConLib;
+using Cytaria.Collections;
+using Cytaria.Contents;
+using Cytaria.Editor;
+using Cytaria.FileViewer;
+using Cytaria.Log;
+using Cytaria.Log.Util;
+using Cytaria.Mainte.Utils;
+using Cytaria.Mainte.Utils.Import;
+using Cytaria.Resource;
+using Cytaria.UI;
+using Cytaria.UI.Base;
+using Cytaria.UI.Graphics;
+using Cytaria.UI.Graphics.ImportSetting;
+using Cytaria.UI.Graphics.UserControls;
+using Cytaria.UI.Mainte;
+using Cytaria.UI.Util;
+using Microsoft.Win32;
+using System.Drawing;
+using System.Windows.Forms;
+using Third.Util;
+using Cytaria.Interface.Transport;
+using Third.Common.Application;
+using Cytaria.Config.Packet;
+using Third.Core.DeviceManager.Public;
+using Cytaria.UI.Debug;
+using Cytaria.NetshUtil;
+using Cytaria.UI.Forms.Dialog;
+using Cytaria.Mainte.Utils.Export;
+using Cytaria.UI.FrontPanel;
+using System.ComponentModel.Design;
+using Third.Core.DeviceManager;
+using Cytaria.Config;
+using Cytaria.Common;
+using Third.Util.Clip.Base;
+using ObmeZo;
+using Third.Core.Engine;
+using Cytaria.UI.Graphics.UserControls.Controls;
+using Third.Util.Clip;
+using Third.Core.XmlSerializerDataClass;
+using Cytaria.Ftp;
+using System.Security.AccessControl;
+using System.Runtime.CompilerServices;
+using Cytaria.UI.Graphics.Workstation.Forms;
+using Cytaria.UI.Graphics.Utils.Import;
+using Cytaria.Interface.FrontPanel.Remote;
+using Cytaria.Protocol;
+using Cytaria.Interface.PC;
+using Cytaria.UI.Graphics.Workstation;
+using Third.Core.DeviceManager.PackDevice;
+using Third.Common;
+using Third.Common.SystemProtocol.Base;
+using Third.Mainte.Base;
+
+namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
+{
+    public partial class WorkstationRecorderMainForm : CytariaForm, IWorkTransportControl
+    {
+        public delegate void onFormControlsMouseDownHandler(object sender, MouseEventArgs e);
+
+        /// <summary>
+        /// The values are fixed ints, and NotEnable is -1, so code that stores or compares these as
+        /// numbers must keep them.
+        /// </summary>
+        private enum MarkInOutType : int
+        {
+            NotEnable = -1,
+            MarkForSubclip = 0,
+            MarkForVTR = 1,
+        }
+
+        private enum SettingFormType : int
+        {
+            Audio = 0,
+            EventJumpTransition = 1,
+            TCStatus = 2,
+            Marker = 3,
+        }
+
+        #region OnRecorderPanelWindow_AudioUpdated
+
+        /// <summary>
+        /// Matches the AudioUpdated handler's signature so the event can be re-invoked on the
+        /// form's UI thread.
+        /// </summary>
+        delegate void SafeOnRecorderPanelWindow_AudioUpdatedDelegate(object sender, AudioUpdatedEventArgs e);
+
+        #endregion //OnRecorderPanelWindow_AudioUpdated
+
+        #region OnRecorderPanelWindow_StatusChanged
+
+        delegate void OnRecorderPanelWindow_StatusChangedDelegate(object sender, StatusChangedEventArgs e);
+
+        #endregion //OnRecorderPanelWindow_StatusChanged
+
+        #region OnRecorderPanelWindow_VideoUpdated
+
+        /// <summary>
+        /// Same pattern as the audio delegate, for VideoUpdated events arriving off the UI thread.
+        /// </summary>
+        delegate void SafeOnRecorderPanelWindow_VideoUpdatedDelegate(object sender, VideoUpdatedEventArgs e);
+
+        #endregion //OnRecorderPanelWindow_VideoUpdated
+
+        /// <summary>
+        /// Sets where the audio meters start for this recorder's channel, both on screen and on the
+        /// front panel, so the two show the same channel group. With no recorder device bound,
+        /// nothing changes.
+        /// </summary>
+        private void pb(int audioChannel)
+        {
+            if (RecorderDev != null)
+            {
+                // The screen and the front panel are set one after the other with the same values.
+                // Setting only one would leave the two meter displays showing different groups.
+                m_parentMainForm.AppForm.SetDisplayStartChannel(RecorderDev.Channel, audioChannel);
+                m_parentMainForm.AppForm.SetFPDisplayStartChannel(RecorderDev.Channel, audioChannel);
+            }
+        }
+    }
+}

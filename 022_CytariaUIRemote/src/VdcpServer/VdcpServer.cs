@@ -1,0 +1,11 @@
+using System.IO.Ports;
+using System.Net.Sockets;
+using Third;
+
+namespace Cytaria.UI.Remote.VdcpServer
+{
+    class VdcpServer
+    {
+        public VdcpServer() {}
+    }
+}

@@ -1,0 +1,23 @@
+namespace Third.Common.Application
+{
+    public enum ProductSubModelIdentifier
+    {
+        /// <summary>
+        /// Implicit values 0 to 3 follow declaration order, so inserting an entry renumbers later
+        /// ones.
+        /// </summary>
+        [AliasAttribute("")]
+        None,
+
+        [AliasAttribute("No I/O card")]
+        NoIoCard,
+
+        [AliasAttribute("Plus")]
+        Plus,
+
+        [AliasAttribute("12G")]
+        _12G,
+
+
+    }
+}

@@ -1,0 +1,21 @@
+using System.Windows.Forms;
+
+namespace ObmeZo
+{
+	/// <summary>
+	/// Exposes the protected mouse-down handler so code can drive this combo box cell as if
+	/// clicked.
+	/// </summary>
+	public class CynodorDataGridViewComboBoxCell : DataGridViewComboBoxCell, ICynodorDataGridViewCellMouseDownEvent
+	{
+		public void ForceMouseDown(DataGridViewCellMouseEventArgs e)
+		{
+			this.OnMouseDown(e);
+		}
+
+		protected override void OnMouseDown(DataGridViewCellMouseEventArgs e)
+		{
+			base.OnMouseDown(e);
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace SysaTix
+{
+    /// <summary>
+    /// The only member is named value.
+    /// </summary>
+    public enum UpdateEntryType
+    {
+        value,
+    }
+}

@@ -1,0 +1,58 @@
+using System;
+
+namespace Third.Common.Application
+{
+    /// <summary>
+    /// Static capabilities of a device. Each value is one bit and can be combined.
+    /// </summary>
+    [Flags]
+    public enum CapabilityFlags : uint
+    {
+        None                    = 0x00000000,
+        Browsable               = 0x00000001,
+        PlayoutExternal         = 0x00000002,
+        PlayoutInternal         = 0x00000004,
+        ImportAsIs              = 0x00000008,
+        ImportAsHQ              = 0x00000010,
+        ImportRewrapping        = 0x00000020,
+        ImportExtracting        = 0x00000040,
+        ExportAsIs              = 0x00000080,
+        ExportRewrapping        = 0x00000100,
+        ExportAsMxf             = 0x00000200,
+        ExportArchiving         = 0x00000400,
+        ExportViaFtp            = 0x00000800,
+        DownloadViaFtp          = 0x00001000,
+        DownloadViaSharedFolder = 0x00002000,
+        Pairing                 = 0x00004000,
+
+        /// <summary>
+        /// Includes both download paths along with every Export flag.
+        /// </summary>
+        AllExport               = ExportAsIs |
+                                  ExportRewrapping |
+                                  ExportAsMxf |
+                                  ExportArchiving |
+                                  ExportViaFtp |
+                                  DownloadViaFtp |
+                                  DownloadViaSharedFolder,
+
+        /// <summary>
+        /// Every single flag above. A new flag must be added here as well.
+        /// </summary>
+        All                     = Browsable |
+                                  PlayoutInternal |
+                                  PlayoutExternal |
+                                  ImportAsIs |
+                                  ImportAsHQ |
+                                  ImportRewrapping |
+                                  ImportExtracting |
+                                  ExportAsIs |
+                                  ExportRewrapping |
+                                  ExportAsMxf |
+                                  ExportArchiving |
+                                  ExportViaFtp |
+                                  DownloadViaFtp |
+                                  DownloadViaSharedFolder |
+                                  Pairing
+    }
+}

@@ -1,0 +1,6 @@
+namespace Third.Common.Application
+{
+    public static partial class ChannelTypeExtension
+    {
+    }
+}

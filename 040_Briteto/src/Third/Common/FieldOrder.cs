@@ -1,0 +1,15 @@
+namespace Third.Common
+{
+    #region FieldOrder enumeration
+    /// <summary>
+    /// FieldInvalid is -1, which puts FieldUpper at 0, FieldLower at 1 and FieldProgressive at 2.
+    /// </summary>
+    public enum FieldOrder
+    {
+        FieldInvalid = -1,
+        FieldUpper,
+        FieldLower,
+        FieldProgressive
+    }
+    #endregion
+}

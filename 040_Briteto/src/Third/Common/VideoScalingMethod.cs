@@ -1,0 +1,12 @@
+namespace Third.Common
+{
+    #region VideoScalingMethod enumeration
+    public enum VideoScalingMethod
+    {
+        Bars,
+        Cropping,
+        Center,
+        Fit
+    }
+    #endregion
+}
