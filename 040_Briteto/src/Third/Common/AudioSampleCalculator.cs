@@ -26,8 +26,8 @@ namespace Third.Common
 		public AudioSampleCalculator()
 		{
 			// 30000/1001 is about 29.97 frames per second.
-			m_frameRate.Numerator		= (uint)30000;
-			m_frameRate.Denominator		= (uint)1001;
+			m_frameRate.Numerator		= 30000;
+			m_frameRate.Denominator		= 1001;
 
 			// At 48000 Hz this gives 48000 × 1001 / 30000 = 1601.6 samples per frame, which is not
 			// a whole number.

@@ -57,6 +57,21 @@ namespace Third.Common
 			return "{n=" + NumeratorValue + ", d=" + DenominatorValue + "}";
 		}
 
+		public bool Equals(Fraction other)
+		{
+			return NumeratorValue == other.NumeratorValue && DenominatorValue == other.DenominatorValue;
+		}
+
+		public override bool Equals(object obj)
+		{
+			return obj is Fraction other && Equals(other);
+		}
+
+		public override int GetHashCode()
+		{
+			return NumeratorValue * 397 ^ DenominatorValue;
+		}
+
 		public static bool operator ==(Fraction value1, Fraction value2)
 		{
 			return value1.Equals(value2);
