@@ -71,7 +71,7 @@ namespace Third.Config
                             /// Hidden from the debugger so that inspecting the class does not call
                             /// the store on every display.
                             /// </summary>
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             /// <summary>
                             /// Null is stored as null. Any other string is stored unchanged, since
@@ -85,7 +85,7 @@ namespace Third.Config
                         public class Source
                         {
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             public static void SetValue(string value) { Item.Value = value == null ? null : value.ToString(); }
                             public static string Key = "General/IOMode/IoTerminal_3in0outQL/MonitorOutputParameter/M7/Source";
@@ -95,7 +95,7 @@ namespace Third.Config
                         public class DisplayMode
                         {
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             /// <summary>
                             /// The allowed values come from the store item, not from _table. The
@@ -185,7 +185,7 @@ namespace Third.Config
                         public class Channel
                         {
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             public static void SetValue(string value) { Item.Value = value == null ? null : value.ToString(); }
                             public static string Key = "General/IOMode/IoTerminal_3in0outQL/MonitorOutputParameter/M8/Channel";
@@ -195,7 +195,7 @@ namespace Third.Config
                         public class Source
                         {
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             public static void SetValue(string value) { Item.Value = value == null ? null : value.ToString(); }
                             public static string Key = "General/IOMode/IoTerminal_3in0outQL/MonitorOutputParameter/M8/Source";
@@ -205,7 +205,7 @@ namespace Third.Config
                         public class DisplayMode
                         {
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             public static IEnumerable<string> Candidates => Item.Candidates;
                             /// <summary>
@@ -315,7 +315,7 @@ namespace Third.Config
                                 public class Enable
                                 {
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates => Item.Candidates;
                                     /// <summary>
@@ -388,7 +388,7 @@ namespace Third.Config
                                 public class Enable
                                 {
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates => Item.Candidates;
                                     /// <summary>
@@ -442,7 +442,7 @@ namespace Third.Config
                                 public class Enable
                                 {
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates => Item.Candidates;
                                     /// <summary>
@@ -486,7 +486,7 @@ namespace Third.Config
                         public class AvailableCount
                         {
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             /// <summary>
                             /// Stores the number as decimal text, so 3 is stored as "3". Reading it

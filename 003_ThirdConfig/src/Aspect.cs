@@ -26,7 +26,7 @@ namespace Third.Config {
                     {DisplayAspect._16_9, "16:9"},
                 };
 
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                 public static IEnumerable<string> Candidates => Item.Candidates;

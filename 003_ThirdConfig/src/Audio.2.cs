@@ -9,9 +9,9 @@ namespace Third.Config
         {
             partial class Avi
             {
-                partial class MXF_XAVC_QFHD_Intra_Class300_VBR_
+                public partial class MXF_XAVC_QFHD_Intra_Class300_VBR_
                 {
-                    partial class Audio
+                    public partial class Audio
                     {
                         /// <summary>
                         /// Path of this preset's audio group.

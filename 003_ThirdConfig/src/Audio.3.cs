@@ -9,9 +9,9 @@ namespace Third.Config
         {
             partial class Avi
             {
-                partial class MXF_XAVC_QFHD_Intra_Class300_CBG_
+                public partial class MXF_XAVC_QFHD_Intra_Class300_CBG_
                 {
-                    partial class Audio
+                    public partial class Audio
                     {
                         /// <summary>
                         /// Path of the audio group for this preset. Format's key below extends it

@@ -105,7 +105,7 @@ namespace Third.Config {
                     /// written, because the string SetValue overload does not check.
                     /// </summary>
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
         
                     /// <summary>
@@ -129,7 +129,7 @@ namespace Third.Config {
             public static int SettingLevel = 100;
 
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
         
                     public static void SetValue(int value) => Item.Value = value.ToString();
@@ -145,7 +145,7 @@ namespace Third.Config {
             public static int SettingLevel = 100;
 
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
         
                     public static void SetValue(int value) => Item.Value = value.ToString();
@@ -161,7 +161,7 @@ namespace Third.Config {
             public static int SettingLevel = 100;
 
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
         
                     public static void SetValue(int value) => Item.Value = value.ToString();
@@ -177,7 +177,7 @@ namespace Third.Config {
             public static int SettingLevel = 100;
 
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
         
                     public static void SetValue(int value) => Item.Value = value.ToString();
@@ -193,7 +193,7 @@ namespace Third.Config {
             public static int SettingLevel = 100;
 
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
         
                     public static void SetValue(int value) => Item.Value = value.ToString();
@@ -209,7 +209,7 @@ namespace Third.Config {
             public static int SettingLevel = 100;
 
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
         
                     public static void SetValue(int value) => Item.Value = value.ToString();
@@ -225,7 +225,7 @@ namespace Third.Config {
             public static int SettingLevel = 100;
 
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
         
                     public static void SetValue(int value) => Item.Value = value.ToString();
@@ -241,7 +241,7 @@ namespace Third.Config {
             public static int SettingLevel = 100;
 
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
         
                     public static void SetValue(int value) => Item.Value = value.ToString();
@@ -257,7 +257,7 @@ namespace Third.Config {
             public static int SettingLevel = 100;
 
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
         
                     public static void SetValue(int value) => Item.Value = value.ToString();
@@ -273,7 +273,7 @@ namespace Third.Config {
             public static int SettingLevel = 100;
 
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
         
                     public static void SetValue(int value) => Item.Value = value.ToString();
@@ -289,7 +289,7 @@ namespace Third.Config {
             public static int SettingLevel = 100;
 
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
         
                     public static void SetValue(int value) => Item.Value = value.ToString();
@@ -305,7 +305,7 @@ namespace Third.Config {
             public static int SettingLevel = 100;
 
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
         
                     public static void SetValue(int value) => Item.Value = value.ToString();
@@ -321,7 +321,7 @@ namespace Third.Config {
             public static int SettingLevel = 100;
 
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
         
                     public static void SetValue(int value) => Item.Value = value.ToString();
@@ -337,7 +337,7 @@ namespace Third.Config {
             public static int SettingLevel = 100;
 
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
         
                     public static void SetValue(int value) => Item.Value = value.ToString();
@@ -354,7 +354,7 @@ namespace Third.Config {
             public static int SettingLevel = 100;
 
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
         
                     public static void SetValue(int value) => Item.Value = value.ToString();
@@ -374,16 +374,16 @@ namespace Third.Config {
                 /// Labels include spaces and a hyphen, for example "ASIO audio device". A stored
                 /// value must match character for character to parse.
                 /// </summary>
-                static private System.Collections.Generic.Dictionary<RecordAudioInputType, string> _table = new System.Collections.Generic.Dictionary<RecordAudioInputType, string> {
+                static private global::System.Collections.Generic.Dictionary<RecordAudioInputType, string> _table = new global::System.Collections.Generic.Dictionary<RecordAudioInputType, string> {
                     {RecordAudioInputType.SdiEmbedded, "SDI-Embedded"},
                     {RecordAudioInputType.ASIO, "ASIO audio device"},
                     {RecordAudioInputType.Ndi, "NDI Audio"},
                 };
 
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
-                public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 
                 /// <summary>
                 /// Exact, case-sensitive match. Null or unknown text returns false, with key left
@@ -401,7 +401,7 @@ namespace Third.Config {
                 /// <summary>
                 /// Throws unless the stored text is one of the three labels in _table.
                 /// </summary>
-                public static RecordAudioInputType TypeValue => TryParse(Value, out var result) ? result : throw new System.InvalidOperationException("No typed value for " + Value);
+                public static RecordAudioInputType TypeValue => TryParse(Value, out var result) ? result : throw new global::System.InvalidOperationException("No typed value for " + Value);
 
                 public static void SetValue(RecordAudioInputType value) => Item.Value = value.ToAlias();
                 /// <summary>
@@ -422,7 +422,7 @@ namespace Third.Config {
                 /// Each label names a channel pair. For example, "9+10" maps to _9_10. There are
                 /// eight pairs, covering channels 1 to 16.
                 /// </summary>
-                static private System.Collections.Generic.Dictionary<AudioMonitorOutputChannel, string> _table = new System.Collections.Generic.Dictionary<AudioMonitorOutputChannel, string> {
+                static private global::System.Collections.Generic.Dictionary<AudioMonitorOutputChannel, string> _table = new global::System.Collections.Generic.Dictionary<AudioMonitorOutputChannel, string> {
                     {AudioMonitorOutputChannel._1_2, "1+2"},
                     {AudioMonitorOutputChannel._3_4, "3+4"},
                     {AudioMonitorOutputChannel._5_6, "5+6"},
@@ -433,10 +433,10 @@ namespace Third.Config {
                     {AudioMonitorOutputChannel._15_16, "15+16"},
                 };
 
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
-                public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 
                 /// <summary>
                 /// Exact match, with no whitespace tolerance, so "1 + 2" fails. On failure key
@@ -454,7 +454,7 @@ namespace Third.Config {
                 /// <summary>
                 /// Throws for any stored text that is not one of the eight pair labels.
                 /// </summary>
-                public static AudioMonitorOutputChannel TypeValue => TryParse(Value, out var result) ? result : throw new System.InvalidOperationException("No typed value for " + Value);
+                public static AudioMonitorOutputChannel TypeValue => TryParse(Value, out var result) ? result : throw new global::System.InvalidOperationException("No typed value for " + Value);
 
                 public static void SetValue(AudioMonitorOutputChannel value) => Item.Value = value.ToAlias();
                 /// <summary>
@@ -469,13 +469,13 @@ namespace Third.Config {
                 /// Resolves through the Key of this same class, which is read on every access.
                 /// </summary>
                 public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                 /// <summary>
                 /// Comes straight from the stored item. This class does no parsing of its own.
                 /// </summary>
-                public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
             }
 
         }

@@ -1,6 +1,6 @@
 namespace Third.Config
 {
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
     using Third.Common;
 
 

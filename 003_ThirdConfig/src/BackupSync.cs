@@ -2,7 +2,7 @@ namespace Third.Config
 {
   using Cytaria.Config;
   using Third.Common;
-  using System.Linq;
+  using global::System.Linq;
   using static Cytaria.Config.Config;
 
   /// <summary>
@@ -54,12 +54,12 @@ namespace Third.Config
       /// TryParse rejects.
       /// </summary>
       public static string Value { get { return Util.GetValue(Master.Key); } }
-      [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+      [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
       public static Item Item { get { return Util.GetItem(Master.Key); } }
       /// <summary>
       /// Candidates come from the store's item and not from _table, so the two lists can differ.
       /// </summary>
-      public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+      public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
       /// <summary>
       /// Maps stored text back to the enum by exact, case-sensitive match against _table. For
       /// example, "Off" gives ToggleState.Off, while "off", null or "" return false.
@@ -85,7 +85,7 @@ namespace Third.Config
         {
           ToggleState result;
           if (TryParse(Value, out result) == false)
-            throw new System.InvalidOperationException("No typed value for " + Value);
+            throw new global::System.InvalidOperationException("No typed value for " + Value);
           return result;
         }
       }
@@ -107,8 +107,8 @@ namespace Third.Config
       /// This is the single source of accepted texts for TryParse. Adding an enum member without an
       /// entry here makes that member unreadable.
       /// </summary>
-      static System.Collections.Generic.Dictionary<ToggleState, string> _table
-        = new System.Collections.Generic.Dictionary<ToggleState, string>()
+      static global::System.Collections.Generic.Dictionary<ToggleState, string> _table
+        = new global::System.Collections.Generic.Dictionary<ToggleState, string>()
         { { ToggleState.On, "On"}, { ToggleState.Off, "Off"}, };
     }
 
@@ -120,7 +120,7 @@ namespace Third.Config
       /// parse the value themselves.
       /// </summary>
       public static string Value { get { return Util.GetValue(FtpPort.Key); } }
-      [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+      [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
       public static Item Item { get { return Util.GetItem(FtpPort.Key); } }
       /// <summary>
       /// The int overload only formats the number, for example 21 is stored as "21". It does no
@@ -141,7 +141,7 @@ namespace Third.Config
     public class UserName
     {
       public static string Value { get { return Util.GetValue(UserName.Key); } }
-      [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+      [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
       public static Item Item { get { return Util.GetItem(UserName.Key); } }
       /// <summary>
       /// A null value is stored as null.
@@ -157,7 +157,7 @@ namespace Third.Config
     public class Password
     {
       public static string Value { get { return Util.GetValue(Password.Key); } }
-      [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+      [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
       public static Item Item { get { return Util.GetItem(Password.Key); } }
       /// <summary>
       /// The value is written to the store as given, with no transformation.
@@ -173,7 +173,7 @@ namespace Third.Config
     public class ServerFolder
     {
       public static string Value { get { return Util.GetValue(ServerFolder.Key); } }
-      [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+      [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
       public static Item Item { get { return Util.GetItem(ServerFolder.Key); } }
       public static void SetValue(string value) { Item.Value = value?.ToString(); }
       public static Accessor<BackupSync.ServerFolder> GetAccessor() { return new Accessor<BackupSync.ServerFolder>(); }
@@ -186,7 +186,7 @@ namespace Third.Config
     public class ClientFolder
     {
       public static string Value { get { return Util.GetValue(ClientFolder.Key); } }
-      [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+      [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
       public static Item Item { get { return Util.GetItem(ClientFolder.Key); } }
       public static void SetValue(string value) { Item.Value = value?.ToString(); }
       public static Accessor<BackupSync.ClientFolder> GetAccessor() { return new Accessor<BackupSync.ClientFolder>(); }
@@ -199,7 +199,7 @@ namespace Third.Config
     public class CommunicationPort1
     {
       public static string Value { get { return Util.GetValue(CommunicationPort1.Key); } }
-      [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+      [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
       public static Item Item { get { return Util.GetItem(CommunicationPort1.Key); } }
       /// <summary>
       /// As with FtpPort, there is no range check. Any int, including 0 or a negative number, is
@@ -217,7 +217,7 @@ namespace Third.Config
     public class CommunicationPort2
     {
       public static string Value { get { return Util.GetValue(CommunicationPort2.Key); } }
-      [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+      [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
       public static Item Item { get { return Util.GetItem(CommunicationPort2.Key); } }
       public static void SetValue(int value) { Item.Value = value.ToString(); }
       public static void SetValue(string value) { Item.Value = value?.ToString(); }
@@ -231,7 +231,7 @@ namespace Third.Config
     public class MulticastAddress
     {
       public static string Value { get { return Util.GetValue(MulticastAddress.Key); } }
-      [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+      [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
       public static Item Item { get { return Util.GetItem(MulticastAddress.Key); } }
       /// <summary>
       /// Stored as free text. Nothing here checks the address format.
@@ -247,7 +247,7 @@ namespace Third.Config
     public class SearchServerPort
     {
       public static string Value { get { return Util.GetValue(SearchServerPort.Key); } }
-      [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+      [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
       public static Item Item { get { return Util.GetItem(SearchServerPort.Key); } }
       public static void SetValue(int value) { Item.Value = value.ToString(); }
       public static void SetValue(string value) { Item.Value = value?.ToString(); }
@@ -261,7 +261,7 @@ namespace Third.Config
     public class SearchClientPort
     {
       public static string Value { get { return Util.GetValue(SearchClientPort.Key); } }
-      [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+      [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
       public static Item Item { get { return Util.GetItem(SearchClientPort.Key); } }
       public static void SetValue(int value) { Item.Value = value.ToString(); }
       public static void SetValue(string value) { Item.Value = value?.ToString(); }

@@ -127,7 +127,7 @@ namespace Third.Config
                     /// <summary>
                     /// バリュー文字列にパースされる前のオブジェクト 
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item
                     { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
@@ -176,7 +176,7 @@ namespace Third.Config
                     /// <summary>
                     /// バリュー文字列にパースされる前のオブジェクト 
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item
                     { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
@@ -223,7 +223,7 @@ namespace Third.Config
                     /// <summary>
                     /// バリュー文字列にパースされる前のオブジェクト 
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item
                     { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
@@ -270,7 +270,7 @@ namespace Third.Config
                     /// <summary>
                     /// バリュー文字列にパースされる前のオブジェクト 
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item
                     { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
@@ -364,7 +364,7 @@ namespace Third.Config
                     /// <summary>
                     /// バリュー文字列にパースされる前のオブジェクト 
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item
                     { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
@@ -412,7 +412,7 @@ namespace Third.Config
                     /// <summary>
                     /// バリュー文字列にパースされる前のオブジェクト 
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item
                     { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
@@ -459,7 +459,7 @@ namespace Third.Config
                     /// <summary>
                     /// バリュー文字列にパースされる前のオブジェクト 
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item
                     { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
@@ -506,7 +506,7 @@ namespace Third.Config
                     /// <summary>
                     /// バリュー文字列にパースされる前のオブジェクト 
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item
                     { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 
 using Cytaria.Config;
-using Cytaria.Config.Config;
+using static Cytaria.Config.Config;
 using Third.Config;
 using Third.Common;
 
@@ -44,13 +44,13 @@ public partial class R1 {
           /// The raw stored string for this setting, which may be outside the typed table.
           /// </summary>
           public static string Value { get { return Util.GetValue(Key); } }
-          [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Item Item { get { return Util.GetItem(Key);}}
           /// <summary>
           /// The allowed strings as reported by the configuration item, which can differ from the
           /// aliases this class knows how to parse.
           /// </summary>
-          public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+          public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
           /// <summary>
           /// Starts at the table's first entry so that a failed parse still yields a defined enum
           /// value; check the return value, not the out key. A value not in the table (including
@@ -86,13 +86,13 @@ public partial class R1 {
           /// parses to _3840x2160_2997p. Keys must be unique or the static initializer throws when
           /// the class is first used.
           /// </summary>
-          static System.Collections.Generic.Dictionary<VideoFormatQfhdHfr, string> _table = new System.Collections.Generic.Dictionary<VideoFormatQfhdHfr, string>{{VideoFormatQfhdHfr._3840x2160_2997p, "3840x2160 29.97p"}, {VideoFormatQfhdHfr._3840x2160_25p, "3840x2160 25p"}, {VideoFormatQfhdHfr._3840x2160_2398p, "3840x2160 23.98p"}};
+          static global::System.Collections.Generic.Dictionary<VideoFormatQfhdHfr, string> _table = new global::System.Collections.Generic.Dictionary<VideoFormatQfhdHfr, string>{{VideoFormatQfhdHfr._3840x2160_2997p, "3840x2160 29.97p"}, {VideoFormatQfhdHfr._3840x2160_25p, "3840x2160 25p"}, {VideoFormatQfhdHfr._3840x2160_2398p, "3840x2160 23.98p"}};
         }
         public partial class YUVDepth {
           public static string Value { get { return Util.GetValue(Key); } }
-          [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Item Item { get { return Util.GetItem(Key);}}
-          public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+          public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
           /// <summary>
           /// Fails, leaving _8, for any string outside "8" and "10".
           /// </summary>
@@ -106,13 +106,13 @@ public partial class R1 {
           /// <summary>
           /// Aliases are bare digit strings, e.g. "10" maps to _10.
           /// </summary>
-          static System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>{{Third.Config.YUVDepth._8, "8"}, {Third.Config.YUVDepth._10, "10"}};
+          static global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>{{Third.Config.YUVDepth._8, "8"}, {Third.Config.YUVDepth._10, "10"}};
         }
         public partial class ScalingMethod {
           public static string Value { get { return Util.GetValue(Key); } }
-          [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Item Item { get { return Util.GetItem(Key);}}
-          public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+          public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
           /// <summary>
           /// Fails, leaving Bars, for any string other than "Bars", "Crop" or "Stretch".
           /// </summary>
@@ -123,13 +123,13 @@ public partial class R1 {
           public static Accessor<ScalingMethod, Third.Config.ScalingMethod> GetAccessor() { return new Accessor<ScalingMethod, Third.Config.ScalingMethod>();}
           public static string Key = "R1/Compression/MXF(XAVC QFHD Long 100)/Video/ScalingMethod";
           public static int SettingLevel = 100;
-          static System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>{{Third.Config.ScalingMethod.Bars, "Bars"}, {Third.Config.ScalingMethod.Crop, "Crop"}, {Third.Config.ScalingMethod.Stretch, "Stretch"}};
+          static global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>{{Third.Config.ScalingMethod.Bars, "Bars"}, {Third.Config.ScalingMethod.Crop, "Crop"}, {Third.Config.ScalingMethod.Stretch, "Stretch"}};
         }
         public partial class Quality {
           public static string Value { get { return Util.GetValue(Key); } }
-          [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Item Item { get { return Util.GetItem(Key);}}
-          public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+          public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
           /// <summary>
           /// Fails, leaving HiSpeed, for any string other than "HiSpeed", "Normal" or "Fine".
           /// </summary>
@@ -140,13 +140,13 @@ public partial class R1 {
           public static Accessor<Quality, XavcQuality> GetAccessor() { return new Accessor<Quality, XavcQuality>();}
           public static string Key = "R1/Compression/MXF(XAVC QFHD Long 100)/Video/Quality";
           public static int SettingLevel = 100;
-          static System.Collections.Generic.Dictionary<XavcQuality, string> _table = new System.Collections.Generic.Dictionary<XavcQuality, string>{{XavcQuality.HiSpeed, "HiSpeed"}, {XavcQuality.Normal, "Normal"}, {XavcQuality.Fine, "Fine"}};
+          static global::System.Collections.Generic.Dictionary<XavcQuality, string> _table = new global::System.Collections.Generic.Dictionary<XavcQuality, string>{{XavcQuality.HiSpeed, "HiSpeed"}, {XavcQuality.Normal, "Normal"}, {XavcQuality.Fine, "Fine"}};
         }
         public partial class ClosedGOP {
           public static string Value { get { return Util.GetValue(Key); } }
-          [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Item Item { get { return Util.GetItem(Key);}}
-          public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+          public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
           /// <summary>
           /// On a failed parse the out key is On, so an unrecognized value must not be read as
           /// "closed GOP enabled" without checking the result.
@@ -161,7 +161,7 @@ public partial class R1 {
           /// <summary>
           /// Only the exact strings "On" and "Off" are accepted.
           /// </summary>
-          static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>{{ToggleState.On, "On"}, {ToggleState.Off, "Off"}};
+          static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>{{ToggleState.On, "On"}, {ToggleState.Off, "Off"}};
         }
       }
       public partial class Audio {
@@ -176,9 +176,9 @@ public partial class R1 {
         }
         public partial class Format {
           public static string Value { get { return Util.GetValue(Key); } }
-          [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Item Item { get { return Util.GetItem(Key);}}
-          public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+          public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
           /// <summary>
           /// Fails, leaving _24bit8ch, for any string other than "24bit8ch" or "24bit16ch".
           /// </summary>
@@ -192,7 +192,7 @@ public partial class R1 {
           /// <summary>
           /// Aliases name the bit depth and channel count, e.g. "24bit16ch" maps to _24bit16ch.
           /// </summary>
-          static System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new System.Collections.Generic.Dictionary<DefaultAudioFormat, string>{{DefaultAudioFormat._24bit8ch, "24bit8ch"}, {DefaultAudioFormat._24bit16ch, "24bit16ch"}};
+          static global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string>{{DefaultAudioFormat._24bit8ch, "24bit8ch"}, {DefaultAudioFormat._24bit16ch, "24bit16ch"}};
         }
       }
     }
@@ -221,9 +221,9 @@ public partial class R1 {
         }
         public partial class Format {
           public static string Value { get { return Util.GetValue(Key); } }
-          [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Item Item { get { return Util.GetItem(Key);}}
-          public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+          public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
           /// <summary>
           /// Same exact-match rule as the Long 100 format: failure returns false with
           /// _3840x2160_2997p in the out key.
@@ -238,13 +238,13 @@ public partial class R1 {
           /// <summary>
           /// Same three frame formats as the Long 100 group.
           /// </summary>
-          static System.Collections.Generic.Dictionary<VideoFormatQfhdHfr, string> _table = new System.Collections.Generic.Dictionary<VideoFormatQfhdHfr, string>{{VideoFormatQfhdHfr._3840x2160_2997p, "3840x2160 29.97p"}, {VideoFormatQfhdHfr._3840x2160_25p, "3840x2160 25p"}, {VideoFormatQfhdHfr._3840x2160_2398p, "3840x2160 23.98p"}};
+          static global::System.Collections.Generic.Dictionary<VideoFormatQfhdHfr, string> _table = new global::System.Collections.Generic.Dictionary<VideoFormatQfhdHfr, string>{{VideoFormatQfhdHfr._3840x2160_2997p, "3840x2160 29.97p"}, {VideoFormatQfhdHfr._3840x2160_25p, "3840x2160 25p"}, {VideoFormatQfhdHfr._3840x2160_2398p, "3840x2160 23.98p"}};
         }
         public partial class YUVDepth {
           public static string Value { get { return Util.GetValue(Key); } }
-          [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Item Item { get { return Util.GetItem(Key);}}
-          public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+          public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
           /// <summary>
           /// Fails, leaving _8, for any string outside "8" and "10".
           /// </summary>
@@ -255,13 +255,13 @@ public partial class R1 {
           public static Accessor<YUVDepth, Third.Config.YUVDepth> GetAccessor() { return new Accessor<YUVDepth, Third.Config.YUVDepth>();}
           public static string Key = "R1/Compression/MXF(XAVC QFHD Long 60)/Video/YUVDepth";
           public static int SettingLevel = 100;
-          static System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>{{Third.Config.YUVDepth._8, "8"}, {Third.Config.YUVDepth._10, "10"}};
+          static global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>{{Third.Config.YUVDepth._8, "8"}, {Third.Config.YUVDepth._10, "10"}};
         }
         public partial class ScalingMethod {
           public static string Value { get { return Util.GetValue(Key); } }
-          [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Item Item { get { return Util.GetItem(Key);}}
-          public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+          public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
           /// <summary>
           /// Fails, leaving Bars; the match relies on a _table field declared in this class.
           /// </summary>

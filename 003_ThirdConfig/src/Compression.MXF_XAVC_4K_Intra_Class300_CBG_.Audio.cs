@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Third.Common;
-using Third.Util;
 
 namespace Third.Config
 {
@@ -80,7 +79,7 @@ namespace Third.Config
 						/// <summary>
 						/// 設定項目の情報を取得します。
 						/// </summary>
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Item Item
 						{
 							get
@@ -92,7 +91,7 @@ namespace Third.Config
 						/// <summary>
 						/// 入力候補を取得します
 						/// </summary>
-						public static System.Collections.Generic.IEnumerable<string> Candidates
+						public static global::System.Collections.Generic.IEnumerable<string> Candidates
 						{
 							get
 							{

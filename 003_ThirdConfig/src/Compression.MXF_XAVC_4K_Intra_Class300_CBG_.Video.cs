@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Third.Common;
-using Third.Util;
 
 namespace Third.Config
 {
@@ -75,7 +74,7 @@ namespace Third.Config
 						/// <summary>
 						/// 設定項目の情報を取得します。
 						/// </summary>
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Item Item
 						{
 							get
@@ -87,7 +86,7 @@ namespace Third.Config
 						/// <summary>
 						/// 入力候補を取得します
 						/// </summary>
-						public static System.Collections.Generic.IEnumerable<string> Candidates
+						public static global::System.Collections.Generic.IEnumerable<string> Candidates
 						{
 							get
 							{
@@ -216,7 +215,7 @@ namespace Third.Config
 						/// <summary>
 						/// 設定項目の情報を取得します。
 						/// </summary>
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Item Item
 						{
 							get
@@ -228,7 +227,7 @@ namespace Third.Config
 						/// <summary>
 						/// 入力候補を取得します
 						/// </summary>
-						public static System.Collections.Generic.IEnumerable<string> Candidates
+						public static global::System.Collections.Generic.IEnumerable<string> Candidates
 						{
 							get
 							{
@@ -338,7 +337,7 @@ namespace Third.Config
 						/// <summary>
 						/// 設定項目の情報を取得します。
 						/// </summary>
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Item Item
 						{
 							get
@@ -350,7 +349,7 @@ namespace Third.Config
 						/// <summary>
 						/// 入力候補を取得します
 						/// </summary>
-						public static System.Collections.Generic.IEnumerable<string> Candidates
+						public static global::System.Collections.Generic.IEnumerable<string> Candidates
 						{
 							get
 							{
@@ -459,7 +458,7 @@ namespace Third.Config
 						/// <summary>
 						/// 設定項目の情報を取得します。
 						/// </summary>
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Item Item
 						{
 							get
@@ -471,7 +470,7 @@ namespace Third.Config
 						/// <summary>
 						/// 入力候補を取得します
 						/// </summary>
-						public static System.Collections.Generic.IEnumerable<string> Candidates
+						public static global::System.Collections.Generic.IEnumerable<string> Candidates
 						{
 							get
 							{

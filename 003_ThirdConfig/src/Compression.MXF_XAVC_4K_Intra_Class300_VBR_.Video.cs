@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Third.Common;
-using Third.Util;
 
 namespace Third.Config
 {
@@ -101,7 +100,7 @@ namespace Third.Config
 						/// <summary>
 						/// 設定項目の情報を取得します。
 						/// </summary>
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Item Item
 						{
 							get
@@ -113,7 +112,7 @@ namespace Third.Config
 						/// <summary>
 						/// 入力候補を取得します
 						/// </summary>
-						public static System.Collections.Generic.IEnumerable<string> Candidates
+						public static global::System.Collections.Generic.IEnumerable<string> Candidates
 						{
 							get
 							{
@@ -235,7 +234,7 @@ namespace Third.Config
 						/// <summary>
 						/// 設定項目の情報を取得します。
 						/// </summary>
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Item Item
 						{
 							get
@@ -247,7 +246,7 @@ namespace Third.Config
 						/// <summary>
 						/// 入力候補を取得します
 						/// </summary>
-						public static System.Collections.Generic.IEnumerable<string> Candidates
+						public static global::System.Collections.Generic.IEnumerable<string> Candidates
 						{
 							get
 							{
@@ -352,7 +351,7 @@ namespace Third.Config
 						/// <summary>
 						/// 設定項目の情報を取得します。
 						/// </summary>
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Item Item
 						{
 							get
@@ -364,7 +363,7 @@ namespace Third.Config
 						/// <summary>
 						/// 入力候補を取得します
 						/// </summary>
-						public static System.Collections.Generic.IEnumerable<string> Candidates
+						public static global::System.Collections.Generic.IEnumerable<string> Candidates
 						{
 							get
 							{
@@ -470,7 +469,7 @@ namespace Third.Config
 						/// <summary>
 						/// 設定項目の情報を取得します。
 						/// </summary>
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Item Item
 						{
 							get
@@ -482,7 +481,7 @@ namespace Third.Config
 						/// <summary>
 						/// 入力候補を取得します
 						/// </summary>
-						public static System.Collections.Generic.IEnumerable<string> Candidates
+						public static global::System.Collections.Generic.IEnumerable<string> Candidates
 						{
 							get
 							{

@@ -1,7 +1,6 @@
 using Cytaria.Config;
 using Third.Config;
 using Third.Common;
-using Third.Util;
 
 namespace Third.Config
 {

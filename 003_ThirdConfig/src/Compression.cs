@@ -32,7 +32,7 @@ namespace Third.Config {
               // The scan is linear over _table. If two entries ever shared an alias, the first one
               // in enumeration order would win. ContainsValue above guarantees a match here, so
               // FirstOrDefault never falls back to a default pair.
-              key = System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
+              key = global::System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
               return true;
             }
 
@@ -42,7 +42,7 @@ namespace Third.Config {
                 // The stored string must be one of the aliases in _table, otherwise this throws.
                 // For example, a stored "24bit4ch" has no entry and raises
                 // InvalidOperationException. The message reads Value a second time from the store.
-                if (!TryParse(Value, out key)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+                if (!TryParse(Value, out key)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
                 return key;
               }
             }
@@ -160,7 +160,7 @@ namespace Third.Config {
             public static bool TryParse(string value, out VideoFormatHd key) {
               key = VideoFormatHd._1920x1080_59_dot_94p;
               if (!_table.ContainsValue(value)) { return false; }
-              key = System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
+              key = global::System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
               return true;
             }
 
@@ -169,7 +169,7 @@ namespace Third.Config {
                 VideoFormatHd key;
                 // This throws when the stored text is not one of the seven aliases above. For
                 // example, "1920x1080 60p" fails.
-                if (!TryParse(Value, out key)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+                if (!TryParse(Value, out key)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
                 return key;
               }
             }
@@ -216,14 +216,14 @@ namespace Third.Config {
               // return value tells them apart.
               key = Third.Config.YUVDepth._8;
               if (!_table.ContainsValue(value)) { return false; }
-              key = System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
+              key = global::System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
               return true;
             }
 
             public static Third.Config.YUVDepth TypeValue {
               get {
                 Third.Config.YUVDepth key;
-                if (!TryParse(Value, out key)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+                if (!TryParse(Value, out key)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
                 return key;
               }
             }
@@ -266,14 +266,14 @@ namespace Third.Config {
               // Bars.
               key = Third.Config.ScalingMethod.Bars;
               if (!_table.ContainsValue(value)) { return false; }
-              key = System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
+              key = global::System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
               return true;
             }
 
             public static Third.Config.ScalingMethod TypeValue {
               get {
                 Third.Config.ScalingMethod key;
-                if (!TryParse(Value, out key)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+                if (!TryParse(Value, out key)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
                 return key;
               }
             }
@@ -312,14 +312,14 @@ namespace Third.Config {
               // On failure key is HiSpeed, so the result must be checked before use.
               key = XavcQuality.HiSpeed;
               if (!_table.ContainsValue(value)) { return false; }
-              key = System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
+              key = global::System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
               return true;
             }
 
             public static XavcQuality TypeValue {
               get {
                 XavcQuality key;
-                if (!TryParse(Value, out key)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+                if (!TryParse(Value, out key)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
                 return key;
               }
             }
@@ -361,14 +361,14 @@ namespace Third.Config {
               // distinguishes them.
               key = ToggleState.On;
               if (!_table.ContainsValue(value)) { return false; }
-              key = System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
+              key = global::System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
               return true;
             }
 
             public static ToggleState TypeValue {
               get {
                 ToggleState key;
-                if (!TryParse(Value, out key)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+                if (!TryParse(Value, out key)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
                 return key;
               }
             }
@@ -428,14 +428,14 @@ namespace Third.Config {
               // On failure key is the 8-channel format, so the return value must be checked.
               key = DefaultAudioFormat._24bit8ch;
               if (!_table.ContainsValue(value)) { return false; }
-              key = System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
+              key = global::System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
               return true;
             }
 
             public static DefaultAudioFormat TypeValue {
               get {
                 DefaultAudioFormat key;
-                if (!TryParse(Value, out key)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+                if (!TryParse(Value, out key)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
                 return key;
               }
             }
@@ -517,7 +517,7 @@ namespace Third.Config {
               // true.
               key = VideoFormatHdHfrInterlace._1920x1080_59_dot_94i;
               if (!_table.ContainsValue(value)) { return false; }
-              key = System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
+              key = global::System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
               return true;
             }
 
@@ -526,7 +526,7 @@ namespace Third.Config {
                 VideoFormatHdHfrInterlace key;
                 // A stored progressive value such as "1920x1080 50p" has no entry in this table
                 // and throws.
-                if (!TryParse(Value, out key)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+                if (!TryParse(Value, out key)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
                 return key;
               }
             }
@@ -569,14 +569,14 @@ namespace Third.Config {
             public static bool TryParse(string value, out Third.Config.YUVDepth key) {
               key = Third.Config.YUVDepth._8;
               if (!_table.ContainsValue(value)) { return false; }
-              key = System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
+              key = global::System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
               return true;
             }
 
             public static Third.Config.YUVDepth TypeValue {
               get {
                 Third.Config.YUVDepth key;
-                if (!TryParse(Value, out key)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+                if (!TryParse(Value, out key)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
                 return key;
               }
             }

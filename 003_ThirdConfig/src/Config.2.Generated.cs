@@ -5,7 +5,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using Cytaria.Config;
 using Third.Common;
-using Third.Common.Generic;
 
 namespace Third.Config
 {

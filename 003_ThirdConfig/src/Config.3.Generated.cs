@@ -26,7 +26,7 @@ namespace Third.Config
                                     /// can drift apart. Only strings present in both are usable for
                                     /// a round trip.
                                     /// </summary>
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                                     /// <summary>
                                     /// Maps a stored string back to its enum by matching it against
@@ -67,7 +67,7 @@ namespace Third.Config
                                             // that failed.
                                             if (!TryParse(Value, out value))
                                             {
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
                                             return value;
                                         }
@@ -120,7 +120,7 @@ namespace Third.Config
                                     /// here makes that member writable but unreadable through
                                     /// TypeValue.
                                     /// </summary>
-                                    private static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string>()
+                                    private static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string>()
                                     {
                                         { IpOutputFormat.NDI,"NDI"},
                                     };
@@ -136,7 +136,7 @@ namespace Third.Config
                                     /// result reflects the latest write.
                                     /// </summary>
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 
@@ -197,13 +197,13 @@ namespace Third.Config
                                 public class Enable
                                 {
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                                     /// <summary>
                                     /// The store's candidate list is independent of _table below.
                                     /// </summary>
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                                     /// <summary>
                                     /// Parsing is exact and case-sensitive: "on" or "ON" returns
@@ -233,7 +233,7 @@ namespace Third.Config
                                             ToggleState value;
                                             if (!TryParse(Value, out value))
                                             {
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
                                             return value;
                                         }
@@ -270,7 +270,7 @@ namespace Third.Config
                                     /// This is the only source of truth for parsing. Both
                                     /// ToggleState members must keep an entry here.
                                     /// </summary>
-                                    private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>()
+                                    private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>()
                                     {
                                         { ToggleState.On,"On"},
                                         { ToggleState.Off,"Off"},
@@ -283,10 +283,10 @@ namespace Third.Config
                                 public class Format
                                 {
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                                     public static bool TryParse(string value, out IpOutputFormat key)
                                     {
@@ -305,7 +305,7 @@ namespace Third.Config
                                             // Throws if the stored string is not "NDI".
                                             if (!TryParse(Value, out value))
                                             {
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
                                             return value;
                                         }
@@ -333,7 +333,7 @@ namespace Third.Config
                                     /// <summary>
                                     /// There is one entry, so NDI is the only format that parses.
                                     /// </summary>
-                                    private static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string>()
+                                    private static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string>()
                                     {
                                         { IpOutputFormat.NDI,"NDI"},
                                     };
@@ -344,7 +344,7 @@ namespace Third.Config
                                 public class SourceName
                                 {
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 
@@ -392,10 +392,10 @@ namespace Third.Config
                                 public class Enable
                                 {
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                                     public static bool TryParse(string value, out ToggleState key)
                                     {
@@ -414,7 +414,7 @@ namespace Third.Config
                                             // Throws on any stored text outside "On" and "Off".
                                             if (!TryParse(Value, out value))
                                             {
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
                                             return value;
                                         }
@@ -439,7 +439,7 @@ namespace Third.Config
                                     /// Every ToggleState member needs an entry here to be readable
                                     /// through TypeValue.
                                     /// </summary>
-                                    private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>()
+                                    private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>()
                                     {
                                         { ToggleState.On,"On"},
                                         { ToggleState.Off,"Off"},
@@ -451,10 +451,10 @@ namespace Third.Config
                                 public class Format
                                 {
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                                     public static bool TryParse(string value, out IpOutputFormat key)
                                     {
@@ -472,7 +472,7 @@ namespace Third.Config
                                             IpOutputFormat value;
                                             if (!TryParse(Value, out value))
                                             {
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
                                             return value;
                                         }
@@ -497,7 +497,7 @@ namespace Third.Config
                                     /// There is a single entry. Adding formats requires adding
                                     /// their alias strings here.
                                     /// </summary>
-                                    private static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string>()
+                                    private static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string>()
                                     {
                                         { IpOutputFormat.NDI,"NDI"},
                                     };
@@ -508,7 +508,7 @@ namespace Third.Config
                                 public class SourceName
                                 {
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 
@@ -534,7 +534,7 @@ namespace Third.Config
                         public class AvailableCount
                         {
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 

@@ -28,7 +28,7 @@ namespace Third.Config
                     public class Quality
                     {
                         public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                         public static IEnumerable<string> Candidates => Item.Candidates;
                         public static bool TryParse(string value, out XavcQuality key)
@@ -106,7 +106,7 @@ namespace Third.Config
                     public class ClosedGOP
                     {
                         public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                         public static IEnumerable<string> Candidates => Item.Candidates;
                         /// <summary>
@@ -182,7 +182,7 @@ namespace Third.Config
                     public class Format
                     {
                         public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                         public static IEnumerable<string> Candidates => Item.Candidates;
                         public static bool TryParse(string value, out DefaultAudioFormat key)
@@ -281,7 +281,7 @@ namespace Third.Config
                     public class Format
                     {
                         public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                         public static IEnumerable<string> Candidates => Item.Candidates;
                         public static bool TryParse(string value, out VideoFormatHd720 key)
@@ -344,7 +344,7 @@ namespace Third.Config
                     public class YUVDepth
                     {
                         public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                         public static IEnumerable<string> Candidates => Item.Candidates;
                         public static bool TryParse(string value, out Third.Config.YUVDepth key)
@@ -395,7 +395,7 @@ namespace Third.Config
                     public class ScalingMethod
                     {
                         public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                         public static IEnumerable<string> Candidates => Item.Candidates;
                         public static bool TryParse(string value, out Third.Config.ScalingMethod key)
@@ -448,7 +448,7 @@ namespace Third.Config
                     public class Quality
                     {
                         public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                         public static IEnumerable<string> Candidates => Item.Candidates;
                         public static bool TryParse(string value, out XavcQuality key)
@@ -512,7 +512,7 @@ namespace Third.Config
                     public class Format
                     {
                         public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                         public static IEnumerable<string> Candidates => Item.Candidates;
                         public static bool TryParse(string value, out DefaultAudioFormat key)
@@ -603,11 +603,11 @@ namespace Third.Config
                         /// Reads the raw stored text; no validation happens until TryParse is
                         /// applied to it.
                         /// </summary>
-                        public static System.String Value => Cytaria.Config.Config.Util.GetValue(Key);
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        public static global::System.String Value => Cytaria.Config.Config.Util.GetValue(Key);
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-                        public static System.Collections.Generic.IEnumerable<System.String> Candidates => Item.Candidates;
-                        public static System.Boolean TryParse(System.String value, out VideoFormatHd1440 key)
+                        public static global::System.Collections.Generic.IEnumerable<global::System.String> Candidates => Item.Candidates;
+                        public static global::System.Boolean TryParse(global::System.String value, out VideoFormatHd1440 key)
                         {
                             key = default;
                             // Relies on a _table for VideoFormatHd1440 declared in another part of

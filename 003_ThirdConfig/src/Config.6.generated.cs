@@ -24,8 +24,8 @@ namespace Third.Config
 			public class Mode
 			{
 				public static string Key = "R3/Destination/Mode";
-				static System.Collections.Generic.Dictionary<RecordDestinationMode, string> _table
-					= new System.Collections.Generic.Dictionary<RecordDestinationMode, string>() 
+				static global::System.Collections.Generic.Dictionary<RecordDestinationMode, string> _table
+					= new global::System.Collections.Generic.Dictionary<RecordDestinationMode, string>() 
 				{ 
 					{ RecordDestinationMode.Internal, "Internal" },
 					{ RecordDestinationMode.External, "External" }
@@ -86,7 +86,7 @@ namespace Third.Config
 					{ 
 						RecordDestinationMode key; 
 						if(!TryParse(Value, out key)) 
-							throw new System.InvalidOperationException("No typed value for " + Value); 
+							throw new global::System.InvalidOperationException("No typed value for " + Value); 
 						return key; 
 					} 
 				}
@@ -106,8 +106,8 @@ namespace Third.Config
 			public class WSBinSelectLink
 			{
 				public static string Key = "R3/Destination/WSBinSelectLink";
-				static System.Collections.Generic.Dictionary<ToggleState, string> _table
-					= new System.Collections.Generic.Dictionary<ToggleState, string>() 
+				static global::System.Collections.Generic.Dictionary<ToggleState, string> _table
+					= new global::System.Collections.Generic.Dictionary<ToggleState, string>() 
 				{ 
 					{ ToggleState.On, "On" },
 					{ ToggleState.Off, "Off" }
@@ -149,7 +149,7 @@ namespace Third.Config
 					{ 
 						ToggleState key; 
 						if(!TryParse(Value, out key)) 
-							throw new System.InvalidOperationException("No typed value for " + Value); 
+							throw new global::System.InvalidOperationException("No typed value for " + Value); 
 						return key; 
 					} 
 				}
@@ -273,8 +273,8 @@ namespace Third.Config
 				public class Preview
 				{
 					public static string Key = "R3/Ndi/Output/Preview";
-					static System.Collections.Generic.Dictionary<ToggleState, string> _table
-						= new System.Collections.Generic.Dictionary<ToggleState, string>() 
+					static global::System.Collections.Generic.Dictionary<ToggleState, string> _table
+						= new global::System.Collections.Generic.Dictionary<ToggleState, string>() 
 					{ 
 						{ ToggleState.On, "On" },
 						{ ToggleState.Off, "Off" }
@@ -312,7 +312,7 @@ namespace Third.Config
 						{ 
 							ToggleState key; 
 							if(!TryParse(Value, out key)) 
-								throw new System.InvalidOperationException("No typed value for " + Value); 
+								throw new global::System.InvalidOperationException("No typed value for " + Value); 
 							return key; 
 						} 
 					}
@@ -344,8 +344,8 @@ namespace Third.Config
 				public class MonitorOutput
 				{
 					public static string Key = "R3/Ndi/Output/MonitorOutput";
-					static System.Collections.Generic.Dictionary<ToggleState, string> _table
-						= new System.Collections.Generic.Dictionary<ToggleState, string>() 
+					static global::System.Collections.Generic.Dictionary<ToggleState, string> _table
+						= new global::System.Collections.Generic.Dictionary<ToggleState, string>() 
 					{ 
 						{ ToggleState.On, "On" },
 						{ ToggleState.Off, "Off" }
@@ -383,7 +383,7 @@ namespace Third.Config
 						{ 
 							ToggleState key; 
 							if(!TryParse(Value, out key)) 
-								throw new System.InvalidOperationException("No typed value for " + Value); 
+								throw new global::System.InvalidOperationException("No typed value for " + Value); 
 							return key; 
 						} 
 					}
@@ -431,8 +431,8 @@ namespace Third.Config
 				public class Bandwidth
 				{
 					public static string Key = "R3/Ndi/Input/Bandwidth";
-					static System.Collections.Generic.Dictionary<NdiBandwidth, string> _table
-						= new System.Collections.Generic.Dictionary<NdiBandwidth, string>() 
+					static global::System.Collections.Generic.Dictionary<NdiBandwidth, string> _table
+						= new global::System.Collections.Generic.Dictionary<NdiBandwidth, string>() 
 					{ 
 						{ NdiBandwidth.Highest, "Highest" },
 						{ NdiBandwidth.Lowest, "Lowest" }
@@ -475,7 +475,7 @@ namespace Third.Config
 						{ 
 							NdiBandwidth key; 
 							if(!TryParse(Value, out key)) 
-								throw new System.InvalidOperationException("No typed value for " + Value); 
+								throw new global::System.InvalidOperationException("No typed value for " + Value); 
 							return key; 
 						} 
 					}
@@ -493,8 +493,8 @@ namespace Third.Config
 		public class ControlMode
 		{
 			public static string Key = "R3/ControlMode";
-			static System.Collections.Generic.Dictionary<RecordControlMode, string> _table
-				= new System.Collections.Generic.Dictionary<RecordControlMode, string>() 
+			static global::System.Collections.Generic.Dictionary<RecordControlMode, string> _table
+				= new global::System.Collections.Generic.Dictionary<RecordControlMode, string>() 
 			{ 
 				{ RecordControlMode.Live, "Live" },
 				{ RecordControlMode.LiveSchedule, "LiveSchedule" },
@@ -541,7 +541,7 @@ namespace Third.Config
 				{ 
 					RecordControlMode key; 
 					if(!TryParse(Value, out key)) 
-						throw new System.InvalidOperationException("No typed value for " + Value); 
+						throw new global::System.InvalidOperationException("No typed value for " + Value); 
 					return key; 
 				} 
 			}
@@ -666,8 +666,8 @@ namespace Third.Config
 		public class Lock
 		{
 			public static string Key = "R3/Lock";
-			static System.Collections.Generic.Dictionary<ToggleState, string> _table
-				= new System.Collections.Generic.Dictionary<ToggleState, string>() 
+			static global::System.Collections.Generic.Dictionary<ToggleState, string> _table
+				= new global::System.Collections.Generic.Dictionary<ToggleState, string>() 
 			{ 
 				{ ToggleState.On, "On" },
 				{ ToggleState.Off, "Off" }
@@ -708,7 +708,7 @@ namespace Third.Config
 				{ 
 					ToggleState key; 
 					if(!TryParse(Value, out key)) 
-						throw new System.InvalidOperationException("No typed value for " + Value); 
+						throw new global::System.InvalidOperationException("No typed value for " + Value); 
 					return key; 
 				} 
 			}
@@ -740,8 +740,8 @@ namespace Third.Config
 		public class RecAnc
 		{
 			public static string Key = "R3/RecAnc";
-			static System.Collections.Generic.Dictionary<ToggleState, string> _table
-				= new System.Collections.Generic.Dictionary<ToggleState, string>() 
+			static global::System.Collections.Generic.Dictionary<ToggleState, string> _table
+				= new global::System.Collections.Generic.Dictionary<ToggleState, string>() 
 			{ 
 				{ ToggleState.On, "On" },
 				{ ToggleState.Off, "Off" }
@@ -782,7 +782,7 @@ namespace Third.Config
 				{ 
 					ToggleState key; 
 					if(!TryParse(Value, out key)) 
-						throw new System.InvalidOperationException("No typed value for " + Value); 
+						throw new global::System.InvalidOperationException("No typed value for " + Value); 
 					return key; 
 				} 
 			}
@@ -827,7 +827,7 @@ namespace Third.Config
 				{ 
 					ToggleState key; 
 					if(!TryParse(Value, out key)) 
-						throw new System.InvalidOperationException("No typed value for " + Value); 
+						throw new global::System.InvalidOperationException("No typed value for " + Value); 
 					return key; 
 				} 
 			}

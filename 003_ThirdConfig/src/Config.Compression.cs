@@ -47,7 +47,7 @@ namespace Third.Config
                         ///<summary> Format のキー </summary>
                         public static string Key = @"R1/Compression/MXF(DNxHD 145)/Video/Format";
                         ///<summary> Format のアイテム </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get => Cytaria.Config.Config.Util.GetItem(Key); }
                         ///<summary> Format の現在値 </summary>
                         public static string Value { get => Cytaria.Config.Config.Util.GetValue(Key); }
@@ -117,7 +117,7 @@ namespace Third.Config
                         ///<summary> YUVDepth のキー </summary>
                         public static string Key = @"R1/Compression/MXF(DNxHD 145)/Video/YUVDepth";
                         ///<summary> YUVDepth のアイテム </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get => Cytaria.Config.Config.Util.GetItem(Key); }
                         ///<summary> YUVDepth の現在値 </summary>
                         public static string Value { get => Cytaria.Config.Config.Util.GetValue(Key); }
@@ -185,7 +185,7 @@ namespace Third.Config
                         ///<summary> Format のキー </summary>
                         public static string Key = @"R1/Compression/MXF(DNxHD 145)/Audio/Format";
                         ///<summary> Format のアイテム </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get => Cytaria.Config.Config.Util.GetItem(Key); }
                         ///<summary> Format の現在値 </summary>
                         public static string Value { get => Cytaria.Config.Config.Util.GetValue(Key); }
@@ -274,7 +274,7 @@ namespace Third.Config
                         ///<summary> Format のキー </summary>
                         public static string Key = @"R1/Compression/MXF(DNxHD 100)/Video/Format";
                         ///<summary> Format のアイテム </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get => Cytaria.Config.Config.Util.GetItem(Key); }
                         ///<summary> Format の現在値 </summary>
                         public static string Value { get => Cytaria.Config.Config.Util.GetValue(Key); }
@@ -329,7 +329,7 @@ namespace Third.Config
                         ///<summary> YUVDepth のキー </summary>
                         public static string Key = @"R1/Compression/MXF(DNxHD 100)/Video/YUVDepth";
                         ///<summary> YUVDepth のアイテム </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get => Cytaria.Config.Config.Util.GetItem(Key); }
                         ///<summary> YUVDepth の現在値 </summary>
                         public static string Value { get => Cytaria.Config.Config.Util.GetValue(Key); }
@@ -393,7 +393,7 @@ namespace Third.Config
                         ///<summary> Format のキー </summary>
                         public static string Key = @"R1/Compression/MXF(DNxHD 100)/Audio/Format";
                         ///<summary> Format のアイテム </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get => Cytaria.Config.Config.Util.GetItem(Key); }
                         ///<summary> Format の現在値 </summary>
                         public static string Value { get => Cytaria.Config.Config.Util.GetValue(Key); }
@@ -480,7 +480,7 @@ namespace Third.Config
                         ///<summary> Format のキー </summary>
                         public static string Key = @"R1/Compression/MXF(DNxHD 36)/Video/Format";
                         ///<summary> Format のアイテム </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get => Cytaria.Config.Config.Util.GetItem(Key); }
                         ///<summary> Format の現在値 </summary>
                         public static string Value { get => Cytaria.Config.Config.Util.GetValue(Key); }
@@ -534,7 +534,7 @@ namespace Third.Config
                         ///<summary> YUVDepth のキー </summary>
                         public static string Key = @"R1/Compression/MXF(DNxHD 36)/Video/YUVDepth";
                         ///<summary> YUVDepth のアイテム </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get => Cytaria.Config.Config.Util.GetItem(Key); }
                         ///<summary> YUVDepth の現在値 </summary>
                         public static string Value { get => Cytaria.Config.Config.Util.GetValue(Key); }

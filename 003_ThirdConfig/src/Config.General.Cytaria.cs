@@ -1,8 +1,8 @@
 namespace Third.Config {
-    using System;
-    using System.Collections.Generic;
-    using System.Diagnostics;
-    using System.Linq;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Diagnostics;
+    using global::System.Linq;
     using Cytaria.Config;
     using Third.Common;
 

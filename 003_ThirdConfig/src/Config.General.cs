@@ -31,7 +31,7 @@ namespace Third.Config
                                 /// Only the exact strings "True" and "False" map to Bool values
                                 /// here.
                                 /// </summary>
-                                private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string>
+                                private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string>
                                         {
                                             { Bool.True, "True" },
                                             { Bool.False, "False" }
@@ -64,7 +64,7 @@ namespace Third.Config
                                         // an empty or null stored value. Value is read again to
                                         // build the message, so the text in the message comes from
                                         // a second read of the store.
-                                        if (!TryParse(Value, out var result)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                        if (!TryParse(Value, out var result)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return result;
                                     }
                                 }
@@ -109,15 +109,15 @@ namespace Third.Config
                                 /// Hidden from debugger views so that inspecting the class does not
                                 /// trigger a store lookup through GetItem.
                                 /// </summary>
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                                 /// <summary>
                                 /// Candidates comes from the stored item, not from the table below.
                                 /// The two lists are separate, so a candidate that is missing from
                                 /// the table cannot be read through TypeValue.
                                 /// </summary>
-                                public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
-                                private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string>
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                                private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string>
                                         {
                                             { Bool.True, "True" },
                                             { Bool.False, "False" }
@@ -133,7 +133,7 @@ namespace Third.Config
                                 {
                                     get
                                     {
-                                        if (!TryParse(Value, out var result)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                        if (!TryParse(Value, out var result)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return result;
                                     }
                                 }
@@ -160,14 +160,14 @@ namespace Third.Config
                                 /// Hidden from debugger windows so that inspecting the class does
                                 /// not call GetItem.
                                 /// </summary>
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-                                public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                                 /// <summary>
                                 /// The same two-entry Bool table as the other content flags. Only
                                 /// exact, case-sensitive text parses.
                                 /// </summary>
-                                private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string>
+                                private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string>
                                         {
                                             { Bool.True, "True" },
                                             { Bool.False, "False" }
@@ -189,7 +189,7 @@ namespace Third.Config
                                     {
                                         // Throws when the stored text is not exactly "True" or
                                         // "False".
-                                        if (!TryParse(Value, out var result)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                        if (!TryParse(Value, out var result)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return result;
                                     }
                                 }
@@ -211,10 +211,10 @@ namespace Third.Config
                                 public static string Key = "General/IOMode/IoTerminal_0in3outSDI/OsdParameter/P2/Content/Background";
                                 public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
                                 public static int SettingLevel = 100;
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-                                public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
-                                private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string>
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                                private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string>
                                         {
                                             { Bool.True, "True" },
                                             { Bool.False, "False" }
@@ -236,7 +236,7 @@ namespace Third.Config
                                     {
                                         // Any stored text outside the table, empty text included,
                                         // makes this getter throw.
-                                        if (!TryParse(Value, out var result)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                        if (!TryParse(Value, out var result)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return result;
                                     }
                                 }
@@ -256,10 +256,10 @@ namespace Third.Config
                                 public static string Key = "General/IOMode/IoTerminal_0in3outSDI/OsdParameter/P2/Content/ContentName";
                                 public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
                                 public static int SettingLevel = 100;
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-                                public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
-                                private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string>
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                                private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string>
                                         {
                                             { Bool.True, "True" },
                                             { Bool.False, "False" }
@@ -279,7 +279,7 @@ namespace Third.Config
                                 {
                                     get
                                     {
-                                        if (!TryParse(Value, out var result)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                        if (!TryParse(Value, out var result)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return result;
                                     }
                                 }
@@ -299,10 +299,10 @@ namespace Third.Config
                                 public static string Key = "General/IOMode/IoTerminal_0in3outSDI/OsdParameter/P2/Content/ChannelIndicator";
                                 public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
                                 public static int SettingLevel = 100;
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-                                public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
-                                private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string>
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                                private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string>
                                         {
                                             { Bool.True, "True" },
                                             { Bool.False, "False" }
@@ -322,7 +322,7 @@ namespace Third.Config
                                 {
                                     get
                                     {
-                                        if (!TryParse(Value, out var result)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                        if (!TryParse(Value, out var result)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return result;
                                     }
                                 }
@@ -342,10 +342,10 @@ namespace Third.Config
                                 public static string Key = "General/IOMode/IoTerminal_0in3outSDI/OsdParameter/P2/Content/Preview";
                                 public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
                                 public static int SettingLevel = 100;
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-                                public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
-                                private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string>
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                                private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string>
                                         {
                                             { Bool.True, "True" },
                                             { Bool.False, "False" }
@@ -365,7 +365,7 @@ namespace Third.Config
                                 {
                                     get
                                     {
-                                        if (!TryParse(Value, out var result)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                        if (!TryParse(Value, out var result)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return result;
                                     }
                                 }
@@ -386,15 +386,15 @@ namespace Third.Config
                             public static string Key = "General/IOMode/IoTerminal_0in3outSDI/OsdParameter/P2/OsdPosition";
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
                             public static int SettingLevel = 100;
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-                            public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                             /// <summary>
                             /// This table is the only set of strings that TryParse and TypeValue
                             /// accept for this setting. Adding a member to the enum without a row
                             /// here makes that member's stored text unreadable through TypeValue.
                             /// </summary>
-                            private static System.Collections.Generic.Dictionary<Third.Config.OsdPosition, string> _table = new System.Collections.Generic.Dictionary<Third.Config.OsdPosition, string>
+                            private static global::System.Collections.Generic.Dictionary<Third.Config.OsdPosition, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.OsdPosition, string>
                                     {
                                         { Third.Config.OsdPosition.UpperLeft, "UpperLeft" },
                                         { Third.Config.OsdPosition.UpperCenter, "UpperCenter" },
@@ -426,7 +426,7 @@ namespace Third.Config
                                 {
                                     // Throws for stored text outside the nine names, for example
                                     // an empty string.
-                                    if (!TryParse(Value, out var result)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                    if (!TryParse(Value, out var result)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return result;
                                 }
                             }
@@ -453,15 +453,15 @@ namespace Third.Config
                             public static string Key = "General/IOMode/IoTerminal_0in3outSDI/OsdParameter/P2/OsdTarget";
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
                             public static int SettingLevel = 100;
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-                            public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                             /// <summary>
                             /// Each target needs exactly one row. Two rows sharing the same text
                             /// would make parsing return whichever row the dictionary enumerates
                             /// first.
                             /// </summary>
-                            private static System.Collections.Generic.Dictionary<Third.Config.OsdTarget, string> _table = new System.Collections.Generic.Dictionary<Third.Config.OsdTarget, string>
+                            private static global::System.Collections.Generic.Dictionary<Third.Config.OsdTarget, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.OsdTarget, string>
                                     {
                                         { Third.Config.OsdTarget.None, "None" },
                                         { Third.Config.OsdTarget.Preview, "Preview" },
@@ -488,7 +488,7 @@ namespace Third.Config
                                 {
                                     // Throws when the stored target text is not one of the six
                                     // table names.
-                                    if (!TryParse(Value, out var result)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                    if (!TryParse(Value, out var result)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return result;
                                 }
                             }
@@ -515,15 +515,15 @@ namespace Third.Config
                             public static string Key = "General/IOMode/IoTerminal_0in3outSDI/OsdParameter/P2/OsdSize";
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
                             public static int SettingLevel = 100;
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-                            public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                             /// <summary>
                             /// The three sizes map one-to-one to their names. These strings must
                             /// stay in step with whatever SetValue(OsdSize) writes, or a written
                             /// value will not parse back.
                             /// </summary>
-                            private static System.Collections.Generic.Dictionary<Third.Config.OsdSize, string> _table = new System.Collections.Generic.Dictionary<Third.Config.OsdSize, string>
+                            private static global::System.Collections.Generic.Dictionary<Third.Config.OsdSize, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.OsdSize, string>
                                     {
                                         { Third.Config.OsdSize.Large, "Large" },
                                         { Third.Config.OsdSize.Medium, "Medium" },
@@ -547,7 +547,7 @@ namespace Third.Config
                                 {
                                     // Throws when the stored size text is not Large, Medium or
                                     // Small.
-                                    if (!TryParse(Value, out var result)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                    if (!TryParse(Value, out var result)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return result;
                                 }
                             }
@@ -638,13 +638,13 @@ namespace Third.Config
                                 /// Hidden from debugger views so that inspecting the class does not
                                 /// call into the store.
                                 /// </summary>
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                                 /// <summary>
                                 /// Candidates is taken from the stored item and is not checked
                                 /// against any parsing table.
                                 /// </summary>
-                                public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                             }
                         }
                     }

@@ -20,14 +20,14 @@ public partial class Enable
 {
 public static string Key = "General/IOMode/IoTerminal_2in0outQL/Ip/Output/Ndi/M5/Enable";
 public static int SettingLevel = 100;
-public static System.Collections.Generic.IEnumerable<string> Candidates
+public static global::System.Collections.Generic.IEnumerable<string> Candidates
 {
     get
     {
         return Item.Candidates;
     }
 }
-static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string> {
+static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string> {
     {ToggleState.On, "On"},
     {ToggleState.Off, "Off"},
 };
@@ -61,7 +61,7 @@ public static ToggleState TypeValue
         {
             // When the stored value is null, the message ends right after "for ", because null
             // concatenates as empty.
-            throw new System.InvalidOperationException("No typed value for " + Value);
+            throw new global::System.InvalidOperationException("No typed value for " + Value);
         }
 
         return table_;
@@ -104,7 +104,7 @@ public static string Value
         return Cytaria.Config.Config.Util.GetValue(Key);
     }
 }
-[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 public static Cytaria.Config.Item Item
 {
     get
@@ -116,7 +116,7 @@ public static Cytaria.Config.Item Item
 /// These candidates come from the stored item, not from _table below. The two lists are separate
 /// sources.
 /// </summary>
-public static System.Collections.Generic.IEnumerable<string> Candidates
+public static global::System.Collections.Generic.IEnumerable<string> Candidates
 {
     get
     {
@@ -126,7 +126,7 @@ public static System.Collections.Generic.IEnumerable<string> Candidates
 /// <summary>
 /// Only "NDI" is mapped, so any other stored format text makes TryParse fail and TypeValue throw.
 /// </summary>
-static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string> {
+static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string> {
     {IpOutputFormat.NDI, "NDI"},
 };
 public static bool TryParse(string value, out IpOutputFormat key)
@@ -148,7 +148,7 @@ public static IpOutputFormat TypeValue
     {
         if (TryParse(Value, out var table_) == false)
         {
-            throw new System.InvalidOperationException("No typed value for " + Value);
+            throw new global::System.InvalidOperationException("No typed value for " + Value);
         }
 
         return table_;
@@ -185,7 +185,7 @@ public static string Value
         return Cytaria.Config.Config.Util.GetValue(Key);
     }
 }
-[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 public static Cytaria.Config.Item Item
 {
     get
@@ -267,7 +267,7 @@ public static string Value
         return Cytaria.Config.Config.Util.GetValue(Key);
     }
 }
-[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 public static Cytaria.Config.Item Item
 {
     get
@@ -275,14 +275,14 @@ public static Cytaria.Config.Item Item
         return Cytaria.Config.Config.Util.GetItem(Key);
     }
 }
-public static System.Collections.Generic.IEnumerable<string> Candidates
+public static global::System.Collections.Generic.IEnumerable<string> Candidates
 {
     get
     {
         return Item.Candidates;
     }
 }
-static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string> {
+static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string> {
     {ToggleState.On, "On"},
     {ToggleState.Off, "Off"},
 };
@@ -308,7 +308,7 @@ public static ToggleState TypeValue
         // Throws when the stored text is neither "On" nor "Off", including when it is null.
         if (TryParse(Value, out var table_) == false)
         {
-            throw new System.InvalidOperationException("No typed value for " + Value);
+            throw new global::System.InvalidOperationException("No typed value for " + Value);
         }
 
         return table_;
@@ -341,7 +341,7 @@ public static string Value
         return Cytaria.Config.Config.Util.GetValue(Key);
     }
 }
-[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 public static Cytaria.Config.Item Item
 {
     get
@@ -349,14 +349,14 @@ public static Cytaria.Config.Item Item
         return Cytaria.Config.Config.Util.GetItem(Key);
     }
 }
-public static System.Collections.Generic.IEnumerable<string> Candidates
+public static global::System.Collections.Generic.IEnumerable<string> Candidates
 {
     get
     {
         return Item.Candidates;
     }
 }
-static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string> {
+static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string> {
     {IpOutputFormat.NDI, "NDI"},
 };
 /// <summary>
@@ -379,7 +379,7 @@ public static IpOutputFormat TypeValue
     {
         if (TryParse(Value, out var table_) == false)
         {
-            throw new System.InvalidOperationException("No typed value for " + Value);
+            throw new global::System.InvalidOperationException("No typed value for " + Value);
         }
 
         return table_;
@@ -412,7 +412,7 @@ public static string Value
         return Cytaria.Config.Config.Util.GetValue(Key);
     }
 }
-[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 public static Cytaria.Config.Item Item
 {
     get
@@ -484,7 +484,7 @@ public static string Value
         return Cytaria.Config.Config.Util.GetValue(Key);
     }
 }
-[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 public static Cytaria.Config.Item Item
 {
     get
@@ -492,14 +492,14 @@ public static Cytaria.Config.Item Item
         return Cytaria.Config.Config.Util.GetItem(Key);
     }
 }
-public static System.Collections.Generic.IEnumerable<string> Candidates
+public static global::System.Collections.Generic.IEnumerable<string> Candidates
 {
     get
     {
         return Item.Candidates;
     }
 }
-static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string> {
+static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string> {
     {ToggleState.On, "On"},
     {ToggleState.Off, "Off"},
 };
@@ -523,7 +523,7 @@ public static ToggleState TypeValue
     {
         if (TryParse(Value, out var table_) == false)
         {
-            throw new System.InvalidOperationException("No typed value for " + Value);
+            throw new global::System.InvalidOperationException("No typed value for " + Value);
         }
 
         return table_;
@@ -556,7 +556,7 @@ public static string Value
         return Cytaria.Config.Config.Util.GetValue(Key);
     }
 }
-[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 public static Cytaria.Config.Item Item
 {
     get
@@ -564,14 +564,14 @@ public static Cytaria.Config.Item Item
         return Cytaria.Config.Config.Util.GetItem(Key);
     }
 }
-public static System.Collections.Generic.IEnumerable<string> Candidates
+public static global::System.Collections.Generic.IEnumerable<string> Candidates
 {
     get
     {
         return Item.Candidates;
     }
 }
-static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string> {
+static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string> {
     {IpOutputFormat.NDI, "NDI"},
 };
 /// <summary>
@@ -594,7 +594,7 @@ public static IpOutputFormat TypeValue
     {
         if (TryParse(Value, out var table_) == false)
         {
-            throw new System.InvalidOperationException("No typed value for " + Value);
+            throw new global::System.InvalidOperationException("No typed value for " + Value);
         }
 
         return table_;
@@ -624,7 +624,7 @@ public static string Value
         return Cytaria.Config.Config.Util.GetValue(Key);
     }
 }
-[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 public static Cytaria.Config.Item Item
 {
     get
@@ -696,7 +696,7 @@ public static string Value
         return Cytaria.Config.Config.Util.GetValue(Key);
     }
 }
-[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 public static Cytaria.Config.Item Item
 {
     get
@@ -704,14 +704,14 @@ public static Cytaria.Config.Item Item
         return Cytaria.Config.Config.Util.GetItem(Key);
     }
 }
-public static System.Collections.Generic.IEnumerable<string> Candidates
+public static global::System.Collections.Generic.IEnumerable<string> Candidates
 {
     get
     {
         return Item.Candidates;
     }
 }
-static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string> {
+static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string> {
     {ToggleState.On, "On"},
     {ToggleState.Off, "Off"},
 };
@@ -735,7 +735,7 @@ public static ToggleState TypeValue
     {
         if (TryParse(Value, out var table_) == false)
         {
-            throw new System.InvalidOperationException("No typed value for " + Value);
+            throw new global::System.InvalidOperationException("No typed value for " + Value);
         }
 
         return table_;
@@ -768,7 +768,7 @@ public static string Value
         return Cytaria.Config.Config.Util.GetValue(Key);
     }
 }
-[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 public static Cytaria.Config.Item Item
 {
     get
@@ -776,14 +776,14 @@ public static Cytaria.Config.Item Item
         return Cytaria.Config.Config.Util.GetItem(Key);
     }
 }
-public static System.Collections.Generic.IEnumerable<string> Candidates
+public static global::System.Collections.Generic.IEnumerable<string> Candidates
 {
     get
     {
         return Item.Candidates;
     }
 }
-static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string> {
+static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string> {
     {IpOutputFormat.NDI, "NDI"},
 };
 /// <summary>
@@ -806,7 +806,7 @@ public static IpOutputFormat TypeValue
     {
         if (TryParse(Value, out var table_) == false)
         {
-            throw new System.InvalidOperationException("No typed value for " + Value);
+            throw new global::System.InvalidOperationException("No typed value for " + Value);
         }
 
         return table_;
@@ -836,7 +836,7 @@ public static string Value
         return Cytaria.Config.Config.Util.GetValue(Key);
     }
 }
-[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 public static Cytaria.Config.Item Item
 {
     get
@@ -870,7 +870,7 @@ public static string Value
         return Cytaria.Config.Config.Util.GetValue(Key);
     }
 }
-[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 public static Cytaria.Config.Item Item
 {
     get

@@ -20,7 +20,7 @@ namespace Third.Config
 							/// A new accessor is built on each get. It holds no state of its own,
 							/// so holding on to one gives nothing over asking again.
 							/// </summary>
-							public Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M4.DisplayMode,Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode> DisplayMode { get { return new Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M4.DisplayMode,Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode>(); } }
+							public Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M4.DisplayMode,Third.Config.OutputDisplayMode> DisplayMode { get { return new Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M4.DisplayMode,Third.Config.OutputDisplayMode>(); } }
 						}
 
 						public class Channel
@@ -37,7 +37,7 @@ namespace Third.Config
 							/// later changes and nothing is cached here.
 							/// </summary>
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 							/// <summary>設定値が不正の場合は例外が発生します。</summary>
 							public static void SetValue(string value) { Item.Value = value?.ToString(); }
@@ -57,7 +57,7 @@ namespace Third.Config
 							/// cached in this class.
 							/// </summary>
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 							/// <summary>設定値が不正の場合は例外が発生します。</summary>
 							public static void SetValue(string value) { Item.Value = value?.ToString(); }
@@ -71,8 +71,8 @@ namespace Third.Config
 							/// TypeValue accept only these two strings, so changing a text here
 							/// makes settings already stored with the old text fail to parse.
 							/// </summary>
-							private static System.Collections.Generic.Dictionary<Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode,string> _table = new System.Collections.Generic.Dictionary<Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode,string>() { { Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode.Program, "PGM: Current video" },{ Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode.Preview, "PVW: Next preview" }, };
-							/// <summary>Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode </summary>
+							private static global::System.Collections.Generic.Dictionary<Third.Config.OutputDisplayMode,string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.OutputDisplayMode,string>() { { Third.Config.OutputDisplayMode.Program, "PGM: Current video" },{ Third.Config.OutputDisplayMode.Preview, "PVW: Next preview" }, };
+							/// <summary>Third.Config.OutputDisplayMode </summary>
 							public static string Key = "General/IOMode/IoTerminal_3in0outSDI/MonitorOutputParameter/M4/DisplayMode";
 							public static int SettingLevel = 100;
 							/// <summary>
@@ -80,24 +80,24 @@ namespace Third.Config
 							/// throws when the text is not in the table.
 							/// </summary>
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 							/// <summary>
 							/// These come from the stored item, not from the table above, so the
 							/// offered choices and the parsable texts only agree if both hold the
 							/// same strings.
 							/// </summary>
-							public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+							public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 							/// <summary>
 							/// This maps a stored text back to its mode. It only reads the table
 							/// and never touches the store.
 							/// </summary>
-							public static bool TryParse(string value, out Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode key)
+							public static bool TryParse(string value, out Third.Config.OutputDisplayMode key)
 							{
 								// The out value has to be assigned on every path. Program is what
 								// callers see when the method returns false, so they must check
 								// the result before using it.
-								key = Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode.Program;
+								key = Third.Config.OutputDisplayMode.Program;
 								// The match is exact and case-sensitive. A null or unknown stored
 								// value returns false instead of throwing, and the out value then
 								// stays at Program.
@@ -112,24 +112,24 @@ namespace Third.Config
 							/// This throws rather than returning a default, so a caller never
 							/// mistakes a bad setting for the Program mode.
 							/// </summary>
-							public static Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode TypeValue
+							public static Third.Config.OutputDisplayMode TypeValue
 							{
 								get
 								{
-									Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode value;
+									Third.Config.OutputDisplayMode value;
 									// The value is read twice, once to parse and once for the
 									// message, so a change in between can make the message show a
 									// different value from the one that failed. Only the two texts
 									// in the table parse. Anything else, including null, throws.
-									if(!TryParse(Value, out value)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+									if(!TryParse(Value, out value)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
 									return value;
 								}
 							}
 							/// <summary>設定値が不正の場合は例外が発生します。</summary>
-							public static void SetValue(Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode value) { Item.Value = value.ToAlias(); }
+							public static void SetValue(Third.Config.OutputDisplayMode value) { Item.Value = value.ToAlias(); }
 							/// <summary>設定値が不正の場合は例外が発生します。</summary>
 							public static void SetValue(string value) { Item.Value = value?.ToString(); }
-							public static Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M4.DisplayMode,Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M4.DisplayMode,Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode>(); }
+							public static Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M4.DisplayMode,Third.Config.OutputDisplayMode> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M4.DisplayMode,Third.Config.OutputDisplayMode>(); }
 						}
 					}
 
@@ -144,7 +144,7 @@ namespace Third.Config
 						/// under the old path.
 						/// </summary>
 						public static string Key = "General/IOMode/IoTerminal_3in0outSDI/MonitorOutputParameter/M5";
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Cytaria.Config.Group Group { get { return Cytaria.Config.Config.Util.GetGroup(Key); } }
 						/// <summary>
 						/// A new group accessor is built on every call.
@@ -162,7 +162,7 @@ namespace Third.Config
 							/// The display mode accessor also carries the mode type, so callers can
 							/// read and write it as a typed value.
 							/// </summary>
-							public Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M5.DisplayMode,Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode> DisplayMode { get { return new Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M5.DisplayMode,Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode>(); } }
+							public Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M5.DisplayMode,Third.Config.OutputDisplayMode> DisplayMode { get { return new Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M5.DisplayMode,Third.Config.OutputDisplayMode>(); } }
 						}
 
 						public class Channel
@@ -174,7 +174,7 @@ namespace Third.Config
 							/// This is read from the store on each access.
 							/// </summary>
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 							/// <summary>設定値が不正の場合は例外が発生します。</summary>
 							public static void SetValue(string value) { Item.Value = value?.ToString(); }
@@ -190,7 +190,7 @@ namespace Third.Config
 							/// This is read from the store on each access.
 							/// </summary>
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 							/// <summary>設定値が不正の場合は例外が発生します。</summary>
 							public static void SetValue(string value) { Item.Value = value?.ToString(); }
@@ -203,8 +203,8 @@ namespace Third.Config
 							/// Same stored texts as the other monitor outputs. Renaming one breaks
 							/// parsing of values already saved with the old text.
 							/// </summary>
-							private static System.Collections.Generic.Dictionary<Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode,string> _table = new System.Collections.Generic.Dictionary<Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode,string>() { { Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode.Program, "PGM: Current video" },{ Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode.Preview, "PVW: Next preview" }, };
-							/// <summary>Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode </summary>
+							private static global::System.Collections.Generic.Dictionary<Third.Config.OutputDisplayMode,string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.OutputDisplayMode,string>() { { Third.Config.OutputDisplayMode.Program, "PGM: Current video" },{ Third.Config.OutputDisplayMode.Preview, "PVW: Next preview" }, };
+							/// <summary>Third.Config.OutputDisplayMode </summary>
 							public static string Key = "General/IOMode/IoTerminal_3in0outSDI/MonitorOutputParameter/M5/DisplayMode";
 							public static int SettingLevel = 100;
 							/// <summary>
@@ -212,15 +212,15 @@ namespace Third.Config
 							/// the table texts.
 							/// </summary>
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 							/// <summary>
 							/// These come from the stored item, not from the table above.
 							/// </summary>
-							public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
-							public static bool TryParse(string value, out Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode key)
+							public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+							public static bool TryParse(string value, out Third.Config.OutputDisplayMode key)
 							{
-								key = Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode.Program;
+								key = Third.Config.OutputDisplayMode.Program;
 								// The match is exact and case-sensitive. Null or unknown text
 								// gives false, and the out value then stays at Program.
 								if(!_table.ContainsValue(value)) { return false; }
@@ -230,22 +230,22 @@ namespace Third.Config
 								key = _table.FirstOrDefault(s => s.Value == value).Key;
 								return true;
 							}
-							public static Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode TypeValue
+							public static Third.Config.OutputDisplayMode TypeValue
 							{
 								get
 								{
-									Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode value;
+									Third.Config.OutputDisplayMode value;
 									// Only the two table texts parse. Any other stored value,
 									// including null, throws here.
-									if(!TryParse(Value, out value)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+									if(!TryParse(Value, out value)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
 									return value;
 								}
 							}
 							/// <summary>設定値が不正の場合は例外が発生します。</summary>
-							public static void SetValue(Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode value) { Item.Value = value.ToAlias(); }
+							public static void SetValue(Third.Config.OutputDisplayMode value) { Item.Value = value.ToAlias(); }
 							/// <summary>設定値が不正の場合は例外が発生します。</summary>
 							public static void SetValue(string value) { Item.Value = value?.ToString(); }
-							public static Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M5.DisplayMode,Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M5.DisplayMode,Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode>(); }
+							public static Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M5.DisplayMode,Third.Config.OutputDisplayMode> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M5.DisplayMode,Third.Config.OutputDisplayMode>(); }
 						}
 					}
 
@@ -259,7 +259,7 @@ namespace Third.Config
 						/// The item keys below extend this path and must change together with it.
 						/// </summary>
 						public static string Key = "General/IOMode/IoTerminal_3in0outSDI/MonitorOutputParameter/M6";
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Cytaria.Config.Group Group { get { return Cytaria.Config.Config.Util.GetGroup(Key); } }
 						public static General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M6.GroupAccessor GetAccessor() { return new General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M6.GroupAccessor(); }
 						/// <summary>
@@ -270,7 +270,7 @@ namespace Third.Config
 						{
 							public Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M6.Channel> Channel { get { return new Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M6.Channel>(); } }
 							public Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M6.Source> Source { get { return new Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M6.Source>(); } }
-							public Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M6.DisplayMode,Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode> DisplayMode { get { return new Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M6.DisplayMode,Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode>(); } }
+							public Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M6.DisplayMode,Third.Config.OutputDisplayMode> DisplayMode { get { return new Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M6.DisplayMode,Third.Config.OutputDisplayMode>(); } }
 						}
 
 						public class Channel
@@ -282,7 +282,7 @@ namespace Third.Config
 							/// This is read from the store on each access.
 							/// </summary>
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 							/// <summary>設定値が不正の場合は例外が発生します。</summary>
 							public static void SetValue(string value) { Item.Value = value?.ToString(); }
@@ -298,7 +298,7 @@ namespace Third.Config
 							/// This is read from the store on each access.
 							/// </summary>
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 							/// <summary>設定値が不正の場合は例外が発生します。</summary>
 							public static void SetValue(string value) { Item.Value = value?.ToString(); }
@@ -311,8 +311,8 @@ namespace Third.Config
 							/// Same stored texts as the other monitor outputs. Keep all five tables
 							/// identical.
 							/// </summary>
-							private static System.Collections.Generic.Dictionary<Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode,string> _table = new System.Collections.Generic.Dictionary<Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode,string>() { { Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode.Program, "PGM: Current video" },{ Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode.Preview, "PVW: Next preview" }, };
-							/// <summary>Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode </summary>
+							private static global::System.Collections.Generic.Dictionary<Third.Config.OutputDisplayMode,string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.OutputDisplayMode,string>() { { Third.Config.OutputDisplayMode.Program, "PGM: Current video" },{ Third.Config.OutputDisplayMode.Preview, "PVW: Next preview" }, };
+							/// <summary>Third.Config.OutputDisplayMode </summary>
 							public static string Key = "General/IOMode/IoTerminal_3in0outSDI/MonitorOutputParameter/M6/DisplayMode";
 							public static int SettingLevel = 100;
 							/// <summary>
@@ -320,15 +320,15 @@ namespace Third.Config
 							/// table.
 							/// </summary>
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 							/// <summary>
 							/// These come from the stored item, not from the table.
 							/// </summary>
-							public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
-							public static bool TryParse(string value, out Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode key)
+							public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+							public static bool TryParse(string value, out Third.Config.OutputDisplayMode key)
 							{
-								key = Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode.Program;
+								key = Third.Config.OutputDisplayMode.Program;
 								// The match is exact. Null or unknown text returns false and
 								// leaves Program in the out value.
 								if(!_table.ContainsValue(value)) { return false; }
@@ -337,22 +337,22 @@ namespace Third.Config
 								key = _table.FirstOrDefault(s => s.Value == value).Key;
 								return true;
 							}
-							public static Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode TypeValue
+							public static Third.Config.OutputDisplayMode TypeValue
 							{
 								get
 								{
-									Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode value;
+									Third.Config.OutputDisplayMode value;
 									// This throws on any stored text outside the table, including
 									// null.
-									if(!TryParse(Value, out value)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+									if(!TryParse(Value, out value)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
 									return value;
 								}
 							}
 							/// <summary>設定値が不正の場合は例外が発生します。</summary>
-							public static void SetValue(Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode value) { Item.Value = value.ToAlias(); }
+							public static void SetValue(Third.Config.OutputDisplayMode value) { Item.Value = value.ToAlias(); }
 							/// <summary>設定値が不正の場合は例外が発生します。</summary>
 							public static void SetValue(string value) { Item.Value = value?.ToString(); }
-							public static Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M6.DisplayMode,Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M6.DisplayMode,Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode>(); }
+							public static Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M6.DisplayMode,Third.Config.OutputDisplayMode> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M6.DisplayMode,Third.Config.OutputDisplayMode>(); }
 						}
 					}
 
@@ -366,7 +366,7 @@ namespace Third.Config
 						/// The item keys below extend this path and must change together with it.
 						/// </summary>
 						public static string Key = "General/IOMode/IoTerminal_3in0outSDI/MonitorOutputParameter/M7";
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Cytaria.Config.Group Group { get { return Cytaria.Config.Config.Util.GetGroup(Key); } }
 						public static General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M7.GroupAccessor GetAccessor() { return new General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M7.GroupAccessor(); }
 						/// <summary>
@@ -377,7 +377,7 @@ namespace Third.Config
 						{
 							public Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M7.Channel> Channel { get { return new Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M7.Channel>(); } }
 							public Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M7.Source> Source { get { return new Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M7.Source>(); } }
-							public Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M7.DisplayMode,Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode> DisplayMode { get { return new Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M7.DisplayMode,Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode>(); } }
+							public Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M7.DisplayMode,Third.Config.OutputDisplayMode> DisplayMode { get { return new Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M7.DisplayMode,Third.Config.OutputDisplayMode>(); } }
 						}
 
 						public class Channel
@@ -389,7 +389,7 @@ namespace Third.Config
 							/// This is read from the store on each access.
 							/// </summary>
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 							/// <summary>設定値が不正の場合は例外が発生します。</summary>
 							public static void SetValue(string value) { Item.Value = value?.ToString(); }
@@ -405,7 +405,7 @@ namespace Third.Config
 							/// This is read from the store on each access.
 							/// </summary>
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 							/// <summary>設定値が不正の場合は例外が発生します。</summary>
 							public static void SetValue(string value) { Item.Value = value?.ToString(); }
@@ -418,8 +418,8 @@ namespace Third.Config
 							/// Same stored texts as the other monitor outputs. Keep all five tables
 							/// identical.
 							/// </summary>
-							private static System.Collections.Generic.Dictionary<Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode,string> _table = new System.Collections.Generic.Dictionary<Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode,string>() { { Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode.Program, "PGM: Current video" },{ Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode.Preview, "PVW: Next preview" }, };
-							/// <summary>Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode </summary>
+							private static global::System.Collections.Generic.Dictionary<Third.Config.OutputDisplayMode,string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.OutputDisplayMode,string>() { { Third.Config.OutputDisplayMode.Program, "PGM: Current video" },{ Third.Config.OutputDisplayMode.Preview, "PVW: Next preview" }, };
+							/// <summary>Third.Config.OutputDisplayMode </summary>
 							public static string Key = "General/IOMode/IoTerminal_3in0outSDI/MonitorOutputParameter/M7/DisplayMode";
 							public static int SettingLevel = 100;
 							/// <summary>
@@ -427,15 +427,15 @@ namespace Third.Config
 							/// table.
 							/// </summary>
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 							/// <summary>
 							/// These come from the stored item, not from the table.
 							/// </summary>
-							public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
-							public static bool TryParse(string value, out Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode key)
+							public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+							public static bool TryParse(string value, out Third.Config.OutputDisplayMode key)
 							{
-								key = Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode.Program;
+								key = Third.Config.OutputDisplayMode.Program;
 								// The match is exact and case-sensitive. On failure the out value
 								// stays Program.
 								if(!_table.ContainsValue(value)) { return false; }
@@ -444,22 +444,22 @@ namespace Third.Config
 								key = _table.FirstOrDefault(s => s.Value == value).Key;
 								return true;
 							}
-							public static Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode TypeValue
+							public static Third.Config.OutputDisplayMode TypeValue
 							{
 								get
 								{
-									Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode value;
+									Third.Config.OutputDisplayMode value;
 									// Any stored text that is not one of the two table texts
 									// throws here.
-									if(!TryParse(Value, out value)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+									if(!TryParse(Value, out value)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
 									return value;
 								}
 							}
 							/// <summary>設定値が不正の場合は例外が発生します。</summary>
-							public static void SetValue(Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode value) { Item.Value = value.ToAlias(); }
+							public static void SetValue(Third.Config.OutputDisplayMode value) { Item.Value = value.ToAlias(); }
 							/// <summary>設定値が不正の場合は例外が発生します。</summary>
 							public static void SetValue(string value) { Item.Value = value?.ToString(); }
-							public static Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M7.DisplayMode,Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M7.DisplayMode,Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode>(); }
+							public static Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M7.DisplayMode,Third.Config.OutputDisplayMode> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M7.DisplayMode,Third.Config.OutputDisplayMode>(); }
 						}
 					}
 
@@ -473,7 +473,7 @@ namespace Third.Config
 						/// The item keys below extend this path and must change together with it.
 						/// </summary>
 						public static string Key = "General/IOMode/IoTerminal_3in0outSDI/MonitorOutputParameter/M8";
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Cytaria.Config.Group Group { get { return Cytaria.Config.Config.Util.GetGroup(Key); } }
 						public static General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M8.GroupAccessor GetAccessor() { return new General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M8.GroupAccessor(); }
 						/// <summary>
@@ -484,7 +484,7 @@ namespace Third.Config
 						{
 							public Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M8.Channel> Channel { get { return new Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M8.Channel>(); } }
 							public Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M8.Source> Source { get { return new Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M8.Source>(); } }
-							public Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M8.DisplayMode,Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode> DisplayMode { get { return new Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M8.DisplayMode,Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode>(); } }
+							public Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M8.DisplayMode,Third.Config.OutputDisplayMode> DisplayMode { get { return new Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M8.DisplayMode,Third.Config.OutputDisplayMode>(); } }
 						}
 
 						public class Channel
@@ -496,7 +496,7 @@ namespace Third.Config
 							/// This is read from the store on each access.
 							/// </summary>
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 							/// <summary>設定値が不正の場合は例外が発生します。</summary>
 							public static void SetValue(string value) { Item.Value = value?.ToString(); }
@@ -512,7 +512,7 @@ namespace Third.Config
 							/// This is read from the store on each access.
 							/// </summary>
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 							/// <summary>設定値が不正の場合は例外が発生します。</summary>
 							public static void SetValue(string value) { Item.Value = value?.ToString(); }
@@ -525,8 +525,8 @@ namespace Third.Config
 							/// Same stored texts as the other monitor outputs. Keep all five tables
 							/// identical.
 							/// </summary>
-							private static System.Collections.Generic.Dictionary<Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode,string> _table = new System.Collections.Generic.Dictionary<Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode,string>() { { Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode.Program, "PGM: Current video" },{ Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode.Preview, "PVW: Next preview" }, };
-							/// <summary>Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode </summary>
+							private static global::System.Collections.Generic.Dictionary<Third.Config.OutputDisplayMode,string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.OutputDisplayMode,string>() { { Third.Config.OutputDisplayMode.Program, "PGM: Current video" },{ Third.Config.OutputDisplayMode.Preview, "PVW: Next preview" }, };
+							/// <summary>Third.Config.OutputDisplayMode </summary>
 							public static string Key = "General/IOMode/IoTerminal_3in0outSDI/MonitorOutputParameter/M8/DisplayMode";
 							public static int SettingLevel = 100;
 							/// <summary>
@@ -534,15 +534,15 @@ namespace Third.Config
 							/// table.
 							/// </summary>
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 							/// <summary>
 							/// These come from the stored item, not from the table.
 							/// </summary>
-							public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
-							public static bool TryParse(string value, out Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode key)
+							public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+							public static bool TryParse(string value, out Third.Config.OutputDisplayMode key)
 							{
-								key = Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode.Program;
+								key = Third.Config.OutputDisplayMode.Program;
 								// The match is exact. Null or unknown text gives false and leaves
 								// Program in the out value.
 								if(!_table.ContainsValue(value)) { return false; }
@@ -551,22 +551,22 @@ namespace Third.Config
 								key = _table.FirstOrDefault(s => s.Value == value).Key;
 								return true;
 							}
-							public static Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode TypeValue
+							public static Third.Config.OutputDisplayMode TypeValue
 							{
 								get
 								{
-									Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode value;
+									Third.Config.OutputDisplayMode value;
 									// Only the two table texts parse. Null or any other value
 									// throws.
-									if(!TryParse(Value, out value)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+									if(!TryParse(Value, out value)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
 									return value;
 								}
 							}
 							/// <summary>設定値が不正の場合は例外が発生します。</summary>
-							public static void SetValue(Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode value) { Item.Value = value.ToAlias(); }
+							public static void SetValue(Third.Config.OutputDisplayMode value) { Item.Value = value.ToAlias(); }
 							/// <summary>設定値が不正の場合は例外が発生します。</summary>
 							public static void SetValue(string value) { Item.Value = value?.ToString(); }
-							public static Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M8.DisplayMode,Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M8.DisplayMode,Cytaria.UI.Shell.Settings.Maintenance.IOSetting.OUTPUTPARMETERVALUE.OutputDisplayMode>(); }
+							public static Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M8.DisplayMode,Third.Config.OutputDisplayMode> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.M8.DisplayMode,Third.Config.OutputDisplayMode>(); }
 						}
 					}
 				}
@@ -577,7 +577,7 @@ namespace Third.Config
 					/// The network input and output groups sit under this path.
 					/// </summary>
 					public static string Key = "General/IOMode/IoTerminal_3in0outSDI/Ip";
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Cytaria.Config.Group Group { get { return Cytaria.Config.Config.Util.GetGroup(Key); } }
 					/// <summary>
 					/// A new group accessor is built on every call.
@@ -597,7 +597,7 @@ namespace Third.Config
 
 					public partial class Input
 					{
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Cytaria.Config.Group Group { get { return Cytaria.Config.Config.Util.GetGroup(Key); } }
 					}
 				}

@@ -34,14 +34,14 @@ namespace Third.Config
                             /// The debugger neither lists nor evaluates this property while
                             /// inspecting the class.
                             /// </summary>
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 // This fetches the store item anew for each access, using the
                                 // current value of Key.
                                 get { return Cytaria.Config.Config.Util.GetItem(Key); }
                             }
-                            public static System.Collections.Generic.IEnumerable<string> Candidates
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates
                             {
                                 // These are the choices the settings store holds for this key, not
                                 // the keys of _table. The two lists are separate, so an offered
@@ -82,7 +82,7 @@ namespace Third.Config
                                     // stored value and text differing only in case or spacing.
                                     // Callers that must not fail should call TryParse on Value
                                     // instead.
-                                    if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                    if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     return value;
                                 }
                             }
@@ -121,7 +121,7 @@ namespace Third.Config
                             /// must stay unique, because TryParse returns the first key whose text
                             /// matches.
                             /// </summary>
-                            private static System.Collections.Generic.Dictionary<MxfDnxhd220_145VideoProfile, string> _table = new System.Collections.Generic.Dictionary<MxfDnxhd220_145VideoProfile, string>()
+                            private static global::System.Collections.Generic.Dictionary<MxfDnxhd220_145VideoProfile, string> _table = new global::System.Collections.Generic.Dictionary<MxfDnxhd220_145VideoProfile, string>()
                     {
                         {MxfDnxhd220_145VideoProfile._1920x1080_60p, "1920x1080 60p"},
                         {MxfDnxhd220_145VideoProfile._1920x1080_5994p, "1920x1080 59.94p"},
@@ -147,12 +147,12 @@ namespace Third.Config
                                 // The lookup uses Key as it stands at call time.
                                 get { return Cytaria.Config.Config.Util.GetValue(Key); }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get { return Cytaria.Config.Config.Util.GetItem(Key); }
                             }
-                            public static System.Collections.Generic.IEnumerable<string> Candidates
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates
                             {
                                 get { return Item.Candidates; }
                             }
@@ -174,7 +174,7 @@ namespace Third.Config
                                     Third.Config.ScalingMethod value;
                                     // This throws when the stored scaling text is not one of the
                                     // three table entries.
-                                    if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                    if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     return value;
                                 }
                             }
@@ -200,7 +200,7 @@ namespace Third.Config
                             /// These are the stored texts for the three scaling choices. They are
                             /// matched exactly and case-sensitively by TryParse.
                             /// </summary>
-                            private static System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>()
+                            private static global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>()
                     {
                         {Third.Config.ScalingMethod.Bars, "Bars"},
                         {Third.Config.ScalingMethod.Crop, "Crop"},
@@ -242,12 +242,12 @@ namespace Third.Config
                             {
                                 get { return Cytaria.Config.Config.Util.GetValue(Key); }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get { return Cytaria.Config.Config.Util.GetItem(Key); }
                             }
-                            public static System.Collections.Generic.IEnumerable<string> Candidates
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates
                             {
                                 get { return Item.Candidates; }
                             }
@@ -269,7 +269,7 @@ namespace Third.Config
                                     DefaultAudioFormat value;
                                     // This throws for any stored audio text outside the two table
                                     // entries.
-                                    if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                    if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     return value;
                                 }
                             }
@@ -294,7 +294,7 @@ namespace Third.Config
                             /// These are the stored texts for the audio channel layouts. Existing
                             /// settings depend on these exact spellings.
                             /// </summary>
-                            private static System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new System.Collections.Generic.Dictionary<DefaultAudioFormat, string>()
+                            private static global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string>()
                     {
                         {DefaultAudioFormat._24bit8ch, "24bit8ch"},
                         {DefaultAudioFormat._24bit16ch, "24bit16ch"}
@@ -363,12 +363,12 @@ namespace Third.Config
                             {
                                 get { return Cytaria.Config.Config.Util.GetValue(Key); }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get { return Cytaria.Config.Config.Util.GetItem(Key); }
                             }
-                            public static System.Collections.Generic.IEnumerable<string> Candidates
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates
                             {
                                 get { return Item.Candidates; }
                             }
@@ -391,7 +391,7 @@ namespace Third.Config
                                     MxfDnxhd100VideoProfile value;
                                     // This throws when the stored format is not one of the six
                                     // 1440x1080 table texts.
-                                    if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                    if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     return value;
                                 }
                             }
@@ -421,7 +421,7 @@ namespace Third.Config
                             /// The texts must stay unique and unchanged to keep saved settings
                             /// readable.
                             /// </summary>
-                            private static System.Collections.Generic.Dictionary<MxfDnxhd100VideoProfile, string> _table = new System.Collections.Generic.Dictionary<MxfDnxhd100VideoProfile, string>()
+                            private static global::System.Collections.Generic.Dictionary<MxfDnxhd100VideoProfile, string> _table = new global::System.Collections.Generic.Dictionary<MxfDnxhd100VideoProfile, string>()
                     {
                         {MxfDnxhd100VideoProfile._1440x1080_5994i, "1440x1080 59.94i"},
                         {MxfDnxhd100VideoProfile._1440x1080_50i, "1440x1080 50i"},
@@ -440,12 +440,12 @@ namespace Third.Config
                             {
                                 get { return Cytaria.Config.Config.Util.GetValue(Key); }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get { return Cytaria.Config.Config.Util.GetItem(Key); }
                             }
-                            public static System.Collections.Generic.IEnumerable<string> Candidates
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates
                             {
                                 get { return Item.Candidates; }
                             }
@@ -465,7 +465,7 @@ namespace Third.Config
                                     Third.Config.ScalingMethod value;
                                     // This throws for stored scaling text outside Bars, Crop and
                                     // Stretch.
-                                    if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                    if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     return value;
                                 }
                             }
@@ -488,7 +488,7 @@ namespace Third.Config
                             /// </summary>
                             public static string Key = "Transfer/Export/Avi/MXF(DNxHD 100)/Video/ScalingMethod";
                             public static int SettingLevel = 100;
-                            private static System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>()
+                            private static global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>()
                     {
                         {Third.Config.ScalingMethod.Bars, "Bars"},
                         {Third.Config.ScalingMethod.Crop, "Crop"},
@@ -526,12 +526,12 @@ namespace Third.Config
                             {
                                 get { return Cytaria.Config.Config.Util.GetValue(Key); }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get { return Cytaria.Config.Config.Util.GetItem(Key); }
                             }
-                            public static System.Collections.Generic.IEnumerable<string> Candidates
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates
                             {
                                 get { return Item.Candidates; }
                             }
@@ -550,7 +550,7 @@ namespace Third.Config
                                     DefaultAudioFormat value;
                                     // This throws for stored audio text outside the two table
                                     // entries.
-                                    if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                    if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     return value;
                                 }
                             }
@@ -574,7 +574,7 @@ namespace Third.Config
                             /// </summary>
                             public static string Key = "Transfer/Export/Avi/MXF(DNxHD 100)/Audio/Format";
                             public static int SettingLevel = 100;
-                            private static System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new System.Collections.Generic.Dictionary<DefaultAudioFormat, string>()
+                            private static global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string>()
                     {
                         {DefaultAudioFormat._24bit8ch, "24bit8ch"},
                         {DefaultAudioFormat._24bit16ch, "24bit16ch"}
@@ -639,12 +639,12 @@ namespace Third.Config
                             {
                                 get { return Cytaria.Config.Config.Util.GetValue(Key); }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get { return Cytaria.Config.Config.Util.GetItem(Key); }
                             }
-                            public static System.Collections.Generic.IEnumerable<string> Candidates
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates
                             {
                                 get { return Item.Candidates; }
                             }
@@ -666,7 +666,7 @@ namespace Third.Config
                                     MxfDnxhd36VideoProfile value;
                                     // This throws when the stored format is one of the texts this
                                     // profile lacks.
-                                    if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                    if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     return value;
                                 }
                             }
@@ -695,7 +695,7 @@ namespace Third.Config
                             /// There are seven progressive 1920x1080 entries. Interlaced rates are
                             /// absent from this profile.
                             /// </summary>
-                            private static System.Collections.Generic.Dictionary<MxfDnxhd36VideoProfile, string> _table = new System.Collections.Generic.Dictionary<MxfDnxhd36VideoProfile, string>()
+                            private static global::System.Collections.Generic.Dictionary<MxfDnxhd36VideoProfile, string> _table = new global::System.Collections.Generic.Dictionary<MxfDnxhd36VideoProfile, string>()
                     {
                         {MxfDnxhd36VideoProfile._1920x1080_60p, "1920x1080 60p"},
                         {MxfDnxhd36VideoProfile._1920x1080_5994p, "1920x1080 59.94p"},
@@ -715,12 +715,12 @@ namespace Third.Config
                             {
                                 get { return Cytaria.Config.Config.Util.GetValue(Key); }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get { return Cytaria.Config.Config.Util.GetItem(Key); }
                             }
-                            public static System.Collections.Generic.IEnumerable<string> Candidates
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates
                             {
                                 get { return Item.Candidates; }
                             }
@@ -739,7 +739,7 @@ namespace Third.Config
                                     Third.Config.ScalingMethod value;
                                     // This throws for stored scaling text outside the three table
                                     // entries.
-                                    if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                    if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     return value;
                                 }
                             }
@@ -762,7 +762,7 @@ namespace Third.Config
                             /// </summary>
                             public static string Key = "Transfer/Export/Avi/MXF(DNxHD 36)/Video/ScalingMethod";
                             public static int SettingLevel = 100;
-                            private static System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>()
+                            private static global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>()
                     {
                         {Third.Config.ScalingMethod.Bars, "Bars"},
                         {Third.Config.ScalingMethod.Crop, "Crop"},

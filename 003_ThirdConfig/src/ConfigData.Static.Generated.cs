@@ -1,6 +1,6 @@
 namespace Third.Config
 {
-    using System.Diagnostics;
+    using global::System.Diagnostics;
 
     public partial class Static
     {

@@ -32,13 +32,13 @@ namespace Third.Config
 									get { return Cytaria.Config.Config.Util.GetValue(Key); }
 								}
 
-								[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+								[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 								public static Cytaria.Config.Item Item
 								{
 									get { return Cytaria.Config.Config.Util.GetItem(Key); }
 								}
 
-								public static System.Collections.Generic.IEnumerable<string> Candidates
+								public static global::System.Collections.Generic.IEnumerable<string> Candidates
 								{
 									get { return Item.Candidates; }
 								}
@@ -62,7 +62,7 @@ namespace Third.Config
 										Bool ret;
 										// An unparseable stored value throws here instead of
 										// reading as on or off.
-										if ( !TryParse(Value, out ret) ) throw new System.InvalidOperationException($"No typed value for {Value}");
+										if ( !TryParse(Value, out ret) ) throw new global::System.InvalidOperationException($"No typed value for {Value}");
 										return ret;
 									}
 								}
@@ -89,7 +89,7 @@ namespace Third.Config
 								#region MetaInfo
 								public static string Key = "General/IOMode/IoTerminal_3in0outSDI/OsdParameter/R2/Content/ContentName";
 								public static int SettingLevel = 100;
-								private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string>()
+								private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string>()
 								{
 									{ Bool.True, "True" },
 									{ Bool.False, "False" },

@@ -1,8 +1,8 @@
 namespace Third.Config
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
     using Third.Common;
 
 
@@ -46,7 +46,7 @@ namespace Third.Config
                                     get { return Cytaria.Config.Config.Util.GetValue(Key); }
                                 }
 
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item
                                 {
                                     get { return Cytaria.Config.Config.Util.GetItem(Key); }

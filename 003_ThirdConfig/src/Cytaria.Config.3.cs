@@ -127,7 +127,7 @@ namespace Third.Config
                                             // string is not in the table, including when it is
                                             // null. With null, the message ends right after "for
                                             // ".
-                                            if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                            if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return value;
                                         }
                                     }
@@ -239,7 +239,7 @@ namespace Third.Config
                                             IpOutputFormat value;
                                             // Throws for anything other than exactly "NDI", null
                                             // included.
-                                            if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                            if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return value;
                                         }
                                     }
@@ -419,7 +419,7 @@ namespace Third.Config
                                             ToggleState value;
                                             // Throws for null, for a different casing and for any
                                             // string outside the table.
-                                            if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                            if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return value;
                                         }
                                     }
@@ -499,7 +499,7 @@ namespace Third.Config
                                         {
                                             IpOutputFormat value;
                                             // Throws for anything other than exactly "NDI".
-                                            if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                            if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return value;
                                         }
                                     }
@@ -669,7 +669,7 @@ namespace Third.Config
                                             ToggleState value;
                                             // Throws whenever the stored string is not one of the
                                             // two table strings.
-                                            if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                            if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return value;
                                         }
                                     }
@@ -745,7 +745,7 @@ namespace Third.Config
                                         {
                                             IpOutputFormat value;
                                             // Throws for anything other than exactly "NDI".
-                                            if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                            if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return value;
                                         }
                                     }
@@ -915,7 +915,7 @@ namespace Third.Config
                                             ToggleState value;
                                             // Throws whenever the stored string is not one of the
                                             // two table strings, null included.
-                                            if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                            if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return value;
                                         }
                                     }
@@ -991,7 +991,7 @@ namespace Third.Config
                                         {
                                             IpOutputFormat value;
                                             // Throws for anything other than exactly "NDI".
-                                            if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                            if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return value;
                                         }
                                     }

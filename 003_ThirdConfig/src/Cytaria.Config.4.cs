@@ -1,13 +1,14 @@
 namespace Third.Config
 {
-    using System;
-    using System.Linq;
-    using System.Collections.Generic;
-    using System.Diagnostics;
-    using System.Text.RegularExpressions;
+    using global::System;
+    using global::System.Linq;
+    using global::System.Collections.Generic;
+    using global::System.Diagnostics;
+    using global::System.Text.RegularExpressions;
     using Cytaria.Config;
+    using Group = Cytaria.Config.Group;
     using Third.Common;
-    using Candidate = System.Collections.Generic.IEnumerable<string>;
+    using Candidate = global::System.Collections.Generic.IEnumerable<string>;
 
     public partial class General
     {

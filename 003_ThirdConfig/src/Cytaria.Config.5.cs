@@ -71,7 +71,7 @@ namespace Third.Config
                                             // text is null or is not exactly "On" or "Off". Where
                                             // the store may hold other text, read Value or call
                                             // TryParse instead.
-                                            if (!TryParse(Value, out var ret)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                            if (!TryParse(Value, out var ret)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return ret;
                                         }
                                     }
@@ -120,7 +120,7 @@ namespace Third.Config
                                     /// Hidden from debugger variable windows; Value still shows the
                                     /// stored text.
                                     /// </summary>
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get => Util.GetItem(Key); }
                                     /// <summary>
                                     /// Candidates come from the stored item and are not checked
@@ -147,7 +147,7 @@ namespace Third.Config
                                         {
                                             // Throws for any stored text other than "NDI", null
                                             // included.
-                                            if (!TryParse(Value, out var ret)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                            if (!TryParse(Value, out var ret)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return ret;
                                         }
                                     }
@@ -172,7 +172,7 @@ namespace Third.Config
                                 {
                                     public static string Key = "General/IOMode/IoTerminal_3in0outSDI/Ip/Output/Ndi/P3/SourceName";
                                     public static string Value { get => Util.GetValue(Key); }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get => Util.GetItem(Key); }
                                     
                                     public static int SettingLevel = 100;
@@ -234,7 +234,7 @@ namespace Third.Config
                                     
                                     public static string Key = "General/IOMode/IoTerminal_3in0outSDI/Ip/Output/Ndi/M1/Enable";
                                     public static string Value { get => Util.GetValue(Key); }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get => Util.GetItem(Key); }
                                     public static IEnumerable<string> Candidates { get => Item.Candidates; }
                                     
@@ -253,7 +253,7 @@ namespace Third.Config
                                         {
                                             // Throws unless the stored text is exactly "On" or
                                             // "Off".
-                                            if (!TryParse(Value, out var ret)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                            if (!TryParse(Value, out var ret)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return ret;
                                         }
                                     }
@@ -283,7 +283,7 @@ namespace Third.Config
                                     
                                     public static string Key = "General/IOMode/IoTerminal_3in0outSDI/Ip/Output/Ndi/M1/Format";
                                     public static string Value { get => Util.GetValue(Key); }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get => Util.GetItem(Key); }
                                     public static IEnumerable<string> Candidates { get => Item.Candidates; }
                                     
@@ -300,7 +300,7 @@ namespace Third.Config
                                         get
                                         {
                                             // Throws for anything but "NDI", null included.
-                                            if (!TryParse(Value, out var ret)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                            if (!TryParse(Value, out var ret)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return ret;
                                         }
                                     }
@@ -321,7 +321,7 @@ namespace Third.Config
                                 {
                                     public static string Key = "General/IOMode/IoTerminal_3in0outSDI/Ip/Output/Ndi/M1/SourceName";
                                     public static string Value { get => Util.GetValue(Key); }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get => Util.GetItem(Key); }
                                     
                                     public static int SettingLevel = 100;
@@ -372,7 +372,7 @@ namespace Third.Config
                                     
                                     public static string Key = "General/IOMode/IoTerminal_3in0outSDI/Ip/Output/Ndi/M2/Enable";
                                     public static string Value { get => Util.GetValue(Key); }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get => Util.GetItem(Key); }
                                     public static IEnumerable<string> Candidates { get => Item.Candidates; }
                                     
@@ -391,7 +391,7 @@ namespace Third.Config
                                         {
                                             // Throws unless the stored text is exactly "On" or
                                             // "Off".
-                                            if (!TryParse(Value, out var ret)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                            if (!TryParse(Value, out var ret)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return ret;
                                         }
                                     }
@@ -420,7 +420,7 @@ namespace Third.Config
                                     
                                     public static string Key = "General/IOMode/IoTerminal_3in0outSDI/Ip/Output/Ndi/M2/Format";
                                     public static string Value { get => Util.GetValue(Key); }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get => Util.GetItem(Key); }
                                     public static IEnumerable<string> Candidates { get => Item.Candidates; }
                                     
@@ -437,7 +437,7 @@ namespace Third.Config
                                         get
                                         {
                                             // Throws for anything but "NDI", null included.
-                                            if (!TryParse(Value, out var ret)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                            if (!TryParse(Value, out var ret)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return ret;
                                         }
                                     }
@@ -455,7 +455,7 @@ namespace Third.Config
                                 {
                                     public static string Key = "General/IOMode/IoTerminal_3in0outSDI/Ip/Output/Ndi/M2/SourceName";
                                     public static string Value { get => Util.GetValue(Key); }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get => Util.GetItem(Key); }
                                     
                                     public static int SettingLevel = 100;
@@ -506,7 +506,7 @@ namespace Third.Config
                                     
                                     public static string Key = "General/IOMode/IoTerminal_3in0outSDI/Ip/Output/Ndi/M3/Enable";
                                     public static string Value { get => Util.GetValue(Key); }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get => Util.GetItem(Key); }
                                     public static IEnumerable<string> Candidates { get => Item.Candidates; }
                                     
@@ -525,7 +525,7 @@ namespace Third.Config
                                         {
                                             // Throws unless the stored text is exactly "On" or
                                             // "Off".
-                                            if (!TryParse(Value, out var ret)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                            if (!TryParse(Value, out var ret)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return ret;
                                         }
                                     }
@@ -554,7 +554,7 @@ namespace Third.Config
                                     
                                     public static string Key = "General/IOMode/IoTerminal_3in0outSDI/Ip/Output/Ndi/M3/Format";
                                     public static string Value { get => Util.GetValue(Key); }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get => Util.GetItem(Key); }
                                     public static IEnumerable<string> Candidates { get => Item.Candidates; }
                                     
@@ -571,7 +571,7 @@ namespace Third.Config
                                         get
                                         {
                                             // Throws for anything but "NDI", null included.
-                                            if (!TryParse(Value, out var ret)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                            if (!TryParse(Value, out var ret)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return ret;
                                         }
                                     }
@@ -589,7 +589,7 @@ namespace Third.Config
                                 {
                                     public static string Key = "General/IOMode/IoTerminal_3in0outSDI/Ip/Output/Ndi/M3/SourceName";
                                     public static string Value { get => Util.GetValue(Key); }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get => Util.GetItem(Key); }
                                     
                                     public static int SettingLevel = 100;

@@ -18,7 +18,7 @@ namespace Third.Config {
             /// One entry per codec. The texts are what is stored and shown, so changing one breaks
             /// reading of settings saved with the old text.
             /// </summary>
-            private static System.Collections.Generic.Dictionary<CodecProRes, string> _table = new System.Collections.Generic.Dictionary<CodecProRes, string>
+            private static global::System.Collections.Generic.Dictionary<CodecProRes, string> _table = new global::System.Collections.Generic.Dictionary<CodecProRes, string>
             {
               { CodecProRes.ProRes422Hq, "Apple ProRes 422 HQ" },
               { CodecProRes.ProRes422, "Apple ProRes 422" },
@@ -45,7 +45,7 @@ namespace Third.Config {
                 CodecProRes value;
                 // Throws rather than guessing whenever the stored text is missing or not one of
                 // the table texts, so reading TypeValue after a free-text SetValue can fail.
-                if ( !TryParse(Value, out value) ) { throw new System.InvalidOperationException("No typed value for " + Value); }
+                if ( !TryParse(Value, out value) ) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
                 return value;
               }
             }
@@ -87,15 +87,15 @@ namespace Third.Config {
             /// at startup.
             /// </summary>
             public static string Value { get => Cytaria.Config.Config.Util.GetValue(Key); }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get => Cytaria.Config.Config.Util.GetItem(Key); }
-            public static System.Collections.Generic.IEnumerable<string> Candidates { get => Item.Candidates; }
+            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get => Item.Candidates; }
 
 
             public static string Key = "R3/Compression/RecordSetting/MOV(ProRes)/Codec";
             public static int SettingLevel = 100; 
 
-            private static System.Collections.Generic.Dictionary<CodecProRes, string> _table = new System.Collections.Generic.Dictionary<CodecProRes, string>
+            private static global::System.Collections.Generic.Dictionary<CodecProRes, string> _table = new global::System.Collections.Generic.Dictionary<CodecProRes, string>
             {
               { CodecProRes.ProRes422Hq, "Apple ProRes 422 HQ" },
               { CodecProRes.ProRes422, "Apple ProRes 422" },
@@ -118,7 +118,7 @@ namespace Third.Config {
                 CodecProRes value;
                 // Unknown or missing stored text throws here; use TryParse on Value when a
                 // fallback is wanted.
-                if ( !TryParse(Value, out value) ) { throw new System.InvalidOperationException("No typed value for " + Value); }
+                if ( !TryParse(Value, out value) ) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
                 return value;
               }
             }
@@ -135,9 +135,9 @@ namespace Third.Config {
         /// </summary>
         public class Category {
           public static string Value { get => Cytaria.Config.Config.Util.GetValue(Key); }
-          [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Cytaria.Config.Item Item { get => Cytaria.Config.Config.Util.GetItem(Key); }
-          public static System.Collections.Generic.IEnumerable<string> Candidates { get => Item.Candidates; }
+          public static global::System.Collections.Generic.IEnumerable<string> Candidates { get => Item.Candidates; }
 
 
           public static string Key = "R3/Compression/RecordSetting/Category";
@@ -147,7 +147,7 @@ namespace Third.Config {
           /// AVI and MXF variants of HQX are separate members with distinct texts, so a lookup
           /// tells the container apart as well as the codec.
           /// </summary>
-          private static System.Collections.Generic.Dictionary<RecordFormatCategory, string> _table = new System.Collections.Generic.Dictionary<RecordFormatCategory, string>
+          private static global::System.Collections.Generic.Dictionary<RecordFormatCategory, string> _table = new global::System.Collections.Generic.Dictionary<RecordFormatCategory, string>
           {
             { RecordFormatCategory.AviHqx, "IxmeZo HQX (AVI)" },
             { RecordFormatCategory.MxfXdcam, "XDCAM (MXF)" },
@@ -170,7 +170,7 @@ namespace Third.Config {
           public static RecordFormatCategory TypeValue {
             get {
               RecordFormatCategory value;
-              if ( !TryParse(Value, out value) ) { throw new System.InvalidOperationException("No typed value for " + Value); }
+              if ( !TryParse(Value, out value) ) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
               return value;
             }
           }
@@ -210,15 +210,15 @@ namespace Third.Config {
           /// </summary>
           public class BitrateClass {
             public static string Value { get => Cytaria.Config.Config.Util.GetValue(Key); }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get => Cytaria.Config.Config.Util.GetItem(Key); }
-            public static System.Collections.Generic.IEnumerable<string> Candidates { get => Item.Candidates; }
+            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get => Item.Candidates; }
 
 
             public static string Key = "R3/Compression/HQX/Video/BitrateClass";
             public static int SettingLevel = 100; 
 
-            private static System.Collections.Generic.Dictionary<Third.Config.BitrateClass, string> _table = new System.Collections.Generic.Dictionary<Third.Config.BitrateClass, string>
+            private static global::System.Collections.Generic.Dictionary<Third.Config.BitrateClass, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.BitrateClass, string>
             {
               { Third.Config.BitrateClass.M1200, "M1200" },
               { Third.Config.BitrateClass.M600, "M600" },
@@ -237,7 +237,7 @@ namespace Third.Config {
             public static Third.Config.BitrateClass TypeValue {
               get {
                 Third.Config.BitrateClass value;
-                if ( !TryParse(Value, out value) ) { throw new System.InvalidOperationException("No typed value for " + Value); }
+                if ( !TryParse(Value, out value) ) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
                 return value;
               }
             }
@@ -249,9 +249,9 @@ namespace Third.Config {
 
           public class YUVDepth {
             public static string Value { get => Cytaria.Config.Config.Util.GetValue(Key); }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get => Cytaria.Config.Config.Util.GetItem(Key); }
-            public static System.Collections.Generic.IEnumerable<string> Candidates { get => Item.Candidates; }
+            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get => Item.Candidates; }
 
 
             public static string Key = "R3/Compression/HQX/Video/YUVDepth";
@@ -261,7 +261,7 @@ namespace Third.Config {
             /// Depth is stored as bare digits, "8" or "10"; any other text, such as "8bit", does
             /// not parse.
             /// </summary>
-            private static System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>
+            private static global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>
             {
               { Third.Config.YUVDepth._8, "8" },
               { Third.Config.YUVDepth._10, "10" },
@@ -279,7 +279,7 @@ namespace Third.Config {
             public static Third.Config.YUVDepth TypeValue {
               get {
                 Third.Config.YUVDepth value;
-                if ( !TryParse(Value, out value) ) { throw new System.InvalidOperationException("No typed value for " + Value); }
+                if ( !TryParse(Value, out value) ) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
                 return value;
               }
             }
@@ -303,9 +303,9 @@ namespace Third.Config {
 
           public class Format {
             public static string Value { get => Cytaria.Config.Config.Util.GetValue(Key); }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get => Cytaria.Config.Config.Util.GetItem(Key); }
-            public static System.Collections.Generic.IEnumerable<string> Candidates { get => Item.Candidates; }
+            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get => Item.Candidates; }
 
 
             public static string Key = "R3/Compression/HQX/Audio/Format";
@@ -315,7 +315,7 @@ namespace Third.Config {
             /// Each text carries both sample width and channel count; the table holds three fixed
             /// combinations.
             /// </summary>
-            private static System.Collections.Generic.Dictionary<RecordAudioFormat, string> _table = new System.Collections.Generic.Dictionary<RecordAudioFormat, string>
+            private static global::System.Collections.Generic.Dictionary<RecordAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<RecordAudioFormat, string>
             {
               { RecordAudioFormat._16bit2ch, "16bit2ch" },
               { RecordAudioFormat._24bit8ch, "24bit8ch" },
@@ -334,7 +334,7 @@ namespace Third.Config {
             public static RecordAudioFormat TypeValue {
               get {
                 RecordAudioFormat value;
-                if ( !TryParse(Value, out value) ) { throw new System.InvalidOperationException("No typed value for " + Value); }
+                if ( !TryParse(Value, out value) ) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
                 return value;
               }
             }
@@ -380,9 +380,9 @@ namespace Third.Config {
 
           public class Format {
             public static string Value { get => Cytaria.Config.Config.Util.GetValue(Key); }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get => Cytaria.Config.Config.Util.GetItem(Key); }
-            public static System.Collections.Generic.IEnumerable<string> Candidates { get => Item.Candidates; }
+            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get => Item.Candidates; }
 
 
             public static string Key = "R3/Compression/MXF(XDCAM HD422)/Video/Format";
@@ -392,7 +392,7 @@ namespace Third.Config {
             /// Format texts give size and rate together; the i or p suffix tells interlaced from
             /// progressive and is part of the exact match.
             /// </summary>
-            private static System.Collections.Generic.Dictionary<VideoFormatHdHfr, string> _table = new System.Collections.Generic.Dictionary<VideoFormatHdHfr, string>
+            private static global::System.Collections.Generic.Dictionary<VideoFormatHdHfr, string> _table = new global::System.Collections.Generic.Dictionary<VideoFormatHdHfr, string>
             {
               { VideoFormatHdHfr._1920x1080_5994i, "1920x1080 59.94i" },
               { VideoFormatHdHfr._1920x1080_2997p, "1920x1080 29.97p" },
@@ -413,7 +413,7 @@ namespace Third.Config {
             public static VideoFormatHdHfr TypeValue {
               get {
                 VideoFormatHdHfr value;
-                if ( !TryParse(Value, out value) ) { throw new System.InvalidOperationException("No typed value for " + Value); }
+                if ( !TryParse(Value, out value) ) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
                 return value;
               }
             }
@@ -425,9 +425,9 @@ namespace Third.Config {
 
           public class Bitrate {
             public static string Value { get => Cytaria.Config.Config.Util.GetValue(Key); }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get => Cytaria.Config.Config.Util.GetItem(Key); }
-            public static System.Collections.Generic.IEnumerable<string> Candidates { get => Item.Candidates; }
+            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get => Item.Candidates; }
 
 
             public static string Key = "R3/Compression/MXF(XDCAM HD422)/Video/Bitrate";
@@ -437,7 +437,7 @@ namespace Third.Config {
             /// Only one bitrate is listed, so any stored text other than "50" fails TryParse and
             /// makes TypeValue throw.
             /// </summary>
-            private static System.Collections.Generic.Dictionary<RecordMxfXdcamHd422Bitrate, string> _table = new System.Collections.Generic.Dictionary<RecordMxfXdcamHd422Bitrate, string>
+            private static global::System.Collections.Generic.Dictionary<RecordMxfXdcamHd422Bitrate, string> _table = new global::System.Collections.Generic.Dictionary<RecordMxfXdcamHd422Bitrate, string>
             {
               { RecordMxfXdcamHd422Bitrate._50, "50" },
             };
@@ -455,7 +455,7 @@ namespace Third.Config {
             public static RecordMxfXdcamHd422Bitrate TypeValue {
               get {
                 RecordMxfXdcamHd422Bitrate value;
-                if ( !TryParse(Value, out value) ) { throw new System.InvalidOperationException("No typed value for " + Value); }
+                if ( !TryParse(Value, out value) ) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
                 return value;
               }
             }
@@ -467,9 +467,9 @@ namespace Third.Config {
 
           public class Quality {
             public static string Value { get => Cytaria.Config.Config.Util.GetValue(Key); }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get => Cytaria.Config.Config.Util.GetItem(Key); }
-            public static System.Collections.Generic.IEnumerable<string> Candidates { get => Item.Candidates; }
+            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get => Item.Candidates; }
 
 
             public static string Key = "R3/Compression/MXF(XDCAM HD422)/Video/Quality";
@@ -479,7 +479,7 @@ namespace Third.Config {
             /// Quality levels listed from HiSpeed to SuperFine; the texts must match exactly,
             /// including case.
             /// </summary>
-            private static System.Collections.Generic.Dictionary<MpegQuality, string> _table = new System.Collections.Generic.Dictionary<MpegQuality, string>
+            private static global::System.Collections.Generic.Dictionary<MpegQuality, string> _table = new global::System.Collections.Generic.Dictionary<MpegQuality, string>
             {
               { MpegQuality.HiSpeed, "HiSpeed" },
               { MpegQuality.Normal, "Normal" },
@@ -499,7 +499,7 @@ namespace Third.Config {
             public static MpegQuality TypeValue {
               get {
                 MpegQuality value;
-                if ( !TryParse(Value, out value) ) { throw new System.InvalidOperationException("No typed value for " + Value); }
+                if ( !TryParse(Value, out value) ) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
                 return value;
               }
             }
@@ -511,9 +511,9 @@ namespace Third.Config {
 
           public partial class ClosedGOP {
             public static string Value { get => Cytaria.Config.Config.Util.GetValue(Key); }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get => Cytaria.Config.Config.Util.GetItem(Key); }
-            public static System.Collections.Generic.IEnumerable<string> Candidates { get => Item.Candidates; }
+            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get => Item.Candidates; }
 
 
             /// <summary>

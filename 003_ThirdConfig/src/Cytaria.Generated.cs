@@ -45,7 +45,7 @@ namespace Third.Config
 							/// <summary>
 							/// get current Item.
 							/// </summary>
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item
 							{
 								get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -53,7 +53,7 @@ namespace Third.Config
 							/// <summary>
 							/// get values for candidates.
 							/// </summary>
-							public static System.Collections.Generic.IEnumerable<string> Candidates
+							public static global::System.Collections.Generic.IEnumerable<string> Candidates
 							{
 								get { return Item.Candidates; }
 							}
@@ -115,7 +115,7 @@ namespace Third.Config
 							/// <summary>
 							/// get current Item.
 							/// </summary>
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item
 							{
 								get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -123,7 +123,7 @@ namespace Third.Config
 							/// <summary>
 							/// get values for candidates.
 							/// </summary>
-							public static System.Collections.Generic.IEnumerable<string> Candidates
+							public static global::System.Collections.Generic.IEnumerable<string> Candidates
 							{
 								get { return Item.Candidates; }
 							}
@@ -240,7 +240,7 @@ namespace Third.Config
 							/// <summary>
 							/// get current Item.
 							/// </summary>
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item
 							{
 								get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -268,7 +268,7 @@ namespace Third.Config
 							/// <summary>
 							/// get current Item.
 							/// </summary>
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item
 							{
 								get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -296,7 +296,7 @@ namespace Third.Config
 							/// <summary>
 							/// get current Item.
 							/// </summary>
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item
 							{
 								get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -304,7 +304,7 @@ namespace Third.Config
 							/// <summary>
 							/// get values for candidates.
 							/// </summary>
-							public static System.Collections.Generic.IEnumerable<string> Candidates
+							public static global::System.Collections.Generic.IEnumerable<string> Candidates
 							{
 								get { return Item.Candidates; }
 							}
@@ -387,7 +387,7 @@ namespace Third.Config
 							/// <summary>
 							/// get current Item.
 							/// </summary>
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item
 							{
 								get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -415,7 +415,7 @@ namespace Third.Config
 							/// <summary>
 							/// get current Item.
 							/// </summary>
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item
 							{
 								get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -443,7 +443,7 @@ namespace Third.Config
 							/// <summary>
 							/// get current Item.
 							/// </summary>
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item
 							{
 								get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -451,7 +451,7 @@ namespace Third.Config
 							/// <summary>
 							/// get values for candidates.
 							/// </summary>
-							public static System.Collections.Generic.IEnumerable<string> Candidates
+							public static global::System.Collections.Generic.IEnumerable<string> Candidates
 							{
 								get { return Item.Candidates; }
 							}
@@ -534,7 +534,7 @@ namespace Third.Config
 							/// <summary>
 							/// get current Item.
 							/// </summary>
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item
 							{
 								get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -562,7 +562,7 @@ namespace Third.Config
 							/// <summary>
 							/// get current Item.
 							/// </summary>
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item
 							{
 								get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -590,7 +590,7 @@ namespace Third.Config
 							/// <summary>
 							/// get current Item.
 							/// </summary>
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item
 							{
 								get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -598,7 +598,7 @@ namespace Third.Config
 							/// <summary>
 							/// get values for candidates.
 							/// </summary>
-							public static System.Collections.Generic.IEnumerable<string> Candidates
+							public static global::System.Collections.Generic.IEnumerable<string> Candidates
 							{
 								get { return Item.Candidates; }
 							}
@@ -681,7 +681,7 @@ namespace Third.Config
 							/// <summary>
 							/// get current Item.
 							/// </summary>
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item
 							{
 								get { return Cytaria.Config.Config.Util.GetItem(Key); }

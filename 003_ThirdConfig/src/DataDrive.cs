@@ -31,7 +31,7 @@ namespace Third.Config
             /// <summary>
             /// バリュー文字列にパースされる前のオブジェクト 
             /// </summary>
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item
             { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 

@@ -5,11 +5,11 @@ using System.Collections.Generic;
 
 namespace Third.Config
 {
-    using System;
-    using System.Linq;
-    using System.Diagnostics;
-    using System.Collections;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Linq;
+    using global::System.Diagnostics;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
     using Cytaria.Config;
     using Third.Common;
     
@@ -141,7 +141,7 @@ namespace Third.Config
                     }
                 }
                 
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item
                 {
                     get
@@ -178,7 +178,7 @@ namespace Third.Config
                     }
                 }
                 
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item
                 {
                     get
@@ -214,7 +214,7 @@ namespace Third.Config
                 }
             }
             
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item
             {
                 get
@@ -260,7 +260,7 @@ namespace Third.Config
                 }
             }
             
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item
             {
                 get
@@ -314,7 +314,7 @@ namespace Third.Config
                 }
             }
             
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item
             {
                 get

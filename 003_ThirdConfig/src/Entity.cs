@@ -14,7 +14,7 @@ public partial class Input {
 public partial class Ndi {
 public partial class R3 {
 public partial class Enable {
-                public static System.Boolean TryParse(System.String value, out ToggleState key) {
+                public static global::System.Boolean TryParse(global::System.String value, out ToggleState key) {
                     // An out parameter must be assigned on every path, so it starts as On. A false
                     // return therefore still leaves On here, and callers must test the result, not
                     // the key.
@@ -40,7 +40,7 @@ public partial class Enable {
                         // Any stored text outside _table, null included, makes this throw
                         // InvalidOperationException rather than fall back to a default state.
                         if (!TryParse(Value, out d)) {
-                            throw new System.InvalidOperationException("No typed value for " + Value);
+                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                         }
 
                         return d;
@@ -53,7 +53,7 @@ public partial class Enable {
                     Item.Value = value.ToAlias();
                 }
 
-                public static void SetValue(System.String value) {
+                public static void SetValue(global::System.String value) {
                     // The text is stored as given, with no check against _table or Candidates.
                     // Anything other than "On" or "Off" is accepted here but makes TypeValue throw
                     // on the next read. Null is stored as null.
@@ -68,21 +68,21 @@ public partial class Enable {
                 /// This path must match the settings tree exactly. It extends the parent group's
                 /// key by one segment, and Value, Item and both setters all resolve through it.
                 /// </summary>
-                public static System.String Key = "General/IOMode/IoTerminal_0in3outSDI/Ip/Input/Ndi/R3/Enable";
+                public static global::System.String Key = "General/IOMode/IoTerminal_0in3outSDI/Ip/Input/Ndi/R3/Enable";
 
-                public static System.Int32 SettingLevel = 100;
+                public static global::System.Int32 SettingLevel = 100;
 
                 /// <summary>
                 /// TryParse reads this table in reverse, from text back to state. Each state needs
                 /// its own distinct string, or the reverse lookup becomes ambiguous.
                 /// </summary>
-                private static Dictionary<ToggleState, System.String> _table = new Dictionary<ToggleState, System.String>() { { ToggleState.On, "On" }, { ToggleState.Off, "Off" }};
+                private static Dictionary<ToggleState, global::System.String> _table = new Dictionary<ToggleState, global::System.String>() { { ToggleState.On, "On" }, { ToggleState.Off, "Off" }};
 
 }
 }
 }
 public class AvailableCount {
-    public static System.String Value {
+    public static global::System.String Value {
                     get {return Cytaria.Config.Config.Util.GetValue(Key);}
                 }
                 /// <summary>
@@ -98,11 +98,11 @@ public static Cytaria.Config.Item Item {
                 /// Stored as the decimal text from Int32.ToString. This class has no TryParse, so
                 /// Value returns that text unparsed.
                 /// </summary>
-                public static void SetValue(System.Int32 value) {
+                public static void SetValue(global::System.Int32 value) {
                     Item.Value = value.ToString();
                 }
 
-                public static void SetValue(System.String value) {
+                public static void SetValue(global::System.String value) {
                     // Null or non-numeric text is stored as given, because nothing here parses or
                     // range-checks it.
                     Item.Value = value != null ? value.ToString() : null;
@@ -116,9 +116,9 @@ public static Cytaria.Config.Item Item {
                 /// The group key plus one segment. This is a direct child of the Input group, not
                 /// of the Ndi subgroup.
                 /// </summary>
-                public static System.String Key = "General/IOMode/IoTerminal_0in3outSDI/Ip/Input/AvailableCount";
+                public static global::System.String Key = "General/IOMode/IoTerminal_0in3outSDI/Ip/Input/AvailableCount";
 
-                public static System.Int32 SettingLevel = 100;
+                public static global::System.Int32 SettingLevel = 100;
 
 }
 }
@@ -137,7 +137,7 @@ public static Cytaria.Config.Group Group {
             /// <summary>
             /// The parent of every output key below. Each child key must begin with this path.
             /// </summary>
-            public static System.String Key = "General/IOMode/IoTerminal_0in3outSDI/Ip/Output";
+            public static global::System.String Key = "General/IOMode/IoTerminal_0in3outSDI/Ip/Output";
 
             /// <summary>
             /// Each property builds a new accessor on every read, and none is cached.
@@ -160,7 +160,7 @@ public partial class Ndi {
                     return new Ndi.GroupAccessor();
                 }
 
-                public static System.String Key = "General/IOMode/IoTerminal_0in3outSDI/Ip/Output/Ndi";
+                public static global::System.String Key = "General/IOMode/IoTerminal_0in3outSDI/Ip/Output/Ndi";
 
                 /// <summary>
                 /// One child accessor each for R1–R3, P1–P3 and M1–M8, fourteen in all. Each one is
@@ -232,7 +232,7 @@ public class R1 {
                     return new R1.GroupAccessor();
                 }
 
-                public static System.String Key = "General/IOMode/IoTerminal_0in3outSDI/Ip/Output/Ndi/R1";
+                public static global::System.String Key = "General/IOMode/IoTerminal_0in3outSDI/Ip/Output/Ndi/R1";
 
                 /// <summary>
                 /// Enable and Format get typed accessors because they have a parse table.
@@ -253,7 +253,7 @@ public class R1 {
                 }
 
 public class Enable {
-    public static System.String Value {
+    public static global::System.String Value {
                     get {return Cytaria.Config.Config.Util.GetValue(Key);}
                 }
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -264,14 +264,14 @@ public static Cytaria.Config.Item Item {
 /// Candidates come from the stored item, not from _table, so the two lists can differ. A candidate
 /// missing from _table still fails TryParse and TypeValue.
 /// </summary>
-public static IEnumerable<System.String> Candidates {
+public static IEnumerable<global::System.String> Candidates {
                     get {return Item.Candidates;}
                 }
                 /// <summary>
                 /// Follows the same rules as the other Enable parsers. The fallback is On, matching
                 /// is ordinal and exact, and a false return must be checked.
                 /// </summary>
-                public static System.Boolean TryParse(System.String value, out ToggleState key) {
+                public static global::System.Boolean TryParse(global::System.String value, out ToggleState key) {
                     key = ToggleState.On;
 
                     if (!_table.ContainsValue(value)) {
@@ -288,7 +288,7 @@ public static IEnumerable<System.String> Candidates {
 
                         // The stored text must be "On" or "Off" exactly, or this throws.
                         if (!TryParse(Value, out d)) {
-                            throw new System.InvalidOperationException("No typed value for " + Value);
+                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                         }
 
                         return d;
@@ -301,7 +301,7 @@ public static IEnumerable<System.String> Candidates {
                     Item.Value = value.ToAlias();
                 }
 
-                public static void SetValue(System.String value) {
+                public static void SetValue(global::System.String value) {
                     // No validation happens here, so text outside _table only fails later, when
                     // TypeValue reads it.
                     Item.Value = value != null ? value.ToString() : null;
@@ -311,29 +311,29 @@ public static IEnumerable<System.String> Candidates {
                     return new Accessor<Enable, ToggleState>();
                 }
 
-                public static System.String Key = "General/IOMode/IoTerminal_0in3outSDI/Ip/Output/Ndi/R1/Enable";
+                public static global::System.String Key = "General/IOMode/IoTerminal_0in3outSDI/Ip/Output/Ndi/R1/Enable";
 
-                public static System.Int32 SettingLevel = 100;
+                public static global::System.Int32 SettingLevel = 100;
 
-                private static Dictionary<ToggleState, System.String> _table = new Dictionary<ToggleState, System.String>() { { ToggleState.On, "On" }, { ToggleState.Off, "Off" }};
+                private static Dictionary<ToggleState, global::System.String> _table = new Dictionary<ToggleState, global::System.String>() { { ToggleState.On, "On" }, { ToggleState.Off, "Off" }};
 
 }
 public class Format {
-    public static System.String Value {
+    public static global::System.String Value {
                     get {return Cytaria.Config.Config.Util.GetValue(Key);}
                 }
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
 public static Cytaria.Config.Item Item {
                     get {return Cytaria.Config.Config.Util.GetItem(Key);}
                 }
-public static IEnumerable<System.String> Candidates {
+public static IEnumerable<global::System.String> Candidates {
                     get {return Item.Candidates;}
                 }
                 /// <summary>
                 /// The fallback is the table's only format, so a failed parse looks like a success
                 /// unless the return value is checked.
                 /// </summary>
-                public static System.Boolean TryParse(System.String value, out IpOutputFormat key) {
+                public static global::System.Boolean TryParse(global::System.String value, out IpOutputFormat key) {
                     // This table has a single entry, so the fallback written here and the only
                     // successful result are the same value. Only the return value tells success
                     // from failure.
@@ -353,7 +353,7 @@ public static IEnumerable<System.String> Candidates {
 
                         // Throws for any stored text other than "NDI", including null.
                         if (!TryParse(Value, out d)) {
-                            throw new System.InvalidOperationException("No typed value for " + Value);
+                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                         }
 
                         return d;
@@ -366,7 +366,7 @@ public static IEnumerable<System.String> Candidates {
                     Item.Value = value.ToAlias();
                 }
 
-                public static void SetValue(System.String value) {
+                public static void SetValue(global::System.String value) {
                     // Nothing here is checked against _table. Only "NDI" will read back through
                     // TypeValue.
                     Item.Value = value != null ? value.ToString() : null;
@@ -376,23 +376,23 @@ public static IEnumerable<System.String> Candidates {
                     return new Accessor<Format, IpOutputFormat>();
                 }
 
-                public static System.String Key = "General/IOMode/IoTerminal_0in3outSDI/Ip/Output/Ndi/R1/Format";
+                public static global::System.String Key = "General/IOMode/IoTerminal_0in3outSDI/Ip/Output/Ndi/R1/Format";
 
-                public static System.Int32 SettingLevel = 100;
+                public static global::System.Int32 SettingLevel = 100;
 
                 /// <summary>
                 /// Only "NDI" parses. Each new format needs an enum member and a text that matches
                 /// the stored value exactly, and the text must be distinct from the others for the
                 /// reverse lookup to stay unambiguous.
                 /// </summary>
-                private static Dictionary<IpOutputFormat, System.String> _table = new Dictionary<IpOutputFormat, System.String>() { { IpOutputFormat.NDI, "NDI" }};
+                private static Dictionary<IpOutputFormat, global::System.String> _table = new Dictionary<IpOutputFormat, global::System.String>() { { IpOutputFormat.NDI, "NDI" }};
 
 }
 /// <summary>
 /// A free-text setting, with no parse table, no Candidates and no typed value.
 /// </summary>
 public class SourceName {
-    public static System.String Value {
+    public static global::System.String Value {
                     get {return Cytaria.Config.Config.Util.GetValue(Key);}
                 }
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -400,7 +400,7 @@ public static Cytaria.Config.Item Item {
                     get {return Cytaria.Config.Config.Util.GetItem(Key);}
                 }
 
-                public static void SetValue(System.String value) {
+                public static void SetValue(global::System.String value) {
                     // Any text, empty or null, is stored as given, because no list of allowed
                     // values applies.
                     Item.Value = value != null ? value.ToString() : null;
@@ -410,9 +410,9 @@ public static Cytaria.Config.Item Item {
                     return new Accessor<SourceName>();
                 }
 
-                public static System.String Key = "General/IOMode/IoTerminal_0in3outSDI/Ip/Output/Ndi/R1/SourceName";
+                public static global::System.String Key = "General/IOMode/IoTerminal_0in3outSDI/Ip/Output/Ndi/R1/SourceName";
 
-                public static System.Int32 SettingLevel = 100;
+                public static global::System.Int32 SettingLevel = 100;
 
 }
 }
@@ -425,7 +425,7 @@ public class R2 {
                     return new R2.GroupAccessor();
                 }
 
-                public static System.String Key = "General/IOMode/IoTerminal_0in3outSDI/Ip/Output/Ndi/R2";
+                public static global::System.String Key = "General/IOMode/IoTerminal_0in3outSDI/Ip/Output/Ndi/R2";
 
                 public class GroupAccessor : GroupAccessor<R2> {
                     public Accessor<R2.Enable, ToggleState> Enable {
@@ -442,21 +442,21 @@ public class R2 {
                 }
 
 public class Enable {
-    public static System.String Value {
+    public static global::System.String Value {
                     get {return Cytaria.Config.Config.Util.GetValue(Key);}
                 }
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
 public static Cytaria.Config.Item Item {
                     get {return Cytaria.Config.Config.Util.GetItem(Key);}
                 }
-public static IEnumerable<System.String> Candidates {
+public static IEnumerable<global::System.String> Candidates {
                     get {return Item.Candidates;}
                 }
                 /// <summary>
                 /// Same parsing rules as R1 Enable: the fallback is On, and only "On" and "Off"
                 /// match.
                 /// </summary>
-                public static System.Boolean TryParse(System.String value, out ToggleState key) {
+                public static global::System.Boolean TryParse(global::System.String value, out ToggleState key) {
                     key = ToggleState.On;
 
                     if (!_table.ContainsValue(value)) {
@@ -472,7 +472,7 @@ public static IEnumerable<System.String> Candidates {
                         ToggleState d;
 
                         if (!TryParse(Value, out d)) {
-                            throw new System.InvalidOperationException("No typed value for " + Value);
+                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                         }
 
                         return d;
@@ -483,7 +483,7 @@ public static IEnumerable<System.String> Candidates {
                     Item.Value = value.ToAlias();
                 }
 
-                public static void SetValue(System.String value) {
+                public static void SetValue(global::System.String value) {
                     Item.Value = value != null ? value.ToString() : null;
                 }
 
@@ -491,29 +491,29 @@ public static IEnumerable<System.String> Candidates {
                     return new Accessor<Enable, ToggleState>();
                 }
 
-                public static System.String Key = "General/IOMode/IoTerminal_0in3outSDI/Ip/Output/Ndi/R2/Enable";
+                public static global::System.String Key = "General/IOMode/IoTerminal_0in3outSDI/Ip/Output/Ndi/R2/Enable";
 
-                public static System.Int32 SettingLevel = 100;
+                public static global::System.Int32 SettingLevel = 100;
 
-                private static Dictionary<ToggleState, System.String> _table = new Dictionary<ToggleState, System.String>() { { ToggleState.On, "On" }, { ToggleState.Off, "Off" }};
+                private static Dictionary<ToggleState, global::System.String> _table = new Dictionary<ToggleState, global::System.String>() { { ToggleState.On, "On" }, { ToggleState.Off, "Off" }};
 
 }
 public class Format {
-    public static System.String Value {
+    public static global::System.String Value {
                     get {return Cytaria.Config.Config.Util.GetValue(Key);}
                 }
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
 public static Cytaria.Config.Item Item {
                     get {return Cytaria.Config.Config.Util.GetItem(Key);}
                 }
-public static IEnumerable<System.String> Candidates {
+public static IEnumerable<global::System.String> Candidates {
                     get {return Item.Candidates;}
                 }
                 /// <summary>
                 /// Same rules as R1 Format. The fallback and the single match are both NDI, so only
                 /// the return value shows failure.
                 /// </summary>
-                public static System.Boolean TryParse(System.String value, out IpOutputFormat key) {
+                public static global::System.Boolean TryParse(global::System.String value, out IpOutputFormat key) {
                     key = IpOutputFormat.NDI;
 
                     if (!_table.ContainsValue(value)) {
@@ -530,7 +530,7 @@ public static IEnumerable<System.String> Candidates {
 
                         // Throws unless the stored text is exactly "NDI".
                         if (!TryParse(Value, out d)) {
-                            throw new System.InvalidOperationException("No typed value for " + Value);
+                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                         }
 
                         return d;
@@ -541,7 +541,7 @@ public static IEnumerable<System.String> Candidates {
                     Item.Value = value.ToAlias();
                 }
 
-                public static void SetValue(System.String value) {
+                public static void SetValue(global::System.String value) {
                     Item.Value = value != null ? value.ToString() : null;
                 }
 
@@ -549,15 +549,15 @@ public static IEnumerable<System.String> Candidates {
                     return new Accessor<Format, IpOutputFormat>();
                 }
 
-                public static System.String Key = "General/IOMode/IoTerminal_0in3outSDI/Ip/Output/Ndi/R2/Format";
+                public static global::System.String Key = "General/IOMode/IoTerminal_0in3outSDI/Ip/Output/Ndi/R2/Format";
 
-                public static System.Int32 SettingLevel = 100;
+                public static global::System.Int32 SettingLevel = 100;
 
-                private static Dictionary<IpOutputFormat, System.String> _table = new Dictionary<IpOutputFormat, System.String>() { { IpOutputFormat.NDI, "NDI" }};
+                private static Dictionary<IpOutputFormat, global::System.String> _table = new Dictionary<IpOutputFormat, global::System.String>() { { IpOutputFormat.NDI, "NDI" }};
 
 }
 public class SourceName {
-    public static System.String Value {
+    public static global::System.String Value {
                     get {return Cytaria.Config.Config.Util.GetValue(Key);}
                 }
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -568,7 +568,7 @@ public static Cytaria.Config.Item Item {
                 /// <summary>
                 /// Stored unchanged. Null passes through as null.
                 /// </summary>
-                public static void SetValue(System.String value) {
+                public static void SetValue(global::System.String value) {
                     Item.Value = value != null ? value.ToString() : null;
                 }
 
@@ -576,9 +576,9 @@ public static Cytaria.Config.Item Item {
                     return new Accessor<SourceName>();
                 }
 
-                public static System.String Key = "General/IOMode/IoTerminal_0in3outSDI/Ip/Output/Ndi/R2/SourceName";
+                public static global::System.String Key = "General/IOMode/IoTerminal_0in3outSDI/Ip/Output/Ndi/R2/SourceName";
 
-                public static System.Int32 SettingLevel = 100;
+                public static global::System.Int32 SettingLevel = 100;
 
 }
 }
@@ -591,7 +591,7 @@ public partial class R3 {
                     return new R3.GroupAccessor();
                 }
 
-                public static System.String Key = "General/IOMode/IoTerminal_0in3outSDI/Ip/Output/Ndi/R3";
+                public static global::System.String Key = "General/IOMode/IoTerminal_0in3outSDI/Ip/Output/Ndi/R3";
 
                 public class GroupAccessor : GroupAccessor<R3> {
                     public Accessor<R3.Enable, ToggleState> Enable {
@@ -608,21 +608,21 @@ public partial class R3 {
                 }
 
 public class Enable {
-    public static System.String Value {
+    public static global::System.String Value {
                     get {return Cytaria.Config.Config.Util.GetValue(Key);}
                 }
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
 public static Cytaria.Config.Item Item {
                     get {return Cytaria.Config.Config.Util.GetItem(Key);}
                 }
-public static IEnumerable<System.String> Candidates {
+public static IEnumerable<global::System.String> Candidates {
                     get {return Item.Candidates;}
                 }
                 /// <summary>
                 /// Same parsing rules as the other Enable settings. Callers must test the return
                 /// value, not the key.
                 /// </summary>
-                public static System.Boolean TryParse(System.String value, out ToggleState key) {
+                public static global::System.Boolean TryParse(global::System.String value, out ToggleState key) {
                     key = ToggleState.On;
 
                     if (!_table.ContainsValue(value)) {
@@ -639,7 +639,7 @@ public static IEnumerable<System.String> Candidates {
 
                         // The stored text must be "On" or "Off" exactly, or this throws.
                         if (!TryParse(Value, out d)) {
-                            throw new System.InvalidOperationException("No typed value for " + Value);
+                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                         }
 
                         return d;
@@ -650,7 +650,7 @@ public static IEnumerable<System.String> Candidates {
                     Item.Value = value.ToAlias();
                 }
 
-                public static void SetValue(System.String value) {
+                public static void SetValue(global::System.String value) {
                     Item.Value = value != null ? value.ToString() : null;
                 }
 
@@ -658,28 +658,28 @@ public static IEnumerable<System.String> Candidates {
                     return new Accessor<Enable, ToggleState>();
                 }
 
-                public static System.String Key = "General/IOMode/IoTerminal_0in3outSDI/Ip/Output/Ndi/R3/Enable";
+                public static global::System.String Key = "General/IOMode/IoTerminal_0in3outSDI/Ip/Output/Ndi/R3/Enable";
 
-                public static System.Int32 SettingLevel = 100;
+                public static global::System.Int32 SettingLevel = 100;
 
-                private static Dictionary<ToggleState, System.String> _table = new Dictionary<ToggleState, System.String>() { { ToggleState.On, "On" }, { ToggleState.Off, "Off" }};
+                private static Dictionary<ToggleState, global::System.String> _table = new Dictionary<ToggleState, global::System.String>() { { ToggleState.On, "On" }, { ToggleState.Off, "Off" }};
 
 }
 public partial class Format {
-public static System.String Value {
+public static global::System.String Value {
                     get {return Cytaria.Config.Config.Util.GetValue(Key);}
                 }
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
 public static Cytaria.Config.Item Item {
                     get {return Cytaria.Config.Config.Util.GetItem(Key);}
                 }
-public static IEnumerable<System.String> Candidates {
+public static IEnumerable<global::System.String> Candidates {
                     get {return Item.Candidates;}
                 }
                 /// <summary>
                 /// The table holds only NDI, so the key is NDI whether or not parsing succeeds.
                 /// </summary>
-                public static System.Boolean TryParse(System.String value, out IpOutputFormat key) {
+                public static global::System.Boolean TryParse(global::System.String value, out IpOutputFormat key) {
                     key = IpOutputFormat.NDI;
 
                     if (!_table.ContainsValue(value)) {
@@ -696,7 +696,7 @@ public static IEnumerable<System.String> Candidates {
 
                         // Throws unless the stored text is exactly "NDI".
                         if (!TryParse(Value, out d)) {
-                            throw new System.InvalidOperationException("No typed value for " + Value);
+                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                         }
 
                         return d;
@@ -710,7 +710,7 @@ public static IEnumerable<System.String> Candidates {
                 /// <summary>
                 /// No check against _table happens here. Only "NDI" reads back through TypeValue.
                 /// </summary>
-                public static void SetValue(System.String value) {
+                public static void SetValue(global::System.String value) {
                     Item.Value = value != null ? value.ToString() : null;
                 }
 

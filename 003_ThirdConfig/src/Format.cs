@@ -83,7 +83,7 @@ namespace Third.Config
                                         get
                                         {
                                             IpOutputFormat key;
-                                            return TryParse(Value, out key) ? key : throw new System.InvalidOperationException("No typed value for " + Value);
+                                            return TryParse(Value, out key) ? key : throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         }
                                     }
 

@@ -76,7 +76,7 @@ namespace Third.Config {
                     {
                         // Throws rather than falling back to a default, so a stored value outside
                         // the table shows up at read time instead of silently reading as On.
-                        if (!TryParse(Value, out var result)) {throw new System.InvalidOperationException($"No typed value for {Value}");}
+                        if (!TryParse(Value, out var result)) {throw new global::System.InvalidOperationException($"No typed value for {Value}");}
                         return result;
                     }
             }

@@ -72,7 +72,7 @@ namespace Third.Config
                                         // Unlike TryParse, an unknown or empty stored string is
                                         // treated as an error here instead of falling back to
                                         // Program.
-                                        throw new System.InvalidOperationException("No typed value for " + Value);
+                                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     }
                                     return key;
                                 }
@@ -217,7 +217,7 @@ namespace Third.Config
                             /// </summary>
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                             /// <summary>
@@ -266,7 +266,7 @@ namespace Third.Config
                             /// </summary>
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                             public static void SetValue(string value) => Item.Value = value;
@@ -308,7 +308,7 @@ namespace Third.Config
                         {
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                             /// <summary>
@@ -340,7 +340,7 @@ namespace Third.Config
                                     // InvalidOperationException.
                                     if (!TryParse(Value, out OutputDisplayMode key))
                                     {
-                                        throw new System.InvalidOperationException("No typed value for " + Value);
+                                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     }
                                     return key;
                                 }
@@ -461,7 +461,7 @@ namespace Third.Config
                         {
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                             public static void SetValue(string value) => Item.Value = value;
@@ -501,7 +501,7 @@ namespace Third.Config
                         {
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                             public static void SetValue(string value) => Item.Value = value;
@@ -538,7 +538,7 @@ namespace Third.Config
                         {
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                             public static IEnumerable<string> Candidates => Item.Candidates;
@@ -565,7 +565,7 @@ namespace Third.Config
                                     // Throws when the stored text is not one of the aliases.
                                     if (!TryParse(Value, out OutputDisplayMode key))
                                     {
-                                        throw new System.InvalidOperationException("No typed value for " + Value);
+                                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     }
                                     return key;
                                 }
@@ -681,7 +681,7 @@ namespace Third.Config
                         {
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                             public static void SetValue(string value) => Item.Value = value;
@@ -718,7 +718,7 @@ namespace Third.Config
                         {
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                             public static void SetValue(string value) => Item.Value = value;
@@ -755,7 +755,7 @@ namespace Third.Config
                         {
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                             public static IEnumerable<string> Candidates => Item.Candidates;
@@ -783,7 +783,7 @@ namespace Third.Config
                                     // defaulting.
                                     if (!TryParse(Value, out OutputDisplayMode key))
                                     {
-                                        throw new System.InvalidOperationException("No typed value for " + Value);
+                                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     }
                                     return key;
                                 }
@@ -896,7 +896,7 @@ namespace Third.Config
                         {
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                             public static void SetValue(string value) => Item.Value = value;
@@ -933,7 +933,7 @@ namespace Third.Config
                         {
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                             public static void SetValue(string value) => Item.Value = value;
@@ -970,7 +970,7 @@ namespace Third.Config
                         {
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                             public static IEnumerable<string> Candidates => Item.Candidates;
@@ -998,7 +998,7 @@ namespace Third.Config
                                     // defaulting.
                                     if (!TryParse(Value, out OutputDisplayMode key))
                                     {
-                                        throw new System.InvalidOperationException("No typed value for " + Value);
+                                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     }
                                     return key;
                                 }

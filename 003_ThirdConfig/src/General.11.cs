@@ -52,7 +52,7 @@ namespace Third.Config
                                     /// <summary>
                                     ///从Xml文件获得Item类型实体
                                     /// </summary>
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item
                                     {
                                         // A fresh item is looked up by Key on each access and is
@@ -155,7 +155,7 @@ namespace Third.Config
                                     /// <summary>
                                     ///从Xml文件获得Item类型实体
                                     /// </summary>
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item
                                     {
                                         // A fresh item is looked up by Key on every access, and
@@ -167,7 +167,7 @@ namespace Third.Config
                                     /// <summary>
                                     /// candidates取得
                                     /// </summary>
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates
                                     {
                                         // The candidates come from the configuration item,
                                         // independently of the table below, so a listed candidate
@@ -217,7 +217,7 @@ namespace Third.Config
                                             if (TryParse(Value, out buf))
                                                 return buf;
                                             else
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         }
                                     }
 
@@ -288,7 +288,7 @@ namespace Third.Config
                                     /// <summary>
                                     ///从Xml文件获得Item类型实体
                                     /// </summary>
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item
                                     {
                                         // A fresh item is looked up by Key each time.
@@ -298,7 +298,7 @@ namespace Third.Config
                                     /// <summary>
                                     /// candidates取得
                                     /// </summary>
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates
                                     {
                                         // These come from the item and are independent of the
                                         // table below.
@@ -341,7 +341,7 @@ namespace Third.Config
                                             if (TryParse(Value, out buf))
                                                 return buf;
                                             else
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         }
                                     }
 
@@ -405,7 +405,7 @@ namespace Third.Config
                                     /// <summary>
                                     ///从Xml文件获得Item类型实体
                                     /// </summary>
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item
                                     {
                                         // A fresh item is looked up by Key each time.
@@ -500,7 +500,7 @@ namespace Third.Config
                                     /// <summary>
                                     ///从Xml文件获得Item类型实体
                                     /// </summary>
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item
                                     {
                                         // A fresh item is looked up by Key each time.
@@ -510,7 +510,7 @@ namespace Third.Config
                                     /// <summary>
                                     /// candidates取得
                                     /// </summary>
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates
                                     {
                                         // Taken from the item, not from the table below, so a
                                         // candidate may fail TryParse.
@@ -551,7 +551,7 @@ namespace Third.Config
                                             if (TryParse(Value, out buf))
                                                 return buf;
                                             else
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         }
                                     }
 
@@ -614,7 +614,7 @@ namespace Third.Config
                                     /// <summary>
                                     ///从Xml文件获得Item类型实体
                                     /// </summary>
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item
                                     {
                                         // A fresh item is looked up by Key each time.
@@ -624,7 +624,7 @@ namespace Third.Config
                                     /// <summary>
                                     /// candidates取得
                                     /// </summary>
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates
                                     {
                                         // Independent of the table below.
                                         get { return Item.Candidates; }
@@ -662,7 +662,7 @@ namespace Third.Config
                                             if (TryParse(Value, out buf))
                                                 return buf;
                                             else
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         }
                                     }
 
@@ -721,7 +721,7 @@ namespace Third.Config
                                     /// <summary>
                                     ///从Xml文件获得Item类型实体
                                     /// </summary>
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item
                                     {
                                         // A fresh item is looked up by Key each time.
@@ -814,7 +814,7 @@ namespace Third.Config
                                     /// <summary>
                                     ///从Xml文件获得Item类型实体
                                     /// </summary>
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item
                                     {
                                         // A fresh item is looked up by Key each time.
@@ -824,7 +824,7 @@ namespace Third.Config
                                     /// <summary>
                                     /// candidates取得
                                     /// </summary>
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates
                                     {
                                         // Independent of the table below.
                                         get { return Item.Candidates; }
@@ -862,7 +862,7 @@ namespace Third.Config
                                             if (TryParse(Value, out buf))
                                                 return buf;
                                             else
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         }
                                     }
 
@@ -922,7 +922,7 @@ namespace Third.Config
                                     /// <summary>
                                     ///从Xml文件获得Item类型实体
                                     /// </summary>
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item
                                     {
                                         // A fresh item is looked up by Key each time.
@@ -932,7 +932,7 @@ namespace Third.Config
                                     /// <summary>
                                     /// candidates取得
                                     /// </summary>
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates
                                     {
                                         // Independent of the table below.
                                         get { return Item.Candidates; }
@@ -969,7 +969,7 @@ namespace Third.Config
                                             if (TryParse(Value, out buf))
                                                 return buf;
                                             else
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         }
                                     }
 
@@ -1028,7 +1028,7 @@ namespace Third.Config
                                     /// <summary>
                                     ///从Xml文件获得Item类型实体
                                     /// </summary>
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item
                                     {
                                         // A fresh item is looked up by Key each time.
@@ -1119,7 +1119,7 @@ namespace Third.Config
                                     /// <summary>
                                     ///从Xml文件获得Item类型实体
                                     /// </summary>
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item
                                     {
                                         // A fresh item is looked up by Key each time.
@@ -1129,7 +1129,7 @@ namespace Third.Config
                                     /// <summary>
                                     /// candidates取得
                                     /// </summary>
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates
                                     {
                                         // Independent of the table below.
                                         get { return Item.Candidates; }
@@ -1167,7 +1167,7 @@ namespace Third.Config
                                             if (TryParse(Value, out buf))
                                                 return buf;
                                             else
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         }
                                     }
 
@@ -1227,7 +1227,7 @@ namespace Third.Config
                                     /// <summary>
                                     ///从Xml文件获得Item类型实体
                                     /// </summary>
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item
                                     {
                                         // A fresh item is looked up by Key each time.
@@ -1237,7 +1237,7 @@ namespace Third.Config
                                     /// <summary>
                                     /// candidates取得
                                     /// </summary>
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates
                                     {
                                         // Taken from the item, so a candidate is not guaranteed to
                                         // parse.
@@ -1276,7 +1276,7 @@ namespace Third.Config
                                             if (TryParse(Value, out buf))
                                                 return buf;
                                             else
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         }
                                     }
 

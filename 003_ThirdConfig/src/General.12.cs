@@ -32,7 +32,7 @@ namespace Third.Config
                   /*
                    * Reverse table
                    */
-                  private static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string>
+                  private static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string>
                   {
                     {IpOutputFormat.NDI, "NDI"},
                   };
@@ -145,7 +145,7 @@ namespace Third.Config
                       // text in the exception can differ from what failed if the store changes in
                       // between.
                       if (!TryParse(Value, out var result))
-                        throw new System.InvalidOperationException("No typed value for " + Value);
+                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                       return result;
                     }
                   }
@@ -170,7 +170,7 @@ namespace Third.Config
                   /*
                    * Reverse table
                    */
-                  private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>
+                  private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>
                   {
                     {ToggleState.On, "On"},
                     {ToggleState.Off, "Off"},
@@ -207,7 +207,7 @@ namespace Third.Config
                     get
                     {
                       if (!TryParse(Value, out var result))
-                        throw new System.InvalidOperationException("No typed value for " + Value);
+                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                       return result;
                     }
                   }
@@ -227,7 +227,7 @@ namespace Third.Config
                   /*
                    * Reverse table
                    */
-                  private static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string>
+                  private static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string>
                   {
                     {IpOutputFormat.NDI, "NDI"},
                   };
@@ -298,7 +298,7 @@ namespace Third.Config
                     get
                     {
                       if (!TryParse(Value, out var result))
-                        throw new System.InvalidOperationException("No typed value for " + Value);
+                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                       return result;
                     }
                   }
@@ -318,7 +318,7 @@ namespace Third.Config
                   /*
                    * Reverse table
                    */
-                  private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>
+                  private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>
                   {
                     {ToggleState.On, "On"},
                     {ToggleState.Off, "Off"},
@@ -353,7 +353,7 @@ namespace Third.Config
                     get
                     {
                       if (!TryParse(Value, out var result))
-                        throw new System.InvalidOperationException("No typed value for " + Value);
+                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                       return result;
                     }
                   }
@@ -373,7 +373,7 @@ namespace Third.Config
                   /*
                    * Reverse table
                    */
-                  private static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string>
+                  private static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string>
                   {
                     {IpOutputFormat.NDI, "NDI"},
                   };
@@ -440,7 +440,7 @@ namespace Third.Config
                     get
                     {
                       if (!TryParse(Value, out var result))
-                        throw new System.InvalidOperationException("No typed value for " + Value);
+                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                       return result;
                     }
                   }
@@ -460,7 +460,7 @@ namespace Third.Config
                   /*
                    * Reverse table
                    */
-                  private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>
+                  private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>
                   {
                     {ToggleState.On, "On"},
                     {ToggleState.Off, "Off"},
@@ -495,7 +495,7 @@ namespace Third.Config
                     get
                     {
                       if (!TryParse(Value, out var result))
-                        throw new System.InvalidOperationException("No typed value for " + Value);
+                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                       return result;
                     }
                   }
@@ -515,7 +515,7 @@ namespace Third.Config
                   /*
                    * Reverse table
                    */
-                  private static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string>
+                  private static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string>
                   {
                     {IpOutputFormat.NDI, "NDI"},
                   };
@@ -587,7 +587,7 @@ namespace Third.Config
                     get
                     {
                       if (!TryParse(Value, out var result))
-                        throw new System.InvalidOperationException("No typed value for " + Value);
+                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                       return result;
                     }
                   }
@@ -607,7 +607,7 @@ namespace Third.Config
                   /*
                    * Reverse table
                    */
-                  private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>
+                  private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>
                   {
                     {ToggleState.On, "On"},
                     {ToggleState.Off, "Off"},
@@ -648,7 +648,7 @@ namespace Third.Config
                       // Same rule as the other channels: a stored string outside the table makes
                       // the getter throw.
                       if (!TryParse(Value, out var result))
-                        throw new System.InvalidOperationException("No typed value for " + Value);
+                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                       return result;
                     }
                   }

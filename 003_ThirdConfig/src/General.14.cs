@@ -99,7 +99,7 @@ namespace Third.Config
                                             // throw rather than return a default. Callers that
                                             // must tolerate unknown values should call TryParse on
                                             // Value instead.
-                                            throw new System.InvalidOperationException($"No typed value for {Value}");
+                                            throw new global::System.InvalidOperationException($"No typed value for {Value}");
                                         }
                                         return typedValue;
                                     }
@@ -167,7 +167,7 @@ namespace Third.Config
                                         {
                                             // A stored string not in _table throws here instead of
                                             // falling back to a default.
-                                            throw new System.InvalidOperationException($"No typed value for {Value}");
+                                            throw new global::System.InvalidOperationException($"No typed value for {Value}");
                                         }
                                         return typedValue;
                                     }
@@ -216,7 +216,7 @@ namespace Third.Config
                                         // only.
                                         if (!TryParse(Value, out typedValue))
                                         {
-                                            throw new System.InvalidOperationException($"No typed value for {Value}");
+                                            throw new global::System.InvalidOperationException($"No typed value for {Value}");
                                         }
                                         return typedValue;
                                     }
@@ -265,7 +265,7 @@ namespace Third.Config
                                         {
                                             // This getter throws on any text outside the two table
                                             // strings.
-                                            throw new System.InvalidOperationException($"No typed value for {Value}");
+                                            throw new global::System.InvalidOperationException($"No typed value for {Value}");
                                         }
                                         return typedValue;
                                     }
@@ -317,7 +317,7 @@ namespace Third.Config
                                     {
                                         // Any stored position outside the nine table names throws
                                         // here.
-                                        throw new System.InvalidOperationException($"No typed value for {Value}");
+                                        throw new global::System.InvalidOperationException($"No typed value for {Value}");
                                     }
                                     return typedValue;
                                 }
@@ -375,7 +375,7 @@ namespace Third.Config
                                     Third.Config.OsdTarget typedValue;
                                     if (!TryParse(Value, out typedValue))
                                     {
-                                        throw new System.InvalidOperationException($"No typed value for {Value}");
+                                        throw new global::System.InvalidOperationException($"No typed value for {Value}");
                                     }
                                     return typedValue;
                                 }
@@ -425,7 +425,7 @@ namespace Third.Config
                                     Third.Config.OsdSize typedValue;
                                     if (!TryParse(Value, out typedValue))
                                     {
-                                        throw new System.InvalidOperationException($"No typed value for {Value}");
+                                        throw new global::System.InvalidOperationException($"No typed value for {Value}");
                                     }
                                     return typedValue;
                                 }
@@ -552,7 +552,7 @@ namespace Third.Config
                                     // because the table holds the longer labels.
                                     if (!TryParse(Value, out typedValue))
                                     {
-                                        throw new System.InvalidOperationException($"No typed value for {Value}");
+                                        throw new global::System.InvalidOperationException($"No typed value for {Value}");
                                     }
                                     return typedValue;
                                 }

@@ -1,7 +1,7 @@
 namespace Third.Config {
   using Cytaria.Config;
-  using Collections = System.Collections.Generic;
-  using System.Linq;
+  using Collections = global::System.Collections.Generic;
+  using global::System.Linq;
   using Third.Common;
 
 public partial class General {
@@ -34,12 +34,12 @@ public partial class General {
           /// </summary>
           public class DisplayMode {
             public static string Value { get { return Config.Util.GetValue (Key); } }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
             /// <summary>
             /// Candidates come from the stored item, not from _table. A candidate that is missing
             /// from _table still fails TryParse and makes TypeValue throw.
             /// </summary>
-            public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
             /// <summary>
             /// Maps stored display text back to the enum by exact, case-sensitive match against
             /// _table. Anything not in the table, including null, yields false.
@@ -62,7 +62,7 @@ public partial class General {
             /// Throws InvalidOperationException when the stored text is not one of the _table
             /// texts. Use TryParse on Value where an unset or hand-edited setting must not throw.
             /// </summary>
-            public static OutputDisplayMode TypeValue { get { OutputDisplayMode result; if (!TryParse (Value, out result)) { throw new System.InvalidOperationException ("No typed value for " + Value); } return result;} }
+            public static OutputDisplayMode TypeValue { get { OutputDisplayMode result; if (!TryParse (Value, out result)) { throw new global::System.InvalidOperationException ("No typed value for " + Value); } return result;} }
             /// <summary>
             /// Stores the enum's alias text. TypeValue reads it back only if that alias equals the
             /// matching _table text exactly.
@@ -83,7 +83,7 @@ public partial class General {
             /// Must stay one-to-one: each enum value needs one text, and no text may appear twice.
             /// With a duplicate text, TryParse would always return the first key in the table.
             /// </summary>
-            static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, string> {
+            static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> {
               { OutputDisplayMode.Program, "PGM: Current video" },
               { OutputDisplayMode.Preview, "PVW: Next preview" }
             };
@@ -119,7 +119,7 @@ public partial class General {
           /// </summary>
           public class Channel {
             public static string Value { get { return Config.Util.GetValue (Key); } }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
             /// <summary>
             /// Null is stored as null. Any other string is stored as given.
             /// </summary>
@@ -136,7 +136,7 @@ public partial class General {
           /// </summary>
           public class Source {
             public static string Value { get { return Config.Util.GetValue (Key); } }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
             public static void SetValue (string value) { Item.Value = value == null ? (string)null : value.ToString (); }
             public static Accessor<General.IOMode.IoTerminal_1in1outQL.MonitorOutputParameter.M3.Source> GetAccessor () {
               return new Accessor<General.IOMode.IoTerminal_1in1outQL.MonitorOutputParameter.M3.Source> ();
@@ -151,8 +151,8 @@ public partial class General {
           /// </summary>
           public class DisplayMode {
             public static string Value { get { return Config.Util.GetValue (Key); } }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
-            public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
+            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
             public static bool TryParse (string value, out OutputDisplayMode key) {
               key = OutputDisplayMode.Program;
               if (!_table.ContainsValue (value)) { return false; }
@@ -162,7 +162,7 @@ public partial class General {
             /// <summary>
             /// Throws when the stored text does not match a _table entry.
             /// </summary>
-            public static OutputDisplayMode TypeValue { get { OutputDisplayMode result; if (!TryParse (Value, out result)) { throw new System.InvalidOperationException ("No typed value for " + Value); } return result;} }
+            public static OutputDisplayMode TypeValue { get { OutputDisplayMode result; if (!TryParse (Value, out result)) { throw new global::System.InvalidOperationException ("No typed value for " + Value); } return result;} }
             public static void SetValue (OutputDisplayMode value) { Item.Value = value.ToAlias (); }
             public static void SetValue (string value) { Item.Value = value == null ? (string)null : value.ToString (); }
             public static Accessor<General.IOMode.IoTerminal_1in1outQL.MonitorOutputParameter.M3.DisplayMode, OutputDisplayMode> GetAccessor () {
@@ -175,7 +175,7 @@ public partial class General {
             /// Must hold the same texts as the other outputs' tables, or the same stored text would
             /// parse differently per output.
             /// </summary>
-            static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, string> {
+            static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> {
               { OutputDisplayMode.Program, "PGM: Current video" },
               { OutputDisplayMode.Preview, "PVW: Next preview" }
             };
@@ -199,7 +199,7 @@ public partial class General {
           }
           public class Channel {
             public static string Value { get { return Config.Util.GetValue (Key); } }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
             public static void SetValue (string value) { Item.Value = value == null ? (string)null : value.ToString (); }
             public static Accessor<General.IOMode.IoTerminal_1in1outQL.MonitorOutputParameter.M4.Channel> GetAccessor () {
               return new Accessor<General.IOMode.IoTerminal_1in1outQL.MonitorOutputParameter.M4.Channel> ();
@@ -210,7 +210,7 @@ public partial class General {
           }
           public class Source {
             public static string Value { get { return Config.Util.GetValue (Key); } }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
             public static void SetValue (string value) { Item.Value = value == null ? (string)null : value.ToString (); }
             public static Accessor<General.IOMode.IoTerminal_1in1outQL.MonitorOutputParameter.M4.Source> GetAccessor () {
               return new Accessor<General.IOMode.IoTerminal_1in1outQL.MonitorOutputParameter.M4.Source> ();
@@ -221,8 +221,8 @@ public partial class General {
           }
           public class DisplayMode {
             public static string Value { get { return Config.Util.GetValue (Key); } }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
-            public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
+            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
             /// <summary>
             /// Exact, case-sensitive match. On failure it returns false and leaves the out value as
             /// Program.
@@ -236,7 +236,7 @@ public partial class General {
             /// <summary>
             /// Throws InvalidOperationException for stored text that is not in _table.
             /// </summary>
-            public static OutputDisplayMode TypeValue { get { OutputDisplayMode result; if (!TryParse (Value, out result)) { throw new System.InvalidOperationException ("No typed value for " + Value); } return result;} }
+            public static OutputDisplayMode TypeValue { get { OutputDisplayMode result; if (!TryParse (Value, out result)) { throw new global::System.InvalidOperationException ("No typed value for " + Value); } return result;} }
             public static void SetValue (OutputDisplayMode value) { Item.Value = value.ToAlias (); }
             public static void SetValue (string value) { Item.Value = value == null ? (string)null : value.ToString (); }
             public static Accessor<General.IOMode.IoTerminal_1in1outQL.MonitorOutputParameter.M4.DisplayMode, OutputDisplayMode> GetAccessor () {
@@ -248,7 +248,7 @@ public partial class General {
             /// <summary>
             /// Keep this table in line with the other outputs' tables.
             /// </summary>
-            static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, string> {
+            static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> {
               { OutputDisplayMode.Program, "PGM: Current video" },
               { OutputDisplayMode.Preview, "PVW: Next preview" }
             };
@@ -272,7 +272,7 @@ public partial class General {
           }
           public class Channel {
             public static string Value { get { return Config.Util.GetValue (Key); } }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
             public static void SetValue (string value) { Item.Value = value == null ? (string)null : value.ToString (); }
             public static Accessor<General.IOMode.IoTerminal_1in1outQL.MonitorOutputParameter.M5.Channel> GetAccessor () {
               return new Accessor<General.IOMode.IoTerminal_1in1outQL.MonitorOutputParameter.M5.Channel> ();
@@ -283,7 +283,7 @@ public partial class General {
           }
           public class Source {
             public static string Value { get { return Config.Util.GetValue (Key); } }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
             public static void SetValue (string value) { Item.Value = value == null ? (string)null : value.ToString (); }
             public static Accessor<General.IOMode.IoTerminal_1in1outQL.MonitorOutputParameter.M5.Source> GetAccessor () {
               return new Accessor<General.IOMode.IoTerminal_1in1outQL.MonitorOutputParameter.M5.Source> ();
@@ -294,8 +294,8 @@ public partial class General {
           }
           public class DisplayMode {
             public static string Value { get { return Config.Util.GetValue (Key); } }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
-            public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
+            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
             /// <summary>
             /// Exact, case-sensitive match. On failure it returns false and leaves the out value as
             /// Program.
@@ -309,7 +309,7 @@ public partial class General {
             /// <summary>
             /// Throws InvalidOperationException for stored text that is not in _table.
             /// </summary>
-            public static OutputDisplayMode TypeValue { get { OutputDisplayMode result; if (!TryParse (Value, out result)) { throw new System.InvalidOperationException ("No typed value for " + Value); } return result;} }
+            public static OutputDisplayMode TypeValue { get { OutputDisplayMode result; if (!TryParse (Value, out result)) { throw new global::System.InvalidOperationException ("No typed value for " + Value); } return result;} }
             public static void SetValue (OutputDisplayMode value) { Item.Value = value.ToAlias (); }
             public static void SetValue (string value) { Item.Value = value == null ? (string)null : value.ToString (); }
             public static Accessor<General.IOMode.IoTerminal_1in1outQL.MonitorOutputParameter.M5.DisplayMode, OutputDisplayMode> GetAccessor () {
@@ -321,7 +321,7 @@ public partial class General {
             /// <summary>
             /// Keep this table in line with the other outputs' tables.
             /// </summary>
-            static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, string> {
+            static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> {
               { OutputDisplayMode.Program, "PGM: Current video" },
               { OutputDisplayMode.Preview, "PVW: Next preview" }
             };
@@ -345,7 +345,7 @@ public partial class General {
           }
           public class Channel {
             public static string Value { get { return Config.Util.GetValue (Key); } }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
             public static void SetValue (string value) { Item.Value = value == null ? (string)null : value.ToString (); }
             public static Accessor<General.IOMode.IoTerminal_1in1outQL.MonitorOutputParameter.M6.Channel> GetAccessor () {
               return new Accessor<General.IOMode.IoTerminal_1in1outQL.MonitorOutputParameter.M6.Channel> ();
@@ -356,7 +356,7 @@ public partial class General {
           }
           public class Source {
             public static string Value { get { return Config.Util.GetValue (Key); } }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
             public static void SetValue (string value) { Item.Value = value == null ? (string)null : value.ToString (); }
             public static Accessor<General.IOMode.IoTerminal_1in1outQL.MonitorOutputParameter.M6.Source> GetAccessor () {
               return new Accessor<General.IOMode.IoTerminal_1in1outQL.MonitorOutputParameter.M6.Source> ();
@@ -367,8 +367,8 @@ public partial class General {
           }
           public class DisplayMode {
             public static string Value { get { return Config.Util.GetValue (Key); } }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
-            public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
+            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
             /// <summary>
             /// Exact, case-sensitive match. On failure it returns false and leaves the out value as
             /// Program.
@@ -382,7 +382,7 @@ public partial class General {
             /// <summary>
             /// Throws InvalidOperationException for stored text that is not in _table.
             /// </summary>
-            public static OutputDisplayMode TypeValue { get { OutputDisplayMode result; if (!TryParse (Value, out result)) { throw new System.InvalidOperationException ("No typed value for " + Value); } return result;} }
+            public static OutputDisplayMode TypeValue { get { OutputDisplayMode result; if (!TryParse (Value, out result)) { throw new global::System.InvalidOperationException ("No typed value for " + Value); } return result;} }
             public static void SetValue (OutputDisplayMode value) { Item.Value = value.ToAlias (); }
             public static void SetValue (string value) { Item.Value = value == null ? (string)null : value.ToString (); }
             public static Accessor<General.IOMode.IoTerminal_1in1outQL.MonitorOutputParameter.M6.DisplayMode, OutputDisplayMode> GetAccessor () {
@@ -394,7 +394,7 @@ public partial class General {
             /// <summary>
             /// Keep this table in line with the other outputs' tables.
             /// </summary>
-            static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, string> {
+            static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> {
               { OutputDisplayMode.Program, "PGM: Current video" },
               { OutputDisplayMode.Preview, "PVW: Next preview" }
             };
@@ -425,7 +425,7 @@ public partial class General {
           /// </summary>
           public class Channel {
             public static string Value { get { return Config.Util.GetValue (Key); } }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
             public static void SetValue (string value) { Item.Value = value == null ? (string)null : value.ToString (); }
             public static Accessor<General.IOMode.IoTerminal_1in1outQL.MonitorOutputParameter.M7.Channel> GetAccessor () {
               return new Accessor<General.IOMode.IoTerminal_1in1outQL.MonitorOutputParameter.M7.Channel> ();
@@ -439,7 +439,7 @@ public partial class General {
           /// </summary>
           public class Source {
             public static string Value { get { return Config.Util.GetValue (Key); } }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)] public static Item Item { get { return Config.Util.GetItem (Key); } }
             public static void SetValue (string value) { Item.Value = value == null ? (string)null : value.ToString (); }
             public static Accessor<General.IOMode.IoTerminal_1in1outQL.MonitorOutputParameter.M7.Source> GetAccessor () {
               return new Accessor<General.IOMode.IoTerminal_1in1outQL.MonitorOutputParameter.M7.Source> ();

@@ -50,7 +50,7 @@ public partial class Ndi {
             /// This keeps debugger windows from showing the property, whose getter does a store
             /// lookup each time it is evaluated.
             /// </summary>
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
             /// <summary>
             /// These come from the store item, not from _table. Nothing in this class keeps the
@@ -62,7 +62,7 @@ public partial class Ndi {
                 // The out parameter must be set on every path, so it starts as the default of
                 // ToggleState, the enum's zero value. A failed parse still returns that value, so
                 // callers must check the return value rather than the key.
-                key = default(System.Collections.Generic.KeyValuePair<ToggleState, string>).Key;
+                key = default(global::System.Collections.Generic.KeyValuePair<ToggleState, string>).Key;
                 // Matching is exact and case-sensitive. "On" parses to ToggleState.On, but "on", "
                 // On" and an empty string return false. A null value also returns false, because
                 // no table entry holds null.
@@ -83,7 +83,7 @@ public partial class Ndi {
                 if(!TryParse(Value, out typedValue)) {
                     // This is thrown whenever the stored string is not one of the table strings.
                     // For a null stored value the message is "No typed value for ".
-                    throw new System.InvalidOperationException("No typed value for " + Value);
+                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                 }
                 return typedValue;
             } }
@@ -107,7 +107,7 @@ public partial class Ndi {
         }
         public class Format {
             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
             public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
             /// <summary>
@@ -115,7 +115,7 @@ public partial class Ndi {
             /// </summary>
             private static Dictionary<IpOutputFormat, string> _table = new Dictionary<IpOutputFormat, string>() { { IpOutputFormat.NDI, "NDI" } };
             public static bool TryParse(string value, out IpOutputFormat key) {
-                key = default(System.Collections.Generic.KeyValuePair<IpOutputFormat, string>).Key;
+                key = default(global::System.Collections.Generic.KeyValuePair<IpOutputFormat, string>).Key;
                 if (!_table.ContainsValue(value)) {
                     return false;
                 }
@@ -125,7 +125,7 @@ public partial class Ndi {
             public static IpOutputFormat TypeValue { get {
                 IpOutputFormat typedValue;
                 if(!TryParse(Value, out typedValue)) {
-                    throw new System.InvalidOperationException("No typed value for " + Value);
+                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                 }
                 return typedValue;
             } }
@@ -148,7 +148,7 @@ public partial class Ndi {
         /// </summary>
         public class SourceName {
             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
             public static void SetValue(string value) {
                 Item.Value = value;
@@ -178,7 +178,7 @@ public partial class Ndi {
         public static string Key = "General/IOMode/IoTerminal_1in1outQL/Ip/Output/Ndi/M2";
         public class Enable {
             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
             public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
             /// <summary>
@@ -186,7 +186,7 @@ public partial class Ndi {
             /// </summary>
             private static Dictionary<ToggleState, string> _table = new Dictionary<ToggleState, string>() { { ToggleState.On, "On" }, { ToggleState.Off, "Off" } };
             public static bool TryParse(string value, out ToggleState key) {
-                key = default(System.Collections.Generic.KeyValuePair<ToggleState, string>).Key;
+                key = default(global::System.Collections.Generic.KeyValuePair<ToggleState, string>).Key;
                 if (!_table.ContainsValue(value)) {
                     return false;
                 }
@@ -196,7 +196,7 @@ public partial class Ndi {
             public static ToggleState TypeValue { get {
                 ToggleState typedValue;
                 if(!TryParse(Value, out typedValue)) {
-                    throw new System.InvalidOperationException("No typed value for " + Value);
+                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                 }
                 return typedValue;
             } }
@@ -215,7 +215,7 @@ public partial class Ndi {
         }
         public class Format {
             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
             public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
             /// <summary>
@@ -223,7 +223,7 @@ public partial class Ndi {
             /// </summary>
             private static Dictionary<IpOutputFormat, string> _table = new Dictionary<IpOutputFormat, string>() { { IpOutputFormat.NDI, "NDI" } };
             public static bool TryParse(string value, out IpOutputFormat key) {
-                key = default(System.Collections.Generic.KeyValuePair<IpOutputFormat, string>).Key;
+                key = default(global::System.Collections.Generic.KeyValuePair<IpOutputFormat, string>).Key;
                 if (!_table.ContainsValue(value)) {
                     return false;
                 }
@@ -233,7 +233,7 @@ public partial class Ndi {
             public static IpOutputFormat TypeValue { get {
                 IpOutputFormat typedValue;
                 if(!TryParse(Value, out typedValue)) {
-                    throw new System.InvalidOperationException("No typed value for " + Value);
+                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                 }
                 return typedValue;
             } }
@@ -255,7 +255,7 @@ public partial class Ndi {
         /// </summary>
         public class SourceName {
             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
             public static void SetValue(string value) {
                 Item.Value = value;
@@ -296,12 +296,12 @@ public partial class Ndi {
         /// </summary>
         public class Enable {
             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
             public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
             private static Dictionary<ToggleState, string> _table = new Dictionary<ToggleState, string>() { { ToggleState.On, "On" }, { ToggleState.Off, "Off" } };
             public static bool TryParse(string value, out ToggleState key) {
-                key = default(System.Collections.Generic.KeyValuePair<ToggleState, string>).Key;
+                key = default(global::System.Collections.Generic.KeyValuePair<ToggleState, string>).Key;
                 if (!_table.ContainsValue(value)) {
                     return false;
                 }
@@ -311,7 +311,7 @@ public partial class Ndi {
             public static ToggleState TypeValue { get {
                 ToggleState typedValue;
                 if(!TryParse(Value, out typedValue)) {
-                    throw new System.InvalidOperationException("No typed value for " + Value);
+                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                 }
                 return typedValue;
             } }
@@ -333,12 +333,12 @@ public partial class Ndi {
         /// </summary>
         public class Format {
             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
             public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
             private static Dictionary<IpOutputFormat, string> _table = new Dictionary<IpOutputFormat, string>() { { IpOutputFormat.NDI, "NDI" } };
             public static bool TryParse(string value, out IpOutputFormat key) {
-                key = default(System.Collections.Generic.KeyValuePair<IpOutputFormat, string>).Key;
+                key = default(global::System.Collections.Generic.KeyValuePair<IpOutputFormat, string>).Key;
                 if (!_table.ContainsValue(value)) {
                     return false;
                 }
@@ -348,7 +348,7 @@ public partial class Ndi {
             public static IpOutputFormat TypeValue { get {
                 IpOutputFormat typedValue;
                 if(!TryParse(Value, out typedValue)) {
-                    throw new System.InvalidOperationException("No typed value for " + Value);
+                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                 }
                 return typedValue;
             } }
@@ -370,7 +370,7 @@ public partial class Ndi {
         /// </summary>
         public class SourceName {
             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
             public static void SetValue(string value) {
                 Item.Value = value;
@@ -400,7 +400,7 @@ public partial class Ndi {
         public static string Key = "General/IOMode/IoTerminal_1in1outQL/Ip/Output/Ndi/P3";
         public class Enable {
             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
             public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
             /// <summary>
@@ -409,7 +409,7 @@ public partial class Ndi {
             /// </summary>
             private static Dictionary<ToggleState, string> _table = new Dictionary<ToggleState, string>() { { ToggleState.On, "On" }, { ToggleState.Off, "Off" } };
             public static bool TryParse(string value, out ToggleState key) {
-                key = default(System.Collections.Generic.KeyValuePair<ToggleState, string>).Key;
+                key = default(global::System.Collections.Generic.KeyValuePair<ToggleState, string>).Key;
                 if (!_table.ContainsValue(value)) {
                     return false;
                 }
@@ -419,7 +419,7 @@ public partial class Ndi {
             public static ToggleState TypeValue { get {
                 ToggleState typedValue;
                 if(!TryParse(Value, out typedValue)) {
-                    throw new System.InvalidOperationException("No typed value for " + Value);
+                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                 }
                 return typedValue;
             } }
@@ -438,7 +438,7 @@ public partial class Ndi {
         }
         public class Format {
             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
             public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
             /// <summary>
@@ -446,7 +446,7 @@ public partial class Ndi {
             /// </summary>
             private static Dictionary<IpOutputFormat, string> _table = new Dictionary<IpOutputFormat, string>() { { IpOutputFormat.NDI, "NDI" } };
             public static bool TryParse(string value, out IpOutputFormat key) {
-                key = default(System.Collections.Generic.KeyValuePair<IpOutputFormat, string>).Key;
+                key = default(global::System.Collections.Generic.KeyValuePair<IpOutputFormat, string>).Key;
                 if (!_table.ContainsValue(value)) {
                     return false;
                 }
@@ -456,7 +456,7 @@ public partial class Ndi {
             public static IpOutputFormat TypeValue { get {
                 IpOutputFormat typedValue;
                 if(!TryParse(Value, out typedValue)) {
-                    throw new System.InvalidOperationException("No typed value for " + Value);
+                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                 }
                 return typedValue;
             } }
@@ -475,7 +475,7 @@ public partial class Ndi {
         }
         public class SourceName {
             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
             public static void SetValue(string value) {
                 Item.Value = value;

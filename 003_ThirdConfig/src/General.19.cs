@@ -46,7 +46,7 @@ namespace Third.Config {
 									/// </summary>
 									public static int SettingLevel = 100;
 
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 									/// <summary>
@@ -54,14 +54,14 @@ namespace Third.Config {
 									/// Adding an enum member without adding its entry here makes
 									/// TypeValue throw for that value.
 									/// </summary>
-									private static System.Collections.Generic.Dictionary<ToggleState, String> _table = new System.Collections.Generic.Dictionary<ToggleState, string>() { { ToggleState.On, "On" }, { ToggleState.Off, "Off" } };
+									private static global::System.Collections.Generic.Dictionary<ToggleState, String> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>() { { ToggleState.On, "On" }, { ToggleState.Off, "Off" } };
 
 									/// <summary>
 									/// Candidates come from the stored item, not from _table, so
 									/// the two lists can differ. Check both when adding an allowed
 									/// value.
 									/// </summary>
-									public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+									public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
 									public static bool TryParse(String value, out ToggleState key) {
 										// The out parameter must be assigned on every path. On is
@@ -88,7 +88,7 @@ namespace Third.Config {
 									/// is not "On" or "Off", including when it is null. Use
 									/// TryParse where stored data may be out of range.
 									/// </summary>
-									public static ToggleState TypeValue { get { ToggleState result; if (!TryParse(Value, out result)) { throw new System.InvalidOperationException("No typed value for " + Value); } else { return result; } } }
+									public static ToggleState TypeValue { get { ToggleState result; if (!TryParse(Value, out result)) { throw new global::System.InvalidOperationException("No typed value for " + Value); } else { return result; } } }
 
 									/// <summary>
 									/// The stored text comes from ToAlias, not from _table. For a
@@ -114,16 +114,16 @@ namespace Third.Config {
 
 									public static int SettingLevel = 100;
 
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 									/// <summary>
 									/// NDI is the only format that parses. Any other stored text
 									/// makes TypeValue throw.
 									/// </summary>
-									private static System.Collections.Generic.Dictionary<IpOutputFormat, String> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string>() { { IpOutputFormat.NDI, "NDI" } };
+									private static global::System.Collections.Generic.Dictionary<IpOutputFormat, String> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string>() { { IpOutputFormat.NDI, "NDI" } };
 
-									public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+									public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
 									public static bool TryParse(String value, out IpOutputFormat key) {
 										// NDI is only the fallback written before validation. It
@@ -143,7 +143,7 @@ namespace Third.Config {
 									/// This throws when the stored format text is anything other
 									/// than "NDI".
 									/// </summary>
-									public static IpOutputFormat TypeValue { get { IpOutputFormat result; if (!TryParse(Value, out result)) { throw new System.InvalidOperationException("No typed value for " + Value); } else { return result; } } }
+									public static IpOutputFormat TypeValue { get { IpOutputFormat result; if (!TryParse(Value, out result)) { throw new global::System.InvalidOperationException("No typed value for " + Value); } else { return result; } } }
 
 									public static void SetValue(IpOutputFormat value) { Item.Value = value.ToAlias(); }
 
@@ -166,7 +166,7 @@ namespace Third.Config {
 
 									public static int SettingLevel = 100;
 
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 									/// <summary>
@@ -209,12 +209,12 @@ namespace Third.Config {
 
 									public static int SettingLevel = 100;
 
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
-									private static System.Collections.Generic.Dictionary<ToggleState, String> _table = new System.Collections.Generic.Dictionary<ToggleState, string>() { { ToggleState.On, "On" }, { ToggleState.Off, "Off" } };
+									private static global::System.Collections.Generic.Dictionary<ToggleState, String> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>() { { ToggleState.On, "On" }, { ToggleState.Off, "Off" } };
 
-									public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+									public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
 									public static bool TryParse(String value, out ToggleState key) {
 										// On is only the fallback for a failed parse.
@@ -233,7 +233,7 @@ namespace Third.Config {
 									/// <summary>
 									/// This throws when the stored text is neither "On" nor "Off".
 									/// </summary>
-									public static ToggleState TypeValue { get { ToggleState result; if (!TryParse(Value, out result)) { throw new System.InvalidOperationException("No typed value for " + Value); } else { return result; } } }
+									public static ToggleState TypeValue { get { ToggleState result; if (!TryParse(Value, out result)) { throw new global::System.InvalidOperationException("No typed value for " + Value); } else { return result; } } }
 
 									public static void SetValue(ToggleState value) { Item.Value = value.ToAlias(); }
 
@@ -251,12 +251,12 @@ namespace Third.Config {
 
 									public static int SettingLevel = 100;
 
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
-									private static System.Collections.Generic.Dictionary<IpOutputFormat, String> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string>() { { IpOutputFormat.NDI, "NDI" } };
+									private static global::System.Collections.Generic.Dictionary<IpOutputFormat, String> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string>() { { IpOutputFormat.NDI, "NDI" } };
 
-									public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+									public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
 									public static bool TryParse(String value, out IpOutputFormat key) {
 										key = IpOutputFormat.NDI;
@@ -272,7 +272,7 @@ namespace Third.Config {
 									/// <summary>
 									/// This throws for any stored text except "NDI".
 									/// </summary>
-									public static IpOutputFormat TypeValue { get { IpOutputFormat result; if (!TryParse(Value, out result)) { throw new System.InvalidOperationException("No typed value for " + Value); } else { return result; } } }
+									public static IpOutputFormat TypeValue { get { IpOutputFormat result; if (!TryParse(Value, out result)) { throw new global::System.InvalidOperationException("No typed value for " + Value); } else { return result; } } }
 
 									public static void SetValue(IpOutputFormat value) { Item.Value = value.ToAlias(); }
 
@@ -287,7 +287,7 @@ namespace Third.Config {
 
 									public static int SettingLevel = 100;
 
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 									/// <summary>
@@ -312,7 +312,7 @@ namespace Third.Config {
 
 							public static int SettingLevel = 100;
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 							/// <summary>
@@ -413,7 +413,7 @@ namespace Third.Config {
 
 							public static int SettingLevel = 100;
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 							/// <summary>
@@ -421,9 +421,9 @@ namespace Third.Config {
 							/// A shortened "PGM" fails to parse, and changing a label here breaks
 							/// reading of values already stored.
 							/// </summary>
-							private static System.Collections.Generic.Dictionary<OutputDisplayMode, String> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, string>() { { OutputDisplayMode.Program, "PGM: Current video" }, { OutputDisplayMode.Preview, "PVW: Next preview" } };
+							private static global::System.Collections.Generic.Dictionary<OutputDisplayMode, String> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string>() { { OutputDisplayMode.Program, "PGM: Current video" }, { OutputDisplayMode.Preview, "PVW: Next preview" } };
 
-							public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+							public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
 							public static bool TryParse(String value, out OutputDisplayMode key) {
 								// Program is only the fallback when the text does not match.
@@ -441,7 +441,7 @@ namespace Third.Config {
 							/// <summary>
 							/// This throws when the stored text is not one of the two labels.
 							/// </summary>
-							public static OutputDisplayMode TypeValue { get { OutputDisplayMode result; if (!TryParse(Value, out result)) { throw new System.InvalidOperationException("No typed value for " + Value); } else { return result; } } }
+							public static OutputDisplayMode TypeValue { get { OutputDisplayMode result; if (!TryParse(Value, out result)) { throw new global::System.InvalidOperationException("No typed value for " + Value); } else { return result; } } }
 
 							/// <summary>
 							/// ToAlias must yield the same label held in _table, or the value

@@ -5,11 +5,11 @@ using System.Linq;
 namespace Third.Config
 {
     using global::Cytaria.Config;
-    using System.Diagnostics;
+    using global::System.Diagnostics;
     using Third.Common;
-    using Port = System.Int32;
-    using Uri = System.String;
-    using Version = System.String;
+    using Port = global::System.Int32;
+    using Uri = global::System.String;
+    using Version = global::System.String;
 
 
     /// <summary>

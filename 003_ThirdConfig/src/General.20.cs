@@ -91,7 +91,7 @@ namespace Third.Config
                                         Third.Config.Bool result;
                                         // Value is read again for the message, so the text shown
                                         // is whatever the store holds at that moment.
-                                        if (!TryParse(Value, out result)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                        if (!TryParse(Value, out result)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return result;
                                     }
                                 }
@@ -163,7 +163,7 @@ namespace Third.Config
                                         Third.Config.Bool result;
                                         // Throws for any stored text outside _table, including
                                         // text written by SetValue(string).
-                                        if (!TryParse(Value, out result)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                        if (!TryParse(Value, out result)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return result;
                                     }
                                 }
@@ -211,7 +211,7 @@ namespace Third.Config
                                         // Strict read. An unknown stored text raises
                                         // InvalidOperationException rather than returning a
                                         // default.
-                                        if (!TryParse(Value, out result)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                        if (!TryParse(Value, out result)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return result;
                                     }
                                 }
@@ -258,7 +258,7 @@ namespace Third.Config
                                     {
                                         Third.Config.Bool result;
                                         // Throws for any stored text outside _table.
-                                        if (!TryParse(Value, out result)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                        if (!TryParse(Value, out result)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return result;
                                     }
                                 }
@@ -301,7 +301,7 @@ namespace Third.Config
                                     {
                                         Third.Config.Bool result;
                                         // Throws for any stored text outside _table.
-                                        if (!TryParse(Value, out result)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                        if (!TryParse(Value, out result)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return result;
                                     }
                                 }
@@ -344,7 +344,7 @@ namespace Third.Config
                                     {
                                         Third.Config.Bool result;
                                         // Throws for any stored text outside _table.
-                                        if (!TryParse(Value, out result)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                        if (!TryParse(Value, out result)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return result;
                                     }
                                 }
@@ -387,7 +387,7 @@ namespace Third.Config
                                     {
                                         Third.Config.Bool result;
                                         // Throws for any stored text outside _table.
-                                        if (!TryParse(Value, out result)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                        if (!TryParse(Value, out result)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return result;
                                     }
                                 }
@@ -430,7 +430,7 @@ namespace Third.Config
                                     {
                                         Third.Config.Bool result;
                                         // Throws for any stored text outside _table.
-                                        if (!TryParse(Value, out result)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                        if (!TryParse(Value, out result)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return result;
                                     }
                                 }
@@ -479,7 +479,7 @@ namespace Third.Config
                                     Third.Config.OsdPosition result;
                                     // A stored name outside the nine table entries makes this read
                                     // throw.
-                                    if (!TryParse(Value, out result)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                    if (!TryParse(Value, out result)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     return result;
                                 }
                             }
@@ -549,7 +549,7 @@ namespace Third.Config
                                     Third.Config.OsdTarget result;
                                     // A stored name outside the six table entries makes this read
                                     // throw.
-                                    if (!TryParse(Value, out result)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                    if (!TryParse(Value, out result)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     return result;
                                 }
                             }
@@ -610,7 +610,7 @@ namespace Third.Config
                                 {
                                     Third.Config.OsdSize result;
                                     // Any other stored text makes this read throw.
-                                    if (!TryParse(Value, out result)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                    if (!TryParse(Value, out result)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     return result;
                                 }
                             }

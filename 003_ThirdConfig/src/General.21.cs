@@ -1,9 +1,9 @@
 namespace Third.Config
 {
-  using System;
-  using System.Collections.Generic;
-  using System.Diagnostics;
-  using System.Linq;
+  using global::System;
+  using global::System.Collections.Generic;
+  using global::System.Diagnostics;
+  using global::System.Linq;
   using Third.Common;
 
   public partial class General
@@ -21,7 +21,6 @@ namespace Third.Config
             #region OsdSize
             public partial class OsdSize
             {
-              public static string Key = "General/IOMode/IoTerminal_2in0outQL/OsdParameter/R2/OsdSize";
               public static int SettingLevel = 100;
 
               /// <summary>

@@ -1,11 +1,11 @@
 namespace Third.Config
 {
-    using System;
-    using System.Collections.Generic;
-    using System.CodeDom.Compiler;
-    using System.Diagnostics;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Linq;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.CodeDom.Compiler;
+    using global::System.Diagnostics;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Linq;
     using Third.Common;
 
     public  partial class General

@@ -10,7 +10,7 @@ using Util = Cytaria.Config.Config.Util;
 
 namespace Third.Config
 {
-  using Enum = System.Enum;
+  using Enum = global::System.Enum;
 
   #region config AP
   public partial class General

@@ -86,7 +86,7 @@ namespace Third.Config
                             /// from the store again, so two reads can differ if the store changes
                             /// in between.
                             /// </summary>
-                            public static OutputDisplayMode TypeValue { get { if(!TryParse(Value, out var t)) throw new System.InvalidOperationException("No typed value for " + Value); return t; } }
+                            public static OutputDisplayMode TypeValue { get { if(!TryParse(Value, out var t)) throw new global::System.InvalidOperationException("No typed value for " + Value); return t; } }
                             /// <summary>
                             /// Writes the enum's alias text, not the table string. TypeValue can
                             /// read it back only if that alias is exactly the matching table text,
@@ -193,7 +193,7 @@ namespace Third.Config
                             /// Throws when the stored text for this output is not one of the two
                             /// table strings.
                             /// </summary>
-                            public static OutputDisplayMode TypeValue { get { if(!TryParse(Value, out var t)) throw new System.InvalidOperationException("No typed value for " + Value); return t; } }
+                            public static OutputDisplayMode TypeValue { get { if(!TryParse(Value, out var t)) throw new global::System.InvalidOperationException("No typed value for " + Value); return t; } }
                             /// <summary>
                             /// Round-trips through TypeValue only while the enum alias equals the
                             /// table text.
@@ -294,7 +294,7 @@ namespace Third.Config
                             /// Throws InvalidOperationException for any stored text outside the
                             /// table.
                             /// </summary>
-                            public static OutputDisplayMode TypeValue { get { if(!TryParse(Value, out var t)) throw new System.InvalidOperationException("No typed value for " + Value); return t; } }
+                            public static OutputDisplayMode TypeValue { get { if(!TryParse(Value, out var t)) throw new global::System.InvalidOperationException("No typed value for " + Value); return t; } }
                             /// <summary>
                             /// Relies on the enum alias matching the table text for a later
                             /// TypeValue read.
@@ -392,7 +392,7 @@ namespace Third.Config
                             /// Throws when this output's stored mode text is not one of the table
                             /// strings.
                             /// </summary>
-                            public static OutputDisplayMode TypeValue { get { if(!TryParse(Value, out var t)) throw new System.InvalidOperationException("No typed value for " + Value); return t; } }
+                            public static OutputDisplayMode TypeValue { get { if(!TryParse(Value, out var t)) throw new global::System.InvalidOperationException("No typed value for " + Value); return t; } }
                             /// <summary>
                             /// The alias written here must equal the table text, or TypeValue
                             /// cannot read it back.
@@ -491,7 +491,7 @@ namespace Third.Config
                             /// Throws InvalidOperationException for unrecognized stored text; use
                             /// TryParse to avoid this.
                             /// </summary>
-                            public static OutputDisplayMode TypeValue { get { if(!TryParse(Value, out var t)) throw new System.InvalidOperationException("No typed value for " + Value); return t; } }
+                            public static OutputDisplayMode TypeValue { get { if(!TryParse(Value, out var t)) throw new global::System.InvalidOperationException("No typed value for " + Value); return t; } }
                             /// <summary>
                             /// Depends on the alias text equalling the table entry for the round
                             /// trip.

@@ -4,7 +4,7 @@ using System.Linq;
 using Third.Common;
 using Third.Config;
 using Cytaria.Config;
-using Cytaria.Config.Config;
+using static Cytaria.Config.Config;
 // ReSharper disable CheckNamespace
 
 namespace Third.Config
@@ -267,7 +267,7 @@ namespace Third.Config
                                                 // Value is read a second time to build the message.
                                                 // Each read goes back to Util.GetValue, so the text
                                                 // shows what the store held at that moment.
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
                                             return value;
                                         }
@@ -420,7 +420,7 @@ namespace Third.Config
                                             // format.
                                             if (!TryParse(Value, out value))
                                             {
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
                                             return value;
                                         }
@@ -597,7 +597,7 @@ namespace Third.Config
                                             // InvalidOperationException here.
                                             if (!TryParse(Value, out value))
                                             {
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
                                             return value;
                                         }
@@ -725,7 +725,7 @@ namespace Third.Config
                                             // A stored format other than "NDI" throws here.
                                             if (!TryParse(Value, out value))
                                             {
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
                                             return value;
                                         }
@@ -886,7 +886,7 @@ namespace Third.Config
                                             // reading as On.
                                             if (!TryParse(Value, out value))
                                             {
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
                                             return value;
                                         }
@@ -1013,7 +1013,7 @@ namespace Third.Config
                                             // InvalidOperationException.
                                             if (!TryParse(Value, out value))
                                             {
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
                                             return value;
                                         }
@@ -1173,7 +1173,7 @@ namespace Third.Config
                                             // An unlisted stored value throws here.
                                             if (!TryParse(Value, out value))
                                             {
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
                                             return value;
                                         }
@@ -1302,7 +1302,7 @@ namespace Third.Config
                                             // InvalidOperationException.
                                             if (!TryParse(Value, out value))
                                             {
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
                                             return value;
                                         }

@@ -43,12 +43,12 @@ namespace Third.Config
                 /// current stored setting.
                 /// </summary>
                 public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                 /// <summary>
                 /// The strings offered for this item. SetValue(string) does not enforce this list.
                 /// </summary>
-                public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 
                 /// <summary>
                 /// Same contract as the other TryParse methods: false on unknown or null text, with
@@ -195,7 +195,7 @@ namespace Third.Config
                     public static string Key = "General/Marker/Comment/1";
                     public static int SettingLevel = 100;
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                     /// <summary>
@@ -218,7 +218,7 @@ namespace Third.Config
                     public static string Key = "General/Marker/Comment/2";
                     public static int SettingLevel = 100;
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                     public static void SetValue(string value)
@@ -237,7 +237,7 @@ namespace Third.Config
                     public static string Key = "General/Marker/Comment/3";
                     public static int SettingLevel = 100;
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                     public static void SetValue(string value)
@@ -256,7 +256,7 @@ namespace Third.Config
                     public static string Key = "General/Marker/Comment/4";
                     public static int SettingLevel = 100;
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                     public static void SetValue(string value)
@@ -275,7 +275,7 @@ namespace Third.Config
                     public static string Key = "General/Marker/Comment/5";
                     public static int SettingLevel = 100;
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                     public static void SetValue(string value)
@@ -294,7 +294,7 @@ namespace Third.Config
                     public static string Key = "General/Marker/Comment/6";
                     public static int SettingLevel = 100;
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                     public static void SetValue(string value)
@@ -313,7 +313,7 @@ namespace Third.Config
                     public static string Key = "General/Marker/Comment/7";
                     public static int SettingLevel = 100;
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                     public static void SetValue(string value)
@@ -332,7 +332,7 @@ namespace Third.Config
                     public static string Key = "General/Marker/Comment/8";
                     public static int SettingLevel = 100;
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                     public static void SetValue(string value)
@@ -351,7 +351,7 @@ namespace Third.Config
                     public static string Key = "General/Marker/Comment/9";
                     public static int SettingLevel = 100;
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                     public static void SetValue(string value)
@@ -375,9 +375,9 @@ namespace Third.Config
                 public static string Key = "General/Marker/BehaviorWhenMovingToEditPoint";
                 public static int SettingLevel = 100;
                 public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-                public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 
                 /// <summary>
                 /// Returns false without throwing when the text is not one of the table's strings,
@@ -463,9 +463,9 @@ namespace Third.Config
                 public static string Key = "General/Marker/ShouldShowMarkerEditDialog";
                 public static int SettingLevel = 100;
                 public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-                public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 
                 /// <summary>
                 /// Defaults to True before matching, so a failed parse still leaves the out value
@@ -533,9 +533,9 @@ namespace Third.Config
                 public static string Key = "General/Marker/ShouldShowMarkersOnScrubBar";
                 public static int SettingLevel = 100;
                 public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-                public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 
                 /// <summary>
                 /// Same rules as ShouldShowMarkerEditDialog.TryParse: exact, case-sensitive match,

@@ -1,23 +1,23 @@
 namespace Third.Config {
 
-    using System.Linq;
-    using System.Collections.Generic;
-    using System;
+    using global::System.Linq;
+    using global::System.Collections.Generic;
+    using global::System;
 
     using Cytaria.Config;
     using Third.Common;
 
-    public class General {
-        public class IOMode {
-            public class IoTerminal_0in2outQL_Alpha {
-                public class OsdParameter {
-                    public class P1 {
-                        public class Content {
+    public partial class General {
+        public partial class IOMode {
+            public partial class IoTerminal_0in2outQL_Alpha {
+                public partial class OsdParameter {
+                    public partial class P1 {
+                        public partial class Content {
                             /// <summary>
                             /// Each property call builds a fresh accessor, so callers can hold or
                             /// discard it freely; nothing is cached on the group accessor itself.
                             /// </summary>
-                            public class GroupAccessor : Third.Config.GroupAccessor<General.IOMode.IoTerminal_0in2outQL_Alpha.OsdParameter.P1.Content> {
+                            public partial class GroupAccessor : Third.Config.GroupAccessor<General.IOMode.IoTerminal_0in2outQL_Alpha.OsdParameter.P1.Content> {
                                 public Accessor<General.IOMode.IoTerminal_0in2outQL_Alpha.OsdParameter.P1.Content.Preview, Bool> Preview {
                                     get {
                                         return new Accessor<General.IOMode.IoTerminal_0in2outQL_Alpha.OsdParameter.P1.Content.Preview, Bool>();
@@ -40,7 +40,7 @@ namespace Third.Config {
                                     get { return Cytaria.Config.Config.Util.GetValue(Key); }
                                 }
                                 
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item
                                 {
                                     get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -130,7 +130,7 @@ namespace Third.Config {
                                     get { return Cytaria.Config.Config.Util.GetValue(Key); }
                                 }
                                 
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item
                                 {
                                     get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -190,7 +190,7 @@ namespace Third.Config {
                                     get { return Cytaria.Config.Config.Util.GetValue(Key); }
                                 }
                                 
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item
                                 {
                                     get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -243,7 +243,7 @@ namespace Third.Config {
                                     get { return Cytaria.Config.Config.Util.GetValue(Key); }
                                 }
                                 
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item
                                 {
                                     get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -296,7 +296,7 @@ namespace Third.Config {
                                     get { return Cytaria.Config.Config.Util.GetValue(Key); }
                                 }
                                 
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item
                                 {
                                     get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -349,7 +349,7 @@ namespace Third.Config {
                                     get { return Cytaria.Config.Config.Util.GetValue(Key); }
                                 }
                                 
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item
                                 {
                                     get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -402,7 +402,7 @@ namespace Third.Config {
                                     get { return Cytaria.Config.Config.Util.GetValue(Key); }
                                 }
                                 
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item
                                 {
                                     get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -459,7 +459,7 @@ namespace Third.Config {
                                     get { return Cytaria.Config.Config.Util.GetValue(Key); }
                                 }
                                 
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item
                                 {
                                     get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -518,7 +518,7 @@ namespace Third.Config {
                                 get { return Cytaria.Config.Config.Util.GetValue(Key); }
                             }
                             
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -594,7 +594,7 @@ namespace Third.Config {
                                 get { return Cytaria.Config.Config.Util.GetValue(Key); }
                             }
                             
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -665,7 +665,7 @@ namespace Third.Config {
                                 get { return Cytaria.Config.Config.Util.GetValue(Key); }
                             }
                             
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -726,7 +726,7 @@ namespace Third.Config {
                     /// Group-level access for the second output. Its OsdPosition, OsdTarget and
                     /// OsdSize accessors take those types as generic arguments.
                     /// </summary>
-                    public class P2 {
+                    public partial class P2 {
                         public static string Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/OsdParameter/P2";
                         
                         /// <summary>
@@ -775,8 +775,7 @@ namespace Third.Config {
                         /// The Content group is looked up through Key, so Group resolves whatever
                         /// Key holds at the time of the call.
                         /// </summary>
-                        public class Content {
-                            public static string Key;
+                        public partial class Content {
                             public static Cytaria.Config.Group Group
                             {
                                 get { return Cytaria.Config.Config.Util.GetGroup(Key); }

@@ -56,14 +56,14 @@ namespace Third.Config
 								/// between.
 								/// </summary>
 								public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-								[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+								[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 								public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 								/// <summary>
 								/// The allowed values come from the stored item and not from
 								/// _table. If the two sets differ, a listed candidate can still
 								/// fail TryParse.
 								/// </summary>
-								public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+								public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 								/// <summary>
 								/// The match is exact and case-sensitive against the _table
 								/// strings. For example, "True" parses, but "true" and " True"
@@ -87,7 +87,7 @@ namespace Third.Config
 								/// of the _table strings, and this includes null or empty text. Use
 								/// TryParse on Value if you need a non-throwing read.
 								/// </summary>
-								public static Bool TypeValue { get { Bool t; if (!TryParse(Value, out t)) throw new System.InvalidOperationException("No typed value for " + Value); return t; } }
+								public static Bool TypeValue { get { Bool t; if (!TryParse(Value, out t)) throw new global::System.InvalidOperationException("No typed value for " + Value); return t; } }
 								/// <summary>
 								/// Writes the alias produced by ToAlias. That alias has to equal a
 								/// _table string, or a value written here will not parse back
@@ -116,7 +116,7 @@ namespace Third.Config
 								/// unique, because TryParse maps text back to a key by picking the
 								/// first matching value.
 								/// </summary>
-								private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string>
+								private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string>
 								{
 									{ Bool.True, "True" },
 									{ Bool.False, "False" }
@@ -130,9 +130,9 @@ namespace Third.Config
 							public class RemainTimeCode
 							{
 								public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-								[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+								[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 								public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-								public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+								public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 								public static bool TryParse(string value, out Bool key) {
 									// The default on failure is True, so the return value of
 									// TryParse has to be checked.
@@ -141,13 +141,13 @@ namespace Third.Config
 									key = _table.FirstOrDefault(s => s.Value == value).Key;
 									return true;
 								}
-								public static Bool TypeValue { get { Bool t; if (!TryParse(Value, out t)) throw new System.InvalidOperationException("No typed value for " + Value); return t; } }
+								public static Bool TypeValue { get { Bool t; if (!TryParse(Value, out t)) throw new global::System.InvalidOperationException("No typed value for " + Value); return t; } }
 								public static void SetValue(Bool value) { Item.Value = value.ToAlias(); }
 								public static void SetValue(string value) { Item.Value = (value != null ? value.ToString() : null); }
 								public static Accessor<General.IOMode.IoTerminal_0in2outQL_Alpha.OsdParameter.P2.Content.RemainTimeCode, Bool> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_0in2outQL_Alpha.OsdParameter.P2.Content.RemainTimeCode, Bool>(); }
 								public static string Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/OsdParameter/P2/Content/RemainTimeCode";
 								public static int SettingLevel = 100;
-								private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string>
+								private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string>
 								{
 									{ Bool.True, "True" },
 									{ Bool.False, "False" }
@@ -160,22 +160,22 @@ namespace Third.Config
 							public class AudioLevelMeter
 							{
 								public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-								[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+								[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 								public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-								public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+								public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 								public static bool TryParse(string value, out Bool key) {
 									key = Bool.True;
 									if (!_table.ContainsValue(value)) return false;
 									key = _table.FirstOrDefault(s => s.Value == value).Key;
 									return true;
 								}
-								public static Bool TypeValue { get { Bool t; if (!TryParse(Value, out t)) throw new System.InvalidOperationException("No typed value for " + Value); return t; } }
+								public static Bool TypeValue { get { Bool t; if (!TryParse(Value, out t)) throw new global::System.InvalidOperationException("No typed value for " + Value); return t; } }
 								public static void SetValue(Bool value) { Item.Value = value.ToAlias(); }
 								public static void SetValue(string value) { Item.Value = (value != null ? value.ToString() : null); }
 								public static Accessor<General.IOMode.IoTerminal_0in2outQL_Alpha.OsdParameter.P2.Content.AudioLevelMeter, Bool> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_0in2outQL_Alpha.OsdParameter.P2.Content.AudioLevelMeter, Bool>(); }
 								public static string Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/OsdParameter/P2/Content/AudioLevelMeter";
 								public static int SettingLevel = 100;
-								private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string>
+								private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string>
 								{
 									{ Bool.True, "True" },
 									{ Bool.False, "False" }
@@ -188,22 +188,22 @@ namespace Third.Config
 							public class UnderScan
 							{
 								public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-								[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+								[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 								public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-								public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+								public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 								public static bool TryParse(string value, out Bool key) {
 									key = Bool.True;
 									if (!_table.ContainsValue(value)) return false;
 									key = _table.FirstOrDefault(s => s.Value == value).Key;
 									return true;
 								}
-								public static Bool TypeValue { get { Bool t; if (!TryParse(Value, out t)) throw new System.InvalidOperationException("No typed value for " + Value); return t; } }
+								public static Bool TypeValue { get { Bool t; if (!TryParse(Value, out t)) throw new global::System.InvalidOperationException("No typed value for " + Value); return t; } }
 								public static void SetValue(Bool value) { Item.Value = value.ToAlias(); }
 								public static void SetValue(string value) { Item.Value = (value != null ? value.ToString() : null); }
 								public static Accessor<General.IOMode.IoTerminal_0in2outQL_Alpha.OsdParameter.P2.Content.UnderScan, Bool> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_0in2outQL_Alpha.OsdParameter.P2.Content.UnderScan, Bool>(); }
 								public static string Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/OsdParameter/P2/Content/UnderScan";
 								public static int SettingLevel = 100;
-								private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string>
+								private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string>
 								{
 									{ Bool.True, "True" },
 									{ Bool.False, "False" }
@@ -216,22 +216,22 @@ namespace Third.Config
 							public class Background
 							{
 								public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-								[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+								[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 								public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-								public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+								public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 								public static bool TryParse(string value, out Bool key) {
 									key = Bool.True;
 									if (!_table.ContainsValue(value)) return false;
 									key = _table.FirstOrDefault(s => s.Value == value).Key;
 									return true;
 								}
-								public static Bool TypeValue { get { Bool t; if (!TryParse(Value, out t)) throw new System.InvalidOperationException("No typed value for " + Value); return t; } }
+								public static Bool TypeValue { get { Bool t; if (!TryParse(Value, out t)) throw new global::System.InvalidOperationException("No typed value for " + Value); return t; } }
 								public static void SetValue(Bool value) { Item.Value = value.ToAlias(); }
 								public static void SetValue(string value) { Item.Value = (value != null ? value.ToString() : null); }
 								public static Accessor<General.IOMode.IoTerminal_0in2outQL_Alpha.OsdParameter.P2.Content.Background, Bool> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_0in2outQL_Alpha.OsdParameter.P2.Content.Background, Bool>(); }
 								public static string Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/OsdParameter/P2/Content/Background";
 								public static int SettingLevel = 100;
-								private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string>
+								private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string>
 								{
 									{ Bool.True, "True" },
 									{ Bool.False, "False" }
@@ -244,22 +244,22 @@ namespace Third.Config
 							public class ContentName
 							{
 								public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-								[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+								[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 								public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-								public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+								public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 								public static bool TryParse(string value, out Bool key) {
 									key = Bool.True;
 									if (!_table.ContainsValue(value)) return false;
 									key = _table.FirstOrDefault(s => s.Value == value).Key;
 									return true;
 								}
-								public static Bool TypeValue { get { Bool t; if (!TryParse(Value, out t)) throw new System.InvalidOperationException("No typed value for " + Value); return t; } }
+								public static Bool TypeValue { get { Bool t; if (!TryParse(Value, out t)) throw new global::System.InvalidOperationException("No typed value for " + Value); return t; } }
 								public static void SetValue(Bool value) { Item.Value = value.ToAlias(); }
 								public static void SetValue(string value) { Item.Value = (value != null ? value.ToString() : null); }
 								public static Accessor<General.IOMode.IoTerminal_0in2outQL_Alpha.OsdParameter.P2.Content.ContentName, Bool> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_0in2outQL_Alpha.OsdParameter.P2.Content.ContentName, Bool>(); }
 								public static string Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/OsdParameter/P2/Content/ContentName";
 								public static int SettingLevel = 100;
-								private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string>
+								private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string>
 								{
 									{ Bool.True, "True" },
 									{ Bool.False, "False" }
@@ -272,22 +272,22 @@ namespace Third.Config
 							public class ChannelIndicator
 							{
 								public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-								[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+								[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 								public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-								public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+								public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 								public static bool TryParse(string value, out Bool key) {
 									key = Bool.True;
 									if (!_table.ContainsValue(value)) return false;
 									key = _table.FirstOrDefault(s => s.Value == value).Key;
 									return true;
 								}
-								public static Bool TypeValue { get { Bool t; if (!TryParse(Value, out t)) throw new System.InvalidOperationException("No typed value for " + Value); return t; } }
+								public static Bool TypeValue { get { Bool t; if (!TryParse(Value, out t)) throw new global::System.InvalidOperationException("No typed value for " + Value); return t; } }
 								public static void SetValue(Bool value) { Item.Value = value.ToAlias(); }
 								public static void SetValue(string value) { Item.Value = (value != null ? value.ToString() : null); }
 								public static Accessor<General.IOMode.IoTerminal_0in2outQL_Alpha.OsdParameter.P2.Content.ChannelIndicator, Bool> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_0in2outQL_Alpha.OsdParameter.P2.Content.ChannelIndicator, Bool>(); }
 								public static string Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/OsdParameter/P2/Content/ChannelIndicator";
 								public static int SettingLevel = 100;
-								private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string>
+								private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string>
 								{
 									{ Bool.True, "True" },
 									{ Bool.False, "False" }
@@ -300,22 +300,22 @@ namespace Third.Config
 							public class Preview
 							{
 								public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-								[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+								[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 								public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-								public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+								public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 								public static bool TryParse(string value, out Bool key) {
 									key = Bool.True;
 									if (!_table.ContainsValue(value)) return false;
 									key = _table.FirstOrDefault(s => s.Value == value).Key;
 									return true;
 								}
-								public static Bool TypeValue { get { Bool t; if (!TryParse(Value, out t)) throw new System.InvalidOperationException("No typed value for " + Value); return t; } }
+								public static Bool TypeValue { get { Bool t; if (!TryParse(Value, out t)) throw new global::System.InvalidOperationException("No typed value for " + Value); return t; } }
 								public static void SetValue(Bool value) { Item.Value = value.ToAlias(); }
 								public static void SetValue(string value) { Item.Value = (value != null ? value.ToString() : null); }
 								public static Accessor<General.IOMode.IoTerminal_0in2outQL_Alpha.OsdParameter.P2.Content.Preview, Bool> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_0in2outQL_Alpha.OsdParameter.P2.Content.Preview, Bool>(); }
 								public static string Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/OsdParameter/P2/Content/Preview";
 								public static int SettingLevel = 100;
-								private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string>
+								private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string>
 								{
 									{ Bool.True, "True" },
 									{ Bool.False, "False" }
@@ -329,9 +329,9 @@ namespace Third.Config
 						public class OsdPosition
 						{
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-							public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+							public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 							public static bool TryParse(string value, out Third.Config.OsdPosition key) {
 								// UpperLeft is only the placeholder value when parsing fails. It
 								// is not confirmed to be the stored default.
@@ -343,7 +343,7 @@ namespace Third.Config
 								key = _table.FirstOrDefault(s => s.Value == value).Key;
 								return true;
 							}
-							public static Third.Config.OsdPosition TypeValue { get { Third.Config.OsdPosition t; if (!TryParse(Value, out t)) throw new System.InvalidOperationException("No typed value for " + Value); return t; } }
+							public static Third.Config.OsdPosition TypeValue { get { Third.Config.OsdPosition t; if (!TryParse(Value, out t)) throw new global::System.InvalidOperationException("No typed value for " + Value); return t; } }
 							/// <summary>
 							/// ToAlias must yield one of the nine names in _table, or the value
 							/// written here will not parse back.
@@ -353,7 +353,7 @@ namespace Third.Config
 							public static Accessor<General.IOMode.IoTerminal_0in2outQL_Alpha.OsdParameter.P2.OsdPosition, Third.Config.OsdPosition> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_0in2outQL_Alpha.OsdParameter.P2.OsdPosition, Third.Config.OsdPosition>(); }
 							public static string Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/OsdParameter/P2/OsdPosition";
 							public static int SettingLevel = 100;
-							private static System.Collections.Generic.Dictionary<Third.Config.OsdPosition, string> _table = new System.Collections.Generic.Dictionary<Third.Config.OsdPosition, string>
+							private static global::System.Collections.Generic.Dictionary<Third.Config.OsdPosition, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.OsdPosition, string>
 							{
 								{ Third.Config.OsdPosition.UpperLeft, "UpperLeft" },
 								{ Third.Config.OsdPosition.UpperCenter, "UpperCenter" },
@@ -373,9 +373,9 @@ namespace Third.Config
 						public class OsdTarget
 						{
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-							public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+							public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 							public static bool TryParse(string value, out Third.Config.OsdTarget key) {
 								// None is returned as the out value when parsing fails. Do not
 								// read it as the stored setting unless TryParse returned true.
@@ -384,7 +384,7 @@ namespace Third.Config
 								key = _table.FirstOrDefault(s => s.Value == value).Key;
 								return true;
 							}
-							public static Third.Config.OsdTarget TypeValue { get { Third.Config.OsdTarget t; if (!TryParse(Value, out t)) throw new System.InvalidOperationException("No typed value for " + Value); return t; } }
+							public static Third.Config.OsdTarget TypeValue { get { Third.Config.OsdTarget t; if (!TryParse(Value, out t)) throw new global::System.InvalidOperationException("No typed value for " + Value); return t; } }
 							public static void SetValue(Third.Config.OsdTarget value) { Item.Value = value.ToAlias(); }
 							public static void SetValue(string value) { Item.Value = (value != null ? value.ToString() : null); }
 							public static Accessor<General.IOMode.IoTerminal_0in2outQL_Alpha.OsdParameter.P2.OsdTarget, Third.Config.OsdTarget> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_0in2outQL_Alpha.OsdParameter.P2.OsdTarget, Third.Config.OsdTarget>(); }
@@ -395,7 +395,7 @@ namespace Third.Config
 							/// "SdiOutputAndPreview". Text that joins names in any other way fails
 							/// to parse.
 							/// </summary>
-							private static System.Collections.Generic.Dictionary<Third.Config.OsdTarget, string> _table = new System.Collections.Generic.Dictionary<Third.Config.OsdTarget, string>
+							private static global::System.Collections.Generic.Dictionary<Third.Config.OsdTarget, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.OsdTarget, string>
 							{
 								{ Third.Config.OsdTarget.None, "None" },
 								{ Third.Config.OsdTarget.Preview, "Preview" },
@@ -413,9 +413,9 @@ namespace Third.Config
 							/// on them for reading and parsing.
 							/// </summary>
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-							public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+							public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 							public static bool TryParse(string value, out Third.Config.OsdSize key) {
 								// Large is the out value when parsing fails. As with the other
 								// items, always check the return value of TryParse.
@@ -428,7 +428,7 @@ namespace Third.Config
 							/// Throws when the stored text has no entry in the size table, in the
 							/// same way as the other items.
 							/// </summary>
-							public static Third.Config.OsdSize TypeValue { get { Third.Config.OsdSize t; if (!TryParse(Value, out t)) throw new System.InvalidOperationException("No typed value for " + Value); return t; } }
+							public static Third.Config.OsdSize TypeValue { get { Third.Config.OsdSize t; if (!TryParse(Value, out t)) throw new global::System.InvalidOperationException("No typed value for " + Value); return t; } }
 							public static void SetValue(Third.Config.OsdSize value) { Item.Value = value.ToAlias(); }
 							/// <summary>
 							/// Stores the string unchecked, as the other items do. Null is written

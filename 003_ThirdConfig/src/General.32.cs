@@ -184,7 +184,7 @@ namespace Third.Config
 							    }
 							}
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 
@@ -218,7 +218,7 @@ namespace Third.Config
 							    }
 							}
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 
@@ -249,7 +249,7 @@ namespace Third.Config
 							    }
 							}
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 
@@ -393,7 +393,7 @@ namespace Third.Config
 							    }
 							}
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 
@@ -424,7 +424,7 @@ namespace Third.Config
 							    }
 							}
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 
@@ -455,7 +455,7 @@ namespace Third.Config
 							    }
 							}
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 
@@ -555,7 +555,7 @@ namespace Third.Config
 							    }
 							}
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 
@@ -586,7 +586,7 @@ namespace Third.Config
 							    }
 							}
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 
@@ -617,7 +617,7 @@ namespace Third.Config
 							    }
 							}
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 
@@ -717,7 +717,7 @@ namespace Third.Config
 							    }
 							}
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 
@@ -748,7 +748,7 @@ namespace Third.Config
 							    }
 							}
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 
@@ -779,7 +779,7 @@ namespace Third.Config
 							    }
 							}
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using Third.Common;
+using Cytaria.Config;
 
 namespace Third.Config
 {
@@ -56,7 +57,7 @@ public partial class General
 							public class Enable
 							{
 								public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-								[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+								[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 								public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 								/// <summary>
 								/// The allowed values come from the stored Item. TryParse checks
@@ -118,7 +119,7 @@ public partial class General
 							public class Format
 							{
 								public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-								[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+								[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 								public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 								/// <summary>
 								/// The allowed values come from the stored Item. TryParse accepts
@@ -171,7 +172,7 @@ public partial class General
 							public class SourceName
 							{
 								public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-								[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+								[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 								public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 								/// <summary>
 								/// Stores the text as given, with no check, and null stays null.
@@ -209,7 +210,7 @@ public partial class General
 							public class Enable
 							{
 								public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-								[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+								[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 								public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 								public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 								public static Boolean TryParse(string value, out ToggleState key)
@@ -234,7 +235,7 @@ public partial class General
 							public class Format
 							{
 								public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-								[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+								[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 								public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 								public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 								public static Boolean TryParse(string value, out IpOutputFormat key)
@@ -258,7 +259,7 @@ public partial class General
 							public class SourceName
 							{
 								public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-								[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+								[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 								public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 								public static void SetValue(string value) { Item.Value = value?.ToString(); }
 								public static Accessor<SourceName> GetAccessor() { return new Accessor<SourceName>(); }
@@ -292,7 +293,7 @@ public partial class General
 							public class Enable
 							{
 								public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-								[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+								[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 								public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 								public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 								public static Boolean TryParse(string value, out ToggleState key)
@@ -317,7 +318,7 @@ public partial class General
 							public class Format
 							{
 								public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-								[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+								[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 								public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 								public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 								public static Boolean TryParse(string value, out IpOutputFormat key)
@@ -341,7 +342,7 @@ public partial class General
 							public class SourceName
 							{
 								public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-								[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+								[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 								public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 								public static void SetValue(string value) { Item.Value = value?.ToString(); }
 								public static Accessor<SourceName> GetAccessor() { return new Accessor<SourceName>(); }
@@ -373,7 +374,7 @@ public partial class General
 							public class Enable
 							{
 								public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-								[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+								[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 								public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 								public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 								public static Boolean TryParse(string value, out ToggleState key)
@@ -398,7 +399,7 @@ public partial class General
 							public class Format
 							{
 								public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-								[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+								[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 								public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 								public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 								public static Boolean TryParse(string value, out IpOutputFormat key)

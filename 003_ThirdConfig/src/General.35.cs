@@ -25,8 +25,8 @@ namespace Third.Config
                                     /// One entry only, so "NDI" is the single stored string this
                                     /// setting maps to an IpOutputFormat.
                                     /// </summary>
-                                    private static System.Collections.Generic.Dictionary<Third.Config.IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<Third.Config.IpOutputFormat, string>() { { Third.Config.IpOutputFormat.NDI, "NDI" }, };
-                                    public static System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M4/Format";
+                                    private static global::System.Collections.Generic.Dictionary<Third.Config.IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.IpOutputFormat, string>() { { Third.Config.IpOutputFormat.NDI, "NDI" }, };
+                                    public static global::System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M4/Format";
                                     /// <summary>
                                     /// The same level, 100, is given to every setting in this file.
                                     /// The field is public and writable, so an assignment changes
@@ -41,18 +41,18 @@ namespace Third.Config
                                 }
                                 public class SourceName
                                 {
-                                    public static System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M4/SourceName";
+                                    public static global::System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M4/SourceName";
                                     /// <summary>
                                     /// Looked up by Key on every read, with no caching.
                                     /// </summary>
-                                    public static System.String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    public static global::System.String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     /// <summary>
                                     /// No validation: any string, including an empty one, is
                                     /// written as is, and null is written as null.
                                     /// </summary>
-                                    public static void SetValue(System.String value) { Item.Value = value?.ToString(); }
+                                    public static void SetValue(global::System.String value) { Item.Value = value?.ToString(); }
 
                                     public static int SettingLevel = 100;
                                     /// <summary>
@@ -69,7 +69,7 @@ namespace Third.Config
                                 /// ("…/Ndi/M5/Enable", "…/Ndi/M5/Format", "…/Ndi/M5/SourceName").
                                 /// If it changes, those keys must change with it.
                                 /// </summary>
-                                public static System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M5";
+                                public static global::System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M5";
                                 /// <summary>
                                 /// Resolved by Key on every access, like the Item properties of the
                                 /// settings below.
@@ -98,7 +98,7 @@ namespace Third.Config
                                     /// Maps each state to its stored string. The strings must stay
                                     /// distinct because TryParse looks them up by value.
                                     /// </summary>
-                                    private static System.Collections.Generic.Dictionary<Third.Config.ToggleState, string> _table = new System.Collections.Generic.Dictionary<Third.Config.ToggleState, string>() { { Third.Config.ToggleState.On, "On" }, { Third.Config.ToggleState.Off, "Off" }, };
+                                    private static global::System.Collections.Generic.Dictionary<Third.Config.ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ToggleState, string>() { { Third.Config.ToggleState.On, "On" }, { Third.Config.ToggleState.Off, "Off" }, };
                                     /// <summary>
                                     /// Public and not readonly. Value, Item and Candidates all look
                                     /// up whatever Key holds at the time of the call, so
@@ -106,25 +106,25 @@ namespace Third.Config
                                     /// last path segment, "Enable", names this setting inside the
                                     /// M5 group key.
                                     /// </summary>
-                                    public static System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M5/Enable";
+                                    public static global::System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M5/Enable";
                                     /// <summary>
                                     /// Not cached: each read goes back to Config.Util with Key, so
                                     /// a change made through Item or SetValue is seen on the next
                                     /// read.
                                     /// </summary>
-                                    public static System.String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
+                                    public static global::System.String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
                                     /// <summary>
                                     /// Hides Item from debugger views, so inspecting this class in
                                     /// the debugger does not evaluate the lookup.
                                     /// </summary>
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     /// <summary>
                                     /// Read from the stored item on every access, not from _table.
                                     /// This list and the strings TryParse accepts agree only as far
                                     /// as the data behind Item matches _table.
                                     /// </summary>
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                                     public static bool TryParse(string value, out Third.Config.ToggleState key)
                                     {
                                         // The out value is set before the check so it is always
@@ -161,7 +161,7 @@ namespace Third.Config
                                             if (TryParse(Value, out var result))
                                                 return result;
                                             else
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         }
                                     }
 
@@ -189,19 +189,19 @@ namespace Third.Config
                                     /// Same one-entry mapping as M4.Format; extend this table and
                                     /// TryParse accepts the new string with no other change.
                                     /// </summary>
-                                    private static System.Collections.Generic.Dictionary<Third.Config.IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<Third.Config.IpOutputFormat, string>() { { Third.Config.IpOutputFormat.NDI, "NDI" }, };
-                                    public static System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M5/Format";
+                                    private static global::System.Collections.Generic.Dictionary<Third.Config.IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.IpOutputFormat, string>() { { Third.Config.IpOutputFormat.NDI, "NDI" }, };
+                                    public static global::System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M5/Format";
                                     /// <summary>
                                     /// Not cached; each read goes back to Config.Util with Key.
                                     /// </summary>
-                                    public static System.String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    public static global::System.String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     /// <summary>
                                     /// Comes from the stored item, not from _table, so it can offer
                                     /// strings that TryParse rejects, or leave out "NDI".
                                     /// </summary>
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                                     public static bool TryParse(string value, out Third.Config.IpOutputFormat key)
                                     {
                                         // Format has only one entry, so the failure default NDI is
@@ -226,7 +226,7 @@ namespace Third.Config
                                             if (TryParse(Value, out var result))
                                                 return result;
                                             else
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         }
                                     }
 
@@ -247,20 +247,20 @@ namespace Third.Config
                                 }
                                 public class SourceName
                                 {
-                                    public static System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M5/SourceName";
+                                    public static global::System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M5/SourceName";
                                     /// <summary>
                                     /// Looked up by Key on every read; no typed view exists for
                                     /// this setting.
                                     /// </summary>
-                                    public static System.String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    public static global::System.String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     /// <summary>
                                     /// SourceName is free text: it has no _table, TryParse or
                                     /// TypeValue, and nothing checks what is written. Null is
                                     /// stored as null, and a string is stored unchanged.
                                     /// </summary>
-                                    public static void SetValue(System.String value) { Item.Value = value?.ToString(); }
+                                    public static void SetValue(global::System.String value) { Item.Value = value?.ToString(); }
 
                                     public static int SettingLevel = 100;
                                     public static Third.Config.Accessor<Third.Config.General.IOMode.IoTerminal_0in2outQL_Alpha.Ip.Output.Ndi.M5.SourceName> GetAccessor() { return new Third.Config.Accessor<Third.Config.General.IOMode.IoTerminal_0in2outQL_Alpha.Ip.Output.Ndi.M5.SourceName>(); }
@@ -272,7 +272,7 @@ namespace Third.Config
                                 /// Prefix of the Enable, Format and SourceName keys in M6; they
                                 /// must change together.
                                 /// </summary>
-                                public static System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M6";
+                                public static global::System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M6";
                                 public static Cytaria.Config.Group Group { get { return Cytaria.Config.Config.Util.GetGroup(Key); } }
                                 /// <summary>
                                 /// Returns a new GroupAccessor per call, bound to M6 through its
@@ -291,12 +291,12 @@ namespace Third.Config
                                 }
                                 public class Enable
                                 {
-                                    private static System.Collections.Generic.Dictionary<Third.Config.ToggleState, string> _table = new System.Collections.Generic.Dictionary<Third.Config.ToggleState, string>() { { Third.Config.ToggleState.On, "On" }, { Third.Config.ToggleState.Off, "Off" }, };
-                                    public static System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M6/Enable";
-                                    public static System.String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    private static global::System.Collections.Generic.Dictionary<Third.Config.ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ToggleState, string>() { { Third.Config.ToggleState.On, "On" }, { Third.Config.ToggleState.Off, "Off" }, };
+                                    public static global::System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M6/Enable";
+                                    public static global::System.String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                                     public static bool TryParse(string value, out Third.Config.ToggleState key)
                                     {
                                         // Same rule as M5.Enable: On is only a placeholder when
@@ -321,7 +321,7 @@ namespace Third.Config
                                             if (TryParse(Value, out var result))
                                                 return result;
                                             else
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         }
                                     }
 
@@ -338,12 +338,12 @@ namespace Third.Config
                                 }
                                 public class Format
                                 {
-                                    private static System.Collections.Generic.Dictionary<Third.Config.IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<Third.Config.IpOutputFormat, string>() { { Third.Config.IpOutputFormat.NDI, "NDI" }, };
-                                    public static System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M6/Format";
-                                    public static System.String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    private static global::System.Collections.Generic.Dictionary<Third.Config.IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.IpOutputFormat, string>() { { Third.Config.IpOutputFormat.NDI, "NDI" }, };
+                                    public static global::System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M6/Format";
+                                    public static global::System.String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                                     public static bool TryParse(string value, out Third.Config.IpOutputFormat key)
                                     {
                                         // On failure key is still NDI, so only the return value
@@ -365,7 +365,7 @@ namespace Third.Config
                                             if (TryParse(Value, out var result))
                                                 return result;
                                             else
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         }
                                     }
 
@@ -381,14 +381,14 @@ namespace Third.Config
                                 }
                                 public class SourceName
                                 {
-                                    public static System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M6/SourceName";
-                                    public static System.String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    public static global::System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M6/SourceName";
+                                    public static global::System.String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     /// <summary>
                                     /// Free text with no check; null is stored as null.
                                     /// </summary>
-                                    public static void SetValue(System.String value) { Item.Value = value?.ToString(); }
+                                    public static void SetValue(global::System.String value) { Item.Value = value?.ToString(); }
 
                                     public static int SettingLevel = 100;
                                     public static Third.Config.Accessor<Third.Config.General.IOMode.IoTerminal_0in2outQL_Alpha.Ip.Output.Ndi.M6.SourceName> GetAccessor() { return new Third.Config.Accessor<Third.Config.General.IOMode.IoTerminal_0in2outQL_Alpha.Ip.Output.Ndi.M6.SourceName>(); }
@@ -399,7 +399,7 @@ namespace Third.Config
                                 /// <summary>
                                 /// Prefix of every M7 setting key; keep them in step.
                                 /// </summary>
-                                public static System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M7";
+                                public static global::System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M7";
                                 public static Cytaria.Config.Group Group { get { return Cytaria.Config.Config.Util.GetGroup(Key); } }
                                 public static Third.Config.General.IOMode.IoTerminal_0in2outQL_Alpha.Ip.Output.Ndi.M7.GroupAccessor GetAccessor() { return new Third.Config.General.IOMode.IoTerminal_0in2outQL_Alpha.Ip.Output.Ndi.M7.GroupAccessor(); }
                                 public class GroupAccessor : Third.Config.GroupAccessor<Third.Config.General.IOMode.IoTerminal_0in2outQL_Alpha.Ip.Output.Ndi.M7>
@@ -413,12 +413,12 @@ namespace Third.Config
                                 }
                                 public class Enable
                                 {
-                                    private static System.Collections.Generic.Dictionary<Third.Config.ToggleState, string> _table = new System.Collections.Generic.Dictionary<Third.Config.ToggleState, string>() { { Third.Config.ToggleState.On, "On" }, { Third.Config.ToggleState.Off, "Off" }, };
-                                    public static System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M7/Enable";
-                                    public static System.String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    private static global::System.Collections.Generic.Dictionary<Third.Config.ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ToggleState, string>() { { Third.Config.ToggleState.On, "On" }, { Third.Config.ToggleState.Off, "Off" }, };
+                                    public static global::System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M7/Enable";
+                                    public static global::System.String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                                     public static bool TryParse(string value, out Third.Config.ToggleState key)
                                     {
                                         // On is only a placeholder; read the return value first.
@@ -441,7 +441,7 @@ namespace Third.Config
                                             if (TryParse(Value, out var result))
                                                 return result;
                                             else
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         }
                                     }
 
@@ -458,12 +458,12 @@ namespace Third.Config
                                 }
                                 public class Format
                                 {
-                                    private static System.Collections.Generic.Dictionary<Third.Config.IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<Third.Config.IpOutputFormat, string>() { { Third.Config.IpOutputFormat.NDI, "NDI" }, };
-                                    public static System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M7/Format";
-                                    public static System.String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    private static global::System.Collections.Generic.Dictionary<Third.Config.IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.IpOutputFormat, string>() { { Third.Config.IpOutputFormat.NDI, "NDI" }, };
+                                    public static global::System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M7/Format";
+                                    public static global::System.String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                                     public static bool TryParse(string value, out Third.Config.IpOutputFormat key)
                                     {
                                         // NDI is both the failure default and the only valid
@@ -485,7 +485,7 @@ namespace Third.Config
                                             if (TryParse(Value, out var result))
                                                 return result;
                                             else
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         }
                                     }
 
@@ -501,14 +501,14 @@ namespace Third.Config
                                 }
                                 public class SourceName
                                 {
-                                    public static System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M7/SourceName";
-                                    public static System.String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    public static global::System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M7/SourceName";
+                                    public static global::System.String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     /// <summary>
                                     /// Free text with no check; null is stored as null.
                                     /// </summary>
-                                    public static void SetValue(System.String value) { Item.Value = value?.ToString(); }
+                                    public static void SetValue(global::System.String value) { Item.Value = value?.ToString(); }
 
                                     public static int SettingLevel = 100;
                                     public static Third.Config.Accessor<Third.Config.General.IOMode.IoTerminal_0in2outQL_Alpha.Ip.Output.Ndi.M7.SourceName> GetAccessor() { return new Third.Config.Accessor<Third.Config.General.IOMode.IoTerminal_0in2outQL_Alpha.Ip.Output.Ndi.M7.SourceName>(); }
@@ -519,7 +519,7 @@ namespace Third.Config
                                 /// <summary>
                                 /// Prefix of every M8 setting key; keep them in step.
                                 /// </summary>
-                                public static System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M8";
+                                public static global::System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M8";
                                 public static Cytaria.Config.Group Group { get { return Cytaria.Config.Config.Util.GetGroup(Key); } }
                                 /// <summary>
                                 /// A new GroupAccessor per call, bound to M8 through its base type
@@ -537,12 +537,12 @@ namespace Third.Config
                                 }
                                 public class Enable
                                 {
-                                    private static System.Collections.Generic.Dictionary<Third.Config.ToggleState, string> _table = new System.Collections.Generic.Dictionary<Third.Config.ToggleState, string>() { { Third.Config.ToggleState.On, "On" }, { Third.Config.ToggleState.Off, "Off" }, };
-                                    public static System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M8/Enable";
-                                    public static System.String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    private static global::System.Collections.Generic.Dictionary<Third.Config.ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ToggleState, string>() { { Third.Config.ToggleState.On, "On" }, { Third.Config.ToggleState.Off, "Off" }, };
+                                    public static global::System.String Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/M8/Enable";
+                                    public static global::System.String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                                     public static bool TryParse(string value, out Third.Config.ToggleState key)
                                     {
                                         // On is only a placeholder; read the return value first.
@@ -565,7 +565,7 @@ namespace Third.Config
                                             if (TryParse(Value, out var result))
                                                 return result;
                                             else
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         }
                                     }
 
@@ -585,18 +585,18 @@ namespace Third.Config
                                     /// <summary>
                                     /// Looked up by Key on every read, with no caching.
                                     /// </summary>
-                                    public static System.String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
+                                    public static global::System.String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
                                     /// <summary>
                                     /// Hidden from debugger views, so inspecting the class does not
                                     /// run the lookup.
                                     /// </summary>
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     /// <summary>
                                     /// Comes from the stored item, so this list is not tied to any
                                     /// parsing table.
                                     /// </summary>
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                                 }
                             }
                         }

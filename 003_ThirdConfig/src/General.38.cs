@@ -187,7 +187,7 @@ namespace Third.Config
               /// The allowed values come from the store item, not from _table. The two lists are
               /// kept apart, so a candidate parses only if it also appears in _table.
               /// </summary>
-              public static System.Collections.Generic.IEnumerable<string> Candidates
+              public static global::System.Collections.Generic.IEnumerable<string> Candidates
               {
                 get
                 {
@@ -199,8 +199,8 @@ namespace Third.Config
               /// For example, "PVW: Next preview" parses to Preview. Labels must stay unique, and a
               /// mode left out of this table never parses.
               /// </summary>
-              private static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table
-              = new System.Collections.Generic.Dictionary<OutputDisplayMode, string>()
+              private static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table
+              = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string>()
               {
                 { OutputDisplayMode.Program, "PGM: Current video" },
                 { OutputDisplayMode.Preview, "PVW: Next preview" },
@@ -237,7 +237,7 @@ namespace Third.Config
                   {
                     // Thrown whenever the stored string is not one of the _table labels, including
                     // null or empty. The message reads Value from the store a second time.
-                    throw new System.InvalidOperationException("No typed value for " + Value);
+                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                   }
                 }
               }
@@ -429,7 +429,7 @@ namespace Third.Config
                   return Cytaria.Config.Config.Util.GetItem(Key);
                 }
               }
-              public static System.Collections.Generic.IEnumerable<string> Candidates
+              public static global::System.Collections.Generic.IEnumerable<string> Candidates
               {
                 get
                 {
@@ -440,8 +440,8 @@ namespace Third.Config
               /// Same labels as M1, but each monitor keeps its own copy. A label change must be
               /// made in every table, or monitors will disagree on what parses.
               /// </summary>
-              private static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table
-              = new System.Collections.Generic.Dictionary<OutputDisplayMode, string>()
+              private static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table
+              = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string>()
               {
                 { OutputDisplayMode.Program, "PGM: Current video" },
                 { OutputDisplayMode.Preview, "PVW: Next preview" },
@@ -470,7 +470,7 @@ namespace Third.Config
                   {
                     // Thrown when the stored string is not a _table label, including null or
                     // empty.
-                    throw new System.InvalidOperationException("No typed value for " + Value);
+                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                   }
                 }
               }
@@ -650,7 +650,7 @@ namespace Third.Config
                   return Cytaria.Config.Config.Util.GetItem(Key);
                 }
               }
-              public static System.Collections.Generic.IEnumerable<string> Candidates
+              public static global::System.Collections.Generic.IEnumerable<string> Candidates
               {
                 get
                 {
@@ -660,8 +660,8 @@ namespace Third.Config
               /// <summary>
               /// Separate copy of the label table, which must match the other monitors' tables.
               /// </summary>
-              private static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table
-              = new System.Collections.Generic.Dictionary<OutputDisplayMode, string>()
+              private static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table
+              = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string>()
               {
                 { OutputDisplayMode.Program, "PGM: Current video" },
                 { OutputDisplayMode.Preview, "PVW: Next preview" },
@@ -690,7 +690,7 @@ namespace Third.Config
                   {
                     // Thrown when the stored string is not a _table label, including null or
                     // empty.
-                    throw new System.InvalidOperationException("No typed value for " + Value);
+                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                   }
                 }
               }
@@ -870,7 +870,7 @@ namespace Third.Config
                   return Cytaria.Config.Config.Util.GetItem(Key);
                 }
               }
-              public static System.Collections.Generic.IEnumerable<string> Candidates
+              public static global::System.Collections.Generic.IEnumerable<string> Candidates
               {
                 get
                 {
@@ -880,8 +880,8 @@ namespace Third.Config
               /// <summary>
               /// Separate copy of the label table, which must match the other monitors' tables.
               /// </summary>
-              private static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table
-              = new System.Collections.Generic.Dictionary<OutputDisplayMode, string>()
+              private static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table
+              = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string>()
               {
                 { OutputDisplayMode.Program, "PGM: Current video" },
                 { OutputDisplayMode.Preview, "PVW: Next preview" },
@@ -910,7 +910,7 @@ namespace Third.Config
                   {
                     // Thrown when the stored string is not a _table label, including null or
                     // empty.
-                    throw new System.InvalidOperationException("No typed value for " + Value);
+                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                   }
                 }
               }
@@ -1090,7 +1090,7 @@ namespace Third.Config
                   return Cytaria.Config.Config.Util.GetItem(Key);
                 }
               }
-              public static System.Collections.Generic.IEnumerable<string> Candidates
+              public static global::System.Collections.Generic.IEnumerable<string> Candidates
               {
                 get
                 {
@@ -1100,8 +1100,8 @@ namespace Third.Config
               /// <summary>
               /// Separate copy of the label table, which must match the other monitors' tables.
               /// </summary>
-              private static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table
-              = new System.Collections.Generic.Dictionary<OutputDisplayMode, string>()
+              private static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table
+              = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string>()
               {
                 { OutputDisplayMode.Program, "PGM: Current video" },
                 { OutputDisplayMode.Preview, "PVW: Next preview" },
@@ -1130,7 +1130,7 @@ namespace Third.Config
                   {
                     // Thrown when the stored string is not a _table label, including null or
                     // empty.
-                    throw new System.InvalidOperationException("No typed value for " + Value);
+                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                   }
                 }
               }

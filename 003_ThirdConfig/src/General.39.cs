@@ -65,7 +65,7 @@ namespace Third.Config
                                 }
                             }
                             
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get
@@ -102,7 +102,7 @@ namespace Third.Config
                                 }
                             }
                             
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get
@@ -135,7 +135,7 @@ namespace Third.Config
                             /// them. Each text must stay unique, or a lookup could return either
                             /// member.
                             /// </summary>
-                            private static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, string>()
+                            private static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string>()
                             {
                                     {
                                         OutputDisplayMode.Program,
@@ -157,7 +157,7 @@ namespace Third.Config
                             /// Hidden from the debugger so that inspecting the class does not
                             /// perform a store lookup.
                             /// </summary>
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get
@@ -170,7 +170,7 @@ namespace Third.Config
                             /// Allowed texts as the store reports them. They come from the item,
                             /// not from the table below, so the two lists must be kept in step.
                             /// </summary>
-                            public static System.Collections.Generic.IEnumerable<string> Candidates
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates
                             {
                                 get
                                 {
@@ -197,7 +197,7 @@ namespace Third.Config
                                     // Runs only after ContainsValue succeeded, so FirstOrDefault
                                     // always finds a pair here and never falls back to the default
                                     // pair. The two table texts differ, so the match is unique.
-                                    key = System.Linq.Enumerable.FirstOrDefault(_table, (s) => s.Value == value).Key;
+                                    key = global::System.Linq.Enumerable.FirstOrDefault(_table, (s) => s.Value == value).Key;
                                     ret = true;
                                 }
                                 else
@@ -222,7 +222,7 @@ namespace Third.Config
                                         // The stored text is outside the table, for example one
                                         // written through SetValue(string). The exception message
                                         // includes that text so the bad setting can be found.
-                                        throw new System.InvalidOperationException("No typed value for " + Value);
+                                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     }
                                     return temp;
                                 }
@@ -322,7 +322,7 @@ namespace Third.Config
                                 }
                             }
                             
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get
@@ -357,7 +357,7 @@ namespace Third.Config
                                 }
                             }
                             
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get
@@ -388,7 +388,7 @@ namespace Third.Config
                             /// The texts must stay unique and must match the aliases from ToAlias,
                             /// because parsing and writing both depend on them.
                             /// </summary>
-                            private static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, string>()
+                            private static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string>()
                             {
                                     {
                                         OutputDisplayMode.Program,
@@ -406,7 +406,7 @@ namespace Third.Config
                                 }
                             }
                             
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get
@@ -419,7 +419,7 @@ namespace Third.Config
                             /// Taken from the item, not from the table, so the two must agree for
                             /// every candidate to parse.
                             /// </summary>
-                            public static System.Collections.Generic.IEnumerable<string> Candidates
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates
                             {
                                 get
                                 {
@@ -439,7 +439,7 @@ namespace Third.Config
                                 {
                                     // Runs only after ContainsValue succeeded, so a matching pair
                                     // always exists and the lookup never yields the default pair.
-                                    key = System.Linq.Enumerable.FirstOrDefault(_table, (s) => s.Value == value).Key;
+                                    key = global::System.Linq.Enumerable.FirstOrDefault(_table, (s) => s.Value == value).Key;
                                     ret = true;
                                 }
                                 else
@@ -459,7 +459,7 @@ namespace Third.Config
                                     {
                                         // Raised for any stored text outside the table, such as
                                         // one written through SetValue(string).
-                                        throw new System.InvalidOperationException("No typed value for " + Value);
+                                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     }
                                     return temp;
                                 }
@@ -553,7 +553,7 @@ namespace Third.Config
                                 }
                             }
                             
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get
@@ -588,7 +588,7 @@ namespace Third.Config
                                 }
                             }
                             
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get
@@ -619,7 +619,7 @@ namespace Third.Config
                             /// Shared by parsing and by the writes through ToAlias, so each text
                             /// must be unique and must match its alias.
                             /// </summary>
-                            private static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, string>()
+                            private static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string>()
                             {
                                     {
                                         OutputDisplayMode.Program,
@@ -637,7 +637,7 @@ namespace Third.Config
                                 }
                             }
                             
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get
@@ -650,7 +650,7 @@ namespace Third.Config
                             /// Comes from the stored item, not from the table, so both lists must
                             /// be kept in step.
                             /// </summary>
-                            public static System.Collections.Generic.IEnumerable<string> Candidates
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates
                             {
                                 get
                                 {
@@ -670,7 +670,7 @@ namespace Third.Config
                                 {
                                     // Runs only after ContainsValue succeeded, so the match always
                                     // exists.
-                                    key = System.Linq.Enumerable.FirstOrDefault(_table, (s) => s.Value == value).Key;
+                                    key = global::System.Linq.Enumerable.FirstOrDefault(_table, (s) => s.Value == value).Key;
                                     ret = true;
                                 }
                                 else
@@ -690,7 +690,7 @@ namespace Third.Config
                                     {
                                         // An unknown stored text raises this exception instead of
                                         // yielding a default mode.
-                                        throw new System.InvalidOperationException("No typed value for " + Value);
+                                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     }
                                     return temp;
                                 }
@@ -903,7 +903,7 @@ namespace Third.Config
                                     /// Parsing and writing both depend on this table. Its two texts
                                     /// must stay distinct and must match the ToAlias output.
                                     /// </summary>
-                                    private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>()
+                                    private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>()
                                     {
                                             {
                                                 ToggleState.On,
@@ -921,7 +921,7 @@ namespace Third.Config
                                         }
                                     }
                                     
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item
                                     {
                                         get
@@ -934,7 +934,7 @@ namespace Third.Config
                                     /// Reported by the stored item, not derived from the table, so
                                     /// the two must agree.
                                     /// </summary>
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates
                                     {
                                         get
                                         {
@@ -958,7 +958,7 @@ namespace Third.Config
                                         {
                                             // Runs only after ContainsValue succeeded, so the pair
                                             // exists. "On" maps to On and "Off" to Off.
-                                            key = System.Linq.Enumerable.FirstOrDefault(_table, (s) => s.Value == value).Key;
+                                            key = global::System.Linq.Enumerable.FirstOrDefault(_table, (s) => s.Value == value).Key;
                                             ret = true;
                                         }
                                         else
@@ -979,7 +979,7 @@ namespace Third.Config
                                                 // The stored text is outside the table. It is raised
                                                 // instead of assuming a state, so a bad text is
                                                 // never taken as On.
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
                                             return temp;
                                         }
@@ -1047,7 +1047,7 @@ namespace Third.Config
                                     /// The texts must stay distinct and must match the ToAlias
                                     /// output for both members.
                                     /// </summary>
-                                    private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>()
+                                    private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>()
                                     {
                                             {
                                                 ToggleState.On,
@@ -1065,7 +1065,7 @@ namespace Third.Config
                                         }
                                     }
                                     
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item
                                     {
                                         get
@@ -1078,7 +1078,7 @@ namespace Third.Config
                                     /// Comes from the item, so it must list the same texts as the
                                     /// table.
                                     /// </summary>
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates
                                     {
                                         get
                                         {
@@ -1098,7 +1098,7 @@ namespace Third.Config
                                         {
                                             // Runs only after ContainsValue succeeded, so a
                                             // matching pair always exists.
-                                            key = System.Linq.Enumerable.FirstOrDefault(_table, (s) => s.Value == value).Key;
+                                            key = global::System.Linq.Enumerable.FirstOrDefault(_table, (s) => s.Value == value).Key;
                                             ret = true;
                                         }
                                         else
@@ -1118,7 +1118,7 @@ namespace Third.Config
                                             {
                                                 // Raised for any text outside the table rather than
                                                 // assuming a state.
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
                                             return temp;
                                         }
@@ -1189,7 +1189,7 @@ namespace Third.Config
                                         }
                                     }
                                     
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item
                                     {
                                         get
@@ -1202,7 +1202,7 @@ namespace Third.Config
                                     /// Taken from the item; it must agree with the texts that
                                     /// TryParse accepts.
                                     /// </summary>
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates
                                     {
                                         get
                                         {
@@ -1225,7 +1225,7 @@ namespace Third.Config
                                         {
                                             // Runs only after ContainsValue succeeded, so the pair
                                             // is always found.
-                                            key = System.Linq.Enumerable.FirstOrDefault(_table, (s) => s.Value == value).Key;
+                                            key = global::System.Linq.Enumerable.FirstOrDefault(_table, (s) => s.Value == value).Key;
                                             ret = true;
                                         }
                                         else

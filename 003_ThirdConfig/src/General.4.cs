@@ -63,14 +63,14 @@ namespace Third.Config {
                             /// Every read goes through Util.GetValue with the current Key. This
                             /// class keeps no copy of the value.
                             /// </summary>
-                            public static System.String Value { get {
+                            public static global::System.String Value { get {
                                 return Cytaria.Config.Config.Util.GetValue(Key);
                             } }
                             /// <summary>
                             /// Hidden from debugger variable windows, so inspecting the class does
                             /// not run the GetItem lookup behind this getter.
                             /// </summary>
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get {
                                 return Cytaria.Config.Config.Util.GetItem(Key);
                             } }
@@ -78,7 +78,7 @@ namespace Third.Config {
                             /// Writes through Item, which repeats the lookup for Key on each call.
                             /// A null argument is passed on to Item.Value as null.
                             /// </summary>
-                            public static void SetValue(System.String value) {
+                            public static void SetValue(global::System.String value) {
                                 Item.Value = value?.ToString();
                             }
                             public static Accessor<General.IOMode.IoTerminal_1in0outQL.MonitorOutputParameter.M1.Channel> GetAccessor() {
@@ -93,14 +93,14 @@ namespace Third.Config {
                             public static int SettingLevel = 100;
                         }
                         public class Source {
-                            public static System.String Value { get {
+                            public static global::System.String Value { get {
                                 return Cytaria.Config.Config.Util.GetValue(Key);
                             } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get {
                                 return Cytaria.Config.Config.Util.GetItem(Key);
                             } }
-                            public static void SetValue(System.String value) {
+                            public static void SetValue(global::System.String value) {
                                 Item.Value = value?.ToString();
                             }
                             public static Accessor<General.IOMode.IoTerminal_1in0outQL.MonitorOutputParameter.M1.Source> GetAccessor() {
@@ -114,10 +114,10 @@ namespace Third.Config {
                             public static int SettingLevel = 100;
                         }
                         public class DisplayMode {
-                            public static System.String Value { get {
+                            public static global::System.String Value { get {
                                 return Cytaria.Config.Config.Util.GetValue(Key);
                             } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get {
                                 return Cytaria.Config.Config.Util.GetItem(Key);
                             } }
@@ -126,7 +126,7 @@ namespace Third.Config {
                             /// candidate that is not a _table label is still rejected by TryParse
                             /// and TypeValue.
                             /// </summary>
-                            public static System.Collections.Generic.IEnumerable<System.String> Candidates { get {
+                            public static global::System.Collections.Generic.IEnumerable<global::System.String> Candidates { get {
                                 return Item.Candidates;
                             } }
                             /// <summary>
@@ -136,7 +136,7 @@ namespace Third.Config {
                             /// "PGM: Current video" yields Program, while "pgm: current video" and
                             /// null both return false.
                             /// </summary>
-                            public static System.Boolean TryParse(System.String value, out OutputDisplayMode key) {
+                            public static global::System.Boolean TryParse(global::System.String value, out OutputDisplayMode key) {
                                 key = OutputDisplayMode.Program;
                                 if (!_table.ContainsValue(value)) {
                                     return false;
@@ -157,7 +157,7 @@ namespace Third.Config {
                             /// </summary>
                             public static OutputDisplayMode TypeValue { get {
                                 if (!(TryParse(Value, out var d))) {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return d;
                             } }
@@ -175,7 +175,7 @@ namespace Third.Config {
                             /// because ?. skips the call, and ToString on a string returns the same
                             /// string.
                             /// </summary>
-                            public static void SetValue(System.String value) {
+                            public static void SetValue(global::System.String value) {
                                 Item.Value = value?.ToString();
                             }
                             public static Accessor<General.IOMode.IoTerminal_1in0outQL.MonitorOutputParameter.M1.DisplayMode, OutputDisplayMode> GetAccessor() {
@@ -195,7 +195,7 @@ namespace Third.Config {
                             /// tell the modes apart. M2 to M5 each hold their own copy, so a label
                             /// change has to be made in all five.
                             /// </summary>
-                            private static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, string>() { { OutputDisplayMode.Program, "PGM: Current video" }, { OutputDisplayMode.Preview, "PVW: Next preview" }, };
+                            private static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string>() { { OutputDisplayMode.Program, "PGM: Current video" }, { OutputDisplayMode.Preview, "PVW: Next preview" }, };
                         }
                         
                     }
@@ -224,14 +224,14 @@ namespace Third.Config {
                         }
                         
                         public class Channel {
-                            public static System.String Value { get {
+                            public static global::System.String Value { get {
                                 return Cytaria.Config.Config.Util.GetValue(Key);
                             } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get {
                                 return Cytaria.Config.Config.Util.GetItem(Key);
                             } }
-                            public static void SetValue(System.String value) {
+                            public static void SetValue(global::System.String value) {
                                 Item.Value = value?.ToString();
                             }
                             public static Accessor<General.IOMode.IoTerminal_1in0outQL.MonitorOutputParameter.M2.Channel> GetAccessor() {
@@ -241,14 +241,14 @@ namespace Third.Config {
                             public static int SettingLevel = 100;
                         }
                         public class Source {
-                            public static System.String Value { get {
+                            public static global::System.String Value { get {
                                 return Cytaria.Config.Config.Util.GetValue(Key);
                             } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get {
                                 return Cytaria.Config.Config.Util.GetItem(Key);
                             } }
-                            public static void SetValue(System.String value) {
+                            public static void SetValue(global::System.String value) {
                                 Item.Value = value?.ToString();
                             }
                             public static Accessor<General.IOMode.IoTerminal_1in0outQL.MonitorOutputParameter.M2.Source> GetAccessor() {
@@ -258,21 +258,21 @@ namespace Third.Config {
                             public static int SettingLevel = 100;
                         }
                         public class DisplayMode {
-                            public static System.String Value { get {
+                            public static global::System.String Value { get {
                                 return Cytaria.Config.Config.Util.GetValue(Key);
                             } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get {
                                 return Cytaria.Config.Config.Util.GetItem(Key);
                             } }
-                            public static System.Collections.Generic.IEnumerable<System.String> Candidates { get {
+                            public static global::System.Collections.Generic.IEnumerable<global::System.String> Candidates { get {
                                 return Item.Candidates;
                             } }
                             /// <summary>
                             /// Same matching as M1: exact ordinal text, and on failure the out
                             /// value is Program with false returned.
                             /// </summary>
-                            public static System.Boolean TryParse(System.String value, out OutputDisplayMode key) {
+                            public static global::System.Boolean TryParse(global::System.String value, out OutputDisplayMode key) {
                                 key = OutputDisplayMode.Program;
                                 if (!_table.ContainsValue(value)) {
                                     return false;
@@ -286,7 +286,7 @@ namespace Third.Config {
                             /// </summary>
                             public static OutputDisplayMode TypeValue { get {
                                 if (!(TryParse(Value, out var d))) {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return d;
                             } }
@@ -296,7 +296,7 @@ namespace Third.Config {
                             public static void SetValue(OutputDisplayMode value) {
                                 Item.Value = value.ToAlias();
                             }
-                            public static void SetValue(System.String value) {
+                            public static void SetValue(global::System.String value) {
                                 Item.Value = value?.ToString();
                             }
                             public static Accessor<General.IOMode.IoTerminal_1in0outQL.MonitorOutputParameter.M2.DisplayMode, OutputDisplayMode> GetAccessor() {
@@ -309,7 +309,7 @@ namespace Third.Config {
                             /// produces, or values written through one output will not parse in
                             /// another.
                             /// </summary>
-                            private static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, string>() { { OutputDisplayMode.Program, "PGM: Current video" }, { OutputDisplayMode.Preview, "PVW: Next preview" }, };
+                            private static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string>() { { OutputDisplayMode.Program, "PGM: Current video" }, { OutputDisplayMode.Preview, "PVW: Next preview" }, };
                         }
                         
                     }
@@ -338,14 +338,14 @@ namespace Third.Config {
                         }
                         
                         public class Channel {
-                            public static System.String Value { get {
+                            public static global::System.String Value { get {
                                 return Cytaria.Config.Config.Util.GetValue(Key);
                             } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get {
                                 return Cytaria.Config.Config.Util.GetItem(Key);
                             } }
-                            public static void SetValue(System.String value) {
+                            public static void SetValue(global::System.String value) {
                                 Item.Value = value?.ToString();
                             }
                             public static Accessor<General.IOMode.IoTerminal_1in0outQL.MonitorOutputParameter.M3.Channel> GetAccessor() {
@@ -355,14 +355,14 @@ namespace Third.Config {
                             public static int SettingLevel = 100;
                         }
                         public class Source {
-                            public static System.String Value { get {
+                            public static global::System.String Value { get {
                                 return Cytaria.Config.Config.Util.GetValue(Key);
                             } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get {
                                 return Cytaria.Config.Config.Util.GetItem(Key);
                             } }
-                            public static void SetValue(System.String value) {
+                            public static void SetValue(global::System.String value) {
                                 Item.Value = value?.ToString();
                             }
                             public static Accessor<General.IOMode.IoTerminal_1in0outQL.MonitorOutputParameter.M3.Source> GetAccessor() {
@@ -372,21 +372,21 @@ namespace Third.Config {
                             public static int SettingLevel = 100;
                         }
                         public class DisplayMode {
-                            public static System.String Value { get {
+                            public static global::System.String Value { get {
                                 return Cytaria.Config.Config.Util.GetValue(Key);
                             } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get {
                                 return Cytaria.Config.Config.Util.GetItem(Key);
                             } }
-                            public static System.Collections.Generic.IEnumerable<System.String> Candidates { get {
+                            public static global::System.Collections.Generic.IEnumerable<global::System.String> Candidates { get {
                                 return Item.Candidates;
                             } }
                             /// <summary>
                             /// Same matching as M1: exact ordinal text, and on failure the out
                             /// value is Program with false returned.
                             /// </summary>
-                            public static System.Boolean TryParse(System.String value, out OutputDisplayMode key) {
+                            public static global::System.Boolean TryParse(global::System.String value, out OutputDisplayMode key) {
                                 key = OutputDisplayMode.Program;
                                 if (!_table.ContainsValue(value)) {
                                     return false;
@@ -400,7 +400,7 @@ namespace Third.Config {
                             /// </summary>
                             public static OutputDisplayMode TypeValue { get {
                                 if (!(TryParse(Value, out var d))) {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return d;
                             } }
@@ -410,7 +410,7 @@ namespace Third.Config {
                             public static void SetValue(OutputDisplayMode value) {
                                 Item.Value = value.ToAlias();
                             }
-                            public static void SetValue(System.String value) {
+                            public static void SetValue(global::System.String value) {
                                 Item.Value = value?.ToString();
                             }
                             public static Accessor<General.IOMode.IoTerminal_1in0outQL.MonitorOutputParameter.M3.DisplayMode, OutputDisplayMode> GetAccessor() {
@@ -423,7 +423,7 @@ namespace Third.Config {
                             /// produces, or values written through one output will not parse in
                             /// another.
                             /// </summary>
-                            private static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, string>() { { OutputDisplayMode.Program, "PGM: Current video" }, { OutputDisplayMode.Preview, "PVW: Next preview" }, };
+                            private static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string>() { { OutputDisplayMode.Program, "PGM: Current video" }, { OutputDisplayMode.Preview, "PVW: Next preview" }, };
                         }
                         
                     }
@@ -452,14 +452,14 @@ namespace Third.Config {
                         }
                         
                         public class Channel {
-                            public static System.String Value { get {
+                            public static global::System.String Value { get {
                                 return Cytaria.Config.Config.Util.GetValue(Key);
                             } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get {
                                 return Cytaria.Config.Config.Util.GetItem(Key);
                             } }
-                            public static void SetValue(System.String value) {
+                            public static void SetValue(global::System.String value) {
                                 Item.Value = value?.ToString();
                             }
                             public static Accessor<General.IOMode.IoTerminal_1in0outQL.MonitorOutputParameter.M4.Channel> GetAccessor() {
@@ -469,14 +469,14 @@ namespace Third.Config {
                             public static int SettingLevel = 100;
                         }
                         public class Source {
-                            public static System.String Value { get {
+                            public static global::System.String Value { get {
                                 return Cytaria.Config.Config.Util.GetValue(Key);
                             } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get {
                                 return Cytaria.Config.Config.Util.GetItem(Key);
                             } }
-                            public static void SetValue(System.String value) {
+                            public static void SetValue(global::System.String value) {
                                 Item.Value = value?.ToString();
                             }
                             public static Accessor<General.IOMode.IoTerminal_1in0outQL.MonitorOutputParameter.M4.Source> GetAccessor() {
@@ -486,21 +486,21 @@ namespace Third.Config {
                             public static int SettingLevel = 100;
                         }
                         public class DisplayMode {
-                            public static System.String Value { get {
+                            public static global::System.String Value { get {
                                 return Cytaria.Config.Config.Util.GetValue(Key);
                             } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get {
                                 return Cytaria.Config.Config.Util.GetItem(Key);
                             } }
-                            public static System.Collections.Generic.IEnumerable<System.String> Candidates { get {
+                            public static global::System.Collections.Generic.IEnumerable<global::System.String> Candidates { get {
                                 return Item.Candidates;
                             } }
                             /// <summary>
                             /// Same matching as M1: exact ordinal text, and on failure the out
                             /// value is Program with false returned.
                             /// </summary>
-                            public static System.Boolean TryParse(System.String value, out OutputDisplayMode key) {
+                            public static global::System.Boolean TryParse(global::System.String value, out OutputDisplayMode key) {
                                 key = OutputDisplayMode.Program;
                                 if (!_table.ContainsValue(value)) {
                                     return false;
@@ -514,7 +514,7 @@ namespace Third.Config {
                             /// </summary>
                             public static OutputDisplayMode TypeValue { get {
                                 if (!(TryParse(Value, out var d))) {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return d;
                             } }
@@ -524,7 +524,7 @@ namespace Third.Config {
                             public static void SetValue(OutputDisplayMode value) {
                                 Item.Value = value.ToAlias();
                             }
-                            public static void SetValue(System.String value) {
+                            public static void SetValue(global::System.String value) {
                                 Item.Value = value?.ToString();
                             }
                             public static Accessor<General.IOMode.IoTerminal_1in0outQL.MonitorOutputParameter.M4.DisplayMode, OutputDisplayMode> GetAccessor() {
@@ -537,7 +537,7 @@ namespace Third.Config {
                             /// produces, or values written through one output will not parse in
                             /// another.
                             /// </summary>
-                            private static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, string>() { { OutputDisplayMode.Program, "PGM: Current video" }, { OutputDisplayMode.Preview, "PVW: Next preview" }, };
+                            private static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string>() { { OutputDisplayMode.Program, "PGM: Current video" }, { OutputDisplayMode.Preview, "PVW: Next preview" }, };
                         }
                         
                     }
@@ -566,14 +566,14 @@ namespace Third.Config {
                         }
                         
                         public class Channel {
-                            public static System.String Value { get {
+                            public static global::System.String Value { get {
                                 return Cytaria.Config.Config.Util.GetValue(Key);
                             } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get {
                                 return Cytaria.Config.Config.Util.GetItem(Key);
                             } }
-                            public static void SetValue(System.String value) {
+                            public static void SetValue(global::System.String value) {
                                 Item.Value = value?.ToString();
                             }
                             public static Accessor<General.IOMode.IoTerminal_1in0outQL.MonitorOutputParameter.M5.Channel> GetAccessor() {
@@ -583,14 +583,14 @@ namespace Third.Config {
                             public static int SettingLevel = 100;
                         }
                         public class Source {
-                            public static System.String Value { get {
+                            public static global::System.String Value { get {
                                 return Cytaria.Config.Config.Util.GetValue(Key);
                             } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get {
                                 return Cytaria.Config.Config.Util.GetItem(Key);
                             } }
-                            public static void SetValue(System.String value) {
+                            public static void SetValue(global::System.String value) {
                                 Item.Value = value?.ToString();
                             }
                             public static Accessor<General.IOMode.IoTerminal_1in0outQL.MonitorOutputParameter.M5.Source> GetAccessor() {
@@ -600,21 +600,21 @@ namespace Third.Config {
                             public static int SettingLevel = 100;
                         }
                         public class DisplayMode {
-                            public static System.String Value { get {
+                            public static global::System.String Value { get {
                                 return Cytaria.Config.Config.Util.GetValue(Key);
                             } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get {
                                 return Cytaria.Config.Config.Util.GetItem(Key);
                             } }
-                            public static System.Collections.Generic.IEnumerable<System.String> Candidates { get {
+                            public static global::System.Collections.Generic.IEnumerable<global::System.String> Candidates { get {
                                 return Item.Candidates;
                             } }
                             /// <summary>
                             /// Same matching as M1: exact ordinal text, and on failure the out
                             /// value is Program with false returned.
                             /// </summary>
-                            public static System.Boolean TryParse(System.String value, out OutputDisplayMode key) {
+                            public static global::System.Boolean TryParse(global::System.String value, out OutputDisplayMode key) {
                                 key = OutputDisplayMode.Program;
                                 if (!_table.ContainsValue(value)) {
                                     return false;
@@ -628,7 +628,7 @@ namespace Third.Config {
                             /// </summary>
                             public static OutputDisplayMode TypeValue { get {
                                 if (!(TryParse(Value, out var d))) {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return d;
                             } }
@@ -638,7 +638,7 @@ namespace Third.Config {
                             public static void SetValue(OutputDisplayMode value) {
                                 Item.Value = value.ToAlias();
                             }
-                            public static void SetValue(System.String value) {
+                            public static void SetValue(global::System.String value) {
                                 Item.Value = value?.ToString();
                             }
                             public static Accessor<General.IOMode.IoTerminal_1in0outQL.MonitorOutputParameter.M5.DisplayMode, OutputDisplayMode> GetAccessor() {
@@ -651,7 +651,7 @@ namespace Third.Config {
                             /// produces, or values written through one output will not parse in
                             /// another.
                             /// </summary>
-                            private static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, string>() { { OutputDisplayMode.Program, "PGM: Current video" }, { OutputDisplayMode.Preview, "PVW: Next preview" }, };
+                            private static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string>() { { OutputDisplayMode.Program, "PGM: Current video" }, { OutputDisplayMode.Preview, "PVW: Next preview" }, };
                         }
                         
                     }

@@ -28,7 +28,7 @@ namespace Third.Config
                                     /// Value for this class live in another part of the partial
                                     /// class.
                                     /// </summary>
-                                    public static ToggleState TypeValue { get { if (!TryParse(Value, out var returnValue)) { throw new System.InvalidOperationException("No typed value for " + Value); } return returnValue; } }
+                                    public static ToggleState TypeValue { get { if (!TryParse(Value, out var returnValue)) { throw new global::System.InvalidOperationException("No typed value for " + Value); } return returnValue; } }
                                     /// <summary>
                                     /// Stores the alias produced by ToAlias, not the text in
                                     /// _table, so the two must agree for the value written here to
@@ -71,7 +71,7 @@ namespace Third.Config
                             /// class, so a value changed elsewhere is seen at the next read.
                             /// </summary>
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                             /// <summary>
                             /// Written with the current culture's ToString; for an int this gives
@@ -179,15 +179,15 @@ namespace Third.Config
                                 public class Enable
                                 {
                                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                                     /// <summary>
                                     /// Throws InvalidOperationException when the stored text is not
                                     /// in _table, including when it is null or differs only in
                                     /// case, because the comparison is exact.
                                     /// </summary>
-                                    public static ToggleState TypeValue { get { if (!TryParse(Value, out var returnValue)) { throw new System.InvalidOperationException("No typed value for " + Value); } return returnValue; } }
+                                    public static ToggleState TypeValue { get { if (!TryParse(Value, out var returnValue)) { throw new global::System.InvalidOperationException("No typed value for " + Value); } return returnValue; } }
                                     /// <summary>
                                     /// key is first set to On so the out value is defined even on
                                     /// failure; callers must check the return value, because a
@@ -221,14 +221,14 @@ namespace Third.Config
                                 public class Format
                                 {
                                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                                     /// <summary>
                                     /// Fails with InvalidOperationException for any stored text
                                     /// other than "NDI", since that is the only entry in _table.
                                     /// </summary>
-                                    public static IpOutputFormat TypeValue { get { if (!TryParse(Value, out var returnValue)) { throw new System.InvalidOperationException("No typed value for " + Value); } return returnValue; } }
+                                    public static IpOutputFormat TypeValue { get { if (!TryParse(Value, out var returnValue)) { throw new global::System.InvalidOperationException("No typed value for " + Value); } return returnValue; } }
                                     /// <summary>
                                     /// key defaults to NDI even when parsing fails, so the out
                                     /// value alone cannot tell success from failure; only the
@@ -259,7 +259,7 @@ namespace Third.Config
                                 public class SourceName
                                 {
                                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                                     /// <summary>
                                     /// No length or character check is made before storing.
@@ -291,14 +291,14 @@ namespace Third.Config
                                 public class Enable
                                 {
                                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                                     /// <summary>
                                     /// Throws for any stored text that is not exactly "On" or
                                     /// "Off".
                                     /// </summary>
-                                    public static ToggleState TypeValue { get { if (!TryParse(Value, out var returnValue)) { throw new System.InvalidOperationException("No typed value for " + Value); } return returnValue; } }
+                                    public static ToggleState TypeValue { get { if (!TryParse(Value, out var returnValue)) { throw new global::System.InvalidOperationException("No typed value for " + Value); } return returnValue; } }
                                     /// <summary>
                                     /// On is the out value on failure as well as for a stored "On";
                                     /// rely on the return value.
@@ -319,10 +319,10 @@ namespace Third.Config
                                 public class Format
                                 {
                                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
-                                    public static IpOutputFormat TypeValue { get { if (!TryParse(Value, out var returnValue)) { throw new System.InvalidOperationException("No typed value for " + Value); } return returnValue; } }
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                                    public static IpOutputFormat TypeValue { get { if (!TryParse(Value, out var returnValue)) { throw new global::System.InvalidOperationException("No typed value for " + Value); } return returnValue; } }
                                     /// <summary>
                                     /// NDI is returned in key even when the text does not match;
                                     /// check the return value.
@@ -343,7 +343,7 @@ namespace Third.Config
                                 public class SourceName
                                 {
                                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                                     /// <summary>
                                     /// Any string is stored unchanged; null stores null.
@@ -376,14 +376,14 @@ namespace Third.Config
                                 public class Enable
                                 {
                                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                                     /// <summary>
                                     /// Throws for any stored text that is not exactly "On" or
                                     /// "Off".
                                     /// </summary>
-                                    public static ToggleState TypeValue { get { if (!TryParse(Value, out var returnValue)) { throw new System.InvalidOperationException("No typed value for " + Value); } return returnValue; } }
+                                    public static ToggleState TypeValue { get { if (!TryParse(Value, out var returnValue)) { throw new global::System.InvalidOperationException("No typed value for " + Value); } return returnValue; } }
                                     /// <summary>
                                     /// On is the out value on failure as well; rely on the return
                                     /// value.
@@ -404,10 +404,10 @@ namespace Third.Config
                                 public class Format
                                 {
                                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
-                                    public static IpOutputFormat TypeValue { get { if (!TryParse(Value, out var returnValue)) { throw new System.InvalidOperationException("No typed value for " + Value); } return returnValue; } }
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                                    public static IpOutputFormat TypeValue { get { if (!TryParse(Value, out var returnValue)) { throw new global::System.InvalidOperationException("No typed value for " + Value); } return returnValue; } }
                                     /// <summary>
                                     /// NDI is returned in key even when the text does not match;
                                     /// check the return value.
@@ -432,7 +432,7 @@ namespace Third.Config
                                     /// class; it must be set before this property is read.
                                     /// </summary>
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     /// <summary>
                                     /// Any string is stored unchanged; null stores null.

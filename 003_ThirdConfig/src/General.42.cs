@@ -98,7 +98,7 @@ namespace Third.Config {
                                         // table's texts. For example, a stored "on" fails the
                                         // exact match and the message reads "No typed value for
                                         // on".
-                                        get { ToggleState value; if(TryParse(Value, out value)) return value; throw new System.InvalidOperationException("No typed value for " + Value); }
+                                        get { ToggleState value; if(TryParse(Value, out value)) return value; throw new global::System.InvalidOperationException("No typed value for " + Value); }
                                     }
                                     /// <summary>
                                     /// The text written comes from ToAlias, not from _table. The
@@ -137,7 +137,7 @@ namespace Third.Config {
                                         return true;
                                     }
                                     public static IpOutputFormat TypeValue {
-                                        get { IpOutputFormat value; if(TryParse(Value, out value)) return value; throw new System.InvalidOperationException("No typed value for " + Value); }
+                                        get { IpOutputFormat value; if(TryParse(Value, out value)) return value; throw new global::System.InvalidOperationException("No typed value for " + Value); }
                                     }
                                     /// <summary>
                                     /// The text comes from ToAlias rather than _table, so it must
@@ -204,7 +204,7 @@ namespace Third.Config {
                                         return true;
                                     }
                                     public static ToggleState TypeValue {
-                                        get { ToggleState value; if(TryParse(Value, out value)) return value; throw new System.InvalidOperationException("No typed value for " + Value); }
+                                        get { ToggleState value; if(TryParse(Value, out value)) return value; throw new global::System.InvalidOperationException("No typed value for " + Value); }
                                     }
                                     public static void SetValue(ToggleState value) { Item.Value = value.ToAlias(); }
                                     public static void SetValue(string value) { Item.Value = value; }
@@ -229,7 +229,7 @@ namespace Third.Config {
                                         return true;
                                     }
                                     public static IpOutputFormat TypeValue {
-                                        get { IpOutputFormat value; if(TryParse(Value, out value)) return value; throw new System.InvalidOperationException("No typed value for " + Value); }
+                                        get { IpOutputFormat value; if(TryParse(Value, out value)) return value; throw new global::System.InvalidOperationException("No typed value for " + Value); }
                                     }
                                     public static void SetValue(IpOutputFormat value) { Item.Value = value.ToAlias(); }
                                     public static void SetValue(string value) { Item.Value = value; }
@@ -276,7 +276,7 @@ namespace Third.Config {
                                         return true;
                                     }
                                     public static ToggleState TypeValue {
-                                        get { ToggleState value; if(TryParse(Value, out value)) return value; throw new System.InvalidOperationException("No typed value for " + Value); }
+                                        get { ToggleState value; if(TryParse(Value, out value)) return value; throw new global::System.InvalidOperationException("No typed value for " + Value); }
                                     }
                                     public static void SetValue(ToggleState value) { Item.Value = value.ToAlias(); }
                                     public static void SetValue(string value) { Item.Value = value; }
@@ -300,7 +300,7 @@ namespace Third.Config {
                                         return true;
                                     }
                                     public static IpOutputFormat TypeValue {
-                                        get { IpOutputFormat value; if(TryParse(Value, out value)) return value; throw new System.InvalidOperationException("No typed value for " + Value); }
+                                        get { IpOutputFormat value; if(TryParse(Value, out value)) return value; throw new global::System.InvalidOperationException("No typed value for " + Value); }
                                     }
                                     public static void SetValue(IpOutputFormat value) { Item.Value = value.ToAlias(); }
                                     public static void SetValue(string value) { Item.Value = value; }
@@ -347,7 +347,7 @@ namespace Third.Config {
                                         return true;
                                     }
                                     public static ToggleState TypeValue {
-                                        get { ToggleState value; if(TryParse(Value, out value)) return value; throw new System.InvalidOperationException("No typed value for " + Value); }
+                                        get { ToggleState value; if(TryParse(Value, out value)) return value; throw new global::System.InvalidOperationException("No typed value for " + Value); }
                                     }
                                     public static void SetValue(ToggleState value) { Item.Value = value.ToAlias(); }
                                     public static void SetValue(string value) { Item.Value = value; }
@@ -371,7 +371,7 @@ namespace Third.Config {
                                         return true;
                                     }
                                     public static IpOutputFormat TypeValue {
-                                        get { IpOutputFormat value; if(TryParse(Value, out value)) return value; throw new System.InvalidOperationException("No typed value for " + Value); }
+                                        get { IpOutputFormat value; if(TryParse(Value, out value)) return value; throw new global::System.InvalidOperationException("No typed value for " + Value); }
                                     }
                                     public static void SetValue(IpOutputFormat value) { Item.Value = value.ToAlias(); }
                                     public static void SetValue(string value) { Item.Value = value; }

@@ -1,7 +1,7 @@
 #pragma warning disable 1591
 
 namespace Third.Config {
-    using System.Linq;
+    using global::System.Linq;
     using Third.Common;
     
     public partial class General {
@@ -35,7 +35,7 @@ namespace Third.Config {
                             /// program or the next preview. Parsing compares whole strings and is
                             /// case sensitive.
                             /// </summary>
-                            private static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, string>() {
+                            private static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string>() {
                                     {
                                         OutputDisplayMode.Program,
                                         "PGM: Current video"},
@@ -69,7 +69,7 @@ namespace Third.Config {
                                     // Stored text such as a hand-edited or misspelled display
                                     // string surfaces as an error on read. It is not silently
                                     // treated as Program.
-                                    if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                    if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     return value;
                                 }
                             }
@@ -146,7 +146,7 @@ namespace Third.Config {
                             
                             public static int SettingLevel = 100;
                             
-                            private static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, string>() {
+                            private static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string>() {
                                     {
                                         OutputDisplayMode.Program,
                                         "PGM: Current video"},
@@ -168,7 +168,7 @@ namespace Third.Config {
                             /// Hidden from the debugger view, likely because evaluating it calls
                             /// into the store on every refresh.
                             /// </summary>
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item {
                                 get {
                                     return Cytaria.Config.Config.Util.GetItem(Key);
@@ -179,7 +179,7 @@ namespace Third.Config {
                             /// guaranteed to be the same set as the table, which only TryParse
                             /// uses.
                             /// </summary>
-                            public static System.Collections.Generic.IEnumerable<string> Candidates {
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates {
                                 get {
                                     return Item.Candidates;
                                 }
@@ -201,7 +201,7 @@ namespace Third.Config {
                                     OutputDisplayMode value;
                                     // Throws when the stored text is not one of the two table
                                     // strings, and the message includes the raw stored value.
-                                    if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                    if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     return value;
                                 }
                             }
@@ -260,7 +260,7 @@ namespace Third.Config {
                             
                             public static int SettingLevel = 100;
                             
-                            private static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, string>() {
+                            private static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string>() {
                                     {
                                         OutputDisplayMode.Program,
                                         "PGM: Current video"},
@@ -274,13 +274,13 @@ namespace Third.Config {
                                 }
                             }
 
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item {
                                 get {
                                     return Cytaria.Config.Config.Util.GetItem(Key);
                                 }
                             }
-                            public static System.Collections.Generic.IEnumerable<string> Candidates {
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates {
                                 get {
                                     return Item.Candidates;
                                 }
@@ -298,7 +298,7 @@ namespace Third.Config {
                                 get {
                                     OutputDisplayMode value;
                                     // Throws on any stored text outside the table.
-                                    if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                    if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     return value;
                                 }
                             }
@@ -547,7 +547,7 @@ namespace Third.Config {
                                 /// Flags are stored as the exact strings "True" and "False". Other
                                 /// casings such as "true" do not parse.
                                 /// </summary>
-                                private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string>() {
+                                private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string>() {
                                         {
                                             Bool.True,
                                             "True"},
@@ -561,13 +561,13 @@ namespace Third.Config {
                                     }
                                 }
 
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item {
                                     get {
                                         return Cytaria.Config.Config.Util.GetItem(Key);
                                     }
                                 }
-                                public static System.Collections.Generic.IEnumerable<string> Candidates {
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates {
                                     get {
                                         return Item.Candidates;
                                     }
@@ -591,7 +591,7 @@ namespace Third.Config {
                                         Bool value;
                                         // Throws if the stored text is anything other than exactly
                                         // "True" or "False".
-                                        if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                        if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return value;
                                     }
                                 }
@@ -622,7 +622,7 @@ namespace Third.Config {
                                 
                                 public static int SettingLevel = 100;
                                 
-                                private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string>() {
+                                private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string>() {
                                         {
                                             Bool.True,
                                             "True"},
@@ -636,13 +636,13 @@ namespace Third.Config {
                                     }
                                 }
 
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item {
                                     get {
                                         return Cytaria.Config.Config.Util.GetItem(Key);
                                     }
                                 }
-                                public static System.Collections.Generic.IEnumerable<string> Candidates {
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates {
                                     get {
                                         return Item.Candidates;
                                     }
@@ -661,7 +661,7 @@ namespace Third.Config {
                                     get {
                                         Bool value;
                                         // Throws on any text other than "True" or "False".
-                                        if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                        if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return value;
                                     }
                                 }
@@ -688,7 +688,7 @@ namespace Third.Config {
                                 
                                 public static int SettingLevel = 100;
                                 
-                                private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string>() {
+                                private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string>() {
                                         {
                                             Bool.True,
                                             "True"},
@@ -702,13 +702,13 @@ namespace Third.Config {
                                     }
                                 }
 
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item {
                                     get {
                                         return Cytaria.Config.Config.Util.GetItem(Key);
                                     }
                                 }
-                                public static System.Collections.Generic.IEnumerable<string> Candidates {
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates {
                                     get {
                                         return Item.Candidates;
                                     }
@@ -727,7 +727,7 @@ namespace Third.Config {
                                     get {
                                         Bool value;
                                         // Throws on any text other than "True" or "False".
-                                        if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                        if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return value;
                                     }
                                 }
@@ -754,7 +754,7 @@ namespace Third.Config {
                                 
                                 public static int SettingLevel = 100;
                                 
-                                private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string>() {
+                                private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string>() {
                                         {
                                             Bool.True,
                                             "True"},
@@ -768,13 +768,13 @@ namespace Third.Config {
                                     }
                                 }
 
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item {
                                     get {
                                         return Cytaria.Config.Config.Util.GetItem(Key);
                                     }
                                 }
-                                public static System.Collections.Generic.IEnumerable<string> Candidates {
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates {
                                     get {
                                         return Item.Candidates;
                                     }
@@ -793,7 +793,7 @@ namespace Third.Config {
                                     get {
                                         Bool value;
                                         // Throws on any text other than "True" or "False".
-                                        if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                        if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return value;
                                     }
                                 }
@@ -820,7 +820,7 @@ namespace Third.Config {
                                 
                                 public static int SettingLevel = 100;
                                 
-                                private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string>() {
+                                private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string>() {
                                         {
                                             Bool.True,
                                             "True"},
@@ -834,13 +834,13 @@ namespace Third.Config {
                                     }
                                 }
 
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item {
                                     get {
                                         return Cytaria.Config.Config.Util.GetItem(Key);
                                     }
                                 }
-                                public static System.Collections.Generic.IEnumerable<string> Candidates {
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates {
                                     get {
                                         return Item.Candidates;
                                     }
@@ -859,7 +859,7 @@ namespace Third.Config {
                                     get {
                                         Bool value;
                                         // Throws on any text other than "True" or "False".
-                                        if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                        if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return value;
                                     }
                                 }
@@ -890,13 +890,13 @@ namespace Third.Config {
                                     }
                                 }
 
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item {
                                     get {
                                         return Cytaria.Config.Config.Util.GetItem(Key);
                                     }
                                 }
-                                public static System.Collections.Generic.IEnumerable<string> Candidates {
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates {
                                     get {
                                         return Item.Candidates;
                                     }
@@ -916,7 +916,7 @@ namespace Third.Config {
                                         Bool value;
                                         // Throws on any text that the table in the other part does
                                         // not list.
-                                        if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                        if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return value;
                                     }
                                 }

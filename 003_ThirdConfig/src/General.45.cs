@@ -22,7 +22,7 @@ namespace Third.Config
                             /// <summary>
                             /// Every setting in this file is given the same level, 100.
                             /// </summary>
-                            public static System.Int32 SettingLevel = 100;
+                            public static global::System.Int32 SettingLevel = 100;
                         }
                         public class DisplayMode
                         {
@@ -31,13 +31,13 @@ namespace Third.Config
                             /// points reads and writes at a different stored item.
                             /// </summary>
                             public static string Key = "General/IOMode/IoTerminal_1in2outQL/MonitorOutputParameter/M2/DisplayMode";
-                            public static System.Int32 SettingLevel = 100;
+                            public static global::System.Int32 SettingLevel = 100;
                             /// <summary>
                             /// Maps each mode to the exact text kept in the store. TryParse accepts
                             /// only these two strings, so a new mode needs its text added here, or
                             /// TypeValue throws when that mode is stored.
                             /// </summary>
-                            private static System.Collections.Generic.Dictionary<OutputDisplayMode, System.String> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, System.String>(){{ OutputDisplayMode.Program, "PGM: Current video" }, { OutputDisplayMode.Preview, "PVW: Next preview" }};
+                            private static global::System.Collections.Generic.Dictionary<OutputDisplayMode, global::System.String> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, global::System.String>(){{ OutputDisplayMode.Program, "PGM: Current video" }, { OutputDisplayMode.Preview, "PVW: Next preview" }};
                             public static string Value
                             {
                                 // Read from the store on every access and not cached, so two reads
@@ -51,7 +51,7 @@ namespace Third.Config
                             /// Hidden from debugger variable views, so expanding the class there
                             /// does not run the store lookup.
                             /// </summary>
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get
@@ -65,7 +65,7 @@ namespace Third.Config
                             /// Lists the texts offered as choices. Only the two texts in _table
                             /// parse as a mode.
                             /// </summary>
-                            public static System.Collections.Generic.IEnumerable<System.String> Candidates
+                            public static global::System.Collections.Generic.IEnumerable<global::System.String> Candidates
                             {
                                 get
                                 {
@@ -78,7 +78,7 @@ namespace Third.Config
                             /// Maps stored text back to a mode. It never throws and returns false
                             /// for null or unknown text.
                             /// </summary>
-                            public static bool TryParse(System.String value, out OutputDisplayMode key)
+                            public static bool TryParse(global::System.String value, out OutputDisplayMode key)
                             {
                                 // The out parameter has to be assigned on every path, so it starts
                                 // as Program. After a false return the key is still Program, so
@@ -87,7 +87,7 @@ namespace Third.Config
                                 // ContainsValue returns false for null because the table holds no
                                 // null text. Matching is exact and case-sensitive, so "pgm:
                                 // current video" or a trailing space fails and key stays Program.
-                                if (_table.ContainsValue((System.String)value) == false) return false;
+                                if (_table.ContainsValue((global::System.String)value) == false) return false;
                                 // The two texts are distinct, so exactly one pair matches. The
                                 // check above ensures FirstOrDefault never falls back to the
                                 // default pair. For example, "PVW: Next preview" gives Preview and
@@ -106,7 +106,7 @@ namespace Third.Config
                                     OutputDisplayMode value;
                                     // Throws when the stored text is null or is not one of the two
                                     // table texts. Value is read again to build the message.
-                                    if (TryParse(Value, out value) == false) throw new System.InvalidOperationException("No typed value for " + Value);
+                                    if (TryParse(Value, out value) == false) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     return value;
                                 }
                             }
@@ -124,7 +124,7 @@ namespace Third.Config
                             /// <summary>
                             /// The raw write. It bypasses the mode table completely.
                             /// </summary>
-                            public static void SetValue(System.String value)
+                            public static void SetValue(global::System.String value)
                             {
                                 // Stores the text as given, without checking it against _table or
                                 // Candidates. Any other text makes TypeValue throw until a table
@@ -198,7 +198,7 @@ namespace Third.Config
                         public class Channel
                         {
                             public static string Key = "General/IOMode/IoTerminal_1in2outQL/MonitorOutputParameter/M3/Channel";
-                            public static System.Int32 SettingLevel = 100;
+                            public static global::System.Int32 SettingLevel = 100;
                             public static string Value
                             {
                                 get
@@ -206,7 +206,7 @@ namespace Third.Config
                                     return Cytaria.Config.Config.Util.GetValue(Key);
                                 }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get
@@ -214,7 +214,7 @@ namespace Third.Config
                                     return Cytaria.Config.Config.Util.GetItem(Key);
                                 }
                             }
-                            public static void SetValue(System.String value)
+                            public static void SetValue(global::System.String value)
                             {
                                 // Stored as given. Nothing here restricts which channel text is
                                 // accepted.
@@ -231,7 +231,7 @@ namespace Third.Config
                         public class Source
                         {
                             public static string Key = "General/IOMode/IoTerminal_1in2outQL/MonitorOutputParameter/M3/Source";
-                            public static System.Int32 SettingLevel = 100;
+                            public static global::System.Int32 SettingLevel = 100;
                             public static string Value
                             {
                                 get
@@ -239,7 +239,7 @@ namespace Third.Config
                                     return Cytaria.Config.Config.Util.GetValue(Key);
                                 }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get
@@ -247,7 +247,7 @@ namespace Third.Config
                                     return Cytaria.Config.Config.Util.GetItem(Key);
                                 }
                             }
-                            public static void SetValue(System.String value)
+                            public static void SetValue(global::System.String value)
                             {
                                 // Stored as given, without validation.
                                 Item.Value = value;
@@ -264,12 +264,12 @@ namespace Third.Config
                         public class DisplayMode
                         {
                             public static string Key = "General/IOMode/IoTerminal_1in2outQL/MonitorOutputParameter/M3/DisplayMode";
-                            public static System.Int32 SettingLevel = 100;
+                            public static global::System.Int32 SettingLevel = 100;
                             /// <summary>
                             /// This is a separate static table with the same two texts as M2. A
                             /// text changed in one output's table is not changed in the others.
                             /// </summary>
-                            private static System.Collections.Generic.Dictionary<OutputDisplayMode, System.String> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, System.String>(){{ OutputDisplayMode.Program, "PGM: Current video" }, { OutputDisplayMode.Preview, "PVW: Next preview" }};
+                            private static global::System.Collections.Generic.Dictionary<OutputDisplayMode, global::System.String> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, global::System.String>(){{ OutputDisplayMode.Program, "PGM: Current video" }, { OutputDisplayMode.Preview, "PVW: Next preview" }};
                             public static string Value
                             {
                                 get
@@ -282,7 +282,7 @@ namespace Third.Config
                             /// Hidden from debugger views so the lookup does not run while the
                             /// class is inspected.
                             /// </summary>
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get
@@ -290,7 +290,7 @@ namespace Third.Config
                                     return Cytaria.Config.Config.Util.GetItem(Key);
                                 }
                             }
-                            public static System.Collections.Generic.IEnumerable<System.String> Candidates
+                            public static global::System.Collections.Generic.IEnumerable<global::System.String> Candidates
                             {
                                 get
                                 {
@@ -298,14 +298,14 @@ namespace Third.Config
                                     return Item.Candidates;
                                 }
                             }
-                            public static bool TryParse(System.String value, out OutputDisplayMode key)
+                            public static bool TryParse(global::System.String value, out OutputDisplayMode key)
                             {
                                 // As in M2: key starts as Program so it is assigned on the false
                                 // path. Callers must use the return value.
                                 key = OutputDisplayMode.Program;
                                 // Null or any text other than the two table strings fails here.
                                 // The comparison is exact and case-sensitive.
-                                if (_table.ContainsValue((System.String)value) == false) return false;
+                                if (_table.ContainsValue((global::System.String)value) == false) return false;
                                 // Only one pair can match because the texts are distinct. The
                                 // check above guarantees a match exists.
                                 key = _table.FirstOrDefault((s) => s.Value == value).Key;
@@ -318,7 +318,7 @@ namespace Third.Config
                                     OutputDisplayMode value;
                                     // Throws for null or unknown stored text. The message reads
                                     // Value a second time.
-                                    if (TryParse(Value, out value) == false) throw new System.InvalidOperationException("No typed value for " + Value);
+                                    if (TryParse(Value, out value) == false) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     return value;
                                 }
                             }
@@ -328,7 +328,7 @@ namespace Third.Config
                                 // _table holds for this mode.
                                 Item.Value = Third.Common.EnumExtensions.ToAlias(value);
                             }
-                            public static void SetValue(System.String value)
+                            public static void SetValue(global::System.String value)
                             {
                                 // Not checked against _table. Unknown text stored here makes
                                 // TypeValue throw.
@@ -390,7 +390,7 @@ namespace Third.Config
                         public class Channel
                         {
                             public static string Key = "General/IOMode/IoTerminal_1in2outQL/MonitorOutputParameter/M4/Channel";
-                            public static System.Int32 SettingLevel = 100;
+                            public static global::System.Int32 SettingLevel = 100;
                             public static string Value
                             {
                                 get
@@ -398,7 +398,7 @@ namespace Third.Config
                                     return Cytaria.Config.Config.Util.GetValue(Key);
                                 }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get
@@ -406,7 +406,7 @@ namespace Third.Config
                                     return Cytaria.Config.Config.Util.GetItem(Key);
                                 }
                             }
-                            public static void SetValue(System.String value)
+                            public static void SetValue(global::System.String value)
                             {
                                 // Stored without a check.
                                 Item.Value = value;
@@ -422,7 +422,7 @@ namespace Third.Config
                         public class Source
                         {
                             public static string Key = "General/IOMode/IoTerminal_1in2outQL/MonitorOutputParameter/M4/Source";
-                            public static System.Int32 SettingLevel = 100;
+                            public static global::System.Int32 SettingLevel = 100;
                             public static string Value
                             {
                                 get
@@ -430,7 +430,7 @@ namespace Third.Config
                                     return Cytaria.Config.Config.Util.GetValue(Key);
                                 }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get
@@ -438,7 +438,7 @@ namespace Third.Config
                                     return Cytaria.Config.Config.Util.GetItem(Key);
                                 }
                             }
-                            public static void SetValue(System.String value)
+                            public static void SetValue(global::System.String value)
                             {
                                 // Stored without a check.
                                 Item.Value = value;
@@ -454,8 +454,8 @@ namespace Third.Config
                         public class DisplayMode
                         {
                             public static string Key = "General/IOMode/IoTerminal_1in2outQL/MonitorOutputParameter/M4/DisplayMode";
-                            public static System.Int32 SettingLevel = 100;
-                            private static System.Collections.Generic.Dictionary<OutputDisplayMode, System.String> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, System.String>(){{ OutputDisplayMode.Program, "PGM: Current video" }, { OutputDisplayMode.Preview, "PVW: Next preview" }};
+                            public static global::System.Int32 SettingLevel = 100;
+                            private static global::System.Collections.Generic.Dictionary<OutputDisplayMode, global::System.String> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, global::System.String>(){{ OutputDisplayMode.Program, "PGM: Current video" }, { OutputDisplayMode.Preview, "PVW: Next preview" }};
                             public static string Value
                             {
                                 get
@@ -463,7 +463,7 @@ namespace Third.Config
                                     return Cytaria.Config.Config.Util.GetValue(Key);
                                 }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get
@@ -471,21 +471,21 @@ namespace Third.Config
                                     return Cytaria.Config.Config.Util.GetItem(Key);
                                 }
                             }
-                            public static System.Collections.Generic.IEnumerable<System.String> Candidates
+                            public static global::System.Collections.Generic.IEnumerable<global::System.String> Candidates
                             {
                                 get
                                 {
                                     return Item.Candidates;
                                 }
                             }
-                            public static bool TryParse(System.String value, out OutputDisplayMode key)
+                            public static bool TryParse(global::System.String value, out OutputDisplayMode key)
                             {
                                 // Starts as Program so the out parameter is assigned when the
                                 // check below fails.
                                 key = OutputDisplayMode.Program;
                                 // Null and inexact text, including a case or spacing difference,
                                 // return false.
-                                if (_table.ContainsValue((System.String)value) == false) return false;
+                                if (_table.ContainsValue((global::System.String)value) == false) return false;
                                 // The texts are distinct, so the match is unique.
                                 key = _table.FirstOrDefault((s) => s.Value == value).Key;
                                 return true;
@@ -497,7 +497,7 @@ namespace Third.Config
                                     OutputDisplayMode value;
                                     // Throws for any stored text outside the table, including
                                     // null.
-                                    if (TryParse(Value, out value) == false) throw new System.InvalidOperationException("No typed value for " + Value);
+                                    if (TryParse(Value, out value) == false) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     return value;
                                 }
                             }
@@ -507,7 +507,7 @@ namespace Third.Config
                                 // this mode.
                                 Item.Value = Third.Common.EnumExtensions.ToAlias(value);
                             }
-                            public static void SetValue(System.String value)
+                            public static void SetValue(global::System.String value)
                             {
                                 // Unchecked write. Text outside the table makes TypeValue throw.
                                 Item.Value = value;
@@ -568,7 +568,7 @@ namespace Third.Config
                         public class Channel
                         {
                             public static string Key = "General/IOMode/IoTerminal_1in2outQL/MonitorOutputParameter/M5/Channel";
-                            public static System.Int32 SettingLevel = 100;
+                            public static global::System.Int32 SettingLevel = 100;
                             public static string Value
                             {
                                 get
@@ -576,7 +576,7 @@ namespace Third.Config
                                     return Cytaria.Config.Config.Util.GetValue(Key);
                                 }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get
@@ -584,7 +584,7 @@ namespace Third.Config
                                     return Cytaria.Config.Config.Util.GetItem(Key);
                                 }
                             }
-                            public static void SetValue(System.String value)
+                            public static void SetValue(global::System.String value)
                             {
                                 // Stored without a check.
                                 Item.Value = value;
@@ -600,7 +600,7 @@ namespace Third.Config
                         public class Source
                         {
                             public static string Key = "General/IOMode/IoTerminal_1in2outQL/MonitorOutputParameter/M5/Source";
-                            public static System.Int32 SettingLevel = 100;
+                            public static global::System.Int32 SettingLevel = 100;
                             public static string Value
                             {
                                 get
@@ -608,7 +608,7 @@ namespace Third.Config
                                     return Cytaria.Config.Config.Util.GetValue(Key);
                                 }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get
@@ -616,7 +616,7 @@ namespace Third.Config
                                     return Cytaria.Config.Config.Util.GetItem(Key);
                                 }
                             }
-                            public static void SetValue(System.String value)
+                            public static void SetValue(global::System.String value)
                             {
                                 // Stored without a check.
                                 Item.Value = value;
@@ -632,8 +632,8 @@ namespace Third.Config
                         public class DisplayMode
                         {
                             public static string Key = "General/IOMode/IoTerminal_1in2outQL/MonitorOutputParameter/M5/DisplayMode";
-                            public static System.Int32 SettingLevel = 100;
-                            private static System.Collections.Generic.Dictionary<OutputDisplayMode, System.String> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, System.String>(){{ OutputDisplayMode.Program, "PGM: Current video" }, { OutputDisplayMode.Preview, "PVW: Next preview" }};
+                            public static global::System.Int32 SettingLevel = 100;
+                            private static global::System.Collections.Generic.Dictionary<OutputDisplayMode, global::System.String> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, global::System.String>(){{ OutputDisplayMode.Program, "PGM: Current video" }, { OutputDisplayMode.Preview, "PVW: Next preview" }};
                             public static string Value
                             {
                                 get
@@ -641,7 +641,7 @@ namespace Third.Config
                                     return Cytaria.Config.Config.Util.GetValue(Key);
                                 }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get
@@ -649,20 +649,20 @@ namespace Third.Config
                                     return Cytaria.Config.Config.Util.GetItem(Key);
                                 }
                             }
-                            public static System.Collections.Generic.IEnumerable<System.String> Candidates
+                            public static global::System.Collections.Generic.IEnumerable<global::System.String> Candidates
                             {
                                 get
                                 {
                                     return Item.Candidates;
                                 }
                             }
-                            public static bool TryParse(System.String value, out OutputDisplayMode key)
+                            public static bool TryParse(global::System.String value, out OutputDisplayMode key)
                             {
                                 // Assigned up front because the early return leaves the out
                                 // parameter set to Program.
                                 key = OutputDisplayMode.Program;
                                 // Null and inexact text fail. The comparison is case-sensitive.
-                                if (_table.ContainsValue((System.String)value) == false) return false;
+                                if (_table.ContainsValue((global::System.String)value) == false) return false;
                                 // A unique match is guaranteed by the check above and the distinct
                                 // texts.
                                 key = _table.FirstOrDefault((s) => s.Value == value).Key;
@@ -674,7 +674,7 @@ namespace Third.Config
                                 {
                                     OutputDisplayMode value;
                                     // Throws when the stored text is not one of the table texts.
-                                    if (TryParse(Value, out value) == false) throw new System.InvalidOperationException("No typed value for " + Value);
+                                    if (TryParse(Value, out value) == false) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     return value;
                                 }
                             }
@@ -684,7 +684,7 @@ namespace Third.Config
                                 // this mode.
                                 Item.Value = Third.Common.EnumExtensions.ToAlias(value);
                             }
-                            public static void SetValue(System.String value)
+                            public static void SetValue(global::System.String value)
                             {
                                 // Unchecked write. It can leave a value that TypeValue rejects.
                                 Item.Value = value;
@@ -745,7 +745,7 @@ namespace Third.Config
                         public class Channel
                         {
                             public static string Key = "General/IOMode/IoTerminal_1in2outQL/MonitorOutputParameter/M6/Channel";
-                            public static System.Int32 SettingLevel = 100;
+                            public static global::System.Int32 SettingLevel = 100;
                             public static string Value
                             {
                                 get
@@ -753,7 +753,7 @@ namespace Third.Config
                                     return Cytaria.Config.Config.Util.GetValue(Key);
                                 }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get
@@ -761,7 +761,7 @@ namespace Third.Config
                                     return Cytaria.Config.Config.Util.GetItem(Key);
                                 }
                             }
-                            public static void SetValue(System.String value)
+                            public static void SetValue(global::System.String value)
                             {
                                 // Stored without a check.
                                 Item.Value = value;
@@ -777,7 +777,7 @@ namespace Third.Config
                         public class Source
                         {
                             public static string Key = "General/IOMode/IoTerminal_1in2outQL/MonitorOutputParameter/M6/Source";
-                            public static System.Int32 SettingLevel = 100;
+                            public static global::System.Int32 SettingLevel = 100;
                             public static string Value
                             {
                                 get
@@ -785,7 +785,7 @@ namespace Third.Config
                                     return Cytaria.Config.Config.Util.GetValue(Key);
                                 }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get
@@ -793,7 +793,7 @@ namespace Third.Config
                                     return Cytaria.Config.Config.Util.GetItem(Key);
                                 }
                             }
-                            public static void SetValue(System.String value)
+                            public static void SetValue(global::System.String value)
                             {
                                 // Stored without a check.
                                 Item.Value = value;
@@ -809,8 +809,8 @@ namespace Third.Config
                         public class DisplayMode
                         {
                             public static string Key = "General/IOMode/IoTerminal_1in2outQL/MonitorOutputParameter/M6/DisplayMode";
-                            public static System.Int32 SettingLevel = 100;
-                            private static System.Collections.Generic.Dictionary<OutputDisplayMode, System.String> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, System.String>(){{ OutputDisplayMode.Program, "PGM: Current video" }, { OutputDisplayMode.Preview, "PVW: Next preview" }};
+                            public static global::System.Int32 SettingLevel = 100;
+                            private static global::System.Collections.Generic.Dictionary<OutputDisplayMode, global::System.String> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, global::System.String>(){{ OutputDisplayMode.Program, "PGM: Current video" }, { OutputDisplayMode.Preview, "PVW: Next preview" }};
                             public static string Value
                             {
                                 get
@@ -818,7 +818,7 @@ namespace Third.Config
                                     return Cytaria.Config.Config.Util.GetValue(Key);
                                 }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get
@@ -826,20 +826,20 @@ namespace Third.Config
                                     return Cytaria.Config.Config.Util.GetItem(Key);
                                 }
                             }
-                            public static System.Collections.Generic.IEnumerable<System.String> Candidates
+                            public static global::System.Collections.Generic.IEnumerable<global::System.String> Candidates
                             {
                                 get
                                 {
                                     return Item.Candidates;
                                 }
                             }
-                            public static bool TryParse(System.String value, out OutputDisplayMode key)
+                            public static bool TryParse(global::System.String value, out OutputDisplayMode key)
                             {
                                 // Assigned up front because the early return leaves the out
                                 // parameter set to Program.
                                 key = OutputDisplayMode.Program;
                                 // Null and inexact text fail. The comparison is case-sensitive.
-                                if (_table.ContainsValue((System.String)value) == false) return false;
+                                if (_table.ContainsValue((global::System.String)value) == false) return false;
                                 // A unique match is guaranteed by the check above and the distinct
                                 // texts.
                                 key = _table.FirstOrDefault((s) => s.Value == value).Key;
@@ -851,7 +851,7 @@ namespace Third.Config
                                 {
                                     OutputDisplayMode value;
                                     // Throws when the stored text is not one of the table texts.
-                                    if (TryParse(Value, out value) == false) throw new System.InvalidOperationException("No typed value for " + Value);
+                                    if (TryParse(Value, out value) == false) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     return value;
                                 }
                             }
@@ -861,7 +861,7 @@ namespace Third.Config
                                 // this mode.
                                 Item.Value = Third.Common.EnumExtensions.ToAlias(value);
                             }
-                            public static void SetValue(System.String value)
+                            public static void SetValue(global::System.String value)
                             {
                                 // Unchecked write. It can leave a value that TypeValue rejects.
                                 Item.Value = value;
@@ -922,7 +922,7 @@ namespace Third.Config
                         public class Channel
                         {
                             public static string Key = "General/IOMode/IoTerminal_1in2outQL/MonitorOutputParameter/M7/Channel";
-                            public static System.Int32 SettingLevel = 100;
+                            public static global::System.Int32 SettingLevel = 100;
                             public static string Value
                             {
                                 get
@@ -930,7 +930,7 @@ namespace Third.Config
                                     return Cytaria.Config.Config.Util.GetValue(Key);
                                 }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get
@@ -938,7 +938,7 @@ namespace Third.Config
                                     return Cytaria.Config.Config.Util.GetItem(Key);
                                 }
                             }
-                            public static void SetValue(System.String value)
+                            public static void SetValue(global::System.String value)
                             {
                                 // Stored without a check.
                                 Item.Value = value;
@@ -954,7 +954,7 @@ namespace Third.Config
                         public class Source
                         {
                             public static string Key = "General/IOMode/IoTerminal_1in2outQL/MonitorOutputParameter/M7/Source";
-                            public static System.Int32 SettingLevel = 100;
+                            public static global::System.Int32 SettingLevel = 100;
                             public static string Value
                             {
                                 get
@@ -962,7 +962,7 @@ namespace Third.Config
                                     return Cytaria.Config.Config.Util.GetValue(Key);
                                 }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get
@@ -970,7 +970,7 @@ namespace Third.Config
                                     return Cytaria.Config.Config.Util.GetItem(Key);
                                 }
                             }
-                            public static void SetValue(System.String value)
+                            public static void SetValue(global::System.String value)
                             {
                                 // Stored without a check.
                                 Item.Value = value;

@@ -39,18 +39,18 @@ namespace Third.Config
             public partial class DisplayMode
             {
               public static string Key = "General/IOMode/IoTerminal_1in2outQL/MonitorOutputParameter/M7/DisplayMode";
-              [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+              [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
               public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
-              public static System.Collections.Generic.IEnumerable<string> Candidates
+              public static global::System.Collections.Generic.IEnumerable<string> Candidates
               {
                 get { return Item.Candidates; }
               }
 
               public static int SettingLevel = 100;
 
-              static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table =
-                new System.Collections.Generic.Dictionary<OutputDisplayMode, string>()
+              static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table =
+                new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string>()
                 {
                   {OutputDisplayMode.Program, "PGM: Current video"},
                   {OutputDisplayMode.Preview, "PVW: Next preview"},
@@ -106,7 +106,7 @@ namespace Third.Config
           {
             public static string Key = "General/IOMode/IoTerminal_1in2outQL/MonitorOutputParameter/M8";
 
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Group Group { get { return Cytaria.Config.Config.Util.GetGroup(Key); } }
 
             /// <summary>Accessorを取得する</summary>
@@ -139,7 +139,7 @@ namespace Third.Config
               public static string Key = "General/IOMode/IoTerminal_1in2outQL/MonitorOutputParameter/M8/Channel";
               /// <summary>現在の値を取得する</summary>
               public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-              [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+              [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
               public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
               public static int SettingLevel = 100;
@@ -166,7 +166,7 @@ namespace Third.Config
               public static string Key = "General/IOMode/IoTerminal_1in2outQL/MonitorOutputParameter/M8/Source";
               /// <summary>現在の値を取得する</summary>
               public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-              [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+              [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
               public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
               public static int SettingLevel = 100;
@@ -193,18 +193,18 @@ namespace Third.Config
               public static string Key = "General/IOMode/IoTerminal_1in2outQL/MonitorOutputParameter/M8/DisplayMode";
               /// <summary>現在の値を取得する</summary>
               public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-              [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+              [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
               public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
-              public static System.Collections.Generic.IEnumerable<string> Candidates
+              public static global::System.Collections.Generic.IEnumerable<string> Candidates
               {
                 get { return Item.Candidates; }
               }
 
               public static int SettingLevel = 100;
 
-              static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table =
-                new System.Collections.Generic.Dictionary<OutputDisplayMode, string>()
+              static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table =
+                new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string>()
                 {
                   {OutputDisplayMode.Program, "PGM: Current video"},
                   {OutputDisplayMode.Preview, "PVW: Next preview"},
@@ -263,7 +263,7 @@ namespace Third.Config
         {
           public static string Key = "General/IOMode/IoTerminal_1in2outQL/Ip";
 
-          [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Group Group { get { return Cytaria.Config.Config.Util.GetGroup(Key); } }
 
           /// <summary>Accessorを取得する</summary>
@@ -292,7 +292,7 @@ namespace Third.Config
           {
             public static string Key = "General/IOMode/IoTerminal_1in2outQL/Ip/Input";
 
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Group Group { get { return Cytaria.Config.Config.Util.GetGroup(Key); } }
 
             /// <summary>Accessorを取得する</summary>
@@ -321,7 +321,7 @@ namespace Third.Config
             {
               public static string Key = "General/IOMode/IoTerminal_1in2outQL/Ip/Input/Ndi";
 
-              [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+              [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
               public static Group Group { get { return Cytaria.Config.Config.Util.GetGroup(Key); } }
 
               /// <summary>Accessorを取得する</summary>
@@ -353,7 +353,7 @@ namespace Third.Config
               {
                 public static string Key = "General/IOMode/IoTerminal_1in2outQL/Ip/Input/Ndi/R1";
 
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Group Group { get { return Cytaria.Config.Config.Util.GetGroup(Key); } }
 
                 /// <summary>Accessorを取得する</summary>
@@ -380,18 +380,18 @@ namespace Third.Config
                   public static string Key = "General/IOMode/IoTerminal_1in2outQL/Ip/Input/Ndi/R1/Enable";
                   /// <summary>現在の値を取得する</summary>
                   public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                  [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                  [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                   public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
-                  public static System.Collections.Generic.IEnumerable<string> Candidates
+                  public static global::System.Collections.Generic.IEnumerable<string> Candidates
                   {
                     get { return Item.Candidates; }
                   }
 
                   public static int SettingLevel = 100;
 
-                  static System.Collections.Generic.Dictionary<ToggleState, string> _table =
-                    new System.Collections.Generic.Dictionary<ToggleState, string>()
+                  static global::System.Collections.Generic.Dictionary<ToggleState, string> _table =
+                    new global::System.Collections.Generic.Dictionary<ToggleState, string>()
                     {
                       {ToggleState.On, "On"},
                       {ToggleState.Off, "Off"},
@@ -447,7 +447,7 @@ namespace Third.Config
               {
                 public static string Key = "General/IOMode/IoTerminal_1in2outQL/Ip/Input/Ndi/R2";
 
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Group Group { get { return Cytaria.Config.Config.Util.GetGroup(Key); } }
 
                 /// <summary>Accessorを取得する</summary>
@@ -474,18 +474,18 @@ namespace Third.Config
                   public static string Key = "General/IOMode/IoTerminal_1in2outQL/Ip/Input/Ndi/R2/Enable";
                   /// <summary>現在の値を取得する</summary>
                   public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                  [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                  [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                   public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
-                  public static System.Collections.Generic.IEnumerable<string> Candidates
+                  public static global::System.Collections.Generic.IEnumerable<string> Candidates
                   {
                     get { return Item.Candidates; }
                   }
 
                   public static int SettingLevel = 100;
 
-                  static System.Collections.Generic.Dictionary<ToggleState, string> _table =
-                    new System.Collections.Generic.Dictionary<ToggleState, string>()
+                  static global::System.Collections.Generic.Dictionary<ToggleState, string> _table =
+                    new global::System.Collections.Generic.Dictionary<ToggleState, string>()
                     {
                       {ToggleState.On, "On"},
                       {ToggleState.Off, "Off"},
@@ -541,7 +541,7 @@ namespace Third.Config
               {
                 public static string Key = "General/IOMode/IoTerminal_1in2outQL/Ip/Input/Ndi/R3";
 
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Group Group { get { return Cytaria.Config.Config.Util.GetGroup(Key); } }
 
                 /// <summary>Accessorを取得する</summary>
@@ -568,18 +568,18 @@ namespace Third.Config
                   public static string Key = "General/IOMode/IoTerminal_1in2outQL/Ip/Input/Ndi/R3/Enable";
                   /// <summary>現在の値を取得する</summary>
                   public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                  [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                  [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                   public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
-                  public static System.Collections.Generic.IEnumerable<string> Candidates
+                  public static global::System.Collections.Generic.IEnumerable<string> Candidates
                   {
                     get { return Item.Candidates; }
                   }
 
                   public static int SettingLevel = 100;
 
-                  static System.Collections.Generic.Dictionary<ToggleState, string> _table =
-                    new System.Collections.Generic.Dictionary<ToggleState, string>()
+                  static global::System.Collections.Generic.Dictionary<ToggleState, string> _table =
+                    new global::System.Collections.Generic.Dictionary<ToggleState, string>()
                     {
                       {ToggleState.On, "On"},
                       {ToggleState.Off, "Off"},
@@ -637,7 +637,7 @@ namespace Third.Config
               public static string Key = "General/IOMode/IoTerminal_1in2outQL/Ip/Input/AvailableCount";
               /// <summary>現在の値を取得する</summary>
               public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-              [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+              [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
               public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
               public static int SettingLevel = 100;
@@ -667,7 +667,7 @@ namespace Third.Config
           {
             public static string Key = "General/IOMode/IoTerminal_1in2outQL/Ip/Output";
 
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Group Group { get { return Cytaria.Config.Config.Util.GetGroup(Key); } }
 
             /// <summary>Accessorを取得する</summary>
@@ -696,7 +696,7 @@ namespace Third.Config
             {
               public static string Key = "General/IOMode/IoTerminal_1in2outQL/Ip/Output/Ndi";
 
-              [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+              [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
               public static Group Group { get { return Cytaria.Config.Config.Util.GetGroup(Key); } }
 
               /// <summary>Accessorを取得する</summary>
@@ -761,7 +761,7 @@ namespace Third.Config
               {
                 public static string Key = "General/IOMode/IoTerminal_1in2outQL/Ip/Output/Ndi/R1";
 
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Group Group { get { return Cytaria.Config.Config.Util.GetGroup(Key); } }
 
                 /// <summary>Accessorを取得する</summary>

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Cytaria.Config;
-using Cytaria.Config.Config;
+using static Cytaria.Config.Config;
 using Third.Common;
 namespace Third.Config
 {
@@ -60,7 +60,7 @@ namespace Third.Config
                                     /// Hidden from debugger windows so that expanding the class
                                     /// while debugging does not call Util.GetItem.
                                     /// </summary>
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item => Util.GetItem(Key);
                                     /// <summary>
                                     /// The exact, case-sensitive texts accepted as a ToggleState.
@@ -141,7 +141,7 @@ namespace Third.Config
                                     public static int SettingLevel = 100;
 
                                     public static string Value => Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item => Util.GetItem(Key);
                                     /// <summary>
                                     /// With one entry, a successful and a failed TryParse both
@@ -195,7 +195,7 @@ namespace Third.Config
                                     public static int SettingLevel = 100;
 
                                     public static string Value => Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item => Util.GetItem(Key);
                                     /// <summary>
                                     /// Null passes through unchanged, as in the other string
@@ -243,7 +243,7 @@ namespace Third.Config
                                     public static int SettingLevel = 100;
 
                                     public static string Value => Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item => Util.GetItem(Key);
                                     private static Dictionary<ToggleState, string> _table = new Dictionary<ToggleState, string> {
                                             {ToggleState.On, "On"},
@@ -287,7 +287,7 @@ namespace Third.Config
                                     public static int SettingLevel = 100;
 
                                     public static string Value => Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item => Util.GetItem(Key);
                                     private static Dictionary<IpOutputFormat, string> _table = new Dictionary<IpOutputFormat, string> {
                                             {IpOutputFormat.NDI, "NDI"},
@@ -325,7 +325,7 @@ namespace Third.Config
                                     public static int SettingLevel = 100;
 
                                     public static string Value => Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item => Util.GetItem(Key);
                                     /// <summary>
                                     /// Free text, with no validation and null passed through.
@@ -362,7 +362,7 @@ namespace Third.Config
                                     public static int SettingLevel = 100;
 
                                     public static string Value => Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item => Util.GetItem(Key);
                                     private static Dictionary<ToggleState, string> _table = new Dictionary<ToggleState, string> {
                                             {ToggleState.On, "On"},
@@ -402,7 +402,7 @@ namespace Third.Config
                                     public static int SettingLevel = 100;
 
                                     public static string Value => Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item => Util.GetItem(Key);
                                     private static Dictionary<IpOutputFormat, string> _table = new Dictionary<IpOutputFormat, string> {
                                             {IpOutputFormat.NDI, "NDI"},
@@ -441,7 +441,7 @@ namespace Third.Config
                                     public static int SettingLevel = 100;
 
                                     public static string Value => Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item => Util.GetItem(Key);
                                     /// <summary>
                                     /// Free text, null included.
@@ -473,7 +473,7 @@ namespace Third.Config
                                     public static int SettingLevel = 100;
 
                                     public static string Value => Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item => Util.GetItem(Key);
                                     private static Dictionary<ToggleState, string> _table = new Dictionary<ToggleState, string> {
                                             {ToggleState.On, "On"},
@@ -512,7 +512,7 @@ namespace Third.Config
                                     public static int SettingLevel = 100;
 
                                     public static string Value => Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item => Util.GetItem(Key);
                                     private static Dictionary<IpOutputFormat, string> _table = new Dictionary<IpOutputFormat, string> {
                                             {IpOutputFormat.NDI, "NDI"},
@@ -550,7 +550,7 @@ namespace Third.Config
                                     public static int SettingLevel = 100;
 
                                     public static string Value => Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item => Util.GetItem(Key);
                                     /// <summary>
                                     /// Free text, null included.

@@ -64,7 +64,7 @@ namespace Third.Config
                            /// Hidden from debugger variable windows, so inspecting the class does
                            /// not run a store lookup through this getter.
                            /// </summary>
-                           [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                           [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                            public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                            /// <summary>
                            /// Public and not readonly, so it can be changed for this setting alone.
@@ -76,8 +76,8 @@ namespace Third.Config
                            /// initializer builds it once and nothing here changes it afterwards, so
                            /// concurrent reads do not race with writes.
                            /// </summary>
-                           static System.Collections.Generic.Dictionary<ToggleState, string> _table =
-                              new System.Collections.Generic.Dictionary<ToggleState, string>()
+                           static global::System.Collections.Generic.Dictionary<ToggleState, string> _table =
+                              new global::System.Collections.Generic.Dictionary<ToggleState, string>()
                            {
                               { ToggleState.On, "On" },
                               { ToggleState.Off, "Off" }
@@ -86,7 +86,7 @@ namespace Third.Config
                            /// Comes from the stored item, not from _table. Nothing here keeps the
                            /// two lists in step, so a listed candidate can still fail TryParse.
                            /// </summary>
-                           public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                           public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                            /// <summary>
                            /// Returns true only for a text that is one of the table values.
                            /// Matching is ordinal and case-sensitive: "On" parses, while "on" and "
@@ -121,7 +121,7 @@ namespace Third.Config
                                  ToggleState d;
                                  if (!TryParse(Value, out d))
                                  {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                  }
                                  return d;
                               }
@@ -163,19 +163,19 @@ namespace Third.Config
                         {
                            public static string Key = "General/IOMode/IoTerminal_1in2outQL/Ip/Output/Ndi/M3/Format";
                            public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                           [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                           [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                            public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                            public static int SettingLevel = 100;
                            /// <summary>
                            /// The only entry. Any other stored text, including "ndi", fails
                            /// TryParse and makes TypeValue throw.
                            /// </summary>
-                           static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table =
-                              new System.Collections.Generic.Dictionary<IpOutputFormat, string>()
+                           static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table =
+                              new global::System.Collections.Generic.Dictionary<IpOutputFormat, string>()
                            {
                               { IpOutputFormat.NDI, "NDI" }
                            };
-                           public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                           public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                            public static bool TryParse(string value, out IpOutputFormat key)
                            {
                               // Set first to satisfy the out rule. A failed parse also leaves NDI,
@@ -198,7 +198,7 @@ namespace Third.Config
                                  IpOutputFormat d;
                                  if (!TryParse(Value, out d))
                                  {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                  }
                                  return d;
                               }
@@ -230,7 +230,7 @@ namespace Third.Config
                         {
                            public static string Key = "General/IOMode/IoTerminal_1in2outQL/Ip/Output/Ndi/M3/SourceName";
                            public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                           [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                           [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                            public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                            public static int SettingLevel = 100;
                            /// <summary>
@@ -294,16 +294,16 @@ namespace Third.Config
                         {
                            public static string Key = "General/IOMode/IoTerminal_1in2outQL/Ip/Output/Ndi/M4/Enable";
                            public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                           [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                           [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                            public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                            public static int SettingLevel = 100;
-                           static System.Collections.Generic.Dictionary<ToggleState, string> _table =
-                              new System.Collections.Generic.Dictionary<ToggleState, string>()
+                           static global::System.Collections.Generic.Dictionary<ToggleState, string> _table =
+                              new global::System.Collections.Generic.Dictionary<ToggleState, string>()
                            {
                               { ToggleState.On, "On" },
                               { ToggleState.Off, "Off" }
                            };
-                           public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                           public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                            public static bool TryParse(string value, out ToggleState key)
                            {
                               // A failed parse leaves On in key, so check the return value.
@@ -324,7 +324,7 @@ namespace Third.Config
                                  ToggleState d;
                                  if (!TryParse(Value, out d))
                                  {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                  }
                                  return d;
                               }
@@ -350,15 +350,15 @@ namespace Third.Config
                         {
                            public static string Key = "General/IOMode/IoTerminal_1in2outQL/Ip/Output/Ndi/M4/Format";
                            public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                           [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                           [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                            public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                            public static int SettingLevel = 100;
-                           static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table =
-                              new System.Collections.Generic.Dictionary<IpOutputFormat, string>()
+                           static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table =
+                              new global::System.Collections.Generic.Dictionary<IpOutputFormat, string>()
                            {
                               { IpOutputFormat.NDI, "NDI" }
                            };
-                           public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                           public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                            public static bool TryParse(string value, out IpOutputFormat key)
                            {
                               // On failure key is NDI, the same as a valid "NDI". Only the return
@@ -378,7 +378,7 @@ namespace Third.Config
                                  IpOutputFormat d;
                                  if (!TryParse(Value, out d))
                                  {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                  }
                                  return d;
                               }
@@ -404,7 +404,7 @@ namespace Third.Config
                         {
                            public static string Key = "General/IOMode/IoTerminal_1in2outQL/Ip/Output/Ndi/M4/SourceName";
                            public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                           [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                           [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                            public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                            public static int SettingLevel = 100;
                            public static void SetValue(string value)
@@ -455,16 +455,16 @@ namespace Third.Config
                         {
                            public static string Key = "General/IOMode/IoTerminal_1in2outQL/Ip/Output/Ndi/M5/Enable";
                            public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                           [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                           [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                            public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                            public static int SettingLevel = 100;
-                           static System.Collections.Generic.Dictionary<ToggleState, string> _table =
-                              new System.Collections.Generic.Dictionary<ToggleState, string>()
+                           static global::System.Collections.Generic.Dictionary<ToggleState, string> _table =
+                              new global::System.Collections.Generic.Dictionary<ToggleState, string>()
                            {
                               { ToggleState.On, "On" },
                               { ToggleState.Off, "Off" }
                            };
-                           public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                           public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                            public static bool TryParse(string value, out ToggleState key)
                            {
                               // On is the out value on failure, so check the return value.
@@ -483,7 +483,7 @@ namespace Third.Config
                                  ToggleState d;
                                  if (!TryParse(Value, out d))
                                  {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                  }
                                  return d;
                               }
@@ -508,15 +508,15 @@ namespace Third.Config
                         {
                            public static string Key = "General/IOMode/IoTerminal_1in2outQL/Ip/Output/Ndi/M5/Format";
                            public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                           [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                           [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                            public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                            public static int SettingLevel = 100;
-                           static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table =
-                              new System.Collections.Generic.Dictionary<IpOutputFormat, string>()
+                           static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table =
+                              new global::System.Collections.Generic.Dictionary<IpOutputFormat, string>()
                            {
                               { IpOutputFormat.NDI, "NDI" }
                            };
-                           public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                           public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                            public static bool TryParse(string value, out IpOutputFormat key)
                            {
                               // On failure key is NDI, which cannot be told apart from a
@@ -536,7 +536,7 @@ namespace Third.Config
                                  IpOutputFormat d;
                                  if (!TryParse(Value, out d))
                                  {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                  }
                                  return d;
                               }
@@ -561,7 +561,7 @@ namespace Third.Config
                         {
                            public static string Key = "General/IOMode/IoTerminal_1in2outQL/Ip/Output/Ndi/M5/SourceName";
                            public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                           [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                           [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                            public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                            public static int SettingLevel = 100;
                            public static void SetValue(string value)
@@ -612,16 +612,16 @@ namespace Third.Config
                         {
                            public static string Key = "General/IOMode/IoTerminal_1in2outQL/Ip/Output/Ndi/M6/Enable";
                            public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                           [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                           [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                            public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                            public static int SettingLevel = 100;
-                           static System.Collections.Generic.Dictionary<ToggleState, string> _table =
-                              new System.Collections.Generic.Dictionary<ToggleState, string>()
+                           static global::System.Collections.Generic.Dictionary<ToggleState, string> _table =
+                              new global::System.Collections.Generic.Dictionary<ToggleState, string>()
                            {
                               { ToggleState.On, "On" },
                               { ToggleState.Off, "Off" }
                            };
-                           public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                           public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                            public static bool TryParse(string value, out ToggleState key)
                            {
                               // On is the out value on failure, so check the return value.
@@ -640,7 +640,7 @@ namespace Third.Config
                                  ToggleState d;
                                  if (!TryParse(Value, out d))
                                  {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                  }
                                  return d;
                               }
@@ -664,15 +664,15 @@ namespace Third.Config
                         {
                            public static string Key = "General/IOMode/IoTerminal_1in2outQL/Ip/Output/Ndi/M6/Format";
                            public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                           [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                           [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                            public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                            public static int SettingLevel = 100;
-                           static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table =
-                              new System.Collections.Generic.Dictionary<IpOutputFormat, string>()
+                           static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table =
+                              new global::System.Collections.Generic.Dictionary<IpOutputFormat, string>()
                            {
                               { IpOutputFormat.NDI, "NDI" }
                            };
-                           public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                           public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                            public static bool TryParse(string value, out IpOutputFormat key)
                            {
                               // On failure key is NDI, so only the return value shows whether the
@@ -692,7 +692,7 @@ namespace Third.Config
                                  IpOutputFormat d;
                                  if (!TryParse(Value, out d))
                                  {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                  }
                                  return d;
                               }
@@ -717,7 +717,7 @@ namespace Third.Config
                         {
                            public static string Key = "General/IOMode/IoTerminal_1in2outQL/Ip/Output/Ndi/M6/SourceName";
                            public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                           [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                           [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                            public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                            public static int SettingLevel = 100;
                            public static void SetValue(string value)

@@ -59,7 +59,7 @@ namespace Third.Config
                                 public class Enable
                                 {
                                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                                     public static IEnumerable<string> Candidates => Item.Candidates;
 
@@ -148,7 +148,7 @@ namespace Third.Config
                                 public class Format
                                 {
                                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                                     public static IEnumerable<string> Candidates => Item.Candidates;
 
@@ -218,7 +218,7 @@ namespace Third.Config
                                 public class SourceName
                                 {
                                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                                     /// <summary>
                                     /// Null is stored as null rather than as empty text, so readers
@@ -254,7 +254,7 @@ namespace Third.Config
                                 public class Enable
                                 {
                                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                                     public static IEnumerable<string> Candidates => Item.Candidates;
 
@@ -314,7 +314,7 @@ namespace Third.Config
                                 public class Format
                                 {
                                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                                     public static IEnumerable<string> Candidates => Item.Candidates;
 
@@ -364,7 +364,7 @@ namespace Third.Config
                                 public class SourceName
                                 {
                                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                                     /// <summary>
                                     /// Free text with no validation; null passes through unchanged.
@@ -384,7 +384,7 @@ namespace Third.Config
                         public class AvailableCount
                         {
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                             /// <summary>
                             /// int.ToString uses the current culture; for plain integers this gives
@@ -476,7 +476,7 @@ namespace Third.Config
                         public class DisplayMode
                         {
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                             public static IEnumerable<string> Candidates => Item.Candidates;
 
@@ -548,7 +548,7 @@ namespace Third.Config
                         public class DisplayMode
                         {
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                             public static IEnumerable<string> Candidates => Item.Candidates;
 

@@ -100,7 +100,7 @@ namespace Third.Config
                             /// Hidden from debugger variable windows, so browsing the class there
                             /// shows Value but not the item lookup.
                             /// </summary>
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                             /// <summary>
@@ -183,7 +183,7 @@ namespace Third.Config
                                     /// access.
                                     /// </summary>
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     /// <summary>
                                     /// The allowed texts come from the stored item, not from
@@ -244,7 +244,7 @@ namespace Third.Config
                                 public partial class Format
                                 {
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
@@ -304,7 +304,7 @@ namespace Third.Config
                                     /// stored is returned as is.
                                     /// </summary>
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                                     /// <summary>
@@ -338,7 +338,7 @@ namespace Third.Config
                                 public partial class Enable
                                 {
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
@@ -379,7 +379,7 @@ namespace Third.Config
                                 public partial class Format
                                 {
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
@@ -421,7 +421,7 @@ namespace Third.Config
                                 public partial class SourceName
                                 {
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                                     public static void SetValue(string value) { Item.Value = value; }
@@ -448,7 +448,7 @@ namespace Third.Config
                                 public partial class Enable
                                 {
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
@@ -487,7 +487,7 @@ namespace Third.Config
                                 public partial class Format
                                 {
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 

@@ -102,7 +102,7 @@ namespace Third.Config
                     // Value is read twice, once to parse and once for the message. Each read goes
                     // back to the store, so the message shows whatever is stored at that moment.
                     // With a null stored value the message ends right after "for ".
-                    if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                    if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                     return value;
                 }
             }
@@ -250,7 +250,7 @@ namespace Third.Config
                 get
                 {
                     var value = OutputDisplayMode.Program;
-                    if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                    if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                     return value;
                 }
             }
@@ -371,7 +371,7 @@ namespace Third.Config
                 get
                 {
                     var value = OutputDisplayMode.Program;
-                    if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                    if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                     return value;
                 }
             }
@@ -488,7 +488,7 @@ namespace Third.Config
                 get
                 {
                     var value = OutputDisplayMode.Program;
-                    if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                    if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                     return value;
                 }
             }
@@ -605,7 +605,7 @@ namespace Third.Config
                 get
                 {
                     var value = OutputDisplayMode.Program;
-                    if (!TryParse(Value, out value)) throw new System.InvalidOperationException("No typed value for " + Value);
+                    if (!TryParse(Value, out value)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                     return value;
                 }
             }

@@ -51,7 +51,7 @@ namespace Third.Config {
 									/// This exposes Enable as a typed accessor over ToggleState,
 									/// backed by the static members of Enable.
 									/// </summary>
-									public Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Input.Ndi.R1.Enable, Third.Common.ToggleState> Enable { get { return new Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Input.Ndi.R1.Enable, Third.Common.ToggleState>(); } }
+									public Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Input.Ndi.R1.Enable, Third.Config.ToggleState> Enable { get { return new Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Input.Ndi.R1.Enable, Third.Config.ToggleState>(); } }
 								}
 								public partial class Enable {
 									/// <summary>
@@ -59,19 +59,19 @@ namespace Third.Config {
 									/// concurrent writes are seen on the next read.
 									/// </summary>
 									public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 									/// <summary>
 									/// Candidates come from the store's item, not from _table. A
 									/// candidate missing from _table can be set as text but cannot
 									/// be read as a typed value.
 									/// </summary>
-									public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
-									public static bool TryParse(string value, out Third.Common.ToggleState key) {
+									public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+									public static bool TryParse(string value, out Third.Config.ToggleState key) {
 										// The default is written before validation, so on a false
 										// return the out value is still On. Callers must check the
 										// result and not read key on failure.
-										key = Third.Common.ToggleState.On;
+										key = Third.Config.ToggleState.On;
 										// The match is exact and case-sensitive ordinal string
 										// equality. "on" or " On" fails. A null value fails as
 										// well, because the table holds no null values.
@@ -86,7 +86,7 @@ namespace Third.Config {
 										key = _table.FirstOrDefault(s => s.Value == value).Key;
 										return true;
 									}
-									public static Third.Common.ToggleState TypeValue {
+									public static Third.Config.ToggleState TypeValue {
 										get {
 											// Value re-reads the store on every access. On failure
 											// the exception message reads it a second time, so the
@@ -97,7 +97,7 @@ namespace Third.Config {
 												// That can happen after SetValue(string) writes
 												// arbitrary text, or when the store holds a value
 												// this table does not list.
-												throw new System.InvalidOperationException("No typed value for " + Value);
+												throw new global::System.InvalidOperationException("No typed value for " + Value);
 											}
 											return key;
 										}
@@ -107,7 +107,7 @@ namespace Third.Config {
 									/// TypeValue only while that alias equals the _table text for
 									/// the same member, "On" for On and "Off" for Off.
 									/// </summary>
-									public static void SetValue(Third.Common.ToggleState value) { Item.Value = value.ToAlias(); }
+									public static void SetValue(Third.Config.ToggleState value) { Item.Value = value.ToAlias(); }
 									/// <summary>
 									/// A raw write bypasses _table entirely. Text outside
 									/// "On"/"Off" is stored as given and later makes TypeValue
@@ -118,8 +118,8 @@ namespace Third.Config {
 									/// Returns a fresh accessor bound to this setting's static
 									/// members.
 									/// </summary>
-									public static Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Input.Ndi.R1.Enable, Third.Common.ToggleState> GetAccessor() {
-										return new Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Input.Ndi.R1.Enable, Third.Common.ToggleState>();
+									public static Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Input.Ndi.R1.Enable, Third.Config.ToggleState> GetAccessor() {
+										return new Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Input.Ndi.R1.Enable, Third.Config.ToggleState>();
 									}
 									/// <summary>
 									/// The path must equal the parent group's Key plus "/Enable"
@@ -132,7 +132,7 @@ namespace Third.Config {
 									/// by TryParse and TypeValue. Keep each text unique, because
 									/// parsing looks entries up by value.
 									/// </summary>
-									private static System.Collections.Generic.Dictionary<Third.Common.ToggleState, string> _table = new System.Collections.Generic.Dictionary<Third.Common.ToggleState, string>() { { Third.Common.ToggleState.On, "On" }, { Third.Common.ToggleState.Off, "Off" } };
+									private static global::System.Collections.Generic.Dictionary<Third.Config.ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ToggleState, string>() { { Third.Config.ToggleState.On, "On" }, { Third.Config.ToggleState.Off, "Off" } };
 								}
 							}
 							/// <summary>
@@ -145,45 +145,45 @@ namespace Third.Config {
 								}
 								public static string Key = "General/IOMode/IoTerminal_2in1outQL/Ip/Input/Ndi/R2";
 								public partial class GroupAccessor : Third.Config.GroupAccessor<General.IOMode.IoTerminal_2in1outQL.Ip.Input.Ndi.R2> {
-									public Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Input.Ndi.R2.Enable, Third.Common.ToggleState> Enable { get { return new Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Input.Ndi.R2.Enable, Third.Common.ToggleState>(); } }
+									public Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Input.Ndi.R2.Enable, Third.Config.ToggleState> Enable { get { return new Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Input.Ndi.R2.Enable, Third.Config.ToggleState>(); } }
 								}
 								public partial class Enable {
 									public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-									public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
-									public static bool TryParse(string value, out Third.Common.ToggleState key) {
+									public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+									public static bool TryParse(string value, out Third.Config.ToggleState key) {
 										// This behaves the same as the R1 parser: the key defaults
 										// to On, so check the return value before using key.
-										key = Third.Common.ToggleState.On;
+										key = Third.Config.ToggleState.On;
 										if (_table.ContainsValue(value) == false) {
 											return false;
 										}
 										key = _table.FirstOrDefault(s => s.Value == value).Key;
 										return true;
 									}
-									public static Third.Common.ToggleState TypeValue {
+									public static Third.Config.ToggleState TypeValue {
 										get {
 											// This throws InvalidOperationException when the
 											// stored text is neither "On" nor "Off".
 											if (TryParse(Value, out var key) == false ) {
-												throw new System.InvalidOperationException("No typed value for " + Value);
+												throw new global::System.InvalidOperationException("No typed value for " + Value);
 											}
 											return key;
 										}
 									}
-									public static void SetValue(Third.Common.ToggleState value) { Item.Value = value.ToAlias(); }
+									public static void SetValue(Third.Config.ToggleState value) { Item.Value = value.ToAlias(); }
 									/// <summary>
 									/// A raw write is not validated, and unlisted text makes
 									/// TypeValue throw later.
 									/// </summary>
 									public static void SetValue(string value) { Item.Value = value; }
-									public static Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Input.Ndi.R2.Enable, Third.Common.ToggleState> GetAccessor() {
-										return new Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Input.Ndi.R2.Enable, Third.Common.ToggleState>();
+									public static Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Input.Ndi.R2.Enable, Third.Config.ToggleState> GetAccessor() {
+										return new Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Input.Ndi.R2.Enable, Third.Config.ToggleState>();
 									}
 									public static string Key = "General/IOMode/IoTerminal_2in1outQL/Ip/Input/Ndi/R2/Enable";
 									public static int SettingLevel = 100;
-									private static System.Collections.Generic.Dictionary<Third.Common.ToggleState, string> _table = new System.Collections.Generic.Dictionary<Third.Common.ToggleState, string>() { { Third.Common.ToggleState.On, "On" }, { Third.Common.ToggleState.Off, "Off" } };
+									private static global::System.Collections.Generic.Dictionary<Third.Config.ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ToggleState, string>() { { Third.Config.ToggleState.On, "On" }, { Third.Config.ToggleState.Off, "Off" } };
 								}
 							}
 							/// <summary>
@@ -196,45 +196,45 @@ namespace Third.Config {
 								}
 								public static string Key = "General/IOMode/IoTerminal_2in1outQL/Ip/Input/Ndi/R3";
 								public partial class GroupAccessor : Third.Config.GroupAccessor<General.IOMode.IoTerminal_2in1outQL.Ip.Input.Ndi.R3> {
-									public Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Input.Ndi.R3.Enable, Third.Common.ToggleState> Enable { get { return new Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Input.Ndi.R3.Enable, Third.Common.ToggleState>(); } }
+									public Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Input.Ndi.R3.Enable, Third.Config.ToggleState> Enable { get { return new Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Input.Ndi.R3.Enable, Third.Config.ToggleState>(); } }
 								}
 								public partial class Enable {
 									public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-									public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
-									public static bool TryParse(string value, out Third.Common.ToggleState key) {
+									public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+									public static bool TryParse(string value, out Third.Config.ToggleState key) {
 										// This behaves the same as the R1 parser: the key defaults
 										// to On, so check the return value before using key.
-										key = Third.Common.ToggleState.On;
+										key = Third.Config.ToggleState.On;
 										if (_table.ContainsValue(value) == false) {
 											return false;
 										}
 										key = _table.FirstOrDefault(s => s.Value == value).Key;
 										return true;
 									}
-									public static Third.Common.ToggleState TypeValue {
+									public static Third.Config.ToggleState TypeValue {
 										get {
 											// This throws InvalidOperationException when the
 											// stored text is neither "On" nor "Off".
 											if (TryParse(Value, out var key) == false ) {
-												throw new System.InvalidOperationException("No typed value for " + Value);
+												throw new global::System.InvalidOperationException("No typed value for " + Value);
 											}
 											return key;
 										}
 									}
-									public static void SetValue(Third.Common.ToggleState value) { Item.Value = value.ToAlias(); }
+									public static void SetValue(Third.Config.ToggleState value) { Item.Value = value.ToAlias(); }
 									/// <summary>
 									/// A raw write is not validated, and unlisted text makes
 									/// TypeValue throw later.
 									/// </summary>
 									public static void SetValue(string value) { Item.Value = value; }
-									public static Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Input.Ndi.R3.Enable, Third.Common.ToggleState> GetAccessor() {
-										return new Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Input.Ndi.R3.Enable, Third.Common.ToggleState>();
+									public static Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Input.Ndi.R3.Enable, Third.Config.ToggleState> GetAccessor() {
+										return new Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Input.Ndi.R3.Enable, Third.Config.ToggleState>();
 									}
 									public static string Key = "General/IOMode/IoTerminal_2in1outQL/Ip/Input/Ndi/R3/Enable";
 									public static int SettingLevel = 100;
-									private static System.Collections.Generic.Dictionary<Third.Common.ToggleState, string> _table = new System.Collections.Generic.Dictionary<Third.Common.ToggleState, string>() { { Third.Common.ToggleState.On, "On" }, { Third.Common.ToggleState.Off, "Off" } };
+									private static global::System.Collections.Generic.Dictionary<Third.Config.ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ToggleState, string>() { { Third.Config.ToggleState.On, "On" }, { Third.Config.ToggleState.Off, "Off" } };
 								}
 							}
 						}
@@ -244,7 +244,7 @@ namespace Third.Config {
 							/// never cached.
 							/// </summary>
 							public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 							/// <summary>
 							/// The int is stored as its ToString() text, so 2 is stored as "2".
@@ -335,7 +335,7 @@ namespace Third.Config {
 								/// </summary>
 								public static string Key = "General/IOMode/IoTerminal_2in1outQL/Ip/Output/Ndi/R1";
 								public partial class GroupAccessor : Third.Config.GroupAccessor<General.IOMode.IoTerminal_2in1outQL.Ip.Output.Ndi.R1> {
-									public Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Output.Ndi.R1.Enable, Third.Common.ToggleState> Enable { get { return new Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Output.Ndi.R1.Enable, Third.Common.ToggleState>(); } }
+									public Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Output.Ndi.R1.Enable, Third.Config.ToggleState> Enable { get { return new Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Output.Ndi.R1.Enable, Third.Config.ToggleState>(); } }
 									/// <summary>
 									/// Format is typed over IpOutputFormat, whose parser accepts
 									/// only "NDI".
@@ -348,51 +348,51 @@ namespace Third.Config {
 								}
 								public partial class Enable {
 									public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-									public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
-									public static bool TryParse(string value, out Third.Common.ToggleState key) {
+									public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+									public static bool TryParse(string value, out Third.Config.ToggleState key) {
 										// The key defaults to On even when parsing fails, so the
 										// return value decides validity.
-										key = Third.Common.ToggleState.On;
+										key = Third.Config.ToggleState.On;
 										if (_table.ContainsValue(value) == false) {
 											return false;
 										}
 										key = _table.FirstOrDefault(s => s.Value == value).Key;
 										return true;
 									}
-									public static Third.Common.ToggleState TypeValue {
+									public static Third.Config.ToggleState TypeValue {
 										get {
 											// This throws InvalidOperationException when the
 											// stored text is neither "On" nor "Off".
 											if (TryParse(Value, out var key) == false ) {
-												throw new System.InvalidOperationException("No typed value for " + Value);
+												throw new global::System.InvalidOperationException("No typed value for " + Value);
 											}
 											return key;
 										}
 									}
-									public static void SetValue(Third.Common.ToggleState value) { Item.Value = value.ToAlias(); }
+									public static void SetValue(Third.Config.ToggleState value) { Item.Value = value.ToAlias(); }
 									/// <summary>
 									/// A raw write is not validated, and unlisted text makes
 									/// TypeValue throw later.
 									/// </summary>
 									public static void SetValue(string value) { Item.Value = value; }
-									public static Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Output.Ndi.R1.Enable, Third.Common.ToggleState> GetAccessor() {
-										return new Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Output.Ndi.R1.Enable, Third.Common.ToggleState>();
+									public static Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Output.Ndi.R1.Enable, Third.Config.ToggleState> GetAccessor() {
+										return new Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Output.Ndi.R1.Enable, Third.Config.ToggleState>();
 									}
 									public static string Key = "General/IOMode/IoTerminal_2in1outQL/Ip/Output/Ndi/R1/Enable";
 									public static int SettingLevel = 100;
-									private static System.Collections.Generic.Dictionary<Third.Common.ToggleState, string> _table = new System.Collections.Generic.Dictionary<Third.Common.ToggleState, string>() { { Third.Common.ToggleState.On, "On" }, { Third.Common.ToggleState.Off, "Off" } };
+									private static global::System.Collections.Generic.Dictionary<Third.Config.ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ToggleState, string>() { { Third.Config.ToggleState.On, "On" }, { Third.Config.ToggleState.Off, "Off" } };
 								}
 								public partial class Format {
 									public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 									/// <summary>
 									/// Candidates are the store's list for this item, independent
 									/// of _table, which accepts only "NDI".
 									/// </summary>
-									public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+									public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 									public static bool TryParse(string value, out IpOutputFormat key) {
 										// The default is written before validation, so on a false
 										// return the out value is still NDI. Callers must check
@@ -411,7 +411,7 @@ namespace Third.Config {
 											// This throws InvalidOperationException unless the
 											// stored text is exactly "NDI".
 											if (TryParse(Value, out var key) == false ) {
-												throw new System.InvalidOperationException("No typed value for " + Value);
+												throw new global::System.InvalidOperationException("No typed value for " + Value);
 											}
 											return key;
 										}
@@ -435,7 +435,7 @@ namespace Third.Config {
 									/// This format table has a single entry. Adding a format means
 									/// adding its enum member and text here, with the text unique.
 									/// </summary>
-									private static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string>() { { IpOutputFormat.NDI, "NDI" } };
+									private static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string>() { { IpOutputFormat.NDI, "NDI" } };
 								}
 								public partial class SourceName {
 									/// <summary>
@@ -443,7 +443,7 @@ namespace Third.Config {
 									/// any string round-trips unchanged.
 									/// </summary>
 									public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 									/// <summary>
 									/// This is stored as given. There is no typed form and no
@@ -471,53 +471,53 @@ namespace Third.Config {
 								}
 								public static string Key = "General/IOMode/IoTerminal_2in1outQL/Ip/Output/Ndi/R2";
 								public partial class GroupAccessor : Third.Config.GroupAccessor<General.IOMode.IoTerminal_2in1outQL.Ip.Output.Ndi.R2> {
-									public Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Output.Ndi.R2.Enable, Third.Common.ToggleState> Enable { get { return new Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Output.Ndi.R2.Enable, Third.Common.ToggleState>(); } }
+									public Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Output.Ndi.R2.Enable, Third.Config.ToggleState> Enable { get { return new Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Output.Ndi.R2.Enable, Third.Config.ToggleState>(); } }
 									public Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Output.Ndi.R2.Format, IpOutputFormat> Format { get { return new Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Output.Ndi.R2.Format, IpOutputFormat>(); } }
 									public Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Output.Ndi.R2.SourceName> SourceName { get { return new Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Output.Ndi.R2.SourceName>(); } }
 								}
 								public partial class Enable {
 									public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-									public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
-									public static bool TryParse(string value, out Third.Common.ToggleState key) {
+									public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+									public static bool TryParse(string value, out Third.Config.ToggleState key) {
 										// The key defaults to On even when parsing fails, so the
 										// return value decides validity.
-										key = Third.Common.ToggleState.On;
+										key = Third.Config.ToggleState.On;
 										if (_table.ContainsValue(value) == false) {
 											return false;
 										}
 										key = _table.FirstOrDefault(s => s.Value == value).Key;
 										return true;
 									}
-									public static Third.Common.ToggleState TypeValue {
+									public static Third.Config.ToggleState TypeValue {
 										get {
 											// This throws InvalidOperationException when the
 											// stored text is neither "On" nor "Off".
 											if (TryParse(Value, out var key) == false ) {
-												throw new System.InvalidOperationException("No typed value for " + Value);
+												throw new global::System.InvalidOperationException("No typed value for " + Value);
 											}
 											return key;
 										}
 									}
-									public static void SetValue(Third.Common.ToggleState value) { Item.Value = value.ToAlias(); }
+									public static void SetValue(Third.Config.ToggleState value) { Item.Value = value.ToAlias(); }
 									/// <summary>
 									/// A raw write is not validated, and unlisted text makes
 									/// TypeValue throw later.
 									/// </summary>
 									public static void SetValue(string value) { Item.Value = value; }
-									public static Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Output.Ndi.R2.Enable, Third.Common.ToggleState> GetAccessor() {
-										return new Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Output.Ndi.R2.Enable, Third.Common.ToggleState>();
+									public static Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Output.Ndi.R2.Enable, Third.Config.ToggleState> GetAccessor() {
+										return new Accessor<General.IOMode.IoTerminal_2in1outQL.Ip.Output.Ndi.R2.Enable, Third.Config.ToggleState>();
 									}
 									public static string Key = "General/IOMode/IoTerminal_2in1outQL/Ip/Output/Ndi/R2/Enable";
 									public static int SettingLevel = 100;
-									private static System.Collections.Generic.Dictionary<Third.Common.ToggleState, string> _table = new System.Collections.Generic.Dictionary<Third.Common.ToggleState, string>() { { Third.Common.ToggleState.On, "On" }, { Third.Common.ToggleState.Off, "Off" } };
+									private static global::System.Collections.Generic.Dictionary<Third.Config.ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ToggleState, string>() { { Third.Config.ToggleState.On, "On" }, { Third.Config.ToggleState.Off, "Off" } };
 								}
 								public partial class Format {
 									public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-									public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+									public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 								}
 							}
 						}

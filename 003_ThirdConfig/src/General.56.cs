@@ -43,7 +43,7 @@ namespace Third.Config
 										get
 										{
 											global::Third.Config.IpOutputFormat key;
-											if (!TryParse(Value, out key)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+											if (!TryParse(Value, out key)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
 											return key;
 										}
 									}
@@ -297,7 +297,7 @@ namespace Third.Config
 							}
 
 							/// <summary> Default (PGM: Current video) </summary> 
-							public static System.Collections.Generic.IEnumerable<string> Candidates
+							public static global::System.Collections.Generic.IEnumerable<string> Candidates
 							{
 								get { return Item.Candidates; }
 							}
@@ -316,7 +316,7 @@ namespace Third.Config
 								get
 								{
 									global::Third.Config.OutputDisplayMode key;
-									if (!TryParse(Value, out key)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+									if (!TryParse(Value, out key)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
 									return key;
 								}
 							}
@@ -556,7 +556,7 @@ namespace Third.Config
 								}
 
 								/// <summary> True </summary> 
-								public static System.Collections.Generic.IEnumerable<string> Candidates
+								public static global::System.Collections.Generic.IEnumerable<string> Candidates
 								{
 									get { return Item.Candidates; }
 								}
@@ -575,7 +575,7 @@ namespace Third.Config
 									get
 									{
 										Third.Config.Bool key;
-										if (!TryParse(Value, out key)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+										if (!TryParse(Value, out key)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
 										return key;
 									}
 								}
@@ -614,7 +614,7 @@ namespace Third.Config
 								}
 
 								/// <summary> True </summary> 
-								public static System.Collections.Generic.IEnumerable<string> Candidates
+								public static global::System.Collections.Generic.IEnumerable<string> Candidates
 								{
 									get { return Item.Candidates; }
 								}
@@ -633,7 +633,7 @@ namespace Third.Config
 									get
 									{
 										Third.Config.Bool key;
-										if (!TryParse(Value, out key)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+										if (!TryParse(Value, out key)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
 										return key;
 									}
 								}
@@ -672,7 +672,7 @@ namespace Third.Config
 								}
 
 								/// <summary> True </summary> 
-								public static System.Collections.Generic.IEnumerable<string> Candidates
+								public static global::System.Collections.Generic.IEnumerable<string> Candidates
 								{
 									get { return Item.Candidates; }
 								}
@@ -691,7 +691,7 @@ namespace Third.Config
 									get
 									{
 										Third.Config.Bool key;
-										if (!TryParse(Value, out key)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+										if (!TryParse(Value, out key)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
 										return key;
 									}
 								}
@@ -721,7 +721,7 @@ namespace Third.Config
 								}
 
 								/// <summary> True </summary> 
-								public static System.Collections.Generic.IEnumerable<string> Candidates
+								public static global::System.Collections.Generic.IEnumerable<string> Candidates
 								{
 									get { return Item.Candidates; }
 								}
@@ -740,7 +740,7 @@ namespace Third.Config
 									get
 									{
 										Third.Config.Bool key;
-										if (!TryParse(Value, out key)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+										if (!TryParse(Value, out key)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
 										return key;
 									}
 								}

@@ -1,7 +1,7 @@
 namespace Third.Config {
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
     using Third.Common;
 
     public partial class General {
@@ -80,7 +80,7 @@ namespace Third.Config {
                             /// Hidden from the debugger so that inspecting the class does not
                             /// trigger a lookup in the store.
                             /// </summary>
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                             /// <summary>
                             /// Stores the text exactly as given. It is not checked against
@@ -101,7 +101,7 @@ namespace Third.Config {
                             public static string Key = "General/IOMode/IoTerminal_3in0outQL/MonitorOutputParameter/M1/Source";
                             public static int SettingLevel = 100;
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                             public static void SetValue(string value) {
                                 Item.Value = value?.ToString();
@@ -110,7 +110,7 @@ namespace Third.Config {
                         }
                         public partial class DisplayMode {
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                             /// <summary>
                             /// Candidates comes from the stored item, not from the lookup table, so
@@ -178,7 +178,7 @@ namespace Third.Config {
                             public static string Key = "General/IOMode/IoTerminal_3in0outQL/OsdParameter/R3/OsdPosition";
                             public static int SettingLevel = 100;
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                             public static IEnumerable<string> Candidates => Item.Candidates;
                             /// <summary>
@@ -228,7 +228,7 @@ namespace Third.Config {
                             public static string Key = "General/IOMode/IoTerminal_3in0outQL/OsdParameter/R3/OsdTarget";
                             public static int SettingLevel = 100;
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                             public static IEnumerable<string> Candidates => Item.Candidates;
                             /// <summary>
@@ -267,7 +267,7 @@ namespace Third.Config {
                             public static string Key = "General/IOMode/IoTerminal_3in0outQL/OsdParameter/R3/OsdSize";
                             public static int SettingLevel = 100;
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                             public static IEnumerable<string> Candidates => Item.Candidates;
                             private static Dictionary<Third.Config.OsdSize, string> _table = new Dictionary<Third.Config.OsdSize, string>() { { Third.Config.OsdSize.Large, "Large" }, { Third.Config.OsdSize.Medium, "Medium" }, { Third.Config.OsdSize.Small, "Small" } };
@@ -342,7 +342,7 @@ namespace Third.Config {
                                 public static string Key = "General/IOMode/IoTerminal_3in0outQL/OsdParameter/R3/Content/UnderScan";
                                 public static int SettingLevel = 100;
                                 public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                                 public static IEnumerable<string> Candidates => Item.Candidates;
                                 private static Dictionary<Third.Config.Bool, string> _table = new Dictionary<Third.Config.Bool, string>() { { Third.Config.Bool.True, "True" }, { Third.Config.Bool.False, "False" } };
@@ -376,7 +376,7 @@ namespace Third.Config {
                                 public static string Key = "General/IOMode/IoTerminal_3in0outQL/OsdParameter/R3/Content/Background";
                                 public static int SettingLevel = 100;
                                 public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                                 public static IEnumerable<string> Candidates => Item.Candidates;
                                 private static Dictionary<Third.Config.Bool, string> _table = new Dictionary<Third.Config.Bool, string>() { { Third.Config.Bool.True, "True" }, { Third.Config.Bool.False, "False" } };
@@ -407,7 +407,7 @@ namespace Third.Config {
                                 public static string Key = "General/IOMode/IoTerminal_3in0outQL/OsdParameter/R3/Content/ContentName";
                                 public static int SettingLevel = 100;
                                 public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                                 public static IEnumerable<string> Candidates => Item.Candidates;
                                 private static Dictionary<Third.Config.Bool, string> _table = new Dictionary<Third.Config.Bool, string>() { { Third.Config.Bool.True, "True" }, { Third.Config.Bool.False, "False" } };
@@ -439,7 +439,7 @@ namespace Third.Config {
                                 public static string Key = "General/IOMode/IoTerminal_3in0outQL/OsdParameter/R3/Content/ChannelIndicator";
                                 public static int SettingLevel = 100;
                                 public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                                 public static IEnumerable<string> Candidates => Item.Candidates;
                                 private static Dictionary<Third.Config.Bool, string> _table = new Dictionary<Third.Config.Bool, string>() { { Third.Config.Bool.True, "True" }, { Third.Config.Bool.False, "False" } };
@@ -471,7 +471,7 @@ namespace Third.Config {
                                 public static string Key = "General/IOMode/IoTerminal_3in0outQL/OsdParameter/R3/Content/Preview";
                                 public static int SettingLevel = 100;
                                 public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                                 public static IEnumerable<string> Candidates => Item.Candidates;
                                 private static Dictionary<Third.Config.Bool, string> _table = new Dictionary<Third.Config.Bool, string>() { { Third.Config.Bool.True, "True" }, { Third.Config.Bool.False, "False" } };

@@ -128,7 +128,7 @@ namespace Third.Config
                                     /// variable windows, so inspecting the class does not run the
                                     /// lookup.
                                     /// </summary>
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 
@@ -189,7 +189,7 @@ namespace Third.Config
                                 {
                                     public static string Key = "General/IOMode/IoTerminal_3in0outQL/Ip/Output/Ndi/P2/Enable";
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     /// <summary>
                                     /// Comes from the stored item, independent of the On/Off table
@@ -258,7 +258,7 @@ namespace Third.Config
                                 {
                                     public static string Key = "General/IOMode/IoTerminal_3in0outQL/Ip/Output/Ndi/P2/Format";
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
@@ -316,7 +316,7 @@ namespace Third.Config
                                 {
                                     public static string Key = "General/IOMode/IoTerminal_3in0outQL/Ip/Output/Ndi/P2/SourceName";
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 
@@ -361,7 +361,7 @@ namespace Third.Config
                                 {
                                     public static string Key = "General/IOMode/IoTerminal_3in0outQL/Ip/Output/Ndi/P3/Enable";
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
@@ -415,7 +415,7 @@ namespace Third.Config
                                 {
                                     public static string Key = "General/IOMode/IoTerminal_3in0outQL/Ip/Output/Ndi/P3/Format";
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
@@ -467,7 +467,7 @@ namespace Third.Config
                                 {
                                     public static string Key = "General/IOMode/IoTerminal_3in0outQL/Ip/Output/Ndi/P3/SourceName";
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 
@@ -507,7 +507,7 @@ namespace Third.Config
                                 {
                                     public static string Key = "General/IOMode/IoTerminal_3in0outQL/Ip/Output/Ndi/M1/Enable";
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
@@ -562,7 +562,7 @@ namespace Third.Config
                                 {
                                     public static string Key = "General/IOMode/IoTerminal_3in0outQL/Ip/Output/Ndi/M1/Format";
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
@@ -612,7 +612,7 @@ namespace Third.Config
                                 {
                                     public static string Key = "General/IOMode/IoTerminal_3in0outQL/Ip/Output/Ndi/M1/SourceName";
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 
@@ -656,7 +656,7 @@ namespace Third.Config
                                 {
                                     public static string Key = "General/IOMode/IoTerminal_3in0outQL/Ip/Output/Ndi/M2/Enable";
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
@@ -714,7 +714,7 @@ namespace Third.Config
                                     /// cached.
                                     /// </summary>
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                 }
                             }

@@ -54,7 +54,7 @@ namespace Third.Config
                                     /// Config.Util on every access.
                                     /// </summary>
                                     public static string Value { get { return Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get { return Config.Util.GetItem(Key); } }
                                     /// <summary>
                                     /// Any text is stored here, and the 1–32 range in the summary
@@ -125,7 +125,7 @@ namespace Third.Config
                                     /// in between.
                                     /// </summary>
                                     public static string Value { get { return Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get { return Config.Util.GetItem(Key); } }
                                     /// <summary>
                                     /// The list comes from the stored item, not from _table. A
@@ -140,7 +140,7 @@ namespace Third.Config
                                     /// share a text, or FirstOrDefault would return whichever entry
                                     /// comes first.
                                     /// </summary>
-                                    private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>
+                                    private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>
                                     {
                                         {ToggleState.On, "On" },
         {ToggleState.Off, "Off" }
@@ -161,7 +161,7 @@ namespace Third.Config
                                         // finds an entry. String == compares ordinally and
                                         // case-sensitively, so "on" or " On" fails the check above
                                         // rather than reaching here.
-                                        key = System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
+                                        key = global::System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
                                         return true;
                                     }
                                     public static ToggleState TypeValue
@@ -177,7 +177,7 @@ namespace Third.Config
                                             // text in the exception comes from a second lookup of
                                             // the stored setting.
                                             if (!TryParse(Value, out d))
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return d;
                                         }
                                     }
@@ -215,7 +215,7 @@ namespace Third.Config
                                 {
 
                                     public static string Value { get { return Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get { return Config.Util.GetItem(Key); } }
                                     /// <summary>
                                     /// The candidates come from the stored item and may list texts
@@ -228,7 +228,7 @@ namespace Third.Config
                                     /// format must be added here as well as to IpOutputFormat, or
                                     /// reading it back will throw.
                                     /// </summary>
-                                    private static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string>
+                                    private static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string>
                                     {
                                         {IpOutputFormat.NDI, "NDI" }
                                     };
@@ -246,7 +246,7 @@ namespace Third.Config
                                         // With a single entry, a successful match can only give
                                         // NDI, which is the same value the preset below already
                                         // holds.
-                                        key = System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
+                                        key = global::System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
                                         return true;
                                     }
                                     public static IpOutputFormat TypeValue
@@ -259,7 +259,7 @@ namespace Third.Config
                                             // When parsing fails, the message reads Value a second
                                             // time.
                                             if (!TryParse(Value, out d))
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return d;
                                         }
                                     }
@@ -295,7 +295,7 @@ namespace Third.Config
                                     /// is read through Config.Util on each access.
                                     /// </summary>
                                     public static string Value { get { return Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get { return Config.Util.GetItem(Key); } }
                                     /// <summary>
                                     /// The text is stored unchecked, so the 1–32 range in the
@@ -343,11 +343,11 @@ namespace Third.Config
                                 {
 
                                     public static string Value { get { return Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get { return Config.Util.GetItem(Key); } }
                                     public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
-                                    private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>
+                                    private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>
                                     {
                                         {ToggleState.On, "On" },
         {ToggleState.Off, "Off" }
@@ -362,7 +362,7 @@ namespace Third.Config
                                         key = ToggleState.On;
                                         if (!_table.ContainsValue(value))
                                             return false;
-                                        key = System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
+                                        key = global::System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
                                         return true;
                                     }
                                     /// <summary>
@@ -375,7 +375,7 @@ namespace Third.Config
                                         {
                                             ToggleState d;
                                             if (!TryParse(Value, out d))
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return d;
                                         }
                                     }
@@ -397,11 +397,11 @@ namespace Third.Config
                                 {
 
                                     public static string Value { get { return Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get { return Config.Util.GetItem(Key); } }
                                     public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
-                                    private static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string>
+                                    private static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string>
                                     {
                                         {IpOutputFormat.NDI, "NDI" }
                                     };
@@ -414,7 +414,7 @@ namespace Third.Config
                                         key = IpOutputFormat.NDI;
                                         if (!_table.ContainsValue(value))
                                             return false;
-                                        key = System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
+                                        key = global::System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
                                         return true;
                                     }
                                     /// <summary>
@@ -426,7 +426,7 @@ namespace Third.Config
                                         {
                                             IpOutputFormat d;
                                             if (!TryParse(Value, out d))
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return d;
                                         }
                                     }
@@ -448,7 +448,7 @@ namespace Third.Config
                                 public class SourceName
                                 {
                                     public static string Value { get { return Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get { return Config.Util.GetItem(Key); } }
                                     /// <summary>
                                     /// This stores any text; the 1–32 range is not checked here.
@@ -487,11 +487,11 @@ namespace Third.Config
                                 {
 
                                     public static string Value { get { return Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get { return Config.Util.GetItem(Key); } }
                                     public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
-                                    private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>
+                                    private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>
                                     {
                                         {ToggleState.On, "On" },
         {ToggleState.Off, "Off" }
@@ -505,7 +505,7 @@ namespace Third.Config
                                         key = ToggleState.On;
                                         if (!_table.ContainsValue(value))
                                             return false;
-                                        key = System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
+                                        key = global::System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
                                         return true;
                                     }
                                     /// <summary>
@@ -518,7 +518,7 @@ namespace Third.Config
                                         {
                                             ToggleState d;
                                             if (!TryParse(Value, out d))
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return d;
                                         }
                                     }
@@ -539,11 +539,11 @@ namespace Third.Config
                                 {
 
                                     public static string Value { get { return Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get { return Config.Util.GetItem(Key); } }
                                     public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
-                                    private static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string>
+                                    private static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string>
                                     {
                                         {IpOutputFormat.NDI, "NDI" }
                                     };
@@ -555,7 +555,7 @@ namespace Third.Config
                                         key = IpOutputFormat.NDI;
                                         if (!_table.ContainsValue(value))
                                             return false;
-                                        key = System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
+                                        key = global::System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
                                         return true;
                                     }
                                     /// <summary>
@@ -567,7 +567,7 @@ namespace Third.Config
                                         {
                                             IpOutputFormat d;
                                             if (!TryParse(Value, out d))
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return d;
                                         }
                                     }
@@ -589,7 +589,7 @@ namespace Third.Config
                                 public class SourceName
                                 {
                                     public static string Value { get { return Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get { return Config.Util.GetItem(Key); } }
                                     /// <summary>
                                     /// This stores any text, null included. The 1–32 range is not
@@ -637,11 +637,11 @@ namespace Third.Config
                                 {
 
                                     public static string Value { get { return Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get { return Config.Util.GetItem(Key); } }
                                     public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
-                                    private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>
+                                    private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>
                                     {
                                         {ToggleState.On, "On" },
         {ToggleState.Off, "Off" }
@@ -655,7 +655,7 @@ namespace Third.Config
                                         key = ToggleState.On;
                                         if (!_table.ContainsValue(value))
                                             return false;
-                                        key = System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
+                                        key = global::System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
                                         return true;
                                     }
                                     /// <summary>
@@ -668,7 +668,7 @@ namespace Third.Config
                                         {
                                             ToggleState d;
                                             if (!TryParse(Value, out d))
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return d;
                                         }
                                     }
@@ -690,11 +690,11 @@ namespace Third.Config
                                 {
 
                                     public static string Value { get { return Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get { return Config.Util.GetItem(Key); } }
                                     public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
-                                    private static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string>
+                                    private static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string>
                                     {
                                         {IpOutputFormat.NDI, "NDI" }
                                     };
@@ -707,7 +707,7 @@ namespace Third.Config
                                         key = IpOutputFormat.NDI;
                                         if (!_table.ContainsValue(value))
                                             return false;
-                                        key = System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
+                                        key = global::System.Linq.Enumerable.FirstOrDefault(_table, s => s.Value == value).Key;
                                         return true;
                                     }
                                     /// <summary>
@@ -719,7 +719,7 @@ namespace Third.Config
                                         {
                                             IpOutputFormat d;
                                             if (!TryParse(Value, out d))
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return d;
                                         }
                                     }

@@ -22,7 +22,7 @@ namespace Third.Config
 						/// Each property read builds a new accessor, so two reads never return the
 						/// same instance.
 						/// </summary>
-						public class GroupAccessor : Third.Config.GroupAccessor<R1> { public Third.Config.Accessor<R1.OsdSize         ,   Third.Config.OsdSize > OsdSize { get { return new Third.Config.Accessor<R1.OsdSize         ,   Third.Config.OsdSize >();}}}
+						public partial class GroupAccessor : Third.Config.GroupAccessor<R1> { public Third.Config.Accessor<R1.OsdSize         ,   Third.Config.OsdSize > OsdSize { get { return new Third.Config.Accessor<R1.OsdSize         ,   Third.Config.OsdSize >();}}}
 						public partial class Content { public static Cytaria.Config.Group Group { get { return Cytaria.Config.Config.Util.GetGroup(Key);} }
 							/// <summary>
 							/// Each call returns a new accessor object.

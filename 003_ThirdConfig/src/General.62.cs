@@ -96,7 +96,7 @@ namespace Third.Config
                                 get { return Cytaria.Config.Config.Util.GetValue(Key); }
                             }
 
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 // A fresh lookup by Key is done on every access. The attribute
@@ -332,7 +332,7 @@ namespace Third.Config
                                     get { return Cytaria.Config.Config.Util.GetValue(Key); }
                                 }
 
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item
                                 {
                                     get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -424,7 +424,7 @@ namespace Third.Config
                                     get { return Cytaria.Config.Config.Util.GetValue(Key); }
                                 }
 
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item
                                 {
                                     get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -508,7 +508,7 @@ namespace Third.Config
                                     get { return Cytaria.Config.Config.Util.GetValue(Key); }
                                 }
 
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item
                                 {
                                     get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -592,7 +592,7 @@ namespace Third.Config
                                     get { return Cytaria.Config.Config.Util.GetValue(Key); }
                                 }
 
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item
                                 {
                                     get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -676,7 +676,7 @@ namespace Third.Config
                                     get { return Cytaria.Config.Config.Util.GetValue(Key); }
                                 }
 
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item
                                 {
                                     get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -760,7 +760,7 @@ namespace Third.Config
                                     get { return Cytaria.Config.Config.Util.GetValue(Key); }
                                 }
 
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item
                                 {
                                     get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -844,7 +844,7 @@ namespace Third.Config
                                     get { return Cytaria.Config.Config.Util.GetValue(Key); }
                                 }
 
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item
                                 {
                                     get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -929,7 +929,7 @@ namespace Third.Config
                                     get { return Cytaria.Config.Config.Util.GetValue(Key); }
                                 }
 
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item
                                 {
                                     get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -1025,7 +1025,7 @@ namespace Third.Config
                                 get { return Cytaria.Config.Config.Util.GetValue(Key); }
                             }
 
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get { return Cytaria.Config.Config.Util.GetItem(Key); }

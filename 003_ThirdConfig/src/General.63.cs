@@ -21,7 +21,7 @@ namespace Third.Config
                             /// </summary>
                             public static string Key = "General/IOMode/IoTerminal_1in2outSDI/MonitorOutputParameter/M4/DisplayMode";
                             public static int SettingLevel = 100;
-                            public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                             /// <summary>
                             /// Maps each enum member to the exact text held in the store. Lookups
@@ -30,7 +30,7 @@ namespace Third.Config
                             /// Labels must stay unique, or TryParse cannot tell which member a
                             /// stored string means.
                             /// </summary>
-                            static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, string>
+                            static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string>
                             {
                                 { OutputDisplayMode.Program, "PGM: Current video" },
                                 { OutputDisplayMode.Preview, "PVW: Next preview" },
@@ -51,7 +51,7 @@ namespace Third.Config
                                     // that differs only in case. Callers that must tolerate bad
                                     // stored data should call TryParse with Value instead.
                                     if (!TryParse(Value, out type))
-                                        throw new System.InvalidOperationException("No typed value for " + Value);
+                                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     return type;
                                 }
                             }
@@ -151,7 +151,7 @@ namespace Third.Config
                             /// Hidden from debugger windows, so inspecting the class in the
                             /// debugger does not evaluate this store lookup.
                             /// </summary>
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -175,7 +175,7 @@ namespace Third.Config
                             {
                                 get { return Cytaria.Config.Config.Util.GetValue(Key); }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -197,7 +197,7 @@ namespace Third.Config
                             {
                                 get { return Cytaria.Config.Config.Util.GetValue(Key); }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -206,13 +206,13 @@ namespace Third.Config
                             /// The allowed values listed here come from the stored item, not from
                             /// _table. The table is what parsing accepts.
                             /// </summary>
-                            public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                             /// <summary>
                             /// Kept identical to the other outputs' tables so that a value copied
                             /// between outputs parses the same way.
                             /// </summary>
-                            static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, string>
+                            static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string>
                             {
                                 { OutputDisplayMode.Program, "PGM: Current video" },
                                 { OutputDisplayMode.Preview, "PVW: Next preview" },
@@ -225,7 +225,7 @@ namespace Third.Config
                                     OutputDisplayMode type;
                                     // Throws for any stored text that is not an exact table label.
                                     if (!TryParse(Value, out type))
-                                        throw new System.InvalidOperationException("No typed value for " + Value);
+                                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     return type;
                                 }
                             }
@@ -287,7 +287,7 @@ namespace Third.Config
                             {
                                 get { return Cytaria.Config.Config.Util.GetValue(Key); }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -305,7 +305,7 @@ namespace Third.Config
                             {
                                 get { return Cytaria.Config.Config.Util.GetValue(Key); }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -327,14 +327,14 @@ namespace Third.Config
                             {
                                 get { return Cytaria.Config.Config.Util.GetValue(Key); }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get { return Cytaria.Config.Config.Util.GetItem(Key); }
                             }
-                            public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
-                            static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, string>
+                            static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string>
                             {
                                 { OutputDisplayMode.Program, "PGM: Current video" },
                                 { OutputDisplayMode.Preview, "PVW: Next preview" },
@@ -347,7 +347,7 @@ namespace Third.Config
                                     OutputDisplayMode type;
                                     // Null or unknown stored text throws here.
                                     if (!TryParse(Value, out type))
-                                        throw new System.InvalidOperationException("No typed value for " + Value);
+                                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     return type;
                                 }
                             }
@@ -394,7 +394,7 @@ namespace Third.Config
                             {
                                 get { return Cytaria.Config.Config.Util.GetValue(Key); }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -412,7 +412,7 @@ namespace Third.Config
                             {
                                 get { return Cytaria.Config.Config.Util.GetValue(Key); }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -434,14 +434,14 @@ namespace Third.Config
                             {
                                 get { return Cytaria.Config.Config.Util.GetValue(Key); }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get { return Cytaria.Config.Config.Util.GetItem(Key); }
                             }
-                            public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
-                            static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, string>
+                            static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string>
                             {
                                 { OutputDisplayMode.Program, "PGM: Current video" },
                                 { OutputDisplayMode.Preview, "PVW: Next preview" },
@@ -454,7 +454,7 @@ namespace Third.Config
                                     OutputDisplayMode type;
                                     // Null or unknown stored text throws here.
                                     if (!TryParse(Value, out type))
-                                        throw new System.InvalidOperationException("No typed value for " + Value);
+                                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     return type;
                                 }
                             }
@@ -501,7 +501,7 @@ namespace Third.Config
                             {
                                 get { return Cytaria.Config.Config.Util.GetValue(Key); }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -519,7 +519,7 @@ namespace Third.Config
                             {
                                 get { return Cytaria.Config.Config.Util.GetValue(Key); }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -541,14 +541,14 @@ namespace Third.Config
                             {
                                 get { return Cytaria.Config.Config.Util.GetValue(Key); }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get { return Cytaria.Config.Config.Util.GetItem(Key); }
                             }
-                            public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
-                            static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, string>
+                            static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string>
                             {
                                 { OutputDisplayMode.Program, "PGM: Current video" },
                                 { OutputDisplayMode.Preview, "PVW: Next preview" },
@@ -561,7 +561,7 @@ namespace Third.Config
                                     OutputDisplayMode type;
                                     // Null or unknown stored text throws here.
                                     if (!TryParse(Value, out type))
-                                        throw new System.InvalidOperationException("No typed value for " + Value);
+                                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     return type;
                                 }
                             }

@@ -47,15 +47,15 @@ namespace Third.Config
                                     /// sees the current stored value.
                                     /// </summary>
                                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-									public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+									public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 									/// <summary>
 									/// Maps each state to the exact stored text; TryParse accepts
 									/// only these strings, so a new state needs an entry here
 									/// before it can be read back.
 									/// </summary>
-									private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string> {
+									private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string> {
 										{ToggleState.On, "On"},
 										{ToggleState.Off, "Off"}
 									};
@@ -116,10 +116,10 @@ namespace Third.Config
 									public static string Key = "General/IOMode/IoTerminal_1in2outSDI/Ip/Input/Ndi/R2/Enable";
                                     public static int SettingLevel = 100;
                                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-									public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
-									private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string> {
+									public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+									private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string> {
 										{ToggleState.On, "On"},
 										{ToggleState.Off, "Off"}
 									};
@@ -163,10 +163,10 @@ namespace Third.Config
 									public static string Key = "General/IOMode/IoTerminal_1in2outSDI/Ip/Input/Ndi/R3/Enable";
                                     public static int SettingLevel = 100;
                                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-									public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
-									private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string> {
+									public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+									private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string> {
 										{ToggleState.On, "On"},
 										{ToggleState.Off, "Off"}
 									};
@@ -203,7 +203,7 @@ namespace Third.Config
 							public static string Key = "General/IOMode/IoTerminal_1in2outSDI/Ip/Input/AvailableCount";
                             public static int SettingLevel = 100;
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 							/// <summary>
 							/// Written with the current culture's integer formatting; a negative
@@ -290,10 +290,10 @@ namespace Third.Config
 									public static string Key = "General/IOMode/IoTerminal_1in2outSDI/Ip/Output/Ndi/R1/Enable";
                                     public static int SettingLevel = 100;
                                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-									public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
-									private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string> {
+									public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+									private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string> {
 										{ToggleState.On, "On"},
 										{ToggleState.Off, "Off"}
 									};
@@ -317,14 +317,14 @@ namespace Third.Config
 									public static string Key = "General/IOMode/IoTerminal_1in2outSDI/Ip/Output/Ndi/R1/Format";
                                     public static int SettingLevel = 100;
                                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-									public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+									public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 									/// <summary>
 									/// Only one format is listed, so TryParse accepts "NDI" and
 									/// nothing else.
 									/// </summary>
-									private static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string> {
+									private static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string> {
 										{IpOutputFormat.NDI, "NDI"}
 									};
 
@@ -362,7 +362,7 @@ namespace Third.Config
 									public static string Key = "General/IOMode/IoTerminal_1in2outSDI/Ip/Output/Ndi/R1/SourceName";
                                     public static int SettingLevel = 100;
                                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 									/// <summary>
 									/// No length or character check is made before storing.
@@ -392,10 +392,10 @@ namespace Third.Config
 									public static string Key = "General/IOMode/IoTerminal_1in2outSDI/Ip/Output/Ndi/R2/Enable";
                                     public static int SettingLevel = 100;
                                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-									public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
-									private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string> {
+									public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+									private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string> {
 										{ToggleState.On, "On"},
 										{ToggleState.Off, "Off"}
 									};
@@ -421,9 +421,9 @@ namespace Third.Config
 								public partial class Format
 								{
 									public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-									public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+									public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 									/// <summary>
 									/// Uses _table and Key from another part of this partial class;
 									/// the same rule holds: only text that exactly equals a table

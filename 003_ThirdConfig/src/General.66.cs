@@ -1,5 +1,5 @@
 using Cytaria.Config;
-using Cytaria.Config.Config;
+using static Cytaria.Config.Config;
 using Third.Common;
 using System;
 using System.Diagnostics;

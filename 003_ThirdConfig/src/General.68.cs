@@ -28,10 +28,10 @@ namespace Third.Config
                                     /// <summary>現在の値を文字列で取得します。 </summary>
                                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
                                     /// <summary>項目を取得します。 </summary>
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                                     /// <summary>このパラメータが取り得る値を列挙します。 </summary>
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                                     /// <summary>文字列パラメータで指定可能な文字列と対応する型を返します。 </summary>
                                     /// <param name="value">パラメータ値</param>
                                     /// <param name="key">Enumの値</param>
@@ -68,7 +68,7 @@ namespace Third.Config
                                             // the store changes between the two reads, the message
                                             // may show a different text than the one that failed.
                                             if (!TryParse(Value, out IpOutputFormat type))
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             // This returns only a value listed in _table. Any
                                             // other stored text throws instead of falling back to
                                             // a default.
@@ -112,7 +112,7 @@ namespace Third.Config
                                     /// this setting. With a single entry, every stored value other
                                     /// than "NDI" makes TypeValue throw.
                                     /// </summary>
-                                    private static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string>
+                                    private static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string>
                                     {
                                         {IpOutputFormat.NDI, "NDI"},
                                     };
@@ -124,7 +124,7 @@ namespace Third.Config
                                     /// <summary>現在の値を文字列で取得します。 </summary>
                                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
                                     /// <summary>項目を取得します。 </summary>
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                                     /// <summary>文字列パラメータを更新します。 </summary>
                                     /// <param name="value">パラメータ値</param>
@@ -154,7 +154,7 @@ namespace Third.Config
                             /// <summary>現在の値を文字列で取得します。 </summary>
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
                             /// <summary>項目を取得します。 </summary>
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                             /// <summary>整数値パラメータを更新します。 </summary>
                             /// <param name="value">パラメータ値</param>
@@ -281,10 +281,10 @@ namespace Third.Config
                             /// <summary>現在の値を文字列で取得します。 </summary>
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
                             /// <summary>項目を取得します。 </summary>
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                             /// <summary>このパラメータが取り得る値を列挙します。 </summary>
-                            public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                             /// <summary>文字列パラメータで指定可能な文字列と対応する型を返します。 </summary>
                             /// <param name="value">パラメータ値</param>
                             /// <param name="key">Enumの値</param>
@@ -317,7 +317,7 @@ namespace Third.Config
                                     // falling back to Program. The exception message includes the
                                     // raw stored text.
                                     if (!TryParse(Value, out OutputDisplayMode type))
-                                        throw new System.InvalidOperationException("No typed value for " + Value);
+                                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     return type;
                                 }
                             }
@@ -354,7 +354,7 @@ namespace Third.Config
                             /// These two texts are the complete set that TryParse accepts for P1.
                             /// P2 keeps its own table, so a change here does not reach P2.
                             /// </summary>
-                            private static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, string>
+                            private static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string>
                             {
                                 {OutputDisplayMode.Program, "PGM: Current video"}, 
                                 {OutputDisplayMode.Preview, "PVW: Next preview"},
@@ -384,10 +384,10 @@ namespace Third.Config
                             /// <summary>現在の値を文字列で取得します。 </summary>
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
                             /// <summary>項目を取得します。 </summary>
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                             /// <summary>このパラメータが取り得る値を列挙します。 </summary>
-                            public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                             /// <summary>文字列パラメータで指定可能な文字列と対応する型を返します。 </summary>
                             /// <param name="value">パラメータ値</param>
                             /// <param name="key">Enumの値</param>
@@ -417,7 +417,7 @@ namespace Third.Config
                                     // Stored text outside this table throws, and the raw text
                                     // appears in the message.
                                     if (!TryParse(Value, out OutputDisplayMode type))
-                                        throw new System.InvalidOperationException("No typed value for " + Value);
+                                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     return type;
                                 }
                             }
@@ -453,7 +453,7 @@ namespace Third.Config
                             /// This table is separate from the one in P1. Editing one side alone
                             /// lets P1 and P2 accept different texts for the same modes.
                             /// </summary>
-                            private static System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new System.Collections.Generic.Dictionary<OutputDisplayMode, string>
+                            private static global::System.Collections.Generic.Dictionary<OutputDisplayMode, string> _table = new global::System.Collections.Generic.Dictionary<OutputDisplayMode, string>
                             {
                                 {OutputDisplayMode.Program, "PGM: Current video"}, 
                                 {OutputDisplayMode.Preview, "PVW: Next preview"},
@@ -578,10 +578,10 @@ namespace Third.Config
                                 /// <summary>現在の値を文字列で取得します。 </summary>
                                 public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
                                 /// <summary>項目を取得します。 </summary>
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                                 /// <summary>このパラメータが取り得る値を列挙します。 </summary>
-                                public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                                 /// <summary>文字列パラメータで指定可能な文字列と対応する型を返します。 </summary>
                                 /// <param name="value">パラメータ値</param>
                                 /// <param name="key">Enumの値</param>
@@ -611,7 +611,7 @@ namespace Third.Config
                                         // A stored value such as "true" in lower case throws here
                                         // rather than reading as True.
                                         if (!TryParse(Value, out Bool type))
-                                            throw new System.InvalidOperationException("No typed value for " + Value);
+                                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return type;
                                     }
                                 }
@@ -647,7 +647,7 @@ namespace Third.Config
                                 /// These two texts are the complete set that TryParse accepts for
                                 /// this flag. The table is private to this class.
                                 /// </summary>
-                                private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string>
+                                private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string>
                                 {
                                     {Bool.True, "True"}, 
                                     {Bool.False, "False"},
@@ -660,10 +660,10 @@ namespace Third.Config
                                 /// <summary>現在の値を文字列で取得します。 </summary>
                                 public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
                                 /// <summary>項目を取得します。 </summary>
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                                 /// <summary>このパラメータが取り得る値を列挙します。 </summary>
-                                public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                                 /// <summary>文字列パラメータで指定可能な文字列と対応する型を返します。 </summary>
                                 /// <param name="value">パラメータ値</param>
                                 /// <param name="key">Enumの値</param>
@@ -692,7 +692,7 @@ namespace Third.Config
                                         // Stored text other than the two table texts throws, and
                                         // the raw text appears in the message.
                                         if (!TryParse(Value, out Bool type))
-                                            throw new System.InvalidOperationException("No typed value for " + Value);
+                                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return type;
                                     }
                                 }
@@ -728,7 +728,7 @@ namespace Third.Config
                                 /// This table is separate from the one in CurrentTimeCode. Both
                                 /// must be changed together to keep the flags consistent.
                                 /// </summary>
-                                private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string>
+                                private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string>
                                 {
                                     {Bool.True, "True"}, 
                                     {Bool.False, "False"},
@@ -741,10 +741,10 @@ namespace Third.Config
                                 /// <summary>現在の値を文字列で取得します。 </summary>
                                 public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
                                 /// <summary>項目を取得します。 </summary>
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                                 /// <summary>このパラメータが取り得る値を列挙します。 </summary>
-                                public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                             }
                         }
                     }

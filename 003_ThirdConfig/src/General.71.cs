@@ -52,7 +52,7 @@ namespace Third.Config
                             /// A change made through SetValue shows up on the next read.
                             /// </summary>
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             /// <summary>
                             /// The null-conditional passes null through as null, so a null argument
@@ -76,7 +76,7 @@ namespace Third.Config
                             public static string Key = "General/IOMode/IoTerminal_0in3outSDI/MonitorOutputParameter/M1/Source";
                             public static int SettingLevel = 100;
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             public static void SetValue(string value) { Item.Value = value?.ToString(); }
                             public static Accessor<Source> GetAccessor() { return new Accessor<Source>(); }
@@ -91,7 +91,7 @@ namespace Third.Config
                             public static string Key = "General/IOMode/IoTerminal_0in3outSDI/MonitorOutputParameter/M1/DisplayMode";
                             public static int SettingLevel = 100;
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             /// <summary>
                             /// The labels the store offers for this setting. They come from the
@@ -164,7 +164,7 @@ namespace Third.Config
                             public static string Key = "General/IOMode/IoTerminal_0in3outSDI/MonitorOutputParameter/M2/Channel";
                             public static int SettingLevel = 100;
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             public static void SetValue(string value) { Item.Value = value?.ToString(); }
                             public static Accessor<Channel> GetAccessor() { return new Accessor<Channel>(); }
@@ -175,7 +175,7 @@ namespace Third.Config
                             public static string Key = "General/IOMode/IoTerminal_0in3outSDI/MonitorOutputParameter/M2/Source";
                             public static int SettingLevel = 100;
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             public static void SetValue(string value) { Item.Value = value?.ToString(); }
                             public static Accessor<Source> GetAccessor() { return new Accessor<Source>(); }
@@ -190,7 +190,7 @@ namespace Third.Config
                             public static string Key = "General/IOMode/IoTerminal_0in3outSDI/MonitorOutputParameter/M2/DisplayMode";
                             public static int SettingLevel = 100;
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
                             private static Dictionary<OutputDisplayMode, string> _table = new Dictionary<OutputDisplayMode, string>() { { OutputDisplayMode.Program, "PGM: Current video" }, { OutputDisplayMode.Preview, "PVW: Next preview" } };
@@ -223,7 +223,7 @@ namespace Third.Config
                             public static string Key = "General/IOMode/IoTerminal_0in3outSDI/MonitorOutputParameter/M3/Channel";
                             public static int SettingLevel = 100;
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             public static void SetValue(string value) { Item.Value = value?.ToString(); }
                             public static Accessor<Channel> GetAccessor() { return new Accessor<Channel>(); }
@@ -234,7 +234,7 @@ namespace Third.Config
                             public static string Key = "General/IOMode/IoTerminal_0in3outSDI/MonitorOutputParameter/M3/Source";
                             public static int SettingLevel = 100;
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             public static void SetValue(string value) { Item.Value = value?.ToString(); }
                             public static Accessor<Source> GetAccessor() { return new Accessor<Source>(); }
@@ -248,7 +248,7 @@ namespace Third.Config
                             public static string Key = "General/IOMode/IoTerminal_0in3outSDI/MonitorOutputParameter/M3/DisplayMode";
                             public static int SettingLevel = 100;
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
                             private static Dictionary<OutputDisplayMode, string> _table = new Dictionary<OutputDisplayMode, string>() { { OutputDisplayMode.Program, "PGM: Current video" }, { OutputDisplayMode.Preview, "PVW: Next preview" } };
@@ -281,7 +281,7 @@ namespace Third.Config
                             public static string Key = "General/IOMode/IoTerminal_0in3outSDI/MonitorOutputParameter/M4/Channel";
                             public static int SettingLevel = 100;
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             public static void SetValue(string value) { Item.Value = value?.ToString(); }
                             public static Accessor<Channel> GetAccessor() { return new Accessor<Channel>(); }
@@ -292,7 +292,7 @@ namespace Third.Config
                             public static string Key = "General/IOMode/IoTerminal_0in3outSDI/MonitorOutputParameter/M4/Source";
                             public static int SettingLevel = 100;
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             public static void SetValue(string value) { Item.Value = value?.ToString(); }
                             public static Accessor<Source> GetAccessor() { return new Accessor<Source>(); }
@@ -306,7 +306,7 @@ namespace Third.Config
                             public static string Key = "General/IOMode/IoTerminal_0in3outSDI/MonitorOutputParameter/M4/DisplayMode";
                             public static int SettingLevel = 100;
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
                             private static Dictionary<OutputDisplayMode, string> _table = new Dictionary<OutputDisplayMode, string>() { { OutputDisplayMode.Program, "PGM: Current video" }, { OutputDisplayMode.Preview, "PVW: Next preview" } };
@@ -339,7 +339,7 @@ namespace Third.Config
                             public static string Key = "General/IOMode/IoTerminal_0in3outSDI/MonitorOutputParameter/M5/Channel";
                             public static int SettingLevel = 100;
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             public static void SetValue(string value) { Item.Value = value?.ToString(); }
                             public static Accessor<Channel> GetAccessor() { return new Accessor<Channel>(); }
@@ -350,7 +350,7 @@ namespace Third.Config
                             public static string Key = "General/IOMode/IoTerminal_0in3outSDI/MonitorOutputParameter/M5/Source";
                             public static int SettingLevel = 100;
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             public static void SetValue(string value) { Item.Value = value?.ToString(); }
                             public static Accessor<Source> GetAccessor() { return new Accessor<Source>(); }
@@ -364,7 +364,7 @@ namespace Third.Config
                             public static string Key = "General/IOMode/IoTerminal_0in3outSDI/MonitorOutputParameter/M5/DisplayMode";
                             public static int SettingLevel = 100;
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
                             private static Dictionary<OutputDisplayMode, string> _table = new Dictionary<OutputDisplayMode, string>() { { OutputDisplayMode.Program, "PGM: Current video" }, { OutputDisplayMode.Preview, "PVW: Next preview" } };

@@ -5,7 +5,6 @@ using System.Linq;
 using Cytaria.Config;
 using Third.Common;
 using Third.Config;
-using Third.IO.CameleonLink;
 
 namespace Third.Config
 {

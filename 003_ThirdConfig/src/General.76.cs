@@ -3,7 +3,6 @@ using System.Linq;
 using Cytaria.Config;
 using Third.Common;
 using System;
-using Third.CommandProcessor;
 
 
 namespace Third.Config
@@ -54,7 +53,7 @@ namespace Third.Config
 							/// Every setting shown here carries the same level of 100.
 							/// </summary>
 							public static int SettingLevel = 100;
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 							/// <summary>
 							/// The allowed choices come from the stored item, not from _table. Keep
@@ -146,7 +145,7 @@ namespace Third.Config
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 							public static string Key = "General/IOMode/IoTerminal_0in3outSDI/ChannelParameter/P2/DisplayMode";
 							public static int SettingLevel = 100;
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 							public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 							/// <summary>
@@ -208,7 +207,7 @@ namespace Third.Config
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 							public static string Key = "General/IOMode/IoTerminal_0in3outSDI/ChannelParameter/P3/DisplayMode";
 							public static int SettingLevel = 100;
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 							public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 							/// <summary>
@@ -334,7 +333,7 @@ namespace Third.Config
 								public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 								public static string Key = "General/IOMode/IoTerminal_2in1outSDI/OsdParameter/R1/Content/CurrentTimeCode";
 								public static int SettingLevel = 100;
-								[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+								[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 								public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 								/// <summary>
 								/// The choices offered come from the stored item and may differ
@@ -391,7 +390,7 @@ namespace Third.Config
 								public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 								public static string Key = "General/IOMode/IoTerminal_2in1outSDI/OsdParameter/R1/Content/RemainTimeCode";
 								public static int SettingLevel = 100;
-								[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+								[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 								public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 								public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 								private static Dictionary<Bool, string> _table = new Dictionary<Bool, string> { { Bool.True, "True" }, { Bool.False, "False" } };
@@ -431,7 +430,7 @@ namespace Third.Config
 								public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 								public static string Key = "General/IOMode/IoTerminal_2in1outSDI/OsdParameter/R1/Content/AudioLevelMeter";
 								public static int SettingLevel = 100;
-								[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+								[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 								public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 								public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 								private static Dictionary<Bool, string> _table = new Dictionary<Bool, string> { { Bool.True, "True" }, { Bool.False, "False" } };
@@ -471,7 +470,7 @@ namespace Third.Config
 								public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 								public static string Key = "General/IOMode/IoTerminal_2in1outSDI/OsdParameter/R1/Content/UnderScan";
 								public static int SettingLevel = 100;
-								[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+								[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 								public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 								public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 								private static Dictionary<Bool, string> _table = new Dictionary<Bool, string> { { Bool.True, "True" }, { Bool.False, "False" } };
@@ -511,7 +510,7 @@ namespace Third.Config
 								public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 								public static string Key = "General/IOMode/IoTerminal_2in1outSDI/OsdParameter/R1/Content/Background";
 								public static int SettingLevel = 100;
-								[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+								[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 								public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 								public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 								private static Dictionary<Bool, string> _table = new Dictionary<Bool, string> { { Bool.True, "True" }, { Bool.False, "False" } };

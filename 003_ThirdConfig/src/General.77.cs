@@ -23,7 +23,7 @@ namespace Third.Config
                             public class ContentName
                             {
                                 public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                                 public static string Key = @"General/IOMode/IoTerminal_2in1outSDI/OsdParameter/R1/Content/ContentName";
@@ -73,7 +73,7 @@ namespace Third.Config
                             public class ChannelIndicator
                             {
                                 public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                                 public static string Key = @"General/IOMode/IoTerminal_2in1outSDI/OsdParameter/R1/Content/ChannelIndicator";
@@ -123,7 +123,7 @@ namespace Third.Config
                             public class Preview
                             {
                                 public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                                 public static string Key = @"General/IOMode/IoTerminal_2in1outSDI/OsdParameter/R1/Content/Preview";
@@ -174,7 +174,7 @@ namespace Third.Config
                         public class OsdPosition
                         {
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                             public static string Key = @"General/IOMode/IoTerminal_2in1outSDI/OsdParameter/R1/OsdPosition";
@@ -231,7 +231,7 @@ namespace Third.Config
                         public class OsdTarget
                         {
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                             public static string Key = @"General/IOMode/IoTerminal_2in1outSDI/OsdParameter/R1/OsdTarget";
@@ -285,7 +285,7 @@ namespace Third.Config
                         public class OsdSize
                         {
                             public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                             public static string Key = @"General/IOMode/IoTerminal_2in1outSDI/OsdParameter/R1/OsdSize";
@@ -377,7 +377,7 @@ namespace Third.Config
                             public class CurrentTimeCode
                             {
                                 public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                                 public static string Key = @"General/IOMode/IoTerminal_2in1outSDI/OsdParameter/R2/Content/CurrentTimeCode";
@@ -427,7 +427,7 @@ namespace Third.Config
                             public class RemainTimeCode
                             {
                                 public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                                 public static string Key = @"General/IOMode/IoTerminal_2in1outSDI/OsdParameter/R2/Content/RemainTimeCode";
@@ -477,7 +477,7 @@ namespace Third.Config
                             public class AudioLevelMeter
                             {
                                 public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                                 public static string Key = @"General/IOMode/IoTerminal_2in1outSDI/OsdParameter/R2/Content/AudioLevelMeter";
@@ -527,7 +527,7 @@ namespace Third.Config
                             public class UnderScan
                             {
                                 public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                                 public static string Key = @"General/IOMode/IoTerminal_2in1outSDI/OsdParameter/R2/Content/UnderScan";

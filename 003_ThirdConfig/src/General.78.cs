@@ -7,7 +7,7 @@ using System.Diagnostics;
 using Cytaria.Config;
 using Third.Config;
 using Third.Common;
-using Cytaria.Config.Config;
+using static Cytaria.Config.Config;
 
 namespace Third.Config {
   public partial class General {

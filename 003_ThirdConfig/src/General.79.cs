@@ -52,7 +52,7 @@ namespace Third.Config
                                     /// Maps the single format member to its stored string; a second
                                     /// member needs its own unique string here.
                                     /// </summary>
-                                    private static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string>
+                                    private static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string>
                                     {
                                      { IpOutputFormat.NDI, "NDI" }   
                                     };
@@ -199,7 +199,7 @@ namespace Third.Config
                                             ToggleState key;
                                             if (!TryParse(Value, out key))
                                             {
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
 
                                             return key;
@@ -245,7 +245,7 @@ namespace Third.Config
                                     /// or values written through SetValue(ToggleState) stop
                                     /// parsing.
                                     /// </summary>
-                                    private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>
+                                    private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>
                                     {
                                      { ToggleState.On, "On" },
                                      { ToggleState.Off, "Off" }   
@@ -297,7 +297,7 @@ namespace Third.Config
                                             // exception below, including an empty string.
                                             if (!TryParse(Value, out key))
                                             {
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
 
                                             return key;
@@ -330,7 +330,7 @@ namespace Third.Config
                                     /// Single entry, so "NDI" is the only string that parses for
                                     /// this output.
                                     /// </summary>
-                                    private static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string>
+                                    private static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string>
                                     {
                                      { IpOutputFormat.NDI, "NDI" }   
                                     };
@@ -445,7 +445,7 @@ namespace Third.Config
                                             ToggleState key;
                                             if (!TryParse(Value, out key))
                                             {
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
 
                                             return key;
@@ -478,7 +478,7 @@ namespace Third.Config
                                     /// Strings must stay distinct and match ToAlias output for each
                                     /// member.
                                     /// </summary>
-                                    private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>
+                                    private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>
                                     {
                                      { ToggleState.On, "On" },
                                      { ToggleState.Off, "Off" }   
@@ -521,7 +521,7 @@ namespace Third.Config
                                             // exception.
                                             if (!TryParse(Value, out key))
                                             {
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
 
                                             return key;
@@ -550,7 +550,7 @@ namespace Third.Config
                                     /// Single entry; adding a format needs a distinct string that
                                     /// matches its alias.
                                     /// </summary>
-                                    private static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string>
+                                    private static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string>
                                     {
                                      { IpOutputFormat.NDI, "NDI" }   
                                     };
@@ -661,7 +661,7 @@ namespace Third.Config
                                             ToggleState key;
                                             if (!TryParse(Value, out key))
                                             {
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
 
                                             return key;
@@ -693,7 +693,7 @@ namespace Third.Config
                                     /// Each string must be unique and must equal the member's
                                     /// alias.
                                     /// </summary>
-                                    private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>
+                                    private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>
                                     {
                                      { ToggleState.On, "On" },
                                      { ToggleState.Off, "Off" }   
@@ -735,7 +735,7 @@ namespace Third.Config
                                             // Non-"NDI" stored values end in the exception below.
                                             if (!TryParse(Value, out key))
                                             {
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
 
                                             return key;
@@ -764,7 +764,7 @@ namespace Third.Config
                                     /// One entry only; a new format needs a unique string equal to
                                     /// its alias.
                                     /// </summary>
-                                    private static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string>
+                                    private static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string>
                                     {
                                      { IpOutputFormat.NDI, "NDI" }   
                                     };
@@ -879,7 +879,7 @@ namespace Third.Config
                                             ToggleState key;
                                             if (!TryParse(Value, out key))
                                             {
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
 
                                             return key;
@@ -909,7 +909,7 @@ namespace Third.Config
                                     /// <summary>
                                     /// Strings must be distinct and match each member's alias.
                                     /// </summary>
-                                    private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>
+                                    private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>
                                     {
                                      { ToggleState.On, "On" },
                                      { ToggleState.Off, "Off" }   

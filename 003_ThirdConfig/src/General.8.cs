@@ -17,7 +17,7 @@ namespace Third.Config {
 									/// class.
 									/// </summary>
 									public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 									/// <summary>
@@ -61,14 +61,14 @@ namespace Third.Config {
 								/// nested class.
 								/// </summary>
 								public class GroupAccessor : Third.Config.GroupAccessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M6> {
-									public Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M6.Enable, global::ToggleState> Enable { get { return new Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M6.Enable, global::ToggleState>(); } }
-									public Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M6.Format, global::IpOutputFormat> Format { get { return new Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M6.Format, global::IpOutputFormat>(); } }
+									public Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M6.Enable, global::Third.Config.ToggleState> Enable { get { return new Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M6.Enable, global::Third.Config.ToggleState>(); } }
+									public Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M6.Format, global::Third.Config.IpOutputFormat> Format { get { return new Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M6.Format, global::Third.Config.IpOutputFormat>(); } }
 									public Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M6.SourceName> SourceName { get { return new Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M6.SourceName>(); } }
 								}
 
 								public class Enable {
 									public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 									/// <summary>
 									/// Lists the values the stored item offers for this setting. It
@@ -83,7 +83,7 @@ namespace Third.Config {
 									/// enum member without a row here makes that member unreadable
 									/// as a typed value.
 									/// </summary>
-									static global::System.Collections.Generic.Dictionary<global::ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<global::ToggleState, string>() { { global::ToggleState.On, "On" }, { global::ToggleState.Off, "Off" }, };
+									static global::System.Collections.Generic.Dictionary<global::Third.Config.ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<global::Third.Config.ToggleState, string>() { { global::Third.Config.ToggleState.On, "On" }, { global::Third.Config.ToggleState.Off, "Off" }, };
 
 									/// <summary>
 									/// Looks up the enum member by its stored text, which is the
@@ -93,7 +93,7 @@ namespace Third.Config {
 									/// check the return value before trusting key. A null value is
 									/// not found in the table and also returns false.
 									/// </summary>
-									public static bool TryParse(string value, out global::ToggleState key) {
+									public static bool TryParse(string value, out global::Third.Config.ToggleState key) {
 										key = ToggleState.On;
 										if (!_table.ContainsValue(value))
 											return false;
@@ -112,20 +112,20 @@ namespace Third.Config {
 									/// message includes the raw stored text. Use TryParse on Value
 									/// when a bad or missing entry must not throw.
 									/// </summary>
-									public static global::ToggleState TypeValue { get { global::ToggleState result; if (!TryParse(Value, out result)) { throw new System.InvalidOperationException("No typed value for " + Value); } return result; } }
+									public static global::Third.Config.ToggleState TypeValue { get { global::Third.Config.ToggleState result; if (!TryParse(Value, out result)) { throw new global::System.InvalidOperationException("No typed value for " + Value); } return result; } }
 									/// <summary>
 									/// Writes the enum's alias text into the store. A read back
 									/// through TypeValue succeeds only if that alias equals the
 									/// text this enum has in the table above.
 									/// </summary>
-									public static void SetValue(global::ToggleState value) { Item.Value = value.ToAlias(); }
+									public static void SetValue(global::Third.Config.ToggleState value) { Item.Value = value.ToAlias(); }
 									/// <summary>
 									/// Writes the text as given, without checking it against the
 									/// table or Candidates. Null is passed through as null, so an
 									/// unchecked value written here can later make TypeValue throw.
 									/// </summary>
 									public static void SetValue(string value) { Item.Value = value != null ? value.ToString() : null; }
-									public static Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M6.Enable, global::ToggleState> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M6.Enable, global::ToggleState>(); }
+									public static Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M6.Enable, global::Third.Config.ToggleState> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M6.Enable, global::Third.Config.ToggleState>(); }
 									/// <summary>
 									/// The key is the group's Key with "/Enable" added. The two
 									/// must stay consistent so that the item sits under its group.
@@ -135,7 +135,7 @@ namespace Third.Config {
 								}
 								public class Format {
 									public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 									public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
@@ -143,14 +143,14 @@ namespace Third.Config {
 									/// Only one format is listed. A new IpOutputFormat member must
 									/// be added here before it can be read back from the store.
 									/// </summary>
-									static global::System.Collections.Generic.Dictionary<global::IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<global::IpOutputFormat, string>() { { global::IpOutputFormat.NDI, "NDI" }, };
+									static global::System.Collections.Generic.Dictionary<global::Third.Config.IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<global::Third.Config.IpOutputFormat, string>() { { global::Third.Config.IpOutputFormat.NDI, "NDI" }, };
 
 									/// <summary>
 									/// The table holds a single entry, so "NDI" is the only text
 									/// that parses. Every other input returns false, with key left
 									/// at NDI.
 									/// </summary>
-									public static bool TryParse(string value, out global::IpOutputFormat key) {
+									public static bool TryParse(string value, out global::Third.Config.IpOutputFormat key) {
 										key = IpOutputFormat.NDI;
 										if (!_table.ContainsValue(value))
 											return false;
@@ -163,19 +163,19 @@ namespace Third.Config {
 									/// "NDI" throws InvalidOperationException. That includes null
 									/// or an empty entry.
 									/// </summary>
-									public static global::IpOutputFormat TypeValue { get { global::IpOutputFormat result; if (!TryParse(Value, out result)) { throw new System.InvalidOperationException("No typed value for " + Value); } return result; } }
-									public static void SetValue(global::IpOutputFormat value) { Item.Value = value.ToAlias(); }
+									public static global::Third.Config.IpOutputFormat TypeValue { get { global::Third.Config.IpOutputFormat result; if (!TryParse(Value, out result)) { throw new global::System.InvalidOperationException("No typed value for " + Value); } return result; } }
+									public static void SetValue(global::Third.Config.IpOutputFormat value) { Item.Value = value.ToAlias(); }
 									/// <summary>
 									/// Not validated against the table. Null is stored as null.
 									/// </summary>
 									public static void SetValue(string value) { Item.Value = value != null ? value.ToString() : null; }
-									public static Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M6.Format, global::IpOutputFormat> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M6.Format, global::IpOutputFormat>(); }
+									public static Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M6.Format, global::Third.Config.IpOutputFormat> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M6.Format, global::Third.Config.IpOutputFormat>(); }
 									public static string Key = "General/IOMode/IoTerminal_1in0outQL/Ip/Output/Ndi/M6/Format";
 									public static int SettingLevel = 100;
 								}
 								public class SourceName {
 									public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 									public static void SetValue(string value) { Item.Value = value != null ? value.ToString() : null; }
@@ -193,20 +193,20 @@ namespace Third.Config {
 								public static string Key = "General/IOMode/IoTerminal_1in0outQL/Ip/Output/Ndi/M7";
 
 								public class GroupAccessor : Third.Config.GroupAccessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M7> {
-									public Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M7.Enable, global::ToggleState> Enable { get { return new Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M7.Enable, global::ToggleState>(); } }
-									public Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M7.Format, global::IpOutputFormat> Format { get { return new Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M7.Format, global::IpOutputFormat>(); } }
+									public Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M7.Enable, global::Third.Config.ToggleState> Enable { get { return new Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M7.Enable, global::Third.Config.ToggleState>(); } }
+									public Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M7.Format, global::Third.Config.IpOutputFormat> Format { get { return new Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M7.Format, global::Third.Config.IpOutputFormat>(); } }
 									public Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M7.SourceName> SourceName { get { return new Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M7.SourceName>(); } }
 								}
 
 								public class Enable {
 									public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 									public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
-									static global::System.Collections.Generic.Dictionary<global::ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<global::ToggleState, string>() { { global::ToggleState.On, "On" }, { global::ToggleState.Off, "Off" }, };
+									static global::System.Collections.Generic.Dictionary<global::Third.Config.ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<global::Third.Config.ToggleState, string>() { { global::Third.Config.ToggleState.On, "On" }, { global::Third.Config.ToggleState.Off, "Off" }, };
 
-									public static bool TryParse(string value, out global::ToggleState key) {
+									public static bool TryParse(string value, out global::Third.Config.ToggleState key) {
 										key = ToggleState.On;
 										if (!_table.ContainsValue(value))
 											return false;
@@ -214,22 +214,22 @@ namespace Third.Config {
 										return true;
 									}
 
-									public static global::ToggleState TypeValue { get { global::ToggleState result; if (!TryParse(Value, out result)) { throw new System.InvalidOperationException("No typed value for " + Value); } return result; } }
-									public static void SetValue(global::ToggleState value) { Item.Value = value.ToAlias(); }
+									public static global::Third.Config.ToggleState TypeValue { get { global::Third.Config.ToggleState result; if (!TryParse(Value, out result)) { throw new global::System.InvalidOperationException("No typed value for " + Value); } return result; } }
+									public static void SetValue(global::Third.Config.ToggleState value) { Item.Value = value.ToAlias(); }
 									public static void SetValue(string value) { Item.Value = value != null ? value.ToString() : null; }
-									public static Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M7.Enable, global::ToggleState> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M7.Enable, global::ToggleState>(); }
+									public static Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M7.Enable, global::Third.Config.ToggleState> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M7.Enable, global::Third.Config.ToggleState>(); }
 									public static string Key = "General/IOMode/IoTerminal_1in0outQL/Ip/Output/Ndi/M7/Enable";
 									public static int SettingLevel = 100;
 								}
 								public class Format {
 									public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 									public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
-									static global::System.Collections.Generic.Dictionary<global::IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<global::IpOutputFormat, string>() { { global::IpOutputFormat.NDI, "NDI" }, };
+									static global::System.Collections.Generic.Dictionary<global::Third.Config.IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<global::Third.Config.IpOutputFormat, string>() { { global::Third.Config.IpOutputFormat.NDI, "NDI" }, };
 
-									public static bool TryParse(string value, out global::IpOutputFormat key) {
+									public static bool TryParse(string value, out global::Third.Config.IpOutputFormat key) {
 										key = IpOutputFormat.NDI;
 										if (!_table.ContainsValue(value))
 											return false;
@@ -237,16 +237,16 @@ namespace Third.Config {
 										return true;
 									}
 
-									public static global::IpOutputFormat TypeValue { get { global::IpOutputFormat result; if (!TryParse(Value, out result)) { throw new System.InvalidOperationException("No typed value for " + Value); } return result; } }
-									public static void SetValue(global::IpOutputFormat value) { Item.Value = value.ToAlias(); }
+									public static global::Third.Config.IpOutputFormat TypeValue { get { global::Third.Config.IpOutputFormat result; if (!TryParse(Value, out result)) { throw new global::System.InvalidOperationException("No typed value for " + Value); } return result; } }
+									public static void SetValue(global::Third.Config.IpOutputFormat value) { Item.Value = value.ToAlias(); }
 									public static void SetValue(string value) { Item.Value = value != null ? value.ToString() : null; }
-									public static Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M7.Format, global::IpOutputFormat> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M7.Format, global::IpOutputFormat>(); }
+									public static Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M7.Format, global::Third.Config.IpOutputFormat> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M7.Format, global::Third.Config.IpOutputFormat>(); }
 									public static string Key = "General/IOMode/IoTerminal_1in0outQL/Ip/Output/Ndi/M7/Format";
 									public static int SettingLevel = 100;
 								}
 								public class SourceName {
 									public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 									public static void SetValue(string value) { Item.Value = value != null ? value.ToString() : null; }
@@ -264,20 +264,20 @@ namespace Third.Config {
 								public static string Key = "General/IOMode/IoTerminal_1in0outQL/Ip/Output/Ndi/M8";
 
 								public class GroupAccessor : Third.Config.GroupAccessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M8> {
-									public Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M8.Enable, global::ToggleState> Enable { get { return new Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M8.Enable, global::ToggleState>(); } }
-									public Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M8.Format, global::IpOutputFormat> Format { get { return new Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M8.Format, global::IpOutputFormat>(); } }
+									public Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M8.Enable, global::Third.Config.ToggleState> Enable { get { return new Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M8.Enable, global::Third.Config.ToggleState>(); } }
+									public Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M8.Format, global::Third.Config.IpOutputFormat> Format { get { return new Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M8.Format, global::Third.Config.IpOutputFormat>(); } }
 									public Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M8.SourceName> SourceName { get { return new Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M8.SourceName>(); } }
 								}
 
 								public class Enable {
 									public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 									public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
-									static global::System.Collections.Generic.Dictionary<global::ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<global::ToggleState, string>() { { global::ToggleState.On, "On" }, { global::ToggleState.Off, "Off" }, };
+									static global::System.Collections.Generic.Dictionary<global::Third.Config.ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<global::Third.Config.ToggleState, string>() { { global::Third.Config.ToggleState.On, "On" }, { global::Third.Config.ToggleState.Off, "Off" }, };
 
-									public static bool TryParse(string value, out global::ToggleState key) {
+									public static bool TryParse(string value, out global::Third.Config.ToggleState key) {
 										key = ToggleState.On;
 										if (!_table.ContainsValue(value))
 											return false;
@@ -285,22 +285,22 @@ namespace Third.Config {
 										return true;
 									}
 
-									public static global::ToggleState TypeValue { get { global::ToggleState result; if (!TryParse(Value, out result)) { throw new System.InvalidOperationException("No typed value for " + Value); } return result; } }
-									public static void SetValue(global::ToggleState value) { Item.Value = value.ToAlias(); }
+									public static global::Third.Config.ToggleState TypeValue { get { global::Third.Config.ToggleState result; if (!TryParse(Value, out result)) { throw new global::System.InvalidOperationException("No typed value for " + Value); } return result; } }
+									public static void SetValue(global::Third.Config.ToggleState value) { Item.Value = value.ToAlias(); }
 									public static void SetValue(string value) { Item.Value = value != null ? value.ToString() : null; }
-									public static Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M8.Enable, global::ToggleState> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M8.Enable, global::ToggleState>(); }
+									public static Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M8.Enable, global::Third.Config.ToggleState> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M8.Enable, global::Third.Config.ToggleState>(); }
 									public static string Key = "General/IOMode/IoTerminal_1in0outQL/Ip/Output/Ndi/M8/Enable";
 									public static int SettingLevel = 100;
 								}
 								public class Format {
 									public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 									public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
-									static global::System.Collections.Generic.Dictionary<global::IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<global::IpOutputFormat, string>() { { global::IpOutputFormat.NDI, "NDI" }, };
+									static global::System.Collections.Generic.Dictionary<global::Third.Config.IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<global::Third.Config.IpOutputFormat, string>() { { global::Third.Config.IpOutputFormat.NDI, "NDI" }, };
 
-									public static bool TryParse(string value, out global::IpOutputFormat key) {
+									public static bool TryParse(string value, out global::Third.Config.IpOutputFormat key) {
 										key = IpOutputFormat.NDI;
 										if (!_table.ContainsValue(value))
 											return false;
@@ -308,16 +308,16 @@ namespace Third.Config {
 										return true;
 									}
 
-									public static global::IpOutputFormat TypeValue { get { global::IpOutputFormat result; if (!TryParse(Value, out result)) { throw new System.InvalidOperationException("No typed value for " + Value); } return result; } }
-									public static void SetValue(global::IpOutputFormat value) { Item.Value = value.ToAlias(); }
+									public static global::Third.Config.IpOutputFormat TypeValue { get { global::Third.Config.IpOutputFormat result; if (!TryParse(Value, out result)) { throw new global::System.InvalidOperationException("No typed value for " + Value); } return result; } }
+									public static void SetValue(global::Third.Config.IpOutputFormat value) { Item.Value = value.ToAlias(); }
 									public static void SetValue(string value) { Item.Value = value != null ? value.ToString() : null; }
-									public static Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M8.Format, global::IpOutputFormat> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M8.Format, global::IpOutputFormat>(); }
+									public static Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M8.Format, global::Third.Config.IpOutputFormat> GetAccessor() { return new Accessor<General.IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.M8.Format, global::Third.Config.IpOutputFormat>(); }
 									public static string Key = "General/IOMode/IoTerminal_1in0outQL/Ip/Output/Ndi/M8/Format";
 									public static int SettingLevel = 100;
 								}
 								public class SourceName {
 									public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 									public static void SetValue(string value) { Item.Value = value != null ? value.ToString() : null; }
@@ -333,7 +333,7 @@ namespace Third.Config {
 						/// </summary>
 						public class AvailableCount {
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 							/// <summary>

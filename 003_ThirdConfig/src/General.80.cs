@@ -1,10 +1,10 @@
 namespace Third.Config
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Diagnostics;
-    using System.Linq;
-    using System.Runtime.CompilerServices;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Diagnostics;
+    using global::System.Linq;
+    using global::System.Runtime.CompilerServices;
     using Cytaria.Config;
     using Third.Common;
 

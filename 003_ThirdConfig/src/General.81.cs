@@ -161,14 +161,14 @@ namespace Third.Config
                                 /// This is hidden from the debugger view because every evaluation
                                 /// goes through GetItem. Value shows the same setting as text.
                                 /// </summary>
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                 /// <summary>
                                 /// These are the allowed values as reported by the configuration
                                 /// item. This list is separate from the parse table, and this class
                                 /// does not compare the two.
                                 /// </summary>
-                                public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                                 public static bool TryParse(string value, out Bool key)
                                 {
                                     // This value is only a placeholder so the out parameter is
@@ -197,7 +197,7 @@ namespace Third.Config
                                         // value shows up in logs. Use TryParse on Value instead
                                         // when a failed parse has to be handled without an
                                         // exception.
-                                        if (!TryParse(Value, out ret)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+                                        if (!TryParse(Value, out ret)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
                                         return ret;
                                     }
                                 }
@@ -233,7 +233,7 @@ namespace Third.Config
                                 /// text for this setting. Each text must appear exactly once,
                                 /// because TryParse takes the first pair whose text matches.
                                 /// </summary>
-                                private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string> {
+                                private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string> {
                                     { Bool.True, "True" }, 
                                     { Bool.False, "False" }, 
                                 };
@@ -247,9 +247,9 @@ namespace Third.Config
                             public class RemainTimeCode
                             {
                                 public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                                public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                                 public static bool TryParse(string value, out Bool key)
                                 {
                                     key = Bool.True;
@@ -260,7 +260,7 @@ namespace Third.Config
                                 public static Bool TypeValue {
                                     get {
                                         Bool ret;
-                                        if (!TryParse(Value, out ret)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+                                        if (!TryParse(Value, out ret)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
                                         return ret;
                                     }
                                 }
@@ -279,7 +279,7 @@ namespace Third.Config
 
                                 public static string Key = "General/IOMode/IoTerminal_3in0outSDI/OsdParameter/R1/Content/RemainTimeCode";
                                 public static int SettingLevel = 100;
-                                private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string> {
+                                private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string> {
                                     { Bool.True, "True" }, 
                                     { Bool.False, "False" }, 
                                 };
@@ -293,9 +293,9 @@ namespace Third.Config
                             public class AudioLevelMeter
                             {
                                 public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                                public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                                 public static bool TryParse(string value, out Bool key)
                                 {
                                     key = Bool.True;
@@ -306,7 +306,7 @@ namespace Third.Config
                                 public static Bool TypeValue {
                                     get {
                                         Bool ret;
-                                        if (!TryParse(Value, out ret)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+                                        if (!TryParse(Value, out ret)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
                                         return ret;
                                     }
                                 }
@@ -325,7 +325,7 @@ namespace Third.Config
 
                                 public static string Key = "General/IOMode/IoTerminal_3in0outSDI/OsdParameter/R1/Content/AudioLevelMeter";
                                 public static int SettingLevel = 100;
-                                private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string> {
+                                private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string> {
                                     { Bool.True, "True" }, 
                                     { Bool.False, "False" }, 
                                 };
@@ -339,9 +339,9 @@ namespace Third.Config
                             public class UnderScan
                             {
                                 public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                                public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                                 public static bool TryParse(string value, out Bool key)
                                 {
                                     key = Bool.True;
@@ -352,7 +352,7 @@ namespace Third.Config
                                 public static Bool TypeValue {
                                     get {
                                         Bool ret;
-                                        if (!TryParse(Value, out ret)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+                                        if (!TryParse(Value, out ret)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
                                         return ret;
                                     }
                                 }
@@ -371,7 +371,7 @@ namespace Third.Config
 
                                 public static string Key = "General/IOMode/IoTerminal_3in0outSDI/OsdParameter/R1/Content/UnderScan";
                                 public static int SettingLevel = 100;
-                                private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string> {
+                                private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string> {
                                     { Bool.True, "True" }, 
                                     { Bool.False, "False" }, 
                                 };
@@ -385,9 +385,9 @@ namespace Third.Config
                             public class Background
                             {
                                 public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                                public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                                 public static bool TryParse(string value, out Bool key)
                                 {
                                     key = Bool.True;
@@ -398,7 +398,7 @@ namespace Third.Config
                                 public static Bool TypeValue {
                                     get {
                                         Bool ret;
-                                        if (!TryParse(Value, out ret)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+                                        if (!TryParse(Value, out ret)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
                                         return ret;
                                     }
                                 }
@@ -417,7 +417,7 @@ namespace Third.Config
 
                                 public static string Key = "General/IOMode/IoTerminal_3in0outSDI/OsdParameter/R1/Content/Background";
                                 public static int SettingLevel = 100;
-                                private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string> {
+                                private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string> {
                                     { Bool.True, "True" }, 
                                     { Bool.False, "False" }, 
                                 };
@@ -431,9 +431,9 @@ namespace Third.Config
                             public class ContentName
                             {
                                 public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                                public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                                 public static bool TryParse(string value, out Bool key)
                                 {
                                     key = Bool.True;
@@ -444,7 +444,7 @@ namespace Third.Config
                                 public static Bool TypeValue {
                                     get {
                                         Bool ret;
-                                        if (!TryParse(Value, out ret)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+                                        if (!TryParse(Value, out ret)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
                                         return ret;
                                     }
                                 }
@@ -463,7 +463,7 @@ namespace Third.Config
 
                                 public static string Key = "General/IOMode/IoTerminal_3in0outSDI/OsdParameter/R1/Content/ContentName";
                                 public static int SettingLevel = 100;
-                                private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string> {
+                                private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string> {
                                     { Bool.True, "True" }, 
                                     { Bool.False, "False" }, 
                                 };
@@ -477,9 +477,9 @@ namespace Third.Config
                             public class ChannelIndicator
                             {
                                 public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                                public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                                 public static bool TryParse(string value, out Bool key)
                                 {
                                     key = Bool.True;
@@ -490,7 +490,7 @@ namespace Third.Config
                                 public static Bool TypeValue {
                                     get {
                                         Bool ret;
-                                        if (!TryParse(Value, out ret)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+                                        if (!TryParse(Value, out ret)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
                                         return ret;
                                     }
                                 }
@@ -509,7 +509,7 @@ namespace Third.Config
 
                                 public static string Key = "General/IOMode/IoTerminal_3in0outSDI/OsdParameter/R1/Content/ChannelIndicator";
                                 public static int SettingLevel = 100;
-                                private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string> {
+                                private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string> {
                                     { Bool.True, "True" }, 
                                     { Bool.False, "False" }, 
                                 };
@@ -523,9 +523,9 @@ namespace Third.Config
                             public class Preview
                             {
                                 public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                                public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                                 public static bool TryParse(string value, out Bool key)
                                 {
                                     key = Bool.True;
@@ -536,7 +536,7 @@ namespace Third.Config
                                 public static Bool TypeValue {
                                     get {
                                         Bool ret;
-                                        if (!TryParse(Value, out ret)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+                                        if (!TryParse(Value, out ret)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
                                         return ret;
                                     }
                                 }
@@ -555,7 +555,7 @@ namespace Third.Config
 
                                 public static string Key = "General/IOMode/IoTerminal_3in0outSDI/OsdParameter/R1/Content/Preview";
                                 public static int SettingLevel = 100;
-                                private static System.Collections.Generic.Dictionary<Bool, string> _table = new System.Collections.Generic.Dictionary<Bool, string> {
+                                private static global::System.Collections.Generic.Dictionary<Bool, string> _table = new global::System.Collections.Generic.Dictionary<Bool, string> {
                                     { Bool.True, "True" }, 
                                     { Bool.False, "False" }, 
                                 };
@@ -569,9 +569,9 @@ namespace Third.Config
                         public class OsdPosition
                         {
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                            public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                             public static bool TryParse(string value, out Third.Config.OsdPosition key)
                             {
                                 // This value is only a placeholder so the out parameter is always
@@ -592,7 +592,7 @@ namespace Third.Config
                                     // This throws InvalidOperationException whenever the stored
                                     // text is not one of the nine table spellings. The message
                                     // includes that text.
-                                    if (!TryParse(Value, out ret)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+                                    if (!TryParse(Value, out ret)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
                                     return ret;
                                 }
                             }
@@ -625,7 +625,7 @@ namespace Third.Config
                             /// under its own enum name. Every text must stay unique, because
                             /// parsing picks the first pair whose text matches.
                             /// </summary>
-                            private static System.Collections.Generic.Dictionary<Third.Config.OsdPosition, string> _table = new System.Collections.Generic.Dictionary<Third.Config.OsdPosition, string> {
+                            private static global::System.Collections.Generic.Dictionary<Third.Config.OsdPosition, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.OsdPosition, string> {
                                 { Third.Config.OsdPosition.UpperLeft, "UpperLeft" }, 
                                 { Third.Config.OsdPosition.UpperCenter, "UpperCenter" }, 
                                 { Third.Config.OsdPosition.UpperRight, "UpperRight" }, 
@@ -645,9 +645,9 @@ namespace Third.Config
                             /// resolved through this class's Key.
                             /// </summary>
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                            public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                             public static bool TryParse(string value, out Third.Config.OsdTarget key)
                             {
                                 // This value is only a placeholder so the out parameter is always
@@ -665,7 +665,7 @@ namespace Third.Config
                                     Third.Config.OsdTarget ret;
                                     // This throws InvalidOperationException with the stored text
                                     // in its message whenever that text does not parse.
-                                    if (!TryParse(Value, out ret)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+                                    if (!TryParse(Value, out ret)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
                                     return ret;
                                 }
                             }

@@ -1,10 +1,10 @@
 namespace Third.Config
 {
     using Cytaria.Config;
-    using System;
-    using System.Collections.Generic;
-    using System.Diagnostics;
-    using System.Linq;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Diagnostics;
+    using global::System.Linq;
     using Third.Common;
 
     public partial class General

@@ -106,7 +106,7 @@ namespace Third.Config {
               /// Keeps Item out of debugger variable windows, so inspecting the class does not run
               /// the GetItem lookup.
               /// </summary>
-              [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+              [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
               public static Item Item {
                 get {
                   return Cytaria.Config.Config.Util.GetItem(Key);
@@ -176,7 +176,7 @@ namespace Third.Config {
                   return Cytaria.Config.Config.Util.GetValue(Key);
                 }
               }
-              [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+              [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
               public static Item Item {
                 get {
                   return Cytaria.Config.Config.Util.GetItem(Key);
@@ -335,7 +335,7 @@ namespace Third.Config {
                   return Cytaria.Config.Config.Util.GetValue(Key);
                 }
               }
-              [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+              [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
               public static Item Item {
                 get {
                   return Cytaria.Config.Config.Util.GetItem(Key);
@@ -362,7 +362,7 @@ namespace Third.Config {
                   return Cytaria.Config.Config.Util.GetValue(Key);
                 }
               }
-              [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+              [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
               public static Item Item {
                 get {
                   return Cytaria.Config.Config.Util.GetItem(Key);
@@ -383,7 +383,7 @@ namespace Third.Config {
                   return Cytaria.Config.Config.Util.GetValue(Key);
                 }
               }
-              [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+              [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
               public static Item Item {
                 get {
                   return Cytaria.Config.Config.Util.GetItem(Key);
@@ -484,7 +484,7 @@ namespace Third.Config {
                   return Cytaria.Config.Config.Util.GetValue(Key);
                 }
               }
-              [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+              [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
               public static Item Item {
                 get {
                   return Cytaria.Config.Config.Util.GetItem(Key);
@@ -505,7 +505,7 @@ namespace Third.Config {
                   return Cytaria.Config.Config.Util.GetValue(Key);
                 }
               }
-              [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+              [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
               public static Item Item {
                 get {
                   return Cytaria.Config.Config.Util.GetItem(Key);
@@ -526,7 +526,7 @@ namespace Third.Config {
                   return Cytaria.Config.Config.Util.GetValue(Key);
                 }
               }
-              [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+              [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
               public static Item Item {
                 get {
                   return Cytaria.Config.Config.Util.GetItem(Key);
@@ -613,7 +613,7 @@ namespace Third.Config {
                   return Cytaria.Config.Config.Util.GetValue(Key);
                 }
               }
-              [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+              [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
               public static Item Item {
                 get {
                   return Cytaria.Config.Config.Util.GetItem(Key);
@@ -634,7 +634,7 @@ namespace Third.Config {
                   return Cytaria.Config.Config.Util.GetValue(Key);
                 }
               }
-              [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+              [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
               public static Item Item {
                 get {
                   return Cytaria.Config.Config.Util.GetItem(Key);
@@ -655,7 +655,7 @@ namespace Third.Config {
                   return Cytaria.Config.Config.Util.GetValue(Key);
                 }
               }
-              [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+              [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
               public static Item Item {
                 get {
                   return Cytaria.Config.Config.Util.GetItem(Key);

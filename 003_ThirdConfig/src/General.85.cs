@@ -46,7 +46,7 @@ namespace Third.Config
                                     /// Hidden from the debugger because evaluating it calls into
                                     /// the config store.
                                     /// </summary>
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item
                                     {
                                         get
@@ -88,7 +88,7 @@ namespace Third.Config
                                             ToggleState retValue;
                                             if (!TryParse(Value, out retValue))
                                             {
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
                                             return retValue;
                                         }
@@ -137,7 +137,7 @@ namespace Third.Config
                                         }
                                     }
 
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item
                                     {
                                         get
@@ -176,7 +176,7 @@ namespace Third.Config
                                             IpOutputFormat retValue;
                                             if (!TryParse(Value, out retValue))
                                             {
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
                                             return retValue;
                                         }
@@ -220,7 +220,7 @@ namespace Third.Config
                                         }
                                     }
 
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item
                                     {
                                         get
@@ -262,7 +262,7 @@ namespace Third.Config
                                 }
                             }
 
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item
                             {
                                 get
@@ -532,7 +532,7 @@ namespace Third.Config
                     }
                 }
 
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item
                 {
                     get
@@ -577,7 +577,7 @@ namespace Third.Config
                         IoTerminal retValue;
                         if (!TryParse(Value, out retValue))
                         {
-                            throw new System.InvalidOperationException("No typed value for " + Value);
+                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                         }
                         return retValue;
                     }
@@ -795,7 +795,7 @@ namespace Third.Config
                 /// string, with no anchors. Any suffix such as "QL", "SDI" or "_Alpha" is ignored,
                 /// so the counts depend only on the two numbers.
                 /// </summary>
-                readonly static System.Text.RegularExpressions.Regex IoTerminalPattern = new System.Text.RegularExpressions.Regex(@"(\d+)in(\d+)out");
+                readonly static global::System.Text.RegularExpressions.Regex IoTerminalPattern = new global::System.Text.RegularExpressions.Regex(@"(\d+)in(\d+)out");
             } // </General/IOMode/IOTerminal>
             #endregion Class IOTerminal
 
@@ -810,7 +810,7 @@ namespace Third.Config
                     }
                 }
 
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item
                 {
                     get
@@ -847,7 +847,7 @@ namespace Third.Config
                         Third.Config.CommonFrameRate retValue;
                         if (!TryParse(Value, out retValue))
                         {
-                            throw new System.InvalidOperationException("No typed value for " + Value);
+                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                         }
                         return retValue;
                     }
@@ -895,7 +895,7 @@ namespace Third.Config
                     }
                 }
 
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item
                 {
                     get
@@ -933,7 +933,7 @@ namespace Third.Config
                         Third.Config.HDMIOutputTerminal retValue;
                         if (!TryParse(Value, out retValue))
                         {
-                            throw new System.InvalidOperationException("No typed value for " + Value);
+                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                         }
                         return retValue;
                     }
@@ -1008,7 +1008,7 @@ namespace Third.Config
                     }
                 }
 
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item
                 {
                     get
@@ -1046,7 +1046,7 @@ namespace Third.Config
                         LtcOutputChannel retValue;
                         if (!TryParse(Value, out retValue))
                         {
-                            throw new System.InvalidOperationException("No typed value for " + Value);
+                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                         }
                         return retValue;
                     }
@@ -1088,7 +1088,7 @@ namespace Third.Config
                     }
                 }
 
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item
                 {
                     get
@@ -1124,7 +1124,7 @@ namespace Third.Config
                         LtcOutputChannel retValue;
                         if (!TryParse(Value, out retValue))
                         {
-                            throw new System.InvalidOperationException("No typed value for " + Value);
+                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                         }
                         return retValue;
                     }

@@ -1,8 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Cytaria.Config;
-using Cytaria.Config.BaseClass;
-using Cytaria.Config.Config;
+using static Cytaria.Config.Config;
 using Third.Common;
 using System;
 using System.Diagnostics;
@@ -19,7 +18,7 @@ namespace Third.Config
                 /// This is the root path for the terminal. Every nested Key below starts with it,
                 /// and they must stay in step if it changes.
                 /// </summary>
-                public static System.String Key = "General/IOMode/IoTerminal_0in1outQL";
+                public static global::System.String Key = "General/IOMode/IoTerminal_0in1outQL";
                 
                 /// <summary>
                 /// The group is fetched by Key on every access, and nothing is cached in this
@@ -41,7 +40,7 @@ namespace Third.Config
                 }
                 public partial class OsdParameter
                 {
-                    public static System.String Key = "General/IOMode/IoTerminal_0in1outQL/OsdParameter";
+                    public static global::System.String Key = "General/IOMode/IoTerminal_0in1outQL/OsdParameter";
                     
                     public static Group Group { get { return Cytaria.Config.Config.Util.GetGroup(Key); } }
                     
@@ -55,7 +54,7 @@ namespace Third.Config
                     }
                     public partial class P1
                     {
-                        public static System.String Key = "General/IOMode/IoTerminal_0in1outQL/OsdParameter/P1";
+                        public static global::System.String Key = "General/IOMode/IoTerminal_0in1outQL/OsdParameter/P1";
                         
                         public static Group Group { get { return Cytaria.Config.Config.Util.GetGroup(Key); } }
                         
@@ -81,7 +80,7 @@ namespace Third.Config
                         /// </summary>
                         public class Content
                         {
-                            public static System.String Key = "General/IOMode/IoTerminal_0in1outQL/OsdParameter/P1/Content";
+                            public static global::System.String Key = "General/IOMode/IoTerminal_0in1outQL/OsdParameter/P1/Content";
                             
                             public static Group Group { get { return Cytaria.Config.Config.Util.GetGroup(Key); } }
                             
@@ -104,12 +103,12 @@ namespace Third.Config
                                 /// does not change this path, and changing the path does not rename
                                 /// the class.
                                 /// </summary>
-                                public static System.String Key = "General/IOMode/IoTerminal_0in1outQL/OsdParameter/P1/Content/CurrentTimeCode";
+                                public static global::System.String Key = "General/IOMode/IoTerminal_0in1outQL/OsdParameter/P1/Content/CurrentTimeCode";
                                 /// <summary>
                                 /// This is a fixed level attached to the setting. The same number
                                 /// is used for every leaf in this group.
                                 /// </summary>
-                                public static System.Int32 SettingLevel = 100;
+                                public static global::System.Int32 SettingLevel = 100;
                                 
                                 /// <summary>
                                 /// This is the only mapping TryParse and TypeValue accept. Adding
@@ -180,7 +179,7 @@ namespace Third.Config
                                     {
                                         Bool tempValue;
                                         if (!TryParse(Value, out tempValue))
-                                            throw new System.InvalidOperationException("No typed value for " + Value);
+                                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return tempValue;
                                     }
                                 }
@@ -206,8 +205,8 @@ namespace Third.Config
                             /// </summary>
                             public class RemainTimeCode
                             {
-                                public static System.String Key = "General/IOMode/IoTerminal_0in1outQL/OsdParameter/P1/Content/RemainTimeCode";
-                                public static System.Int32 SettingLevel = 100;
+                                public static global::System.String Key = "General/IOMode/IoTerminal_0in1outQL/OsdParameter/P1/Content/RemainTimeCode";
+                                public static global::System.Int32 SettingLevel = 100;
                                 
                                 private static Dictionary<Bool, string> _table = new Dictionary<Bool, string>
                                 {
@@ -246,7 +245,7 @@ namespace Third.Config
                                     {
                                         Bool tempValue;
                                         if (!TryParse(Value, out tempValue))
-                                            throw new System.InvalidOperationException("No typed value for " + Value);
+                                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return tempValue;
                                     }
                                 }
@@ -260,8 +259,8 @@ namespace Third.Config
                             /// </summary>
                             public class AudioLevelMeter
                             {
-                                public static System.String Key = "General/IOMode/IoTerminal_0in1outQL/OsdParameter/P1/Content/AudioLevelMeter";
-                                public static System.Int32 SettingLevel = 100;
+                                public static global::System.String Key = "General/IOMode/IoTerminal_0in1outQL/OsdParameter/P1/Content/AudioLevelMeter";
+                                public static global::System.Int32 SettingLevel = 100;
                                 
                                 private static Dictionary<Bool, string> _table = new Dictionary<Bool, string>
                                 {
@@ -296,7 +295,7 @@ namespace Third.Config
                                     {
                                         Bool tempValue;
                                         if (!TryParse(Value, out tempValue))
-                                            throw new System.InvalidOperationException("No typed value for " + Value);
+                                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return tempValue;
                                     }
                                 }
@@ -310,8 +309,8 @@ namespace Third.Config
                             /// </summary>
                             public class UnderScan
                             {
-                                public static System.String Key = "General/IOMode/IoTerminal_0in1outQL/OsdParameter/P1/Content/UnderScan";
-                                public static System.Int32 SettingLevel = 100;
+                                public static global::System.String Key = "General/IOMode/IoTerminal_0in1outQL/OsdParameter/P1/Content/UnderScan";
+                                public static global::System.Int32 SettingLevel = 100;
                                 
                                 private static Dictionary<Bool, string> _table = new Dictionary<Bool, string>
                                 {
@@ -346,7 +345,7 @@ namespace Third.Config
                                     {
                                         Bool tempValue;
                                         if (!TryParse(Value, out tempValue))
-                                            throw new System.InvalidOperationException("No typed value for " + Value);
+                                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return tempValue;
                                     }
                                 }
@@ -360,8 +359,8 @@ namespace Third.Config
                             /// </summary>
                             public class Background
                             {
-                                public static System.String Key = "General/IOMode/IoTerminal_0in1outQL/OsdParameter/P1/Content/Background";
-                                public static System.Int32 SettingLevel = 100;
+                                public static global::System.String Key = "General/IOMode/IoTerminal_0in1outQL/OsdParameter/P1/Content/Background";
+                                public static global::System.Int32 SettingLevel = 100;
                                 
                                 private static Dictionary<Bool, string> _table = new Dictionary<Bool, string>
                                 {
@@ -396,7 +395,7 @@ namespace Third.Config
                                     {
                                         Bool tempValue;
                                         if (!TryParse(Value, out tempValue))
-                                            throw new System.InvalidOperationException("No typed value for " + Value);
+                                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return tempValue;
                                     }
                                 }
@@ -410,8 +409,8 @@ namespace Third.Config
                             /// </summary>
                             public class ContentName
                             {
-                                public static System.String Key = "General/IOMode/IoTerminal_0in1outQL/OsdParameter/P1/Content/ContentName";
-                                public static System.Int32 SettingLevel = 100;
+                                public static global::System.String Key = "General/IOMode/IoTerminal_0in1outQL/OsdParameter/P1/Content/ContentName";
+                                public static global::System.Int32 SettingLevel = 100;
                                 
                                 private static Dictionary<Bool, string> _table = new Dictionary<Bool, string>
                                 {
@@ -446,7 +445,7 @@ namespace Third.Config
                                     {
                                         Bool tempValue;
                                         if (!TryParse(Value, out tempValue))
-                                            throw new System.InvalidOperationException("No typed value for " + Value);
+                                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return tempValue;
                                     }
                                 }
@@ -460,8 +459,8 @@ namespace Third.Config
                             /// </summary>
                             public class ChannelIndicator
                             {
-                                public static System.String Key = "General/IOMode/IoTerminal_0in1outQL/OsdParameter/P1/Content/ChannelIndicator";
-                                public static System.Int32 SettingLevel = 100;
+                                public static global::System.String Key = "General/IOMode/IoTerminal_0in1outQL/OsdParameter/P1/Content/ChannelIndicator";
+                                public static global::System.Int32 SettingLevel = 100;
                                 
                                 private static Dictionary<Bool, string> _table = new Dictionary<Bool, string>
                                 {
@@ -496,7 +495,7 @@ namespace Third.Config
                                     {
                                         Bool tempValue;
                                         if (!TryParse(Value, out tempValue))
-                                            throw new System.InvalidOperationException("No typed value for " + Value);
+                                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return tempValue;
                                     }
                                 }
@@ -510,8 +509,8 @@ namespace Third.Config
                             /// </summary>
                             public class Preview
                             {
-                                public static System.String Key = "General/IOMode/IoTerminal_0in1outQL/OsdParameter/P1/Content/Preview";
-                                public static System.Int32 SettingLevel = 100;
+                                public static global::System.String Key = "General/IOMode/IoTerminal_0in1outQL/OsdParameter/P1/Content/Preview";
+                                public static global::System.Int32 SettingLevel = 100;
                                 
                                 private static Dictionary<Bool, string> _table = new Dictionary<Bool, string>
                                 {
@@ -546,7 +545,7 @@ namespace Third.Config
                                     {
                                         Bool tempValue;
                                         if (!TryParse(Value, out tempValue))
-                                            throw new System.InvalidOperationException("No typed value for " + Value);
+                                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         return tempValue;
                                     }
                                 }
@@ -562,8 +561,8 @@ namespace Third.Config
                         /// </summary>
                         public class OsdPosition
                         {
-                            public static System.String Key = "General/IOMode/IoTerminal_0in1outQL/OsdParameter/P1/OsdPosition";
-                            public static System.Int32 SettingLevel = 100;
+                            public static global::System.String Key = "General/IOMode/IoTerminal_0in1outQL/OsdParameter/P1/OsdPosition";
+                            public static global::System.Int32 SettingLevel = 100;
                             
                             /// <summary>
                             /// Each enum member maps to text identical to its name. A member that
@@ -620,7 +619,7 @@ namespace Third.Config
                                 {
                                     Third.Config.OsdPosition tempValue;
                                     if (!TryParse(Value, out tempValue))
-                                        throw new System.InvalidOperationException("No typed value for " + Value);
+                                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     return tempValue;
                                 }
                             }
@@ -666,7 +665,7 @@ namespace Third.Config
                         /// The path sits under the one-input terminal, not under the
                         /// IoTerminal_0in1outQL tree above.
                         /// </summary>
-                        public static System.String Key = "General/IOMode/IoTerminal_1in0outQL/ChannelParameter/P3";
+                        public static global::System.String Key = "General/IOMode/IoTerminal_1in0outQL/ChannelParameter/P3";
                         
                         public static Group Group { get { return Cytaria.Config.Config.Util.GetGroup(Key); } }
                         

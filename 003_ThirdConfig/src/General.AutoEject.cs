@@ -1,6 +1,5 @@
 using System;
 using Third.Common;
-using Third.Common.DataBind;
 using System.Linq;
 using System.Collections.Generic;
 using Cytaria.Config;
@@ -36,7 +35,7 @@ namespace Third.Config
 						{ ToggleState.Off, "Off" },
 					};
 
-			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public static Item Item
 			{
 				get{ return Util.GetItem(Key); }

@@ -4,7 +4,6 @@ using System.Linq;
 using Cytaria.Config;
 using Third.Common;
 using Third.Config;
-using Third.Model;
 
 namespace Third.Config
 {
@@ -77,7 +76,7 @@ namespace Third.Config
 									/// differ if the setting changes between them.
 									/// </summary>
 									public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     /// <summary>
                                     /// Returns whatever list the stored item offers. It is not
@@ -125,7 +124,7 @@ namespace Third.Config
 											// a null Value, throws here instead of falling back to
 											// a default. Read Value or call TryParse when a stored
 											// entry may be off-list.
-											if (!TryParse(Value, out typed)) throw new System.InvalidOperationException("No typed value for " + Value);
+											if (!TryParse(Value, out typed)) throw new global::System.InvalidOperationException("No typed value for " + Value);
 											return typed;
 										}
 									}
@@ -167,7 +166,7 @@ namespace Third.Config
 								{
 									public static string Key = "General/IOMode/IoTerminal_3in0outQL/Ip/Output/Ndi/R1/Format";
 									public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 									/// <summary>
@@ -199,7 +198,7 @@ namespace Third.Config
 											IpOutputFormat typed;
 											// Throws for any stored format text other than the
 											// exact string "NDI", including null.
-											if (!TryParse(Value, out typed)) throw new System.InvalidOperationException("No typed value for " + Value);
+											if (!TryParse(Value, out typed)) throw new global::System.InvalidOperationException("No typed value for " + Value);
 											return typed;
 										}
 									}
@@ -230,7 +229,7 @@ namespace Third.Config
 								{
 									public static string Key = "General/IOMode/IoTerminal_3in0outQL/Ip/Output/Ndi/R1/SourceName";
 									public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 									/// <summary>
 									/// SourceName is free text with no table, TryParse or
@@ -282,7 +281,7 @@ namespace Third.Config
 								{
 									public static string Key = "General/IOMode/IoTerminal_3in0outQL/Ip/Output/Ndi/R2/Enable";
 									public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 									private static Dictionary<ToggleState, string> _table = new Dictionary<ToggleState, string>()
@@ -304,7 +303,7 @@ namespace Third.Config
 										get
 										{	
 											ToggleState typed;
-											if (!TryParse(Value, out typed)) throw new System.InvalidOperationException("No typed value for " + Value);
+											if (!TryParse(Value, out typed)) throw new global::System.InvalidOperationException("No typed value for " + Value);
 											return typed;
 										}
 									}
@@ -323,7 +322,7 @@ namespace Third.Config
 								{
 									public static string Key = "General/IOMode/IoTerminal_3in0outQL/Ip/Output/Ndi/R2/Format";
 									public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 									private static Dictionary<IpOutputFormat, string> _table = new Dictionary<IpOutputFormat, string>()
@@ -344,7 +343,7 @@ namespace Third.Config
 										get
 										{	
 											IpOutputFormat typed;
-											if (!TryParse(Value, out typed)) throw new System.InvalidOperationException("No typed value for " + Value);
+											if (!TryParse(Value, out typed)) throw new global::System.InvalidOperationException("No typed value for " + Value);
 											return typed;
 										}
 									}
@@ -363,7 +362,7 @@ namespace Third.Config
 								{
 									public static string Key = "General/IOMode/IoTerminal_3in0outQL/Ip/Output/Ndi/R2/SourceName";
 									public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 									public static void SetValue(string value) { Item.Value = value != null ? value.ToString() : null; }
 									public static int SettingLevel = 100;
@@ -401,7 +400,7 @@ namespace Third.Config
 								{
 									public static string Key = "General/IOMode/IoTerminal_3in0outQL/Ip/Output/Ndi/R3/Enable";
 									public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 									private static Dictionary<ToggleState, string> _table = new Dictionary<ToggleState, string>()
@@ -423,7 +422,7 @@ namespace Third.Config
 										get
 										{	
 											ToggleState typed;
-											if (!TryParse(Value, out typed)) throw new System.InvalidOperationException("No typed value for " + Value);
+											if (!TryParse(Value, out typed)) throw new global::System.InvalidOperationException("No typed value for " + Value);
 											return typed;
 										}
 									}
@@ -442,7 +441,7 @@ namespace Third.Config
 								{
 									public static string Key = "General/IOMode/IoTerminal_3in0outQL/Ip/Output/Ndi/R3/Format";
 									public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 									private static Dictionary<IpOutputFormat, string> _table = new Dictionary<IpOutputFormat, string>()
@@ -463,7 +462,7 @@ namespace Third.Config
 										get
 										{	
 											IpOutputFormat typed;
-											if (!TryParse(Value, out typed)) throw new System.InvalidOperationException("No typed value for " + Value);
+											if (!TryParse(Value, out typed)) throw new global::System.InvalidOperationException("No typed value for " + Value);
 											return typed;
 										}
 									}
@@ -482,7 +481,7 @@ namespace Third.Config
 								{
 									public static string Key = "General/IOMode/IoTerminal_3in0outQL/Ip/Output/Ndi/R3/SourceName";
 									public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 									public static void SetValue(string value) { Item.Value = value != null ? value.ToString() : null; }
 									public static int SettingLevel = 100;
@@ -521,7 +520,7 @@ namespace Third.Config
 								{
 									public static string Key = "General/IOMode/IoTerminal_3in0outQL/Ip/Output/Ndi/P1/Enable";
 									public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 									private static Dictionary<ToggleState, string> _table = new Dictionary<ToggleState, string>()
@@ -543,7 +542,7 @@ namespace Third.Config
 										get
 										{	
 											ToggleState typed;
-											if (!TryParse(Value, out typed)) throw new System.InvalidOperationException("No typed value for " + Value);
+											if (!TryParse(Value, out typed)) throw new global::System.InvalidOperationException("No typed value for " + Value);
 											return typed;
 										}
 									}
@@ -566,7 +565,7 @@ namespace Third.Config
 									/// define a static Key for this to compile.
 									/// </summary>
 									public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-									[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 								}
 								#endregion Format

@@ -58,8 +58,8 @@ namespace Third.Config
                                     /// <summary>
                                     /// 文字列から型への対応表
                                     /// </summary>
-                                    private static System.Collections.Generic.Dictionary<Third.Config.IpOutputFormat, string> _table
-                                        = new System.Collections.Generic.Dictionary<Third.Config.IpOutputFormat, string>()
+                                    private static global::System.Collections.Generic.Dictionary<Third.Config.IpOutputFormat, string> _table
+                                        = new global::System.Collections.Generic.Dictionary<Third.Config.IpOutputFormat, string>()
                                                 {
                                                     {Third.Config.IpOutputFormat.NDI, "NDI"},
                                                 };
@@ -90,7 +90,7 @@ namespace Third.Config
                                     /// Hidden from debugger windows so that inspecting the class
                                     /// does not run a store lookup.
                                     /// </summary>
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                                     /// <summary>
@@ -133,7 +133,7 @@ namespace Third.Config
                             /// Hidden from debugger windows so that inspecting the class does not
                             /// run a store lookup.
                             /// </summary>
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                             /// <summary>
@@ -374,8 +374,8 @@ namespace Third.Config
                             /// <summary>
                             /// 文字列から型への対応表
                             /// </summary>
-                            private static System.Collections.Generic.Dictionary<Third.Config.OutputDisplayMode, string> _table
-                                = new System.Collections.Generic.Dictionary<Third.Config.OutputDisplayMode, string>()
+                            private static global::System.Collections.Generic.Dictionary<Third.Config.OutputDisplayMode, string> _table
+                                = new global::System.Collections.Generic.Dictionary<Third.Config.OutputDisplayMode, string>()
                                         {
                                             {Third.Config.OutputDisplayMode.Program, "PGM: Current video"},
                                             {Third.Config.OutputDisplayMode.Preview, "PVW: Next preview"},
@@ -390,13 +390,13 @@ namespace Third.Config
                             /// Hidden from debugger windows so that inspecting the class does not
                             /// run a store lookup for each watch.
                             /// </summary>
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             /// <summary>
                             /// Allowed strings as reported by the store item, not by _table. Each
                             /// access repeats the item lookup.
                             /// </summary>
-                            public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                             /// <summary>
                             /// Turns a stored display string into the enum by reverse lookup in
@@ -442,7 +442,7 @@ namespace Third.Config
                                     {
                                         // The message embeds the raw stored text. A null Value
                                         // leaves the message ending in "for ".
-                                        throw new System.InvalidOperationException("No typed value for " + Value);
+                                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     }
                                     return key;
                                 }
@@ -768,8 +768,8 @@ namespace Third.Config
                                 /// <summary>
                                 /// 文字列から型への対応表
                                 /// </summary>
-                                private static System.Collections.Generic.Dictionary<Bool, string> _table
-                                    = new System.Collections.Generic.Dictionary<Bool, string>()
+                                private static global::System.Collections.Generic.Dictionary<Bool, string> _table
+                                    = new global::System.Collections.Generic.Dictionary<Bool, string>()
                                             {
                                                 {Bool.True, "True"},
                                                 {Bool.False, "False"},
@@ -779,13 +779,13 @@ namespace Third.Config
                                 /// </summary>
                                 public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                 /// <summary>
                                 /// Candidate strings come from the store item and may differ from
                                 /// the two _table entries.
                                 /// </summary>
-                                public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                                 /// <summary>
                                 /// Maps "True"/"False" back to Bool. Matching is exact and
@@ -818,7 +818,7 @@ namespace Third.Config
                                         Bool key;
                                         if (!TryParse(Value, out key))
                                         {
-                                            throw new System.InvalidOperationException("No typed value for " + Value);
+                                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         }
                                         return key;
                                     }
@@ -856,17 +856,17 @@ namespace Third.Config
                                 /// <summary>
                                 /// 文字列から型への対応表
                                 /// </summary>
-                                private static System.Collections.Generic.Dictionary<Bool, string> _table
-                                    = new System.Collections.Generic.Dictionary<Bool, string>()
+                                private static global::System.Collections.Generic.Dictionary<Bool, string> _table
+                                    = new global::System.Collections.Generic.Dictionary<Bool, string>()
                                             {
                                                 {Bool.True, "True"},
                                                 {Bool.False, "False"},
                                             };
                                 public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                                public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                                 public static bool TryParse(string value, out Bool key)
                                 {
@@ -894,7 +894,7 @@ namespace Third.Config
                                         Bool key;
                                         if (!TryParse(Value, out key))
                                         {
-                                            throw new System.InvalidOperationException("No typed value for " + Value);
+                                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         }
                                         return key;
                                     }
@@ -931,17 +931,17 @@ namespace Third.Config
                                 /// <summary>
                                 /// 文字列から型への対応表
                                 /// </summary>
-                                private static System.Collections.Generic.Dictionary<Bool, string> _table
-                                    = new System.Collections.Generic.Dictionary<Bool, string>()
+                                private static global::System.Collections.Generic.Dictionary<Bool, string> _table
+                                    = new global::System.Collections.Generic.Dictionary<Bool, string>()
                                             {
                                                 {Bool.True, "True"},
                                                 {Bool.False, "False"},
                                             };
                                 public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                                public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                                 public static bool TryParse(string value, out Bool key)
                                 {
@@ -969,7 +969,7 @@ namespace Third.Config
                                         Bool key;
                                         if (!TryParse(Value, out key))
                                         {
-                                            throw new System.InvalidOperationException("No typed value for " + Value);
+                                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         }
                                         return key;
                                     }
@@ -1006,17 +1006,17 @@ namespace Third.Config
                                 /// <summary>
                                 /// 文字列から型への対応表
                                 /// </summary>
-                                private static System.Collections.Generic.Dictionary<Bool, string> _table
-                                    = new System.Collections.Generic.Dictionary<Bool, string>()
+                                private static global::System.Collections.Generic.Dictionary<Bool, string> _table
+                                    = new global::System.Collections.Generic.Dictionary<Bool, string>()
                                             {
                                                 {Bool.True, "True"},
                                                 {Bool.False, "False"},
                                             };
                                 public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                                public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                                 public static bool TryParse(string value, out Bool key)
                                 {
@@ -1044,7 +1044,7 @@ namespace Third.Config
                                         Bool key;
                                         if (!TryParse(Value, out key))
                                         {
-                                            throw new System.InvalidOperationException("No typed value for " + Value);
+                                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         }
                                         return key;
                                     }
@@ -1074,9 +1074,9 @@ namespace Third.Config
                                 /// </summary>
                                 public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                                public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                                public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                                 /// <summary>
                                 /// Parses against the _table declared on this class. The match is
@@ -1107,7 +1107,7 @@ namespace Third.Config
                                         Bool key;
                                         if (!TryParse(Value, out key))
                                         {
-                                            throw new System.InvalidOperationException("No typed value for " + Value);
+                                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                                         }
                                         return key;
                                     }

@@ -1,5 +1,4 @@
 using Third.Common;
-using Third.Common.DataBind;
 using System.Collections.Generic;
 using Cytaria.Config;
 using static Cytaria.Config.Config;

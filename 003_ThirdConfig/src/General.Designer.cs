@@ -1,9 +1,9 @@
 namespace Third.Config
 {
     using Cytaria.Config;
-    using System.Collections.Generic;
-    using System.Diagnostics;
-    using System.Linq;
+    using global::System.Collections.Generic;
+    using global::System.Diagnostics;
+    using global::System.Linq;
     using Third.Common;
 
     public partial class General
@@ -112,7 +112,7 @@ namespace Third.Config
                                 {
                                     if (!TryParse(Value, out OutputDisplayMode v))
                                     {
-                                        throw new System.InvalidOperationException("No typed value for " + Value);
+                                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     }
 
                                     return v;
@@ -238,7 +238,7 @@ namespace Third.Config
                                 {
                                     if (!TryParse(Value, out OutputDisplayMode v))
                                     {
-                                        throw new System.InvalidOperationException("No typed value for " + Value);
+                                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     }
 
                                     return v;
@@ -364,7 +364,7 @@ namespace Third.Config
                                 {
                                     if (!TryParse(Value, out OutputDisplayMode v))
                                     {
-                                        throw new System.InvalidOperationException("No typed value for " + Value);
+                                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     }
 
                                     return v;
@@ -499,7 +499,7 @@ namespace Third.Config
                                         {
                                             if (!TryParse(Value, out ToggleState v))
                                             {
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
 
                                             return v;
@@ -577,7 +577,7 @@ namespace Third.Config
                                         {
                                             if (!TryParse(Value, out ToggleState v))
                                             {
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
 
                                             return v;

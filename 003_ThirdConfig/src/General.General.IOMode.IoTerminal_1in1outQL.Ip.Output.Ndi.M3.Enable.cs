@@ -8,7 +8,7 @@ using Util = Cytaria.Config.Config.Util;
 
 namespace Third.Config {
 
-	using System.Resources;
+	using global::System.Resources;
 	using Third.Common;
 	using Cytaria.Config;
 

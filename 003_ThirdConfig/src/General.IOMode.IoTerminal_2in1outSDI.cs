@@ -70,7 +70,7 @@ namespace Third.Config
                                                 // unrecognised stored string surfaces immediately
                                                 // instead of silently becoming the first enum
                                                 // member.
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
 
                                             return v;
@@ -118,7 +118,7 @@ namespace Third.Config
                                     /// here.
                                     /// </summary>
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static void SetValue(string value)
                                     {
@@ -175,7 +175,7 @@ namespace Third.Config
                                 public class Enable
                                 {
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     /// <summary>
                                     /// The allowed strings come from the stored item itself, not
@@ -222,7 +222,7 @@ namespace Third.Config
                                         {
                                             if (false == TryParse(Value, out var v))
                                             {
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
 
                                             return v;
@@ -255,7 +255,7 @@ namespace Third.Config
                                 public class Format
                                 {
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates
                                     {
@@ -290,7 +290,7 @@ namespace Third.Config
                                         {
                                             if (false == TryParse(Value, out var v))
                                             {
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
 
                                             return v;
@@ -325,7 +325,7 @@ namespace Third.Config
                                 public class SourceName
                                 {
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static void SetValue(string value)
                                     {
@@ -370,7 +370,7 @@ namespace Third.Config
                                 public class Enable
                                 {
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates
                                     {
@@ -408,7 +408,7 @@ namespace Third.Config
                                         {
                                             if (false == TryParse(Value, out var v))
                                             {
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
 
                                             return v;
@@ -437,7 +437,7 @@ namespace Third.Config
                                 public class Format
                                 {
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates
                                     {
@@ -470,7 +470,7 @@ namespace Third.Config
                                         {
                                             if (false == TryParse(Value, out var v))
                                             {
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             }
 
                                             return v;
@@ -501,7 +501,7 @@ namespace Third.Config
                                 public class SourceName
                                 {
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static void SetValue(string value)
                                     {
@@ -523,7 +523,7 @@ namespace Third.Config
                         public class AvailableCount
                         {
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             /// <summary>
                             /// Uses the current culture, so a negative count may not be written as
@@ -658,7 +658,7 @@ namespace Third.Config
                         public class DisplayMode
                         {
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             public static IEnumerable<string> Candidates
                             {
@@ -697,7 +697,7 @@ namespace Third.Config
                                 {
                                     if (false == TryParse(Value, out var v))
                                     {
-                                        throw new System.InvalidOperationException("No typed value for " + Value);
+                                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                                     }
 
                                     return v;

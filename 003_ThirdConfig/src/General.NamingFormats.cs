@@ -1,6 +1,5 @@
 using System;
 using Third.Common;
-using Third.Common.DataBind;
 using System.Linq;
 using System.Collections.Generic;
 using Cytaria.Config;
@@ -61,7 +60,7 @@ namespace Third.Config
 						{ Third.Config.NamingFormats.ss, "ss" },
 					};
 
-			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public static Item Item
 			{
 				get{ return Util.GetItem(Key); }

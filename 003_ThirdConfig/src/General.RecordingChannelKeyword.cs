@@ -1,5 +1,4 @@
 using Third.Common;
-using Third.Common.DataBind;
 using Cytaria.Config;
 using static Cytaria.Config.Config;
 
@@ -25,7 +24,7 @@ namespace Third.Config
 				}
 			}
 
-			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public static Item Item
 			{
 				get{ return Util.GetItem(Key); }

@@ -101,7 +101,7 @@ namespace Third.Config {
 										}
 									}
 									
-									[System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:命名スタイル", Justification = "CSVにあわせて変えない")]
+									[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:命名スタイル", Justification = "CSVにあわせて変えない")]
 									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item {
 										get {
@@ -205,7 +205,7 @@ namespace Third.Config {
 										}
 									}
 									
-									[System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:命名スタイル", Justification = "CSVにあわせて変えない")]
+									[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:命名スタイル", Justification = "CSVにあわせて変えない")]
 									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item {
 										get {
@@ -289,7 +289,7 @@ namespace Third.Config {
 										}
 									}
 									
-									[System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:命名スタイル", Justification = "CSVにあわせて変えない")]
+									[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:命名スタイル", Justification = "CSVにあわせて変えない")]
 									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item {
 										get {
@@ -365,7 +365,7 @@ namespace Third.Config {
 										}
 									}
 									
-									[System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:命名スタイル", Justification = "CSVにあわせて変えない")]
+									[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:命名スタイル", Justification = "CSVにあわせて変えない")]
 									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item {
 										get {
@@ -434,7 +434,7 @@ namespace Third.Config {
 										}
 									}
 									
-									[System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:命名スタイル", Justification = "CSVにあわせて変えない")]
+									[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:命名スタイル", Justification = "CSVにあわせて変えない")]
 									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item {
 										get {
@@ -510,7 +510,7 @@ namespace Third.Config {
 										}
 									}
 									
-									[System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:命名スタイル", Justification = "CSVにあわせて変えない")]
+									[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:命名スタイル", Justification = "CSVにあわせて変えない")]
 									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item {
 										get {
@@ -581,7 +581,7 @@ namespace Third.Config {
 										}
 									}
 									
-									[System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:命名スタイル", Justification = "CSVにあわせて変えない")]
+									[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:命名スタイル", Justification = "CSVにあわせて変えない")]
 									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item {
 										get {
@@ -649,7 +649,7 @@ namespace Third.Config {
 										}
 									}
 									
-									[System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:命名スタイル", Justification = "CSVにあわせて変えない")]
+									[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:命名スタイル", Justification = "CSVにあわせて変えない")]
 									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item {
 										get {
@@ -724,7 +724,7 @@ namespace Third.Config {
 										}
 									}
 									
-									[System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:命名スタイル", Justification = "CSVにあわせて変えない")]
+									[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:命名スタイル", Justification = "CSVにあわせて変えない")]
 									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item {
 										get {
@@ -795,7 +795,7 @@ namespace Third.Config {
 										}
 									}
 									
-									[System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:命名スタイル", Justification = "CSVにあわせて変えない")]
+									[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:命名スタイル", Justification = "CSVにあわせて変えない")]
 									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item {
 										get {
@@ -864,7 +864,7 @@ namespace Third.Config {
 										}
 									}
 									
-									[System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:命名スタイル", Justification = "CSVにあわせて変えない")]
+									[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:命名スタイル", Justification = "CSVにあわせて変えない")]
 									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item {
 										get {
@@ -942,7 +942,7 @@ namespace Third.Config {
 										}
 									}
 									
-									[System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:命名スタイル", Justification = "CSVにあわせて変えない")]
+									[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:命名スタイル", Justification = "CSVにあわせて変えない")]
 									[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 									public static Cytaria.Config.Item Item {
 										get {

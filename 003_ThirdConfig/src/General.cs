@@ -157,14 +157,14 @@ namespace Third.Config
                 /// Hidden from the debugger so that inspecting the class does not trigger a store
                 /// lookup.
                 /// </summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                 /// <summary>
                 /// Lists the values the store offers for this item. It is not checked against
                 /// _table here.
                 /// </summary>
-                public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 
                 /// <summary>
                 /// Exact, case-sensitive match against the strings in _table: "HighRate" parses,
@@ -180,7 +180,7 @@ namespace Third.Config
                         return false;
                     // Reverse lookup by linear scan. The first entry is taken if two enum values
                     // ever share the same string, so the strings in _table must stay unique.
-                    key = _table.FirstOrDefault<System.Collections.Generic.KeyValuePair<TimecodeDisplayMode, string>>((System.Func<System.Collections.Generic.KeyValuePair<TimecodeDisplayMode, string>, bool>)(s => s.Value == value)).Key;
+                    key = _table.FirstOrDefault<global::System.Collections.Generic.KeyValuePair<TimecodeDisplayMode, string>>((global::System.Func<global::System.Collections.Generic.KeyValuePair<TimecodeDisplayMode, string>, bool>)(s => s.Value == value)).Key;
                     return true;
                 }
 
@@ -194,7 +194,7 @@ namespace Third.Config
                     {
                         TimecodeDisplayMode result;
                         if (!Mode.TryParse(Mode.Value, out result))
-                            throw new System.InvalidOperationException("No typed value for " + Mode.Value);
+                            throw new global::System.InvalidOperationException("No typed value for " + Mode.Value);
                         return result;
                     }
                 }
@@ -232,7 +232,7 @@ namespace Third.Config
                 /// Maps each enum value to its stored text. Add an entry here whenever
                 /// TimecodeDisplayMode gains a member that must parse.
                 /// </summary>
-                private static System.Collections.Generic.Dictionary<TimecodeDisplayMode, string> _table = new System.Collections.Generic.Dictionary<TimecodeDisplayMode, string>()
+                private static global::System.Collections.Generic.Dictionary<TimecodeDisplayMode, string> _table = new global::System.Collections.Generic.Dictionary<TimecodeDisplayMode, string>()
                 {
           {
             TimecodeDisplayMode.HighRate,
@@ -282,7 +282,7 @@ namespace Third.Config
             {
                 public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                 /// <summary>
@@ -319,7 +319,7 @@ namespace Third.Config
             {
                 public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                 /// <summary>
@@ -349,7 +349,7 @@ namespace Third.Config
             {
                 public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                 /// <summary>
@@ -449,7 +449,7 @@ namespace Third.Config
                 {
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                     /// <summary>
@@ -478,10 +478,10 @@ namespace Third.Config
                 {
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
-                    public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                    public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 
                     /// <summary>
                     /// Exact, case-sensitive match against the full description, e.g. "Intel(R)
@@ -495,7 +495,7 @@ namespace Third.Config
                         key = NetworkAdapter1.Intel_82579LM;
                         if (!_table.ContainsValue(value))
                             return false;
-                        key = _table.FirstOrDefault<System.Collections.Generic.KeyValuePair<NetworkAdapter1, string>>((System.Func<System.Collections.Generic.KeyValuePair<NetworkAdapter1, string>, bool>)(s => s.Value == value)).Key;
+                        key = _table.FirstOrDefault<global::System.Collections.Generic.KeyValuePair<NetworkAdapter1, string>>((global::System.Func<global::System.Collections.Generic.KeyValuePair<NetworkAdapter1, string>, bool>)(s => s.Value == value)).Key;
                         return true;
                     }
 
@@ -509,7 +509,7 @@ namespace Third.Config
                         {
                             NetworkAdapter1 result;
                             if (!Network._1.AdapterDescription.TryParse(Network._1.AdapterDescription.Value, out result))
-                                throw new System.InvalidOperationException("No typed value for " + Network._1.AdapterDescription.Value);
+                                throw new global::System.InvalidOperationException("No typed value for " + Network._1.AdapterDescription.Value);
                             return result;
                         }
                     }
@@ -545,7 +545,7 @@ namespace Third.Config
                     /// One entry per supported adapter. The description strings must stay unique
                     /// for the reverse lookup in TryParse.
                     /// </summary>
-                    private static System.Collections.Generic.Dictionary<NetworkAdapter1, string> _table = new System.Collections.Generic.Dictionary<NetworkAdapter1, string>()
+                    private static global::System.Collections.Generic.Dictionary<NetworkAdapter1, string> _table = new global::System.Collections.Generic.Dictionary<NetworkAdapter1, string>()
                     {
             {
               NetworkAdapter1.Intel_82579LM,
@@ -566,10 +566,10 @@ namespace Third.Config
                 {
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
-                    public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                    public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 
                     /// <summary>
                     /// Matches "DHCP" and "Static" exactly, so "Dhcp" fails even though the enum
@@ -581,7 +581,7 @@ namespace Third.Config
                         key = NetworkAddressSource.Dhcp;
                         if (!_table.ContainsValue(value))
                             return false;
-                        key = _table.FirstOrDefault<System.Collections.Generic.KeyValuePair<NetworkAddressSource, string>>((System.Func<System.Collections.Generic.KeyValuePair<NetworkAddressSource, string>, bool>)(s => s.Value == value)).Key;
+                        key = _table.FirstOrDefault<global::System.Collections.Generic.KeyValuePair<NetworkAddressSource, string>>((global::System.Func<global::System.Collections.Generic.KeyValuePair<NetworkAddressSource, string>, bool>)(s => s.Value == value)).Key;
                         return true;
                     }
 
@@ -595,7 +595,7 @@ namespace Third.Config
                         {
                             NetworkAddressSource result;
                             if (!Network._1.AddressSource.TryParse(Network._1.AddressSource.Value, out result))
-                                throw new System.InvalidOperationException("No typed value for " + Network._1.AddressSource.Value);
+                                throw new global::System.InvalidOperationException("No typed value for " + Network._1.AddressSource.Value);
                             return result;
                         }
                     }
@@ -631,7 +631,7 @@ namespace Third.Config
                     /// Kept identical to DnsSource's table, since both parse into
                     /// NetworkAddressSource.
                     /// </summary>
-                    private static System.Collections.Generic.Dictionary<NetworkAddressSource, string> _table = new System.Collections.Generic.Dictionary<NetworkAddressSource, string>()
+                    private static global::System.Collections.Generic.Dictionary<NetworkAddressSource, string> _table = new global::System.Collections.Generic.Dictionary<NetworkAddressSource, string>()
                     {
             {
               NetworkAddressSource.Dhcp,
@@ -652,7 +652,7 @@ namespace Third.Config
                 {
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                     public static void SetValue(string value)
@@ -674,7 +674,7 @@ namespace Third.Config
                 {
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                     public static void SetValue(string value)
@@ -699,7 +699,7 @@ namespace Third.Config
                 {
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                     public static void SetValue(string value)
@@ -725,10 +725,10 @@ namespace Third.Config
                 {
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
-                    public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                    public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 
                     /// <summary>
                     /// Same exact, case-sensitive match as AddressSource.TryParse.
@@ -739,7 +739,7 @@ namespace Third.Config
                         key = NetworkAddressSource.Dhcp;
                         if (!_table.ContainsValue(value))
                             return false;
-                        key = _table.FirstOrDefault<System.Collections.Generic.KeyValuePair<NetworkAddressSource, string>>((System.Func<System.Collections.Generic.KeyValuePair<NetworkAddressSource, string>, bool>)(s => s.Value == value)).Key;
+                        key = _table.FirstOrDefault<global::System.Collections.Generic.KeyValuePair<NetworkAddressSource, string>>((global::System.Func<global::System.Collections.Generic.KeyValuePair<NetworkAddressSource, string>, bool>)(s => s.Value == value)).Key;
                         return true;
                     }
 
@@ -753,7 +753,7 @@ namespace Third.Config
                         {
                             NetworkAddressSource result;
                             if (!Network._1.DnsSource.TryParse(Network._1.DnsSource.Value, out result))
-                                throw new System.InvalidOperationException("No typed value for " + Network._1.DnsSource.Value);
+                                throw new global::System.InvalidOperationException("No typed value for " + Network._1.DnsSource.Value);
                             return result;
                         }
                     }
@@ -784,7 +784,7 @@ namespace Third.Config
                     /// Same strings as AddressSource's table. Keep both in step if values are
                     /// added.
                     /// </summary>
-                    private static System.Collections.Generic.Dictionary<NetworkAddressSource, string> _table = new System.Collections.Generic.Dictionary<NetworkAddressSource, string>()
+                    private static global::System.Collections.Generic.Dictionary<NetworkAddressSource, string> _table = new global::System.Collections.Generic.Dictionary<NetworkAddressSource, string>()
                     {
             {
               NetworkAddressSource.Dhcp,
@@ -805,7 +805,7 @@ namespace Third.Config
                 {
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                     public static void SetValue(string value)
@@ -830,7 +830,7 @@ namespace Third.Config
                 {
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                     public static void SetValue(string value)
@@ -897,7 +897,7 @@ namespace Third.Config
                 {
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                     /// <summary>
@@ -922,13 +922,13 @@ namespace Third.Config
                 {
                     public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                     /// <summary>
                     /// Lists the values the store offers for this item.
                     /// </summary>
-                    public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                    public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                 }
             }
         }

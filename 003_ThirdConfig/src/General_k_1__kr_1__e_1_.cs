@@ -56,14 +56,14 @@ namespace Third.Config
                                 /// Hidden from debugger views so that expanding the class in a
                                 /// watch window does not run a store lookup.
                                 /// </summary>
-                                [System.Diagnostics.DebuggerBrowsable( System.Diagnostics.DebuggerBrowsableState.Never )]
+                                [global::System.Diagnostics.DebuggerBrowsable( global::System.Diagnostics.DebuggerBrowsableState.Never )]
                                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                 /// <summary>
                                 /// The choices the store itself lists for this item. These can
                                 /// differ from the texts in the table below, which are the only
                                 /// ones TryParse accepts.
                                 /// </summary>
-                                public static System.Collections.Generic.IEnumerable< string> Candidates { get { return Item.Candidates; } }
+                                public static global::System.Collections.Generic.IEnumerable< string> Candidates { get { return Item.Candidates; } }
 
                                 /// <summary>
                                 /// Reverse lookup from stored text to enum. The match is ordinal
@@ -93,7 +93,7 @@ namespace Third.Config
                                 {
                                     get {
                                         Bool value;
-                                        if ( !TryParse( Value, out value ) ) throw new System.InvalidOperationException( "No typed value for " + Value );
+                                        if ( !TryParse( Value, out value ) ) throw new global::System.InvalidOperationException( "No typed value for " + Value );
                                         return value;
                                     }
                                 }
@@ -156,9 +156,9 @@ namespace Third.Config
                                 /// reflects the store's current state.
                                 /// </summary>
                                 public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                [System.Diagnostics.DebuggerBrowsable( System.Diagnostics.DebuggerBrowsableState.Never )]
+                                [global::System.Diagnostics.DebuggerBrowsable( global::System.Diagnostics.DebuggerBrowsableState.Never )]
                                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                                public static System.Collections.Generic.IEnumerable< string> Candidates { get { return Item.Candidates; } }
+                                public static global::System.Collections.Generic.IEnumerable< string> Candidates { get { return Item.Candidates; } }
 
                                 /// <summary>
                                 /// Case-sensitive, exact-text match against the table. Null and
@@ -181,7 +181,7 @@ namespace Third.Config
                                 {
                                     get {
                                         Bool value;
-                                        if ( !TryParse( Value, out value ) ) throw new System.InvalidOperationException( "No typed value for " + Value );
+                                        if ( !TryParse( Value, out value ) ) throw new global::System.InvalidOperationException( "No typed value for " + Value );
                                         return value;
                                     }
                                 }
@@ -228,9 +228,9 @@ namespace Third.Config
                             public class ChannelIndicator
                             {
                                 public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                [System.Diagnostics.DebuggerBrowsable( System.Diagnostics.DebuggerBrowsableState.Never )]
+                                [global::System.Diagnostics.DebuggerBrowsable( global::System.Diagnostics.DebuggerBrowsableState.Never )]
                                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                                public static System.Collections.Generic.IEnumerable< string> Candidates { get { return Item.Candidates; } }
+                                public static global::System.Collections.Generic.IEnumerable< string> Candidates { get { return Item.Candidates; } }
 
                                 /// <summary>
                                 /// Exact, case-sensitive reverse lookup. On a false return the key
@@ -252,7 +252,7 @@ namespace Third.Config
                                 {
                                     get {
                                         Bool value;
-                                        if ( !TryParse( Value, out value ) ) throw new System.InvalidOperationException( "No typed value for " + Value );
+                                        if ( !TryParse( Value, out value ) ) throw new global::System.InvalidOperationException( "No typed value for " + Value );
                                         return value;
                                     }
                                 }
@@ -297,9 +297,9 @@ namespace Third.Config
                             public class Preview
                             {
                                 public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                [System.Diagnostics.DebuggerBrowsable( System.Diagnostics.DebuggerBrowsableState.Never )]
+                                [global::System.Diagnostics.DebuggerBrowsable( global::System.Diagnostics.DebuggerBrowsableState.Never )]
                                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                                public static System.Collections.Generic.IEnumerable< string> Candidates { get { return Item.Candidates; } }
+                                public static global::System.Collections.Generic.IEnumerable< string> Candidates { get { return Item.Candidates; } }
 
                                 /// <summary>
                                 /// Same exact-text reverse lookup as the other flags. Failure
@@ -321,7 +321,7 @@ namespace Third.Config
                                 {
                                     get {
                                         Bool value;
-                                        if ( !TryParse( Value, out value ) ) throw new System.InvalidOperationException( "No typed value for " + Value );
+                                        if ( !TryParse( Value, out value ) ) throw new global::System.InvalidOperationException( "No typed value for " + Value );
                                         return value;
                                     }
                                 }
@@ -366,9 +366,9 @@ namespace Third.Config
                         public class OsdPosition
                         {
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable( System.Diagnostics.DebuggerBrowsableState.Never )]
+                            [global::System.Diagnostics.DebuggerBrowsable( global::System.Diagnostics.DebuggerBrowsableState.Never )]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                            public static System.Collections.Generic.IEnumerable< string> Candidates { get { return Item.Candidates; } }
+                            public static global::System.Collections.Generic.IEnumerable< string> Candidates { get { return Item.Candidates; } }
 
                             /// <summary>
                             /// Maps stored text back to a position. When parsing fails, the key
@@ -389,7 +389,7 @@ namespace Third.Config
                                     Third.Config.OsdPosition value;
                                     // A stored position outside the nine texts makes this throw
                                     // instead of defaulting to a corner.
-                                    if ( !TryParse( Value, out value ) ) throw new System.InvalidOperationException( "No typed value for " + Value );
+                                    if ( !TryParse( Value, out value ) ) throw new global::System.InvalidOperationException( "No typed value for " + Value );
                                     return value;
                                 }
                             }
@@ -440,9 +440,9 @@ namespace Third.Config
                         public class OsdTarget
                         {
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable( System.Diagnostics.DebuggerBrowsableState.Never )]
+                            [global::System.Diagnostics.DebuggerBrowsable( global::System.Diagnostics.DebuggerBrowsableState.Never )]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                            public static System.Collections.Generic.IEnumerable< string> Candidates { get { return Item.Candidates; } }
+                            public static global::System.Collections.Generic.IEnumerable< string> Candidates { get { return Item.Candidates; } }
 
                             /// <summary>
                             /// On failure the key is set to None, which is also a valid choice.
@@ -464,7 +464,7 @@ namespace Third.Config
                             {
                                 get {
                                     Third.Config.OsdTarget value;
-                                    if ( !TryParse( Value, out value ) ) throw new System.InvalidOperationException( "No typed value for " + Value );
+                                    if ( !TryParse( Value, out value ) ) throw new global::System.InvalidOperationException( "No typed value for " + Value );
                                     return value;
                                 }
                             }
@@ -511,9 +511,9 @@ namespace Third.Config
                         public class OsdSize
                         {
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable( System.Diagnostics.DebuggerBrowsableState.Never )]
+                            [global::System.Diagnostics.DebuggerBrowsable( global::System.Diagnostics.DebuggerBrowsableState.Never )]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                            public static System.Collections.Generic.IEnumerable< string> Candidates { get { return Item.Candidates; } }
+                            public static global::System.Collections.Generic.IEnumerable< string> Candidates { get { return Item.Candidates; } }
 
                             /// <summary>
                             /// When parsing fails, the key is set to Large but false is returned.
@@ -533,7 +533,7 @@ namespace Third.Config
                             {
                                 get {
                                     Third.Config.OsdSize value;
-                                    if ( !TryParse( Value, out value ) ) throw new System.InvalidOperationException( "No typed value for " + Value );
+                                    if ( !TryParse( Value, out value ) ) throw new global::System.InvalidOperationException( "No typed value for " + Value );
                                     return value;
                                 }
                             }
@@ -625,7 +625,7 @@ namespace Third.Config
                         public class Channel
                         {
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable( System.Diagnostics.DebuggerBrowsableState.Never )]
+                            [global::System.Diagnostics.DebuggerBrowsable( global::System.Diagnostics.DebuggerBrowsableState.Never )]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                             /// <summary>
@@ -652,7 +652,7 @@ namespace Third.Config
                         public class Source
                         {
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable( System.Diagnostics.DebuggerBrowsableState.Never )]
+                            [global::System.Diagnostics.DebuggerBrowsable( global::System.Diagnostics.DebuggerBrowsableState.Never )]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                             public static void SetValue( string value )
@@ -676,9 +676,9 @@ namespace Third.Config
                         public class DisplayMode
                         {
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable( System.Diagnostics.DebuggerBrowsableState.Never )]
+                            [global::System.Diagnostics.DebuggerBrowsable( global::System.Diagnostics.DebuggerBrowsableState.Never )]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                            public static System.Collections.Generic.IEnumerable< string> Candidates { get { return Item.Candidates; } }
+                            public static global::System.Collections.Generic.IEnumerable< string> Candidates { get { return Item.Candidates; } }
 
                             /// <summary>
                             /// The stored text must equal a full label such as "PGM: Current
@@ -703,7 +703,7 @@ namespace Third.Config
                             {
                                 get {
                                     OutputDisplayMode value;
-                                    if ( !TryParse( Value, out value ) ) throw new System.InvalidOperationException( "No typed value for " + Value );
+                                    if ( !TryParse( Value, out value ) ) throw new global::System.InvalidOperationException( "No typed value for " + Value );
                                     return value;
                                 }
                             }
@@ -775,7 +775,7 @@ namespace Third.Config
                         public class Channel
                         {
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable( System.Diagnostics.DebuggerBrowsableState.Never )]
+                            [global::System.Diagnostics.DebuggerBrowsable( global::System.Diagnostics.DebuggerBrowsableState.Never )]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                             /// <summary>
@@ -802,7 +802,7 @@ namespace Third.Config
                             /// store.
                             /// </summary>
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable( System.Diagnostics.DebuggerBrowsableState.Never )]
+                            [global::System.Diagnostics.DebuggerBrowsable( global::System.Diagnostics.DebuggerBrowsableState.Never )]
                             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                             /// <summary>

@@ -19,7 +19,7 @@ namespace Third.Config
                     {
                         public partial class Ndi
                         {
-                            public class GroupAccessor : GroupAccessor<Ndi>
+                            public partial class GroupAccessor : GroupAccessor<Ndi>
                             {
                                 public General.IOMode.IoTerminal_2in1outSDI.Ip.Output.Ndi.M3.GroupAccessor M3
                                 {

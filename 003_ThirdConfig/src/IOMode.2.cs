@@ -106,13 +106,13 @@ public partial class ChannelParameter{
 			/// partial class.
 			/// </summary>
 			public static string Value {get{return Cytaria.Config.Config.Util.GetValue(Key);}}
-			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public static Cytaria.Config.Item Item {get{return Cytaria.Config.Config.Util.GetItem(Key);}}
 
 			/// <summary>
 			/// The choices the store offers for this item, read again on every access.
 			/// </summary>
-			public static System.Collections.Generic.IEnumerable<string> Candidates{ get{return Item.Candidates;}}
+			public static global::System.Collections.Generic.IEnumerable<string> Candidates{ get{return Item.Candidates;}}
 
 		}
 
@@ -125,7 +125,7 @@ public partial class ChannelParameter{
 	/// Returns the raw stored text. Parsing it into a number is left to the caller.
 	/// </summary>
 	public static string Value {get{return Cytaria.Config.Config.Util.GetValue(Key);}}
-	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	public static Cytaria.Config.Item Item {get{return Cytaria.Config.Config.Util.GetItem(Key);}}
 	/// <summary>
 	/// Stores the number as decimal text, for example 3 becomes "3". No range is checked here.
@@ -190,10 +190,10 @@ public partial class ChannelParameter{
 
 	public class Enable{
 	public static string Value {get{return Cytaria.Config.Config.Util.GetValue(Key);}}
-	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	public static Cytaria.Config.Item Item {get{return Cytaria.Config.Config.Util.GetItem(Key);}}
 
-	public static System.Collections.Generic.IEnumerable<string> Candidates{ get{return Item.Candidates;}}
+	public static global::System.Collections.Generic.IEnumerable<string> Candidates{ get{return Item.Candidates;}}
 	/// <summary>
 	/// Maps a stored string back to its enum by searching the table's values, so parsing is exact
 	/// and case-sensitive: "On" parses, "on" or " On" does not. The out value is preset to On so it
@@ -216,7 +216,7 @@ public partial class ChannelParameter{
 
 			ToggleState pk;
 			if (!TryParse(Value, out pk)){
-				throw new System.InvalidOperationException("No typed value for " + Value);
+				throw new global::System.InvalidOperationException("No typed value for " + Value);
 			}
 			return pk;
 
@@ -245,7 +245,7 @@ public partial class ChannelParameter{
 	/// Pairs each enum value with its stored text. The texts must stay distinct, because a value
 	/// lookup returns the first pair that matches.
 	/// </summary>
-	private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>()
+	private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>()
 	{
 		{ToggleState.On, "On"},{ToggleState.Off, "Off"},
 	};
@@ -253,10 +253,10 @@ public partial class ChannelParameter{
 
 	public class Format{
 	public static string Value {get{return Cytaria.Config.Config.Util.GetValue(Key);}}
-	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	public static Cytaria.Config.Item Item {get{return Cytaria.Config.Config.Util.GetItem(Key);}}
 
-	public static System.Collections.Generic.IEnumerable<string> Candidates{ get{return Item.Candidates;}}
+	public static global::System.Collections.Generic.IEnumerable<string> Candidates{ get{return Item.Candidates;}}
 	/// <summary>
 	/// The table holds only NDI, so the preset NDI is also the only value a successful parse can
 	/// return. A failed parse leaves NDI in the out value as well, so the return value must be
@@ -277,7 +277,7 @@ public partial class ChannelParameter{
 
 			IpOutputFormat pk;
 			if (!TryParse(Value, out pk)){
-				throw new System.InvalidOperationException("No typed value for " + Value);
+				throw new global::System.InvalidOperationException("No typed value for " + Value);
 			}
 			return pk;
 
@@ -298,7 +298,7 @@ public partial class ChannelParameter{
 	/// Lists every enum value this setting accepts and its stored text. Adding a format here is
 	/// what lets TryParse and TypeValue accept it.
 	/// </summary>
-	private static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string>()
+	private static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string>()
 	{
 		{IpOutputFormat.NDI, "NDI"},
 	};
@@ -309,7 +309,7 @@ public partial class ChannelParameter{
 	/// </summary>
 	public class SourceName{
 	public static string Value {get{return Cytaria.Config.Config.Util.GetValue(Key);}}
-	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	public static Cytaria.Config.Item Item {get{return Cytaria.Config.Config.Util.GetItem(Key);}}
 	/// <summary>
 	/// Stores the string unchanged, null included.
@@ -348,10 +348,10 @@ public partial class ChannelParameter{
 
 	public class Enable{
 	public static string Value {get{return Cytaria.Config.Config.Util.GetValue(Key);}}
-	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	public static Cytaria.Config.Item Item {get{return Cytaria.Config.Config.Util.GetItem(Key);}}
 
-	public static System.Collections.Generic.IEnumerable<string> Candidates{ get{return Item.Candidates;}}
+	public static global::System.Collections.Generic.IEnumerable<string> Candidates{ get{return Item.Candidates;}}
 	/// <summary>
 	/// Same reverse lookup as M6. Parsing is exact and case-sensitive, and a failure leaves On in
 	/// the out value.
@@ -368,7 +368,7 @@ public partial class ChannelParameter{
 			ToggleState pk;
 			// Throws when the stored text is not in the table.
 			if (!TryParse(Value, out pk)){
-				throw new System.InvalidOperationException("No typed value for " + Value);
+				throw new global::System.InvalidOperationException("No typed value for " + Value);
 			}
 			return pk;
 
@@ -385,7 +385,7 @@ public partial class ChannelParameter{
 	public static string Key = "General/IOMode/IoTerminal_0in3outQL/Ip/Output/Ndi/M7/Enable";
 	public static int SettingLevel = 100;
 
-	private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>()
+	private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>()
 	{
 		{ToggleState.On, "On"},{ToggleState.Off, "Off"},
 	};
@@ -393,10 +393,10 @@ public partial class ChannelParameter{
 
 	public class Format{
 	public static string Value {get{return Cytaria.Config.Config.Util.GetValue(Key);}}
-	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	public static Cytaria.Config.Item Item {get{return Cytaria.Config.Config.Util.GetItem(Key);}}
 
-	public static System.Collections.Generic.IEnumerable<string> Candidates{ get{return Item.Candidates;}}
+	public static global::System.Collections.Generic.IEnumerable<string> Candidates{ get{return Item.Candidates;}}
 	/// <summary>
 	/// Only "NDI" parses. Any other text returns false and leaves NDI in the out value.
 	/// </summary>
@@ -411,7 +411,7 @@ public partial class ChannelParameter{
 
 			IpOutputFormat pk;
 			if (!TryParse(Value, out pk)){
-				throw new System.InvalidOperationException("No typed value for " + Value);
+				throw new global::System.InvalidOperationException("No typed value for " + Value);
 			}
 			return pk;
 
@@ -428,7 +428,7 @@ public partial class ChannelParameter{
 	public static string Key = "General/IOMode/IoTerminal_0in3outQL/Ip/Output/Ndi/M7/Format";
 	public static int SettingLevel = 100;
 
-	private static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string>()
+	private static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string>()
 	{
 		{IpOutputFormat.NDI, "NDI"},
 	};
@@ -436,7 +436,7 @@ public partial class ChannelParameter{
 
 	public class SourceName{
 	public static string Value {get{return Cytaria.Config.Config.Util.GetValue(Key);}}
-	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	public static Cytaria.Config.Item Item {get{return Cytaria.Config.Config.Util.GetItem(Key);}}
 	public static void SetValue(string value) {Item.Value = value != null ? value.ToString() : null;}
 
@@ -469,10 +469,10 @@ public partial class ChannelParameter{
 
 	public class Enable{
 	public static string Value {get{return Cytaria.Config.Config.Util.GetValue(Key);}}
-	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	public static Cytaria.Config.Item Item {get{return Cytaria.Config.Config.Util.GetItem(Key);}}
 
-	public static System.Collections.Generic.IEnumerable<string> Candidates{ get{return Item.Candidates;}}
+	public static global::System.Collections.Generic.IEnumerable<string> Candidates{ get{return Item.Candidates;}}
 	/// <summary>
 	/// Same exact-match rule as the other outputs. A false result still leaves On in the out value.
 	/// </summary>
@@ -488,7 +488,7 @@ public partial class ChannelParameter{
 			ToggleState pk;
 			// Throws InvalidOperationException when the stored text is not "On" or "Off".
 			if (!TryParse(Value, out pk)){
-				throw new System.InvalidOperationException("No typed value for " + Value);
+				throw new global::System.InvalidOperationException("No typed value for " + Value);
 			}
 			return pk;
 
@@ -505,7 +505,7 @@ public partial class ChannelParameter{
 	public static string Key = "General/IOMode/IoTerminal_0in3outQL/Ip/Output/Ndi/M8/Enable";
 	public static int SettingLevel = 100;
 
-	private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>()
+	private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>()
 	{
 		{ToggleState.On, "On"},{ToggleState.Off, "Off"},
 	};
@@ -513,10 +513,10 @@ public partial class ChannelParameter{
 
 	public class Format{
 	public static string Value {get{return Cytaria.Config.Config.Util.GetValue(Key);}}
-	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	public static Cytaria.Config.Item Item {get{return Cytaria.Config.Config.Util.GetItem(Key);}}
 
-	public static System.Collections.Generic.IEnumerable<string> Candidates{ get{return Item.Candidates;}}
+	public static global::System.Collections.Generic.IEnumerable<string> Candidates{ get{return Item.Candidates;}}
 	/// <summary>
 	/// Only "NDI" parses, and a failure also leaves NDI in the out value.
 	/// </summary>
@@ -531,7 +531,7 @@ public partial class ChannelParameter{
 
 			IpOutputFormat pk;
 			if (!TryParse(Value, out pk)){
-				throw new System.InvalidOperationException("No typed value for " + Value);
+				throw new global::System.InvalidOperationException("No typed value for " + Value);
 			}
 			return pk;
 
@@ -548,7 +548,7 @@ public partial class ChannelParameter{
 	public static string Key = "General/IOMode/IoTerminal_0in3outQL/Ip/Output/Ndi/M8/Format";
 	public static int SettingLevel = 100;
 
-	private static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string>()
+	private static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string>()
 	{
 		{IpOutputFormat.NDI, "NDI"},
 	};
@@ -556,7 +556,7 @@ public partial class ChannelParameter{
 
 	public class SourceName{
 	public static string Value {get{return Cytaria.Config.Config.Util.GetValue(Key);}}
-	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	public static Cytaria.Config.Item Item {get{return Cytaria.Config.Config.Util.GetItem(Key);}}
 	/// <summary>
 	/// Stores the string unchanged, including null or empty text.

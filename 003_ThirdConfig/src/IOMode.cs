@@ -1,6 +1,6 @@
 namespace Third.Config
 {
-    using System.Linq;
+    using global::System.Linq;
     using Cytaria.Config;
     using Third.Common;
 
@@ -36,7 +36,7 @@ namespace Third.Config
                                     /// member of the class is used, so _table is ready even though
                                     /// it is declared last.
                                     /// </summary>
-                                    private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>
+                                    private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>
                                      {{ToggleState.On, "On"},{ToggleState.Off, "Off"},};
                                 }
                             }
@@ -67,14 +67,14 @@ namespace Third.Config
                                     /// setting changes in between.
                                     /// </summary>
                                     public static string Value => Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item => Config.Util.GetItem(Key);
                                     /// <summary>
                                     /// Comes from the stored item, not from _table, so the listed
                                     /// candidates and the texts TryParse accepts are kept in two
                                     /// separate places.
                                     /// </summary>
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                                     /// <summary>
                                     /// Reverse lookup from stored text to enum. The key is preset
                                     /// to On so the out parameter is assigned even on failure, so
@@ -104,7 +104,7 @@ namespace Third.Config
                                             // TryParse directly where a bad stored value must not
                                             // throw.
                                             if (!TryParse(Value, out result))
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return result;
                                         }
                                     }
@@ -127,7 +127,7 @@ namespace Third.Config
                                     public static Accessor<Enable,ToggleState> GetAccessor() => new Accessor<Enable,ToggleState>();
                                     public static string Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Input/Ndi/R2/Enable";
                                     public static int SettingLevel = 100; 
-                                    private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>
+                                    private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>
                                      {{ToggleState.On, "On"},{ToggleState.Off, "Off"},};
                                 }
                             }
@@ -143,9 +143,9 @@ namespace Third.Config
                                 public class Enable
                                 {
                                     public static string Value => Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item => Config.Util.GetItem(Key);
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                                     public static bool TryParse(string value, out ToggleState key)
                                     {
                                         // Same preset as the other toggles: On is returned
@@ -163,7 +163,7 @@ namespace Third.Config
                                             // Throws if the stored text is not exactly "On" or
                                             // "Off".
                                             if (!TryParse(Value, out result))
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return result;
                                         }
                                     }
@@ -180,7 +180,7 @@ namespace Third.Config
                                     public static Accessor<Enable,ToggleState> GetAccessor() => new Accessor<Enable,ToggleState>();
                                     public static string Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Input/Ndi/R3/Enable";
                                     public static int SettingLevel = 100; 
-                                    private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>
+                                    private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>
                                      {{ToggleState.On, "On"},{ToggleState.Off, "Off"},};
                                 }
                             }
@@ -192,7 +192,7 @@ namespace Third.Config
                         public class AvailableCount
                         {
                             public static string Value => Config.Util.GetValue(Key);
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item => Config.Util.GetItem(Key);
                             /// <summary>
                             /// int.ToString uses the current culture. For ordinary counts such as 3
@@ -270,9 +270,9 @@ namespace Third.Config
                                 public class Enable
                                 {
                                     public static string Value => Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item => Config.Util.GetItem(Key);
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                                     public static bool TryParse(string value, out ToggleState key)
                                     {
                                         // Same preset as the other toggles: On is returned
@@ -288,7 +288,7 @@ namespace Third.Config
                                         {
                                             ToggleState result;
                                             if (!TryParse(Value, out result))
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return result;
                                         }
                                     }
@@ -305,7 +305,7 @@ namespace Third.Config
                                     public static Accessor<Enable,ToggleState> GetAccessor() => new Accessor<Enable,ToggleState>();
                                     public static string Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/R1/Enable";
                                     public static int SettingLevel = 100; 
-                                    private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>
+                                    private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>
                                      {{ToggleState.On, "On"},{ToggleState.Off, "Off"},};
                                 }
                                 /// <summary>
@@ -315,9 +315,9 @@ namespace Third.Config
                                 public class Format
                                 {
                                     public static string Value => Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item => Config.Util.GetItem(Key);
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                                     public static bool TryParse(string value, out IpOutputFormat key)
                                     {
                                         // Preset to NDI so the out parameter is assigned. Because
@@ -336,7 +336,7 @@ namespace Third.Config
                                             // Any stored text other than exactly "NDI" throws
                                             // here.
                                             if (!TryParse(Value, out result))
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return result;
                                         }
                                     }
@@ -357,7 +357,7 @@ namespace Third.Config
                                     /// TryParse rejects it even if the item lists it as a
                                     /// candidate.
                                     /// </summary>
-                                    private static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string>
+                                    private static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string>
                                      {{IpOutputFormat.NDI, "NDI"},};
                                 }
                                 /// <summary>
@@ -367,7 +367,7 @@ namespace Third.Config
                                 public class SourceName
                                 {
                                     public static string Value => Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item => Config.Util.GetItem(Key);
                                     /// <summary>
                                     /// Null passes through as null, and any other string is stored
@@ -397,9 +397,9 @@ namespace Third.Config
                                 public class Enable
                                 {
                                     public static string Value => Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item => Config.Util.GetItem(Key);
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                                     public static bool TryParse(string value, out ToggleState key)
                                     {
                                         // Same preset as the other toggles: On is returned
@@ -415,7 +415,7 @@ namespace Third.Config
                                         {
                                             ToggleState result;
                                             if (!TryParse(Value, out result))
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return result;
                                         }
                                     }
@@ -432,7 +432,7 @@ namespace Third.Config
                                     public static Accessor<Enable,ToggleState> GetAccessor() => new Accessor<Enable,ToggleState>();
                                     public static string Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/R2/Enable";
                                     public static int SettingLevel = 100; 
-                                    private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>
+                                    private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>
                                      {{ToggleState.On, "On"},{ToggleState.Off, "Off"},};
                                 }
                                 /// <summary>
@@ -441,9 +441,9 @@ namespace Third.Config
                                 public class Format
                                 {
                                     public static string Value => Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item => Config.Util.GetItem(Key);
-                                    public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                                    public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                                     public static bool TryParse(string value, out IpOutputFormat key)
                                     {
                                         // Preset to NDI; only the returned bool tells success from
@@ -461,7 +461,7 @@ namespace Third.Config
                                             // Any stored text other than exactly "NDI" throws
                                             // here.
                                             if (!TryParse(Value, out result))
-                                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                                             return result;
                                         }
                                     }
@@ -477,7 +477,7 @@ namespace Third.Config
                                     public static Accessor<Format,IpOutputFormat> GetAccessor() => new Accessor<Format,IpOutputFormat>();
                                     public static string Key = "General/IOMode/IoTerminal_0in2outQL_Alpha/Ip/Output/Ndi/R2/Format";
                                     public static int SettingLevel = 100; 
-                                    private static System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new System.Collections.Generic.Dictionary<IpOutputFormat, string>
+                                    private static global::System.Collections.Generic.Dictionary<IpOutputFormat, string> _table = new global::System.Collections.Generic.Dictionary<IpOutputFormat, string>
                                      {{IpOutputFormat.NDI, "NDI"},};
                                 }
                                 /// <summary>
@@ -487,7 +487,7 @@ namespace Third.Config
                                 public class SourceName
                                 {
                                     public static string Value => Config.Util.GetValue(Key);
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item => Config.Util.GetItem(Key);
                                     /// <summary>
                                     /// Null passes through as null; there is no validation.

@@ -68,7 +68,7 @@ namespace Third.Config
                     // caller to parse.
                     get { return Cytaria.Config.Config.Util.GetValue(Key) ; }
                 }
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static  Cytaria.Config.Item Item
                 {
                     get { return Cytaria.Config.Config.Util.GetItem(Key) ; }
@@ -90,7 +90,7 @@ namespace Third.Config
                 {
                     get { return Cytaria.Config.Config.Util.GetValue(Key) ; }
                 }
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static  Cytaria.Config.Item Item
                 {
                     get { return Cytaria.Config.Config.Util.GetItem(Key) ; }
@@ -108,7 +108,7 @@ namespace Third.Config
                 {
                     get { return Cytaria.Config.Config.Util.GetValue(Key) ; }
                 }
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static  Cytaria.Config.Item Item
                 {
                     get { return Cytaria.Config.Config.Util.GetItem(Key) ; }

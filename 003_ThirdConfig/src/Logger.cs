@@ -90,7 +90,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Operation/RotateFileWriter/Writer";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					/// <summary>
@@ -121,19 +121,19 @@ namespace Third.Config
 					/// Hidden from the debugger view so that browsing the class does not trigger a
 					/// store lookup.
 					/// </summary>
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					/// <summary>
 					/// The allowed texts as the store reports them. TryParse checks only _table,
 					/// not this list.
 					/// </summary>
-					public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+					public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 					/// <summary>
 					/// The lookup table for parsing. Its strings are the only texts TypeValue
 					/// accepts for this key. The same table is repeated in every Level class in
 					/// this file, so a change must be made in all of them.
 					/// </summary>
-					private static System.Collections.Generic.Dictionary<LogLevel,string> _table = new System.Collections.Generic.Dictionary<LogLevel,string>{{LogLevel.No,"No"},{LogLevel.Fatal,"Fatal"},{LogLevel.Error,"Error"},{LogLevel.Warn,"Warn"},{LogLevel.Info,"Info"},{LogLevel.Debug,"Debug"},{LogLevel.Trace,"Trace"},{LogLevel.All,"All"},};
+					private static global::System.Collections.Generic.Dictionary<LogLevel,string> _table = new global::System.Collections.Generic.Dictionary<LogLevel,string>{{LogLevel.No,"No"},{LogLevel.Fatal,"Fatal"},{LogLevel.Error,"Error"},{LogLevel.Warn,"Warn"},{LogLevel.Info,"Info"},{LogLevel.Debug,"Debug"},{LogLevel.Trace,"Trace"},{LogLevel.All,"All"},};
 					/// <summary>
 					/// Maps a stored Level string to a LogLevel. Matching is exact and
 					/// case-sensitive, so "Info" parses but "info" or " Info" do not. On failure
@@ -201,7 +201,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Operation/RotateFileWriter/Format";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					public static void SetValue(string value)
@@ -217,7 +217,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Operation/RotateFileWriter/FilePath";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					public static void SetValue(string value)
@@ -236,7 +236,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Operation/RotateFileWriter/Period";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					public static void SetValue(string value)
@@ -252,7 +252,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Operation/RotateFileWriter/Size";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					public static void SetValue(string value)
@@ -268,7 +268,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Operation/RotateFileWriter/Generation";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					/// <summary>
@@ -297,7 +297,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Operation/RotateFileWriter/Interval";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					/// <summary>
@@ -340,7 +340,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Operation/SyslogWriter/Writer";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					public static void SetValue(string value)
@@ -359,7 +359,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Operation/SyslogWriter/Syslog";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					public static void SetValue(string value)
@@ -379,10 +379,10 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Operation/SyslogWriter/Level";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-					public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
-					private static System.Collections.Generic.Dictionary<LogLevel,string> _table = new System.Collections.Generic.Dictionary<LogLevel,string>{{LogLevel.No,"No"},{LogLevel.Fatal,"Fatal"},{LogLevel.Error,"Error"},{LogLevel.Warn,"Warn"},{LogLevel.Info,"Info"},{LogLevel.Debug,"Debug"},{LogLevel.Trace,"Trace"},{LogLevel.All,"All"},};
+					public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+					private static global::System.Collections.Generic.Dictionary<LogLevel,string> _table = new global::System.Collections.Generic.Dictionary<LogLevel,string>{{LogLevel.No,"No"},{LogLevel.Fatal,"Fatal"},{LogLevel.Error,"Error"},{LogLevel.Warn,"Warn"},{LogLevel.Info,"Info"},{LogLevel.Debug,"Debug"},{LogLevel.Trace,"Trace"},{LogLevel.All,"All"},};
 					public static bool TryParse(string value,out LogLevel key)
 					{
 						key = LogLevel.No;
@@ -418,7 +418,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Operation/SyslogWriter/Format";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					public static void SetValue(string value)
@@ -472,7 +472,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Process/RotateFileWriter/Writer";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					public static void SetValue(string value)
@@ -492,10 +492,10 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Process/RotateFileWriter/Level";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-					public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
-					private static System.Collections.Generic.Dictionary<LogLevel,string> _table = new System.Collections.Generic.Dictionary<LogLevel,string>{{LogLevel.No,"No"},{LogLevel.Fatal,"Fatal"},{LogLevel.Error,"Error"},{LogLevel.Warn,"Warn"},{LogLevel.Info,"Info"},{LogLevel.Debug,"Debug"},{LogLevel.Trace,"Trace"},{LogLevel.All,"All"},};
+					public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+					private static global::System.Collections.Generic.Dictionary<LogLevel,string> _table = new global::System.Collections.Generic.Dictionary<LogLevel,string>{{LogLevel.No,"No"},{LogLevel.Fatal,"Fatal"},{LogLevel.Error,"Error"},{LogLevel.Warn,"Warn"},{LogLevel.Info,"Info"},{LogLevel.Debug,"Debug"},{LogLevel.Trace,"Trace"},{LogLevel.All,"All"},};
 					public static bool TryParse(string value,out LogLevel key)
 					{
 						key = LogLevel.No;
@@ -531,7 +531,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Process/RotateFileWriter/Format";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					public static void SetValue(string value)
@@ -547,7 +547,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Process/RotateFileWriter/FilePath";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					public static void SetValue(string value)
@@ -563,7 +563,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Process/RotateFileWriter/Period";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					public static void SetValue(string value)
@@ -579,7 +579,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Process/RotateFileWriter/Size";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					public static void SetValue(string value)
@@ -595,7 +595,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Process/RotateFileWriter/Generation";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					/// <summary>
@@ -618,7 +618,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Process/RotateFileWriter/Interval";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					/// <summary>
@@ -657,7 +657,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Process/SyslogWriter/Writer";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					public static void SetValue(string value)
@@ -673,7 +673,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Process/SyslogWriter/Syslog";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					public static void SetValue(string value)
@@ -692,10 +692,10 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Process/SyslogWriter/Level";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-					public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
-					private static System.Collections.Generic.Dictionary<LogLevel,string> _table = new System.Collections.Generic.Dictionary<LogLevel,string>{{LogLevel.No,"No"},{LogLevel.Fatal,"Fatal"},{LogLevel.Error,"Error"},{LogLevel.Warn,"Warn"},{LogLevel.Info,"Info"},{LogLevel.Debug,"Debug"},{LogLevel.Trace,"Trace"},{LogLevel.All,"All"},};
+					public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+					private static global::System.Collections.Generic.Dictionary<LogLevel,string> _table = new global::System.Collections.Generic.Dictionary<LogLevel,string>{{LogLevel.No,"No"},{LogLevel.Fatal,"Fatal"},{LogLevel.Error,"Error"},{LogLevel.Warn,"Warn"},{LogLevel.Info,"Info"},{LogLevel.Debug,"Debug"},{LogLevel.Trace,"Trace"},{LogLevel.All,"All"},};
 					public static bool TryParse(string value,out LogLevel key)
 					{
 						key = LogLevel.No;
@@ -731,7 +731,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Process/SyslogWriter/Format";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					public static void SetValue(string value)
@@ -783,7 +783,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Schedule/RotateFileWriter/Writer";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					public static void SetValue(string value)
@@ -802,10 +802,10 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Schedule/RotateFileWriter/Level";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-					public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
-					private static System.Collections.Generic.Dictionary<LogLevel,string> _table = new System.Collections.Generic.Dictionary<LogLevel,string>{{LogLevel.No,"No"},{LogLevel.Fatal,"Fatal"},{LogLevel.Error,"Error"},{LogLevel.Warn,"Warn"},{LogLevel.Info,"Info"},{LogLevel.Debug,"Debug"},{LogLevel.Trace,"Trace"},{LogLevel.All,"All"},};
+					public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+					private static global::System.Collections.Generic.Dictionary<LogLevel,string> _table = new global::System.Collections.Generic.Dictionary<LogLevel,string>{{LogLevel.No,"No"},{LogLevel.Fatal,"Fatal"},{LogLevel.Error,"Error"},{LogLevel.Warn,"Warn"},{LogLevel.Info,"Info"},{LogLevel.Debug,"Debug"},{LogLevel.Trace,"Trace"},{LogLevel.All,"All"},};
 					public static bool TryParse(string value,out LogLevel key)
 					{
 						key = LogLevel.No;
@@ -841,7 +841,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Schedule/RotateFileWriter/Format";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					public static void SetValue(string value)
@@ -857,7 +857,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Schedule/RotateFileWriter/FilePath";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					public static void SetValue(string value)
@@ -873,7 +873,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Schedule/RotateFileWriter/Period";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					public static void SetValue(string value)
@@ -889,7 +889,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Schedule/RotateFileWriter/Size";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					public static void SetValue(string value)
@@ -905,7 +905,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Schedule/RotateFileWriter/Generation";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					/// <summary>
@@ -928,7 +928,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/Schedule/RotateFileWriter/Interval";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					/// <summary>
@@ -991,7 +991,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/EventLog/EventLogWriter/Writer";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					public static void SetValue(string value)
@@ -1010,7 +1010,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/EventLog/EventLogWriter/Source";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					public static void SetValue(string value)
@@ -1026,7 +1026,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/EventLog/EventLogWriter/Log";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					public static void SetValue(string value)
@@ -1046,7 +1046,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/EventLog/EventLogWriter/Id";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					public static void SetValue(int value)
@@ -1066,7 +1066,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/EventLog/EventLogWriter/Format";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					public static void SetValue(string value)
@@ -1086,10 +1086,10 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/EventLog/EventLogWriter/Level";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-					public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
-					private static System.Collections.Generic.Dictionary<LogLevel,string> _table = new System.Collections.Generic.Dictionary<LogLevel,string>{{LogLevel.No,"No"},{LogLevel.Fatal,"Fatal"},{LogLevel.Error,"Error"},{LogLevel.Warn,"Warn"},{LogLevel.Info,"Info"},{LogLevel.Debug,"Debug"},{LogLevel.Trace,"Trace"},{LogLevel.All,"All"},};
+					public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+					private static global::System.Collections.Generic.Dictionary<LogLevel,string> _table = new global::System.Collections.Generic.Dictionary<LogLevel,string>{{LogLevel.No,"No"},{LogLevel.Fatal,"Fatal"},{LogLevel.Error,"Error"},{LogLevel.Warn,"Warn"},{LogLevel.Info,"Info"},{LogLevel.Debug,"Debug"},{LogLevel.Trace,"Trace"},{LogLevel.All,"All"},};
 					public static bool TryParse(string value,out LogLevel key)
 					{
 						key = LogLevel.No;
@@ -1144,7 +1144,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/EventLog/SyslogWriter/Writer";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					public static void SetValue(string value)
@@ -1160,7 +1160,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/EventLog/SyslogWriter/Syslog";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					public static void SetValue(string value)
@@ -1179,10 +1179,10 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/EventLog/SyslogWriter/Level";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-					public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
-					private static System.Collections.Generic.Dictionary<LogLevel,string> _table = new System.Collections.Generic.Dictionary<LogLevel,string>{{LogLevel.No,"No"},{LogLevel.Fatal,"Fatal"},{LogLevel.Error,"Error"},{LogLevel.Warn,"Warn"},{LogLevel.Info,"Info"},{LogLevel.Debug,"Debug"},{LogLevel.Trace,"Trace"},{LogLevel.All,"All"},};
+					public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+					private static global::System.Collections.Generic.Dictionary<LogLevel,string> _table = new global::System.Collections.Generic.Dictionary<LogLevel,string>{{LogLevel.No,"No"},{LogLevel.Fatal,"Fatal"},{LogLevel.Error,"Error"},{LogLevel.Warn,"Warn"},{LogLevel.Info,"Info"},{LogLevel.Debug,"Debug"},{LogLevel.Trace,"Trace"},{LogLevel.All,"All"},};
 					public static bool TryParse(string value,out LogLevel key)
 					{
 						key = LogLevel.No;
@@ -1218,7 +1218,7 @@ namespace Third.Config
 				{
 					public static string Key = "Logger/EventLog/SyslogWriter/Format";
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 					public static int SettingLevel = 100;
 					public static void SetValue(string value)

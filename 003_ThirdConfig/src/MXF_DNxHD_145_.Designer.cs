@@ -1,7 +1,7 @@
 namespace Third.Config {
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
     using global::Cytaria.Config;
 
     public partial class R3 {
@@ -24,7 +24,7 @@ namespace Third.Config {
                         public static string Key = "R3/Compression/MXF(DNxHD 145)/Video/Format";
                         public static int SettingLevel = 100;
                         public static string Value { get { return Config.Util.GetValue(Key); } }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Config.Util.GetItem(Key); } }
                         private static Dictionary<global::Third.Config.MxfDnxhd220_145VideoProfile,string> _table = new Dictionary<global::Third.Config.MxfDnxhd220_145VideoProfile,string>() 
                         {
@@ -56,7 +56,7 @@ namespace Third.Config {
                         public static string Key = "R3/Compression/MXF(DNxHD 145)/Video/YUVDepth";
                         public static int SettingLevel = 100;
                         public static string Value { get { return Config.Util.GetValue(Key); } }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Config.Util.GetItem(Key); } }
                         private static Dictionary<global::Third.Config.YUVDepth,string> _table = new Dictionary<global::Third.Config.YUVDepth,string>() 
                         {
@@ -88,7 +88,7 @@ namespace Third.Config {
                         public static string Key = "R3/Compression/MXF(DNxHD 145)/Audio/Format";
                         public static int SettingLevel = 100;
                         public static string Value { get { return Config.Util.GetValue(Key); } }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Config.Util.GetItem(Key); } }
                         private static Dictionary<global::Third.Config.DefaultAudioFormat,string> _table = new Dictionary<global::Third.Config.DefaultAudioFormat,string>() 
                         {
@@ -131,7 +131,7 @@ namespace Third.Config {
                         public static string Key = "R3/Compression/MXF(DNxHD 100)/Video/Format";
                         public static int SettingLevel = 100;
                         public static string Value { get { return Config.Util.GetValue(Key); } }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Config.Util.GetItem(Key); } }
                         private static Dictionary<global::Third.Config.MxfDnxhd100VideoProfile,string> _table = new Dictionary<global::Third.Config.MxfDnxhd100VideoProfile,string>() 
                         {
@@ -158,7 +158,7 @@ namespace Third.Config {
                         public static string Key = "R3/Compression/MXF(DNxHD 100)/Video/YUVDepth";
                         public static int SettingLevel = 100;
                         public static string Value { get { return Config.Util.GetValue(Key); } }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Config.Util.GetItem(Key); } }
                         private static Dictionary<global::Third.Config.YUVDepth,string> _table = new Dictionary<global::Third.Config.YUVDepth,string>() 
                         {
@@ -190,7 +190,7 @@ namespace Third.Config {
                         public static string Key = "R3/Compression/MXF(DNxHD 100)/Audio/Format";
                         public static int SettingLevel = 100;
                         public static string Value { get { return Config.Util.GetValue(Key); } }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Config.Util.GetItem(Key); } }
                         private static Dictionary<global::Third.Config.DefaultAudioFormat,string> _table = new Dictionary<global::Third.Config.DefaultAudioFormat,string>() 
                         {
@@ -233,7 +233,7 @@ namespace Third.Config {
                         public static string Key = "R3/Compression/MXF(DNxHD 36)/Video/Format";
                         public static int SettingLevel = 100;
                         public static string Value { get { return Config.Util.GetValue(Key); } }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Config.Util.GetItem(Key); } }
                         private static Dictionary<global::Third.Config.MxfDnxhd36VideoProfile,string> _table = new Dictionary<global::Third.Config.MxfDnxhd36VideoProfile,string>() 
                         {
@@ -261,7 +261,7 @@ namespace Third.Config {
                         public static string Key = "R3/Compression/MXF(DNxHD 36)/Video/YUVDepth";
                         public static int SettingLevel = 100;
                         public static string Value { get { return Config.Util.GetValue(Key); } }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Config.Util.GetItem(Key); } }
                         private static Dictionary<global::Third.Config.YUVDepth,string> _table = new Dictionary<global::Third.Config.YUVDepth,string>() 
                         {

@@ -48,7 +48,7 @@ namespace Third.Config
                         {
                             get
                             {
-                                if (!TryParse(Value, out var v)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                if (!TryParse(Value, out var v)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 return v;
                             }
                         }
@@ -137,7 +137,7 @@ namespace Third.Config
                         {
                             get
                             {
-                                if (!TryParse(Value, out var v)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                if (!TryParse(Value, out var v)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 return v;
                             }
                         }
@@ -196,7 +196,7 @@ namespace Third.Config
                         {
                             get
                             {
-                                if (!TryParse(Value, out var v)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                if (!TryParse(Value, out var v)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 return v;
                             }
                         }
@@ -254,7 +254,7 @@ namespace Third.Config
                         {
                             get
                             {
-                                if (!TryParse(Value, out var v)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                if (!TryParse(Value, out var v)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 return v;
                             }
                         }
@@ -329,7 +329,7 @@ namespace Third.Config
                         {
                             get
                             {
-                                if (!TryParse(Value, out var v)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                if (!TryParse(Value, out var v)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 return v;
                             }
                         }

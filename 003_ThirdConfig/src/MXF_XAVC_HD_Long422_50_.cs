@@ -119,7 +119,7 @@ namespace Third.Config
                         {
                             get
                             {
-                                if (!TryParse(Value, out var v)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                if (!TryParse(Value, out var v)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 return v;
                             }
                         }
@@ -190,7 +190,7 @@ namespace Third.Config
                         {
                             get
                             {
-                                if (!TryParse(Value, out var v)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                if (!TryParse(Value, out var v)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 return v;
                             }
                         }
@@ -253,7 +253,7 @@ namespace Third.Config
                         {
                             get
                             {
-                                if (!TryParse(Value, out var v)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                if (!TryParse(Value, out var v)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 return v;
                             }
                         }
@@ -316,7 +316,7 @@ namespace Third.Config
                         {
                             get
                             {
-                                if (!TryParse(Value, out var v)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                if (!TryParse(Value, out var v)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 return v;
                             }
                         }
@@ -387,7 +387,7 @@ namespace Third.Config
                         {
                             get
                             {
-                                if (!TryParse(Value, out var v)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                if (!TryParse(Value, out var v)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 return v;
                             }
                         }

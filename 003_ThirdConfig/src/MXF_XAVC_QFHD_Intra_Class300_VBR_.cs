@@ -33,8 +33,8 @@ namespace Third.Config
                         /// so two options must never share the same text or the first match would
                         /// win.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<VideoFormatQfhd, string> _table =
-                            new System.Collections.Generic.Dictionary<VideoFormatQfhd, string>()
+                        private static global::System.Collections.Generic.Dictionary<VideoFormatQfhd, string> _table =
+                            new global::System.Collections.Generic.Dictionary<VideoFormatQfhd, string>()
                             {
                                 { VideoFormatQfhd._3840x2160_5994p, "3840x2160 59.94p" },
                                 { VideoFormatQfhd._3840x2160_50p, "3840x2160 50p" },
@@ -60,7 +60,7 @@ namespace Third.Config
                         /// Hidden from the debugger so that inspecting the class does not trigger a
                         /// settings lookup.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get { return Cytaria.Config.Config.Util . GetItem(Key); }
@@ -69,7 +69,7 @@ namespace Third.Config
                         /// The texts the stored item offers; these can differ from the texts in
                         /// _table, and only _table texts parse.
                         /// </summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -116,7 +116,7 @@ namespace Third.Config
                                 // different text.
                                 if (!TryParse(Value, out value))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
 
                                 return value;
@@ -155,8 +155,8 @@ namespace Third.Config
                         /// <summary>
                         /// Depth options: "8" maps to _8 and "10" maps to _10.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table =
-                            new System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>()
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table =
+                            new global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>()
                             {
                                 { Third.Config.YUVDepth._8, "8" },
                                 { Third.Config.YUVDepth._10, "10" }
@@ -175,12 +175,12 @@ namespace Third.Config
                         /// <summary>
                         /// Hidden from the debugger so that inspection does not trigger a lookup.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get { return Cytaria.Config.Config.Util . GetItem(Key); }
                         }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -221,7 +221,7 @@ namespace Third.Config
 
                                 if (!TryParse(Value, out value))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
 
                                 return value;
@@ -258,8 +258,8 @@ namespace Third.Config
                         /// Text and enum name are identical here, but only this table decides how
                         /// parsing works.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table =
-                            new System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>()
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table =
+                            new global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>()
                             {
                                 { Third.Config.ScalingMethod.Bars, "Bars" },
                                 { Third.Config.ScalingMethod.Crop, "Crop" },
@@ -279,12 +279,12 @@ namespace Third.Config
                         /// <summary>
                         /// Hidden from the debugger so that inspection does not trigger a lookup.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get { return Cytaria.Config.Config.Util . GetItem(Key); }
                         }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -323,7 +323,7 @@ namespace Third.Config
 
                                 if (!TryParse(Value, out value))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
 
                                 return value;
@@ -358,8 +358,8 @@ namespace Third.Config
                         /// Adding an enum member without a row here makes it writable through
                         /// SetValue but unreadable through TypeValue.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<XavcQuality, string> _table =
-                            new System.Collections.Generic.Dictionary<XavcQuality, string>()
+                        private static global::System.Collections.Generic.Dictionary<XavcQuality, string> _table =
+                            new global::System.Collections.Generic.Dictionary<XavcQuality, string>()
                             {
                                 { XavcQuality.HiSpeed, "HiSpeed" },
                                 { XavcQuality.Normal, "Normal" },
@@ -413,12 +413,12 @@ namespace Third.Config
                         /// <summary>
                         /// Hidden from the debugger so that inspection does not trigger a lookup.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get { return Cytaria.Config.Config.Util . GetItem(Key); }
                         }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -457,7 +457,7 @@ namespace Third.Config
 
                                 if (!TryParse(Value, out value))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
 
                                 return value;
@@ -493,8 +493,8 @@ namespace Third.Config
                         /// Two channel layouts; each text must stay unique for the reverse lookup
                         /// to work.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table =
-                            new System.Collections.Generic.Dictionary<DefaultAudioFormat, string>()
+                        private static global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table =
+                            new global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string>()
                             {
                                 { DefaultAudioFormat._24bit8ch, "24bit8ch" },
                                 { DefaultAudioFormat._24bit16ch, "24bit16ch" }

@@ -123,12 +123,12 @@ namespace Third.Config
                         /// <summary>
                         /// Hidden from the debugger so that inspection does not trigger a lookup.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get { return Cytaria.Config.Config.Util . GetItem(Key); }
                         }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -170,7 +170,7 @@ namespace Third.Config
 
                                 if (!TryParse(Value, out value))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
 
                                 return value;
@@ -207,8 +207,8 @@ namespace Third.Config
                         /// Enum names drop the dot and space: 29.97p becomes _3840x2160_2997p and
                         /// 23.98p becomes _3840x2160_2398p.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<VideoFormatQfhd, string> _table =
-                            new System.Collections.Generic.Dictionary<VideoFormatQfhd, string>()
+                        private static global::System.Collections.Generic.Dictionary<VideoFormatQfhd, string> _table =
+                            new global::System.Collections.Generic.Dictionary<VideoFormatQfhd, string>()
                             {
                                 { VideoFormatQfhd._3840x2160_5994p, "3840x2160 59.94p" },
                                 { VideoFormatQfhd._3840x2160_50p, "3840x2160 50p" },
@@ -230,12 +230,12 @@ namespace Third.Config
                         /// <summary>
                         /// Hidden from the debugger so that inspection does not trigger a lookup.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get { return Cytaria.Config.Config.Util . GetItem(Key); }
                         }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -273,7 +273,7 @@ namespace Third.Config
 
                                 if (!TryParse(Value, out value))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
 
                                 return value;
@@ -307,8 +307,8 @@ namespace Third.Config
                         /// <summary>
                         /// Each text must stay unique, because parsing searches by value.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table =
-                            new System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>()
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table =
+                            new global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>()
                             {
                                 { Third.Config.YUVDepth._8, "8" },
                                 { Third.Config.YUVDepth._10, "10" }
@@ -327,12 +327,12 @@ namespace Third.Config
                         /// <summary>
                         /// Hidden from the debugger so that inspection does not trigger a lookup.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get { return Cytaria.Config.Config.Util . GetItem(Key); }
                         }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -370,7 +370,7 @@ namespace Third.Config
 
                                 if (!TryParse(Value, out value))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
 
                                 return value;
@@ -401,8 +401,8 @@ namespace Third.Config
                         /// <summary>100</summary>
                         public static int SettingLevel = 100;
 
-                        private static System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table =
-                            new System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>()
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table =
+                            new global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>()
                             {
                                 { Third.Config.ScalingMethod.Bars, "Bars" },
                                 { Third.Config.ScalingMethod.Crop, "Crop" },
@@ -422,12 +422,12 @@ namespace Third.Config
                         /// <summary>
                         /// Hidden from the debugger so that inspection does not trigger a lookup.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get { return Cytaria.Config.Config.Util . GetItem(Key); }
                         }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -465,7 +465,7 @@ namespace Third.Config
 
                                 if (!TryParse(Value, out value))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
 
                                 return value;
@@ -496,8 +496,8 @@ namespace Third.Config
                         /// <summary>100</summary>
                         public static int SettingLevel = 100;
 
-                        private static System.Collections.Generic.Dictionary<XavcQuality, string> _table =
-                            new System.Collections.Generic.Dictionary<XavcQuality, string>()
+                        private static global::System.Collections.Generic.Dictionary<XavcQuality, string> _table =
+                            new global::System.Collections.Generic.Dictionary<XavcQuality, string>()
                             {
                                 { XavcQuality.HiSpeed, "HiSpeed" },
                                 { XavcQuality.Normal, "Normal" },
@@ -517,12 +517,12 @@ namespace Third.Config
                         /// <summary>
                         /// Hidden from the debugger so that inspection does not trigger a lookup.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get { return Cytaria.Config.Config.Util . GetItem(Key); }
                         }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -561,7 +561,7 @@ namespace Third.Config
 
                                 if (!TryParse(Value, out value))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
 
                                 return value;
@@ -595,8 +595,8 @@ namespace Third.Config
                         /// <summary>
                         /// Two states; the texts must stay distinct.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<ToggleState, string> _table =
-                            new System.Collections.Generic.Dictionary<ToggleState, string>()
+                        private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table =
+                            new global::System.Collections.Generic.Dictionary<ToggleState, string>()
                             {
                                 { ToggleState.On, "On" },
                                 { ToggleState.Off, "Off" }
@@ -647,7 +647,7 @@ namespace Third.Config
                         /// <summary>
                         /// Hidden from the debugger so that inspection does not trigger a lookup.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get { return Cytaria.Config.Config.Util . GetItem(Key); }
@@ -656,7 +656,7 @@ namespace Third.Config
                         /// The texts the stored item offers for the audio format, resolved from
                         /// Item on each access.
                         /// </summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {

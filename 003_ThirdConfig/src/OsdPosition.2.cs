@@ -32,13 +32,13 @@ namespace Third.Config
 								get { return Cytaria.Config.Config.Util.GetValue(Key); }
 							}
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item
 							{
 								get { return Cytaria.Config.Config.Util.GetItem(Key); }
 							}
 
-							public static System.Collections.Generic.IEnumerable<string> Candidates
+							public static global::System.Collections.Generic.IEnumerable<string> Candidates
 							{
 								// Lists the allowed values as the store holds them, read through
 								// Item on each call; nothing here checks that they match the table
@@ -67,7 +67,7 @@ namespace Third.Config
 									Third.Config.OsdPosition ret;
 									// A stored string outside the nine names throws instead of
 									// falling back to UpperLeft.
-									if ( !TryParse(Value, out ret) ) throw new System.InvalidOperationException($"No typed value for {Value}");
+									if ( !TryParse(Value, out ret) ) throw new global::System.InvalidOperationException($"No typed value for {Value}");
 									return ret;
 								}
 							}
@@ -100,7 +100,7 @@ namespace Third.Config
 							/// position missing from the table can be written but never read back
 							/// as a typed value.
 							/// </summary>
-							private static System.Collections.Generic.Dictionary<Third.Config.OsdPosition, string> _table = new System.Collections.Generic.Dictionary<Third.Config.OsdPosition, string>()
+							private static global::System.Collections.Generic.Dictionary<Third.Config.OsdPosition, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.OsdPosition, string>()
 							{
 								{ Third.Config.OsdPosition.UpperLeft, "UpperLeft" },
 								{ Third.Config.OsdPosition.UpperCenter, "UpperCenter" },

@@ -31,13 +31,13 @@ namespace Third.Config
 								get { return Cytaria.Config.Config.Util.GetValue(Key); }
 							}
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item
 							{
 								get { return Cytaria.Config.Config.Util.GetItem(Key); }
 							}
 
-							public static System.Collections.Generic.IEnumerable<string> Candidates
+							public static global::System.Collections.Generic.IEnumerable<string> Candidates
 							{
 								get { return Item.Candidates; }
 							}
@@ -61,7 +61,7 @@ namespace Third.Config
 									Third.Config.OsdSize ret;
 									// Throws rather than returning a default, so a stored string
 									// outside the table surfaces here and not as a silent Large.
-									if ( !TryParse(Value, out ret) ) throw new System.InvalidOperationException($"No typed value for {Value}");
+									if ( !TryParse(Value, out ret) ) throw new global::System.InvalidOperationException($"No typed value for {Value}");
 									return ret;
 								}
 							}
@@ -91,7 +91,7 @@ namespace Third.Config
 							#region MetaInfo
 							public static string Key = "General/IOMode/IoTerminal_3in0outSDI/OsdParameter/R1/OsdSize";
 							public static int SettingLevel = 100;
-							private static System.Collections.Generic.Dictionary<Third.Config.OsdSize, string> _table = new System.Collections.Generic.Dictionary<Third.Config.OsdSize, string>()
+							private static global::System.Collections.Generic.Dictionary<Third.Config.OsdSize, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.OsdSize, string>()
 							{
 								{ Third.Config.OsdSize.Large, "Large" },
 								{ Third.Config.OsdSize.Medium, "Medium" },

@@ -24,7 +24,7 @@ namespace Third.Config
 							/// strings must match the stored text character for character, since
 							/// lookup compares whole strings.
 							/// </summary>
-							private static System.Collections.Generic.Dictionary<Third.Config.OsdTarget, string> _table = new System.Collections.Generic.Dictionary<Third.Config.OsdTarget, string>()
+							private static global::System.Collections.Generic.Dictionary<Third.Config.OsdTarget, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.OsdTarget, string>()
 							{
 								{ Third.Config.OsdTarget.None, "None" },
 								{ Third.Config.OsdTarget.Preview, "Preview" },

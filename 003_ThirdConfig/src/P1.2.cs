@@ -242,42 +242,6 @@ namespace Third.Config
                                         }
                                     }
                                 }
-                                /// <summary>Ndi の送信名を設定します</summary>
-                                public class SourceName
-                                {
-                                    /// <summary>
-                                    /// Group Key plus "/SourceName". This is a free-text sender
-                                    /// name with no table, TryParse or typed value.
-                                    /// </summary>
-                                    public static string Key = "General/IOMode/IoTerminal_2in1outSDI/Ip/Output/Ndi/P1/SourceName";
-                                    public static int SettingLevel = 100;
-                                    public static string Value
-                                    {
-                                        get
-                                        {
-                                            // Returned as stored, with no parsing.
-                                            return Cytaria.Config.Config.Util.GetValue(Key);
-                                        }
-                                    }
-                                    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                                    public static Item Item
-                                    {
-                                        get
-                                        {
-                                            return Cytaria.Config.Config.Util.GetItem(Key);
-                                        }
-                                    }
-                                    public static void SetValue(string value)
-                                    {
-                                        // No validation happens here. The text goes to the store
-                                        // as given.
-                                        Item.Value = value;
-                                    }
-                                    public static Accessor<P1.SourceName> GetAccessor()
-                                    {
-                                        return new Accessor<P1.SourceName>();
-                                    }
-                                }
                             }
                         }
                     }

@@ -131,7 +131,7 @@ namespace Third.Config
                 /// <summary>
                 /// アイテム情報を取得します
                 /// </summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                 /// <summary>
                 /// 候補リストを取得します
@@ -259,7 +259,7 @@ namespace Third.Config
                 /// <summary>
                 /// アイテム情報を取得します
                 /// </summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                 /// <summary>
                 /// Stores the string as given, with no format check. Null is stored as null.
@@ -287,7 +287,7 @@ namespace Third.Config
                 /// <summary>
                 /// アイテム情報を取得します
                 /// </summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                 /// <summary>
                 /// Stores the string as given. Null is stored as null.
@@ -373,7 +373,7 @@ namespace Third.Config
                     /// <summary>
                     /// アイテム情報を取得します
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                     /// <summary>
                     /// 候補リストを取得します
@@ -441,7 +441,7 @@ namespace Third.Config
                     /// <summary>
                     /// アイテム情報を取得します
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                     /// <summary>
                     /// int.ToString uses the current culture. For negative numbers the minus sign
@@ -536,7 +536,7 @@ namespace Third.Config
                         /// <summary>
                         /// アイテム情報を取得します
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         /// <summary>
                         /// 候補リストを取得します
@@ -599,7 +599,7 @@ namespace Third.Config
                         /// <summary>
                         /// アイテム情報を取得します
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         /// <summary>
                         /// Stores the string as given. Null is stored as null.
@@ -622,7 +622,7 @@ namespace Third.Config
                         /// <summary>
                         /// アイテム情報を取得します
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         /// <summary>
                         /// Stores the string as given. Null is stored as null.
@@ -647,7 +647,7 @@ namespace Third.Config
                     /// <summary>
                     /// アイテム情報を取得します
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                     /// <summary>
                     /// 候補リストを取得します
@@ -738,7 +738,7 @@ namespace Third.Config
                     /// <summary>
                     /// アイテム情報を取得します
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                     /// <summary>
                     /// 候補リストを取得します
@@ -799,7 +799,7 @@ namespace Third.Config
                     /// <summary>
                     /// アイテム情報を取得します
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                     /// <summary>
                     /// Formatting is culture-sensitive. A negative offset such as -3 is stored with
@@ -917,7 +917,7 @@ namespace Third.Config
                         /// <summary>
                         /// アイテム情報を取得します
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         /// <summary>
                         /// Culture-sensitive formatting. For example, 160 is stored as "160".
@@ -945,7 +945,7 @@ namespace Third.Config
                         /// <summary>
                         /// アイテム情報を取得します
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         /// <summary>
                         /// Culture-sensitive formatting. For example, 90 is stored as "90".
@@ -973,7 +973,7 @@ namespace Third.Config
                     /// <summary>
                     /// アイテム情報を取得します
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                     /// <summary>
                     /// 候補リストを取得します
@@ -1042,7 +1042,7 @@ namespace Third.Config
                     /// <summary>
                     /// アイテム情報を取得します
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                     /// <summary>
                     /// 候補リストを取得します
@@ -1145,7 +1145,7 @@ namespace Third.Config
                 /// <summary>
                 /// アイテム情報を取得します
                 /// </summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                 /// <summary>
                 /// 候補リストを取得します
@@ -1206,7 +1206,7 @@ namespace Third.Config
                 /// <summary>
                 /// アイテム情報を取得します
                 /// </summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                 /// <summary>
                 /// Culture-sensitive formatting, with no range check. A value of 0 is stored as
@@ -1235,7 +1235,7 @@ namespace Third.Config
                 /// <summary>
                 /// アイテム情報を取得します
                 /// </summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                 /// <summary>
                 /// Stores the string as given. Null is stored as null.
@@ -1312,7 +1312,7 @@ namespace Third.Config
                 /// <summary>
                 /// アイテム情報を取得します
                 /// </summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                 /// <summary>
                 /// 候補リストを取得します
@@ -1398,7 +1398,7 @@ namespace Third.Config
                 /// <summary>
                 /// アイテム情報を取得します
                 /// </summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                 /// <summary>
                 /// 候補リストを取得します
@@ -1476,7 +1476,7 @@ namespace Third.Config
                 /// <summary>
                 /// アイテム情報を取得します
                 /// </summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                 /// <summary>
                 /// 候補リストを取得します
@@ -1542,7 +1542,7 @@ namespace Third.Config
                 /// <summary>
                 /// アイテム情報を取得します
                 /// </summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                 /// <summary>
                 /// 候補リストを取得します
@@ -1608,7 +1608,7 @@ namespace Third.Config
                 /// <summary>
                 /// アイテム情報を取得します
                 /// </summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                 /// <summary>
                 /// 候補リストを取得します
@@ -1669,7 +1669,7 @@ namespace Third.Config
                 /// <summary>
                 /// アイテム情報を取得します
                 /// </summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                 /// <summary>
                 /// 候補リストを取得します
@@ -1731,7 +1731,7 @@ namespace Third.Config
                 /// <summary>
                 /// アイテム情報を取得します
                 /// </summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                 /// <summary>
                 /// 候補リストを取得します
@@ -1794,7 +1794,7 @@ namespace Third.Config
                 /// <summary>
                 /// アイテム情報を取得します
                 /// </summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                 /// <summary>
                 /// Formatted as a decimal integer in the current culture. A negative int, such as
@@ -1823,7 +1823,7 @@ namespace Third.Config
                 /// <summary>
                 /// アイテム情報を取得します
                 /// </summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                 /// <summary>
                 /// 候補リストを取得します
@@ -1885,7 +1885,7 @@ namespace Third.Config
                 /// <summary>
                 /// アイテム情報を取得します
                 /// </summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                 /// <summary>
                 /// 候補リストを取得します
@@ -2055,7 +2055,7 @@ namespace Third.Config
                     /// <summary>
                     /// アイテム情報を取得します
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                     /// <summary>
                     /// Culture-sensitive formatting. A negative gain is written with the current
@@ -2086,7 +2086,7 @@ namespace Third.Config
                     /// <summary>
                     /// アイテム情報を取得します
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                     /// <summary>
                     /// Culture-sensitive formatting, not clamped.
@@ -2110,7 +2110,7 @@ namespace Third.Config
                     /// <summary>
                     /// アイテム情報を取得します
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                     /// <summary>
                     /// Culture-sensitive formatting, not clamped.
@@ -2134,7 +2134,7 @@ namespace Third.Config
                     /// <summary>
                     /// アイテム情報を取得します
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                     /// <summary>
                     /// Culture-sensitive formatting, not clamped.
@@ -2158,7 +2158,7 @@ namespace Third.Config
                     /// <summary>
                     /// アイテム情報を取得します
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                     /// <summary>
                     /// Culture-sensitive formatting, not clamped.
@@ -2182,7 +2182,7 @@ namespace Third.Config
                     /// <summary>
                     /// アイテム情報を取得します
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                     /// <summary>
                     /// Culture-sensitive formatting, not clamped.
@@ -2206,7 +2206,7 @@ namespace Third.Config
                     /// <summary>
                     /// アイテム情報を取得します
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                     /// <summary>
                     /// Culture-sensitive formatting, not clamped.
@@ -2230,7 +2230,7 @@ namespace Third.Config
                     /// <summary>
                     /// アイテム情報を取得します
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                     /// <summary>
                     /// Culture-sensitive formatting, not clamped.
@@ -2254,7 +2254,7 @@ namespace Third.Config
                     /// <summary>
                     /// アイテム情報を取得します
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                     /// <summary>
                     /// Culture-sensitive formatting, not clamped.
@@ -2278,7 +2278,7 @@ namespace Third.Config
                     /// <summary>
                     /// アイテム情報を取得します
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                     /// <summary>
                     /// Culture-sensitive formatting, not clamped.
@@ -2302,7 +2302,7 @@ namespace Third.Config
                     /// <summary>
                     /// アイテム情報を取得します
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                     /// <summary>
                     /// Culture-sensitive formatting, not clamped.
@@ -2326,7 +2326,7 @@ namespace Third.Config
                     /// <summary>
                     /// アイテム情報を取得します
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                     /// <summary>
                     /// Culture-sensitive formatting, not clamped.
@@ -2350,7 +2350,7 @@ namespace Third.Config
                     /// <summary>
                     /// アイテム情報を取得します
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                     /// <summary>
                     /// Culture-sensitive formatting, not clamped.
@@ -2374,7 +2374,7 @@ namespace Third.Config
                     /// <summary>
                     /// アイテム情報を取得します
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                     /// <summary>
                     /// Culture-sensitive formatting, not clamped.
@@ -2398,7 +2398,7 @@ namespace Third.Config
                     /// <summary>
                     /// アイテム情報を取得します
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                     /// <summary>
                     /// Culture-sensitive formatting, not clamped.
@@ -2422,7 +2422,7 @@ namespace Third.Config
                     /// <summary>
                     /// アイテム情報を取得します
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                     /// <summary>
                     /// Culture-sensitive formatting, not clamped.
@@ -2447,7 +2447,7 @@ namespace Third.Config
                 /// <summary>
                 /// アイテム情報を取得します
                 /// </summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                 /// <summary>
                 /// 候補リストを取得します
@@ -2519,7 +2519,7 @@ namespace Third.Config
                 /// <summary>
                 /// アイテム情報を取得します
                 /// </summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                 /// <summary>
                 /// 候補リストを取得します
@@ -2580,7 +2580,7 @@ namespace Third.Config
                 /// <summary>
                 /// アイテム情報を取得します
                 /// </summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                 /// <summary>
                 /// 候補リストを取得します
@@ -2669,7 +2669,7 @@ namespace Third.Config
                 /// <summary>
                 /// アイテム情報を取得します
                 /// </summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                 /// <summary>
                 /// 候補リストを取得します
@@ -2761,7 +2761,7 @@ namespace Third.Config
                 /// <summary>
                 /// アイテム情報を取得します
                 /// </summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                 /// <summary>
                 /// 候補リストを取得します
@@ -2849,7 +2849,7 @@ namespace Third.Config
                 /// <summary>
                 /// アイテム情報を取得します
                 /// </summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                 /// <summary>
                 /// 候補リストを取得します
@@ -2940,7 +2940,7 @@ namespace Third.Config
                 /// <summary>
                 /// アイテム情報を取得します
                 /// </summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                 /// <summary>
                 /// 候補リストを取得します
@@ -3001,7 +3001,7 @@ namespace Third.Config
                 /// <summary>
                 /// アイテム情報を取得します
                 /// </summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                 /// <summary>
                 /// Culture-sensitive formatting, with no range check.
@@ -3090,7 +3090,7 @@ namespace Third.Config
                     /// <summary>
                     /// アイテム情報を取得します
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                     /// <summary>
                     /// Culture-sensitive formatting. Nothing rejects zero or negative counts.
@@ -3119,7 +3119,7 @@ namespace Third.Config
                     /// <summary>
                     /// アイテム情報を取得します
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                     /// <summary>
                     /// 候補リストを取得します
@@ -3180,7 +3180,7 @@ namespace Third.Config
                     /// <summary>
                     /// アイテム情報を取得します
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                     /// <summary>
                     /// Stores the string as given. Null is stored as null.
@@ -3204,7 +3204,7 @@ namespace Third.Config
                     /// <summary>
                     /// アイテム情報を取得します
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                     /// <summary>
                     /// 候補リストを取得します
@@ -3267,7 +3267,7 @@ namespace Third.Config
             /// <summary>
             /// アイテム情報を取得します
             /// </summary>
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
             /// <summary>
             /// 候補リストを取得します
@@ -3332,7 +3332,7 @@ namespace Third.Config
             /// <summary>
             /// アイテム情報を取得します
             /// </summary>
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
             /// <summary>
             /// Free text item, stored as given. Null is stored as null.
@@ -3358,7 +3358,7 @@ namespace Third.Config
             /// <summary>
             /// アイテム情報を取得します
             /// </summary>
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
             /// <summary>
             /// 候補リストを取得します
@@ -3419,7 +3419,7 @@ namespace Third.Config
             /// <summary>
             /// アイテム情報を取得します
             /// </summary>
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
             /// <summary>
             /// 候補リストを取得します
@@ -3480,7 +3480,7 @@ namespace Third.Config
             /// <summary>
             /// アイテム情報を取得します
             /// </summary>
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
             /// <summary>
             /// 候補リストを取得します
@@ -3541,7 +3541,7 @@ namespace Third.Config
             /// <summary>
             /// アイテム情報を取得します
             /// </summary>
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
             /// <summary>
             /// 候補リストを取得します
@@ -3602,7 +3602,7 @@ namespace Third.Config
             /// <summary>
             /// アイテム情報を取得します
             /// </summary>
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
             /// <summary>
             /// 候補リストを取得します
@@ -3671,7 +3671,7 @@ namespace Third.Config
             /// <summary>
             /// アイテム情報を取得します
             /// </summary>
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
             /// <summary>
             /// 候補リストを取得します
@@ -3737,7 +3737,7 @@ namespace Third.Config
             /// <summary>
             /// アイテム情報を取得します
             /// </summary>
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
             /// <summary>
             /// 候補リストを取得します

@@ -130,7 +130,7 @@ public class Playlist
 					/// </summary>
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 					/// <summary>
@@ -212,7 +212,7 @@ public class Playlist
 				{
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 					/// <summary>
@@ -233,7 +233,7 @@ public class Playlist
 				{
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 					public static void SetValue(int value) => Item.Value = value.ToString();
@@ -249,7 +249,7 @@ public class Playlist
 				{
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 					public static void SetValue(int value) => Item.Value = value.ToString();
@@ -265,7 +265,7 @@ public class Playlist
 				{
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 					public static void SetValue(int value) => Item.Value = value.ToString();
@@ -308,7 +308,7 @@ public class Playlist
 				{
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 					public static IEnumerable<string> Candidates => Item.Candidates;
@@ -344,7 +344,7 @@ public class Playlist
 				{
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 					public static void SetValue(int value) => Item.Value = value.ToString();
@@ -360,7 +360,7 @@ public class Playlist
 				{
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 					public static void SetValue(int value) => Item.Value = value.ToString();
@@ -376,7 +376,7 @@ public class Playlist
 				{
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 					public static void SetValue(int value) => Item.Value = value.ToString();
@@ -392,7 +392,7 @@ public class Playlist
 				{
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 					public static void SetValue(int value) => Item.Value = value.ToString();
@@ -434,7 +434,7 @@ public class Playlist
 				{
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 					public static IEnumerable<string> Candidates => Item.Candidates;
@@ -470,7 +470,7 @@ public class Playlist
 				{
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 					public static void SetValue(int value) => Item.Value = value.ToString();
@@ -486,7 +486,7 @@ public class Playlist
 				{
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 					public static void SetValue(int value) => Item.Value = value.ToString();
@@ -502,7 +502,7 @@ public class Playlist
 				{
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 					public static void SetValue(int value) => Item.Value = value.ToString();
@@ -518,7 +518,7 @@ public class Playlist
 				{
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 					public static void SetValue(int value) => Item.Value = value.ToString();
@@ -553,7 +553,7 @@ public class Playlist
 			{
 				public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-				[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 				public static IEnumerable<string> Candidates => Item.Candidates;
@@ -607,7 +607,7 @@ public class Playlist
 			{
 				public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-				[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 				public static IEnumerable<string> Candidates => Item.Candidates;
@@ -688,7 +688,7 @@ public class Playlist
 			{
 				public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-				[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 				public static IEnumerable<string> Candidates => Item.Candidates;
@@ -729,7 +729,7 @@ public class Playlist
 			{
 				public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-				[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 				public static void SetValue(string? value) => Item.Value = value;
@@ -764,7 +764,7 @@ public class Playlist
 			{
 				public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-				[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 				public static void SetValue(string? value) => Item.Value = value;
@@ -778,7 +778,7 @@ public class Playlist
 			{
 				public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-				[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 				public static void SetValue(string? value) => Item.Value = value;
@@ -798,7 +798,7 @@ public class Playlist
 		{
 			public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 			public static IEnumerable<string> Candidates => Item.Candidates;
@@ -883,7 +883,7 @@ public class Playlist
 			{
 				public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-				[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 				public static IEnumerable<string> Candidates => Item.Candidates;
@@ -923,7 +923,7 @@ public class Playlist
 			{
 				public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-				[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 				public static void SetValue(int value) => Item.Value = value.ToString();
@@ -939,7 +939,7 @@ public class Playlist
 			{
 				public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-				[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 				public static void SetValue(int value) => Item.Value = value.ToString();
@@ -959,7 +959,7 @@ public class Playlist
 			{
 				public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-				[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 				public static void SetValue(int value) => Item.Value = value.ToString();
@@ -998,7 +998,7 @@ public class Playlist
 			{
 				public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-				[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 				public static IEnumerable<string> Candidates => Item.Candidates;
@@ -1038,7 +1038,7 @@ public class Playlist
 			{
 				public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-				[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 				public static IEnumerable<string> Candidates => Item.Candidates;
@@ -1078,7 +1078,7 @@ public class Playlist
 			{
 				public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-				[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 				public static void SetValue(int value) => Item.Value = value.ToString();
@@ -1116,7 +1116,7 @@ public class Playlist
 			{
 				public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-				[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 				public static IEnumerable<string> Candidates => Item.Candidates;
@@ -1152,7 +1152,7 @@ public class Playlist
 			{
 				public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-				[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 				public static IEnumerable<string> Candidates => Item.Candidates;
@@ -1188,7 +1188,7 @@ public class Playlist
 			{
 				public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-				[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 				public static void SetValue(int value) => Item.Value = value.ToString();
@@ -1222,7 +1222,7 @@ public class Playlist
 			{
 				public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-				[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 				public static IEnumerable<string> Candidates => Item.Candidates;
@@ -1287,7 +1287,7 @@ public class Playlist
 		{
 			public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 			public static IEnumerable<string> Candidates => Item.Candidates;
@@ -1362,7 +1362,7 @@ public class Playlist
 			{
 				public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-				[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 				public static IEnumerable<string> Candidates => Item.Candidates;
@@ -1404,7 +1404,7 @@ public class Playlist
 		{
 			public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 			public static void SetValue(string? value) => Item.Value = value;
@@ -1418,7 +1418,7 @@ public class Playlist
 		{
 			public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 			public static IEnumerable<string> Candidates => Item.Candidates;
@@ -1487,7 +1487,7 @@ public class Playlist
 		{
 			public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 			public static IEnumerable<string> Candidates => Item.Candidates;
@@ -1550,7 +1550,7 @@ public class Playlist
 		{
 			public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 			public static IEnumerable<string> Candidates => Item.Candidates;
@@ -1595,7 +1595,7 @@ public class Playlist
 		{
 			public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 			public static IEnumerable<string> Candidates => Item.Candidates;
@@ -1634,7 +1634,7 @@ public class Playlist
 		{
 			public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 			public static void SetValue(int value) => Item.Value = value.ToString();
@@ -1653,7 +1653,7 @@ public class Playlist
 		{
 			public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 			public static void SetValue(string? value) => Item.Value = value;
@@ -1670,7 +1670,7 @@ public class Playlist
 		{
 			public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 			public static void SetValue(string? value) => Item.Value = value;
@@ -1732,7 +1732,7 @@ public class Playlist
 			{
 				public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-				[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 				public static IEnumerable<string> Candidates => Item.Candidates;
@@ -1772,7 +1772,7 @@ public class Playlist
 			{
 				public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-				[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 				public static void SetValue(string? value) => Item.Value = value;
@@ -1832,7 +1832,7 @@ public class Playlist
 				{
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 					public static void SetValue(string? value) => Item.Value = value;
@@ -1860,7 +1860,7 @@ public class Playlist
 				{
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 					public static void SetValue(string? value) => Item.Value = value;
@@ -1888,7 +1888,7 @@ public class Playlist
 				{
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 					public static void SetValue(string? value) => Item.Value = value;
@@ -1921,7 +1921,7 @@ public class Playlist
 				{
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 					public static IEnumerable<string> Candidates => Item.Candidates;
@@ -1960,7 +1960,7 @@ public class Playlist
 				{
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 					public static void SetValue(string? value) => Item.Value = value;
@@ -1990,7 +1990,7 @@ public class Playlist
 				{
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 					public static IEnumerable<string> Candidates => Item.Candidates;
@@ -2026,7 +2026,7 @@ public class Playlist
 				{
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 					public static void SetValue(string? value) => Item.Value = value;
@@ -2056,7 +2056,7 @@ public class Playlist
 				{
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 					public static IEnumerable<string> Candidates => Item.Candidates;
@@ -2092,7 +2092,7 @@ public class Playlist
 				{
 					public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 					public static void SetValue(string? value) => Item.Value = value;
@@ -2113,7 +2113,7 @@ public class Playlist
 		{
 			public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
 			public static IEnumerable<string> Candidates => Item.Candidates;

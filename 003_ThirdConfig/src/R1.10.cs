@@ -27,7 +27,7 @@ namespace Third.Config
 						/// first key whose text matches. A repeated enum key would throw while the
 						/// type initialises, and every member of this class would then fail.
 						/// </summary>
-						private static System.Collections.Generic.Dictionary<ProResCaptureFormat, string> _table = new global::System.Collections.Generic.Dictionary<ProResCaptureFormat, string>
+						private static global::System.Collections.Generic.Dictionary<ProResCaptureFormat, string> _table = new global::System.Collections.Generic.Dictionary<ProResCaptureFormat, string>
 						{
 							{ ProResCaptureFormat._1920x1080_60p, "1920x1080 60p" },
 							{ ProResCaptureFormat._1920x1080_5994p, "1920x1080 59.94p" },

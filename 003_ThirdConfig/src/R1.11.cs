@@ -1,7 +1,7 @@
 namespace Third.Config
 {
-    using System;
-    using System.Linq;
+    using global::System;
+    using global::System.Linq;
     using Third.Common;
 
     public partial class R1
@@ -79,7 +79,7 @@ namespace Third.Config
                         /// in enumeration order, so a duplicate string would make one member
                         /// unreachable.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>()
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>()
                         {
                             {
                                 Third.Config.YUVDepth._8, "8"
@@ -106,7 +106,7 @@ namespace Third.Config
                         /// Hidden from debugger views so that expanding this class while debugging
                         /// does not trigger a store lookup through this getter.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get
@@ -119,7 +119,7 @@ namespace Third.Config
                         /// Choices are whatever the store item reports; they are not checked
                         /// against the table, so a candidate may fail TryParse.
                         /// </summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -242,7 +242,7 @@ namespace Third.Config
                         /// Strings must stay unique, for the same reverse lookup reason as the bit
                         /// depth table.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new System.Collections.Generic.Dictionary<DefaultAudioFormat, string>()
+                        private static global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string>()
                         {
                             {
                                 DefaultAudioFormat._24bit8ch, "24bit8ch"
@@ -261,7 +261,7 @@ namespace Third.Config
                             }
                         }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get
@@ -273,7 +273,7 @@ namespace Third.Config
                         /// <summary>
                         /// Comes from the store item and may list values absent from the table.
                         /// </summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -412,7 +412,7 @@ namespace Third.Config
                         /// Same text as the other bit depth tables; a value saved under one preset
                         /// parses the same under another.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>()
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>()
                         {
                             {
                                 Third.Config.YUVDepth._8, "8"
@@ -431,7 +431,7 @@ namespace Third.Config
                             }
                         }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get
@@ -440,7 +440,7 @@ namespace Third.Config
                             }
                         }
 
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -533,7 +533,7 @@ namespace Third.Config
 
                         public static int SettingLevel = 100;
 
-                        private static System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new System.Collections.Generic.Dictionary<DefaultAudioFormat, string>()
+                        private static global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string>()
                         {
                             {
                                 DefaultAudioFormat._24bit8ch, "24bit8ch"
@@ -552,7 +552,7 @@ namespace Third.Config
                             }
                         }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get
@@ -561,7 +561,7 @@ namespace Third.Config
                             }
                         }
 
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -683,7 +683,7 @@ namespace Third.Config
 
                         public static int SettingLevel = 100;
 
-                        private static System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>()
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>()
                         {
                             {
                                 Third.Config.YUVDepth._8, "8"
@@ -702,7 +702,7 @@ namespace Third.Config
                             }
                         }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get
@@ -711,7 +711,7 @@ namespace Third.Config
                             }
                         }
 
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -803,7 +803,7 @@ namespace Third.Config
 
                         public static int SettingLevel = 100;
 
-                        private static System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new System.Collections.Generic.Dictionary<DefaultAudioFormat, string>()
+                        private static global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string>()
                         {
                             {
                                 DefaultAudioFormat._24bit8ch, "24bit8ch"
@@ -822,7 +822,7 @@ namespace Third.Config
                             }
                         }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get
@@ -831,7 +831,7 @@ namespace Third.Config
                             }
                         }
 
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -963,7 +963,7 @@ namespace Third.Config
                         /// 59.94p", and must match character for character. "4096x2160 59.94P" or a
                         /// double space fails. Each string must stay unique.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<VideoFormatDci, string> _table = new System.Collections.Generic.Dictionary<VideoFormatDci, string>()
+                        private static global::System.Collections.Generic.Dictionary<VideoFormatDci, string> _table = new global::System.Collections.Generic.Dictionary<VideoFormatDci, string>()
                         {
                             {
                                 VideoFormatDci._4096x2160_5994p, "4096x2160 59.94p"
@@ -998,7 +998,7 @@ namespace Third.Config
                             }
                         }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get
@@ -1007,7 +1007,7 @@ namespace Third.Config
                             }
                         }
 
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -1092,7 +1092,7 @@ namespace Third.Config
                         /// Hidden from debugger views so inspecting the class does not trigger a
                         /// store lookup.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get

@@ -1,9 +1,9 @@
 namespace Third.Config
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Diagnostics;
-    using System.Linq;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Diagnostics;
+    using global::System.Linq;
     using Third.Common;
     
     public partial class R1

@@ -48,7 +48,7 @@ namespace Third.Config
 								// choice.
 								if(TryParse(Value, out var ret) == false)
 								{
-									throw new System.InvalidOperationException("No typed value for " + Value);
+									throw new global::System.InvalidOperationException("No typed value for " + Value);
 								}
 								
 								return ret;
@@ -98,7 +98,7 @@ namespace Third.Config
 						/// once.
 						/// </summary>
 						public static string Value   => Res.GetValue(Key);
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Item Item      => Res.GetItem(Key);
 						
 						/// <summary>
@@ -144,7 +144,7 @@ namespace Third.Config
 								// makes this throw InvalidOperationException naming that text.
 								if(TryParse(Value, out var ret) == false)
 								{
-									throw new System.InvalidOperationException("No typed value for " + Value);
+									throw new global::System.InvalidOperationException("No typed value for " + Value);
 								}
 								
 								return ret;
@@ -223,7 +223,7 @@ namespace Third.Config
 						};
 						
 						public static string Value   => Res.GetValue(Key);
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Item Item      => Res.GetItem(Key);
 						
 						public static IEnumerable<string> Candidates => Item.Candidates;
@@ -249,7 +249,7 @@ namespace Third.Config
 							{
 								if(TryParse(Value, out var ret) == false)
 								{
-									throw new System.InvalidOperationException("No typed value for " + Value);
+									throw new global::System.InvalidOperationException("No typed value for " + Value);
 								}
 								
 								return ret;
@@ -391,7 +391,7 @@ namespace Third.Config
 						};
 						
 						public static string Value   => Res.GetValue(Key);
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Item Item      => Res.GetItem(Key);
 						
 						public static IEnumerable<string> Candidates => Item.Candidates;
@@ -423,7 +423,7 @@ namespace Third.Config
 							{
 								if(TryParse(Value, out var ret) == false)
 								{
-									throw new System.InvalidOperationException("No typed value for " + Value);
+									throw new global::System.InvalidOperationException("No typed value for " + Value);
 								}
 								
 								return ret;
@@ -466,7 +466,7 @@ namespace Third.Config
 						};
 						
 						public static string Value   => Res.GetValue(Key);
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Item Item      => Res.GetItem(Key);
 						
 						public static IEnumerable<string> Candidates => Item.Candidates;
@@ -492,7 +492,7 @@ namespace Third.Config
 							{
 								if(TryParse(Value, out var ret) == false)
 								{
-									throw new System.InvalidOperationException("No typed value for " + Value);
+									throw new global::System.InvalidOperationException("No typed value for " + Value);
 								}
 								
 								return ret;
@@ -533,7 +533,7 @@ namespace Third.Config
 						};
 						
 						public static string Value   => Res.GetValue(Key);
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Item Item      => Res.GetItem(Key);
 						
 						public static IEnumerable<string> Candidates => Item.Candidates;
@@ -559,7 +559,7 @@ namespace Third.Config
 							{
 								if(TryParse(Value, out var ret) == false)
 								{
-									throw new System.InvalidOperationException("No typed value for " + Value);
+									throw new global::System.InvalidOperationException("No typed value for " + Value);
 								}
 								
 								return ret;
@@ -596,7 +596,7 @@ namespace Third.Config
 						};
 						
 						public static string Value   => Res.GetValue(Key);
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Item Item      => Res.GetItem(Key);
 						
 						public static IEnumerable<string> Candidates => Item.Candidates;
@@ -622,7 +622,7 @@ namespace Third.Config
 							{
 								if(TryParse(Value, out var ret) == false)
 								{
-									throw new System.InvalidOperationException("No typed value for " + Value);
+									throw new global::System.InvalidOperationException("No typed value for " + Value);
 								}
 								
 								return ret;
@@ -685,7 +685,7 @@ namespace Third.Config
 						};
 						
 						public static string Value   => Res.GetValue(Key);
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Item Item      => Res.GetItem(Key);
 						
 						public static IEnumerable<string> Candidates => Item.Candidates;
@@ -711,7 +711,7 @@ namespace Third.Config
 							{
 								if(TryParse(Value, out var ret) == false)
 								{
-									throw new System.InvalidOperationException("No typed value for " + Value);
+									throw new global::System.InvalidOperationException("No typed value for " + Value);
 								}
 								
 								return ret;
@@ -822,7 +822,7 @@ namespace Third.Config
 					public partial class Format
 					{
 						public static string Value   => Res.GetValue(Key);
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Item Item      => Res.GetItem(Key);
 						
 						public static IEnumerable<string> Candidates => Item.Candidates;
@@ -856,7 +856,7 @@ namespace Third.Config
 							{
 								if(TryParse(Value, out var ret) == false)
 								{
-									throw new System.InvalidOperationException("No typed value for " + Value);
+									throw new global::System.InvalidOperationException("No typed value for " + Value);
 								}
 								
 								return ret;

@@ -38,7 +38,7 @@ namespace Third.Config
 								// throw. Callers that cannot rule that out should use TryParse on
 								// Value instead.
 								if (!TryParse(Value, out var result))
-									throw new System.InvalidOperationException("No typed value for " + Value);
+									throw new global::System.InvalidOperationException("No typed value for " + Value);
 								return result;
 							}
 						}
@@ -113,7 +113,7 @@ namespace Third.Config
 						/// here, so a value written elsewhere shows up on the next read.
 						/// </summary>
 						static public string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						static public Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 						/// <summary>
 						/// Candidates are read from the stored item, not from _table. Only strings
@@ -139,7 +139,7 @@ namespace Third.Config
 							get
 							{
 								if (!TryParse(Value, out var result))
-									throw new System.InvalidOperationException("No typed value for " + Value);
+									throw new global::System.InvalidOperationException("No typed value for " + Value);
 								return result;
 							}
 						}
@@ -175,7 +175,7 @@ namespace Third.Config
 					public class YUVDepth
 					{
 						static public string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						static public Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 						public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 						public static bool TryParse(string value, out Third.Config.YUVDepth key)
@@ -191,7 +191,7 @@ namespace Third.Config
 							get
 							{
 								if (!TryParse(Value, out var result))
-									throw new System.InvalidOperationException("No typed value for " + Value);
+									throw new global::System.InvalidOperationException("No typed value for " + Value);
 								return result;
 							}
 						}
@@ -213,7 +213,7 @@ namespace Third.Config
 					public class ScalingMethod
 					{
 						static public string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						static public Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 						public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 						public static bool TryParse(string value, out Third.Config.ScalingMethod key)
@@ -230,7 +230,7 @@ namespace Third.Config
 							get
 							{
 								if (!TryParse(Value, out var result))
-									throw new System.InvalidOperationException("No typed value for " + Value);
+									throw new global::System.InvalidOperationException("No typed value for " + Value);
 								return result;
 							}
 						}
@@ -249,7 +249,7 @@ namespace Third.Config
 					public class Quality
 					{
 						static public string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						static public Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 						public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 						public static bool TryParse(string value, out XavcQuality key)
@@ -266,7 +266,7 @@ namespace Third.Config
 							get
 							{
 								if (!TryParse(Value, out var result))
-									throw new System.InvalidOperationException("No typed value for " + Value);
+									throw new global::System.InvalidOperationException("No typed value for " + Value);
 								return result;
 							}
 						}
@@ -285,7 +285,7 @@ namespace Third.Config
 					public class ClosedGOP
 					{
 						static public string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						static public Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 						public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 						public static bool TryParse(string value, out ToggleState key)
@@ -303,7 +303,7 @@ namespace Third.Config
 							get
 							{
 								if (!TryParse(Value, out var result))
-									throw new System.InvalidOperationException("No typed value for " + Value);
+									throw new global::System.InvalidOperationException("No typed value for " + Value);
 								return result;
 							}
 						}
@@ -334,7 +334,7 @@ namespace Third.Config
 					public class Format
 					{
 						static public string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						static public Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 						public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 						public static bool TryParse(string value, out DefaultAudioFormat key)
@@ -351,7 +351,7 @@ namespace Third.Config
 							get
 							{
 								if (!TryParse(Value, out var result))
-									throw new System.InvalidOperationException("No typed value for " + Value);
+									throw new global::System.InvalidOperationException("No typed value for " + Value);
 								return result;
 							}
 						}
@@ -406,7 +406,7 @@ namespace Third.Config
 					public class Format
 					{
 						static public string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						static public Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 						public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 						public static bool TryParse(string value, out VideoFormatQfhdHfr key)
@@ -424,7 +424,7 @@ namespace Third.Config
 							get
 							{
 								if (!TryParse(Value, out var result))
-									throw new System.InvalidOperationException("No typed value for " + Value);
+									throw new global::System.InvalidOperationException("No typed value for " + Value);
 								return result;
 							}
 						}
@@ -448,7 +448,7 @@ namespace Third.Config
 					public class YUVDepth
 					{
 						static public string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						static public Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 						public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
 						public static bool TryParse(string value, out Third.Config.YUVDepth key)
@@ -464,7 +464,7 @@ namespace Third.Config
 							get
 							{
 								if (!TryParse(Value, out var result))
-									throw new System.InvalidOperationException("No typed value for " + Value);
+									throw new global::System.InvalidOperationException("No typed value for " + Value);
 								return result;
 							}
 						}

@@ -87,7 +87,7 @@ namespace Third.Config
                         /// This is hidden from the debugger view, so inspecting the class does not
                         /// trigger a store lookup for every watch.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item
                         {
                             get
@@ -192,7 +192,7 @@ namespace Third.Config
                                 return Config.Util.GetValue(Key);
                             }
                         }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item
                         {
                             get
@@ -273,7 +273,7 @@ namespace Third.Config
                                 return Config.Util.GetValue(Key);
                             }
                         }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item
                         {
                             get
@@ -383,7 +383,7 @@ namespace Third.Config
                                 return Config.Util.GetValue(Key);
                             }
                         }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item
                         {
                             get
@@ -571,7 +571,7 @@ namespace Third.Config
                                 return Config.Util.GetValue(Key);
                             }
                         }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item
                         {
                             get
@@ -660,7 +660,7 @@ namespace Third.Config
                                 return Config.Util.GetValue(Key);
                             }
                         }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item
                         {
                             get
@@ -738,7 +738,7 @@ namespace Third.Config
                                 return Config.Util.GetValue(Key);
                             }
                         }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item
                         {
                             get
@@ -814,7 +814,7 @@ namespace Third.Config
                                 return Config.Util.GetValue(Key);
                             }
                         }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item
                         {
                             get
@@ -889,7 +889,7 @@ namespace Third.Config
                                 return Config.Util.GetValue(Key);
                             }
                         }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item
                         {
                             get
@@ -1001,7 +1001,7 @@ namespace Third.Config
                                 return Config.Util.GetValue(Key);
                             }
                         }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item
                         {
                             get

@@ -39,7 +39,7 @@ namespace Third.Config
                 // This throws InvalidOperationException when the stored text is not in the table,
                 // for example a string written through SetValue(string). The message reads Value a
                 // second time, so it may show a different text if the store changed in between.
-                DefaultAudioFormat rslt; if( !TryParse( Value, out rslt ) ) { throw new System.InvalidOperationException( "No typed value for " + Value ); };
+                DefaultAudioFormat rslt; if( !TryParse( Value, out rslt ) ) { throw new global::System.InvalidOperationException( "No typed value for " + Value ); };
                 return rslt;
               }
             }
@@ -165,7 +165,7 @@ namespace Third.Config
             {
               get {
                 // Throws when the stored text is not one of the seven formats listed in _table.
-                VideoFormatHd rslt; if( !TryParse( Value, out rslt ) ) { throw new System.InvalidOperationException( "No typed value for " + Value ); };
+                VideoFormatHd rslt; if( !TryParse( Value, out rslt ) ) { throw new global::System.InvalidOperationException( "No typed value for " + Value ); };
                 return rslt;
               }
             }
@@ -238,7 +238,7 @@ namespace Third.Config
               get {
                 // Throws for any stored text other than "8" or "10", including variants such as
                 // "8bit" or a different letter case.
-                Third.Config.YUVDepth rslt; if( !TryParse( Value, out rslt ) ) { throw new System.InvalidOperationException( "No typed value for " + Value ); };
+                Third.Config.YUVDepth rslt; if( !TryParse( Value, out rslt ) ) { throw new global::System.InvalidOperationException( "No typed value for " + Value ); };
                 return rslt;
               }
             }
@@ -293,7 +293,7 @@ namespace Third.Config
             public static Third.Config.ScalingMethod TypeValue
             {
               get {
-                Third.Config.ScalingMethod rslt; if( !TryParse( Value, out rslt ) ) { throw new System.InvalidOperationException( "No typed value for " + Value ); };
+                Third.Config.ScalingMethod rslt; if( !TryParse( Value, out rslt ) ) { throw new global::System.InvalidOperationException( "No typed value for " + Value ); };
                 return rslt;
               }
             }
@@ -349,7 +349,7 @@ namespace Third.Config
             public static XavcQuality TypeValue
             {
               get {
-                XavcQuality rslt; if( !TryParse( Value, out rslt ) ) { throw new System.InvalidOperationException( "No typed value for " + Value ); };
+                XavcQuality rslt; if( !TryParse( Value, out rslt ) ) { throw new global::System.InvalidOperationException( "No typed value for " + Value ); };
                 return rslt;
               }
             }
@@ -407,7 +407,7 @@ namespace Third.Config
             {
               get {
                 // Throws unless the stored text is exactly "On" or "Off".
-                ToggleState rslt; if( !TryParse( Value, out rslt ) ) { throw new System.InvalidOperationException( "No typed value for " + Value ); };
+                ToggleState rslt; if( !TryParse( Value, out rslt ) ) { throw new global::System.InvalidOperationException( "No typed value for " + Value ); };
                 return rslt;
               }
             }
@@ -477,7 +477,7 @@ namespace Third.Config
             {
               get {
                 // Throws for any stored audio text outside the two table entries.
-                DefaultAudioFormat rslt; if( !TryParse( Value, out rslt ) ) { throw new System.InvalidOperationException( "No typed value for " + Value ); };
+                DefaultAudioFormat rslt; if( !TryParse( Value, out rslt ) ) { throw new global::System.InvalidOperationException( "No typed value for " + Value ); };
                 return rslt;
               }
             }
@@ -580,7 +580,7 @@ namespace Third.Config
               get {
                 // Throws for any progressive format text, such as "1920x1080 25p", because this
                 // table lists only the interlaced formats.
-                VideoFormatHdHfrInterlace rslt; if( !TryParse( Value, out rslt ) ) { throw new System.InvalidOperationException( "No typed value for " + Value ); };
+                VideoFormatHdHfrInterlace rslt; if( !TryParse( Value, out rslt ) ) { throw new global::System.InvalidOperationException( "No typed value for " + Value ); };
                 return rslt;
               }
             }
@@ -633,7 +633,7 @@ namespace Third.Config
             public static Third.Config.YUVDepth TypeValue
             {
               get {
-                Third.Config.YUVDepth rslt; if( !TryParse( Value, out rslt ) ) { throw new System.InvalidOperationException( "No typed value for " + Value ); };
+                Third.Config.YUVDepth rslt; if( !TryParse( Value, out rslt ) ) { throw new global::System.InvalidOperationException( "No typed value for " + Value ); };
                 return rslt;
               }
             }

@@ -67,7 +67,7 @@ namespace Third.Config {
                                 {
                                     // The message carries the raw stored text so an unparsable
                                     // setting can be identified from the log.
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
     
                                 return value;
@@ -138,7 +138,7 @@ namespace Third.Config {
                                 // instead of returning a default.
                                 if (!TryParse(Value, out value)) 
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
     
                                 return value;
@@ -205,7 +205,7 @@ namespace Third.Config {
                                 // as Off.
                                 if (!TryParse(Value, out value)) 
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
     
                                 return value;
@@ -286,7 +286,7 @@ namespace Third.Config {
                                 DefaultAudioFormat value;
                                 if (!TryParse(Value, out value)) 
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
     
                                 return value;
@@ -355,7 +355,7 @@ namespace Third.Config {
                         // here.
                         if (!TryParse(Value, out value)) 
                         {
-                            throw new System.InvalidOperationException("No typed value for " + Value);
+                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                         }
     
                         return value;
@@ -450,7 +450,7 @@ namespace Third.Config {
                         RecordHqxQuality value;
                         if (!TryParse(Value, out value)) 
                         {
-                            throw new System.InvalidOperationException("No typed value for " + Value);
+                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                         }
     
                         return value;
@@ -509,7 +509,7 @@ namespace Third.Config {
                         // An unparsable stored value throws rather than being read as Off.
                         if (!TryParse(Value, out value)) 
                         {
-                            throw new System.InvalidOperationException("No typed value for " + Value);
+                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                         }
     
                         return value;
@@ -584,7 +584,7 @@ namespace Third.Config {
                         // A missing or unknown stored value throws here and is never taken as Off.
                         if (!TryParse(Value, out value)) 
                         {
-                            throw new System.InvalidOperationException("No typed value for " + Value);
+                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                         }
     
                         return value;
@@ -659,7 +659,7 @@ namespace Third.Config {
                         // An unparsable stored value throws.
                         if (!TryParse(Value, out value)) 
                         {
-                            throw new System.InvalidOperationException("No typed value for " + Value);
+                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                         }
     
                         return value;
@@ -713,7 +713,7 @@ namespace Third.Config {
                         // An unparsable stored value throws.
                         if (!TryParse(Value, out value)) 
                         {
-                            throw new System.InvalidOperationException("No typed value for " + Value);
+                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                         }
     
                         return value;

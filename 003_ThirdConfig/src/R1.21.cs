@@ -85,7 +85,7 @@ namespace Third.Config
                     // stored through SetValue(string) is never checked, so an unlisted value
                     // written there only fails here, on read.
                     if (!TryParse(Value, out enumVal))
-                        throw new System.InvalidOperationException("No typed value for " + Value);
+                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                     return enumVal;
                 }
             }
@@ -168,7 +168,7 @@ namespace Third.Config
                 {
                     RecordQueueLimitAction enumVal;
                     if (!TryParse(Value, out enumVal))
-                        throw new System.InvalidOperationException("No typed value for " + Value);
+                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                     return enumVal;
                 }
             }
@@ -241,7 +241,7 @@ namespace Third.Config
                 {
                     RecordAutoLoadChannel enumVal;
                     if (!TryParse(Value, out enumVal))
-                        throw new System.InvalidOperationException("No typed value for " + Value);
+                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                     return enumVal;
                 }
             }
@@ -364,7 +364,7 @@ namespace Third.Config
                 {
                     RecordAutoLoadChannel enumVal;
                     if (!TryParse(Value, out enumVal))
-                        throw new System.InvalidOperationException("No typed value for " + Value);
+                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                     return enumVal;
                 }
             }
@@ -449,7 +449,7 @@ namespace Third.Config
                 {
                     RecordRemoteControlProtocol enumVal;
                     if (!TryParse(Value, out enumVal))
-                        throw new System.InvalidOperationException("No typed value for " + Value);
+                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                     return enumVal;
                 }
             }
@@ -521,7 +521,7 @@ namespace Third.Config
                 {
                     RecordRemoteControlDeviceProtocol enumVal;
                     if (!TryParse(Value, out enumVal))
-                        throw new System.InvalidOperationException("No typed value for " + Value);
+                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                     return enumVal;
                 }
             }
@@ -625,7 +625,7 @@ namespace Third.Config
                 {
                     AmpConnectChannel enumVal;
                     if (!TryParse(Value, out enumVal))
-                        throw new System.InvalidOperationException("No typed value for " + Value);
+                        throw new global::System.InvalidOperationException("No typed value for " + Value);
                     return enumVal;
                 }
             }

@@ -47,7 +47,7 @@ namespace Third.Config
                             {
                                 CodecProRes t;
                                 if (TryParse(Value, out t)) return t;
-                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                             }
                         }
 
@@ -92,7 +92,7 @@ namespace Third.Config
 						/// This maps each enum member to the exact stored display text. Parsing and
 						/// typed reads accept only these strings.
 						/// </summary>
-						private static System.Collections.Generic.Dictionary<CodecProRes, string> _table = new System.Collections.Generic.Dictionary<CodecProRes, string>
+						private static global::System.Collections.Generic.Dictionary<CodecProRes, string> _table = new global::System.Collections.Generic.Dictionary<CodecProRes, string>
 						{
 							{CodecProRes.ProRes422Hq, "Apple ProRes 422 HQ"},
 							{CodecProRes.ProRes422, "Apple ProRes 422"},
@@ -168,7 +168,7 @@ namespace Third.Config
                         /// <summary>
                         /// Compatible to v1 API
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get 
@@ -183,7 +183,7 @@ namespace Third.Config
                         /// Candidates come from the store item, not from _table. A candidate that
                         /// is missing from _table will not parse.
                         /// </summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -222,7 +222,7 @@ namespace Third.Config
                                 // Stored text outside _table, for example text written through
                                 // SetValue(string), ends up here instead of being mapped to a
                                 // default.
-                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                             }
                         }
 
@@ -261,7 +261,7 @@ namespace Third.Config
 						/// Each display string must stay unique, because TryParse looks the key up
 						/// by value.
 						/// </summary>
-						private static System.Collections.Generic.Dictionary<CodecProRes, string> _table = new System.Collections.Generic.Dictionary<CodecProRes, string>
+						private static global::System.Collections.Generic.Dictionary<CodecProRes, string> _table = new global::System.Collections.Generic.Dictionary<CodecProRes, string>
 						{
 							{CodecProRes.ProRes422Hq, "Apple ProRes 422 HQ"},
 							{CodecProRes.ProRes422, "Apple ProRes 422"},
@@ -289,7 +289,7 @@ namespace Third.Config
                     /// <summary>
                     /// Compatible to v1 API
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item
                     {
                         get 
@@ -300,7 +300,7 @@ namespace Third.Config
 
 
 
-                    public static System.Collections.Generic.IEnumerable<string> Candidates
+                    public static global::System.Collections.Generic.IEnumerable<string> Candidates
                     {
                         get
                         {
@@ -336,7 +336,7 @@ namespace Third.Config
                         {
                             RecordFormatCategory t;
                             if (TryParse(Value, out t)) return t;
-                            throw new System.InvalidOperationException("No typed value for " + Value);
+                            throw new global::System.InvalidOperationException("No typed value for " + Value);
                         }
                     }
 
@@ -375,7 +375,7 @@ namespace Third.Config
 					/// The display strings must stay distinct so that the reverse lookup in
 					/// TryParse stays unambiguous.
 					/// </summary>
-					private static System.Collections.Generic.Dictionary<RecordFormatCategory, string> _table = new System.Collections.Generic.Dictionary<RecordFormatCategory, string>
+					private static global::System.Collections.Generic.Dictionary<RecordFormatCategory, string> _table = new global::System.Collections.Generic.Dictionary<RecordFormatCategory, string>
 					{
 						{RecordFormatCategory.AviHqx, "IxmeZo HQX (AVI)"},
 						{RecordFormatCategory.MxfXdcam, "XDCAM (MXF)"},
@@ -497,7 +497,7 @@ namespace Third.Config
                         /// <summary>
                         /// Compatible to v1 API
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get 
@@ -508,7 +508,7 @@ namespace Third.Config
 
 
 
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -540,7 +540,7 @@ namespace Third.Config
                             {
                                 Third.Config.BitrateClass t;
                                 if (TryParse(Value, out t)) return t;
-                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                             }
                         }
 
@@ -575,7 +575,7 @@ namespace Third.Config
 						public static string Key = "R1/Compression/HQX/Video/BitrateClass";
 						public static int SettingLevel = 100;
 
-						private static System.Collections.Generic.Dictionary<Third.Config.BitrateClass, string> _table = new System.Collections.Generic.Dictionary<Third.Config.BitrateClass, string>
+						private static global::System.Collections.Generic.Dictionary<Third.Config.BitrateClass, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.BitrateClass, string>
 						{
 							{Third.Config.BitrateClass.M1200, "M1200"},
 							{Third.Config.BitrateClass.M600, "M600"},
@@ -600,7 +600,7 @@ namespace Third.Config
                         /// <summary>
                         /// Compatible to v1 API
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get 
@@ -611,7 +611,7 @@ namespace Third.Config
 
 
 
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -643,7 +643,7 @@ namespace Third.Config
                             {
                                 Third.Config.YUVDepth t;
                                 if (TryParse(Value, out t)) return t;
-                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                             }
                         }
 
@@ -677,7 +677,7 @@ namespace Third.Config
 						/// These are the display strings for the two depths. Keep them unique for
 						/// the reverse lookup.
 						/// </summary>
-						private static System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>
+						private static global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>
 						{
 							{Third.Config.YUVDepth._8, "8"},
 							{Third.Config.YUVDepth._10, "10"},
@@ -733,7 +733,7 @@ namespace Third.Config
                         /// <summary>
                         /// Compatible to v1 API
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get 
@@ -744,7 +744,7 @@ namespace Third.Config
 
 
 
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -776,7 +776,7 @@ namespace Third.Config
                             {
                                 RecordAudioFormat t;
                                 if (TryParse(Value, out t)) return t;
-                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                             }
                         }
 
@@ -810,7 +810,7 @@ namespace Third.Config
 						public static string Key = "R1/Compression/HQX/Audio/Format";
 						public static int SettingLevel = 100;
 
-						private static System.Collections.Generic.Dictionary<RecordAudioFormat, string> _table = new System.Collections.Generic.Dictionary<RecordAudioFormat, string>
+						private static global::System.Collections.Generic.Dictionary<RecordAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<RecordAudioFormat, string>
 						{
 							{RecordAudioFormat._16bit2ch, "16bit2ch"},
 							{RecordAudioFormat._24bit8ch, "24bit8ch"},
@@ -957,7 +957,7 @@ namespace Third.Config
                         /// <summary>
                         /// Compatible to v1 API
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get 
@@ -968,7 +968,7 @@ namespace Third.Config
 
 
 
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -1002,7 +1002,7 @@ namespace Third.Config
                             {
                                 VideoFormatHdHfr t;
                                 if (TryParse(Value, out t)) return t;
-                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                             }
                         }
 
@@ -1036,7 +1036,7 @@ namespace Third.Config
 						/// <summary>
 						/// The display strings must stay unique for TryParse.
 						/// </summary>
-						private static System.Collections.Generic.Dictionary<VideoFormatHdHfr, string> _table = new System.Collections.Generic.Dictionary<VideoFormatHdHfr, string>
+						private static global::System.Collections.Generic.Dictionary<VideoFormatHdHfr, string> _table = new global::System.Collections.Generic.Dictionary<VideoFormatHdHfr, string>
 						{
 							{VideoFormatHdHfr._1920x1080_5994i, "1920x1080 59.94i"},
 							{VideoFormatHdHfr._1920x1080_2997p, "1920x1080 29.97p"},
@@ -1063,7 +1063,7 @@ namespace Third.Config
                         /// <summary>
                         /// Compatible to v1 API
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get 
@@ -1074,7 +1074,7 @@ namespace Third.Config
 
 
 
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -1105,7 +1105,7 @@ namespace Third.Config
                             {
                                 RecordMxfXdcamHd422Bitrate t;
                                 if (TryParse(Value, out t)) return t;
-                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                             }
                         }
 
@@ -1140,7 +1140,7 @@ namespace Third.Config
 						/// This table has a single entry, so _50 is the only typed value this
 						/// wrapper can return.
 						/// </summary>
-						private static System.Collections.Generic.Dictionary<RecordMxfXdcamHd422Bitrate, string> _table = new System.Collections.Generic.Dictionary<RecordMxfXdcamHd422Bitrate, string>
+						private static global::System.Collections.Generic.Dictionary<RecordMxfXdcamHd422Bitrate, string> _table = new global::System.Collections.Generic.Dictionary<RecordMxfXdcamHd422Bitrate, string>
 						{
 							{RecordMxfXdcamHd422Bitrate._50, "50"},
 						};
@@ -1163,7 +1163,7 @@ namespace Third.Config
                         /// <summary>
                         /// Compatible to v1 API
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get 
@@ -1174,7 +1174,7 @@ namespace Third.Config
 
 
 
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -1205,7 +1205,7 @@ namespace Third.Config
                             {
                                 MpegQuality t;
                                 if (TryParse(Value, out t)) return t;
-                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                             }
                         }
 
@@ -1238,7 +1238,7 @@ namespace Third.Config
 						/// <summary>
 						/// The display strings must stay unique for the reverse lookup.
 						/// </summary>
-						private static System.Collections.Generic.Dictionary<MpegQuality, string> _table = new System.Collections.Generic.Dictionary<MpegQuality, string>
+						private static global::System.Collections.Generic.Dictionary<MpegQuality, string> _table = new global::System.Collections.Generic.Dictionary<MpegQuality, string>
 						{
 							{MpegQuality.HiSpeed, "HiSpeed"},
 							{MpegQuality.Normal, "Normal"},
@@ -1261,7 +1261,7 @@ namespace Third.Config
                         /// <summary>
                         /// Compatible to v1 API
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get 
@@ -1272,7 +1272,7 @@ namespace Third.Config
 
 
 
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {

@@ -1,10 +1,10 @@
 namespace Third.Config
 {
-    using System;
+    using global::System;
     using Third.Common;
-using System.Collections.Generic;
-using System.Diagnostics;
-using System.Linq;
+using global::System.Collections.Generic;
+using global::System.Diagnostics;
+using global::System.Linq;
 
     public partial class R1
     {
@@ -44,7 +44,7 @@ using System.Linq;
                                 // A failed parse leaves the key at its default, which is why this
                                 // throws instead of returning that default.
                                 if (!TryParse(Value, out key))
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 return key;
                             }
                         }
@@ -162,7 +162,7 @@ using System.Linq;
                             {
                                 Third.Config.YUVDepth key;
                                 if(!TryParse(Value, out key))
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 return key;
                             }
                         }
@@ -310,7 +310,7 @@ using System.Linq;
                             {
                                 RecordMxfXdcamHd422AudioFormat key;
                                 if(!TryParse(Value, out key))
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 return key;
                             }
                         }
@@ -458,7 +458,7 @@ using System.Linq;
                             {
                                 VideoFormatHd1440 key;
                                 if(!TryParse(Value, out key))
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 return key;
                             }
                         }
@@ -532,7 +532,7 @@ using System.Linq;
                             {
                                 RecordMxfXdcamHdBitrate key;
                                 if(!TryParse(Value, out key))
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 return key;
                             }
                         }
@@ -607,7 +607,7 @@ using System.Linq;
                             {
                                 MpegQuality key;
                                 if(!TryParse(Value, out key))
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 return key;
                             }
                         }
@@ -681,7 +681,7 @@ using System.Linq;
                             {
                                 ToggleState key;
                                 if(!TryParse(Value, out key))
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 return key;
                             }
                         }
@@ -755,7 +755,7 @@ using System.Linq;
                             {
                                 Third.Config.YUVDepth key;
                                 if(!TryParse(Value, out key))
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 return key;
                             }
                         }
@@ -885,7 +885,7 @@ using System.Linq;
                                 RecordMxfXdcamHdAudioFormat key;
                                 // Throws when the stored text is neither of the two layouts.
                                 if(!TryParse(Value, out key))
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 return key;
                             }
                         }

@@ -75,7 +75,7 @@ namespace Third.Config
                             }
                         }
 
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -127,7 +127,7 @@ namespace Third.Config
                                     // written through SetValue(string), makes this getter throw.
                                     // Use TryParse when the stored text may be outside the fixed
                                     // choices.
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
 
                                 return value;
@@ -200,7 +200,7 @@ namespace Third.Config
                             }
                         }
 
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -229,7 +229,7 @@ namespace Third.Config
                                 RecordMxfXdcamImxBitrate value;
                                 if (!TryParse(Value, out value))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
 
                                 return value;
@@ -284,7 +284,7 @@ namespace Third.Config
                             }
                         }
 
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -313,7 +313,7 @@ namespace Third.Config
                                 Third.Config.YUVDepth value;
                                 if (!TryParse(Value, out value))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
 
                                 return value;
@@ -403,7 +403,7 @@ namespace Third.Config
                             }
                         }
 
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -431,7 +431,7 @@ namespace Third.Config
                                 RecordMxfXdcamImxAudioFormat value;
                                 if (!TryParse(Value, out value))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
 
                                 return value;
@@ -545,7 +545,7 @@ namespace Third.Config
                             }
                         }
 
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -574,7 +574,7 @@ namespace Third.Config
                                 RecordMxfXdcamDvVideoProfile value;
                                 if (!TryParse(Value, out value))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
 
                                 return value;
@@ -626,7 +626,7 @@ namespace Third.Config
                             }
                         }
 
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -655,7 +655,7 @@ namespace Third.Config
                                 RecordMxfXdcamDvBitrate value;
                                 if (!TryParse(Value, out value))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
 
                                 return value;
@@ -710,7 +710,7 @@ namespace Third.Config
                             }
                         }
 
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -737,7 +737,7 @@ namespace Third.Config
                                 Third.Config.YUVDepth value;
                                 if (!TryParse(Value, out value))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
 
                                 return value;
@@ -812,7 +812,7 @@ namespace Third.Config
                             }
                         }
 
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -841,7 +841,7 @@ namespace Third.Config
                                 RecordMxfXdcamDvAudioFormat value;
                                 if (!TryParse(Value, out value))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
 
                                 return value;
@@ -949,7 +949,7 @@ namespace Third.Config
                             }
                         }
 
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get
                             {
@@ -981,7 +981,7 @@ namespace Third.Config
                                 Third.Config.BitrateClass value;
                                 if (!TryParse(Value, out value))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
 
                                 return value;

@@ -4,7 +4,7 @@ using System.Linq;
 using Third.Common;
 using Third.Config;
 using Cytaria.Config;
-using Cytaria.Config.Config;
+using static Cytaria.Config.Config;
 
 #pragma warning disable 1591
 
@@ -56,7 +56,7 @@ namespace Third.Config
                             get { return Cytaria.Config.Config.Util.GetValue(Key); }
                         }
                     
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -159,9 +159,9 @@ namespace Third.Config
                         /// <summary>
                         /// Each access returns a new accessor for the audio Format setting.
                         /// </summary>
-                        public Accessor<Third.Config.R1.Compression.MXF_HQX_.Audio.Format, global::RecordAudioFormat> Format
+                        public Accessor<Third.Config.R1.Compression.MXF_HQX_.Audio.Format, global::Third.Config.RecordAudioFormat> Format
                         {
-                            get { return new Accessor<Third.Config.R1.Compression.MXF_HQX_.Audio.Format, global::RecordAudioFormat>(); }
+                            get { return new Accessor<Third.Config.R1.Compression.MXF_HQX_.Audio.Format, global::Third.Config.RecordAudioFormat>(); }
                         }
                     }
                     /// <summary>
@@ -174,7 +174,7 @@ namespace Third.Config
                             get { return Cytaria.Config.Config.Util.GetValue(Key); }
                         }
                     
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -183,11 +183,11 @@ namespace Third.Config
                         {
                             get { return Item.Candidates; }
                         }
-                        public static bool TryParse(string value, out global::RecordAudioFormat key)
+                        public static bool TryParse(string value, out global::Third.Config.RecordAudioFormat key)
                         {
                             // On failure the key is left at _16bit2ch, the first table entry,
                             // while the method returns false.
-                            key = global::RecordAudioFormat._16bit2ch;
+                            key = global::Third.Config.RecordAudioFormat._16bit2ch;
                             // This is a case-sensitive text match, so "16Bit2ch" fails while
                             // "16bit2ch" passes. A null value is not among the table's texts, so
                             // it returns false.
@@ -199,11 +199,11 @@ namespace Third.Config
                             key = _table.FirstOrDefault(s => s.Value == value).Key;
                             return true;
                         }
-                        public static global::RecordAudioFormat TypeValue
+                        public static global::Third.Config.RecordAudioFormat TypeValue
                         {
                             get 
                             { 
-                                global::RecordAudioFormat d;
+                                global::Third.Config.RecordAudioFormat d;
                                 // Any stored text outside the three listed below makes this getter
                                 // throw InvalidOperationException naming the text.
                                 if (!TryParse(Value, out d))
@@ -212,7 +212,7 @@ namespace Third.Config
                                 return d;
                             }
                         }
-                        public static void SetValue(global::RecordAudioFormat value)
+                        public static void SetValue(global::Third.Config.RecordAudioFormat value)
                         {
                             // The stored text is whatever ToAlias returns. It must equal one of
                             // the table texts for TypeValue to read it back.
@@ -224,9 +224,9 @@ namespace Third.Config
                             // is not in the table.
                             Item.Value = value;
                         }
-                        public static Accessor<Third.Config.R1.Compression.MXF_HQX_.Audio.Format, global::RecordAudioFormat> GetAccessor()
+                        public static Accessor<Third.Config.R1.Compression.MXF_HQX_.Audio.Format, global::Third.Config.RecordAudioFormat> GetAccessor()
                         {
-                            return new Accessor<Third.Config.R1.Compression.MXF_HQX_.Audio.Format, global::RecordAudioFormat>();
+                            return new Accessor<Third.Config.R1.Compression.MXF_HQX_.Audio.Format, global::Third.Config.RecordAudioFormat>();
                         }
                     
                         public static string Key = "R1/Compression/MXF(HQX)/Audio/Format";
@@ -235,11 +235,11 @@ namespace Third.Config
                         /// HQX audio allows three formats here, including 16bit2ch, while the DNxHD
                         /// audio tables below list only the 24-bit formats.
                         /// </summary>
-                        private static Dictionary<global::RecordAudioFormat, string> _table = new Dictionary<global::RecordAudioFormat, string>
+                        private static Dictionary<global::Third.Config.RecordAudioFormat, string> _table = new Dictionary<global::Third.Config.RecordAudioFormat, string>
                  {
-                        { global::RecordAudioFormat._16bit2ch, "16bit2ch" }, 
-                        { global::RecordAudioFormat._24bit8ch, "24bit8ch" }, 
-                        { global::RecordAudioFormat._24bit16ch, "24bit16ch" }, 
+                        { global::Third.Config.RecordAudioFormat._16bit2ch, "16bit2ch" }, 
+                        { global::Third.Config.RecordAudioFormat._24bit8ch, "24bit8ch" }, 
+                        { global::Third.Config.RecordAudioFormat._24bit16ch, "24bit16ch" }, 
                  };
                     }
                 }
@@ -309,7 +309,7 @@ namespace Third.Config
                             get { return Cytaria.Config.Config.Util.GetValue(Key); }
                         }
                     
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -397,7 +397,7 @@ namespace Third.Config
                             get { return Cytaria.Config.Config.Util.GetValue(Key); }
                         }
                     
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -479,9 +479,9 @@ namespace Third.Config
                         /// This is typed as DefaultAudioFormat, not RecordAudioFormat as in HQX
                         /// audio.
                         /// </summary>
-                        public Accessor<Third.Config.R1.Compression.MXF_DNxHD_220x_.Audio.Format, global::DefaultAudioFormat> Format
+                        public Accessor<Third.Config.R1.Compression.MXF_DNxHD_220x_.Audio.Format, global::Third.Config.DefaultAudioFormat> Format
                         {
-                            get { return new Accessor<Third.Config.R1.Compression.MXF_DNxHD_220x_.Audio.Format, global::DefaultAudioFormat>(); }
+                            get { return new Accessor<Third.Config.R1.Compression.MXF_DNxHD_220x_.Audio.Format, global::Third.Config.DefaultAudioFormat>(); }
                         }
                     }
                     public class Format
@@ -491,7 +491,7 @@ namespace Third.Config
                             get { return Cytaria.Config.Config.Util.GetValue(Key); }
                         }
                     
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -500,11 +500,11 @@ namespace Third.Config
                         {
                             get { return Item.Candidates; }
                         }
-                        public static bool TryParse(string value, out global::DefaultAudioFormat key)
+                        public static bool TryParse(string value, out global::Third.Config.DefaultAudioFormat key)
                         {
                             // The DNxHD audio default on failure is _24bit8ch, since this enum's
                             // table has no 16-bit entry.
-                            key = global::DefaultAudioFormat._24bit8ch;
+                            key = global::Third.Config.DefaultAudioFormat._24bit8ch;
                             // Only "24bit8ch" and "24bit16ch" match, compared case-sensitively.
                             if (!_table.ContainsValue(value))
                                 return false;
@@ -513,11 +513,11 @@ namespace Third.Config
                             key = _table.FirstOrDefault(s => s.Value == value).Key;
                             return true;
                         }
-                        public static global::DefaultAudioFormat TypeValue
+                        public static global::Third.Config.DefaultAudioFormat TypeValue
                         {
                             get 
                             { 
-                                global::DefaultAudioFormat d;
+                                global::Third.Config.DefaultAudioFormat d;
                                 // A stored "16bit2ch", valid for HQX audio, has no entry here and
                                 // makes this getter throw.
                                 if (!TryParse(Value, out d))
@@ -526,7 +526,7 @@ namespace Third.Config
                                 return d;
                             }
                         }
-                        public static void SetValue(global::DefaultAudioFormat value)
+                        public static void SetValue(global::Third.Config.DefaultAudioFormat value)
                         {
                             // This stores ToAlias output, which must equal a table text to read
                             // back.
@@ -537,9 +537,9 @@ namespace Third.Config
                             // The raw text is stored unchecked against the two allowed formats.
                             Item.Value = value;
                         }
-                        public static Accessor<Third.Config.R1.Compression.MXF_DNxHD_220x_.Audio.Format, global::DefaultAudioFormat> GetAccessor()
+                        public static Accessor<Third.Config.R1.Compression.MXF_DNxHD_220x_.Audio.Format, global::Third.Config.DefaultAudioFormat> GetAccessor()
                         {
-                            return new Accessor<Third.Config.R1.Compression.MXF_DNxHD_220x_.Audio.Format, global::DefaultAudioFormat>();
+                            return new Accessor<Third.Config.R1.Compression.MXF_DNxHD_220x_.Audio.Format, global::Third.Config.DefaultAudioFormat>();
                         }
                     
                         public static string Key = "R1/Compression/MXF(DNxHD 220x)/Audio/Format";
@@ -547,10 +547,10 @@ namespace Third.Config
                         /// <summary>
                         /// The DNxHD audio formats are 24-bit only.
                         /// </summary>
-                        private static Dictionary<global::DefaultAudioFormat, string> _table = new Dictionary<global::DefaultAudioFormat, string>
+                        private static Dictionary<global::Third.Config.DefaultAudioFormat, string> _table = new Dictionary<global::Third.Config.DefaultAudioFormat, string>
                  {
-                        { global::DefaultAudioFormat._24bit8ch, "24bit8ch" }, 
-                        { global::DefaultAudioFormat._24bit16ch, "24bit16ch" }, 
+                        { global::Third.Config.DefaultAudioFormat._24bit8ch, "24bit8ch" }, 
+                        { global::Third.Config.DefaultAudioFormat._24bit16ch, "24bit16ch" }, 
                  };
                     }
                 }
@@ -612,7 +612,7 @@ namespace Third.Config
                             get { return Cytaria.Config.Config.Util.GetValue(Key); }
                         }
                     
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -693,7 +693,7 @@ namespace Third.Config
                             get { return Cytaria.Config.Config.Util.GetValue(Key); }
                         }
                     
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -766,9 +766,9 @@ namespace Third.Config
                     // direct-accessor class (own settings)
                     public class GroupAccessor: Third.Config.GroupAccessor<Third.Config.R1.Compression.MXF_DNxHD_220_.Audio>
                     {
-                        public Accessor<Third.Config.R1.Compression.MXF_DNxHD_220_.Audio.Format, global::DefaultAudioFormat> Format
+                        public Accessor<Third.Config.R1.Compression.MXF_DNxHD_220_.Audio.Format, global::Third.Config.DefaultAudioFormat> Format
                         {
-                            get { return new Accessor<Third.Config.R1.Compression.MXF_DNxHD_220_.Audio.Format, global::DefaultAudioFormat>(); }
+                            get { return new Accessor<Third.Config.R1.Compression.MXF_DNxHD_220_.Audio.Format, global::Third.Config.DefaultAudioFormat>(); }
                         }
                     }
                     public class Format
@@ -778,7 +778,7 @@ namespace Third.Config
                             get { return Cytaria.Config.Config.Util.GetValue(Key); }
                         }
                     
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -787,10 +787,10 @@ namespace Third.Config
                         {
                             get { return Item.Candidates; }
                         }
-                        public static bool TryParse(string value, out global::DefaultAudioFormat key)
+                        public static bool TryParse(string value, out global::Third.Config.DefaultAudioFormat key)
                         {
                             // On failure the key stays at _24bit8ch and the method returns false.
-                            key = global::DefaultAudioFormat._24bit8ch;
+                            key = global::Third.Config.DefaultAudioFormat._24bit8ch;
                             // Only "24bit8ch" and "24bit16ch" match.
                             if (!_table.ContainsValue(value))
                                 return false;
@@ -798,11 +798,11 @@ namespace Third.Config
                             key = _table.FirstOrDefault(s => s.Value == value).Key;
                             return true;
                         }
-                        public static global::DefaultAudioFormat TypeValue
+                        public static global::Third.Config.DefaultAudioFormat TypeValue
                         {
                             get 
                             { 
-                                global::DefaultAudioFormat d;
+                                global::Third.Config.DefaultAudioFormat d;
                                 // This throws for any text outside the two 24-bit formats.
                                 if (!TryParse(Value, out d))
                                     throw new InvalidOperationException("No typed value for " + Value);
@@ -810,7 +810,7 @@ namespace Third.Config
                                 return d;
                             }
                         }
-                        public static void SetValue(global::DefaultAudioFormat value)
+                        public static void SetValue(global::Third.Config.DefaultAudioFormat value)
                         {
                             // This stores the ToAlias text of the format.
                             Item.Value = value.ToAlias();
@@ -820,9 +820,9 @@ namespace Third.Config
                             // This stores the raw text unchecked.
                             Item.Value = value;
                         }
-                        public static Accessor<Third.Config.R1.Compression.MXF_DNxHD_220_.Audio.Format, global::DefaultAudioFormat> GetAccessor()
+                        public static Accessor<Third.Config.R1.Compression.MXF_DNxHD_220_.Audio.Format, global::Third.Config.DefaultAudioFormat> GetAccessor()
                         {
-                            return new Accessor<Third.Config.R1.Compression.MXF_DNxHD_220_.Audio.Format, global::DefaultAudioFormat>();
+                            return new Accessor<Third.Config.R1.Compression.MXF_DNxHD_220_.Audio.Format, global::Third.Config.DefaultAudioFormat>();
                         }
                     
                         public static string Key = "R1/Compression/MXF(DNxHD 220)/Audio/Format";
@@ -830,10 +830,10 @@ namespace Third.Config
                         /// <summary>
                         /// As with DNxHD 220x, only the two 24-bit formats are listed.
                         /// </summary>
-                        private static Dictionary<global::DefaultAudioFormat, string> _table = new Dictionary<global::DefaultAudioFormat, string>
+                        private static Dictionary<global::Third.Config.DefaultAudioFormat, string> _table = new Dictionary<global::Third.Config.DefaultAudioFormat, string>
                  {
-                        { global::DefaultAudioFormat._24bit8ch, "24bit8ch" }, 
-                        { global::DefaultAudioFormat._24bit16ch, "24bit16ch" }, 
+                        { global::Third.Config.DefaultAudioFormat._24bit8ch, "24bit8ch" }, 
+                        { global::Third.Config.DefaultAudioFormat._24bit16ch, "24bit16ch" }, 
                  };
                     }
                 }

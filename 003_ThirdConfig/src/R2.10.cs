@@ -47,7 +47,7 @@ namespace Third.Config {
                         /// these eleven profiles are accepted for this group; a profile missing
                         /// here can never be read back as a typed value.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<MxfDnxhd220_145VideoProfile, string> _table = new System.Collections.Generic.Dictionary<MxfDnxhd220_145VideoProfile, string> {
+                        private static global::System.Collections.Generic.Dictionary<MxfDnxhd220_145VideoProfile, string> _table = new global::System.Collections.Generic.Dictionary<MxfDnxhd220_145VideoProfile, string> {
                             { MxfDnxhd220_145VideoProfile._1920x1080_60p, "1920x1080 60p" },
                             { MxfDnxhd220_145VideoProfile._1920x1080_5994p, "1920x1080 59.94p" },
                             { MxfDnxhd220_145VideoProfile._1920x1080_50p, "1920x1080 50p" },
@@ -67,14 +67,14 @@ namespace Third.Config {
                         /// </summary>
                         public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                         /// <summary>
                         /// The choices offered come from the stored item, not from the table above,
                         /// so the two lists have to be kept in step by hand.
                         /// </summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 
                         public static bool TryParse(string value, out MxfDnxhd220_145VideoProfile key) {
                             // The out value is set to the first table entry before validation, so
@@ -104,7 +104,7 @@ namespace Third.Config {
                                 // when nothing has been stored yet or the stored text was saved
                                 // through the string overload with an unlisted value. Callers that
                                 // must not throw should use TryParse on Value instead.
-                                if (!TryParse(Value, out _r)) throw new System.InvalidOperationException("No typed value for " + Value); return _r;
+                                if (!TryParse(Value, out _r)) throw new global::System.InvalidOperationException("No typed value for " + Value); return _r;
                             }
                         }
 
@@ -134,17 +134,17 @@ namespace Third.Config {
                         /// Depths are kept as the plain digit strings, so a stored "08" or "10bit"
                         /// does not parse.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> {
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> {
                             { Third.Config.YUVDepth._8, "8" },
                             { Third.Config.YUVDepth._10, "10" }
                         };
 
                         public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
-                        public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 
                         /// <summary>
                         /// Same rules as the format parse above: exact, case sensitive match on "8"
@@ -166,7 +166,7 @@ namespace Third.Config {
                         public static Third.Config.YUVDepth TypeValue {
                             get {
                                 Third.Config.YUVDepth _r;
-                                if (!TryParse(Value, out _r)) throw new System.InvalidOperationException("No typed value for " + Value); return _r;
+                                if (!TryParse(Value, out _r)) throw new global::System.InvalidOperationException("No typed value for " + Value); return _r;
                             }
                         }
 
@@ -198,17 +198,17 @@ namespace Third.Config {
                         /// Only the two 24-bit layouts, eight or sixteen channels, are accepted for
                         /// this format's audio.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new System.Collections.Generic.Dictionary<DefaultAudioFormat, string> {
+                        private static global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> {
                             { DefaultAudioFormat._24bit8ch, "24bit8ch" },
                             { DefaultAudioFormat._24bit16ch, "24bit16ch" }
                         };
 
                         public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
-                        public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 
                         /// <summary>
                         /// Exact match on "24bit8ch" or "24bit16ch"; any other text, including
@@ -229,7 +229,7 @@ namespace Third.Config {
                         public static DefaultAudioFormat TypeValue {
                             get {
                                 DefaultAudioFormat _r;
-                                if (!TryParse(Value, out _r)) throw new System.InvalidOperationException("No typed value for " + Value); return _r;
+                                if (!TryParse(Value, out _r)) throw new global::System.InvalidOperationException("No typed value for " + Value); return _r;
                             }
                         }
 
@@ -281,7 +281,7 @@ namespace Third.Config {
                         /// This format lists only 1440x1080 frame sizes; a 1920x1080 string valid
                         /// for the other formats is rejected here.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<MxfDnxhd100VideoProfile, string> _table = new System.Collections.Generic.Dictionary<MxfDnxhd100VideoProfile, string> {
+                        private static global::System.Collections.Generic.Dictionary<MxfDnxhd100VideoProfile, string> _table = new global::System.Collections.Generic.Dictionary<MxfDnxhd100VideoProfile, string> {
                             { MxfDnxhd100VideoProfile._1440x1080_5994i, "1440x1080 59.94i" },
                             { MxfDnxhd100VideoProfile._1440x1080_50i, "1440x1080 50i" },
                             { MxfDnxhd100VideoProfile._1440x1080_2997p, "1440x1080 29.97p" },
@@ -292,10 +292,10 @@ namespace Third.Config {
 
                         public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
-                        public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 
                         /// <summary>
                         /// On failure the out value stays at _1440x1080_5994i, the first entry, and
@@ -316,7 +316,7 @@ namespace Third.Config {
                         public static MxfDnxhd100VideoProfile TypeValue {
                             get {
                                 MxfDnxhd100VideoProfile _r;
-                                if (!TryParse(Value, out _r)) throw new System.InvalidOperationException("No typed value for " + Value); return _r;
+                                if (!TryParse(Value, out _r)) throw new global::System.InvalidOperationException("No typed value for " + Value); return _r;
                             }
                         }
 
@@ -332,17 +332,17 @@ namespace Third.Config {
 
                         public static int SettingLevel = 100;
 
-                        private static System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> {
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> {
                             { Third.Config.YUVDepth._8, "8" },
                             { Third.Config.YUVDepth._10, "10" }
                         };
 
                         public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
-                        public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 
                         public static bool TryParse(string value, out Third.Config.YUVDepth key) {
                             key = Third.Config.YUVDepth._8;
@@ -355,7 +355,7 @@ namespace Third.Config {
                         public static Third.Config.YUVDepth TypeValue {
                             get {
                                 Third.Config.YUVDepth _r;
-                                if (!TryParse(Value, out _r)) throw new System.InvalidOperationException("No typed value for " + Value); return _r;
+                                if (!TryParse(Value, out _r)) throw new global::System.InvalidOperationException("No typed value for " + Value); return _r;
                             }
                         }
 
@@ -383,17 +383,17 @@ namespace Third.Config {
 
                         public static int SettingLevel = 100;
 
-                        private static System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new System.Collections.Generic.Dictionary<DefaultAudioFormat, string> {
+                        private static global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> {
                             { DefaultAudioFormat._24bit8ch, "24bit8ch" },
                             { DefaultAudioFormat._24bit16ch, "24bit16ch" }
                         };
 
                         public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
-                        public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 
                         public static bool TryParse(string value, out DefaultAudioFormat key) {
                             key = DefaultAudioFormat._24bit8ch;
@@ -406,7 +406,7 @@ namespace Third.Config {
                         public static DefaultAudioFormat TypeValue {
                             get {
                                 DefaultAudioFormat _r;
-                                if (!TryParse(Value, out _r)) throw new System.InvalidOperationException("No typed value for " + Value); return _r;
+                                if (!TryParse(Value, out _r)) throw new global::System.InvalidOperationException("No typed value for " + Value); return _r;
                             }
                         }
 
@@ -455,7 +455,7 @@ namespace Third.Config {
                         /// interlaced entries, so "1920x1080 59.94i" and "1920x1080 50i" fail to
                         /// parse here.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<MxfDnxhd36VideoProfile, string> _table = new System.Collections.Generic.Dictionary<MxfDnxhd36VideoProfile, string> {
+                        private static global::System.Collections.Generic.Dictionary<MxfDnxhd36VideoProfile, string> _table = new global::System.Collections.Generic.Dictionary<MxfDnxhd36VideoProfile, string> {
                             { MxfDnxhd36VideoProfile._1920x1080_60p, "1920x1080 60p" },
                             { MxfDnxhd36VideoProfile._1920x1080_5994p, "1920x1080 59.94p" },
                             { MxfDnxhd36VideoProfile._1920x1080_50p, "1920x1080 50p" },
@@ -467,10 +467,10 @@ namespace Third.Config {
 
                         public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
-                        public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 
                         /// <summary>
                         /// Returns false for any string not listed above, null included, and leaves
@@ -491,7 +491,7 @@ namespace Third.Config {
                         public static MxfDnxhd36VideoProfile TypeValue {
                             get {
                                 MxfDnxhd36VideoProfile _r;
-                                if (!TryParse(Value, out _r)) throw new System.InvalidOperationException("No typed value for " + Value); return _r;
+                                if (!TryParse(Value, out _r)) throw new global::System.InvalidOperationException("No typed value for " + Value); return _r;
                             }
                         }
 
@@ -507,17 +507,17 @@ namespace Third.Config {
 
                         public static int SettingLevel = 100;
 
-                        private static System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> {
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> {
                             { Third.Config.YUVDepth._8, "8" },
                             { Third.Config.YUVDepth._10, "10" }
                         };
 
                         public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
-                        public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 
                         public static bool TryParse(string value, out Third.Config.YUVDepth key) {
                             key = Third.Config.YUVDepth._8;
@@ -530,7 +530,7 @@ namespace Third.Config {
                         public static Third.Config.YUVDepth TypeValue {
                             get {
                                 Third.Config.YUVDepth _r;
-                                if (!TryParse(Value, out _r)) throw new System.InvalidOperationException("No typed value for " + Value); return _r;
+                                if (!TryParse(Value, out _r)) throw new global::System.InvalidOperationException("No typed value for " + Value); return _r;
                             }
                         }
 

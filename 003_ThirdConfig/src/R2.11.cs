@@ -31,7 +31,7 @@ namespace Third.Config {
                         /// missing here cannot be read back through TypeValue even if it can be
                         /// stored.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new System.Collections.Generic.Dictionary<DefaultAudioFormat, string>() {
+                        private static global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string>() {
                             { DefaultAudioFormat._24bit8ch,"24bit8ch" },
                             { DefaultAudioFormat._24bit16ch,"24bit16ch" }
                         };
@@ -40,13 +40,13 @@ namespace Third.Config {
                         /// this class.
                         /// </summary>
                         public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                         /// <summary>
                         /// The list of allowed strings comes from the config item itself, not from
                         /// _table. The two lists are separate and can differ.
                         /// </summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                         /// <summary>
                         /// Reverse lookup from a stored string to its enum member. It walks the
                         /// whole table, which stays cheap only because each table holds a handful
@@ -84,7 +84,7 @@ namespace Third.Config {
                                     // Throws rather than returning a default when the stored
                                     // string is not in this table. Reading TypeValue on a setting
                                     // that holds an unlisted or empty string fails here.
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return result;
                             }
@@ -136,7 +136,7 @@ namespace Third.Config {
                         /// point in the strings, for example "1920x1080 59.94p", but without it in
                         /// the member names, as in _1920x1080_5994p.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<ProResCaptureFormat, string> _table = new System.Collections.Generic.Dictionary<ProResCaptureFormat, string>() {
+                        private static global::System.Collections.Generic.Dictionary<ProResCaptureFormat, string> _table = new global::System.Collections.Generic.Dictionary<ProResCaptureFormat, string>() {
                             { ProResCaptureFormat._1920x1080_60p,"1920x1080 60p" },
                             { ProResCaptureFormat._1920x1080_5994p,"1920x1080 59.94p" },
                             { ProResCaptureFormat._1920x1080_50p,"1920x1080 50p" },
@@ -158,9 +158,9 @@ namespace Third.Config {
                             { ProResCaptureFormat._720x576_50i,"720x576 50i" }
                         };
                         public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-                        public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                         /// <summary>
                         /// Same lookup rule as the other settings. The string must equal a table
                         /// entry exactly, including the single space between size and rate.
@@ -179,7 +179,7 @@ namespace Third.Config {
                                 // A stored format outside the nineteen listed strings makes
                                 // TypeValue throw.
                                 if (!TryParse(Value, out result)) {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return result;
                             }
@@ -195,14 +195,14 @@ namespace Third.Config {
                         /// Depth strings are bare digits, "8" and "10". A value such as "10bit"
                         /// does not parse.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>() {
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>() {
                             { Third.Config.YUVDepth._8,"8" },
                             { Third.Config.YUVDepth._10,"10" }
                         };
                         public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-                        public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                         /// <summary>
                         /// Ordinal match against "8" or "10" only. A miss leaves the enum default
                         /// in key.
@@ -221,7 +221,7 @@ namespace Third.Config {
                                 // Throws when the stored depth is not one of the two listed
                                 // strings.
                                 if (!TryParse(Value, out result)) {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return result;
                             }
@@ -249,14 +249,14 @@ namespace Third.Config {
                         /// This audio table is identical to the DNxHD one, but it is a separate
                         /// copy. An edit to one does not change the other.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new System.Collections.Generic.Dictionary<DefaultAudioFormat, string>() {
+                        private static global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string>() {
                             { DefaultAudioFormat._24bit8ch,"24bit8ch" },
                             { DefaultAudioFormat._24bit16ch,"24bit16ch" }
                         };
                         public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-                        public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                         public static Boolean TryParse(string value, out DefaultAudioFormat key) {
                             key = default(DefaultAudioFormat);
                             if (!_table.ContainsValue(value)) {
@@ -269,7 +269,7 @@ namespace Third.Config {
                             get {
                                 DefaultAudioFormat result;
                                 if (!TryParse(Value, out result)) {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return result;
                             }
@@ -307,7 +307,7 @@ namespace Third.Config {
                         /// This format table repeats the HQ list entry for entry. Keep the two in
                         /// step if both presets should accept the same formats.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<ProResCaptureFormat, string> _table = new System.Collections.Generic.Dictionary<ProResCaptureFormat, string>() {
+                        private static global::System.Collections.Generic.Dictionary<ProResCaptureFormat, string> _table = new global::System.Collections.Generic.Dictionary<ProResCaptureFormat, string>() {
                             { ProResCaptureFormat._1920x1080_60p,"1920x1080 60p" },
                             { ProResCaptureFormat._1920x1080_5994p,"1920x1080 59.94p" },
                             { ProResCaptureFormat._1920x1080_50p,"1920x1080 50p" },
@@ -329,9 +329,9 @@ namespace Third.Config {
                             { ProResCaptureFormat._720x576_50i,"720x576 50i" }
                         };
                         public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-                        public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                         public static Boolean TryParse(string value, out ProResCaptureFormat key) {
                             key = default(ProResCaptureFormat);
                             if (!_table.ContainsValue(value)) {
@@ -344,7 +344,7 @@ namespace Third.Config {
                             get {
                                 ProResCaptureFormat result;
                                 if (!TryParse(Value, out result)) {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return result;
                             }
@@ -360,14 +360,14 @@ namespace Third.Config {
                         /// </summary>
                         public static string Key = "R2/Compression/MXF(Apple ProRes 422)/Video/YUVDepth";
                         public static Int32 SettingLevel = 100;
-                        private static System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>() {
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>() {
                             { Third.Config.YUVDepth._8,"8" },
                             { Third.Config.YUVDepth._10,"10" }
                         };
                         public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-                        public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                         public static Boolean TryParse(string value, out Third.Config.YUVDepth key) {
                             key = default(Third.Config.YUVDepth);
                             if (!_table.ContainsValue(value)) {
@@ -380,7 +380,7 @@ namespace Third.Config {
                             get {
                                 Third.Config.YUVDepth result;
                                 if (!TryParse(Value, out result)) {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return result;
                             }
@@ -404,14 +404,14 @@ namespace Third.Config {
                         /// Audio strings here must match ToAlias output for DefaultAudioFormat, as
                         /// in the other presets.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new System.Collections.Generic.Dictionary<DefaultAudioFormat, string>() {
+                        private static global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string>() {
                             { DefaultAudioFormat._24bit8ch,"24bit8ch" },
                             { DefaultAudioFormat._24bit16ch,"24bit16ch" }
                         };
                         public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
-                        public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                         public static Boolean TryParse(string value, out DefaultAudioFormat key) {
                             key = default(DefaultAudioFormat);
                             if (!_table.ContainsValue(value)) {
@@ -424,7 +424,7 @@ namespace Third.Config {
                             get {
                                 DefaultAudioFormat result;
                                 if (!TryParse(Value, out result)) {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return result;
                             }
@@ -462,13 +462,13 @@ namespace Third.Config {
                         /// would point at the group instead of the setting.
                         /// </summary>
                         public static string Value => Cytaria.Config.Config.Util.GetValue(Key);
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                         /// <summary>
                         /// This part declares no _table, TryParse or TypeValue. Typed reads depend
                         /// on members declared elsewhere.
                         /// </summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                     }
                 }
             }

@@ -130,7 +130,7 @@ namespace Third.Config
                         /// </summary>
                         public static string Value { get => Cytaria.Config.Config.Util.GetValue(Key); }
 
-                        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get => Cytaria.Config.Config.Util.GetItem(Key); }
 
                         /// <summary>
@@ -233,7 +233,7 @@ namespace Third.Config
                     {
                         public static string Value { get => Cytaria.Config.Config.Util.GetValue(Key); }
 
-                        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get => Cytaria.Config.Config.Util.GetItem(Key); }
 
                         public static global::System.Collections.Generic.IEnumerable<string> Candidates { get => Item.Candidates; }
@@ -349,7 +349,7 @@ namespace Third.Config
                     {
                         public static string Value { get => Cytaria.Config.Config.Util.GetValue(Key); }
 
-                        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get => Cytaria.Config.Config.Util.GetItem(Key); }
 
                         public static global::System.Collections.Generic.IEnumerable<string> Candidates { get => Item.Candidates; }
@@ -441,7 +441,7 @@ namespace Third.Config
                     {
                         public static string Value { get => Cytaria.Config.Config.Util.GetValue(Key); }
 
-                        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get => Cytaria.Config.Config.Util.GetItem(Key); }
 
                         public static global::System.Collections.Generic.IEnumerable<string> Candidates { get => Item.Candidates; }
@@ -522,7 +522,7 @@ namespace Third.Config
                     {
                         public static string Value { get => Cytaria.Config.Config.Util.GetValue(Key); }
 
-                        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get => Cytaria.Config.Config.Util.GetItem(Key); }
 
                         public static global::System.Collections.Generic.IEnumerable<string> Candidates { get => Item.Candidates; }
@@ -625,7 +625,7 @@ namespace Third.Config
                     {
                         public static string Value { get => Cytaria.Config.Config.Util.GetValue(Key); }
 
-                        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get => Cytaria.Config.Config.Util.GetItem(Key); }
 
                         public static global::System.Collections.Generic.IEnumerable<string> Candidates { get => Item.Candidates; }
@@ -703,7 +703,7 @@ namespace Third.Config
                     {
                         public static string Value { get => Cytaria.Config.Config.Util.GetValue(Key); }
 
-                        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get => Cytaria.Config.Config.Util.GetItem(Key); }
 
                         public static global::System.Collections.Generic.IEnumerable<string> Candidates { get => Item.Candidates; }

@@ -78,7 +78,7 @@ namespace Third.Config
                             get { return Cytaria.Config.Config.Util.GetValue(Key); }
                         }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item
                         {
                             get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -121,7 +121,7 @@ namespace Third.Config
                                 {
                                     // Stored text outside _table, including null, fails loudly
                                     // here instead of returning the default from TryParse.
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
 
                                 return key;
@@ -196,7 +196,7 @@ namespace Third.Config
                             get { return Cytaria.Config.Config.Util.GetValue(Key); }
                         }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item
                         {
                             get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -228,7 +228,7 @@ namespace Third.Config
                                 // Throws InvalidOperationException for text outside _table.
                                 if (!TryParse(Value, out var key))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
 
                                 return key;
@@ -324,7 +324,7 @@ namespace Third.Config
                             get { return Cytaria.Config.Config.Util.GetValue(Key); }
                         }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item
                         {
                             get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -356,7 +356,7 @@ namespace Third.Config
                                 // Unknown or null stored text throws here.
                                 if (!TryParse(Value, out var key))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
 
                                 return key;
@@ -419,7 +419,7 @@ namespace Third.Config
                             get { return Cytaria.Config.Config.Util.GetValue(Key); }
                         }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item
                         {
                             get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -449,7 +449,7 @@ namespace Third.Config
                             {
                                 if (!TryParse(Value, out var key))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
 
                                 return key;
@@ -538,7 +538,7 @@ namespace Third.Config
                             get { return Cytaria.Config.Config.Util.GetValue(Key); }
                         }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item
                         {
                             get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -569,7 +569,7 @@ namespace Third.Config
                                 // Throws for text that _table does not list.
                                 if (!TryParse(Value, out var key))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
 
                                 return key;
@@ -630,7 +630,7 @@ namespace Third.Config
                             get { return Cytaria.Config.Config.Util.GetValue(Key); }
                         }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item
                         {
                             get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -660,7 +660,7 @@ namespace Third.Config
                             {
                                 if (!TryParse(Value, out var key))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
 
                                 return key;
@@ -757,7 +757,7 @@ namespace Third.Config
                             get { return Cytaria.Config.Config.Util.GetValue(Key); }
                         }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item
                         {
                             get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -791,7 +791,7 @@ namespace Third.Config
                                 // listed.
                                 if (!TryParse(Value, out var key))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
 
                                 return key;
@@ -819,23 +819,6 @@ namespace Third.Config
                         public static Accessor<Format, VideoFormatDci> GetAccessor()
                         {
                             return new Accessor<Format, VideoFormatDci>();
-                        }
-                    }
-
-                    public partial class YUVDepth
-                    {
-                        /// <summary>
-                        /// Reads the item's current stored text on every access, with no caching.
-                        /// </summary>
-                        public static string Value
-                        {
-                            get { return Cytaria.Config.Config.Util.GetValue(Key); }
-                        }
-
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-                        public static Item Item
-                        {
-                            get { return Cytaria.Config.Config.Util.GetItem(Key); }
                         }
                     }
                 }

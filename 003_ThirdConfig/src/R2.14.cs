@@ -39,16 +39,16 @@ namespace Third.Config
                         /// </summary>
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                         /// <summary>
                         /// The texts here are the stored spellings that TryParse accepts, compared
                         /// exactly and case-sensitively: "4096x2160 59.94p" parses, but "4096x2160
                         /// 59.94P" does not. An option missing from this table still stores through
                         /// SetValue, but TypeValue will later throw on it.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<VideoFormatDci, string> _table = new System.Collections.Generic.Dictionary<VideoFormatDci, string>() {
+                        private static global::System.Collections.Generic.Dictionary<VideoFormatDci, string> _table = new global::System.Collections.Generic.Dictionary<VideoFormatDci, string>() {
 							{ VideoFormatDci._4096x2160_5994p, "4096x2160 59.94p" }, 
 							{ VideoFormatDci._4096x2160_50p, "4096x2160 50p" }, 
 							{ VideoFormatDci._4096x2160_2997p, "4096x2160 29.97p" }, 
@@ -85,7 +85,7 @@ namespace Third.Config
 								// outside the table surfaces here. Candidates offered by the
 								// stored item may differ from this table, and a value chosen from
 								// them is not guaranteed to parse.
-								if (!TryParse(Value, out t)) throw new System.InvalidOperationException("No typed value for " + Value);
+								if (!TryParse(Value, out t)) throw new global::System.InvalidOperationException("No typed value for " + Value);
 								return t;
 							}
 						}
@@ -109,10 +109,10 @@ namespace Third.Config
 						public static int SettingLevel = 100;
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
-                        private static System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>() {
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>() {
 							{ Third.Config.YUVDepth._8, "8" }, 
 							{ Third.Config.YUVDepth._10, "10" }, 
 						};
@@ -133,7 +133,7 @@ namespace Third.Config
 								Third.Config.YUVDepth t;
 								// Throws for any stored text other than "8" or "10", including
 								// null.
-								if (!TryParse(Value, out t)) throw new System.InvalidOperationException("No typed value for " + Value);
+								if (!TryParse(Value, out t)) throw new global::System.InvalidOperationException("No typed value for " + Value);
 								return t;
 							}
 						}
@@ -146,10 +146,10 @@ namespace Third.Config
 						public static int SettingLevel = 100;
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
-                        private static System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>() {
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>() {
 							{ Third.Config.ScalingMethod.Bars, "Bars" }, 
 							{ Third.Config.ScalingMethod.Crop, "Crop" }, 
 							{ Third.Config.ScalingMethod.Stretch, "Stretch" }, 
@@ -169,7 +169,7 @@ namespace Third.Config
 							get
 							{
 								Third.Config.ScalingMethod t;
-								if (!TryParse(Value, out t)) throw new System.InvalidOperationException("No typed value for " + Value);
+								if (!TryParse(Value, out t)) throw new global::System.InvalidOperationException("No typed value for " + Value);
 								return t;
 							}
 						}
@@ -182,10 +182,10 @@ namespace Third.Config
 						public static int SettingLevel = 100;
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
-                        private static System.Collections.Generic.Dictionary<XavcQuality, string> _table = new System.Collections.Generic.Dictionary<XavcQuality, string>() {
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        private static global::System.Collections.Generic.Dictionary<XavcQuality, string> _table = new global::System.Collections.Generic.Dictionary<XavcQuality, string>() {
 							{ XavcQuality.HiSpeed, "HiSpeed" }, 
 							{ XavcQuality.Normal, "Normal" }, 
 							{ XavcQuality.Fine, "Fine" }, 
@@ -204,7 +204,7 @@ namespace Third.Config
 							get
 							{
 								XavcQuality t;
-								if (!TryParse(Value, out t)) throw new System.InvalidOperationException("No typed value for " + Value);
+								if (!TryParse(Value, out t)) throw new global::System.InvalidOperationException("No typed value for " + Value);
 								return t;
 							}
 						}
@@ -233,10 +233,10 @@ namespace Third.Config
 						public static int SettingLevel = 100;
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
-                        private static System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new System.Collections.Generic.Dictionary<DefaultAudioFormat, string>() {
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        private static global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string>() {
 							{ DefaultAudioFormat._24bit8ch, "24bit8ch" }, 
 							{ DefaultAudioFormat._24bit16ch, "24bit16ch" }, 
 						};
@@ -255,7 +255,7 @@ namespace Third.Config
 							get
 							{
 								DefaultAudioFormat t;
-								if (!TryParse(Value, out t)) throw new System.InvalidOperationException("No typed value for " + Value);
+								if (!TryParse(Value, out t)) throw new global::System.InvalidOperationException("No typed value for " + Value);
 								return t;
 							}
 						}
@@ -303,14 +303,14 @@ namespace Third.Config
 						public static int SettingLevel = 100;
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                         /// <summary>
                         /// The VBR table repeats the fixed-rate one entry for entry. The two groups
                         /// parse independently, so an edit to one table does not reach the other.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<VideoFormatDci, string> _table = new System.Collections.Generic.Dictionary<VideoFormatDci, string>() {
+                        private static global::System.Collections.Generic.Dictionary<VideoFormatDci, string> _table = new global::System.Collections.Generic.Dictionary<VideoFormatDci, string>() {
 							{ VideoFormatDci._4096x2160_5994p, "4096x2160 59.94p" }, 
 							{ VideoFormatDci._4096x2160_50p, "4096x2160 50p" }, 
 							{ VideoFormatDci._4096x2160_2997p, "4096x2160 29.97p" }, 
@@ -333,7 +333,7 @@ namespace Third.Config
 							get
 							{
 								VideoFormatDci t;
-								if (!TryParse(Value, out t)) throw new System.InvalidOperationException("No typed value for " + Value);
+								if (!TryParse(Value, out t)) throw new global::System.InvalidOperationException("No typed value for " + Value);
 								return t;
 							}
 						}
@@ -354,10 +354,10 @@ namespace Third.Config
 						public static int SettingLevel = 100;
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
-                        private static System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>() {
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>() {
 							{ Third.Config.YUVDepth._8, "8" }, 
 							{ Third.Config.YUVDepth._10, "10" }, 
 						};
@@ -374,7 +374,7 @@ namespace Third.Config
 							get
 							{
 								Third.Config.YUVDepth t;
-								if (!TryParse(Value, out t)) throw new System.InvalidOperationException("No typed value for " + Value);
+								if (!TryParse(Value, out t)) throw new global::System.InvalidOperationException("No typed value for " + Value);
 								return t;
 							}
 						}
@@ -387,10 +387,10 @@ namespace Third.Config
 						public static int SettingLevel = 100;
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
-                        private static System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>() {
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>() {
 							{ Third.Config.ScalingMethod.Bars, "Bars" }, 
 							{ Third.Config.ScalingMethod.Crop, "Crop" }, 
 							{ Third.Config.ScalingMethod.Stretch, "Stretch" }, 
@@ -408,7 +408,7 @@ namespace Third.Config
 							get
 							{
 								Third.Config.ScalingMethod t;
-								if (!TryParse(Value, out t)) throw new System.InvalidOperationException("No typed value for " + Value);
+								if (!TryParse(Value, out t)) throw new global::System.InvalidOperationException("No typed value for " + Value);
 								return t;
 							}
 						}
@@ -421,10 +421,10 @@ namespace Third.Config
 						public static int SettingLevel = 100;
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
-                        private static System.Collections.Generic.Dictionary<XavcQuality, string> _table = new System.Collections.Generic.Dictionary<XavcQuality, string>() {
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        private static global::System.Collections.Generic.Dictionary<XavcQuality, string> _table = new global::System.Collections.Generic.Dictionary<XavcQuality, string>() {
 							{ XavcQuality.HiSpeed, "HiSpeed" }, 
 							{ XavcQuality.Normal, "Normal" }, 
 							{ XavcQuality.Fine, "Fine" }, 
@@ -442,7 +442,7 @@ namespace Third.Config
 							get
 							{
 								XavcQuality t;
-								if (!TryParse(Value, out t)) throw new System.InvalidOperationException("No typed value for " + Value);
+								if (!TryParse(Value, out t)) throw new global::System.InvalidOperationException("No typed value for " + Value);
 								return t;
 							}
 						}

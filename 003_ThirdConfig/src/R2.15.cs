@@ -23,11 +23,11 @@ namespace Third.Config
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
                         /// <summary>レベルや候補マトリクスなどのプロパティを取得できます。</summary>
-                        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                         /// <summary>候補となる文字列を返却します。</summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                         /// <summary>文字列を enum に変換します。</summary>
                         /// <param name="value">値</param>
@@ -53,7 +53,7 @@ namespace Third.Config
                         }
 
                         /// <summary>そのときの値を取得します。</summary>
-                        public static DefaultAudioFormat TypeValue { get { if (!TryParse(Value, out var value)) { throw new System.InvalidOperationException("No typed value for " + Value); } return value; } }
+                        public static DefaultAudioFormat TypeValue { get { if (!TryParse(Value, out var value)) { throw new global::System.InvalidOperationException("No typed value for " + Value); } return value; } }
 
                         /// <summary>書き込み時の文字列とみなす enum ex.(EnumImpl.E).ToAlias()を書き込む</summary>
                         /// <param name="value">値</param>
@@ -84,7 +84,7 @@ namespace Third.Config
                         /// throws on it. SetValue(string) writes without checking against this
                         /// table.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new System.Collections.Generic.Dictionary<DefaultAudioFormat, string> {
+                        private static global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> {
 							{ DefaultAudioFormat._24bit8ch, "24bit8ch" },
 							{ DefaultAudioFormat._24bit16ch, "24bit16ch" },
 						};
@@ -161,11 +161,11 @@ namespace Third.Config
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
                         /// <summary>レベルや候補マトリクスなどのプロパティを取得できます。</summary>
-                        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                         /// <summary>候補となる文字列を返却します。</summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                         /// <summary>文字列を enum に変換します。</summary>
                         /// <param name="value">値</param>
@@ -187,7 +187,7 @@ namespace Third.Config
                         }
 
                         /// <summary>そのときの値を取得します。</summary>
-                        public static VideoFormatQfhd TypeValue { get { if (!TryParse(Value, out var value)) { throw new System.InvalidOperationException("No typed value for " + Value); } return value; } }
+                        public static VideoFormatQfhd TypeValue { get { if (!TryParse(Value, out var value)) { throw new global::System.InvalidOperationException("No typed value for " + Value); } return value; } }
 
                         /// <summary>書き込み時の文字列とみなす enum ex.(EnumImpl.E).ToAlias()を書き込む</summary>
                         /// <param name="value">値</param>
@@ -214,7 +214,7 @@ namespace Third.Config
                         /// The five accepted strings for this item. Adding an enum member without a
                         /// row here makes TypeValue throw for any stored value of that member.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<VideoFormatQfhd, string> _table = new System.Collections.Generic.Dictionary<VideoFormatQfhd, string> {
+                        private static global::System.Collections.Generic.Dictionary<VideoFormatQfhd, string> _table = new global::System.Collections.Generic.Dictionary<VideoFormatQfhd, string> {
 							{ VideoFormatQfhd._3840x2160_5994p, "3840x2160 59.94p" },
 							{ VideoFormatQfhd._3840x2160_50p, "3840x2160 50p" },
 							{ VideoFormatQfhd._3840x2160_2997p, "3840x2160 29.97p" },
@@ -229,11 +229,11 @@ namespace Third.Config
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
                         /// <summary>レベルや候補マトリクスなどのプロパティを取得できます。</summary>
-                        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                         /// <summary>候補となる文字列を返却します。</summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                         /// <summary>文字列を enum に変換します。</summary>
                         /// <param name="value">値</param>
@@ -253,7 +253,7 @@ namespace Third.Config
                         }
 
                         /// <summary>そのときの値を取得します。</summary>
-                        public static Third.Config.YUVDepth TypeValue { get { if (!TryParse(Value, out var value)) { throw new System.InvalidOperationException("No typed value for " + Value); } return value; } }
+                        public static Third.Config.YUVDepth TypeValue { get { if (!TryParse(Value, out var value)) { throw new global::System.InvalidOperationException("No typed value for " + Value); } return value; } }
 
                         /// <summary>書き込み時の文字列とみなす enum ex.(EnumImpl.E).ToAlias()を書き込む</summary>
                         /// <param name="value">値</param>
@@ -279,7 +279,7 @@ namespace Third.Config
                         /// The table is keyed by enum, so each enum member has one row. The strings
                         /// must also be distinct, because TryParse searches by string.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> {
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> {
 							{ Third.Config.YUVDepth._8, "8" },
 							{ Third.Config.YUVDepth._10, "10" },
 						};
@@ -291,11 +291,11 @@ namespace Third.Config
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
                         /// <summary>レベルや候補マトリクスなどのプロパティを取得できます。</summary>
-                        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                         /// <summary>候補となる文字列を返却します。</summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                         /// <summary>文字列を enum に変換します。</summary>
                         /// <param name="value">値</param>
@@ -313,7 +313,7 @@ namespace Third.Config
                         }
 
                         /// <summary>そのときの値を取得します。</summary>
-                        public static Third.Config.ScalingMethod TypeValue { get { if (!TryParse(Value, out var value)) { throw new System.InvalidOperationException("No typed value for " + Value); } return value; } }
+                        public static Third.Config.ScalingMethod TypeValue { get { if (!TryParse(Value, out var value)) { throw new global::System.InvalidOperationException("No typed value for " + Value); } return value; } }
 
                         /// <summary>書き込み時の文字列とみなす enum ex.(EnumImpl.E).ToAlias()を書き込む</summary>
                         /// <param name="value">値</param>
@@ -336,7 +336,7 @@ namespace Third.Config
                         /// The three accepted spellings for this item; TypeValue throws on any
                         /// other stored text.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> {
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> {
 							{ Third.Config.ScalingMethod.Bars, "Bars" },
 							{ Third.Config.ScalingMethod.Crop, "Crop" },
 							{ Third.Config.ScalingMethod.Stretch, "Stretch" },
@@ -349,11 +349,11 @@ namespace Third.Config
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
                         /// <summary>レベルや候補マトリクスなどのプロパティを取得できます。</summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                         /// <summary>候補となる文字列を返却します。</summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                         /// <summary>文字列を enum に変換します。</summary>
                         /// <param name="value">値</param>
@@ -371,7 +371,7 @@ namespace Third.Config
                         }
 
                         /// <summary>そのときの値を取得します。</summary>
-                        public static Third.Config.XavcQuality TypeValue { get { if (!TryParse(Value, out var value)) { throw new System.InvalidOperationException("No typed value for " + Value); } return value; } }
+                        public static Third.Config.XavcQuality TypeValue { get { if (!TryParse(Value, out var value)) { throw new global::System.InvalidOperationException("No typed value for " + Value); } return value; } }
 
                         /// <summary>書き込み時の文字列とみなす enum ex.(EnumImpl.E).ToAlias()を書き込む</summary>
                         /// <param name="value">値</param>
@@ -394,7 +394,7 @@ namespace Third.Config
                         /// Refers to XavcQuality without the Third.Config prefix that the other
                         /// tables use; both resolve through the enclosing namespace.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<XavcQuality, string> _table = new System.Collections.Generic.Dictionary<XavcQuality, string> {
+                        private static global::System.Collections.Generic.Dictionary<XavcQuality, string> _table = new global::System.Collections.Generic.Dictionary<XavcQuality, string> {
 							{ XavcQuality.HiSpeed, "HiSpeed" },
 							{ XavcQuality.Normal, "Normal" },
 							{ XavcQuality.Fine, "Fine" },
@@ -429,11 +429,11 @@ namespace Third.Config
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
                         /// <summary>レベルや候補マトリクスなどのプロパティを取得できます。</summary>
-                        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                         /// <summary>候補となる文字列を返却します。</summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                         /// <summary>文字列を enum に変換します。</summary>
                         /// <param name="value">値</param>
@@ -451,7 +451,7 @@ namespace Third.Config
                         }
 
                         /// <summary>そのときの値を取得します。</summary>
-                        public static DefaultAudioFormat TypeValue { get { if (!TryParse(Value, out var value)) { throw new System.InvalidOperationException("No typed value for " + Value); } return value; } }
+                        public static DefaultAudioFormat TypeValue { get { if (!TryParse(Value, out var value)) { throw new global::System.InvalidOperationException("No typed value for " + Value); } return value; } }
 
                         /// <summary>書き込み時の文字列とみなす enum ex.(EnumImpl.E).ToAlias()を書き込む</summary>
                         /// <param name="value">値</param>
@@ -477,7 +477,7 @@ namespace Third.Config
                         /// <summary>
                         /// Only "24bit8ch" and "24bit16ch" parse.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new System.Collections.Generic.Dictionary<DefaultAudioFormat, string> {
+                        private static global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> {
 							{ DefaultAudioFormat._24bit8ch, "24bit8ch" },
 							{ DefaultAudioFormat._24bit16ch, "24bit16ch" },
 						};
@@ -542,11 +542,11 @@ namespace Third.Config
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
                         /// <summary>レベルや候補マトリクスなどのプロパティを取得できます。</summary>
-                        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                         /// <summary>候補となる文字列を返却します。</summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                         /// <summary>文字列を enum に変換します。</summary>
                         /// <param name="value">値</param>
@@ -565,7 +565,7 @@ namespace Third.Config
                         }
 
                         /// <summary>そのときの値を取得します。</summary>
-                        public static VideoFormatQfhd TypeValue { get { if (!TryParse(Value, out var value)) { throw new System.InvalidOperationException("No typed value for " + Value); } return value; } }
+                        public static VideoFormatQfhd TypeValue { get { if (!TryParse(Value, out var value)) { throw new global::System.InvalidOperationException("No typed value for " + Value); } return value; } }
 
                         /// <summary>書き込み時の文字列とみなす enum ex.(EnumImpl.E).ToAlias()を書き込む</summary>
                         /// <param name="value">値</param>
@@ -588,7 +588,7 @@ namespace Third.Config
                         /// The same five strings as the CBG table; the two are separate copies, so
                         /// changing one does not change the other.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<VideoFormatQfhd, string> _table = new System.Collections.Generic.Dictionary<VideoFormatQfhd, string> {
+                        private static global::System.Collections.Generic.Dictionary<VideoFormatQfhd, string> _table = new global::System.Collections.Generic.Dictionary<VideoFormatQfhd, string> {
 							{ VideoFormatQfhd._3840x2160_5994p, "3840x2160 59.94p" },
 							{ VideoFormatQfhd._3840x2160_50p, "3840x2160 50p" },
 							{ VideoFormatQfhd._3840x2160_2997p, "3840x2160 29.97p" },
@@ -603,11 +603,11 @@ namespace Third.Config
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
                         /// <summary>レベルや候補マトリクスなどのプロパティを取得できます。</summary>
-                        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                         /// <summary>候補となる文字列を返却します。</summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                         /// <summary>文字列を enum に変換します。</summary>
                         /// <param name="value">値</param>
@@ -625,7 +625,7 @@ namespace Third.Config
                         }
 
                         /// <summary>そのときの値を取得します。</summary>
-                        public static Third.Config.YUVDepth TypeValue { get { if (!TryParse(Value, out var value)) { throw new System.InvalidOperationException("No typed value for " + Value); } return value; } }
+                        public static Third.Config.YUVDepth TypeValue { get { if (!TryParse(Value, out var value)) { throw new global::System.InvalidOperationException("No typed value for " + Value); } return value; } }
 
                         /// <summary>書き込み時の文字列とみなす enum ex.(EnumImpl.E).ToAlias()を書き込む</summary>
                         /// <param name="value">値</param>
@@ -647,7 +647,7 @@ namespace Third.Config
                         /// <summary>
                         /// Strings must stay unique, since the lookup searches by value.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> {
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> {
 							{ Third.Config.YUVDepth._8, "8" },
 							{ Third.Config.YUVDepth._10, "10" },
 						};
@@ -659,11 +659,11 @@ namespace Third.Config
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
                         /// <summary>レベルや候補マトリクスなどのプロパティを取得できます。</summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                         /// <summary>候補となる文字列を返却します。</summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                         /// <summary>文字列を enum に変換します。</summary>
                         /// <param name="value">値</param>

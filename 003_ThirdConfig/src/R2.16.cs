@@ -21,7 +21,7 @@ namespace Third.Config
                                 // getter throws, and it never falls back to a default.
                                 if (!TryParse(Value, out value))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return value;
                             }
@@ -53,7 +53,7 @@ namespace Third.Config
                         /// The texts must stay unique, because the reverse lookup takes the first
                         /// pair whose text matches.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> {
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> {
                     { Third.Config.ScalingMethod.Bars, "Bars" }, 
                     { Third.Config.ScalingMethod.Crop, "Crop" }, 
                     { Third.Config.ScalingMethod.Stretch, "Stretch" }
@@ -73,14 +73,14 @@ namespace Third.Config
                         /// The item is hidden from the debugger view. Reading it there would go
                         /// back to the store through GetItem on each evaluation.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             // Each read fetches the item from the store by Key, so nothing is
                             // cached in this class.
                             get { return Cytaria.Config.Config.Util.GetItem(Key); }
                         }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             // The candidates come from the stored item, not from the table below.
                             // The two lists can differ, and a candidate absent from the table will
@@ -119,7 +119,7 @@ namespace Third.Config
                                     // including when it is null or differs only in case. Read
                                     // Value or call TryParse instead if the store may hold text
                                     // written through SetValue(string).
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return value;
                             }
@@ -160,7 +160,7 @@ namespace Third.Config
                         /// Each entry pairs an enum member with its stored text. Adding a member
                         /// here without a matching ToAlias output makes it writable but unreadable.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<XavcQuality, string> _table = new System.Collections.Generic.Dictionary<XavcQuality, string> {
+                        private static global::System.Collections.Generic.Dictionary<XavcQuality, string> _table = new global::System.Collections.Generic.Dictionary<XavcQuality, string> {
                     { XavcQuality.HiSpeed, "HiSpeed" }, 
                     { XavcQuality.Normal, "Normal" }, 
                     { XavcQuality.Fine, "Fine" }
@@ -201,12 +201,12 @@ namespace Third.Config
                         {
                             get { return Cytaria.Config.Config.Util.GetValue(Key); }
                         }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get { return Cytaria.Config.Config.Util.GetItem(Key); }
                         }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get { return Item.Candidates; }
                         }
@@ -233,7 +233,7 @@ namespace Third.Config
                                 // including null.
                                 if (!TryParse(Value, out value))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return value;
                             }
@@ -260,7 +260,7 @@ namespace Third.Config
                         /// The member names start with an underscore because C# identifiers cannot
                         /// begin with a digit. The texts stored for them do not.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new System.Collections.Generic.Dictionary<DefaultAudioFormat, string> {
+                        private static global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> {
                     { DefaultAudioFormat._24bit8ch, "24bit8ch" }, 
                     { DefaultAudioFormat._24bit16ch, "24bit16ch" }
                 };
@@ -340,12 +340,12 @@ namespace Third.Config
                         {
                             get { return Cytaria.Config.Config.Util.GetValue(Key); }
                         }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get { return Cytaria.Config.Config.Util.GetItem(Key); }
                         }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get { return Item.Candidates; }
                         }
@@ -373,7 +373,7 @@ namespace Third.Config
                                 // texts exactly.
                                 if (!TryParse(Value, out value))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return value;
                             }
@@ -399,7 +399,7 @@ namespace Third.Config
                         /// There are five frame rates, all at 3840x2160. The texts must stay unique
                         /// for the reverse lookup.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<VideoFormatQfhd, string> _table = new System.Collections.Generic.Dictionary<VideoFormatQfhd, string> {
+                        private static global::System.Collections.Generic.Dictionary<VideoFormatQfhd, string> _table = new global::System.Collections.Generic.Dictionary<VideoFormatQfhd, string> {
                     { VideoFormatQfhd._3840x2160_5994p, "3840x2160 59.94p" }, 
                     { VideoFormatQfhd._3840x2160_50p, "3840x2160 50p" }, 
                     { VideoFormatQfhd._3840x2160_2997p, "3840x2160 29.97p" }, 
@@ -413,12 +413,12 @@ namespace Third.Config
                         {
                             get { return Cytaria.Config.Config.Util.GetValue(Key); }
                         }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get { return Cytaria.Config.Config.Util.GetItem(Key); }
                         }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get { return Item.Candidates; }
                         }
@@ -444,7 +444,7 @@ namespace Third.Config
                                 // or null.
                                 if (!TryParse(Value, out value))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return value;
                             }
@@ -467,7 +467,7 @@ namespace Third.Config
                         /// The member names carry a leading underscore because they start with
                         /// digits. The stored texts are the bare numbers.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> {
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> {
                     { Third.Config.YUVDepth._8, "8" }, 
                     { Third.Config.YUVDepth._10, "10" }
                 };
@@ -478,12 +478,12 @@ namespace Third.Config
                         {
                             get { return Cytaria.Config.Config.Util.GetValue(Key); }
                         }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get { return Cytaria.Config.Config.Util.GetItem(Key); }
                         }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get { return Item.Candidates; }
                         }
@@ -506,7 +506,7 @@ namespace Third.Config
                                 Third.Config.ScalingMethod value;
                                 if (!TryParse(Value, out value))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return value;
                             }
@@ -529,7 +529,7 @@ namespace Third.Config
                         /// This has the same texts as the Class480 ScalingMethod table, but each
                         /// preset keeps its own copy and its own key.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> {
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> {
                     { Third.Config.ScalingMethod.Bars, "Bars" }, 
                     { Third.Config.ScalingMethod.Crop, "Crop" }, 
                     { Third.Config.ScalingMethod.Stretch, "Stretch" }
@@ -541,12 +541,12 @@ namespace Third.Config
                         {
                             get { return Cytaria.Config.Config.Util.GetValue(Key); }
                         }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get { return Cytaria.Config.Config.Util.GetItem(Key); }
                         }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get { return Item.Candidates; }
                         }
@@ -568,7 +568,7 @@ namespace Third.Config
                                 XavcQuality value;
                                 if (!TryParse(Value, out value))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return value;
                             }
@@ -590,7 +590,7 @@ namespace Third.Config
                         /// <summary>
                         /// This has the same three quality texts as the other presets.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<XavcQuality, string> _table = new System.Collections.Generic.Dictionary<XavcQuality, string> {
+                        private static global::System.Collections.Generic.Dictionary<XavcQuality, string> _table = new global::System.Collections.Generic.Dictionary<XavcQuality, string> {
                     { XavcQuality.HiSpeed, "HiSpeed" }, 
                     { XavcQuality.Normal, "Normal" }, 
                     { XavcQuality.Fine, "Fine" }
@@ -621,12 +621,12 @@ namespace Third.Config
                         {
                             get { return Cytaria.Config.Config.Util.GetValue(Key); }
                         }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get { return Cytaria.Config.Config.Util.GetItem(Key); }
                         }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get { return Item.Candidates; }
                         }
@@ -649,7 +649,7 @@ namespace Third.Config
                                 DefaultAudioFormat value;
                                 if (!TryParse(Value, out value))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return value;
                             }
@@ -671,7 +671,7 @@ namespace Third.Config
                         /// <summary>
                         /// These are two layouts, 8 and 16 channels.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new System.Collections.Generic.Dictionary<DefaultAudioFormat, string> {
+                        private static global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> {
                     { DefaultAudioFormat._24bit8ch, "24bit8ch" }, 
                     { DefaultAudioFormat._24bit16ch, "24bit16ch" }
                 };
@@ -742,12 +742,12 @@ namespace Third.Config
                         {
                             get { return Cytaria.Config.Config.Util.GetValue(Key); }
                         }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item
                         {
                             get { return Cytaria.Config.Config.Util.GetItem(Key); }
                         }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates
                         {
                             get { return Item.Candidates; }
                         }
@@ -773,7 +773,7 @@ namespace Third.Config
                                 // exactly, and it never substitutes a default.
                                 if (!TryParse(Value, out value))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return value;
                             }

@@ -40,7 +40,7 @@ namespace Third.Config
                                 // example after SetValue(string) wrote free text. A null Value
                                 // shows as an empty string in the message. Use TryParse where a
                                 // bad stored value should not throw.
-                                if (!TryParse(Value, out key)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                if (!TryParse(Value, out key)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 return key;
                             }
                         }
@@ -76,7 +76,7 @@ namespace Third.Config
                         /// the type initialises. A duplicate text would make TryParse return
                         /// whichever entry enumerates first.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new System.Collections.Generic.Dictionary<DefaultAudioFormat, string> {
+                        private static global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> {
                 { DefaultAudioFormat._24bit8ch, "24bit8ch" },
                 { DefaultAudioFormat._24bit16ch, "24bit16ch" } };
                     }
@@ -140,13 +140,13 @@ namespace Third.Config
                         /// or outside _table.
                         /// </summary>
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         /// <summary>
                         /// Candidates come from the stored item, not from _table. The two lists are
                         /// not forced to agree, so a listed candidate may still fail TryParse.
                         /// </summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                         
                         public static bool TryParse(string value, out VideoFormatQfhd key)
                         {
@@ -168,7 +168,7 @@ namespace Third.Config
                                 // An unknown or null stored format ends here with
                                 // InvalidOperationException. Nothing clamps it to a supported
                                 // rate.
-                                if (!TryParse(Value, out key)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                if (!TryParse(Value, out key)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 return key;
                             }
                         }
@@ -196,7 +196,7 @@ namespace Third.Config
                         /// Five QFHD rates for the 140 preset, from 59.94p down to 23.98p. Text is
                         /// compared verbatim, including the decimal point in "29.97p".
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<VideoFormatQfhd, string> _table = new System.Collections.Generic.Dictionary<VideoFormatQfhd, string> {
+                        private static global::System.Collections.Generic.Dictionary<VideoFormatQfhd, string> _table = new global::System.Collections.Generic.Dictionary<VideoFormatQfhd, string> {
                 { VideoFormatQfhd._3840x2160_5994p, "3840x2160 59.94p" },
                 { VideoFormatQfhd._3840x2160_50p, "3840x2160 50p" },
                 { VideoFormatQfhd._3840x2160_2997p, "3840x2160 29.97p" },
@@ -207,9 +207,9 @@ namespace Third.Config
                     public class YUVDepth
                     {
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                         
                         public static bool TryParse(string value, out Third.Config.YUVDepth key)
                         {
@@ -227,7 +227,7 @@ namespace Third.Config
                             {
                                 Third.Config.YUVDepth key;
                                 // A stored depth other than "8" or "10", e.g. "12", throws here.
-                                if (!TryParse(Value, out key)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                if (!TryParse(Value, out key)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 return key;
                             }
                         }
@@ -247,7 +247,7 @@ namespace Third.Config
                         /// Only two depths are accepted. Adding an enum member without a row here
                         /// makes that member unreadable through TypeValue.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> {
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> {
                 { Third.Config.YUVDepth._8, "8" },
                 { Third.Config.YUVDepth._10, "10" } };
                     }
@@ -255,9 +255,9 @@ namespace Third.Config
                     public class ScalingMethod
                     {
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                         
                         public static bool TryParse(string value, out Third.Config.ScalingMethod key)
                         {
@@ -274,7 +274,7 @@ namespace Third.Config
                             get
                             {
                                 Third.Config.ScalingMethod key;
-                                if (!TryParse(Value, out key)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                if (!TryParse(Value, out key)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 return key;
                             }
                         }
@@ -293,7 +293,7 @@ namespace Third.Config
                         /// <summary>
                         /// Names are case-sensitive: "bars" is rejected.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> {
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> {
                 { Third.Config.ScalingMethod.Bars, "Bars" },
                 { Third.Config.ScalingMethod.Crop, "Crop" },
                 { Third.Config.ScalingMethod.Stretch, "Stretch" } };
@@ -302,9 +302,9 @@ namespace Third.Config
                     public class Quality
                     {
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                         
                         public static bool TryParse(string value, out XavcQuality key)
                         {
@@ -321,7 +321,7 @@ namespace Third.Config
                             get
                             {
                                 XavcQuality key;
-                                if (!TryParse(Value, out key)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                if (!TryParse(Value, out key)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 return key;
                             }
                         }
@@ -340,7 +340,7 @@ namespace Third.Config
                         /// <summary>
                         /// Three quality levels, stored by their enum names verbatim.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<XavcQuality, string> _table = new System.Collections.Generic.Dictionary<XavcQuality, string> {
+                        private static global::System.Collections.Generic.Dictionary<XavcQuality, string> _table = new global::System.Collections.Generic.Dictionary<XavcQuality, string> {
                 { XavcQuality.HiSpeed, "HiSpeed" },
                 { XavcQuality.Normal, "Normal" },
                 { XavcQuality.Fine, "Fine" } };
@@ -349,9 +349,9 @@ namespace Third.Config
                     public class ClosedGOP
                     {
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                         
                         public static bool TryParse(string value, out Third.Config.ToggleState key)
                         {
@@ -369,7 +369,7 @@ namespace Third.Config
                                 Third.Config.ToggleState key;
                                 // Stored text other than exactly "On" or "Off" throws, so "true"
                                 // or "1" is rejected.
-                                if (!TryParse(Value, out key)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                if (!TryParse(Value, out key)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 return key;
                             }
                         }
@@ -388,7 +388,7 @@ namespace Third.Config
                         /// <summary>
                         /// Toggle stored as the words "On" and "Off", not as a boolean.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.ToggleState, string> _table = new System.Collections.Generic.Dictionary<Third.Config.ToggleState, string> {
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ToggleState, string> {
                 { Third.Config.ToggleState.On, "On" },
                 { Third.Config.ToggleState.Off, "Off" } };
                     }
@@ -418,9 +418,9 @@ namespace Third.Config
                     public class Format
                     {
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                         
                         public static bool TryParse(string value, out DefaultAudioFormat key)
                         {
@@ -438,7 +438,7 @@ namespace Third.Config
                             {
                                 DefaultAudioFormat key;
                                 // Throws for text outside the two channel layouts, including null.
-                                if (!TryParse(Value, out key)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                if (!TryParse(Value, out key)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 return key;
                             }
                         }
@@ -466,7 +466,7 @@ namespace Third.Config
                         /// Same two layouts as the 200 preset. Each preset keeps its own copy of
                         /// the table, so a change must be made in each one.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new System.Collections.Generic.Dictionary<DefaultAudioFormat, string> {
+                        private static global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> {
                 { DefaultAudioFormat._24bit8ch, "24bit8ch" },
                 { DefaultAudioFormat._24bit16ch, "24bit16ch" } };
                     }
@@ -516,9 +516,9 @@ namespace Third.Config
                     public class Format
                     {
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                         
                         public static bool TryParse(string value, out VideoFormatQfhdHfr key)
                         {
@@ -538,7 +538,7 @@ namespace Third.Config
                                 // "3840x2160 59.94p" and "3840x2160 50p" are valid for the 140
                                 // preset but throw here because this table lacks them. Copying a
                                 // format string between presets can therefore fail.
-                                if (!TryParse(Value, out key)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                if (!TryParse(Value, out key)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 return key;
                             }
                         }
@@ -566,7 +566,7 @@ namespace Third.Config
                         /// Only three rates, 29.97p, 25p and 23.98p. Their text is identical to the
                         /// matching 140 preset entries.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<VideoFormatQfhdHfr, string> _table = new System.Collections.Generic.Dictionary<VideoFormatQfhdHfr, string> {
+                        private static global::System.Collections.Generic.Dictionary<VideoFormatQfhdHfr, string> _table = new global::System.Collections.Generic.Dictionary<VideoFormatQfhdHfr, string> {
                 { VideoFormatQfhdHfr._3840x2160_2997p, "3840x2160 29.97p" },
                 { VideoFormatQfhdHfr._3840x2160_25p, "3840x2160 25p" },
                 { VideoFormatQfhdHfr._3840x2160_2398p, "3840x2160 23.98p" } };
@@ -575,9 +575,9 @@ namespace Third.Config
                     public class YUVDepth
                     {
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                         
                         public static bool TryParse(string value, out Third.Config.YUVDepth key)
                         {
@@ -594,7 +594,7 @@ namespace Third.Config
                             get
                             {
                                 Third.Config.YUVDepth key;
-                                if (!TryParse(Value, out key)) throw new System.InvalidOperationException("No typed value for " + Value);
+                                if (!TryParse(Value, out key)) throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 return key;
                             }
                         }
@@ -614,7 +614,7 @@ namespace Third.Config
                         /// Same depth table as the 140 preset. Both copies must change together to
                         /// keep the presets consistent.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> {
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> {
                 { Third.Config.YUVDepth._8, "8" },
                 { Third.Config.YUVDepth._10, "10" } };
                     }

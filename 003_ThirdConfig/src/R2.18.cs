@@ -247,7 +247,7 @@ namespace Third.Config {
                         /// \~japanese 項目を返す
                         /// \~english Returns the item.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item {
                             get {
                                 // The store item is fetched fresh each time. Candidates and both
@@ -364,7 +364,7 @@ namespace Third.Config {
                         /// \~japanese 項目を返す
                         /// \~english Returns the item.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item {
                             get {
                                 return Cytaria.Config.Config.Util.GetItem(Key);
@@ -459,7 +459,7 @@ namespace Third.Config {
                         /// \~japanese 項目を返す
                         /// \~english Returns the item.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item {
                             get {
                                 return Cytaria.Config.Config.Util.GetItem(Key);
@@ -557,7 +557,7 @@ namespace Third.Config {
                         /// \~japanese 項目を返す
                         /// \~english Returns the item.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item {
                             get {
                                 return Cytaria.Config.Config.Util.GetItem(Key);
@@ -654,7 +654,7 @@ namespace Third.Config {
                         /// \~japanese 項目を返す
                         /// \~english Returns the item.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item {
                             get {
                                 return Cytaria.Config.Config.Util.GetItem(Key);
@@ -789,7 +789,7 @@ namespace Third.Config {
                         /// \~japanese 項目を返す
                         /// \~english Returns the item.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item {
                             get {
                                 // Fetched by Key on each use, so no item reference is kept between
@@ -1000,7 +1000,7 @@ namespace Third.Config {
                         /// \~japanese 項目を返す
                         /// \~english Returns the item.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item {
                             get {
                                 return Cytaria.Config.Config.Util.GetItem(Key);
@@ -1098,7 +1098,7 @@ namespace Third.Config {
                         /// \~japanese 項目を返す
                         /// \~english Returns the item.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item {
                             get {
                                 return Cytaria.Config.Config.Util.GetItem(Key);

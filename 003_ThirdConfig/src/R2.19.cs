@@ -67,7 +67,7 @@ namespace Third.Config
                    get { return Cytaria.Config.Config.Util.GetValue(Key); } 
                 }
 
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item{ 
                     get { return Cytaria.Config.Config.Util.GetItem(Key); } 
                 }
@@ -154,7 +154,7 @@ namespace Third.Config
                    get { return Cytaria.Config.Config.Util.GetValue(Key); } 
                 }
 
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item{ 
                     get { return Cytaria.Config.Config.Util.GetItem(Key); } 
                 }
@@ -237,7 +237,7 @@ namespace Third.Config
                    get { return Cytaria.Config.Config.Util.GetValue(Key); } 
                 }
 
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item{ 
                     get { return Cytaria.Config.Config.Util.GetItem(Key); } 
                 }
@@ -280,7 +280,7 @@ namespace Third.Config
                    get { return Cytaria.Config.Config.Util.GetValue(Key); } 
                 }
 
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item{ 
                     get { return Cytaria.Config.Config.Util.GetItem(Key); } 
                 }
@@ -433,7 +433,7 @@ namespace Third.Config
                        get { return Cytaria.Config.Config.Util.GetValue(Key); } 
                     }
 
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item{ 
                         get { return Cytaria.Config.Config.Util.GetItem(Key); } 
                     }
@@ -482,7 +482,7 @@ namespace Third.Config
                        get { return Cytaria.Config.Config.Util.GetValue(Key); } 
                     }
 
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item{ 
                         get { return Cytaria.Config.Config.Util.GetItem(Key); } 
                     }
@@ -561,7 +561,7 @@ namespace Third.Config
                        get { return Cytaria.Config.Config.Util.GetValue(Key); } 
                     }
 
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item{ 
                         get { return Cytaria.Config.Config.Util.GetItem(Key); } 
                     }
@@ -601,7 +601,7 @@ namespace Third.Config
                        get { return Cytaria.Config.Config.Util.GetValue(Key); } 
                     }
 
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item{ 
                         get { return Cytaria.Config.Config.Util.GetItem(Key); } 
                     }
@@ -730,7 +730,7 @@ namespace Third.Config
                        get { return Cytaria.Config.Config.Util.GetValue(Key); } 
                     }
 
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item{ 
                         get { return Cytaria.Config.Config.Util.GetItem(Key); } 
                     }
@@ -770,7 +770,7 @@ namespace Third.Config
                        get { return Cytaria.Config.Config.Util.GetValue(Key); } 
                     }
 
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item{ 
                         get { return Cytaria.Config.Config.Util.GetItem(Key); } 
                     }
@@ -865,7 +865,7 @@ namespace Third.Config
             /// Hidden from debugger variable windows, so inspecting the class does not evaluate the
             /// lookup behind it.
             /// </summary>
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item{ 
                 get { return Cytaria.Config.Config.Util.GetItem(Key); } 
             }
@@ -970,7 +970,7 @@ namespace Third.Config
                get { return Cytaria.Config.Config.Util.GetValue(Key); } 
             }
 
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item{ 
                 get { return Cytaria.Config.Config.Util.GetItem(Key); } 
             }
@@ -1012,7 +1012,7 @@ namespace Third.Config
                get { return Cytaria.Config.Config.Util.GetValue(Key); } 
             }
 
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item{ 
                 get { return Cytaria.Config.Config.Util.GetItem(Key); } 
             }
@@ -1052,7 +1052,7 @@ namespace Third.Config
                get { return Cytaria.Config.Config.Util.GetValue(Key); } 
             }
 
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item{ 
                 get { return Cytaria.Config.Config.Util.GetItem(Key); } 
             }
@@ -1092,7 +1092,7 @@ namespace Third.Config
                get { return Cytaria.Config.Config.Util.GetValue(Key); } 
             }
 
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item{ 
                 get { return Cytaria.Config.Config.Util.GetItem(Key); } 
             }
@@ -1132,7 +1132,7 @@ namespace Third.Config
                get { return Cytaria.Config.Config.Util.GetValue(Key); } 
             }
 
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item{ 
                 get { return Cytaria.Config.Config.Util.GetItem(Key); } 
             }
@@ -1172,7 +1172,7 @@ namespace Third.Config
                get { return Cytaria.Config.Config.Util.GetValue(Key); } 
             }
 
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item{ 
                 get { return Cytaria.Config.Config.Util.GetItem(Key); } 
             }
@@ -1252,7 +1252,7 @@ namespace Third.Config
                get { return Cytaria.Config.Config.Util.GetValue(Key); } 
             }
 
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item{ 
                 get { return Cytaria.Config.Config.Util.GetItem(Key); } 
             }
@@ -1292,7 +1292,7 @@ namespace Third.Config
                get { return Cytaria.Config.Config.Util.GetValue(Key); } 
             }
 
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item{ 
                 get { return Cytaria.Config.Config.Util.GetItem(Key); } 
             }
@@ -1367,7 +1367,7 @@ namespace Third.Config
                get { return Cytaria.Config.Config.Util.GetValue(Key); } 
             }
 
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             public static Cytaria.Config.Item Item{ 
                 get { return Cytaria.Config.Config.Util.GetItem(Key); } 
             }

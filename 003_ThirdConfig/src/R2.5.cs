@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using Cytaria.Config;
-using Cytaria.Config.Config;
+using static Cytaria.Config.Config;
 using Third.Common;
 
 // ReSharper disable InconsistentNaming

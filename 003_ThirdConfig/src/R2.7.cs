@@ -1,9 +1,9 @@
 namespace Third.Config
 {
-  using System;
-  using System.Linq;
-  using System.Collections.Generic;
-  using System.Diagnostics;
+  using global::System;
+  using global::System.Linq;
+  using global::System.Collections.Generic;
+  using global::System.Diagnostics;
   using Third.Common;
   using Cytaria.Config;
 

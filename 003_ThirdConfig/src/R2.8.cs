@@ -25,7 +25,7 @@ namespace Third.Config
                         ///<summary>Current value of R2/Compression/MXF(XDCAM HD422)/Video/QualityCode</summary>
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
                         ///<summary>Detail information about R2/Compression/MXF(XDCAM HD422)/Video/QualityCode</summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         ///<summary>Sets a value of R2/Compression/MXF(XDCAM HD422)/Video/QualityCode</summary>
                         public static void SetValue(string value) { Item.Value = value != null ? value.ToString() : null; }
@@ -46,16 +46,16 @@ namespace Third.Config
                         ///<summary>Current value of R2/Compression/MXF(XDCAM HD422)/Video/YUVDepth</summary>
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
                         ///<summary>Detail information about R2/Compression/MXF(XDCAM HD422)/Video/YUVDepth</summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         ///<summary>Candidates of R2/Compression/MXF(XDCAM HD422)/Video/YUVDepth</summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                         /// <summary>
                         /// The keys are enum members and the values are the exact stored strings,
                         /// so the text must match Item.Value character for character. "8" parses to
                         /// _8, but "08" or " 8" is rejected.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>()
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>()
                         {
                             { Third.Config.YUVDepth._8, "8" },
                             { Third.Config.YUVDepth._10, "10" },
@@ -81,7 +81,7 @@ namespace Third.Config
                             return true;
                         }
                         ///<summary>Typed current value of R2/Compression/MXF(XDCAM HD422)/Video/YUVDepth</summary>
-                        public static Third.Config.YUVDepth TypeValue { get { if (!TryParse(Value, out Third.Config.YUVDepth d)) throw new System.InvalidOperationException("No typed value for " + Value); return d; } }
+                        public static Third.Config.YUVDepth TypeValue { get { if (!TryParse(Value, out Third.Config.YUVDepth d)) throw new global::System.InvalidOperationException("No typed value for " + Value); return d; } }
                         ///<summary>Sets a value of R2/Compression/MXF(XDCAM HD422)/Video/YUVDepth</summary>
                         public static void SetValue(Third.Config.YUVDepth value) { Item.Value = Third.Common.EnumExtensions.ToAlias(value); }
                         ///<summary>Sets a value of R2/Compression/MXF(XDCAM HD422)/Video/YUVDepth</summary>
@@ -100,13 +100,13 @@ namespace Third.Config
                         /// exact, so "on" or "ON" does not parse, and TypeValue throws when the
                         /// stored text is anything else.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>()
+                        private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>()
                         {
                             { ToggleState.On, "On" },
                             { ToggleState.Off, "Off" },
                         };
                         ///<summary>Typed current value of R2/Compression/MXF(XDCAM HD422)/Video/ClosedGOP</summary>
-                        public static ToggleState TypeValue { get { if (!TryParse(Value, out ToggleState d)) throw new System.InvalidOperationException("No typed value for " + Value); return d; } }
+                        public static ToggleState TypeValue { get { if (!TryParse(Value, out ToggleState d)) throw new global::System.InvalidOperationException("No typed value for " + Value); return d; } }
                         ///<summary>Sets a value of R2/Compression/MXF(XDCAM HD422)/Video/ClosedGOP</summary>
                         public static void SetValue(ToggleState value) { Item.Value = Third.Common.EnumExtensions.ToAlias(value); }
                         ///<summary>Sets a value of R2/Compression/MXF(XDCAM HD422)/Video/ClosedGOP</summary>
@@ -150,16 +150,16 @@ namespace Third.Config
                         ///<summary>Current value of R2/Compression/MXF(XDCAM HD422)/Audio/Format</summary>
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
                         ///<summary>Detail information about R2/Compression/MXF(XDCAM HD422)/Audio/Format</summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         ///<summary>Candidates of R2/Compression/MXF(XDCAM HD422)/Audio/Format</summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                         /// <summary>
                         /// There is only one entry here. SetValue with the enum always writes its
                         /// alias, which EnumExtensions.ToAlias supplies, while SetValue with a
                         /// string can store text that TryParse will later reject.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<RecordMxfXdcamHd422AudioFormat, string> _table = new System.Collections.Generic.Dictionary<RecordMxfXdcamHd422AudioFormat, string>()
+                        private static global::System.Collections.Generic.Dictionary<RecordMxfXdcamHd422AudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<RecordMxfXdcamHd422AudioFormat, string>()
                         {
                             { RecordMxfXdcamHd422AudioFormat._24bit8ch, "24bit8ch" },
                         };
@@ -180,7 +180,7 @@ namespace Third.Config
                             return true;
                         }
                         ///<summary>Typed current value of R2/Compression/MXF(XDCAM HD422)/Audio/Format</summary>
-                        public static RecordMxfXdcamHd422AudioFormat TypeValue { get { if (!TryParse(Value, out RecordMxfXdcamHd422AudioFormat d)) throw new System.InvalidOperationException("No typed value for " + Value); return d; } }
+                        public static RecordMxfXdcamHd422AudioFormat TypeValue { get { if (!TryParse(Value, out RecordMxfXdcamHd422AudioFormat d)) throw new global::System.InvalidOperationException("No typed value for " + Value); return d; } }
                         ///<summary>Sets a value of R2/Compression/MXF(XDCAM HD422)/Audio/Format</summary>
                         public static void SetValue(RecordMxfXdcamHd422AudioFormat value) { Item.Value = Third.Common.EnumExtensions.ToAlias(value); }
                         ///<summary>Sets a value of R2/Compression/MXF(XDCAM HD422)/Audio/Format</summary>
@@ -276,16 +276,16 @@ namespace Third.Config
                         ///<summary>Current value of R2/Compression/MXF(XDCAM HD)/Video/Format</summary>
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
                         ///<summary>Detail information about R2/Compression/MXF(XDCAM HD)/Video/Format</summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         ///<summary>Candidates of R2/Compression/MXF(XDCAM HD)/Video/Format</summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                         /// <summary>
                         /// The strings must match exactly, including the single space and the
                         /// decimal point. "1440x1080 59.94i" parses, but "1440x1080 5994i" or
                         /// "1440X1080 59.94i" does not.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<VideoFormatHd1440, string> _table = new System.Collections.Generic.Dictionary<VideoFormatHd1440, string>()
+                        private static global::System.Collections.Generic.Dictionary<VideoFormatHd1440, string> _table = new global::System.Collections.Generic.Dictionary<VideoFormatHd1440, string>()
                         {
                             { VideoFormatHd1440._1440x1080_5994i, "1440x1080 59.94i" },
                             { VideoFormatHd1440._1440x1080_2997p, "1440x1080 29.97p" },
@@ -310,7 +310,7 @@ namespace Third.Config
                             return true;
                         }
                         ///<summary>Typed current value of R2/Compression/MXF(XDCAM HD)/Video/Format</summary>
-                        public static VideoFormatHd1440 TypeValue { get { if (!TryParse(Value, out VideoFormatHd1440 d)) throw new System.InvalidOperationException("No typed value for " + Value); return d; } }
+                        public static VideoFormatHd1440 TypeValue { get { if (!TryParse(Value, out VideoFormatHd1440 d)) throw new global::System.InvalidOperationException("No typed value for " + Value); return d; } }
                         ///<summary>Sets a value of R2/Compression/MXF(XDCAM HD)/Video/Format</summary>
                         public static void SetValue(VideoFormatHd1440 value) { Item.Value = Third.Common.EnumExtensions.ToAlias(value); }
                         ///<summary>Sets a value of R2/Compression/MXF(XDCAM HD)/Video/Format</summary>
@@ -331,16 +331,16 @@ namespace Third.Config
                         ///<summary>Current value of R2/Compression/MXF(XDCAM HD)/Video/Bitrate</summary>
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
                         ///<summary>Detail information about R2/Compression/MXF(XDCAM HD)/Video/Bitrate</summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         ///<summary>Candidates of R2/Compression/MXF(XDCAM HD)/Video/Bitrate</summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                         /// <summary>
                         /// The strings are compared as text, not as numbers. "25" parses, but
                         /// "25.0" or "017.5" does not, and the decimal separator is always "."
                         /// whatever the culture.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<RecordMxfXdcamHdBitrate, string> _table = new System.Collections.Generic.Dictionary<RecordMxfXdcamHdBitrate, string>()
+                        private static global::System.Collections.Generic.Dictionary<RecordMxfXdcamHdBitrate, string> _table = new global::System.Collections.Generic.Dictionary<RecordMxfXdcamHdBitrate, string>()
                         {
                             { RecordMxfXdcamHdBitrate._17_5, "17.5" },
                             { RecordMxfXdcamHdBitrate._25, "25" },
@@ -361,7 +361,7 @@ namespace Third.Config
                             return true;
                         }
                         ///<summary>Typed current value of R2/Compression/MXF(XDCAM HD)/Video/Bitrate</summary>
-                        public static RecordMxfXdcamHdBitrate TypeValue { get { if (!TryParse(Value, out RecordMxfXdcamHdBitrate d)) throw new System.InvalidOperationException("No typed value for " + Value); return d; } }
+                        public static RecordMxfXdcamHdBitrate TypeValue { get { if (!TryParse(Value, out RecordMxfXdcamHdBitrate d)) throw new global::System.InvalidOperationException("No typed value for " + Value); return d; } }
                         ///<summary>Sets a value of R2/Compression/MXF(XDCAM HD)/Video/Bitrate</summary>
                         public static void SetValue(RecordMxfXdcamHdBitrate value) { Item.Value = Third.Common.EnumExtensions.ToAlias(value); }
                         ///<summary>Sets a value of R2/Compression/MXF(XDCAM HD)/Video/Bitrate</summary>
@@ -381,15 +381,15 @@ namespace Third.Config
                         ///<summary>Current value of R2/Compression/MXF(XDCAM HD)/Video/Quality</summary>
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
                         ///<summary>Detail information about R2/Compression/MXF(XDCAM HD)/Video/Quality</summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         ///<summary>Candidates of R2/Compression/MXF(XDCAM HD)/Video/Quality</summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                         /// <summary>
                         /// The stored names equal the enum member names exactly, with the same
                         /// casing. "superfine" is rejected.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<MpegQuality, string> _table = new System.Collections.Generic.Dictionary<MpegQuality, string>()
+                        private static global::System.Collections.Generic.Dictionary<MpegQuality, string> _table = new global::System.Collections.Generic.Dictionary<MpegQuality, string>()
                         {
                             { MpegQuality.HiSpeed, "HiSpeed" },
                             { MpegQuality.Normal, "Normal" },
@@ -411,7 +411,7 @@ namespace Third.Config
                             return true;
                         }
                         ///<summary>Typed current value of R2/Compression/MXF(XDCAM HD)/Video/Quality</summary>
-                        public static MpegQuality TypeValue { get { if (!TryParse(Value, out MpegQuality d)) throw new System.InvalidOperationException("No typed value for " + Value); return d; } }
+                        public static MpegQuality TypeValue { get { if (!TryParse(Value, out MpegQuality d)) throw new global::System.InvalidOperationException("No typed value for " + Value); return d; } }
                         ///<summary>Sets a value of R2/Compression/MXF(XDCAM HD)/Video/Quality</summary>
                         public static void SetValue(MpegQuality value) { Item.Value = Third.Common.EnumExtensions.ToAlias(value); }
                         ///<summary>Sets a value of R2/Compression/MXF(XDCAM HD)/Video/Quality</summary>
@@ -432,15 +432,15 @@ namespace Third.Config
                         ///<summary>Current value of R2/Compression/MXF(XDCAM HD)/Video/ClosedGOP</summary>
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
                         ///<summary>Detail information about R2/Compression/MXF(XDCAM HD)/Video/ClosedGOP</summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         ///<summary>Candidates of R2/Compression/MXF(XDCAM HD)/Video/ClosedGOP</summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                         /// <summary>
                         /// Maps each ToggleState member to its exact stored text, with
                         /// case-sensitive matching.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>()
+                        private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>()
                         {
                             { ToggleState.On, "On" },
                             { ToggleState.Off, "Off" },
@@ -461,7 +461,7 @@ namespace Third.Config
                             return true;
                         }
                         ///<summary>Typed current value of R2/Compression/MXF(XDCAM HD)/Video/ClosedGOP</summary>
-                        public static ToggleState TypeValue { get { if (!TryParse(Value, out ToggleState d)) throw new System.InvalidOperationException("No typed value for " + Value); return d; } }
+                        public static ToggleState TypeValue { get { if (!TryParse(Value, out ToggleState d)) throw new global::System.InvalidOperationException("No typed value for " + Value); return d; } }
                         ///<summary>Sets a value of R2/Compression/MXF(XDCAM HD)/Video/ClosedGOP</summary>
                         public static void SetValue(ToggleState value) { Item.Value = Third.Common.EnumExtensions.ToAlias(value); }
                         ///<summary>Sets a value of R2/Compression/MXF(XDCAM HD)/Video/ClosedGOP</summary>
@@ -482,14 +482,14 @@ namespace Third.Config
                         ///<summary>Current value of R2/Compression/MXF(XDCAM HD)/Video/YUVDepth</summary>
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
                         ///<summary>Detail information about R2/Compression/MXF(XDCAM HD)/Video/YUVDepth</summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         ///<summary>Candidates of R2/Compression/MXF(XDCAM HD)/Video/YUVDepth</summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                         /// <summary>
                         /// Only "8" and "10" parse, and they must match exactly.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>()
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>()
                         {
                             { Third.Config.YUVDepth._8, "8" },
                             { Third.Config.YUVDepth._10, "10" },
@@ -509,7 +509,7 @@ namespace Third.Config
                             return true;
                         }
                         ///<summary>Typed current value of R2/Compression/MXF(XDCAM HD)/Video/YUVDepth</summary>
-                        public static Third.Config.YUVDepth TypeValue { get { if (!TryParse(Value, out Third.Config.YUVDepth d)) throw new System.InvalidOperationException("No typed value for " + Value); return d; } }
+                        public static Third.Config.YUVDepth TypeValue { get { if (!TryParse(Value, out Third.Config.YUVDepth d)) throw new global::System.InvalidOperationException("No typed value for " + Value); return d; } }
                         ///<summary>Sets a value of R2/Compression/MXF(XDCAM HD)/Video/YUVDepth</summary>
                         public static void SetValue(Third.Config.YUVDepth value) { Item.Value = Third.Common.EnumExtensions.ToAlias(value); }
                         ///<summary>Sets a value of R2/Compression/MXF(XDCAM HD)/Video/YUVDepth</summary>
@@ -530,7 +530,7 @@ namespace Third.Config
                         ///<summary>Current value of R2/Compression/MXF(XDCAM HD)/Video/QualityCode</summary>
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
                         ///<summary>Detail information about R2/Compression/MXF(XDCAM HD)/Video/QualityCode</summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         ///<summary>Sets a value of R2/Compression/MXF(XDCAM HD)/Video/QualityCode</summary>
                         public static void SetValue(string value) { Item.Value = value != null ? value.ToString() : null; }
@@ -571,14 +571,14 @@ namespace Third.Config
                         ///<summary>Current value of R2/Compression/MXF(XDCAM HD)/Audio/Format</summary>
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
                         ///<summary>Detail information about R2/Compression/MXF(XDCAM HD)/Audio/Format</summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         ///<summary>Candidates of R2/Compression/MXF(XDCAM HD)/Audio/Format</summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                         /// <summary>
                         /// Only the two listed strings parse, with exact, case-sensitive matching.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<RecordMxfXdcamHdAudioFormat, string> _table = new System.Collections.Generic.Dictionary<RecordMxfXdcamHdAudioFormat, string>()
+                        private static global::System.Collections.Generic.Dictionary<RecordMxfXdcamHdAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<RecordMxfXdcamHdAudioFormat, string>()
                         {
                             { RecordMxfXdcamHdAudioFormat._16bit2ch, "16bit2ch" },
                             { RecordMxfXdcamHdAudioFormat._16bit4ch, "16bit4ch" },
@@ -597,7 +597,7 @@ namespace Third.Config
                             return true;
                         }
                         ///<summary>Typed current value of R2/Compression/MXF(XDCAM HD)/Audio/Format</summary>
-                        public static RecordMxfXdcamHdAudioFormat TypeValue { get { if (!TryParse(Value, out RecordMxfXdcamHdAudioFormat d)) throw new System.InvalidOperationException("No typed value for " + Value); return d; } }
+                        public static RecordMxfXdcamHdAudioFormat TypeValue { get { if (!TryParse(Value, out RecordMxfXdcamHdAudioFormat d)) throw new global::System.InvalidOperationException("No typed value for " + Value); return d; } }
                         ///<summary>Sets a value of R2/Compression/MXF(XDCAM HD)/Audio/Format</summary>
                         public static void SetValue(RecordMxfXdcamHdAudioFormat value) { Item.Value = Third.Common.EnumExtensions.ToAlias(value); }
                         ///<summary>Sets a value of R2/Compression/MXF(XDCAM HD)/Audio/Format</summary>

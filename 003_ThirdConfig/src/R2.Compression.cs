@@ -106,7 +106,7 @@ namespace Third.Config
                         /// <summary>
                         /// Gets the current item to which this group corresponds.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                         /// <summary>
@@ -184,7 +184,7 @@ namespace Third.Config
                         /// through TypeValue. SetValue(enum) writes through ToAlias rather than
                         /// this table, so both must yield the same text for a value to round-trip.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.VideoFormatQfhdHfr, string> _table = new System.Collections.Generic.Dictionary<Third.Config.VideoFormatQfhdHfr, string>() {
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.VideoFormatQfhdHfr, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.VideoFormatQfhdHfr, string>() {
                             { Third.Config.VideoFormatQfhdHfr._3840x2160_2997p, "3840x2160 29.97p" },
                             { Third.Config.VideoFormatQfhdHfr._3840x2160_25p, "3840x2160 25p" },
                             { Third.Config.VideoFormatQfhdHfr._3840x2160_2398p, "3840x2160 23.98p" },
@@ -202,7 +202,7 @@ namespace Third.Config
                         /// <summary>
                         /// Gets the current item to which this group corresponds.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                         /// <summary>
@@ -261,7 +261,7 @@ namespace Third.Config
                         /// <summary>
                         /// Only 8 and 10 bit depths are accepted for this preset.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>() {
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>() {
                             { Third.Config.YUVDepth._8, "8" },
                             { Third.Config.YUVDepth._10, "10" },
                         };
@@ -278,7 +278,7 @@ namespace Third.Config
                         /// <summary>
                         /// Gets the current item to which this group corresponds.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                         /// <summary>
@@ -337,7 +337,7 @@ namespace Third.Config
                         /// goes through this table. Renaming a member does not change the stored
                         /// text unless the entry is changed too.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>() {
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>() {
                             { Third.Config.ScalingMethod.Bars, "Bars" },
                             { Third.Config.ScalingMethod.Crop, "Crop" },
                             { Third.Config.ScalingMethod.Stretch, "Stretch" },
@@ -355,7 +355,7 @@ namespace Third.Config
                         /// <summary>
                         /// Gets the current item to which this group corresponds.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                         /// <summary>
@@ -411,7 +411,7 @@ namespace Third.Config
                         /// <summary>
                         /// The XAVC quality choices offered for this preset.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.XavcQuality, string> _table = new System.Collections.Generic.Dictionary<Third.Config.XavcQuality, string>() {
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.XavcQuality, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.XavcQuality, string>() {
                             { Third.Config.XavcQuality.HiSpeed, "HiSpeed" },
                             { Third.Config.XavcQuality.Normal, "Normal" },
                             { Third.Config.XavcQuality.Fine, "Fine" },
@@ -429,7 +429,7 @@ namespace Third.Config
                         /// <summary>
                         /// Gets the current item to which this group corresponds.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                         /// <summary>
@@ -487,7 +487,7 @@ namespace Third.Config
                         /// <summary>
                         /// A two-state toggle kept as text in the store.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.ToggleState, string> _table = new System.Collections.Generic.Dictionary<Third.Config.ToggleState, string>() {
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ToggleState, string>() {
                             { Third.Config.ToggleState.On, "On" },
                             { Third.Config.ToggleState.Off, "Off" },
                         };
@@ -539,7 +539,7 @@ namespace Third.Config
                         /// <summary>
                         /// Gets the current item to which this group corresponds.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                         /// <summary>
@@ -598,7 +598,7 @@ namespace Third.Config
                         /// <summary>
                         /// The audio choices: 8 or 16 channels, both at 24 bit.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.DefaultAudioFormat, string> _table = new System.Collections.Generic.Dictionary<Third.Config.DefaultAudioFormat, string>() {
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.DefaultAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.DefaultAudioFormat, string>() {
                             { Third.Config.DefaultAudioFormat._24bit8ch, "24bit8ch" },
                             { Third.Config.DefaultAudioFormat._24bit16ch, "24bit16ch" },
                         };
@@ -685,7 +685,7 @@ namespace Third.Config
                         /// <summary>
                         /// Gets the current item to which this group corresponds.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                         /// <summary>
@@ -743,7 +743,7 @@ namespace Third.Config
                         /// The "Long 60" preset offers the same three formats as "Long 100". Each
                         /// preset keeps its own table, so editing one does not change the other.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.VideoFormatQfhdHfr, string> _table = new System.Collections.Generic.Dictionary<Third.Config.VideoFormatQfhdHfr, string>() {
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.VideoFormatQfhdHfr, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.VideoFormatQfhdHfr, string>() {
                             { Third.Config.VideoFormatQfhdHfr._3840x2160_2997p, "3840x2160 29.97p" },
                             { Third.Config.VideoFormatQfhdHfr._3840x2160_25p, "3840x2160 25p" },
                             { Third.Config.VideoFormatQfhdHfr._3840x2160_2398p, "3840x2160 23.98p" },
@@ -761,7 +761,7 @@ namespace Third.Config
                         /// <summary>
                         /// Gets the current item to which this group corresponds.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                         /// <summary>
@@ -812,7 +812,7 @@ namespace Third.Config
                         /// <summary>
                         /// The "Long 60" preset accepts the same two depths as "Long 100".
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>() {
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>() {
                             { Third.Config.YUVDepth._8, "8" },
                             { Third.Config.YUVDepth._10, "10" },
                         };
@@ -829,7 +829,7 @@ namespace Third.Config
                         /// <summary>
                         /// Gets the current item to which this group corresponds.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                         /// <summary>

@@ -137,7 +137,7 @@ namespace Third.Config
                     /// Hidden from the debugger view because evaluating it reaches into the
                     /// configuration store.
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                     /// <summary>
                     /// Choices offered by the store for this setting. They are not checked against
@@ -254,7 +254,7 @@ namespace Third.Config
 
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         public static IEnumerable<string> Candidates => Item.Candidates;
 
@@ -400,7 +400,7 @@ namespace Third.Config
 
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         public static IEnumerable<string> Candidates => Item.Candidates;
 
@@ -471,7 +471,7 @@ namespace Third.Config
 
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         public static IEnumerable<string> Candidates => Item.Candidates;
 
@@ -564,7 +564,7 @@ namespace Third.Config
 
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         public static IEnumerable<string> Candidates => Item.Candidates;
 
@@ -746,7 +746,7 @@ namespace Third.Config
 
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         public static IEnumerable<string> Candidates => Item.Candidates;
 
@@ -810,7 +810,7 @@ namespace Third.Config
 
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         public static IEnumerable<string> Candidates => Item.Candidates;
 
@@ -877,7 +877,7 @@ namespace Third.Config
 
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         public static IEnumerable<string> Candidates => Item.Candidates;
 
@@ -933,7 +933,7 @@ namespace Third.Config
                         /// </summary>
                         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         public static IEnumerable<string> Candidates => Item.Candidates;
 

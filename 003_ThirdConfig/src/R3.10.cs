@@ -108,7 +108,7 @@ namespace Third.Config
                         #endregion
 
                         #region Item
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         #endregion
 
@@ -148,7 +148,7 @@ namespace Third.Config
                             // message, so a concurrent write between the two reads could make the
                             // message show a different value. Any stored string outside the table,
                             // including null, throws instead of falling back to a default.
-                            get { Third.Config.YUVDepth d; if (TryParse(Value, out d)) return d; throw new System.InvalidOperationException("No typed value for " + Value); }
+                            get { Third.Config.YUVDepth d; if (TryParse(Value, out d)) return d; throw new global::System.InvalidOperationException("No typed value for " + Value); }
                         }
                         #endregion
 
@@ -227,7 +227,7 @@ namespace Third.Config
                         #endregion
 
                         #region Item
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         #endregion
 
@@ -258,7 +258,7 @@ namespace Third.Config
                         {
                             // This throws InvalidOperationException when the stored string is not
                             // one of the two layouts, and also when it is null.
-                            get { DefaultAudioFormat d; if (TryParse(Value, out d)) return d; throw new System.InvalidOperationException("No typed value for " + Value); }
+                            get { DefaultAudioFormat d; if (TryParse(Value, out d)) return d; throw new global::System.InvalidOperationException("No typed value for " + Value); }
                         }
                         #endregion
 
@@ -366,7 +366,7 @@ namespace Third.Config
                         #endregion
 
                         #region Item
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         #endregion
 
@@ -392,7 +392,7 @@ namespace Third.Config
                         public static Third.Config.YUVDepth TypeValue
                         {
                             // This throws when the stored value is not "8" or "10".
-                            get { Third.Config.YUVDepth d; if (TryParse(Value, out d)) return d; throw new System.InvalidOperationException("No typed value for " + Value); }
+                            get { Third.Config.YUVDepth d; if (TryParse(Value, out d)) return d; throw new global::System.InvalidOperationException("No typed value for " + Value); }
                         }
                         #endregion
 
@@ -462,7 +462,7 @@ namespace Third.Config
                         #endregion
 
                         #region Item
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         #endregion
 
@@ -486,7 +486,7 @@ namespace Third.Config
                         public static DefaultAudioFormat TypeValue
                         {
                             // This throws for unknown or null stored text.
-                            get { DefaultAudioFormat d; if (TryParse(Value, out d)) return d; throw new System.InvalidOperationException("No typed value for " + Value); }
+                            get { DefaultAudioFormat d; if (TryParse(Value, out d)) return d; throw new global::System.InvalidOperationException("No typed value for " + Value); }
                         }
                         #endregion
 
@@ -588,7 +588,7 @@ namespace Third.Config
                         #endregion
 
                         #region Item
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         #endregion
 
@@ -613,7 +613,7 @@ namespace Third.Config
                         {
                             // This throws InvalidOperationException for any stored text outside
                             // the table.
-                            get { Third.Config.YUVDepth d; if (TryParse(Value, out d)) return d; throw new System.InvalidOperationException("No typed value for " + Value); }
+                            get { Third.Config.YUVDepth d; if (TryParse(Value, out d)) return d; throw new global::System.InvalidOperationException("No typed value for " + Value); }
                         }
                         #endregion
 
@@ -682,7 +682,7 @@ namespace Third.Config
                         #endregion
 
                         #region Item
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         #endregion
 
@@ -707,7 +707,7 @@ namespace Third.Config
                         public static DefaultAudioFormat TypeValue
                         {
                             // This throws for any value outside the two layouts.
-                            get { DefaultAudioFormat d; if (TryParse(Value, out d)) return d; throw new System.InvalidOperationException("No typed value for " + Value); }
+                            get { DefaultAudioFormat d; if (TryParse(Value, out d)) return d; throw new global::System.InvalidOperationException("No typed value for " + Value); }
                         }
                         #endregion
 
@@ -849,7 +849,7 @@ namespace Third.Config
                         #endregion
 
                         #region Item
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         #endregion
 
@@ -877,7 +877,7 @@ namespace Third.Config
                         {
                             // This throws for any stored label outside the six entries above, and
                             // for null.
-                            get { VideoFormatDci d; if (TryParse(Value, out d)) return d; throw new System.InvalidOperationException("No typed value for " + Value); }
+                            get { VideoFormatDci d; if (TryParse(Value, out d)) return d; throw new global::System.InvalidOperationException("No typed value for " + Value); }
                         }
                         #endregion
 
@@ -921,7 +921,7 @@ namespace Third.Config
                         /// This is a fresh lookup on every access. Holding the returned Item keeps
                         /// a reference to one item rather than re-reading by Key.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         #endregion
                     }

@@ -32,7 +32,7 @@ namespace Third.Config
 						/// <summary>Specify processing at scaling </summary>
 						public static string Key = "R3/Compression/MXF(XAVC HD Long422 25)/Video/ScalingMethod";
 
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Cytaria.Config.Item  Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 						public static int SettingLevel = 100;
 
@@ -123,7 +123,7 @@ namespace Third.Config
 						public static string Key = "R3/Compression/MXF(XAVC HD Long422 25)/Video/Quality";
 
 						public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Cytaria.Config.Item  Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 						public static int SettingLevel = 100;
 
@@ -188,7 +188,7 @@ namespace Third.Config
 						public static string Key = "R3/Compression/MXF(XAVC HD Long422 25)/Video/ClosedGOP";
 
 						public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Cytaria.Config.Item  Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 						public static int SettingLevel = 100;
 
@@ -267,7 +267,7 @@ namespace Third.Config
 						public static string Key = "R3/Compression/MXF(XAVC HD Long422 25)/Audio/Format";
 
 						public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Cytaria.Config.Item  Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 						public static int SettingLevel = 100;
 
@@ -336,7 +336,7 @@ namespace Third.Config
 				public static string Key = "R3/Compression/Format";
 
 				public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-				[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				public static Cytaria.Config.Item  Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 				public static int SettingLevel = 100;
 
@@ -434,7 +434,7 @@ namespace Third.Config
 				public static string Key = "R3/Compression/Setting";
 
 				public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-				[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				public static Cytaria.Config.Item  Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 				public static int SettingLevel = 100;
 
@@ -494,7 +494,7 @@ namespace Third.Config
 				public static string Key = "R3/Compression/HQ150Limit";
 
 				public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-				[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				public static Cytaria.Config.Item  Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 				public static int SettingLevel = 100;
 
@@ -575,7 +575,7 @@ namespace Third.Config
 				public static string Key = "R3/Remote/LocalOperation";
 
 				public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-				[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				public static Cytaria.Config.Item  Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 				public static int SettingLevel = 100;
 
@@ -652,7 +652,7 @@ namespace Third.Config
 				public static string Key = "R3/BatchCapture/CaptureContinueOnError";
 
 				public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-				[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				public static Cytaria.Config.Item  Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 				public static int SettingLevel = 100;
 
@@ -710,7 +710,7 @@ namespace Third.Config
 				public static string Key = "R3/BatchCapture/NotCaptureCompleteItem";
 
 				public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-				[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				public static Cytaria.Config.Item  Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 				public static int SettingLevel = 100;
 
@@ -788,7 +788,7 @@ namespace Third.Config
 				public static string Key = "R3/ScheduleRec/FilePath";
 
 				public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-				[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				public static Cytaria.Config.Item  Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 				public static int SettingLevel = 100;
 

@@ -27,7 +27,7 @@ namespace Third.Config
 			/// Maps each ToggleState to the exact string stored on disk. Each alias must stay
 			/// unique so that a reverse lookup by string finds one member.
 			/// </summary>
-			static private System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>() { { ToggleState.On, "On" }, { ToggleState.Off, "Off" } };
+			static private global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>() { { ToggleState.On, "On" }, { ToggleState.Off, "Off" } };
 			#endregion
 		}
 		public class SplitOnInputSignalBreak
@@ -37,11 +37,11 @@ namespace Third.Config
 			public static String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 			/// <summary>Get value item</summary>
 			/// <returns>Value Item</returns>
-			[System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 			/// <summary>Get value candidates</summary>
 			/// <returns>List of strings</returns>
-			public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+			public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 			/// <summary>Try parsing the value as alias, else discard and return false</summary>
 			/// <param name="value">On disk value string</param>
 			/// <param name="key">Out variable</param>
@@ -66,7 +66,7 @@ namespace Third.Config
 				// Throws InvalidOperationException whenever the stored string is not one of the
 				// aliases in _table, including when it is null or empty. Use TryParse where the
 				// stored value may be unset or hand-edited.
-				get { ToggleState v; if (TryParse(Value, out v)) return v; throw new System.InvalidOperationException("No typed value for " + Value); }
+				get { ToggleState v; if (TryParse(Value, out v)) return v; throw new global::System.InvalidOperationException("No typed value for " + Value); }
 			}
 
 			/// <summary>Set value as alias</summary>
@@ -100,7 +100,7 @@ namespace Third.Config
 			/// themselves are not. Adding an enum member without adding its alias here makes
 			/// TypeValue throw for that value.
 			/// </summary>
-			static private System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>() { { ToggleState.On, "On" }, { ToggleState.Off, "Off" } };
+			static private global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>() { { ToggleState.On, "On" }, { ToggleState.Off, "Off" } };
 			#endregion
 		}
 		public class QueueLimitAction
@@ -110,11 +110,11 @@ namespace Third.Config
 			public static String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 			/// <summary>Get value item</summary>
 			/// <returns>Value Item</returns>
-			[System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 			/// <summary>Get value candidates</summary>
 			/// <returns>List of strings</returns>
-			public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+			public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 			/// <summary>Try parsing the value as alias, else discard and return false</summary>
 			/// <param name="value">On disk value string</param>
 			/// <param name="key">Out variable</param>
@@ -134,7 +134,7 @@ namespace Third.Config
 			/// <returns>RecordQueueLimitAction</returns>
 			public static RecordQueueLimitAction TypeValue
 			{
-				get { RecordQueueLimitAction v; if (TryParse(Value, out v)) return v; throw new System.InvalidOperationException("No typed value for " + Value); }
+				get { RecordQueueLimitAction v; if (TryParse(Value, out v)) return v; throw new global::System.InvalidOperationException("No typed value for " + Value); }
 			}
 
 			/// <summary>Set value as alias</summary>
@@ -162,7 +162,7 @@ namespace Third.Config
 			/// The stored strings are spelled exactly like the enum member names, so a value
 			/// written as the member name also parses.
 			/// </summary>
-			static private System.Collections.Generic.Dictionary<RecordQueueLimitAction, string> _table = new System.Collections.Generic.Dictionary<RecordQueueLimitAction, string>() { { RecordQueueLimitAction.None, "None" }, { RecordQueueLimitAction.SeparateClip, "SeparateClip" }, { RecordQueueLimitAction.StopRecording, "StopRecording" } };
+			static private global::System.Collections.Generic.Dictionary<RecordQueueLimitAction, string> _table = new global::System.Collections.Generic.Dictionary<RecordQueueLimitAction, string>() { { RecordQueueLimitAction.None, "None" }, { RecordQueueLimitAction.SeparateClip, "SeparateClip" }, { RecordQueueLimitAction.StopRecording, "StopRecording" } };
 			#endregion
 		}
 		public class AutoLoad
@@ -172,11 +172,11 @@ namespace Third.Config
 			public static String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 			/// <summary>Get value item</summary>
 			/// <returns>Value Item</returns>
-			[System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 			/// <summary>Get value candidates</summary>
 			/// <returns>List of strings</returns>
-			public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+			public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 			/// <summary>Try parsing the value as alias, else discard and return false</summary>
 			/// <param name="value">On disk value string</param>
 			/// <param name="key">Out variable</param>
@@ -193,7 +193,7 @@ namespace Third.Config
 			/// <returns>RecordAutoLoadChannel</returns>
 			public static RecordAutoLoadChannel TypeValue
 			{
-				get { RecordAutoLoadChannel v; if (TryParse(Value, out v)) return v; throw new System.InvalidOperationException("No typed value for " + Value); }
+				get { RecordAutoLoadChannel v; if (TryParse(Value, out v)) return v; throw new global::System.InvalidOperationException("No typed value for " + Value); }
 			}
 
 			/// <summary>Set value as alias</summary>
@@ -222,7 +222,7 @@ namespace Third.Config
 			/// P3. For example, P1_P3 is stored as "P1,P3", and "P3,P1" or "P1, P3" with a space
 			/// does not parse.
 			/// </summary>
-			static private System.Collections.Generic.Dictionary<RecordAutoLoadChannel, string> _table = new System.Collections.Generic.Dictionary<RecordAutoLoadChannel, string>() { { RecordAutoLoadChannel.Off, "Off" }, { RecordAutoLoadChannel.P1, "P1" }, { RecordAutoLoadChannel.P2, "P2" }, { RecordAutoLoadChannel.P3, "P3" }, { RecordAutoLoadChannel.P1_P2, "P1,P2" }, { RecordAutoLoadChannel.P1_P3, "P1,P3" }, { RecordAutoLoadChannel.P2_P3, "P2,P3" }, { RecordAutoLoadChannel.P1_P2_P3, "P1,P2,P3" } };
+			static private global::System.Collections.Generic.Dictionary<RecordAutoLoadChannel, string> _table = new global::System.Collections.Generic.Dictionary<RecordAutoLoadChannel, string>() { { RecordAutoLoadChannel.Off, "Off" }, { RecordAutoLoadChannel.P1, "P1" }, { RecordAutoLoadChannel.P2, "P2" }, { RecordAutoLoadChannel.P3, "P3" }, { RecordAutoLoadChannel.P1_P2, "P1,P2" }, { RecordAutoLoadChannel.P1_P3, "P1,P3" }, { RecordAutoLoadChannel.P2_P3, "P2,P3" }, { RecordAutoLoadChannel.P1_P2_P3, "P1,P2,P3" } };
 			#endregion
 		}
 		public class AutoLoadDelay
@@ -232,7 +232,7 @@ namespace Third.Config
 			public static String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 			/// <summary>Get value item</summary>
 			/// <returns>Value Item</returns>
-			[System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 			/// <summary>Set value</summary>
 			/// <param name="value">Int32 value to set</param>
@@ -268,11 +268,11 @@ namespace Third.Config
 			public static String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 			/// <summary>Get value item</summary>
 			/// <returns>Value Item</returns>
-			[System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 			/// <summary>Get value candidates</summary>
 			/// <returns>List of strings</returns>
-			public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+			public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 			/// <summary>Try parsing the value as alias, else discard and return false</summary>
 			/// <param name="value">On disk value string</param>
 			/// <param name="key">Out variable</param>
@@ -289,7 +289,7 @@ namespace Third.Config
 			/// <returns>RecordAutoLoadChannel</returns>
 			public static RecordAutoLoadChannel TypeValue
 			{
-				get { RecordAutoLoadChannel v; if (TryParse(Value, out v)) return v; throw new System.InvalidOperationException("No typed value for " + Value); }
+				get { RecordAutoLoadChannel v; if (TryParse(Value, out v)) return v; throw new global::System.InvalidOperationException("No typed value for " + Value); }
 			}
 
 			/// <summary>Set value as alias</summary>
@@ -317,7 +317,7 @@ namespace Third.Config
 			/// Same alias set and ordering rule as AutoLoad: combined channels are comma-joined in
 			/// P1, P2, P3 order with no spaces.
 			/// </summary>
-			static private System.Collections.Generic.Dictionary<RecordAutoLoadChannel, string> _table = new System.Collections.Generic.Dictionary<RecordAutoLoadChannel, string>() { { RecordAutoLoadChannel.Off, "Off" }, { RecordAutoLoadChannel.P1, "P1" }, { RecordAutoLoadChannel.P2, "P2" }, { RecordAutoLoadChannel.P3, "P3" }, { RecordAutoLoadChannel.P1_P2, "P1,P2" }, { RecordAutoLoadChannel.P1_P3, "P1,P3" }, { RecordAutoLoadChannel.P2_P3, "P2,P3" }, { RecordAutoLoadChannel.P1_P2_P3, "P1,P2,P3" } };
+			static private global::System.Collections.Generic.Dictionary<RecordAutoLoadChannel, string> _table = new global::System.Collections.Generic.Dictionary<RecordAutoLoadChannel, string>() { { RecordAutoLoadChannel.Off, "Off" }, { RecordAutoLoadChannel.P1, "P1" }, { RecordAutoLoadChannel.P2, "P2" }, { RecordAutoLoadChannel.P3, "P3" }, { RecordAutoLoadChannel.P1_P2, "P1,P2" }, { RecordAutoLoadChannel.P1_P3, "P1,P3" }, { RecordAutoLoadChannel.P2_P3, "P2,P3" }, { RecordAutoLoadChannel.P1_P2_P3, "P1,P2,P3" } };
 			#endregion
 		}
 		public class RemoteControl
@@ -327,11 +327,11 @@ namespace Third.Config
 			public static String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 			/// <summary>Get value item</summary>
 			/// <returns>Value Item</returns>
-			[System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 			/// <summary>Get value candidates</summary>
 			/// <returns>List of strings</returns>
-			public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+			public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 			/// <summary>Try parsing the value as alias, else discard and return false</summary>
 			/// <param name="value">On disk value string</param>
 			/// <param name="key">Out variable</param>
@@ -347,7 +347,7 @@ namespace Third.Config
 			/// <returns>RecordRemoteControlProtocol</returns>
 			public static RecordRemoteControlProtocol TypeValue
 			{
-				get { RecordRemoteControlProtocol v; if (TryParse(Value, out v)) return v; throw new System.InvalidOperationException("No typed value for " + Value); }
+				get { RecordRemoteControlProtocol v; if (TryParse(Value, out v)) return v; throw new global::System.InvalidOperationException("No typed value for " + Value); }
 			}
 
 			/// <summary>Set value as alias</summary>
@@ -375,7 +375,7 @@ namespace Third.Config
 			/// The stored aliases are upper case ("BVW", "AMP"), while the enum members are Bvw and
 			/// Amp. Parsing is case-sensitive, so "Bvw" on disk is rejected.
 			/// </summary>
-			static private System.Collections.Generic.Dictionary<RecordRemoteControlProtocol, string> _table = new System.Collections.Generic.Dictionary<RecordRemoteControlProtocol, string>() { { RecordRemoteControlProtocol.Bvw, "BVW" }, { RecordRemoteControlProtocol.Amp, "AMP" } };
+			static private global::System.Collections.Generic.Dictionary<RecordRemoteControlProtocol, string> _table = new global::System.Collections.Generic.Dictionary<RecordRemoteControlProtocol, string>() { { RecordRemoteControlProtocol.Bvw, "BVW" }, { RecordRemoteControlProtocol.Amp, "AMP" } };
 			#endregion
 		}
 		public class RemoteControlDevice
@@ -385,11 +385,11 @@ namespace Third.Config
 			public static String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 			/// <summary>Get value item</summary>
 			/// <returns>Value Item</returns>
-			[System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 			/// <summary>Get value candidates</summary>
 			/// <returns>List of strings</returns>
-			public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+			public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 			/// <summary>Try parsing the value as alias, else discard and return false</summary>
 			/// <param name="value">On disk value string</param>
 			/// <param name="key">Out variable</param>
@@ -405,7 +405,7 @@ namespace Third.Config
 			/// <returns>RecordRemoteControlDeviceProtocol</returns>
 			public static RecordRemoteControlDeviceProtocol TypeValue
 			{
-				get { RecordRemoteControlDeviceProtocol v; if (TryParse(Value, out v)) return v; throw new System.InvalidOperationException("No typed value for " + Value); }
+				get { RecordRemoteControlDeviceProtocol v; if (TryParse(Value, out v)) return v; throw new global::System.InvalidOperationException("No typed value for " + Value); }
 			}
 
 			/// <summary>Set value as alias</summary>
@@ -434,7 +434,7 @@ namespace Third.Config
 			/// than RemoteControl's table. A "VDCP" string is valid for this key but does not parse
 			/// as RemoteControl.
 			/// </summary>
-			static private System.Collections.Generic.Dictionary<RecordRemoteControlDeviceProtocol, string> _table = new System.Collections.Generic.Dictionary<RecordRemoteControlDeviceProtocol, string>() { { RecordRemoteControlDeviceProtocol.BVW, "BVW" }, { RecordRemoteControlDeviceProtocol.AMP, "AMP" }, { RecordRemoteControlDeviceProtocol.VDCP, "VDCP" } };
+			static private global::System.Collections.Generic.Dictionary<RecordRemoteControlDeviceProtocol, string> _table = new global::System.Collections.Generic.Dictionary<RecordRemoteControlDeviceProtocol, string>() { { RecordRemoteControlDeviceProtocol.BVW, "BVW" }, { RecordRemoteControlDeviceProtocol.AMP, "AMP" }, { RecordRemoteControlDeviceProtocol.VDCP, "VDCP" } };
 			#endregion
 		}
 		public class AMPConnectAddress
@@ -444,7 +444,7 @@ namespace Third.Config
 			public static String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 			/// <summary>Get value item</summary>
 			/// <returns>Value Item</returns>
-			[System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 			/// <summary>Set value</summary>
 			/// <param name="value">String value to set</param>
@@ -470,11 +470,11 @@ namespace Third.Config
 			public static String Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 			/// <summary>Get value item</summary>
 			/// <returns>Value Item</returns>
-			[System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 			/// <summary>Get value candidates</summary>
 			/// <returns>List of strings</returns>
-			public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+			public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 			/// <summary>Try parsing the value as alias, else discard and return false</summary>
 			/// <param name="value">On disk value string</param>
 			/// <param name="key">Out variable</param>
@@ -490,7 +490,7 @@ namespace Third.Config
 			/// <returns>AmpConnectChannel</returns>
 			public static AmpConnectChannel TypeValue
 			{
-				get { AmpConnectChannel v; if (TryParse(Value, out v)) return v; throw new System.InvalidOperationException("No typed value for " + Value); }
+				get { AmpConnectChannel v; if (TryParse(Value, out v)) return v; throw new global::System.InvalidOperationException("No typed value for " + Value); }
 			}
 
 			/// <summary>Set value as alias</summary>
@@ -519,7 +519,7 @@ namespace Third.Config
 			/// "vtr_r1". A value written in the member's own casing, such as "Vtr1", does not
 			/// parse.
 			/// </summary>
-			static private System.Collections.Generic.Dictionary<AmpConnectChannel, string> _table = new System.Collections.Generic.Dictionary<AmpConnectChannel, string>() { { AmpConnectChannel.Vtr1, "vtr1" }, { AmpConnectChannel.Vtr2, "vtr2" }, { AmpConnectChannel.Vtr3, "vtr3" }, { AmpConnectChannel.Vtr4, "vtr4" }, { AmpConnectChannel.Vtr_R1, "vtr_r1" }, { AmpConnectChannel.Vtr_R2, "vtr_r2" }, { AmpConnectChannel.Vtr_R3, "vtr_r3" }, { AmpConnectChannel.Vtr_P1, "vtr_p1" }, { AmpConnectChannel.Vtr_P2, "vtr_p2" }, { AmpConnectChannel.Vtr_P3, "vtr_p3" } };
+			static private global::System.Collections.Generic.Dictionary<AmpConnectChannel, string> _table = new global::System.Collections.Generic.Dictionary<AmpConnectChannel, string>() { { AmpConnectChannel.Vtr1, "vtr1" }, { AmpConnectChannel.Vtr2, "vtr2" }, { AmpConnectChannel.Vtr3, "vtr3" }, { AmpConnectChannel.Vtr4, "vtr4" }, { AmpConnectChannel.Vtr_R1, "vtr_r1" }, { AmpConnectChannel.Vtr_R2, "vtr_r2" }, { AmpConnectChannel.Vtr_R3, "vtr_r3" }, { AmpConnectChannel.Vtr_P1, "vtr_p1" }, { AmpConnectChannel.Vtr_P2, "vtr_p2" }, { AmpConnectChannel.Vtr_P3, "vtr_p3" } };
 			#endregion
 		}
 	}

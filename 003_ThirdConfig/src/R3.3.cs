@@ -211,8 +211,8 @@ namespace Third.Config
                 /// case-sensitively, so editing a string here breaks parsing of values that were
                 /// already saved.
                 /// </summary>
-                private static System.Collections.Generic.Dictionary<TimecodeDisplayMode, string>
-				_table = new System.Collections.Generic.Dictionary<TimecodeDisplayMode, string>()
+                private static global::System.Collections.Generic.Dictionary<TimecodeDisplayMode, string>
+				_table = new global::System.Collections.Generic.Dictionary<TimecodeDisplayMode, string>()
 				{
 				 { TimecodeDisplayMode.HighRate, "HighRate" } ,
 				 { TimecodeDisplayMode.Normal, "Normal" } ,
@@ -224,7 +224,7 @@ namespace Third.Config
                 ///<summary>
                 /// Returns item.
                 ///</summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item
                 {
                 // Looked up by Key on every access. SetValue writes through this item, so changing
@@ -236,7 +236,7 @@ namespace Third.Config
                 /// Lists the allowed values reported by the stored item. These can differ from the
                 /// aliases in _table, and only the _table aliases parse in TryParse.
                 /// </summary>
-                public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 
                 /// <summary>
                 /// Matches only the exact stored text, case-sensitively, against the alias strings
@@ -358,8 +358,8 @@ namespace Third.Config
                 /// <summary>
                 /// The two toggle aliases as kept in the store, compared exactly.
                 /// </summary>
-                private static System.Collections.Generic.Dictionary<ToggleState, string>
-				_table = new System.Collections.Generic.Dictionary<ToggleState, string>()
+                private static global::System.Collections.Generic.Dictionary<ToggleState, string>
+				_table = new global::System.Collections.Generic.Dictionary<ToggleState, string>()
 				{
 				 { ToggleState.On, "On" } ,
 				 { ToggleState.Off, "Off" } ,
@@ -371,7 +371,7 @@ namespace Third.Config
                 ///<summary>
                 /// Returns item.
                 ///</summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item
                 {
                 // Looked up by Key on every access.
@@ -381,7 +381,7 @@ namespace Third.Config
                 /// <summary>
                 /// Candidates come from the store and are independent of _table.
                 /// </summary>
-                public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 
                 /// <summary>
                 /// Accepts only "On" or "Off", exactly and case-sensitively. Any other text,
@@ -460,7 +460,7 @@ namespace Third.Config
                 ///<summary>
                 /// Returns item.
                 ///</summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item
                 {
                 // Looked up by Key on every access. FolderPath has no typed form, so only the raw
@@ -541,8 +541,8 @@ namespace Third.Config
                 /// stored text character for character. For example, "SDI(VITC)/NDI" without the
                 /// spaces does not parse.
                 /// </summary>
-                private static System.Collections.Generic.Dictionary<RecordTimecodeSource, string>
-				_table = new System.Collections.Generic.Dictionary<RecordTimecodeSource, string>()
+                private static global::System.Collections.Generic.Dictionary<RecordTimecodeSource, string>
+				_table = new global::System.Collections.Generic.Dictionary<RecordTimecodeSource, string>()
 				{
 				 { RecordTimecodeSource.Tc_Ltc, "TC(LTC)" } ,
 				 { RecordTimecodeSource.Sdi_Vitc, "SDI(VITC) / NDI" } ,
@@ -554,7 +554,7 @@ namespace Third.Config
                 ///<summary>
                 /// Returns item.
                 ///</summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item
                 {
                 // Looked up by Key on every access.
@@ -564,7 +564,7 @@ namespace Third.Config
                 /// <summary>
                 /// Allowed values come from the store, not from _table.
                 /// </summary>
-                public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 
                 /// <summary>
                 /// Matches only the two exact aliases in _table. Anything else, or null, returns
@@ -638,8 +638,8 @@ namespace Third.Config
                 /// The stored forms use a hyphen, for example "Internal-System", while the enum
                 /// members spell it out as _minus_. Matching is exact and case-sensitive.
                 /// </summary>
-                private static System.Collections.Generic.Dictionary<RecordTimecode, string>
-				_table = new System.Collections.Generic.Dictionary<RecordTimecode, string>()
+                private static global::System.Collections.Generic.Dictionary<RecordTimecode, string>
+				_table = new global::System.Collections.Generic.Dictionary<RecordTimecode, string>()
 				{
 				 { RecordTimecode.External, "External" } ,
 				 { RecordTimecode.Internal_minus_System, "Internal-System" } ,
@@ -652,7 +652,7 @@ namespace Third.Config
                 ///<summary>
                 /// Returns item.
                 ///</summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item
                 {
                 // Looked up by Key on every access.
@@ -662,7 +662,7 @@ namespace Third.Config
                 /// <summary>
                 /// Allowed values as reported by the store.
                 /// </summary>
-                public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 
                 /// <summary>
                 /// Returns false for null or for any text other than the three aliases, leaving key
@@ -739,7 +739,7 @@ namespace Third.Config
                 ///<summary>
                 /// Returns item.
                 ///</summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item
                 {
                 // Looked up by Key on every access. StartTime is kept as plain text, with no
@@ -818,8 +818,8 @@ namespace Third.Config
                 /// <summary>
                 /// The toggle aliases compared exactly, "On" and "Off".
                 /// </summary>
-                private static System.Collections.Generic.Dictionary<ToggleState, string>
-				_table = new System.Collections.Generic.Dictionary<ToggleState, string>()
+                private static global::System.Collections.Generic.Dictionary<ToggleState, string>
+				_table = new global::System.Collections.Generic.Dictionary<ToggleState, string>()
 				{
 				 { ToggleState.On, "On" } ,
 				 { ToggleState.Off, "Off" } ,
@@ -831,7 +831,7 @@ namespace Third.Config
                 ///<summary>
                 /// Returns item.
                 ///</summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item
                 {
                 // Looked up by Key on every access.
@@ -841,7 +841,7 @@ namespace Third.Config
                 /// <summary>
                 /// Allowed values come from the store.
                 /// </summary>
-                public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 
                 /// <summary>
                 /// Accepts only exact "On" or "Off". Null returns false.
@@ -916,7 +916,7 @@ namespace Third.Config
                 ///<summary>
                 /// Returns item.
                 ///</summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item
                 {
                 // Looked up by Key on every access. No typed getter exists for UpdateCycle, so
@@ -965,7 +965,7 @@ namespace Third.Config
                 ///<summary>
                 /// Returns item.
                 ///</summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item
                 {
                 // Looked up by Key on every access. The color is raw text with no validation.
@@ -1052,8 +1052,8 @@ namespace Third.Config
                 /// The text for Ndi is stored in upper case as "NDI". Matching is case-sensitive,
                 /// so "Ndi" does not parse.
                 /// </summary>
-                private static System.Collections.Generic.Dictionary<RecordStream, string>
-				_table = new System.Collections.Generic.Dictionary<RecordStream, string>()
+                private static global::System.Collections.Generic.Dictionary<RecordStream, string>
+				_table = new global::System.Collections.Generic.Dictionary<RecordStream, string>()
 				{
 				 { RecordStream.SDI_1, "SDI_1" } ,
 				 { RecordStream.SDI_2, "SDI_2" } ,
@@ -1068,7 +1068,7 @@ namespace Third.Config
                 ///<summary>
                 /// Returns item.
                 ///</summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item
                 {
                 // Looked up by Key on every access.
@@ -1078,7 +1078,7 @@ namespace Third.Config
                 /// <summary>
                 /// Allowed values come from the store and may not match the five aliases.
                 /// </summary>
-                public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 
                 /// <summary>
                 /// Returns false for null or for text outside the five aliases, leaving key at
@@ -1154,8 +1154,8 @@ namespace Third.Config
                 /// a suffix: p, i or PsF. For example, _1920x1080_5994i is stored as "1920x1080
                 /// 59.94i". The match is exact, so "59.94I" or a missing space fails to parse.
                 /// </summary>
-                private static System.Collections.Generic.Dictionary<RecordVideoFormat, string>
-				_table = new System.Collections.Generic.Dictionary<RecordVideoFormat, string>()
+                private static global::System.Collections.Generic.Dictionary<RecordVideoFormat, string>
+				_table = new global::System.Collections.Generic.Dictionary<RecordVideoFormat, string>()
 				{
 				 { RecordVideoFormat._1920x1080_60p, "1920x1080 60p" } ,
 				 { RecordVideoFormat._1920x1080_5994p, "1920x1080 59.94p" } ,
@@ -1190,7 +1190,7 @@ namespace Third.Config
                 ///<summary>
                 /// Returns item.
                 ///</summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item
                 {
                 // Looked up by Key on every access.
@@ -1200,7 +1200,7 @@ namespace Third.Config
                 /// <summary>
                 /// Allowed values as reported by the store.
                 /// </summary>
-                public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
 
                 /// <summary>
                 /// Compares against 25 aliases with a linear scan. Null or any other text returns
@@ -1269,7 +1269,7 @@ namespace Third.Config
                 ///<summary>
                 /// Returns item.
                 ///</summary>
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Cytaria.Config.Item Item
                 {
                 // Looked up by Key on every access, like the other items.

@@ -27,7 +27,7 @@ namespace Third.Config {
 						/// so two reads can differ if the item changes in between.
 						/// </summary>
 						public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         /// <summary>
                         /// This list comes from the stored item, not from the table below. A
@@ -106,7 +106,7 @@ namespace Third.Config {
 					public class Format {
 						public static string Key = "R3/Compression/MXF(Apple ProRes 422 HQ)/Video/Format";
 						public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
                         /// <summary>
@@ -162,7 +162,7 @@ namespace Third.Config {
 					public class YUVDepth {
 						public static string Key = "R3/Compression/MXF(Apple ProRes 422 HQ)/Video/YUVDepth";
 						public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
                         /// <summary>
@@ -204,7 +204,7 @@ namespace Third.Config {
 					public class Format {
 						public static string Key = "R3/Compression/MXF(Apple ProRes 422 HQ)/Audio/Format";
 						public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
                         /// <summary>
@@ -251,7 +251,7 @@ namespace Third.Config {
 					public class Format {
 						public static string Key = "R3/Compression/MXF(Apple ProRes 422)/Video/Format";
 						public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
                         /// <summary>
@@ -298,7 +298,7 @@ namespace Third.Config {
 					public class YUVDepth {
 						public static string Key = "R3/Compression/MXF(Apple ProRes 422)/Video/YUVDepth";
 						public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
                         private static Dictionary<Third.Config.YUVDepth, string> _table = new Dictionary<Third.Config.YUVDepth, string> { 
@@ -335,7 +335,7 @@ namespace Third.Config {
 					public class Format {
 						public static string Key = "R3/Compression/MXF(Apple ProRes 422)/Audio/Format";
 						public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                         public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
                         /// <summary>
@@ -382,20 +382,6 @@ namespace Third.Config {
 						public Accessor<R3.Compression.MXF_Apple_ProRes_422_LT_.Video.Format, ProResCaptureFormat> Format { get { return new Accessor<R3.Compression.MXF_Apple_ProRes_422_LT_.Video.Format, ProResCaptureFormat>(); } }
 						public Accessor<R3.Compression.MXF_Apple_ProRes_422_LT_.Video.YUVDepth, Third.Config.YUVDepth> YUVDepth { get { return new Accessor<R3.Compression.MXF_Apple_ProRes_422_LT_.Video.YUVDepth, Third.Config.YUVDepth>(); } }
 					}
-					public partial class Format {
-						/// <summary>
-						/// Key is not declared in this part. It comes from the other part of this
-						/// partial class, and this property reads whatever that part assigns.
-						/// </summary>
-						public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-						public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
-                        /// <summary>
-                        /// These candidates come from the store. Whether they can be parsed depends
-                        /// on the table in the other part of this class.
-                        /// </summary>
-                        public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
-                    }
                 }
             }
         }

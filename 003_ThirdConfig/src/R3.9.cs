@@ -1,9 +1,9 @@
 namespace Third.Config
 {
-	using System;
-	using System.Linq;
-	using System.Collections;
-	using System.Collections.Generic;
+	using global::System;
+	using global::System.Linq;
+	using global::System.Collections;
+	using global::System.Collections.Generic;
 	using Third.Common;
 
 	public partial class R3
@@ -32,8 +32,8 @@ namespace Third.Config
 							// to Key points the property at a different stored setting.
 							get { return Cytaria.Config.Config.Util.GetValue(Key); }
 						}
-						[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2211:NonConstantFieldsShouldNotBeVisible")]
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2211:NonConstantFieldsShouldNotBeVisible")]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Cytaria.Config.Item Item
 						{
 							get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -126,8 +126,8 @@ namespace Third.Config
 						{
 							get { return Cytaria.Config.Config.Util.GetValue(Key); }
 						}
-						[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2211:NonConstantFieldsShouldNotBeVisible")]
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2211:NonConstantFieldsShouldNotBeVisible")]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Cytaria.Config.Item Item
 						{
 							get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -210,8 +210,8 @@ namespace Third.Config
 						{
 							get { return Cytaria.Config.Config.Util.GetValue(Key); }
 						}
-						[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2211:NonConstantFieldsShouldNotBeVisible")]
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2211:NonConstantFieldsShouldNotBeVisible")]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Cytaria.Config.Item Item
 						{
 							get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -271,8 +271,8 @@ namespace Third.Config
 						{
 							get { return Cytaria.Config.Config.Util.GetValue(Key); }
 						}
-						[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2211:NonConstantFieldsShouldNotBeVisible")]
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2211:NonConstantFieldsShouldNotBeVisible")]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Cytaria.Config.Item Item
 						{
 							get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -326,8 +326,8 @@ namespace Third.Config
 						{
 							get { return Cytaria.Config.Config.Util.GetValue(Key); }
 						}
-						[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2211:NonConstantFieldsShouldNotBeVisible")]
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2211:NonConstantFieldsShouldNotBeVisible")]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Cytaria.Config.Item Item
 						{
 							get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -423,8 +423,8 @@ namespace Third.Config
 						{
 							get { return Cytaria.Config.Config.Util.GetValue(Key); }
 						}
-						[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2211:NonConstantFieldsShouldNotBeVisible")]
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2211:NonConstantFieldsShouldNotBeVisible")]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Cytaria.Config.Item Item
 						{
 							get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -510,8 +510,8 @@ namespace Third.Config
 						{
 							get { return Cytaria.Config.Config.Util.GetValue(Key); }
 						}
-						[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2211:NonConstantFieldsShouldNotBeVisible")]
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2211:NonConstantFieldsShouldNotBeVisible")]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Cytaria.Config.Item Item
 						{
 							get { return Cytaria.Config.Config.Util.GetItem(Key); }
@@ -584,8 +584,8 @@ namespace Third.Config
 						{
 							get { return Cytaria.Config.Config.Util.GetValue(Key); }
 						}
-						[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2211:NonConstantFieldsShouldNotBeVisible")]
-						[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+						[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2211:NonConstantFieldsShouldNotBeVisible")]
+						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						public static Cytaria.Config.Item Item
 						{
 							get { return Cytaria.Config.Config.Util.GetItem(Key); }

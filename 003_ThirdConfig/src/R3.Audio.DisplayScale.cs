@@ -19,7 +19,7 @@ namespace Third.Config
                     get { return Cytaria.Config.Config.Util.GetValue(Key); }
                 }
 
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Item Item
                 {
                     get { return Cytaria.Config.Config.Util.GetItem(Key); }

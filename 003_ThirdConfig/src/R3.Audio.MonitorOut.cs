@@ -70,7 +70,7 @@ namespace Third.Config
 
                 public static int SettingLevel = 100;
 
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Item Item
                 {
                     get { return Cytaria.Config.Config.Util.GetItem(Key); }

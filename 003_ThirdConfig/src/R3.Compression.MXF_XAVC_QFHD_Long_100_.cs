@@ -107,12 +107,12 @@ namespace Third.Config
                         /// Hides Item from debugger variable windows, so inspecting this class does
                         /// not run a store lookup through GetItem each time it is shown.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]          
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]          
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                         /// <summary>
                         /// Get candidate values as string
                         /// </summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                         /// <summary>
                         /// Parse a string and return a value in typed value
                         /// </summary>
@@ -159,7 +159,7 @@ namespace Third.Config
                                 {
                                     // The message reads Value again, so it shows the stored text
                                     // as it is at the moment of the throw.
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return v;
                             }
@@ -199,7 +199,7 @@ namespace Third.Config
                         /// does not make it parseable here until a pair is added, and each text
                         /// must stay unique.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<VideoFormatQfhdHfr, string> _table = new System.Collections.Generic.Dictionary<VideoFormatQfhdHfr, string>() {{VideoFormatQfhdHfr._3840x2160_2997p, "3840x2160 29.97p"}, {VideoFormatQfhdHfr._3840x2160_25p, "3840x2160 25p"}, {VideoFormatQfhdHfr._3840x2160_2398p, "3840x2160 23.98p"}};
+                        private static global::System.Collections.Generic.Dictionary<VideoFormatQfhdHfr, string> _table = new global::System.Collections.Generic.Dictionary<VideoFormatQfhdHfr, string>() {{VideoFormatQfhdHfr._3840x2160_2997p, "3840x2160 29.97p"}, {VideoFormatQfhdHfr._3840x2160_25p, "3840x2160 25p"}, {VideoFormatQfhdHfr._3840x2160_2398p, "3840x2160 23.98p"}};
                     }
                     /// <summary>
                     /// Item info
@@ -215,12 +215,12 @@ namespace Third.Config
                         /// Hides Item from debugger variable windows, so inspecting this class does
                         /// not run a store lookup through GetItem each time it is shown.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]          
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]          
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                         /// <summary>
                         /// Get candidate values as string
                         /// </summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                         /// <summary>
                         /// Parse a string and return a value in typed value
                         /// </summary>
@@ -257,7 +257,7 @@ namespace Third.Config
                                 {
                                     // Value is read again here, so the message reflects the store
                                     // at the time of the throw.
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return v;
                             }
@@ -295,7 +295,7 @@ namespace Third.Config
                         /// Text is the bare digit count, for example "8" maps to _8. Both texts
                         /// must stay distinct for the reverse lookup in TryParse to be unambiguous.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>() {{Third.Config.YUVDepth._8, "8"}, {Third.Config.YUVDepth._10, "10"}};
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>() {{Third.Config.YUVDepth._8, "8"}, {Third.Config.YUVDepth._10, "10"}};
                     }
                     /// <summary>
                     /// Item info
@@ -311,12 +311,12 @@ namespace Third.Config
                         /// Hides Item from debugger variable windows, so inspecting this class does
                         /// not run a store lookup through GetItem each time it is shown.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]          
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]          
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                         /// <summary>
                         /// Get candidate values as string
                         /// </summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                         /// <summary>
                         /// Parse a string and return a value in typed value
                         /// </summary>
@@ -351,7 +351,7 @@ namespace Third.Config
                                 // throw.
                                 if(!TryParse(Value, out v))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return v;
                             }
@@ -390,7 +390,7 @@ namespace Third.Config
                         /// maps to Stretch. A new ScalingMethod member needs its own pair here
                         /// before it can be read back typed.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>() {{Third.Config.ScalingMethod.Bars, "Bars"}, {Third.Config.ScalingMethod.Crop, "Crop"}, {Third.Config.ScalingMethod.Stretch, "Stretch"}};
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>() {{Third.Config.ScalingMethod.Bars, "Bars"}, {Third.Config.ScalingMethod.Crop, "Crop"}, {Third.Config.ScalingMethod.Stretch, "Stretch"}};
                     }
                     /// <summary>
                     /// Item info
@@ -406,12 +406,12 @@ namespace Third.Config
                         /// Hides Item from debugger variable windows, so inspecting this class does
                         /// not run a store lookup through GetItem each time it is shown.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]          
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]          
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                         /// <summary>
                         /// Get candidate values as string
                         /// </summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                         /// <summary>
                         /// Parse a string and return a value in typed value
                         /// </summary>
@@ -446,7 +446,7 @@ namespace Third.Config
                                 // throw.
                                 if(!TryParse(Value, out v))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return v;
                             }
@@ -484,7 +484,7 @@ namespace Third.Config
                         /// These three texts are the only ones TryParse maps back to XavcQuality.
                         /// Each must stay unique.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<XavcQuality, string> _table = new System.Collections.Generic.Dictionary<XavcQuality, string>() {{XavcQuality.HiSpeed, "HiSpeed"}, {XavcQuality.Normal, "Normal"}, {XavcQuality.Fine, "Fine"}};
+                        private static global::System.Collections.Generic.Dictionary<XavcQuality, string> _table = new global::System.Collections.Generic.Dictionary<XavcQuality, string>() {{XavcQuality.HiSpeed, "HiSpeed"}, {XavcQuality.Normal, "Normal"}, {XavcQuality.Fine, "Fine"}};
                     }
                     /// <summary>
                     /// Item info
@@ -500,12 +500,12 @@ namespace Third.Config
                         /// Hides Item from debugger variable windows, so inspecting this class does
                         /// not run a store lookup through GetItem each time it is shown.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]          
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]          
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                         /// <summary>
                         /// Get candidate values as string
                         /// </summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                         /// <summary>
                         /// Parse a string and return a value in typed value
                         /// </summary>
@@ -540,7 +540,7 @@ namespace Third.Config
                                 // Stored text other than "On" or "Off" makes this getter throw.
                                 if(!TryParse(Value, out v))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return v;
                             }
@@ -578,7 +578,7 @@ namespace Third.Config
                         /// Both texts must stay distinct so the reverse lookup in TryParse picks
                         /// the right state.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>() {{ToggleState.On, "On"}, {ToggleState.Off, "Off"}};
+                        private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>() {{ToggleState.On, "On"}, {ToggleState.Off, "Off"}};
                     }
                 }
                 /// <summary>
@@ -626,12 +626,12 @@ namespace Third.Config
                         /// Hides Item from debugger variable windows, so inspecting this class does
                         /// not run a store lookup through GetItem each time it is shown.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]          
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]          
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                         /// <summary>
                         /// Get candidate values as string
                         /// </summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                         /// <summary>
                         /// Parse a string and return a value in typed value
                         /// </summary>
@@ -666,7 +666,7 @@ namespace Third.Config
                                 // throw.
                                 if(!TryParse(Value, out v))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return v;
                             }
@@ -704,7 +704,7 @@ namespace Third.Config
                         /// These are the only layouts this group maps back to DefaultAudioFormat. A
                         /// new member of that enum needs its own pair here.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new System.Collections.Generic.Dictionary<DefaultAudioFormat, string>() {{DefaultAudioFormat._24bit8ch, "24bit8ch"}, {DefaultAudioFormat._24bit16ch, "24bit16ch"}};
+                        private static global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string>() {{DefaultAudioFormat._24bit8ch, "24bit8ch"}, {DefaultAudioFormat._24bit16ch, "24bit16ch"}};
                     }
                 }
             }

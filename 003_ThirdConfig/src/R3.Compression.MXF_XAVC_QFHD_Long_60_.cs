@@ -107,12 +107,12 @@ namespace Third.Config
                         /// Hides Item from debugger variable windows, so inspecting this class does
                         /// not run a store lookup through GetItem each time it is shown.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]          
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]          
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                         /// <summary>
                         /// Get candidate values as string
                         /// </summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                         /// <summary>
                         /// Parse a string and return a value in typed value
                         /// </summary>
@@ -151,7 +151,7 @@ namespace Third.Config
                                 {
                                     // Value is read again here, so the message shows the stored
                                     // text at the time of the throw.
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return v;
                             }
@@ -190,7 +190,7 @@ namespace Third.Config
                         /// Editing one does not change the other, so both must be kept in step by
                         /// hand if they are meant to match.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<VideoFormatQfhdHfr, string> _table = new System.Collections.Generic.Dictionary<VideoFormatQfhdHfr, string>() {{VideoFormatQfhdHfr._3840x2160_2997p, "3840x2160 29.97p"}, {VideoFormatQfhdHfr._3840x2160_25p, "3840x2160 25p"}, {VideoFormatQfhdHfr._3840x2160_2398p, "3840x2160 23.98p"}};
+                        private static global::System.Collections.Generic.Dictionary<VideoFormatQfhdHfr, string> _table = new global::System.Collections.Generic.Dictionary<VideoFormatQfhdHfr, string>() {{VideoFormatQfhdHfr._3840x2160_2997p, "3840x2160 29.97p"}, {VideoFormatQfhdHfr._3840x2160_25p, "3840x2160 25p"}, {VideoFormatQfhdHfr._3840x2160_2398p, "3840x2160 23.98p"}};
                     }
                     /// <summary>
                     /// Item info
@@ -206,12 +206,12 @@ namespace Third.Config
                         /// Hides Item from debugger variable windows, so inspecting this class does
                         /// not run a store lookup through GetItem each time it is shown.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]          
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]          
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                         /// <summary>
                         /// Get candidate values as string
                         /// </summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                         /// <summary>
                         /// Parse a string and return a value in typed value
                         /// </summary>
@@ -242,7 +242,7 @@ namespace Third.Config
                                 // Stored text other than "8" or "10" makes this getter throw.
                                 if(!TryParse(Value, out v))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return v;
                             }
@@ -280,7 +280,7 @@ namespace Third.Config
                         /// Same pairs as the Long 100 group, kept as a separate table, so a change
                         /// here affects this group only.
                         /// </summary>
-                        private static System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>() {{Third.Config.YUVDepth._8, "8"}, {Third.Config.YUVDepth._10, "10"}};
+                        private static global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.YUVDepth, string>() {{Third.Config.YUVDepth._8, "8"}, {Third.Config.YUVDepth._10, "10"}};
                     }
                     /// <summary>
                     /// Item info
@@ -296,12 +296,12 @@ namespace Third.Config
                         /// Hides Item from debugger variable windows, so inspecting this class does
                         /// not run a store lookup through GetItem each time it is shown.
                         /// </summary>
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]          
+                        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]          
                         public static Cytaria.Config.Item Item => Cytaria.Config.Config.Util.GetItem(Key);
                         /// <summary>
                         /// Get candidate values as string
                         /// </summary>
-                        public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                        public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                         /// <summary>
                         /// Parse a string and return a value in typed value
                         /// </summary>
@@ -335,7 +335,7 @@ namespace Third.Config
                                 // Stored text that _table does not list makes this getter throw.
                                 if(!TryParse(Value, out v))
                                 {
-                                    throw new System.InvalidOperationException("No typed value for " + Value);
+                                    throw new global::System.InvalidOperationException("No typed value for " + Value);
                                 }
                                 return v;
                             }

@@ -2,7 +2,7 @@ namespace Third.Config
 {
   using Cytaria.Config;
   using Third.Common;
-  using System.Linq;
+  using global::System.Linq;
   using static Cytaria.Config.Config;
 
   /// <summary>
@@ -35,7 +35,7 @@ namespace Third.Config
     public class StartDelay
     {
       public static string Value { get { return Util.GetValue(StartDelay.Key); } }
-      [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+      [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
       public static Item Item { get { return Util.GetItem(StartDelay.Key); } }
       /// <summary>
       /// The delays are written as plain integer text with no unit, bounds or sign check. For
@@ -53,7 +53,7 @@ namespace Third.Config
     public class StopDelay
     {
       public static string Value { get { return Util.GetValue(StopDelay.Key); } }
-      [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+      [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
       public static Item Item { get { return Util.GetItem(StopDelay.Key); } }
       public static void SetValue(int value) { Item.Value = value.ToString(); }
       public static void SetValue(string value) { Item.Value = value?.ToString(); }
@@ -67,7 +67,7 @@ namespace Third.Config
     public class CustomStartDelay
     {
       public static string Value { get { return Util.GetValue(CustomStartDelay.Key); } }
-      [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+      [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
       public static Item Item { get { return Util.GetItem(CustomStartDelay.Key); } }
       public static void SetValue(int value) { Item.Value = value.ToString(); }
       /// <summary>
@@ -84,7 +84,7 @@ namespace Third.Config
     public class CustomStopDelay
     {
       public static string Value { get { return Util.GetValue(CustomStopDelay.Key); } }
-      [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+      [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
       public static Item Item { get { return Util.GetItem(CustomStopDelay.Key); } }
       public static void SetValue(int value) { Item.Value = value.ToString(); }
       public static void SetValue(string value) { Item.Value = value?.ToString(); }
@@ -98,13 +98,13 @@ namespace Third.Config
     public class DelayMode
     {
       public static string Value { get { return Util.GetValue(DelayMode.Key); } }
-      [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+      [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
       public static Item Item { get { return Util.GetItem(DelayMode.Key); } }
       /// <summary>
       /// Candidates come from the store item. TryParse, however, accepts only the texts listed in
       /// _table.
       /// </summary>
-      public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+      public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
       /// <summary>
       /// Parsing is an exact, case-sensitive match: "Sync" maps to Sync, and "sync" or null returns
       /// false.
@@ -130,7 +130,7 @@ namespace Third.Config
         {
           Rs422DelayMode result;
           if (TryParse(Value, out result) == false)
-            throw new System.InvalidOperationException("No typed value for " + Value);
+            throw new global::System.InvalidOperationException("No typed value for " + Value);
           return result;
         }
       }
@@ -152,8 +152,8 @@ namespace Third.Config
       /// This table is the only mapping TryParse uses. Each Rs422DelayMode member that should be
       /// readable needs an entry here.
       /// </summary>
-      static System.Collections.Generic.Dictionary<Rs422DelayMode, string> _table
-        = new System.Collections.Generic.Dictionary<Rs422DelayMode, string>()
+      static global::System.Collections.Generic.Dictionary<Rs422DelayMode, string> _table
+        = new global::System.Collections.Generic.Dictionary<Rs422DelayMode, string>()
         { { Rs422DelayMode.None, "None"}, { Rs422DelayMode.Sync, "Sync"}, { Rs422DelayMode.Custom, "Custom"}, };
     }
   }

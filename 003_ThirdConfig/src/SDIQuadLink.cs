@@ -30,7 +30,7 @@ namespace Third.Config {
                     {SdiQuadLinkType._2SI, "2SI"},
                 };
 
-                [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static Item Item => Cytaria.Config.Config.Util.GetItem(Key);
 
                 public static IEnumerable<string> Candidates => Item.Candidates;

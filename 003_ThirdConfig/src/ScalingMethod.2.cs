@@ -102,7 +102,7 @@ namespace Third.Config
                             /// Allowed texts come from the stored item and are not checked against
                             /// _table here.
                             /// </summary>
-                            public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                             /// <summary>
                             /// Same contract as the ScalingMethod parser. A false result leaves
                             /// HiSpeed in key, the first table entry.
@@ -185,7 +185,7 @@ namespace Third.Config
                         {
                             public static string Value => Config.Util.GetValue(Key);
                             public static Item Item => Config.Util.GetItem(Key);
-                            public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                             /// <summary>
                             /// Failure leaves _24bit8ch in key. Only the return value says whether
                             /// the text was recognised.
@@ -288,7 +288,7 @@ namespace Third.Config
                         {
                             public static string Value => Config.Util.GetValue(Key);
                             public static Item Item => Config.Util.GetItem(Key);
-                            public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                             /// <summary>
                             /// Parses the display text of a picture format. A failure leaves
                             /// _3840x2160_5994p, the first entry, in key.
@@ -349,7 +349,7 @@ namespace Third.Config
                         {
                             public static string Value => Config.Util.GetValue(Key);
                             public static Item Item => Config.Util.GetItem(Key);
-                            public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                             /// <summary>
                             /// A failure leaves Bars in key. Check the return value.
                             /// </summary>
@@ -398,7 +398,7 @@ namespace Third.Config
                         {
                             public static string Value => Config.Util.GetValue(Key);
                             public static Item Item => Config.Util.GetItem(Key);
-                            public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                             /// <summary>
                             /// A failure leaves HiSpeed in key.
                             /// </summary>
@@ -461,7 +461,7 @@ namespace Third.Config
                         {
                             public static string Value => Config.Util.GetValue(Key);
                             public static Item Item => Config.Util.GetItem(Key);
-                            public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                             /// <summary>
                             /// A failure leaves _24bit8ch in key.
                             /// </summary>
@@ -549,7 +549,7 @@ namespace Third.Config
                         {
                             public static string Value => Config.Util.GetValue(Key);
                             public static Item Item => Config.Util.GetItem(Key);
-                            public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                             /// <summary>
                             /// A failure leaves _3840x2160_5994p in key.
                             /// </summary>
@@ -612,7 +612,7 @@ namespace Third.Config
                             /// <summary>
                             /// Allowed texts are taken from the stored item on every access.
                             /// </summary>
-                            public static System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates => Item.Candidates;
                         }
                     }
                 }

@@ -2,7 +2,7 @@ namespace Third.Config
 {
     using Cytaria.Config;
     using Third.Common;
-    using System.Diagnostics;
+    using global::System.Diagnostics;
     
     public partial class Static
     {

@@ -44,7 +44,7 @@ namespace Third.Config
         /// Hidden from debugger windows because evaluating the getter performs a store lookup every
         /// time.
         /// </summary>
-        [System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
         public static void SetValue(string value)
@@ -87,7 +87,7 @@ namespace Third.Config
         /// <summary>
         /// Hidden from the debugger so that browsing does not trigger a lookup.
         /// </summary>
-        [System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
         public static void SetValue(string value)
@@ -117,7 +117,7 @@ namespace Third.Config
         /// </summary>
         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-        [System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
         public static void SetValue(string value)
@@ -145,7 +145,7 @@ namespace Third.Config
         /// </summary>
         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-        [System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
         public static void SetValue(string value)
@@ -174,7 +174,7 @@ namespace Third.Config
         /// </summary>
         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-        [System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
         public static void SetValue(string value)
@@ -203,7 +203,7 @@ namespace Third.Config
         /// </summary>
         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-        [System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
         public static void SetValue(string value)
@@ -231,7 +231,7 @@ namespace Third.Config
         /// </summary>
         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-        [System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
         public static void SetValue(string value)
@@ -256,7 +256,7 @@ namespace Third.Config
         /// </summary>
         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-        [System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
         public static void SetValue(string value)
@@ -285,7 +285,7 @@ namespace Third.Config
         /// </summary>
         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-        [System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
         public static void SetValue(string value)
@@ -310,7 +310,7 @@ namespace Third.Config
         /// </summary>
         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-        [System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
         public static void SetValue(string value)
@@ -335,7 +335,7 @@ namespace Third.Config
         /// </summary>
         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-        [System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
         public static void SetValue(string value)
@@ -363,7 +363,7 @@ namespace Third.Config
         /// </summary>
         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-        [System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
         public static void SetValue(string value)
@@ -388,7 +388,7 @@ namespace Third.Config
         /// </summary>
         public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-        [System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
         public static void SetValue(string value)
@@ -553,7 +553,7 @@ namespace Third.Config
           /// <summary>
           /// Hidden from the debugger so that inspecting does not run a store query.
           /// </summary>
-          [System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
           /// <summary>
@@ -590,7 +590,7 @@ namespace Third.Config
           /// </summary>
           public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-          [System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
           public static void SetValue(string value)
@@ -618,7 +618,7 @@ namespace Third.Config
           /// </summary>
           public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-          [System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
           public static void SetValue(string value)
@@ -643,7 +643,7 @@ namespace Third.Config
           /// </summary>
           public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-          [System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
           public static void SetValue(string value)
@@ -671,7 +671,7 @@ namespace Third.Config
           /// </summary>
           public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-          [System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
           public static void SetValue(string value)
@@ -696,7 +696,7 @@ namespace Third.Config
           /// </summary>
           public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-          [System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
           public static void SetValue(string value)
@@ -721,7 +721,7 @@ namespace Third.Config
           /// </summary>
           public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-          [System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
           public static void SetValue(string value)
@@ -746,7 +746,7 @@ namespace Third.Config
           /// </summary>
           public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-          [System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
           public static void SetValue(string value)
@@ -774,7 +774,7 @@ namespace Third.Config
           /// </summary>
           public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-          [System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
           public static void SetValue(string value)
@@ -802,7 +802,7 @@ namespace Third.Config
           /// </summary>
           public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-          [System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
           public static void SetValue(string value)
@@ -831,7 +831,7 @@ namespace Third.Config
           /// Hiding Item keeps debugger windows from running a store lookup just to display the
           /// class.
           /// </summary>
-          [System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
           /// <summary>

@@ -55,7 +55,7 @@ namespace Third.Config
                     /// <summary>
                     /// バリュー文字列にパースされる前のオブジェクト 
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item
                     { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
@@ -93,7 +93,7 @@ namespace Third.Config
                     /// <summary>
                     /// バリュー文字列にパースされる前のオブジェクト 
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item
                     { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
@@ -131,7 +131,7 @@ namespace Third.Config
                     /// <summary>
                     /// バリュー文字列にパースされる前のオブジェクト 
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item
                     { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
@@ -169,7 +169,7 @@ namespace Third.Config
                     /// <summary>
                     /// バリュー文字列にパースされる前のオブジェクト 
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item
                     { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
@@ -207,7 +207,7 @@ namespace Third.Config
                     /// <summary>
                     /// バリュー文字列にパースされる前のオブジェクト 
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item
                     { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
@@ -245,7 +245,7 @@ namespace Third.Config
                     /// <summary>
                     /// バリュー文字列にパースされる前のオブジェクト 
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item
                     { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
@@ -283,7 +283,7 @@ namespace Third.Config
                     /// <summary>
                     /// バリュー文字列にパースされる前のオブジェクト 
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item
                     { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
@@ -321,7 +321,7 @@ namespace Third.Config
                     /// <summary>
                     /// バリュー文字列にパースされる前のオブジェクト 
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item
                     { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
@@ -358,7 +358,7 @@ namespace Third.Config
                     /// <summary>
                     /// バリュー文字列にパースされる前のオブジェクト 
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item
                     { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
@@ -396,7 +396,7 @@ namespace Third.Config
                     /// <summary>
                     /// バリュー文字列にパースされる前のオブジェクト 
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item
                     { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
@@ -434,7 +434,7 @@ namespace Third.Config
                     /// <summary>
                     /// バリュー文字列にパースされる前のオブジェクト 
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item
                     { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
@@ -471,7 +471,7 @@ namespace Third.Config
                     /// <summary>
                     /// バリュー文字列にパースされる前のオブジェクト 
                     /// </summary>
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item
                     { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 

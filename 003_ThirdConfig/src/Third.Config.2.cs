@@ -67,7 +67,7 @@ namespace Third.Config {
                                     /// nothing is cached.
                                     /// </summary>
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static void SetValue(string value) {
                                         // The text is stored unchecked, and a null argument is
@@ -157,7 +157,7 @@ namespace Third.Config {
                                     /// cached.
                                     /// </summary>
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     /// <summary>
                                     /// This list comes from the store's item rather than from
@@ -247,7 +247,7 @@ namespace Third.Config {
                                     /// not the group path.
                                     /// </summary>
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     /// <summary>
                                     /// The choices offered by the store may differ from _table.
@@ -316,7 +316,7 @@ namespace Third.Config {
                                     /// parsing or table.
                                     /// </summary>
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     /// <summary>
                                     /// The string is stored as given. Null passes through as null,
@@ -400,7 +400,7 @@ namespace Third.Config {
                                     /// ".../M5/Enable".
                                     /// </summary>
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
                                     public static bool TryParse(string value, out ToggleState key) {
@@ -458,7 +458,7 @@ namespace Third.Config {
                                 /// </remarks>
                                 public class Format {
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
                                     public static bool TryParse(string value, out IpOutputFormat key) {
@@ -504,7 +504,7 @@ namespace Third.Config {
                                 /// </remarks>
                                 public class SourceName {
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static void SetValue(string value) {
                                         // Stored as given, and null included.
@@ -576,7 +576,7 @@ namespace Third.Config {
                                     /// Enable's own Key is used, so this reads ".../M6/Enable".
                                     /// </summary>
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
                                     public static bool TryParse(string value, out ToggleState key) {
@@ -630,7 +630,7 @@ namespace Third.Config {
                                 /// </remarks>
                                 public class Format {
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
                                     public static bool TryParse(string value, out IpOutputFormat key) {
@@ -675,7 +675,7 @@ namespace Third.Config {
                                 /// </remarks>
                                 public class SourceName {
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static void SetValue(string value) {
                                         // Stored as given, and null included.
@@ -747,7 +747,7 @@ namespace Third.Config {
                                     /// Enable's own Key is used, so this reads ".../M7/Enable".
                                     /// </summary>
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
                                     public static bool TryParse(string value, out ToggleState key) {
@@ -800,7 +800,7 @@ namespace Third.Config {
                                 /// </remarks>
                                 public partial class Format {
                                     public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                                     public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                                     public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
                                     public static bool TryParse(string value, out IpOutputFormat key) {

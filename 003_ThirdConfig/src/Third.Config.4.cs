@@ -104,7 +104,7 @@ namespace Third.Config
                             /// enum member without adding a row here makes TypeValue throw for that
                             /// member's alias.
                             /// </summary>
-                            private static System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>()
+                            private static global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>()
                             {
                                 { Third.Config.ScalingMethod.Bars,$"Bars"},
                                 { Third.Config.ScalingMethod.Crop,$"Crop"},
@@ -139,13 +139,13 @@ namespace Third.Config
                             /// <summary>
                             /// Get config object.
                             /// </summary>
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                             /// <summary>
                             /// The candidates of current item.
                             /// </summary>
-                            public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                             /// <summary>
                             /// Same lookup rule as the other items. Only "HiSpeed", "Normal" or
@@ -211,7 +211,7 @@ namespace Third.Config
                             /// <summary>
                             /// This is the full set of accepted quality strings for this group.
                             /// </summary>
-                            private static System.Collections.Generic.Dictionary<XavcQuality, string> _table = new System.Collections.Generic.Dictionary<XavcQuality, string>()
+                            private static global::System.Collections.Generic.Dictionary<XavcQuality, string> _table = new global::System.Collections.Generic.Dictionary<XavcQuality, string>()
                             {
                                 { XavcQuality.HiSpeed,$"HiSpeed"},
                                 { XavcQuality.Normal,$"Normal"},
@@ -279,13 +279,13 @@ namespace Third.Config
                             /// <summary>
                             /// Get config object.
                             /// </summary>
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                             /// <summary>
                             /// The candidates of current item.
                             /// </summary>
-                            public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                             /// <summary>
                             /// Only "24bit8ch" and "24bit16ch" parse, with exact case. Any other
@@ -350,7 +350,7 @@ namespace Third.Config
                             /// Adding a channel layout needs both an enum member and a row here, or
                             /// TypeValue will reject it.
                             /// </summary>
-                            private static System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new System.Collections.Generic.Dictionary<DefaultAudioFormat, string>()
+                            private static global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string>()
                             {
                                 { DefaultAudioFormat._24bit8ch,$"24bit8ch"},
                                 { DefaultAudioFormat._24bit16ch,$"24bit16ch"},
@@ -453,13 +453,13 @@ namespace Third.Config
                             /// <summary>
                             /// Get config object.
                             /// </summary>
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                             /// <summary>
                             /// The candidates of current item.
                             /// </summary>
-                            public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                             /// <summary>
                             /// This matches the exact display string, for example "4096x2160
@@ -525,7 +525,7 @@ namespace Third.Config
                             /// parse here. Rates are written with a decimal point, for example
                             /// 59.94p for _5994p.
                             /// </summary>
-                            private static System.Collections.Generic.Dictionary<VideoFormatDci, string> _table = new System.Collections.Generic.Dictionary<VideoFormatDci, string>()
+                            private static global::System.Collections.Generic.Dictionary<VideoFormatDci, string> _table = new global::System.Collections.Generic.Dictionary<VideoFormatDci, string>()
                             {
                                 { VideoFormatDci._4096x2160_5994p,$"4096x2160 59.94p"},
                                 { VideoFormatDci._4096x2160_50p,$"4096x2160 50p"},
@@ -561,13 +561,13 @@ namespace Third.Config
                             /// <summary>
                             /// Get config object.
                             /// </summary>
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                             /// <summary>
                             /// The candidates of current item.
                             /// </summary>
-                            public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                             /// <summary>
                             /// Same exact, case-sensitive match as the CBG scaling item. A null or
@@ -619,7 +619,7 @@ namespace Third.Config
                             /// </summary>
                             public static int SettingLevel = 100;
 
-                            private static System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>()
+                            private static global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>()
                             {
                                 { Third.Config.ScalingMethod.Bars,$"Bars"},
                                 { Third.Config.ScalingMethod.Crop,$"Crop"},
@@ -652,13 +652,13 @@ namespace Third.Config
                             /// <summary>
                             /// Get config object.
                             /// </summary>
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                             /// <summary>
                             /// The candidates of current item.
                             /// </summary>
-                            public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                             /// <summary>
                             /// Only "HiSpeed", "Normal" or "Fine" parse; anything else returns
@@ -709,7 +709,7 @@ namespace Third.Config
                             /// </summary>
                             public static int SettingLevel = 100;
 
-                            private static System.Collections.Generic.Dictionary<XavcQuality, string> _table = new System.Collections.Generic.Dictionary<XavcQuality, string>()
+                            private static global::System.Collections.Generic.Dictionary<XavcQuality, string> _table = new global::System.Collections.Generic.Dictionary<XavcQuality, string>()
                             {
                                 { XavcQuality.HiSpeed,$"HiSpeed"},
                                 { XavcQuality.Normal,$"Normal"},
@@ -768,13 +768,13 @@ namespace Third.Config
                             /// <summary>
                             /// Get config object.
                             /// </summary>
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                             /// <summary>
                             /// The candidates of current item.
                             /// </summary>
-                            public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                             /// <summary>
                             /// Only "24bit8ch" and "24bit16ch" parse, with exact case.
@@ -824,7 +824,7 @@ namespace Third.Config
                             /// </summary>
                             public static int SettingLevel = 100;
 
-                            private static System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new System.Collections.Generic.Dictionary<DefaultAudioFormat, string>()
+                            private static global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string>()
                             {
                                 { DefaultAudioFormat._24bit8ch,$"24bit8ch"},
                                 { DefaultAudioFormat._24bit16ch,$"24bit16ch"},
@@ -923,13 +923,13 @@ namespace Third.Config
                             /// <summary>
                             /// Get config object.
                             /// </summary>
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                             /// <summary>
                             /// The candidates of current item.
                             /// </summary>
-                            public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
 
                             /// <summary>
                             /// This matches the exact 3840-wide strings, for example "3840x2160
@@ -994,7 +994,7 @@ namespace Third.Config
                             /// There are five rates here and no 24p entry, so "3840x2160 24p" does
                             /// not parse for this item.
                             /// </summary>
-                            private static System.Collections.Generic.Dictionary<VideoFormatQfhd, string> _table = new System.Collections.Generic.Dictionary<VideoFormatQfhd, string>()
+                            private static global::System.Collections.Generic.Dictionary<VideoFormatQfhd, string> _table = new global::System.Collections.Generic.Dictionary<VideoFormatQfhd, string>()
                             {
                                 { VideoFormatQfhd._3840x2160_5994p,$"3840x2160 59.94p"},
                                 { VideoFormatQfhd._3840x2160_50p,$"3840x2160 50p"},
@@ -1026,13 +1026,13 @@ namespace Third.Config
                             /// <summary>
                             /// Get config object.
                             /// </summary>
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                             /// <summary>
                             /// The candidates of current item.
                             /// </summary>
-                            public static System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
+                            public static global::System.Collections.Generic.IEnumerable<string> Candidates { get { return Item.Candidates; } }
                         }
 
                         #endregion

@@ -9,9 +9,9 @@ namespace Third.Config
         {
             partial class Avi
             {
-                partial class MXF_XAVC_QFHD_Long422_200_
+                public partial class MXF_XAVC_QFHD_Long422_200_
                 {
-                    partial class Video
+                    public partial class Video
                     {
                         /// <summary>
                         /// Must equal the group key plus "/Video".

@@ -28,7 +28,7 @@ namespace Third.Config
                             /// Hidden from the debugger, so watching the class does not run a store
                             /// lookup.
                             /// </summary>
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item {
                                 get{ return Cytaria.Config.Config.Util.GetItem(Key); }
                             }

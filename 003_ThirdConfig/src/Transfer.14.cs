@@ -1,8 +1,8 @@
 namespace Third.Config
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
     using Cytaria.Config;
     using Third.Common;
 
@@ -14,7 +14,7 @@ namespace Third.Config
             {
                 partial class MXF_XAVC_QFHD_Intra_Class300_CBG_
                 {
-                    partial class Video
+                    public partial class Video
                     {
                         partial class ScalingMethod
                         {

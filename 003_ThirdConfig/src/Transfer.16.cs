@@ -1,4 +1,5 @@
 using Third.Common;
+using Cytaria.Config;
 using Third.Config;
 using System;
 using System.Collections.Generic;
@@ -59,7 +60,7 @@ namespace Third.Config
                             /// Hidden from debugger views, so that inspecting the class does not
                             /// run a store lookup.
                             /// </summary>
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item {  get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                             /// <summary>
@@ -165,7 +166,7 @@ namespace Third.Config
                             public static string Key = "Transfer/Export/Avi/MXF(XAVC QFHD Long422 100)/Video/ScalingMethod";
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item {  get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                             public static int SettingLevel = 100;
@@ -234,7 +235,7 @@ namespace Third.Config
                             public static string Key = "Transfer/Export/Avi/MXF(XAVC QFHD Long422 100)/Video/Quality";
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item {  get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                             public static int SettingLevel = 100;
@@ -297,7 +298,7 @@ namespace Third.Config
                             public static string Key = "Transfer/Export/Avi/MXF(XAVC QFHD Long422 100)/Video/ClosedGOP";
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item {  get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                             public static int SettingLevel = 100;
@@ -383,7 +384,7 @@ namespace Third.Config
                             public static string Key = "Transfer/Export/Avi/MXF(XAVC QFHD Long422 100)/Audio/Format";
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item {  get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                             public static int SettingLevel = 100;
@@ -491,7 +492,7 @@ namespace Third.Config
                             public static string Key = "Transfer/Export/Avi/MXF(XAVC QFHD Long 150)/Video/Format";
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item {  get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                             public static int SettingLevel = 100;
@@ -556,7 +557,7 @@ namespace Third.Config
                             public static string Key = "Transfer/Export/Avi/MXF(XAVC QFHD Long 150)/Video/ScalingMethod";
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item {  get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                             public static int SettingLevel = 100;
@@ -611,7 +612,7 @@ namespace Third.Config
                             public static string Key = "Transfer/Export/Avi/MXF(XAVC QFHD Long 150)/Video/Quality";
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item {  get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                             public static int SettingLevel = 100;
@@ -666,7 +667,7 @@ namespace Third.Config
                             public static string Key = "Transfer/Export/Avi/MXF(XAVC QFHD Long 150)/Video/ClosedGOP";
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item {  get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
                             public static int SettingLevel = 100;

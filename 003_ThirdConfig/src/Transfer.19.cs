@@ -34,7 +34,7 @@ namespace Third.Config {
 							/// [Alias] Bars
 							/// </remarks>
 							/// <see cref="System.SettingDescription.Bars"/>
-							private static System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>{
+							private static global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>{
 								{Third.Config.ScalingMethod.Bars, "Bars"},
 								{Third.Config.ScalingMethod.Crop, "Crop"},
 								{Third.Config.ScalingMethod.Stretch, "Stretch"},
@@ -74,7 +74,7 @@ namespace Third.Config {
 									// is not one of the table's three forms. That includes null,
 									// and text written through SetValue(string) that the table
 									// does not list.
-									if (!TryParse(Value, out d)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+									if (!TryParse(Value, out d)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
 									return d;
 								}
 							}
@@ -123,7 +123,7 @@ namespace Third.Config {
 							/// [Alias] HiSpeed
 							/// </remarks>
 							/// <see cref="System.SettingDescription.HiSpeed"/>
-							private static System.Collections.Generic.Dictionary<XavcQuality, string> _table = new System.Collections.Generic.Dictionary<XavcQuality, string>{
+							private static global::System.Collections.Generic.Dictionary<XavcQuality, string> _table = new global::System.Collections.Generic.Dictionary<XavcQuality, string>{
 								{XavcQuality.HiSpeed, "HiSpeed"},
 								{XavcQuality.Normal, "Normal"},
 								{XavcQuality.Fine, "Fine"},
@@ -137,13 +137,13 @@ namespace Third.Config {
 							/// <see cref="System.SettingDescription.HiSpeed"/>
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 							/// <remarks>
 							/// [Setting ID] Transfer/Export/Avi/MXF(XAVC HD Long422 35)/Video/Quality
 							/// </remarks>
-							public static System.Collections.Generic.IEnumerable<string> Candidates {
+							public static global::System.Collections.Generic.IEnumerable<string> Candidates {
 								get {
 									// The allowed values come from the stored item, not from
 									// _table. A candidate the table lacks can be listed and
@@ -178,7 +178,7 @@ namespace Third.Config {
 									XavcQuality d;
 									// Throws for any stored text outside HiSpeed, Normal and Fine,
 									// including null.
-									if (!TryParse(Value, out d)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+									if (!TryParse(Value, out d)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
 									return d;
 								}
 							}
@@ -222,7 +222,7 @@ namespace Third.Config {
 							/// [Alias] On
 							/// </remarks>
 							/// <see cref="System.SettingDescription.On"/>
-							private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>{
+							private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>{
 								{ToggleState.On, "On"},
 								{ToggleState.Off, "Off"},
 
@@ -235,13 +235,13 @@ namespace Third.Config {
 							/// <see cref="System.SettingDescription.On"/>
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 							/// <remarks>
 							/// [Setting ID] Transfer/Export/Avi/MXF(XAVC HD Long422 35)/Video/ClosedGOP
 							/// </remarks>
-							public static System.Collections.Generic.IEnumerable<string> Candidates {
+							public static global::System.Collections.Generic.IEnumerable<string> Candidates {
 								get {
 									// The listed values come from the item and may differ from
 									// _table. Only "On" and "Off" can be parsed back.
@@ -275,7 +275,7 @@ namespace Third.Config {
 									ToggleState d;
 									// Throws whenever the stored text is not exactly "On" or
 									// "Off".
-									if (!TryParse(Value, out d)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+									if (!TryParse(Value, out d)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
 									return d;
 								}
 							}
@@ -349,7 +349,7 @@ namespace Third.Config {
 							/// [Alias] _24bit8ch
 							/// </remarks>
 							/// <see cref="System.SettingDescription._24bit8ch"/>
-							private static System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new System.Collections.Generic.Dictionary<DefaultAudioFormat, string>{
+							private static global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string>{
 								{DefaultAudioFormat._24bit8ch, "24bit8ch"},
 								{DefaultAudioFormat._24bit16ch, "24bit16ch"},
 
@@ -362,13 +362,13 @@ namespace Third.Config {
 							/// <see cref="System.SettingDescription._24bit8ch"/>
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 							/// <remarks>
 							/// [Setting ID] Transfer/Export/Avi/MXF(XAVC HD Long422 35)/Audio/Format
 							/// </remarks>
-							public static System.Collections.Generic.IEnumerable<string> Candidates {
+							public static global::System.Collections.Generic.IEnumerable<string> Candidates {
 								get {
 									// The candidates are read from the item, so they can list text
 									// that _table cannot parse.
@@ -404,7 +404,7 @@ namespace Third.Config {
 									DefaultAudioFormat d;
 									// Throws when the stored text is neither "24bit8ch" nor
 									// "24bit16ch".
-									if (!TryParse(Value, out d)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+									if (!TryParse(Value, out d)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
 									return d;
 								}
 							}
@@ -513,7 +513,7 @@ namespace Third.Config {
 							/// [Alias] _1920x1080_59_dot_94i
 							/// </remarks>
 							/// <see cref="System.SettingDescription._1920x1080_59_dot_94i"/>
-							private static System.Collections.Generic.Dictionary<VideoFormatHdHfrInterlace, string> _table = new System.Collections.Generic.Dictionary<VideoFormatHdHfrInterlace, string>{
+							private static global::System.Collections.Generic.Dictionary<VideoFormatHdHfrInterlace, string> _table = new global::System.Collections.Generic.Dictionary<VideoFormatHdHfrInterlace, string>{
 								{VideoFormatHdHfrInterlace._1920x1080_59_dot_94i, "1920x1080 59.94i"},
 								{VideoFormatHdHfrInterlace._1920x1080_50i, "1920x1080 50i"},
 
@@ -526,13 +526,13 @@ namespace Third.Config {
 							/// <see cref="System.SettingDescription._1920x1080_59_dot_94i"/>
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 							/// <remarks>
 							/// [Setting ID] Transfer/Export/Avi/MXF(XAVC HD Long422 25)/Video/Format
 							/// </remarks>
-							public static System.Collections.Generic.IEnumerable<string> Candidates {
+							public static global::System.Collections.Generic.IEnumerable<string> Candidates {
 								get {
 									// Candidates come from the stored item rather than this table.
 									// Parsing accepts only the two entries listed above.
@@ -567,7 +567,7 @@ namespace Third.Config {
 									VideoFormatHdHfrInterlace d;
 									// Throws when the stored text is not one of the two listed
 									// forms.
-									if (!TryParse(Value, out d)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+									if (!TryParse(Value, out d)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
 									return d;
 								}
 							}
@@ -611,7 +611,7 @@ namespace Third.Config {
 							/// [Alias] Bars
 							/// </remarks>
 							/// <see cref="System.SettingDescription.Bars"/>
-							private static System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>{
+							private static global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>{
 								{Third.Config.ScalingMethod.Bars, "Bars"},
 								{Third.Config.ScalingMethod.Crop, "Crop"},
 								{Third.Config.ScalingMethod.Stretch, "Stretch"},
@@ -625,13 +625,13 @@ namespace Third.Config {
 							/// <see cref="System.SettingDescription.Bars"/>
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 							/// <remarks>
 							/// [Setting ID] Transfer/Export/Avi/MXF(XAVC HD Long422 25)/Video/ScalingMethod
 							/// </remarks>
-							public static System.Collections.Generic.IEnumerable<string> Candidates {
+							public static global::System.Collections.Generic.IEnumerable<string> Candidates {
 								get {
 									// The allowed values come from the item and can differ from
 									// _table.
@@ -663,7 +663,7 @@ namespace Third.Config {
 								get {
 									Third.Config.ScalingMethod d;
 									// Throws for stored text outside Bars, Crop and Stretch.
-									if (!TryParse(Value, out d)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+									if (!TryParse(Value, out d)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
 									return d;
 								}
 							}
@@ -705,7 +705,7 @@ namespace Third.Config {
 							/// [Alias] HiSpeed
 							/// </remarks>
 							/// <see cref="System.SettingDescription.HiSpeed"/>
-							private static System.Collections.Generic.Dictionary<XavcQuality, string> _table = new System.Collections.Generic.Dictionary<XavcQuality, string>{
+							private static global::System.Collections.Generic.Dictionary<XavcQuality, string> _table = new global::System.Collections.Generic.Dictionary<XavcQuality, string>{
 								{XavcQuality.HiSpeed, "HiSpeed"},
 								{XavcQuality.Normal, "Normal"},
 								{XavcQuality.Fine, "Fine"},
@@ -719,13 +719,13 @@ namespace Third.Config {
 							/// <see cref="System.SettingDescription.HiSpeed"/>
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 							/// <remarks>
 							/// [Setting ID] Transfer/Export/Avi/MXF(XAVC HD Long422 25)/Video/Quality
 							/// </remarks>
-							public static System.Collections.Generic.IEnumerable<string> Candidates {
+							public static global::System.Collections.Generic.IEnumerable<string> Candidates {
 								get {
 									return Item.Candidates;
 								}
@@ -753,7 +753,7 @@ namespace Third.Config {
 								get {
 									XavcQuality d;
 									// Throws when the stored text is not HiSpeed, Normal or Fine.
-									if (!TryParse(Value, out d)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+									if (!TryParse(Value, out d)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
 									return d;
 								}
 							}
@@ -794,7 +794,7 @@ namespace Third.Config {
 							/// [Alias] On
 							/// </remarks>
 							/// <see cref="System.SettingDescription.On"/>
-							private static System.Collections.Generic.Dictionary<ToggleState, string> _table = new System.Collections.Generic.Dictionary<ToggleState, string>{
+							private static global::System.Collections.Generic.Dictionary<ToggleState, string> _table = new global::System.Collections.Generic.Dictionary<ToggleState, string>{
 								{ToggleState.On, "On"},
 								{ToggleState.Off, "Off"},
 
@@ -807,13 +807,13 @@ namespace Third.Config {
 							/// <see cref="System.SettingDescription.On"/>
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 							/// <remarks>
 							/// [Setting ID] Transfer/Export/Avi/MXF(XAVC HD Long422 25)/Video/ClosedGOP
 							/// </remarks>
-							public static System.Collections.Generic.IEnumerable<string> Candidates {
+							public static global::System.Collections.Generic.IEnumerable<string> Candidates {
 								get {
 									return Item.Candidates;
 								}
@@ -841,7 +841,7 @@ namespace Third.Config {
 								get {
 									ToggleState d;
 									// Throws on any other stored text.
-									if (!TryParse(Value, out d)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+									if (!TryParse(Value, out d)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
 									return d;
 								}
 							}
@@ -905,7 +905,7 @@ namespace Third.Config {
 							/// [Alias] _24bit8ch
 							/// </remarks>
 							/// <see cref="System.SettingDescription._24bit8ch"/>
-							private static System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new System.Collections.Generic.Dictionary<DefaultAudioFormat, string>{
+							private static global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string>{
 								{DefaultAudioFormat._24bit8ch, "24bit8ch"},
 								{DefaultAudioFormat._24bit16ch, "24bit16ch"},
 
@@ -918,13 +918,13 @@ namespace Third.Config {
 							/// <see cref="System.SettingDescription._24bit8ch"/>
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 							/// <remarks>
 							/// [Setting ID] Transfer/Export/Avi/MXF(XAVC HD Long422 25)/Audio/Format
 							/// </remarks>
-							public static System.Collections.Generic.IEnumerable<string> Candidates {
+							public static global::System.Collections.Generic.IEnumerable<string> Candidates {
 								get {
 									return Item.Candidates;
 								}
@@ -953,7 +953,7 @@ namespace Third.Config {
 								get {
 									DefaultAudioFormat d;
 									// Throws when the stored text is neither audio format.
-									if (!TryParse(Value, out d)) { throw new System.InvalidOperationException("No typed value for " + Value); }
+									if (!TryParse(Value, out d)) { throw new global::System.InvalidOperationException("No typed value for " + Value); }
 									return d;
 								}
 							}

@@ -3,22 +3,21 @@
 #pragma warning disable CS0105
 namespace Third.Config
 {
-    using System;
-    using System.Collections;
-    using System.Collections.Generic;
-    using System.Diagnostics;
-    using System.Linq;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.Diagnostics;
+    using global::System.Linq;
 
     using Third.Common;
 
     using Cytaria.Config;
 
-    using Cytaria.Config.Internal;
     
-    using Bool = System.Boolean;
-    using String = System.String;
-    using Int = System.Int32;
-    using Float = System.Single;
+    using Bool = global::System.Boolean;
+    using String = global::System.String;
+    using Int = global::System.Int32;
+    using Float = global::System.Single;
 
     public partial class Transfer
     {

@@ -40,7 +40,7 @@ namespace Third.Config
 							/// </summary>
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 							/// <summary>
@@ -165,7 +165,7 @@ namespace Third.Config
 							
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 							public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
@@ -251,7 +251,7 @@ namespace Third.Config
 							
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 							public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
@@ -351,7 +351,7 @@ namespace Third.Config
 							
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 							public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
@@ -446,7 +446,7 @@ namespace Third.Config
 							
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 							public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
@@ -520,7 +520,7 @@ namespace Third.Config
 							
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 							public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
@@ -614,7 +614,7 @@ namespace Third.Config
 							/// </summary>
 							public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
 
-							[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+							[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 							public static Cytaria.Config.Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
 
 							public static IEnumerable<string> Candidates { get { return Item.Candidates; } }

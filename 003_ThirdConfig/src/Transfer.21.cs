@@ -42,7 +42,7 @@ namespace Third.Config
 						}
 					}
 
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Cytaria.Config.Item Item
 					{
 						get
@@ -51,7 +51,7 @@ namespace Third.Config
 						}
 					}
 
-					public static System.Collections.Generic.IEnumerable<string> Candidates
+					public static global::System.Collections.Generic.IEnumerable<string> Candidates
 					{
 						get
 						{
@@ -94,7 +94,7 @@ namespace Third.Config
 							// instead.
 							if (!TryParse(Value, out key))
 							{
-								throw new System.InvalidOperationException("No typed value for " + Value);
+								throw new global::System.InvalidOperationException("No typed value for " + Value);
 							}
 							return key;
 						}
@@ -135,7 +135,7 @@ namespace Third.Config
 					/// depend on it: TryParse looks the label up here, and a new enum member has no
 					/// readable label until it is added.
 					/// </summary>
-					private static System.Collections.Generic.Dictionary<PlaylistConvertFormat, string> _table = new System.Collections.Generic.Dictionary<PlaylistConvertFormat, string>
+					private static global::System.Collections.Generic.Dictionary<PlaylistConvertFormat, string> _table = new global::System.Collections.Generic.Dictionary<PlaylistConvertFormat, string>
 					{
 						{ PlaylistConvertFormat.Mxf, "MXF" },
 						{ PlaylistConvertFormat.AviHqx, "HQ" },
@@ -162,7 +162,7 @@ namespace Third.Config
 					/// stores. Labels must stay unique, because lookup goes from label back to enum
 					/// and a repeated label would make the later entry unreachable.
 					/// </summary>
-					private static System.Collections.Generic.Dictionary<ConvertVideoFormat, string> _table = new System.Collections.Generic.Dictionary<ConvertVideoFormat, string>
+					private static global::System.Collections.Generic.Dictionary<ConvertVideoFormat, string> _table = new global::System.Collections.Generic.Dictionary<ConvertVideoFormat, string>
 					{
 						{ ConvertVideoFormat.MxfXdcamHd422, "MXF(XDCAM HD422)" },
 						{ ConvertVideoFormat.MxfXdcamHd, "MXF(XDCAM HD)" },
@@ -292,7 +292,7 @@ namespace Third.Config
                         }
                     }
 
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item
                     {
                         get
@@ -301,7 +301,7 @@ namespace Third.Config
                         }
                     }
 
-                    public static System.Collections.Generic.IEnumerable<string> Candidates
+                    public static global::System.Collections.Generic.IEnumerable<string> Candidates
                     {
                         get
                         {
@@ -336,7 +336,7 @@ namespace Third.Config
                             // from _table, including a null value.
                             if (!TryParse(Value, out key))
                             {
-                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                             }
                             return key;
                         }
@@ -366,7 +366,7 @@ namespace Third.Config
                     /// progressive, as in "1280x720 29.97p". Only the 1920x1080 and SD sizes list
                     /// interlaced rates.
                     /// </summary>
-                    private static System.Collections.Generic.Dictionary<StillImageVideoProfile, string> _table = new System.Collections.Generic.Dictionary<StillImageVideoProfile, string>
+                    private static global::System.Collections.Generic.Dictionary<StillImageVideoProfile, string> _table = new global::System.Collections.Generic.Dictionary<StillImageVideoProfile, string>
                     {
                         { StillImageVideoProfile._4096x2160_60p, "4096x2160 60p" },
                         { StillImageVideoProfile._4096x2160_5994p, "4096x2160 59.94p" },
@@ -417,7 +417,7 @@ namespace Third.Config
                         }
                     }
 
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item
                     {
                         get
@@ -426,7 +426,7 @@ namespace Third.Config
                         }
                     }
 
-                    public static System.Collections.Generic.IEnumerable<string> Candidates
+                    public static global::System.Collections.Generic.IEnumerable<string> Candidates
                     {
                         get
                         {
@@ -459,7 +459,7 @@ namespace Third.Config
                             Third.Config.ScalingMethod key;
                             if (!TryParse(Value, out key))
                             {
-                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                             }
                             return key;
                         }
@@ -488,7 +488,7 @@ namespace Third.Config
                     /// This table matches the one under OutsideProfileVideo; the two settings are
                     /// separate keys, so editing one leaves the other unchanged.
                     /// </summary>
-                    private static System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>
+                    private static global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>
                     {
                         { Third.Config.ScalingMethod.Bars, "Bars" },
                         { Third.Config.ScalingMethod.Crop, "Crop" },
@@ -506,7 +506,7 @@ namespace Third.Config
                         }
                     }
 
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item
                     {
                         get
@@ -515,7 +515,7 @@ namespace Third.Config
                         }
                     }
 
-                    public static System.Collections.Generic.IEnumerable<string> Candidates
+                    public static global::System.Collections.Generic.IEnumerable<string> Candidates
                     {
                         get
                         {
@@ -545,7 +545,7 @@ namespace Third.Config
                             Third.Config.DisplayAspect key;
                             if (!TryParse(Value, out key))
                             {
-                                throw new System.InvalidOperationException("No typed value for " + Value);
+                                throw new global::System.InvalidOperationException("No typed value for " + Value);
                             }
                             return key;
                         }
@@ -573,7 +573,7 @@ namespace Third.Config
                     /// <summary>
                     /// Only "4:3" and "16:9" parse; any other stored ratio makes TypeValue throw.
                     /// </summary>
-                    private static System.Collections.Generic.Dictionary<Third.Config.DisplayAspect, string> _table = new System.Collections.Generic.Dictionary<Third.Config.DisplayAspect, string>
+                    private static global::System.Collections.Generic.Dictionary<Third.Config.DisplayAspect, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.DisplayAspect, string>
                     {
                         { Third.Config.DisplayAspect._4_3, "4:3" },
                         { Third.Config.DisplayAspect._16_9, "16:9" },
@@ -594,7 +594,7 @@ namespace Third.Config
                         }
                     }
 
-                    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     public static Cytaria.Config.Item Item
                     {
                         get
@@ -666,7 +666,7 @@ namespace Third.Config
 						}
 					}
 
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Cytaria.Config.Item Item
 					{
 						get
@@ -675,7 +675,7 @@ namespace Third.Config
 						}
 					}
 
-					public static System.Collections.Generic.IEnumerable<string> Candidates
+					public static global::System.Collections.Generic.IEnumerable<string> Candidates
 					{
 						get
 						{
@@ -705,7 +705,7 @@ namespace Third.Config
 							DefaultFrameSize key;
 							if (!TryParse(Value, out key))
 							{
-								throw new System.InvalidOperationException("No typed value for " + Value);
+								throw new global::System.InvalidOperationException("No typed value for " + Value);
 							}
 							return key;
 						}
@@ -734,7 +734,7 @@ namespace Third.Config
 					/// Frame sizes only, with no rate, such as "720x576"; these are the fallback
 					/// sizes offered for video outside the supported profiles.
 					/// </summary>
-					private static System.Collections.Generic.Dictionary<DefaultFrameSize, string> _table = new System.Collections.Generic.Dictionary<DefaultFrameSize, string>
+					private static global::System.Collections.Generic.Dictionary<DefaultFrameSize, string> _table = new global::System.Collections.Generic.Dictionary<DefaultFrameSize, string>
 					{
 						{ DefaultFrameSize._1920x1080, "1920x1080" },
 						{ DefaultFrameSize._1280x720, "1280x720" },
@@ -753,7 +753,7 @@ namespace Third.Config
 						}
 					}
 
-					[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 					public static Cytaria.Config.Item Item
 					{
 						get
@@ -762,7 +762,7 @@ namespace Third.Config
 						}
 					}
 
-					public static System.Collections.Generic.IEnumerable<string> Candidates
+					public static global::System.Collections.Generic.IEnumerable<string> Candidates
 					{
 						get
 						{
@@ -793,7 +793,7 @@ namespace Third.Config
 							Third.Config.ScalingMethod key;
 							if (!TryParse(Value, out key))
 							{
-								throw new System.InvalidOperationException("No typed value for " + Value);
+								throw new global::System.InvalidOperationException("No typed value for " + Value);
 							}
 							return key;
 						}
@@ -822,7 +822,7 @@ namespace Third.Config
 
 					public static int SettingLevel = 100;
 
-					private static System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>
+					private static global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>
 					{
 						{ Third.Config.ScalingMethod.Bars, "Bars" },
 						{ Third.Config.ScalingMethod.Crop, "Crop" },

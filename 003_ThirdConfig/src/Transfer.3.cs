@@ -116,7 +116,7 @@ public partial class Transfer
 							// Typed values are stored through ToAlias. Reading one back through
 							// TypeValue works only if that alias equals the text in the table for
 							// the same member.
-							Item.Value = ((System.Enum)value).ToAlias();
+							Item.Value = ((global::System.Enum)value).ToAlias();
 						}
 
 						public static void SetValue(string value)
@@ -194,7 +194,7 @@ public partial class Transfer
 						{
 							// Round-trips only when the alias equals the table text, for example
 							// Crop to "Crop".
-							Item.Value = ((System.Enum)value).ToAlias();
+							Item.Value = ((global::System.Enum)value).ToAlias();
 						}
 
 						public static void SetValue(string value)
@@ -301,7 +301,7 @@ public partial class Transfer
 						public static void SetValue(global::Third.Config.DefaultAudioFormat value)
 						{
 							// Round-trips only if the alias equals "24bit8ch" or "24bit16ch".
-							Item.Value = ((System.Enum)value).ToAlias();
+							Item.Value = ((global::System.Enum)value).ToAlias();
 						}
 
 						public static void SetValue(string value)
@@ -462,7 +462,7 @@ public partial class Transfer
 						{
 							// Round-trips only if the alias equals the table text, for example
 							// "3840x2160 23.98p".
-							Item.Value = ((System.Enum)value).ToAlias();
+							Item.Value = ((global::System.Enum)value).ToAlias();
 						}
 
 						public static void SetValue(string value)
@@ -530,7 +530,7 @@ public partial class Transfer
 						
 						public static void SetValue(global::Third.Config.ScalingMethod value)
 						{
-							Item.Value = ((System.Enum)value).ToAlias();
+							Item.Value = ((global::System.Enum)value).ToAlias();
 						}
 
 						public static void SetValue(string value)
@@ -624,7 +624,7 @@ public partial class Transfer
 						
 						public static void SetValue(global::Third.Config.DefaultAudioFormat value)
 						{
-							Item.Value = ((System.Enum)value).ToAlias();
+							Item.Value = ((global::System.Enum)value).ToAlias();
 						}
 
 						public static void SetValue(string value)
@@ -770,7 +770,7 @@ public partial class Transfer
 						public static void SetValue(global::Third.Config.VideoFormat4K value)
 						{
 							// Round-trips only if the alias equals the table text.
-							Item.Value = ((System.Enum)value).ToAlias();
+							Item.Value = ((global::System.Enum)value).ToAlias();
 						}
 
 						public static void SetValue(string value)
@@ -838,7 +838,7 @@ public partial class Transfer
 						
 						public static void SetValue(global::Third.Config.ScalingMethod value)
 						{
-							Item.Value = ((System.Enum)value).ToAlias();
+							Item.Value = ((global::System.Enum)value).ToAlias();
 						}
 
 						public static void SetValue(string value)

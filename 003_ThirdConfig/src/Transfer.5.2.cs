@@ -11,7 +11,7 @@ namespace Third.Config
             {
                 partial class MXF_XAVC_QFHD_Intra_Class300_VBR_
                 {
-                    partial class Video
+                    public partial class Video
                     {
                         /// <summary>
                         /// Must equal the group key plus "/Video". The Format, ScalingMethod and

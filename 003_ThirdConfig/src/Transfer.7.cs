@@ -1,8 +1,8 @@
 namespace Third.Config
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
     using Cytaria.Config;
     using Third.Common;
 
@@ -16,7 +16,7 @@ namespace Third.Config
                 {
                     partial class Video
                     {
-                        partial class ScalingMethod
+                        public partial class ScalingMethod
                         {
                             /// <summary>
                             /// Path of this preset's scaling setting. It differs from the CBG
@@ -28,7 +28,7 @@ namespace Third.Config
                                     return Cytaria.Config.Config.Util.GetValue(Key);
                                 }
                             }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Cytaria.Config.Item Item {
                                 get{ return Cytaria.Config.Config.Util.GetItem(Key); }
                             }

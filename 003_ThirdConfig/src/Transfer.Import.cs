@@ -19,7 +19,7 @@ namespace Third.Config
       {
         public partial class Transcode
         {
-          [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Item Item
           {
             get
@@ -156,7 +156,7 @@ namespace Third.Config
           }
 
 
-          [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Item Item
           {
             get
@@ -266,7 +266,7 @@ namespace Third.Config
           }
 
 
-          [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Item Item
           {
             get
@@ -372,7 +372,7 @@ namespace Third.Config
           }
 
 
-          [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Item Item
           {
             get
@@ -480,7 +480,7 @@ namespace Third.Config
           }
 
 
-          [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Item Item
           {
             get
@@ -587,7 +587,7 @@ namespace Third.Config
           }
 
 
-          [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Item Item
           {
             get
@@ -690,7 +690,7 @@ namespace Third.Config
           }
 
 
-          [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Item Item
           {
             get
@@ -794,7 +794,7 @@ namespace Third.Config
           }
 
 
-          [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+          [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
           public static Item Item
           {
             get
@@ -949,7 +949,7 @@ namespace Third.Config
               }
 
 
-              [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+              [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
               public static Item Item
               {
                 get
@@ -1050,7 +1050,7 @@ namespace Third.Config
         }
 
 
-        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Item Item
         {
           get

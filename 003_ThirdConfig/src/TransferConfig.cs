@@ -98,7 +98,7 @@ namespace Third.Config
                             /// Hidden from debugger variable windows, so inspecting the class does
                             /// not run a store lookup through GetItem.
                             /// </summary>
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             /// <summary>
                             /// The list comes from the store item, not from _table. Nothing here
@@ -197,7 +197,7 @@ namespace Third.Config
                                 { DefaultAudioFormat._24bit16ch, "24bit16ch"},
                             };
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
                             /// <summary>
@@ -312,7 +312,7 @@ namespace Third.Config
                                 { VideoFormatMovProRes._720x486_5994i, "720x486 59.94i"},
                             };
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
                             /// <summary>
@@ -360,7 +360,7 @@ namespace Third.Config
                                 { Third.Config.ScalingMethod.Stretch, "Stretch"},
                             };
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
                             public static bool TryParse(string value, out Third.Config.ScalingMethod key)
@@ -409,7 +409,7 @@ namespace Third.Config
                                 { DefaultAudioFormat._24bit16ch, "24bit16ch"},
                             };
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
                             public static bool TryParse(string value, out DefaultAudioFormat key)
@@ -474,7 +474,7 @@ namespace Third.Config
                             /// only the strings in that table.
                             /// </summary>
                             public static string Value { get { return Cytaria.Config.Config.Util.GetValue(Key); } }
-                            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+                            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                             public static Item Item { get { return Cytaria.Config.Config.Util.GetItem(Key); } }
                             public static IEnumerable<string> Candidates { get { return Item.Candidates; } }
                             /// <summary>

@@ -29,12 +29,12 @@ namespace Third.Config {
 				            {
 				                get { return Cytaria.Config.Config.Util.GetValue(Key); }
 				            }
-				            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				            public static Cytaria.Config.Item Item
 				            {
 				                get { return Cytaria.Config.Config.Util.GetItem(Key); }
 				            }
-				            public static System.Collections.Generic.IEnumerable<string> Candidates
+				            public static global::System.Collections.Generic.IEnumerable<string> Candidates
 				            {
 				                get { return Item.Candidates; }
 				            }
@@ -63,7 +63,7 @@ namespace Third.Config {
 				                get {
 				                    MxfDnxhd220_145VideoProfile key;
 				                    if (!TryParse(Value, out key)) {
-				                        throw new System.InvalidOperationException("No typed value for " + Value);
+				                        throw new global::System.InvalidOperationException("No typed value for " + Value);
 				                    }
 
 				                    return key;
@@ -94,7 +94,7 @@ namespace Third.Config {
 						    /// </summary>
 						    public static string Key = "Transfer/Export/Avi/MXF(DNxHD 220)/Video/Format";
 						    public static int SettingLevel = 100;
-						    private static System.Collections.Generic.Dictionary<MxfDnxhd220_145VideoProfile, string> _table = new System.Collections.Generic.Dictionary<MxfDnxhd220_145VideoProfile, string>()
+						    private static global::System.Collections.Generic.Dictionary<MxfDnxhd220_145VideoProfile, string> _table = new global::System.Collections.Generic.Dictionary<MxfDnxhd220_145VideoProfile, string>()
 						    {
 								{ MxfDnxhd220_145VideoProfile._1920x1080_60p, "1920x1080 60p" },
 								{ MxfDnxhd220_145VideoProfile._1920x1080_5994p, "1920x1080 59.94p" },
@@ -114,12 +114,12 @@ namespace Third.Config {
 				            {
 				                get { return Cytaria.Config.Config.Util.GetValue(Key); }
 				            }
-				            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				            public static Cytaria.Config.Item Item
 				            {
 				                get { return Cytaria.Config.Config.Util.GetItem(Key); }
 				            }
-				            public static System.Collections.Generic.IEnumerable<string> Candidates
+				            public static global::System.Collections.Generic.IEnumerable<string> Candidates
 				            {
 				                get { return Item.Candidates; }
 				            }
@@ -146,7 +146,7 @@ namespace Third.Config {
 				                get {
 				                    Third.Config.ScalingMethod key;
 				                    if (!TryParse(Value, out key)) {
-				                        throw new System.InvalidOperationException("No typed value for " + Value);
+				                        throw new global::System.InvalidOperationException("No typed value for " + Value);
 				                    }
 
 				                    return key;
@@ -169,7 +169,7 @@ namespace Third.Config {
         					}
 						    public static string Key = "Transfer/Export/Avi/MXF(DNxHD 220)/Video/ScalingMethod";
 						    public static int SettingLevel = 100;
-						    private static System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>()
+						    private static global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string> _table = new global::System.Collections.Generic.Dictionary<Third.Config.ScalingMethod, string>()
 						    {
 								{ Third.Config.ScalingMethod.Bars, "Bars" },
 								{ Third.Config.ScalingMethod.Crop, "Crop" },
@@ -200,12 +200,12 @@ namespace Third.Config {
 				            {
 				                get { return Cytaria.Config.Config.Util.GetValue(Key); }
 				            }
-				            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				            public static Cytaria.Config.Item Item
 				            {
 				                get { return Cytaria.Config.Config.Util.GetItem(Key); }
 				            }
-				            public static System.Collections.Generic.IEnumerable<string> Candidates
+				            public static global::System.Collections.Generic.IEnumerable<string> Candidates
 				            {
 				                get { return Item.Candidates; }
 				            }
@@ -232,7 +232,7 @@ namespace Third.Config {
 				                get {
 				                    DefaultAudioFormat key;
 				                    if (!TryParse(Value, out key)) {
-				                        throw new System.InvalidOperationException("No typed value for " + Value);
+				                        throw new global::System.InvalidOperationException("No typed value for " + Value);
 				                    }
 
 				                    return key;
@@ -255,7 +255,7 @@ namespace Third.Config {
         					}
 						    public static string Key = "Transfer/Export/Avi/MXF(DNxHD 220)/Audio/Format";
 						    public static int SettingLevel = 100;
-						    private static System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new System.Collections.Generic.Dictionary<DefaultAudioFormat, string>()
+						    private static global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<DefaultAudioFormat, string>()
 						    {
 								{ DefaultAudioFormat._24bit8ch, "24bit8ch" },
 								{ DefaultAudioFormat._24bit16ch, "24bit16ch" }

@@ -20,12 +20,12 @@ namespace Third.Config {
 				            {
 				                get { return Cytaria.Config.Config.Util.GetValue(Key); }
 				            }
-				            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+				            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				            public static Cytaria.Config.Item Item
 				            {
 				                get { return Cytaria.Config.Config.Util.GetItem(Key); }
 				            }
-				            public static System.Collections.Generic.IEnumerable<string> Candidates
+				            public static global::System.Collections.Generic.IEnumerable<string> Candidates
 				            {
 				                get { return Item.Candidates; }
 				            }
@@ -59,7 +59,7 @@ namespace Third.Config {
 				                get {
 				                    RecordMxfXdcamDvAudioFormat key;
 				                    if (!TryParse(Value, out key)) {
-				                        throw new System.InvalidOperationException("No typed value for " + Value);
+				                        throw new global::System.InvalidOperationException("No typed value for " + Value);
 				                    }
 
 				                    return key;
@@ -91,7 +91,7 @@ namespace Third.Config {
 						    /// </summary>
 						    public static string Key = "Transfer/Export/Avi/MXF(XDCAM DV)/Audio/Format";
 						    public static int SettingLevel = 100;
-						    private static System.Collections.Generic.Dictionary<RecordMxfXdcamDvAudioFormat, string> _table = new System.Collections.Generic.Dictionary<RecordMxfXdcamDvAudioFormat, string>()
+						    private static global::System.Collections.Generic.Dictionary<RecordMxfXdcamDvAudioFormat, string> _table = new global::System.Collections.Generic.Dictionary<RecordMxfXdcamDvAudioFormat, string>()
 						    {
 								{ RecordMxfXdcamDvAudioFormat._16bit4ch, "16bit4ch" }
 						    };

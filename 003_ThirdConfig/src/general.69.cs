@@ -1,9 +1,9 @@
 namespace Third.Config
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.Diagnostics;
     using Cytaria.Config;
     using Third.Common;
     using static Cytaria.Config.Config;
