@@ -6,7 +6,7 @@ using Cytaria.Contents.Database;
 using Cytaria.Contents.Tools;
 using Third.Common;
 using Third.Common.Application;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 
 namespace Cytaria.Contents
 {

@@ -1,5 +1,5 @@
 using System.Transactions;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 
 namespace Cytaria.Contents
 {

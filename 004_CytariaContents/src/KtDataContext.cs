@@ -10,7 +10,7 @@ using System.Reflection;
 using System.Threading;
 using Ionic.Zip;
 using Third.Common;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Cytaria.Contents.Config;
 using Cytaria.Contents.Config.Element;
 using Cytaria.Contents.Gscamserver;

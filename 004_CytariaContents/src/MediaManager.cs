@@ -5,12 +5,11 @@ using System.IO;
 using System.Linq;
 using Third;
 using Third.Common;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Third.Core;
 using Third.Core.Messaging;
 using Briteto.Engine;
 using Trs = Briteto.Engine;
-using Process = Third.Common.Logger.Process;
 using Trace = Third.Common.Logger.Trace;
 
 namespace Cytaria.Contents
@@ -69,7 +68,7 @@ namespace Cytaria.Contents
             }
             catch (Exception exception)
             {
-                Trace.Process.Debug(exception);
+                Logger.Trace.Process.Debug(exception);
                 // Rethrowing from the static constructor leaves the type unusable, so every later
                 // access throws TypeInitializationException.
                 throw;
@@ -84,7 +83,7 @@ namespace Cytaria.Contents
         {
             foreach (var stream in _importRenderer.SupportedStreams)
             {
-                Process.Debug(stream.ToString());
+                Logger.Process.Debug(stream.ToString());
             }
         }
 
@@ -186,7 +185,7 @@ namespace Cytaria.Contents
                         finally
                         {
                             sw.Stop();
-                            Process.Info("Availability {0} -> {1} ({2})", availability, media.TransferAvailability, sw.ElapsedMilliseconds); ;
+                            Logger.Process.Info("Availability {0} -> {1} ({2})", availability, media.TransferAvailability, sw.ElapsedMilliseconds); ;
                         }
                     }
                     // A thumbnail is attempted only for a valid media and a non-blank path. A
@@ -199,8 +198,8 @@ namespace Cytaria.Contents
             }
             catch (Exception e)
             {
-                Process.Error("GetMedia {0}", path);
-                Process.Debug(e);
+                Logger.Process.Error("GetMedia {0}", path);
+                Logger.Process.Debug(e);
             }
             finally
             {
@@ -211,7 +210,7 @@ namespace Cytaria.Contents
                 {
                     media = new RawMedia(_manager.Open(string.Empty));
                 }
-                Process.Info("Media : {0}", media.ToString());
+                Logger.Process.Info("Media : {0}", media.ToString());
             }
             return media;
         }

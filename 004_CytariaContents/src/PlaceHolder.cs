@@ -8,6 +8,7 @@ using Cytaria.Contents.Properties;
 using Cytaria.Contents.Tools;
 using Cytaria.Contents.Transfer;
 using Third.Common;
+using Logger = Third.Common.Logger;
 using Third.Common.Application;
 using Third.Config;
 using Third.Core.Media.Operation.Conversion;

@@ -7,7 +7,7 @@ using System.Linq;
 using Cytaria.Contents.Common;
 using Cytaria.Contents.Database;
 
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Briteto.Util;
 
 namespace Cytaria.Contents

@@ -4,7 +4,7 @@ using Cytaria.Config;
 using Cytaria.Contents.Database;
 using Cytaria.Contents.Tools;
 using Third.Common.Application;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using System;
 
 namespace Cytaria.Contents

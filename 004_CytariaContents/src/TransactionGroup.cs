@@ -1,7 +1,7 @@
 using System;
 using System.Threading;
 using System.Transactions;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 
 namespace Cytaria.Contents
 {

@@ -684,18 +684,18 @@ namespace Cytaria.UI
                     }
                     catch (Exception ex)
                     {
-                        Third.Common.Logging.Error(ex);
+                        Logging.Error(ex);
                     }
                 }
                 this.IsValid = CaptureItemList.Any();
             }
             catch (FileNotFoundException ex)
             {
-                Third.Common.Logging.Error(ex.Message);
+                Logging.Error(ex.Message);
             }
             catch (Exception ex)
             {
-                Third.Common.Logging.Error(ex);
+                Logging.Error(ex);
             }
         }
     }

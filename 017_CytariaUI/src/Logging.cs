@@ -33,7 +33,7 @@ namespace Cytaria.UI
         {
             if (Prefix != null)
                 message = Prefix + message;
-            logManager?.Error(message);
+            if (logManager != null) Manager.Error(message);
             TraceHelper.TraceError(message);
         }
 
@@ -110,7 +110,7 @@ namespace Cytaria.UI
             {
                 try
                 {
-                    logger = Manager.Instance.Logger(name);
+                    logger = Manager.Logger(name);
                     logWriter = logger.Writers().FirstOrDefault();
                     if (logWriter != null)
                     {
@@ -126,7 +126,7 @@ namespace Cytaria.UI
             private void OnLogLevelChanged(object s, EventArgs e)
             {
                 LogLevel = logWriter.Level;
-                IsDebug = LogLevel.IsValid(Level.Debug);
+                IsDebug = LogLevel.IsValid(Cytaria.Log.Debug.Level);
 
                 writer = IsDebug ? new DebugLogWriter(logger)
                                  : new LogWriter(logger);

@@ -7,6 +7,7 @@ using Cytaria.Config;
 using Cytaria.UI.Internal;
 
 using Third.Common;
+using Logger = Third.Common.Logger;
 using Third.Common.Application;
 using Third.Common.Application.ProductSpecification;
 using Third.Config;

@@ -5,6 +5,7 @@ using System.Linq;
 using Cytaria.Config;
 using Cytaria.UI.Base;
 using Third.Common;
+using Logger = Third.Common.Logger;
 using Third.Common.Application;
 using Third.Config;
 using Third.Config.Playlist.View.BackColor;

@@ -25,7 +25,7 @@ using Third.Core.MiddleWare;
 using Third.Util;
 
 using ApplicationSetting = Third.Config.ApplicationSetting;
-using Process = Third.Common.Logger.Process;
+using static Third.Common.Logger;
 using Terminal = Third.Common.Application.ProductSpecification.Terminal;
 
 namespace Cytaria.UI

@@ -9,6 +9,7 @@ using Cytaria.UI.Internal;
 using Cytaria.UI.Server;
 using Cytaria.Util;
 using Third.Common;
+using Logger = Third.Common.Logger;
 using Third.Common.Application;
 using Third.Config;
 using Third.Core.MiddleWare;

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Threading;
 using Cytaria.Contents;
 using Third.Common;
+using Logger = Third.Common.Logger;
 using Third.Common.Application;
 using Third.Config;
 using Third.Core;

@@ -5,6 +5,7 @@ using Cytaria.UI.InternalEventArgs;
 using System;
 using System.ComponentModel;
 using Third.Common;
+using Logger = Third.Common.Logger;
 using Third.Common.Application;
 using Third.Config;
 

@@ -18,6 +18,7 @@ using Cytaria.UI.Internal;
 using static Cytaria.UI.Helper.ToUntangle;
 
 using Third.Common;
+using Logger = Third.Common.Logger;
 using Third.Common.Application;
 using Third.Config;
 using Third.Core;

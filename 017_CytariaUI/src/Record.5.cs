@@ -63,7 +63,7 @@ namespace Cytaria.UI
 						Play(new Fraction(1, 2), SpeedMode.Variable);
 						break;
 					default:
-						Third.Common.Logging.Error("Unknown VAR setting {0}", varSetting);
+						Logging.Error("Unknown VAR setting {0}", varSetting);
 						break;
 				}
 			}

@@ -36,7 +36,7 @@ using Third.Common.Application.Public;
 using Third.Common.Config;
 using Third.Common.Config.Access;
 using Third.Core.Media.Device.util;
-using Third.Common.Logging;
+using static Cytaria.UI.Logging;
 using Third.Util;
 
 using DF = Cytaria.Contents.Marker.MarkerDF;

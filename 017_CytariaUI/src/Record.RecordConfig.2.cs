@@ -1,4 +1,5 @@
 using Third.Common;
+using Logger = Third.Common.Logger;
 using Third.Common.Application;
 using Cytaria.Config;
 using Cytaria.Engine;

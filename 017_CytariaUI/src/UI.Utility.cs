@@ -5,6 +5,7 @@ using System.Linq;
 using Third.Config;
 using Third.Util;
 using Third.Common;
+using Logger = Third.Common.Logger;
 using Third.Common.Application;
 using Third.Core.DeviceManager;
 

@@ -12,6 +12,7 @@ using System.Windows.Forms;
 using ObmeZo;
 using Cytaria.Log;
 using Third.Common;
+using Logger = Third.Common.Logger;
 
 namespace Cytaria.UI.Graphics
 {

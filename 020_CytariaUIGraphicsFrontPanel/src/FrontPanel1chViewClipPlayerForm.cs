@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using Third.Common.Application;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Third.Core;
 
 using Cytaria.Contents.Database;

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using Cytaria.Contents.Database;
 using Cytaria.ExObject;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using ObmeZo;
 using Cytaria.Contents;
 using Third.Common.Application;

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Cytaria.Contents.Database;
 using Cytaria.UI.Graphics.Workstation;
 

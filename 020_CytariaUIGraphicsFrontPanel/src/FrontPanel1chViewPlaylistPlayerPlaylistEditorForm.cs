@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using ObmeZo;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Cytaria.Config;
 using Cytaria.Resource.FrontPanel;
 using Cytaria.Contents.Database;

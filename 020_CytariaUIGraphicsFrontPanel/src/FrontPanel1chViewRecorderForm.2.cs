@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using ObmeZo;
 using Third.Common;
 using Third.Common.Application;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Third.Util;
 
 using Cytaria.Contents;

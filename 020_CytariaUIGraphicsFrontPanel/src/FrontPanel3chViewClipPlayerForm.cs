@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using ObmeZo;
 using Third.Common;
+using Logger = Third.Common.Logger;
 using Third.Common.Application;
 using Third.Config;
 

@@ -1,4 +1,4 @@
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Third.Common;
 using Third.Common.Application;
 using Third.Core.DeviceManager;

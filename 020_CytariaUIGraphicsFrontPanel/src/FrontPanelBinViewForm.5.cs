@@ -28,7 +28,7 @@ using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using Cytaria.UI.Resource.Workstation;
 using static Cytaria.UI.Graphics.Workstation.DragDrop.DataObject;
 using static Cytaria.UI.Graphics.Workstation.DragDrop.DropTarget;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using System.Text.RegularExpressions;
 using Third.Resource;
 using Third.Util;

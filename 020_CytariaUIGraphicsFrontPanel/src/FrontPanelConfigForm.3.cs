@@ -56,7 +56,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 }
                 catch (Exception ex)
                 {
-                    Third.Common.Logging.Error(ex);
+                    Logging.Error(ex);
                 }
 
                 // audio reference

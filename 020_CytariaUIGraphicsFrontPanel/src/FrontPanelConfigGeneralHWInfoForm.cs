@@ -14,7 +14,7 @@ using System.Threading.Tasks;
 using Cytaria.UI.Contents;
 using Third.Config.General;
 using Third.Common;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using static Cytaria.UI.GuiLayoutHelper;
 using Third.Common.Application;
 

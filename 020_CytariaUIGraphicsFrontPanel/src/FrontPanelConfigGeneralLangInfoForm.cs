@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Linq;
 
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Cytaria.UI.Config;
 using Cytaria.Resource.Common;
 using Cytaria.Resource.Workstation;

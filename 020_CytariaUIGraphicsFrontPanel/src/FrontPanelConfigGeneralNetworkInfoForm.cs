@@ -9,7 +9,7 @@ using Third.Common;
 using System.Net.NetworkInformation;
 using Third.Util;
 using ObmeZo;
-using Operation = Third.Common.Logger.Operation;
+using static Third.Common.Logger;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {

@@ -2,7 +2,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 using Third.Config;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 
 using ObmeZo;
 

@@ -5,6 +5,7 @@ using System.Linq;
 using ObmeZo;
 using Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
 using Third.Common;
+using Logger = Third.Common.Logger;
 using ERR = Cytaria.Resource.FrontPanel.Resources;
 using Third.Common.Application;
 using Third.Config;

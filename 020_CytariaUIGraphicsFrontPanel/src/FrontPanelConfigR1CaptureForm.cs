@@ -14,7 +14,7 @@ using Cytaria.UI.Graphics.Workstation;
 using Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
 using Third.Common;
 using Third.Common.Application;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Third.Config;
 using ObmeZo;
 using Resources = Cytaria.Resource.FrontPanel.Resources;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Cytaria.UI.Graphics.Workstation;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using FrontPanelResources = Cytaria.Resource.FrontPanel.Resources;
 using WorkstationResources = Cytaria.Resource.Workstation.Resources;
 

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 using Cytaria.UI;
 using Cytaria.UI.Controls;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {

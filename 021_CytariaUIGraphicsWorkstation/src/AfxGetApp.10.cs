@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Cytaria.Contents;
 using Cytaria.Contents.Database;
 using Third.Common.Application;

@@ -4,7 +4,7 @@ namespace Cytaria.UI.Graphics.Workstation
    using System.Linq;
    using Cytaria.Contents;
    using Cytaria.Contents.Database;
-   using Third.Common.Logger;
+   using static Third.Common.Logger;
 
    public sealed partial class AfxGetApp
    {

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Third.Common;
 using Third.Common.Application;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using ObmeZo;
 
 using Cytaria.Contents.Database;

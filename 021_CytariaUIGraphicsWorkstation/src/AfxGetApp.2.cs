@@ -309,7 +309,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     {
                         if (group == null)
                         {
-                            Third.Common.Logging.Warning("Invalid group: {0}", keys);
+                            Logging.Warning("Invalid group: {0}", keys);
                             return null;
                         }
                         group = group.FindGroup(keyValues[i]);

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Cytaria.Contents.Database;
 using Third.Common;
+using Logger = Third.Common.Logger;
 using Third.Common.Application;
 using Third.Config;
 

@@ -9,7 +9,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Third.Common.Application;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 
 namespace Cytaria.UI.Graphics.Workstation
 {

@@ -8,7 +8,7 @@ using Cytaria.UI.Graphics.Workstation.Forms.Tool.Config;
 using Cytaria.UI.Logic;
 using ObmeZo;
 using Third.Common.Application;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Third.Config;
 #endregion
 

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using ObmeZo;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Cytaria.Resource.Common;
 
 namespace Cytaria.UI.Graphics.Workstation

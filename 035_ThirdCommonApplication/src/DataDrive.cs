@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using Third.Common;
+using Logging = Cytaria.UI.Logging;
 using Third.Config;
 using AppConfig = Third.Config;
 

@@ -1,6 +1,6 @@
 using System.Linq;
 using System.Text;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 
 namespace Third.Common.Application
 {

@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using Third.Common;
 using Third.Common.Environments;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Third.Config;
 using Directory = System.IO.Directory;
 

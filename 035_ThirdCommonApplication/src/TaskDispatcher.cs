@@ -2,7 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Threading;
 using System.Threading.Tasks;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 
 namespace Third.Common.Application
 {

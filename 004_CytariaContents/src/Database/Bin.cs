@@ -4,7 +4,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 
 using Third.Common.Application;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 
 using Cytaria.Contents.Database.Base;
 using Cytaria.Contents.Database.Naming;

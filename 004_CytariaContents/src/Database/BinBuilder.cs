@@ -2,7 +2,7 @@ using Cytaria.Contents.Tools;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Third.Config;
 
 namespace Cytaria.Contents.Database {

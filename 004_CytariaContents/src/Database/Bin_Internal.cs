@@ -1,6 +1,6 @@
 using System.Linq;
 
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Cytaria.Contents.Database.Base;
 using Cytaria.Contents.File;
 using Global = Cytaria.Contents.Tools.Global;

@@ -8,7 +8,7 @@ using Cytaria.Contents.Tools;
 using Cytaria.Contents.Tools.Global;
 using Third.Common;
 using Third.Common.Application;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Third.Config;
 using BritetoEngine = Briteto.Engine;
 

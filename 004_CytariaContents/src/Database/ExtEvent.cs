@@ -3,7 +3,7 @@ namespace Cytaria.Contents.Database {
     using System.IO;
     using System.Linq;
     using Naming;
-    using Third.Common.Logger;
+    using static Third.Common.Logger;
     using Tools;
     /// <summary>
     /// Builds one new playlist event, either cloned from an existing event (Event helper) or made

@@ -3,7 +3,7 @@ namespace Cytaria.Contents.Database {
     using System.IO;
     using System.Linq;
     using Naming;
-    using Third.Common.Logger;
+    using static Third.Common.Logger;
     using Tools;
     /// <summary>
     /// Holds one source material and its copy made in a target bin, together with the copied tags

@@ -14,6 +14,7 @@ using Cytaria.Contents.Transfer.Export;
 using Cytaria.Contents.Transfer.Import;
 using Third;
 using Third.Common;
+using Logger = Third.Common.Logger;
 using Third.Common.Application;
 using Third.Config;
 using Cytaria.Contents.Common;

@@ -7,7 +7,7 @@ using Cytaria.Contents.Tools;
 using static Cytaria.Contents.Tools.Utils;
 
 using Third.Common;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 
 using Briteto;
 

@@ -6,7 +6,7 @@ using System.IO;
 using static Cytaria.Contents.Tools.Utils;
 
 using Third.Common;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 
 namespace Cytaria.Contents.Database {
     using Cytaria.Contents.Tools;

@@ -5,7 +5,7 @@ using System.Text.RegularExpressions;
 using Cytaria.Contents.Tools;
 using Third.Common;
 using Third.Common.Application;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Third.Config.General;
 using Third.Config.R1;
 

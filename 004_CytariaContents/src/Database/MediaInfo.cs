@@ -3,7 +3,7 @@ using System;
 using Cytaria.Contents.Tools;
 
 using Third.Common;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 
 namespace Cytaria.Contents.Database {
     /// <summary>

@@ -8,6 +8,7 @@ namespace Cytaria.Contents.Database
     using Cytaria.Contents.Marker;
     using Cytaria.Contents.Tools;
     using Third.Common;
+    using Logger = Third.Common.Logger;
     using Third.Common.Application;
     using Third.Config;
     using Third.Config.General;

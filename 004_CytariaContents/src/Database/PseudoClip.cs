@@ -9,6 +9,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
 using Third.Common;
+using Logging = Cytaria.UI.Logging;
 using Third.Common.Application;
 
 namespace Cytaria.Contents.Database

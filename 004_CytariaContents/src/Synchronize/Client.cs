@@ -21,7 +21,7 @@ namespace Cytaria.Contents.Synchronize
 
     using Third.Common;
     using Third.Common.Application;
-    using Third.Common.Logger;
+    using static Third.Common.Logger;
 
     public sealed class Client : Global, ISynchronize, IDisposable
     {

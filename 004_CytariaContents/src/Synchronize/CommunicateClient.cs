@@ -6,7 +6,7 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using Cytaria.Contents.Tools;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Third.Config;
 
 namespace Cytaria.Contents.Synchronize

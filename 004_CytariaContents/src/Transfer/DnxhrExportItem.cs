@@ -3,6 +3,7 @@ namespace Cytaria.Contents.Transfer
     using System;
     using System.Collections.Generic;
     using Third.Common;
+    using Logger = Third.Common.Logger;
 
     using Third.Config;
     using Third.Core;

@@ -8,6 +8,7 @@ namespace Cytaria.Contents.Transfer
     using System.Text.RegularExpressions;
     using System.Threading;
     using Third.Common;
+    using Logger = Third.Common.Logger;
     using Cytaria.Contents.Common;
     using Cytaria.Contents.Database;
     using Cytaria.Contents.Database.Media;

@@ -77,7 +77,7 @@ namespace Cytaria.UI.Base
         group = group == (Cytaria.Config.Group)null ? Cytaria.Config.Controller.Instance.FindGroup(strArray[index]) : group.FindGroup(strArray[index]);
         if (group == (Cytaria.Config.Group)null)
         {
-          Third.Common.Logging.Warning("Invalid group: {0}", key);
+          Logging.Warning("Invalid group: {0}", key);
           return;
         }
       }
@@ -85,7 +85,7 @@ namespace Cytaria.UI.Base
       Cytaria.Config.Item item = group.FindItem(strArray.Last());
       if (item == (Cytaria.Config.Item)null)
       {
-        Third.Common.Logging.Warning("Invalid key:{0}", key);
+        Logging.Warning("Invalid key:{0}", key);
       }
       else
       {
@@ -112,7 +112,7 @@ namespace Cytaria.UI.Base
         catch (System.Exception ex)
         {
           success = false;
-          Third.Common.Logging.Error(ex);
+          Logging.Error(ex);
         }
       });
       return success;

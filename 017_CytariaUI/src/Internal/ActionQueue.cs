@@ -42,7 +42,7 @@ namespace Cytaria.UI.Internal
                             }
                             catch (Exception err)
                             {
-                                Third.Common.Logging.Error(err);
+                                Logging.Error(err);
                             }
                         }
                     };

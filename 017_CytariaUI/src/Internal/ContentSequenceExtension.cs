@@ -222,7 +222,7 @@ namespace Cytaria.UI.Internal
             }
             catch (Exception exception)
             {
-                Third.Common.Logging.Error(exception);
+                Logging.Error(exception);
             }
         }
     }

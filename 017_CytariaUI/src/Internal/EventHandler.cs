@@ -95,7 +95,7 @@ namespace Cytaria.UI.Internal
 
                 catch (Exception exp)
                 {
-                    Third.Common.Logging.Error(exp);
+                    Logging.Error(exp);
                     ErrorEvent?.Invoke(this, new ErrorEventArgs(ErrorCode.EngineError, "execution failure"));
                 }
             }

@@ -11,7 +11,7 @@ using Cytaria.Contents.Database;
 using Cytaria.Contents.Temporary;
 using Cytaria.UI.Graphics.FrontPanel.Properties;
 
-using Third.Common.Logger;
+using static Third.Common.Logger;
 
 
 

@@ -9,7 +9,7 @@ using Cytaria.UI.Graphics.FrontPanel.Properties;
 using Cytaria.UI.FrontPanel;
 using Cytaria.Contents.Database;
 using Third.Common;
-using Operation = Third.Common.Logger.Operation;
+using static Third.Common.Logger;
 
 namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
 {

@@ -6,7 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 
-using Third.Common.Logger;
+using static Third.Common.Logger;
 
 using Cytaria.Contents.Database;
 

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using ObmeZo;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Cytaria.Contents.Database;
 using Cytaria.Resource.Workstation;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Third.Common;
+using Logger = Third.Common.Logger;
 using Third.Common.Application;
 using Third.Config;
 using ObmeZo;

@@ -5,7 +5,7 @@ using System.Threading;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using ObmeZo;
 using Third.Common.Application;
 
@@ -363,7 +363,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 
         private void tbxClipName_Click(object sender, EventArgs e)
         {
-            Logger::Operation.Info("FrontPanelClipPropertyClipInfoForm::tbxClipName_Click()");
+            Logger.Operation.Info("FrontPanelClipPropertyClipInfoForm::tbxClipName_Click()");
 
             // The OK handler is attached only while the keyboard is shown and detached afterwards,
             // since the keyboard is shared across forms and would otherwise call every form that
@@ -377,7 +377,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 
         private void tbxClipName_Keyboard_OkButtonClicked(object sender, FrontPanelKeyboardForm.OkButtonClickedEventArgs e)
         {
-            Logger::Operation.Info("FrontPanelClipPropertyClipInfoForm::tbxClipName_Keyboard_OkButtonClicked()");
+            Logger.Operation.Info("FrontPanelClipPropertyClipInfoForm::tbxClipName_Keyboard_OkButtonClicked()");
 
             if (tbxClipName.TextBox.Text != e.Text)
             {
@@ -395,7 +395,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 
         private void tbxDuration_Click(object sender, EventArgs e)
         {
-            Logger::Operation.Info("FrontPanelClipPropertyClipInfoForm::tbxDuration_Click()");
+            Logger.Operation.Info("FrontPanelClipPropertyClipInfoForm::tbxDuration_Click()");
 
             if (_clip == null)
                 return;
@@ -416,7 +416,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 
         private void tbxDuration_Keypad_OkButtonClicked(object sender, FrontPanelKeypadForm.OkButtonClickedEventArgs e)
         {
-            Logger::Operation.Info("FrontPanelClipPropertyClipInfoForm::tbxDuration_Keypad_OkButtonClicked()");
+            Logger.Operation.Info("FrontPanelClipPropertyClipInfoForm::tbxDuration_Keypad_OkButtonClicked()");
 
             if (_clip == null)
                 return;
@@ -438,7 +438,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 
         private void tbxAudioGain_Click(object sender, EventArgs e)
         {
-            Logger::Operation.Info("FrontPanelClipPropertyClipInfoForm::tbxAudioGain_Click()");
+            Logger.Operation.Info("FrontPanelClipPropertyClipInfoForm::tbxAudioGain_Click()");
 
             FrontPanelAppForm.AppForm.Keypad.OkButtonClicked += tbxAudioGain_Keypad_OkButtonClicked;
             if (FrontPanelAppForm.AppForm.Keypad.ShowNumericMode(tbxAudioGain.TextBox.Text) == DialogResult.OK)
@@ -448,7 +448,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 
         private void tbxAudioGain_Keypad_OkButtonClicked(object sender, FrontPanelKeypadForm.OkButtonClickedEventArgs e)
         {
-            Logger::Operation.Info("FrontPanelClipPropertyClipInfoForm::tbxAudioGain_Keypad_OkButtonClicked()");
+            Logger.Operation.Info("FrontPanelClipPropertyClipInfoForm::tbxAudioGain_Keypad_OkButtonClicked()");
 
             float gain = 0.0f;
             // Text that is not a number is refused and the keypad stays open.

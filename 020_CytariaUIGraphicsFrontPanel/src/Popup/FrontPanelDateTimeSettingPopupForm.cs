@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Cytaria.UI;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Cytaria.UI.Graphics.FrontPanel;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using Cytaria.UI.Graphics.Workstation;

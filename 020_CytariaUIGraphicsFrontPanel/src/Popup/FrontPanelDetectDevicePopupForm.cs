@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Cytaria.UI.Graphics.FrontPanel.Properties;
 
 namespace Cytaria.UI.Graphics.FrontPanel.Popup

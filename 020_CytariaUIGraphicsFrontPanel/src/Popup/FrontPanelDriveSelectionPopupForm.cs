@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using Cytaria.UI.Graphics.FrontPanel.Properties;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 
 namespace Cytaria.UI.Graphics.FrontPanel.Popup
 {

@@ -6,7 +6,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 
-using Third.Common.Logger;
+using static Third.Common.Logger;
 
 #endregion
 

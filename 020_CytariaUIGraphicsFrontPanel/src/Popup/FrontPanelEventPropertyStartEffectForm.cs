@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Cytaria.Contents.Database;
 using Cytaria.Resource.FrontPanel;
 

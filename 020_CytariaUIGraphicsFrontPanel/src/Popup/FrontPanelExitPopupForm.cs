@@ -4,7 +4,7 @@ using System.Drawing;
 
 using Cytaria.Resource.FrontPanel;
 using Cytaria.UI.Graphics.FrontPanel;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 
 namespace Cytaria.UI.Graphics.FrontPanel.Popup {
     public partial class FrontPanelExitPopupForm : FrontPanelPopupForm {

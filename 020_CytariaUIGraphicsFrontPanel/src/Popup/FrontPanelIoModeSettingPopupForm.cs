@@ -9,6 +9,7 @@ using Third.Config;
 using Cytaria.UI;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using Third.Common;
+using Logger = Third.Common.Logger;
 using Resources = Cytaria.Resource.Common.Resources;
 
 namespace Cytaria.UI.Graphics.FrontPanel.Popup

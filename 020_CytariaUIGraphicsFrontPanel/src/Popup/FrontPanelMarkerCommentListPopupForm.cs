@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Cytaria.UI.Graphics.Workstation;
 
 namespace Cytaria.UI.Graphics.FrontPanel.Popup

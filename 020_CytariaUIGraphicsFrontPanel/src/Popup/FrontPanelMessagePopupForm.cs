@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Collections.Generic;
 using System.Text;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using ObmeZo;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using Cytaria.UI.Graphics.FrontPanel.Properties;

@@ -1,7 +1,7 @@
 using System.Linq;
 using System.Windows.Forms;
 
-using Third.Common.Logger;
+using static Third.Common.Logger;
 
 using Cytaria.UI.Graphics.FrontPanel.Properties;
 

@@ -4,7 +4,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
     using System;
     using System.Drawing;
     using System.Windows.Forms;
-    using Third.Common.Logger;
+    using static Third.Common.Logger;
 
     public class FrontPanelPlayTCChaseSettingPopupForm : FrontPanelPopupForm
     {

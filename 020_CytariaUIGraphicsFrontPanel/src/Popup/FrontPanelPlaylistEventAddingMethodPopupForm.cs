@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-using Third.Common.Logger;
+using static Third.Common.Logger;
 
 using Cytaria.UI.Graphics.FrontPanel.Properties;
 

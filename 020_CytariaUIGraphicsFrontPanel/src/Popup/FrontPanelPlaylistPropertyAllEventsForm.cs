@@ -5,7 +5,7 @@ using System.Drawing;
 using Cytaria.Resource.FrontPanel;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using Cytaria.Contents.Database;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using ObmeZo;
 
 namespace Cytaria.UI.Graphics.FrontPanel.Popup

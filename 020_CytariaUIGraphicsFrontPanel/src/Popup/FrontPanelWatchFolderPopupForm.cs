@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 
 namespace Cytaria.UI.Graphics.FrontPanel.Popup
 {

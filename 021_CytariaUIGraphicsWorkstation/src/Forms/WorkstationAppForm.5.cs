@@ -52,7 +52,7 @@ using Third.Common;
 using Third.Common.Application;
 using Third.Common.Application.Public;
 using Third.Common.General;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Third.Core.DeviceManager.BroadcastNotification;
 using Third.Core.DeviceManager.Devices.SerialMedia;
 using Third.Util;

@@ -148,13 +148,14 @@ namespace Cytaria.Log {
                 }
             }
             if(_method > 0 || _assembly > 0 || _assemblyName > 0) {
-                // Skips frames from this logging library's own assemblies to reach the first
-                // outside caller, then adds the offset from the template.
+                // Skips frames from this logging library's own code to reach the first outside
+                // caller, then adds the offset from the template. The library parts build into one
+                // assembly here, so its frames are told by their namespace.
                 int n = _methodCallerOffset;
                 foreach(var sf in info.StackFrames) {
                     var type = sf.GetMethod().DeclaringType;
                     if(type != null) {
-                        var name = type.Assembly.GetName().Name;
+                        var name = type.Namespace;
                         if(name != "Cytaria.Log" && name != "Cytaria.Log.Util") {
                             break;
                         }

@@ -800,25 +800,25 @@ namespace Cytaria.Log
 			{
 				// A source registered to a different log is deleted so it can be re-registered
 				// under _logName; a source can belong to only one log.
-				if (EventLog.SourceExists(_source, ".")
+				if (System.Diagnostics.EventLog.SourceExists(_source, ".")
 					&&
-					EventLog.LogNameFromSourceName(_source, ".") != _logName)
+					System.Diagnostics.EventLog.LogNameFromSourceName(_source, ".") != _logName)
 				{
 					try {
-						EventLog.DeleteEventSource(_source);
+						System.Diagnostics.EventLog.DeleteEventSource(_source);
 					}
 					catch (Exception ) {}
 				}
 
-				_eventLog	= new EventLog
+				_eventLog	= new System.Diagnostics.EventLog
 				{
 					MachineName	= ".",
 					Log		= _logName,
 					Source	= _source
 				};
-				if (!EventLog.SourceExists(_eventLog.Source, _eventLog.MachineName))
+				if (!System.Diagnostics.EventLog.SourceExists(_eventLog.Source, _eventLog.MachineName))
 				{
-					EventLog.CreateEventSource(new EventSourceCreationData( _eventLog.Source, _eventLog.Log ) { MachineName = _eventLog.MachineName });
+					System.Diagnostics.EventLog.CreateEventSource(new EventSourceCreationData( _eventLog.Source, _eventLog.Log ) { MachineName = _eventLog.MachineName });
 				}
 
 				if (_eventLog.OverflowAction != OverflowAction.OverwriteAsNeeded)
@@ -873,7 +873,7 @@ namespace Cytaria.Log
 
 		#region private変数
 
-		EventLog	_eventLog;
+		System.Diagnostics.EventLog	_eventLog;
 		bool		_isDisposed;
 		string		_logName;
 		string		_source;

@@ -13,7 +13,7 @@ namespace Cytaria.Log
 				/// </summary>
 				/// <param name="obj">To use this method, please use an object that implements the interface Cytaria.Log.ILog.</param>
 				/// <returns>Return ProcessDiagnostics</returns>
-				public static ProcessDiagnostics PLogger(this ILog obj)
+				public static Diagnostics PLogger(this ILog obj)
 				{
 					// The obj argument is never read, so the call also succeeds on a null ILog
 					// reference and returns the same logger as Log.PD.
@@ -24,7 +24,7 @@ namespace Cytaria.Log
 				/// </summary>
 				/// <param name="obj">To use this method, please use an object that implements the interface Cytaria.Log.ILog..</param>
 				/// <returns>Return OperationDiagnostics</returns>
-				public static OperationDiagnostics OLogger(this ILog obj)
+				public static Diagnostics OLogger(this ILog obj)
 				{
 					return OperationDiagnostics.Instance;
 				}
@@ -34,7 +34,7 @@ namespace Cytaria.Log
 				/// </summary>
 				/// <param name="obj">To use this method, please use an object that implements the interface Cytaria.Log.ILog..</param>
 				/// <returns>Return ProcessMessage</returns>
-				public static ProcessMessage PMessenger(this ILog obj)
+				public static Diagnostics PMessenger(this ILog obj)
 				{
 					// PMessenger and OMessenger match Log.PM and Log.OM; if Log changes which
 					// instance it returns, change these as well.
@@ -45,7 +45,7 @@ namespace Cytaria.Log
 				/// </summary>
 				/// <param name="obj">To use this method, please use an object that implements the interface Cytaria.Log.ILog..</param>
 				/// <returns>Return OperationMessage</returns>
-				public static OperationMessage OMessenger(this ILog obj)
+				public static Diagnostics OMessenger(this ILog obj)
 				{
 					return OperationMessage.Instance;
 				}

@@ -8,7 +8,7 @@ namespace Cytaria.Log
         /// <summary>
         /// ProcessDiagnostics 를 리턴합니다.
         /// </summary>
-        public static ProcessDiagnostics PD
+        public static Diagnostics PD
         {
             // Each getter reads Instance on every call rather than caching it, so callers always
             // see the same object the logger class itself exposes.
@@ -17,7 +17,7 @@ namespace Cytaria.Log
         /// <summary>
         /// OperationDiagnostics 를 리턴합니다.
         /// </summary>
-        public static OperationDiagnostics OD
+        public static Diagnostics OD
         {
             get { return OperationDiagnostics.Instance; }
         }
@@ -25,14 +25,14 @@ namespace Cytaria.Log
         /// <summary>
         /// ProcessMessage 를 리턴합니다.
         /// </summary>
-        public static ProcessMessage PM
+        public static Diagnostics PM
         {
             get { return ProcessMessage.Instance; }
         }
         /// <summary>
         /// OperationMessage 를 리턴합니다.
         /// </summary>
-        public static OperationMessage OM
+        public static Diagnostics OM
         {
             // The Log class summary mentions only the two operation loggers, but all five loggers
             // are reachable here.
@@ -42,7 +42,7 @@ namespace Cytaria.Log
         /// <summary>
         /// EventLog 를 리턴합니다.
         /// </summary>
-        public static EventLog El
+        public static Diagnostics El
         {
             // EventLog has no matching ILog extension, so this property is the only accessor for
             // it in these files.

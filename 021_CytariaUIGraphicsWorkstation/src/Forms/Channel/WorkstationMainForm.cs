@@ -12,6 +12,7 @@ using Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder;
 using ObmeZo;
 using Third.Common.Application;
 using Third.Common;
+using Logger = Third.Common.Logger;
 using Third.Config;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel

@@ -6,7 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using ObmeZo;
 
-using Third.Common.Logger;
+using static Third.Common.Logger;
 
 using Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin;
 using Cytaria.UI.Graphics.Workstation.Forms.Transfer;

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using ObmeZo;
 
 using Third.Common.Application;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Third.Config;
 using Third.Config.GPI.Output;
 

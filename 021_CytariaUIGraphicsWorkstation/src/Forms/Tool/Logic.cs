@@ -3,7 +3,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool
     #region Using directives.
     using System;
     using System.IO;
-    using Third.Common.Logger;
+    using static Third.Common.Logger;
     #endregion
 
     /// <summary>

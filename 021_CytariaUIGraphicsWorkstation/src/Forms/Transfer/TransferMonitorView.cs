@@ -9,7 +9,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Transfer
     using System.Drawing;
     using System.Linq;
     using System.Windows.Forms;
-    using Third.Common.Logger;
+    using static Third.Common.Logger;
     using Third.Util;
     using Transfer = Cytaria.UI.Graphics.Transfer;
     using using_RSW = Cytaria.Resource.Workstation.Resources;

@@ -23,7 +23,7 @@ using Cytaria.UI.Graphics.Workstation.Models;
 using UIM = Cytaria.UI;
 
 using Cytaria.UI.Graphics.Workstation.Forms.Confirm;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Cytaria.UI.Graphics.Workstation.Forms.Monitoring;
 using Cytaria.UI.Graphics.Workstation.Events;
 using Third.Common;

@@ -14,6 +14,7 @@ using Cytaria.UI.Graphics.Workstation.Forms;
 using Cytaria.UI.Graphics.Workstation.Forms.Channel.Common;
 using Cytaria.UI.Graphics.Workstation.Lib;
 using Third.Common;
+using Logger = Third.Common.Logger;
 using Third.Common.Application;
 using Third.Config;
 using Third.Contents;

@@ -16,7 +16,7 @@ using Cytaria.UI.Graphics.Workstation.Lib;
 using ThirdConfig = Third.Config;
 using ThirdUtil = Third.Util;
 
-using Third.Common.Logger;
+using static Third.Common.Logger;
 
 using Cytaria.Common.GPU;
 using Cytaria.Contents;

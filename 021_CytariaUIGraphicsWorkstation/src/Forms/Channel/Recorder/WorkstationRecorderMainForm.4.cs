@@ -28,7 +28,7 @@ using Cytaria.ShareFolder;
 using ObmeZo;
 using Cytaria.WatchFolder;
 using Third.Util.Log;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Cytaria.UI.FrontPanel.Keypad;
 using Cytaria.Contents.Util;
 using Third.Config;

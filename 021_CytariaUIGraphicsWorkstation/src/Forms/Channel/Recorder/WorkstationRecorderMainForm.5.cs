@@ -5,6 +5,7 @@ using ObmeZo;
 using Cytaria.UI.Graphics.Controls;
 using Third.Common.Application;
 using Third.Common;
+using Logger = Third.Common.Logger;
 using Third.Config;
 using Cytaria.Config;
 using Third.Config.Display;

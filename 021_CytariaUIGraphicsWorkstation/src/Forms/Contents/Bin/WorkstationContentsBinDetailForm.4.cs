@@ -14,7 +14,7 @@ using Cytaria.NetshUtil;
 using Cytaria.UI;
 using Cytaria.UI.Dialog;
 using Third.Common;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Third.Common.Application;
 using Cytaria.Contents.Database;
 using Cytaria.Contents.Database.Util;

@@ -18,7 +18,7 @@ using Cytaria.UI.PlayerControl;
 using Cytaria.Util.Debug;
 using Cytaria.Util.Exe;
 using Third.Common.Application;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Cytaria.Resource.Common;
 using ObmeZo;
 using Cytaria.UI.Graphics.Workstation.Forms.Contents.ImportExport;

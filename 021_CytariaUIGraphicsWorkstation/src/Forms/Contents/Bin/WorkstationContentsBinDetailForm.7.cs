@@ -12,7 +12,7 @@ using Cytaria.UI.Graphics;
 using Third.Common;
 using Cytaria.Contents.Database;
 using Third.Common.Application;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using ObmeZo;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin

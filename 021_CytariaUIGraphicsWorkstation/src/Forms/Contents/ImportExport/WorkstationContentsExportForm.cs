@@ -6,6 +6,7 @@ using System.Diagnostics;
 
 using Third.Common.Application;
 using Third.Common;
+using Logger = Third.Common.Logger;
 
 using Third.Config;
 using Third.Util;

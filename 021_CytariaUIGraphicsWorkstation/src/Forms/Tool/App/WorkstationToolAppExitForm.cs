@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using ObmeZo;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.App

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Net;
 using Cytaria.Resource.Workstation;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using ObmeZo;
 
 

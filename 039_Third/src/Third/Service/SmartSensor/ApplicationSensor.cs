@@ -6,6 +6,7 @@ using System.Text;
 using System.Threading;
 using System.Timers;
 using Third.Common;
+using Logger = Third.Common.Logger;
 using Third.Common.Application;
 using Third.Common.Application.Communication;
 using Microsoft.Diagnostics.Tracing;

@@ -10,7 +10,7 @@ using Cytaria.UI.Graphics.Workstation.Forms.Property;
 using Cytaria.UI.Graphics.Workstation.Lib;
 
 using Third.Common.Application;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 
 using ObmeZo;
 

@@ -8,7 +8,7 @@ using System.IO;
 using Third.Util;
 using Cytaria.UI.Graphics.Workstation.Resources;
 using Third.Common.Application;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 using Cytaria.UI.Base;
 using ObmeZo;
 using Cytaria.Contents.Database;

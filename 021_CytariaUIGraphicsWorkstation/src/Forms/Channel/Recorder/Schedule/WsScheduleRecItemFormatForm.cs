@@ -9,6 +9,7 @@ using Cytaria.UI;
 using ObmeZo;
 using static Cytaria.UI.GuiHelper;
 using Third.Common;
+using Logger = Third.Common.Logger;
 using Third.Common.Application;
 using Third.Config;
 using static AfxGetApp.Config;

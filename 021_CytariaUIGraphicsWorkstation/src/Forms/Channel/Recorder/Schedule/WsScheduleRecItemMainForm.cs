@@ -11,7 +11,7 @@ using Cytaria.UI.Graphics.Workstation.Forms.Tool;
 using Cytaria.UI.Graphics.Workstation.Forms.Tool.Common;
 using ObmeZo;
 using Third.Common;
-using Third.Common.Logger;
+using static Third.Common.Logger;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
 {
