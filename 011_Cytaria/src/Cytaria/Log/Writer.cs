@@ -8,6 +8,7 @@ using Microsoft.Win32;
 
 using Cytaria.Config;
 using Third.Common;
+using Group = Cytaria.Config.Group;
 
 namespace Cytaria.Log
 {
