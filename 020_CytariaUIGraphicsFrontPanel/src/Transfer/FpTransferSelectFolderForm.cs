@@ -96,7 +96,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Transfer
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            Manager.Instance.Logger("Operation").Info("FpTransferSelectFolderForm::btnOk_Click()");
+            Manager.Logger("Operation").Info("FpTransferSelectFolderForm::btnOk_Click()");
             if (Type == SelectFolderType.Bin)
             {
                 if (this.Type == SelectFolderType.Bin)
@@ -126,7 +126,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Transfer
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            Manager.Instance.Logger("Operation").Info("FpTransferSelectFolderForm::btnCancel_Click()");
+            Manager.Logger("Operation").Info("FpTransferSelectFolderForm::btnCancel_Click()");
             this.DialogResult = DialogResult.Cancel;
             this.Close();
         }

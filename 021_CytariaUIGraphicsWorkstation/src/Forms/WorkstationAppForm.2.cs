@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using Cytaria.Mainte.Utils;
-using Cytaria.Log.Logger;
+using static Cytaria.Log.Logger;
 using Cytaria.UI;
 using Cytaria.UI.Graphics.Workstation.Lib;
 using Third.Common;

@@ -1,4 +1,4 @@
-using Cytaria.Log.Level;
+using static Cytaria.Log.Level;
 using Microsoft.Diagnostics.Tracing.Session;
 using Microsoft.Diagnostics.Tracing;
 

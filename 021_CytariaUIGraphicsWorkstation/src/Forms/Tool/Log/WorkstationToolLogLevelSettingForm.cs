@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Cytaria.Log.Level;
+using static Cytaria.Log.Level;
 using Cytaria.Resource.Workstation;
 using ObmeZo;
 

@@ -1,0 +1,162 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using Cytaria.Config;
+using Cytaria.Log;
+using Xunit;
+using Logger = Third.Common.Logger;
+
+namespace Cytaria.Tests.Log
+{
+    /// <summary>
+    /// Initializes the settings store with Logger groups that write into a temporary folder (and
+    /// syslog to 127.0.0.1) before the first log call builds Cytaria.Log.Manager.
+    /// </summary>
+    public sealed class LogSettingsFixture : IDisposable
+    {
+        private const string Settings = @"<Configuration><Settings><Group Name=""Logger"">
+  <Group Name=""Process""><Group Name=""FileWriter"">
+    <Item Key=""Writer"" Value=""File"" /><Item Key=""Level"" Value=""Info"" />
+    <Item Key=""Format"" Value=""%d %t [%l] %s"" /><Item Key=""FilePath"" Value=""{dir}/Process.log"" />
+  </Group></Group>
+  <Group Name=""Operation""><Group Name=""RotateFileWriter"">
+    <Item Key=""Writer"" Value=""RotateFile"" /><Item Key=""Level"" Value=""Info"" /><Item Key=""Format"" Value=""%s"" />
+    <Item Key=""FilePath"" Value=""{dir}/Operation.log"" /><Item Key=""Period"" Value=""1 day"" />
+    <Item Key=""Size"" Value=""1KB"" /><Item Key=""Generation"" Value=""2"" /><Item Key=""Interval"" Value=""0"" />
+  </Group></Group>
+  <Group Name=""Schedule""><Group Name=""FileWriter"">
+    <Item Key=""Writer"" Value=""File"" /><Item Key=""Level"" Value=""Error"" />
+    <Item Key=""Format"" Value=""[%l] %s"" /><Item Key=""FilePath"" Value=""{dir}/Schedule.log"" />
+  </Group></Group>
+  <Group Name=""EventLog""><Group Name=""SyslogWriter"">
+    <Item Key=""Writer"" Value=""Debug"" /><Item Key=""Syslog"" Value=""127.0.0.1:{port}:17"" />
+    <Item Key=""Level"" Value=""Warn"" /><Item Key=""Format"" Value=""%s"" />
+  </Group></Group>
+</Group></Settings></Configuration>";
+
+        public string Folder { get; } = Path.Combine(Path.GetTempPath(), "cytaria-log-" + Guid.NewGuid().ToString("N"));
+
+        public UdpClient Syslog { get; } = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
+
+        public LogSettingsFixture()
+        {
+            Directory.CreateDirectory(Folder);
+            var port = ((IPEndPoint)Syslog.Client.LocalEndPoint).Port;
+            var file = Path.Combine(Folder, "default.xml");
+            File.WriteAllText(file, Settings.Replace("{dir}", Folder).Replace("{port}", port.ToString()));
+            Assert.True(Controller.Instance.Initialize(file, Path.Combine(Folder, "current.xml")), Controller.Instance.Message);
+        }
+
+        public string Read(string name)
+        {
+            var path = Path.Combine(Folder, name);
+            lock (FileWriter.Lock)
+                return File.Exists(path) ? File.ReadAllText(path) : string.Empty;
+        }
+
+        public static void WaitUntil(Func<bool> condition)
+        {
+            var deadline = DateTime.Now.AddSeconds(10);
+            while (!condition() && DateTime.Now < deadline)
+                Thread.Sleep(20);
+            Assert.True(condition());
+        }
+
+        public void Dispose()
+        {
+            Syslog.Dispose();
+            try { Directory.Delete(Folder, true); } catch (IOException) { }
+        }
+    }
+
+    public class LoggerTests : IClassFixture<LogSettingsFixture>
+    {
+        private readonly LogSettingsFixture _log;
+
+        public LoggerTests(LogSettingsFixture log) => _log = log;
+
+        [Fact]
+        public void ProcessErrorLandsInTheConfiguredFileWithLevelAndFormatAndRaisesLogged()
+        {
+            Cytaria.Log.Logger.LoggerEventArgs logged = null;
+            EventHandler handler = (s, e) =>
+            {
+                if (e is Cytaria.Log.Logger.LoggerEventArgs a && a.Level == typeof(Error)) logged = a;
+            };
+            Logger.Process.Logged += handler;
+            try
+            {
+                Logger.Process.Error("disk {0} failed", "D1");
+                LogSettingsFixture.WaitUntil(() => logged != null && _log.Read("Process.log").Contains("disk D1 failed"));
+            }
+            finally
+            {
+                Logger.Process.Logged -= handler;
+            }
+
+            var line = _log.Read("Process.log").Split('\n').Single(l => l.Contains("disk D1 failed")).TrimEnd('\r');
+            Assert.Matches(@"^\d{4}/\d{2}/\d{2} \d{2}:\d{2}:\d{2} \[Error\] disk D1 failed$", line);
+            Assert.Equal("Process", logged.Name);
+        }
+
+        [Fact]
+        public void LevelFromSettingsSuppressesLowerMessagesUntilChanged()
+        {
+            Logger.Schedule.Warn("early warning");
+            Logger.Schedule.Error("first error");
+            LogSettingsFixture.WaitUntil(() => _log.Read("Schedule.log").Contains("first error"));
+            Assert.DoesNotContain("early warning", _log.Read("Schedule.log"));
+
+            var changed = 0;
+            Logger.Schedule.LevelChanged += (s, e) => changed++;
+            Manager.Logger("Schedule").Level(Level.LevelType.Warn);
+
+            Assert.Equal(1, changed);
+            Assert.Equal(Level.LevelType.Warn, Logger.Schedule.LevelType);
+            Assert.Equal("Warn", Controller.Instance.GetItem("Logger/Schedule/FileWriter/Level").Value);
+            Logger.Schedule.Warn("late warning");
+            LogSettingsFixture.WaitUntil(() => _log.Read("Schedule.log").Contains("[Warn] late warning"));
+        }
+
+        [Fact]
+        public void RotatingWriterStartsANewFilePastItsSize()
+        {
+            var line = new string('x', 100);
+            for (var i = 0; i < 15; i++)
+                Logger.Operation.Info(line);
+
+            LogSettingsFixture.WaitUntil(() => File.Exists(Path.Combine(_log.Folder, "Operation.log.1")));
+            LogSettingsFixture.WaitUntil(() => _log.Read("Operation.log").Length < 1024 + line.Length + 2);
+        }
+
+        [Fact]
+        public void ProcessWarningsReachTheWarningOrErrorQueueButInfoDoesNot()
+        {
+            while (Manager.WarningOrErrorLoggedEventQueue.TryTake(out _)) { }
+
+            Logger.Process.Info("just info");
+            Logger.Process.Warn("low space");
+            LogSettingsFixture.WaitUntil(() => Manager.WarningOrErrorLoggedEventQueue.Any(a => a.Level == typeof(Warn)));
+            Assert.DoesNotContain(Manager.WarningOrErrorLoggedEventQueue, a => a.Level == typeof(Info) || a.Level == typeof(Message));
+        }
+
+        [Fact]
+        public void SyslogWriterSendsToTheConfiguredHostWithFacilityAndSeverity()
+        {
+            Logger.Event.Warn("fan stopped");
+            _log.Syslog.Client.ReceiveTimeout = 10000;
+            var from = new IPEndPoint(IPAddress.Any, 0);
+            string text;
+            do
+                text = Encoding.UTF8.GetString(_log.Syslog.Receive(ref from));
+            while (!text.EndsWith("fan stopped"));
+
+            // Facility 17 from the settings, severity 4 for Warn.
+            Assert.StartsWith("<140>", text);
+        }
+    }
+}
