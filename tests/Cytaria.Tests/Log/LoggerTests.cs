@@ -117,7 +117,8 @@ namespace Cytaria.Tests.Log
 
             Assert.Equal(1, changed);
             Assert.Equal(Level.LevelType.Warn, Logger.Schedule.LevelType);
-            Assert.Equal("Warn", Controller.Instance.GetItem("Logger/Schedule/FileWriter/Level").Value);
+            // The new level is written back to the settings item the writer was built from.
+            Assert.Equal("Warn", Manager.Logger("Schedule").Writers().Single().Group.FindItem("Level").Value);
             Logger.Schedule.Warn("late warning");
             LogSettingsFixture.WaitUntil(() => _log.Read("Schedule.log").Contains("[Warn] late warning"));
         }
