@@ -36,7 +36,10 @@ namespace Cytaria.Tests.Log
     <Item Key=""Writer"" Value=""Debug"" /><Item Key=""Syslog"" Value=""127.0.0.1:{port}:17"" />
     <Item Key=""Level"" Value=""Warn"" /><Item Key=""Format"" Value=""%s"" />
   </Group></Group>
-</Group></Settings></Configuration>";
+</Group>
+<Group Name=""Log""><Group Name=""Old"">
+  <Item Key=""FilterPath"" Value=""{dir}/old/*.log"" /><Item Key=""Period"" Value=""1 day"" />
+</Group></Group></Settings></Configuration>";
 
         public string Folder { get; } = Path.Combine(Path.GetTempPath(), "cytaria-log-" + Guid.NewGuid().ToString("N"));
 
@@ -44,7 +47,10 @@ namespace Cytaria.Tests.Log
 
         public LogSettingsFixture()
         {
-            Directory.CreateDirectory(Folder);
+            Directory.CreateDirectory(Path.Combine(Folder, "old"));
+            File.WriteAllText(Path.Combine(Folder, "old", "fresh.log"), "fresh");
+            File.WriteAllText(Path.Combine(Folder, "old", "stale.log"), "stale");
+            File.SetLastWriteTime(Path.Combine(Folder, "old", "stale.log"), DateTime.Now.AddDays(-3));
             var port = ((IPEndPoint)Syslog.Client.LocalEndPoint).Port;
             var file = Path.Combine(Folder, "default.xml");
             File.WriteAllText(file, Settings.Replace("{dir}", Folder).Replace("{port}", port.ToString()));
@@ -143,6 +149,15 @@ namespace Cytaria.Tests.Log
             Logger.Process.Warn("low space");
             LogSettingsFixture.WaitUntil(() => Manager.WarningOrErrorLoggedEventQueue.Any(a => a.Level == typeof(Warn)));
             Assert.DoesNotContain(Manager.WarningOrErrorLoggedEventQueue, a => a.Level == typeof(Info) || a.Level == typeof(Message));
+        }
+
+        [Fact]
+        public void LogsOlderThanTheirPeriodAreDeletedWhenTheManagerStarts()
+        {
+            Logger.Process.Info("started");
+
+            Assert.False(File.Exists(Path.Combine(_log.Folder, "old", "stale.log")));
+            Assert.True(File.Exists(Path.Combine(_log.Folder, "old", "fresh.log")));
         }
 
         [Fact]
