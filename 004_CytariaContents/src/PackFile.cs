@@ -4447,7 +4447,7 @@ namespace Cytaria.Contents
                     // extension. For example, media "<root>\new.avi" with a still "old.png" gives
                     // "new.png".
                     string extension = Path.GetExtension(this.MediaPath);
-                    string mediaPath = Path.ChangeExtension(propAviObject.KT_Media.MediaPath, extension);
+                    string mediaPath = Path.ChangeExtension(propAviObject.Media.MediaPath, extension);
 
                     if (string.IsNullOrEmpty(unpackFolderPath))
                     {

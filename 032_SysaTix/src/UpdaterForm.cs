@@ -4,7 +4,9 @@ using System.Windows.Forms;
 using System.IO;
 using System.Diagnostics;
 using System.Collections.Generic;
-using System.Data.SqlClient;
+// The database server is the SQL Server stand-in of this machine (stubs/SqlServer).
+using Stubs.SqlServer;
+using SqlConnectionStringBuilder = System.Data.SqlClient.SqlConnectionStringBuilder;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;

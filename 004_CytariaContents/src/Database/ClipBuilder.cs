@@ -703,7 +703,7 @@ namespace Cytaria.Contents.Database
                     }
                     if (clipHelper == null)
                         return null;
-                    var media = new Media(tmpClip.KT_Media) { Info = new MediaInfo(tmpClip.KT_Media.KT_VideoInfo, tmpClip.KT_Media.KT_AudioInfo) };
+                    var media = new Media(tmpClip.Media) { Info = new MediaInfo(tmpClip.Media.VideoInfo, tmpClip.Media.AudioInfo) };
                     clipHelper.Media = media;
                     clipHelper.IsCompleted = false;
 

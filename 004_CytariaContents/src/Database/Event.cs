@@ -939,8 +939,8 @@ namespace Cytaria.Contents.Database
             // The cached material is dropped here, so the next read of Material loads it again and
             // does not return the one being replaced.
             _material = null;
-            var oldMaterial = EventObject.KT_Material;
-            EventObject.KT_Material = materialHelper.MaterialObject;
+            var oldMaterial = EventObject.Material;
+            EventObject.Material = materialHelper.MaterialObject;
 
             // A non-zero value means markers are copied shifted to start at the new mark-in. Zero
             // means they are copied as stored. A computed start of exactly 0 therefore takes the
@@ -978,7 +978,7 @@ namespace Cytaria.Contents.Database
                                     // The previous material is put back before returning, so a
                                     // rejected replacement leaves the entity as it was before the
                                     // call.
-                                    EventObject.KT_Material = oldMaterial;
+                                    EventObject.Material = oldMaterial;
                                     return false;
                                 }
                             }
@@ -1000,7 +1000,7 @@ namespace Cytaria.Contents.Database
             // made above. On failure, only the material reference is restored in memory.
             if (Global.DC.SubmitChanges() == false)
             {
-                EventObject.KT_Material = oldMaterial;
+                EventObject.Material = oldMaterial;
                 return false;
             }
             var clip2 = materialHelper as Clip;

@@ -121,7 +121,7 @@ namespace Cytaria.Contents.Database {
         internal IEnumerable<KT_MarkerData> CloneClipMarkerObject() {
             return !(this.MaterialHelper is Clip clip)
                 ? new List<KT_MarkerData>()
-                : (IEnumerable<KT_MarkerData>)Marker.MarkerData<KT_Clip>.CloneMarkerObject(this.NewMaterialObject.KT_Clip, clip.ClipObject.MarkerData);
+                : (IEnumerable<KT_MarkerData>)Marker.MarkerData<KT_Clip>.CloneMarkerObject(this.NewMaterialObject.Clip, clip.ClipObject.MarkerData);
         }
 
         /// <summary>
@@ -174,7 +174,7 @@ namespace Cytaria.Contents.Database {
             this.MaterialObject.MaterialName = this._namingObject.Name;
             this.MaterialObject.RecycleFlag = 0;
             if (this.MaterialObject.BinID != binHelper.BinID) {
-                this.MaterialObject.KT_Bin = binHelper.BinObject;
+                this.MaterialObject.Bin = binHelper.BinObject;
             }
         }
     }

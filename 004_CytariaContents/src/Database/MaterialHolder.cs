@@ -211,7 +211,7 @@ namespace Cytaria.Contents.Database {
                     var extEvent = new ExtEvent(eventHelper);
                     this._extEvents.Add(extEvent);
                     var extMaterial = this._extMaterials.Find(obj => obj.MaterialObject.MaterialID == eventHelper.Material.MaterialID);
-                    evnetObjects.Add(extEvent.CloneObject(extmaterial.NewMaterialObject.KT_Playlist, extMaterial));
+                    evnetObjects.Add(extEvent.CloneObject(extmaterial.NewMaterialObject.Playlist, extMaterial));
                 }
 
                 this._progress.Execute();

@@ -123,15 +123,15 @@ namespace Cytaria.Contents.Database
                         return null;
                     }
 
-                    Database.KT_VideoInfo videoInfo = null;
-                    Database.KT_AudioInfo audioInfo = null;
+                    KT_VideoInfo videoInfo = null;
+                    KT_AudioInfo audioInfo = null;
 
                     #region video
 
                     if (rawMedia.HasVideo == true)
                     {
 
-                        videoInfo = new Database.KT_VideoInfo
+                        videoInfo = new KT_VideoInfo
                         {
                             MediaID = mediaHelper.MediaID,
                             Codec = rawMedia.VideoCodec,
@@ -165,7 +165,7 @@ namespace Cytaria.Contents.Database
 
                     if (rawMedia.HasAudio == true)
                     {
-                        audioInfo = new Database.KT_AudioInfo
+                        audioInfo = new KT_AudioInfo
                         {
                             MediaID = mediaHelper.MediaID,
                             Format = rawMedia.AudioFormat,

@@ -3,7 +3,9 @@ namespace Cytaria.Contents.Synchronize
     using System;
     using System.Collections.Generic;
     using System.Data;
-    using System.Data.SqlClient;
+    // The server is the SQL Server stand-in of this machine (stubs/SqlServer).
+    using Stubs.SqlServer;
+    using SqlConnectionStringBuilder = System.Data.SqlClient.SqlConnectionStringBuilder;
     using System.Globalization;
     using System.IO;
     using System.Linq;
