@@ -882,11 +882,11 @@ namespace Third.Config
         private readonly Action _actionIfFalse;
 
         /// <summary>
-        /// Only the validator and actionIfTrue are required by the signature; a null validator
+        /// All three may be left out (callers write new ConfigTransaction()); a null validator
         /// skips both actions but still saves.
         /// </summary>
-        public ConfigTransaction(Func<bool> validator,
-            Action actionIfTrue,
+        public ConfigTransaction(Func<bool> validator = null,
+            Action actionIfTrue = null,
             Action actionIfFalse = null)
         {
             _validator = validator;

@@ -11,7 +11,8 @@ namespace Cytaria.Config
     /// The settings store. It reads the default settings file (every key with its candidates and
     /// default value), lays the values of the current-settings file over it, and writes all values
     /// to the current-settings file on Save. The one instance loads the file named by
-    /// Properties.Settings.DefaultConfigPath when first used; Initialize loads other files.
+    /// Properties.Settings.DefaultConfigPath (relative to the program's folder, %VAR% expanded)
+    /// when first used, with current.xml beside it; Initialize loads other files.
     /// </summary>
     public class Controller
     {
@@ -20,6 +21,10 @@ namespace Cytaria.Config
         private static readonly XmlSerializer Serializer = new XmlSerializer(typeof(Configuration));
 
         public static Controller Instance { get; } = CreateInstance();
+
+        private Controller()
+        {
+        }
 
         private readonly object _lock = new object();
         private Dictionary<string, Group> _groups = new Dictionary<string, Group>();
@@ -43,7 +48,7 @@ namespace Cytaria.Config
             string path;
             try
             {
-                path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Properties.Settings.Default.DefaultConfigPath);
+                path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Environment.ExpandEnvironmentVariables(Properties.Settings.Default.DefaultConfigPath));
             }
             catch (Exception e)
             {

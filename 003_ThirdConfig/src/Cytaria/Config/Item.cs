@@ -75,6 +75,8 @@ namespace Cytaria.Config
 
         public long ToLong() => Convert.ToInt64(_value, CultureInfo.InvariantCulture);
 
+        public float ToFloat() => Convert.ToSingle(_value, CultureInfo.InvariantCulture);
+
         public double ToDouble() => Convert.ToDouble(_value, CultureInfo.InvariantCulture);
 
         /// <summary>
