@@ -5,7 +5,7 @@ using System.IO;
 using System.Runtime.InteropServices;
 using System.Text;
 using Third.Common.Application.Properties;
-using Third.Common.Win32;
+using static Third.Common.Win32;
 
 namespace Third.Common.Application
 {
@@ -105,7 +105,7 @@ namespace Third.Common.Application
             {
                 foreach (var iface in NetshInterfaceIp.GetNetworkInterface())
                 {
-                    NetshInterfaceIp.SetAddress(iface, NetshInterfaceIp.SetAddressSource.Automatic);
+                    NetshInterfaceIp.SetAddress(iface, NetshInterfaceIp.SetAddressSource.DHCP);
                 }
             }
         }
