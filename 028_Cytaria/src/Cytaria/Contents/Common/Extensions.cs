@@ -6,6 +6,15 @@ namespace Cytaria.Contents.Common
     public static class Extensions
     {
         /// <summary>
+        /// Integer value of the text; 0 when the text is not a number.
+        /// </summary>
+        public static int TryParse(this string value)
+        {
+            int result;
+            return int.TryParse(value, out result) ? result : 0;
+        }
+
+        /// <summary>
         /// Fields per frame: interlaced frames carry two, progressive one, and unknown gives 0 so
         /// that scaling by it yields zero.
         /// </summary>
