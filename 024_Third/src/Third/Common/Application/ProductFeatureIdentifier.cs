@@ -6,7 +6,7 @@ namespace Third.Common.Application
     /// Product Feature Identifier (Flags)
     /// </summary>
     [Flags]
-    public enum ProductFeatureIdentifier
+    public enum ProductFeatureIdentifier : long
     {
         /// <summary>
         /// Zero means no feature; as a flag it is contained in every value, so test it by equality,
@@ -69,10 +69,66 @@ namespace Third.Common.Application
         IoMode_4K2In1Out                        = 1 << 14,
 
         /// <summary>
-        /// Bit 16 is the highest used; new features need a free bit below 31 while the enum stays
-        /// int.
+        /// Bit 16 is the last of the I/O features; the enum is long so the features after it fit.
         /// </summary>
         [AliasAttribute("4K 3 in 0 out")]
-        IoMode_4K3In0Out                        = 1 << 16
+        IoMode_4K3In0Out                        = 1 << 16,
+
+        [AliasAttribute("HD-SDI Rec/Play")]
+        HdSdiRecPlay                            = 1L << 17,
+
+        [AliasAttribute("HD-SDI Rec")]
+        HdSdiRec                                = 1L << 18,
+
+        [AliasAttribute("HD-SDI Play")]
+        HdSdiPlay                               = 1L << 19,
+
+        [AliasAttribute("HD-SDI Play Formats")]
+        HdSdiPlayFormat                         = 1L << 20,
+
+        [AliasAttribute("Player")]
+        Player                                  = 1L << 21,
+
+        [AliasAttribute("Second Player")]
+        SecondPlayer                            = 1L << 22,
+
+        [AliasAttribute("Dual Player 1")]
+        DualPlayer1                             = 1L << 23,
+
+        [AliasAttribute("Dual Player 2")]
+        DualPlayer2                             = 1L << 24,
+
+        [AliasAttribute("Dual Player 3")]
+        DualPlayer3                             = 1L << 25,
+
+        [AliasAttribute("Dual View 2")]
+        DualView2                               = 1L << 26,
+
+        [AliasAttribute("AVC")]
+        Avc                                     = 1L << 27,
+
+        [AliasAttribute("H.264")]
+        H264                                    = 1L << 28,
+
+        [AliasAttribute("UHD-SDI")]
+        UhdSdi                                  = 1L << 29,
+
+        [AliasAttribute("DLUT Training")]
+        DlutTraining                            = 1L << 30,
+
+        [AliasAttribute("Aspect Convert")]
+        AspectConvert                           = 1L << 31,
+
+        [AliasAttribute("Dual Capture")]
+        DualCapture                             = 1L << 32,
+
+        [AliasAttribute("Solo 2ch")]
+        Solo_2Ch                                = 1L << 33,
+
+        [AliasAttribute("Plus 2ch")]
+        Plus_2Ch                                = 1L << 34,
+
+        [AliasAttribute("Solo 1ch")]
+        Solo_1Ch                                = 1L << 35
     }
 }

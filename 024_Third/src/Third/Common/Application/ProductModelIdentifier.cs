@@ -17,5 +17,17 @@ namespace Third.Common.Application
 
         [AliasAttribute("Express")]
         T24KExpress = 3,
+
+        [AliasAttribute("Solo 2ch")]
+        Solo_2Ch = 4,
+
+        [AliasAttribute("Plus 2ch")]
+        Plus_2Ch = 5,
+
+        [AliasAttribute("Solo 1ch")]
+        Solo_1Ch = 6,
+
+        [AliasAttribute("Tipster CapStation II")]
+        TipsterCapStationII = 7,
     }
 }

@@ -18,6 +18,17 @@ namespace Third.Common.Application
         [AliasAttribute("12G")]
         _12G,
 
+        [AliasAttribute("Full")]
+        Full,
+
+        [AliasAttribute("Lite")]
+        Lite,
+
+        /// <summary>
+        /// The model runs with no supported I/O card: the same value as NoIoCard.
+        /// </summary>
+        NotSupported = NoIoCard,
+
 
     }
 }
