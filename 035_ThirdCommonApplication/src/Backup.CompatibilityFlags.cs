@@ -29,5 +29,10 @@ namespace Third.Common.Application
 		Dnxhr       = 0x00001000,
 
 		XavcL       = 0x00002000,
+
+		Hq          = 0x00004000,
+		Hd10Pri     = 0x00008000,
+		ProRes4K    = 0x00010000,
+		ProRes4KEx  = 0x00020000,
 	}
 }

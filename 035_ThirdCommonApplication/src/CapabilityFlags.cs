@@ -24,6 +24,14 @@ namespace Third.Common.Application
         DownloadViaFtp          = 0x00001000,
         DownloadViaSharedFolder = 0x00002000,
         Pairing                 = 0x00004000,
+        /// <summary>
+        /// Plays out from the data drive.
+        /// </summary>
+        Playback                = 0x00008000,
+        /// <summary>
+        /// Plays out from a store other than the data drive.
+        /// </summary>
+        MultiStoreRead          = 0x00010000,
 
         /// <summary>
         /// Includes both download paths along with every Export flag.
@@ -53,6 +61,8 @@ namespace Third.Common.Application
                                   ExportViaFtp |
                                   DownloadViaFtp |
                                   DownloadViaSharedFolder |
-                                  Pairing
+                                  Pairing |
+                                  Playback |
+                                  MultiStoreRead
     }
 }

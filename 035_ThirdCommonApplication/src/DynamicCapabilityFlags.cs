@@ -14,6 +14,7 @@ namespace Third.Common.Application
         Play = 0x00000004,
         DnxhdAvailable = 0x00000008,
 		DisableDecreasePlaybackChannelWhileRecording = 0x00000010,
+        Emphasis = 0x00000020,
 
         /// <summary>
         /// Must list every flag above.
@@ -22,7 +23,8 @@ namespace Third.Common.Application
               LoadOnPlayer |
               Play |
               DnxhdAvailable |
-		DisableDecreasePlaybackChannelWhileRecording,
+		DisableDecreasePlaybackChannelWhileRecording |
+              Emphasis,
 
     }
 }

@@ -7,6 +7,10 @@ using Third.Util;
 
 namespace Briteto.License
 {
+    // Feature passes 035's IConcreteInfo; inside Briteto.License the bare name would bind to
+    // Briteto.IConcreteInfo of the parent namespace.
+    using IConcreteInfo = Third.Common.Application.IConcreteInfo;
+
     public partial class StandardFeature
     {
         private const uint DefaultPlayoutDeviceCount = 3;
