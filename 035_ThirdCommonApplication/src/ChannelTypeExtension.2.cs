@@ -3,7 +3,7 @@ namespace Third.Common.Application
 	using System;
 	using Microsoft.CSharp.RuntimeBinder;
 	using Third.Config;
-	using Third.Config.General;
+	using static Third.Config.General;
 
 	/// <summary>
 	/// ChannelType에 대한 확장 메서드를 모아놓은 클래스입니다.

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using Third.Common;
-using Third.Common.Environments;
 using static Third.Common.Logger;
 using Third.Config;
 using Directory = System.IO.Directory;

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using ProductSpecification;
+using static Third.Common.Application.ProductSpecification;
 using Third.Config;
 
 namespace Third.Common.Application

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Text.RegularExpressions;
-using Third.Util;
 
 namespace Third.Common.Application
 {
@@ -496,7 +495,7 @@ namespace Third.Common.Application
                         return VideoScalingMethod.Bars;
                     case "Crop":
                     case "Cropping":
-                        return VideoScalingMethod.Crop;
+                        return VideoScalingMethod.Cropping;
                     case "Center":
                         return VideoScalingMethod.Center;
                     case "Fit":

@@ -121,6 +121,8 @@ namespace System.Management
 
         public object GetPropertyValue(string propertyName) => this[propertyName];
 
+        public void SetPropertyValue(string propertyName, object propertyValue) => this[propertyName] = propertyValue;
+
         public void Dispose()
         {
         }
@@ -159,10 +161,32 @@ namespace System.Management
 
         public int Count => _items.Count;
 
-        public IEnumerator GetEnumerator() => _items.GetEnumerator();
+        public ManagementObjectEnumerator GetEnumerator() => new ManagementObjectEnumerator(_items.GetEnumerator());
+
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 
         public void Dispose()
         {
+        }
+
+        public class ManagementObjectEnumerator : IEnumerator, IDisposable
+        {
+            private readonly IEnumerator<ManagementObject> _inner;
+
+            internal ManagementObjectEnumerator(IEnumerator<ManagementObject> inner)
+            {
+                _inner = inner;
+            }
+
+            public ManagementBaseObject Current => _inner.Current;
+
+            object IEnumerator.Current => Current;
+
+            public bool MoveNext() => _inner.MoveNext();
+
+            public void Reset() => _inner.Reset();
+
+            public void Dispose() => _inner.Dispose();
         }
     }
 

@@ -1,6 +1,7 @@
+extern alias TraceEventLib;
 using static Cytaria.Log.Level;
-using Microsoft.Diagnostics.Tracing.Session;
-using Microsoft.Diagnostics.Tracing;
+using TraceEventLib::Microsoft.Diagnostics.Tracing.Session;
+using TraceEventLib::Microsoft.Diagnostics.Tracing;
 
 namespace Third.Common.Application.Communication
 {
@@ -29,8 +30,6 @@ namespace Third.Common.Application.Communication
                     // Trace shares Informational with Info, so a session cannot tell the two
                     // apart.
                     return TraceEventLevel.Informational;
-                case LevelType.Verbose:
-                    return TraceEventLevel.Verbose;
                 default:
                     // Unlisted values fall back to Verbose, which only the most detailed sessions
                     // record.

@@ -1,9 +1,10 @@
+extern alias TraceEventLib;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Cytaria.Log;
-using Microsoft.Diagnostics.Tracing;
-using Microsoft.Diagnostics.Tracing.Session;
+using TraceEventLib::Microsoft.Diagnostics.Tracing;
+using TraceEventLib::Microsoft.Diagnostics.Tracing.Session;
 
 namespace Third.Common.Application.Communication
 {

@@ -18,7 +18,10 @@ namespace Third.Common
         Progressive = FieldProgressive,
         UpperFieldFirst = FieldUpper,
         LowerFieldFirst = FieldLower,
-        ProgressiveScan = FieldProgressive
+        ProgressiveScan = FieldProgressive,
+        MainSecond = FieldUpper,
+        SecondMain = FieldLower,
+        ProgressiveFrame = FieldProgressive
     }
     #endregion
 }
