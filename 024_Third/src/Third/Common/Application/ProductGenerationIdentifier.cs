@@ -13,10 +13,5 @@ namespace Third.Common.Application
 
         [AliasAttribute("A-Model")]
         Generation_A_Model              = 1 << 0,
-
-        /// <summary>
-        /// No generation given: the same value as Generation_Default.
-        /// </summary>
-        Unknown                         = Generation_Default,
     }
 }

@@ -27,6 +27,7 @@ namespace Third.Common.Application
         /// <summary>
         /// The model runs with no supported I/O card: the same value as NoIoCard.
         /// </summary>
+        [AliasAttribute("No I/O card")]
         NotSupported = NoIoCard,
 
 
