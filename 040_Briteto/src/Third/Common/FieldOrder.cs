@@ -9,7 +9,19 @@ namespace Third.Common
         FieldInvalid = -1,
         FieldUpper,
         FieldLower,
-        FieldProgressive
+        FieldProgressive,
+
+        // The names the applications use for the same orders.
+        Unknown = FieldInvalid,
+        Upper = FieldUpper,
+        Lower = FieldLower,
+        Progressive = FieldProgressive,
+        UpperFieldFirst = FieldUpper,
+        LowerFieldFirst = FieldLower,
+        ProgressiveScan = FieldProgressive,
+        MainSecond = FieldUpper,
+        SecondMain = FieldLower,
+        ProgressiveFrame = FieldProgressive
     }
     #endregion
 }

@@ -18,6 +18,18 @@ namespace Third.Common.Application
         [AliasAttribute("12G")]
         _12G,
 
+        [AliasAttribute("Full")]
+        Full,
+
+        [AliasAttribute("Lite")]
+        Lite,
+
+        /// <summary>
+        /// The model runs with no supported I/O card: the same value as NoIoCard.
+        /// </summary>
+        [AliasAttribute("No I/O card")]
+        NotSupported = NoIoCard,
+
 
     }
 }
