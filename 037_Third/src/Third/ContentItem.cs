@@ -128,6 +128,7 @@ namespace Third
 						return m_audioVolume;
 					}
 				}
+				set { lock (m_gcLock) { m_audioVolume = value; } }
 			}
 
 			public Third.Common.TimeCode ElapseOffset

@@ -5,7 +5,6 @@ using Briteto;
 using System.Runtime.InteropServices;
 using msclr.interop;
 using Third.Common;
-using Third.Core.Media;
 
 namespace msclr {
     internal partial class CallbackHandle
@@ -380,6 +379,11 @@ namespace Cytaria {
                     get {
                         using (new msclr.@lock (this.m_gcLockObject)) {
                             return this.m_gcSource;
+                        }
+                    }
+                    set {
+                        using (new msclr.@lock (this.m_gcLockObject)) {
+                            this.m_gcSource = value;
                         }
                     }
                 }

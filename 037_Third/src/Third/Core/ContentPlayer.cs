@@ -320,6 +320,11 @@ namespace Third.Core
 					return m_gcCurrentFormat;
 				}
 			}
+
+			set
+			{
+				SetCurrentFormat(value);
+			}
 		}
 
 		public ContentSequence Sequence
@@ -342,6 +347,11 @@ namespace Third.Core
 					return m_bound;
 				}
 			}
+
+			set
+			{
+				SetBound(value);
+			}
 		}
 
 		public Fraction SpeedRatio
@@ -352,6 +362,11 @@ namespace Third.Core
 				{
 					return m_speedRatio;
 				}
+			}
+
+			set
+			{
+				SetSpeedRatio(value);
 			}
 		}
 
@@ -386,6 +401,11 @@ namespace Third.Core
 					return m_endFrame;
 				}
 			}
+
+			set
+			{
+				SetEndFrame(value);
+			}
 		}
 
 		public Boolean FieldPlay
@@ -407,6 +427,11 @@ namespace Third.Core
 				{
 					return m_loop;
 				}
+			}
+
+			set
+			{
+				SetLoop(value);
 			}
 		}
 
@@ -454,6 +479,14 @@ namespace Third.Core
 					return m_audioFadeIn;
 				}
 			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_audioFadeIn = value;
+				}
+			}
 		}
 
 		public AudioFade AudioFadeOut
@@ -463,6 +496,14 @@ namespace Third.Core
 				lock (m_gcLockObject)
 				{
 					return m_audioFadeOut;
+				}
+			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_audioFadeOut = value;
 				}
 			}
 		}
@@ -635,7 +676,7 @@ namespace Third.Core
 			}
 			set 
 			{
-				if (value < ChannelType.CHANNEL_1)
+				if (value < ChannelType.P1)
 				{
 					throw new Exception(String.Format("Invalid Channel {0}", value));
 				}
@@ -661,6 +702,14 @@ namespace Third.Core
 				lock (m_gcLockObject)
 				{
 					return m_osdSetting;
+				}
+			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_osdSetting = value;
 				}
 			}
 		}
@@ -721,10 +770,10 @@ namespace Third.Core
 		/// Native callback signatures that take an event or data pointer plus a parameter pointer
 		/// and return a UInt32 result.
 		/// </summary>
-		private delegate UInt32 PlayoutEventCallback(IntPtr eventPtr, IntPtr paramPtr);
-		private delegate UInt32 VideoUpdateCallback(IntPtr dataPtr, IntPtr paramPtr);
-		private delegate UInt32 AudioUpdateCallback(IntPtr dataPtr, IntPtr paramPtr);
-		private delegate UInt32 TimeCodeStatusEventCallback(IntPtr dataPtr, IntPtr paramPtr);
+		internal delegate UInt32 PlayoutEventCallback(IntPtr eventPtr, IntPtr paramPtr);
+		internal delegate UInt32 VideoUpdateCallback(IntPtr dataPtr, IntPtr paramPtr);
+		internal delegate UInt32 AudioUpdateCallback(IntPtr dataPtr, IntPtr paramPtr);
+		internal delegate UInt32 TimeCodeStatusEventCallback(IntPtr dataPtr, IntPtr paramPtr);
 
 		#endregion
 
@@ -1009,14 +1058,14 @@ namespace Third.Core
 					// Zero-based hardware stream index: CHANNEL_1 gives 0 and CHANNEL_1 + 2 gives
 					// 2. The Channel setter rejects values below CHANNEL_1, so this subtraction
 					// cannot wrap around.
-					m_halStreamIndex = (UInt32)Channel - (UInt32)ChannelType.CHANNEL_1;
+					m_halStreamIndex = (UInt32)Channel - (UInt32)ChannelType.P1;
 
 					((ContentPlayer)gcPlayer).m_syncMaster = false;
 					((ContentPlayer)gcPlayer).m_streamCount = 2;
 
 					((ContentPlayer)gcPlayer).m_streamIndex = 1;
 
-					((ContentPlayer)gcPlayer).m_halStreamIndex = (UInt32)((ContentPlayer)gcPlayer).Channel - (UInt32)ChannelType.CHANNEL_1;
+					((ContentPlayer)gcPlayer).m_halStreamIndex = (UInt32)((ContentPlayer)gcPlayer).Channel - (UInt32)ChannelType.P1;
 
 					// 関連付け
 					m_gcMasterPlayer = null;

@@ -1,4 +1,3 @@
-using Internal;
 using Interop.Handles;
 using System;
 using System.Collections.Generic;
@@ -331,9 +330,9 @@ namespace Third.Core
 					return m_gcConfiguration.ConverterNames;
 				}
 			}
-			public void CreateConverter(string name)
+			public ContentPlayer CreateConverter(string name)
 			{
-				m_gcConfiguration.CreateConverter(name);
+				return m_gcConfiguration.CreateConverter(name);
 			}
 			public ReadOnlyCollection<ContentPlayer> Converters
 			{

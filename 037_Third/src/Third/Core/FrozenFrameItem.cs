@@ -56,6 +56,7 @@ namespace Third.Core
 					return m_position;
 				}
 			}
+			set { lock (m_gcLock) { m_position = value; } }
 		}
 
 		public Third.Common.Fraction Fraction
@@ -67,6 +68,7 @@ namespace Third.Core
 					return m_fraction;
 				}
 			}
+			set { lock (m_gcLock) { m_fraction = value; } }
 		}
 
 		public bool FieldMode
@@ -78,6 +80,7 @@ namespace Third.Core
 					return m_fieldMode;
 				}
 			}
+			set { lock (m_gcLock) { m_fieldMode = value; } }
 		}
 
 		public ContentItem.ItemProperty Property
@@ -89,6 +92,7 @@ namespace Third.Core
 					return m_gcProperty;
 				}
 			}
+			set { lock (m_gcLock) { m_gcProperty = value; } }
 		}
 
 		internal override ContentItem Clone()

@@ -33,7 +33,7 @@ namespace Third.Core
 
         private unsafe ITalsadexGpiCallback* m_pGpiTriggerCallback;
 
-        private delegate UInt32 GpiTriggerCallback(UInt32 rising, UInt32 falling, IntPtr paramPtr);
+        internal delegate UInt32 GpiTriggerCallback(UInt32 rising, UInt32 falling, IntPtr paramPtr);
 
         private GpiChannel m_channel;
 

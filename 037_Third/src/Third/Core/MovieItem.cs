@@ -60,6 +60,7 @@ namespace Third.Core
 					return m_localRange;
 				}
 			}
+			set { lock (m_gcLock) { m_localRange = value; } }
 		}
 
 		public IMedia Media
@@ -112,6 +113,7 @@ namespace Third.Core
 					return m_gcProperty;
 				}
 			}
+			set { lock (m_gcLock) { m_gcProperty = value; } }
 		}
 
 		internal sealed override ContentItem Clone()

@@ -11,7 +11,7 @@ namespace Third.Core
 	public sealed class PlayerConfiguration : TalsadexHalConfiguration
 	{
 		/// <summary>
-		/// Zero-based index counted from ChannelType.Video0; stays zero until SetChannel succeeds,
+		/// Zero-based index counted from ChannelType.P1; stays zero until SetChannel succeeds,
 		/// so per-channel settings target the first video channel by default.
 		/// </summary>
 		uint m_channel;
@@ -30,10 +30,10 @@ namespace Third.Core
 		{
 			// The ordering of ChannelType matters here: only values after TASVideo are video
 			// channels, and each maps to its offset from Video0.
-			if (channel <= ChannelType.TASVideo)
+			if (channel <= ChannelType.R3)
 				return false;
 			else
-				m_channel = (uint)channel - (uint)ChannelType.Video0;
+				m_channel = (uint)channel - (uint)ChannelType.P1;
 
 			return true;
 		}

@@ -46,8 +46,8 @@ namespace Third.Core
         /// reachable for as long as native code may call it, or the garbage collector can collect
         /// it.
         /// </summary>
-        private delegate UInt32 DeviceEmulationCallback(IntPtr msgPtr, IntPtr paramPtr);
-        private delegate UInt32 RemoteDeviceExtensionCallback(Int32 command);
+        internal delegate UInt32 DeviceEmulationCallback(IntPtr msgPtr, IntPtr paramPtr);
+        internal delegate UInt32 RemoteDeviceExtensionCallback(Int32 command);
 
         private Third.Common.Fraction m_frameRate;
 
@@ -207,6 +207,23 @@ namespace Third.Core
                     }
                 }
             }
+            set
+            {
+                Boolean lockTaken = false;
+                try
+                {
+                    Monitor.Enter(m_gcLockObject, ref lockTaken);
+
+                    m_gcSource = value;
+                }
+                finally
+                {
+                    if (lockTaken)
+                    {
+                        Monitor.Exit(m_gcLockObject);
+                    }
+                }
+            }
         }
 
         public IRemoteDeviceExtension DeviceExtension
@@ -220,6 +237,23 @@ namespace Third.Core
 
                     return m_gcExtension;
 
+                }
+                finally
+                {
+                    if (lockTaken)
+                    {
+                        Monitor.Exit(m_gcLockObject);
+                    }
+                }
+            }
+            set
+            {
+                Boolean lockTaken = false;
+                try
+                {
+                    Monitor.Enter(m_gcLockObject, ref lockTaken);
+
+                    m_gcExtension = value;
                 }
                 finally
                 {

@@ -2,7 +2,7 @@ using System;
 
 namespace Third.Core
 {
-    public class TimeCodeStatus : IDisposable
+    public partial class TimeCodeStatus : IDisposable
     {
         private readonly Common.TimeCode m_timeCode;
 

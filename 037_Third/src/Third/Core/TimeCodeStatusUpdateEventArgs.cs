@@ -3,7 +3,7 @@ using Interop.Handles;
 
 namespace Third.Core
 {
-    public class TimeCodeStatusUpdateEventArgs : EventArgs, IDisposable
+    public partial class TimeCodeStatusUpdateEventArgs : EventArgs, IDisposable
     {
         private readonly TimeCodeStatusHandle m_gcLTC, m_gcP1, m_gcP2, m_gcP3;
 

@@ -6,7 +6,7 @@ namespace Third.Core
 {
     public partial class VDCPConfiguration : IDisposable
     {
-        private unsafe delegate uint RemoteDeviceLowerCallback(byte* command, int length);
+        internal unsafe delegate uint RemoteDeviceLowerCallback(byte* command, int length);
         private readonly LowerCallbackHandle m_ahRemoteDeviceLowerCallback;
 
         private Object m_gcLockObject;

@@ -81,13 +81,13 @@ namespace Cytaria.Engine
 		/// </summary>
 		public Dictionary<String, Boolean> m_ndiOutputSources = new Dictionary<String, Boolean>();
 
-		private delegate UInt32 RecordCaptureEventCallback(IntPtr eventPtr, IntPtr paramPtr);
+		internal delegate UInt32 RecordCaptureEventCallback(IntPtr eventPtr, IntPtr paramPtr);
 
-		private delegate UInt32 RecordCaptureUpdateCallback(IntPtr eventPtr, IntPtr paramPtr);
+		internal delegate UInt32 RecordCaptureUpdateCallback(IntPtr eventPtr, IntPtr paramPtr);
 
-		private delegate UInt32 RecordEngineEventCallback(IntPtr eventPtr, IntPtr paramPtr);
+		internal delegate UInt32 RecordEngineEventCallback(IntPtr eventPtr, IntPtr paramPtr);
 
-		private delegate UInt32 RecordExporterEventCallback(IntPtr eventPtr, IntPtr paramPtr);
+		internal delegate UInt32 RecordExporterEventCallback(IntPtr eventPtr, IntPtr paramPtr);
 
 		/// <summary>
 		/// With disposing true, managed objects are torn down and then the four callback handles;
@@ -410,6 +410,14 @@ namespace Cytaria.Engine
 					return (UInt64)m_bound.Duration;
 				}
 			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_bound = new Third.Common.Range(0, (Int64)value);
+				}
+			}
 		}
 
 		public Third.Core.RecorderConfiguration RecorderConfiguration
@@ -604,6 +612,11 @@ namespace Cytaria.Engine
 					// lock again; Monitor locks are re-entrant, so this does not deadlock.
 					return this.RecorderConfiguration.Channel;
 				}
+			}
+
+			set
+			{
+				this.RecorderConfiguration.Channel = value;
 			}
 		}
 

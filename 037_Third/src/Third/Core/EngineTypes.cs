@@ -1,0 +1,321 @@
+using System;
+using Third.Common;
+
+#pragma warning disable 1591
+
+// Types of the play-out/record engine that the current callers use under Third.Core. Older
+// copies stand under Cytaria.Engine (008) and Cytaria.Engine2 (009); those parts stay out of the
+// build, so the types are declared here under the name the callers use.
+namespace Third.Core
+{
+	/// <summary>State of a player, reported by StateChanged.</summary>
+	public enum PlayerState
+	{
+		Unknown = -1,
+		Stop = 0,
+		Play = 1,
+		Pause = 2,
+		Cue = 3,
+		Recue = 4,
+	}
+
+	/// <summary>What a player does when playing reaches the end of its bound.</summary>
+	public enum EndFrame
+	{
+		/// <summary>Holds the last frame of the bound.</summary>
+		Freeze = 0,
+		/// <summary>Plays on past the bound into the following material.</summary>
+		PlayNext = 1,
+		/// <summary>Stops and puts out black.</summary>
+		Black = 2,
+		/// <summary>Plays on to the tail of the loaded material.</summary>
+		PlayToTail = 3,
+		/// <summary>Holds the frame at the end of a file that is still being recorded.</summary>
+		LoopRecord = 4,
+	}
+
+	public enum SpeedMode : uint
+	{
+		Normal = 0,
+		Variable = 1,
+		Shuttle = 2,
+		Jog = 3,
+	}
+
+	public enum TransportId
+	{
+		Undefined = -1,
+		Stop = 0,
+		Play = 1,
+		Cue = 2,
+		Fastforward = 3,
+		Rewind = 4,
+		NextSingleFrame = 5,
+		PrevSingleFrame = 6,
+		Eject = 7,
+		LoopPlay = 8,
+		Record = 9,
+	}
+
+	/// <summary>Extended (non-transport) commands a remote controller sends.</summary>
+	public enum ExtendedCommand
+	{
+		NextCueUp = 0,
+		PrevCueUp = 1,
+	}
+
+	public enum MonitorChannel
+	{
+		R1 = 0,
+		P1 = 1,
+		P2 = 2,
+	}
+
+	public enum MonitorOSD
+	{
+		Off = 0,
+		Current = 1,
+		Remain = 2,
+		All = 3,
+	}
+
+	public enum SyncSource
+	{
+		Ref = 0,
+		Input = 1,
+		Free = 2,
+	}
+
+	public enum RS422Mode
+	{
+		Disable = 0,
+		Device = 1,
+		Controller = 2,
+	}
+
+	public enum AudioMonitorNumber
+	{
+		Monitor12 = 0,
+		Monitor34 = 1,
+		Monitor56 = 2,
+		Monitor78 = 3,
+	}
+
+	public enum GpiAction : uint
+	{
+		None = 0,
+		Stop = 1,
+		Play = 2,
+		Record = 3,
+		Rewind = 4,
+		FastFwd = 5,
+		CueStart = 6,
+		CueEnd = 7,
+		Eject = 8,
+		Preview = 9,
+		CueNextEvent = 10,
+		CuePrevEvent = 11,
+		VarPlayback = 12,
+		Unknown = 255,
+	}
+
+	/// <summary>State of a board stream.</summary>
+	public enum StreamState
+	{
+		Closed = 0,
+		Activated = 1,
+		Suspended = 2,
+	}
+
+	public enum TransitionType
+	{
+		Cut = 0,
+		Mix = 1,
+	}
+
+	public enum ChannelSelectMode
+	{
+		None = 0,
+		Fill = 1,
+		Key = 2,
+		KeyWithFill = 3,
+		InputVideo1 = 4,
+		InputVideo2 = 5,
+	}
+
+	public enum ChannelSelectType
+	{
+		None = 0,
+		Fill = 1,
+		Key = 2,
+		KeyWithFill = 3,
+		InputVideo1 = 4,
+		InputVideo2 = 5,
+	}
+
+	public enum TCChaseMode
+	{
+		Off = 0,
+		On = 1,
+	}
+
+	public enum TCChaseRelockMode
+	{
+		Disable = 0,
+		ByTapeDiscontinuity = 1,
+	}
+
+	public enum TCChaseStopMode
+	{
+		Disable = 0,
+		FreewheelByCountdown = 1,
+	}
+
+	public enum SDI3GLevel
+	{
+		LevelA = 0,
+		LevelB = 1,
+	}
+
+	public enum SDIQuadLink
+	{
+		SquareDivision = 0,
+		TwoSampleInterleave = 1,
+	}
+
+	public enum LtcMonitorSelect
+	{
+		LTC_Off = 0,
+		Stereo = 1,
+	}
+
+	public enum GpiChannel
+	{
+		Channel1 = 0,
+		Channel2 = 1,
+		Channel3 = 2,
+	}
+
+	public enum NextPreviewTarget
+	{
+		Preview = 0,
+		OsdImage = 1,
+	}
+
+	public enum MonitorOutputChannel
+	{
+		Undefined = -1,
+		None = 0,
+		M1 = 1,
+		M2 = 2,
+		M3 = 3,
+		M4 = 4,
+		M5 = 5,
+		M6 = 6,
+		M7 = 7,
+		M8 = 8,
+	}
+
+	[Flags]
+	public enum OsdTarget
+	{
+		None = 0,
+	}
+
+	/// <summary>Where and how a player draws its on-screen display.</summary>
+	public struct OsdSetting
+	{
+		public OsdTarget Target { get; set; }
+	}
+
+	public enum DiscontinuousTimeCodeAction
+	{
+		Ignore = 0,
+		CreateNewFile = 1,
+	}
+
+	public class StreamChangedEventArgs : EventArgs
+	{
+		public StreamChangedEventArgs(Stream stream)
+		{
+			Stream = stream;
+		}
+
+		public Stream Stream { get; }
+	}
+
+	public interface IDeviceEmulation
+	{
+		void SendTransportCommand(TransportId cmdId);
+		void CueUp(TimeCode timeCode, TransportId id);
+		void SetSpeed(Fraction speed, SpeedMode mode);
+		void GetSpeed(ref Fraction speed, ref SpeedMode mode);
+		void GetCurrentTrasportStatus(ref TransportId id);
+		void GetCurrentTC(Fraction frameRate, ref TimeCode timeCode);
+		void Abort();
+	}
+
+	public interface IGpiControl
+	{
+		void ReceiveGpiTrigger(uint rising, uint falling);
+	}
+
+	public interface IRemoteDeviceExtension
+	{
+		void ReceiveCommand(ExtendedCommand command);
+	}
+
+	public interface IRemoteDeviceExtension2
+	{
+		void EnablePort();
+		void DisablePort();
+	}
+
+	public interface IRemoteDeviceLower
+	{
+	}
+
+	public interface IExportParameter
+	{
+	}
+
+	public interface IFormat
+	{
+	}
+
+	public interface IStreamInfo
+	{
+	}
+
+	public interface IMonitorOutputConfiguration
+	{
+	}
+
+	public interface IContentPlayer : IDisposable
+	{
+		bool IsDisposed { get; }
+		bool IsActivated { get; }
+		bool IsRefLocked { get; }
+	}
+
+	public interface IContentRenderer
+	{
+	}
+
+	public interface INdiOutput
+	{
+		void EnableNdiOutput(string sourceName, bool isMonitorOutput);
+		void DisableNdiOutput(string sourceName, bool isKeepSourceNames);
+	}
+}
+
+namespace Briteto.Engine
+{
+	public interface IUpdateNotifier
+	{
+	}
+
+	public interface ITask
+	{
+	}
+}
