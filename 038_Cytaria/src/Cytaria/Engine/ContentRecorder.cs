@@ -378,6 +378,28 @@ namespace Cytaria.Engine
 					return m_gcCurrentFormat;
 				}
 			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					if(IsActive())
+					{
+						throw new ApplicationException();
+					}
+					Third.Core.Format format = null;
+					if(value != null)
+					{
+						format = ((List<Third.Core.Format>)m_formatList).Find(value.Equals);
+
+						if(format == null)
+						{
+							throw new ArgumentException();
+						}
+					}
+					m_gcCurrentFormat = format;
+				}
+			}
 		}
 
 		public FileClip Target
