@@ -124,17 +124,19 @@ namespace Third.Core
             }
         }
 
-        /// <summary>Makes a format of the given stream from its name, e.g. "1080i59.94".</summary>
-        public Third.Core.Format CreateFormat(Third.Core.StreamInfo gcStreamInfo, string formatName)
+        /// <summary>Makes a format of a virtual device (software, NDI) from its video and audio description.</summary>
+        public unsafe Third.Core.Format CreateFormat(VideoInfo videoInfo, AudioInfo audioInfo, string name)
         {
-            foreach (Third.Core.Format gcFormat in gcStreamInfo.SupportedFormats)
+            BoardFormat format = new BoardFormat(name, videoInfo.Width, videoInfo.Height, (uint)videoInfo.FrameRate.Numerator, (uint)videoInfo.FrameRate.Denominator, videoInfo.FieldOrder != Third.Common.FieldOrder.FieldProgressive);
+            global::ICHalFormat* pFormat = NativeLibrary.Query<global::ICHalFormat>(format);
+            try
             {
-                if (gcFormat.ToString() == formatName)
-                {
-                    return (Third.Core.Format)gcFormat.Clone();
-                }
+                return new Third.Core.Format(pFormat);
             }
-            throw new System.ArgumentException("Format is not supported: " + formatName);
+            finally
+            {
+                TestIo.NativeInterface.Release(pFormat);
+            }
         }
 
         internal void RegisterStream(Third.Core.Stream gcStream)
@@ -287,10 +289,10 @@ namespace Third.Core
 
         public Third.Common.Fraction FrameRate => new Third.Common.Fraction((int)this.Body.RateN, (int)this.Body.RateD);
 
-        public VideoInfo VideoInfo => new VideoInfo(this.Body.Width, this.Body.Height, this.FrameRate, this.Body.Interlaced);
+        public VideoInfo VideoInfo => new VideoInfo(this.Body.Width, this.Body.Height, this.FrameRate, this.Body.Interlaced ? Third.Common.FieldOrder.FieldUpper : Third.Common.FieldOrder.FieldProgressive);
 
         /// <summary>The board carries 16 channels of 48 kHz 24-bit audio with every format.</summary>
-        public AudioInfo AudioInfo => new AudioInfo(48000, 16, 24);
+        public AudioInfo AudioInfo => new AudioInfo(16, 48000, 24);
 
         public override string ToString()
         {

@@ -62,6 +62,14 @@ namespace Third
 						return m_videoFadeIn;
 					}
 				}
+
+				set
+				{
+					lock (m_gcLock)
+					{
+						m_videoFadeIn = value;
+					}
+				}
 			}
 
 			public VideoFade VideoFadeOut
@@ -71,6 +79,14 @@ namespace Third
 					lock (m_gcLock)
 					{
 						return m_videoFadeOut;
+					}
+				}
+
+				set
+				{
+					lock (m_gcLock)
+					{
+						m_videoFadeOut = value;
 					}
 				}
 			}
@@ -84,6 +100,14 @@ namespace Third
 						return m_keyFadeIn;
 					}
 				}
+
+				set
+				{
+					lock (m_gcLock)
+					{
+						m_keyFadeIn = value;
+					}
+				}
 			}
 
 			public VideoFade KeyFadeOut
@@ -93,6 +117,14 @@ namespace Third
 					lock (m_gcLock)
 					{
 						return m_keyFadeOut;
+					}
+				}
+
+				set
+				{
+					lock (m_gcLock)
+					{
+						m_keyFadeOut = value;
 					}
 				}
 			}
@@ -106,6 +138,14 @@ namespace Third
 						return m_audioFadeIn;
 					}
 				}
+
+				set
+				{
+					lock (m_gcLock)
+					{
+						m_audioFadeIn = value;
+					}
+				}
 			}
 
 			public AudioFade AudioFadeOut
@@ -115,6 +155,14 @@ namespace Third
 					lock (m_gcLock)
 					{
 						return m_audioFadeOut;
+					}
+				}
+
+				set
+				{
+					lock (m_gcLock)
+					{
+						m_audioFadeOut = value;
 					}
 				}
 			}
@@ -140,6 +188,14 @@ namespace Third
 						return m_elapseOffset;
 					}
 				}
+
+				set
+				{
+					lock (m_gcLock)
+					{
+						m_elapseOffset = value;
+					}
+				}
 			}
 
 			public Third.Common.TimeCode RemainOffset
@@ -149,6 +205,14 @@ namespace Third
 					lock (m_gcLock)
 					{
 						return m_remainOffset;
+					}
+				}
+
+				set
+				{
+					lock (m_gcLock)
+					{
+						m_remainOffset = value;
 					}
 				}
 			}
@@ -199,6 +263,7 @@ namespace Third
 			{
 				Clip = 0,
 				Playlist = 1,
+				EventRepeat = 2,
 			}
 			#endregion
 		}

@@ -392,8 +392,8 @@ namespace Third.Core
             }
         }
 
-        /// <summary>Tells the board the input settings of all pins have been written.</summary>
-        public unsafe void CompleteInput()
+        /// <summary>Tells the board the action started by a GPI input has been carried out.</summary>
+        public unsafe void CompleteInput(GpiAction action)
         {
             lock (m_gcLockObject)
             {

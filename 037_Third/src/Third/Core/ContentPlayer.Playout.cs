@@ -169,6 +169,12 @@ namespace Third.Core
 			}
 		}
 
+		/// <summary>Number of output streams the board's I/O terminal setting gives this player.</summary>
+		public Int32 OutputStreams { get; set; }
+
+		/// <summary>Number of input streams the board's I/O terminal setting gives this player.</summary>
+		public Int32 InputStreams { get; set; }
+
 		#endregion
 
 		#region Activation

@@ -417,6 +417,14 @@ namespace Third.Core
 					return m_fieldPlay;
 				}
 			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_fieldPlay = value;
+				}
+			}
 		}
 
 		public Boolean Loop
@@ -446,6 +454,14 @@ namespace Third.Core
 					return (ChannelSelectType)m_alphaChannel;
 				}
 			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_alphaChannel = (ChannelSelectMode)value;
+				}
+			}
 		}
 
 		public Boolean AncillaryDataOut
@@ -457,6 +473,14 @@ namespace Third.Core
 					return m_ancDataOut;
 				}
 			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_ancDataOut = value;
+				}
+			}
 		}
 
 		public Boolean GpiOut
@@ -466,6 +490,14 @@ namespace Third.Core
 				lock (m_gcLockObject)
 				{
 					return m_gpiOut;
+				}
+			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_gpiOut = value;
 				}
 			}
 		}
@@ -517,6 +549,14 @@ namespace Third.Core
 					return m_audioVolume;
 				}
 			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_audioVolume = value;
+				}
+			}
 		}
 		
 		public BufferSetting BufferSetting
@@ -528,6 +568,14 @@ namespace Third.Core
 					return m_bufferSetting;
 				}
 			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_bufferSetting = value;
+				}
+			}
 		}
 
 		public VideoScalingMethod ScalingMethod
@@ -537,6 +585,14 @@ namespace Third.Core
 				lock (m_gcLockObject)
 				{
 					return m_scalingMethod;
+				}
+			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_scalingMethod = value;
 				}
 			}
 		}
@@ -605,6 +661,14 @@ namespace Third.Core
 				lock (m_gcLockObject)
 				{
 					return m_syncMode;
+				}
+			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_syncMode = value;
 				}
 			}
 		}
@@ -735,6 +799,14 @@ namespace Third.Core
 					return m_transition;
 				}
 			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_transition = value;
+				}
+			}
 		}
 
 		public Int32 TransitionFrameCount
@@ -746,6 +818,14 @@ namespace Third.Core
 					// The unchecked cast wraps values above Int32.MaxValue, so 4294967295 frames
 					// would be returned as -1.
 					return (Int32)m_transitionDuration;
+				}
+			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_transitionDuration = (UInt32)value;
 				}
 			}
 		}

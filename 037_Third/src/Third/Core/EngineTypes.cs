@@ -66,9 +66,13 @@ namespace Third.Core
 
 	public enum MonitorChannel
 	{
-		R1 = 0,
-		P1 = 1,
-		P2 = 2,
+		Off = 0,
+		Left = 1,
+		Right = 2,
+		Stereo = 3,
+		Mixed = 4,
+		LTC_R = 5,
+		LTC_RL = 6,
 	}
 
 	public enum MonitorOSD
@@ -81,24 +85,36 @@ namespace Third.Core
 
 	public enum SyncSource
 	{
-		Ref = 0,
-		Input = 1,
-		Free = 2,
+		Internal = 0,
+		External = 1,
+		Input = 2,
 	}
 
 	public enum RS422Mode
 	{
-		Disable = 0,
-		Device = 1,
-		Controller = 2,
+		Off = 0,
+		BVW = 1,
+		Recorder = 2,
 	}
 
 	public enum AudioMonitorNumber
 	{
-		Monitor12 = 0,
-		Monitor34 = 1,
-		Monitor56 = 2,
-		Monitor78 = 3,
+		CH1_CH2 = 0,
+		CH3_CH4 = 1,
+		CH5_CH6 = 2,
+		CH7_CH8 = 3,
+		CH9_CH10 = 4,
+		CH11_CH12 = 5,
+		CH13_CH14 = 6,
+		CH15_CH16 = 7,
+		AnalogInputOutput1 = 8,
+		AnalogInputOutput2 = 9,
+		IpInputOutput1 = 10,
+		IpInputOutput2 = 11,
+		IpInputOutput3 = 12,
+		IpInputOutput4 = 13,
+		IpInputOutput5 = 14,
+		IpInputOutput6 = 15,
 	}
 
 	public enum GpiAction : uint
@@ -125,6 +141,10 @@ namespace Third.Core
 		Closed = 0,
 		Activated = 1,
 		Suspended = 2,
+		Disabled = 3,
+		Active = 4,
+		SD = 5,
+		DVCPRO = 6,
 	}
 
 	public enum TransitionType
@@ -239,9 +259,13 @@ namespace Third.Core
 		public StreamChangedEventArgs(Stream stream)
 		{
 			Stream = stream;
+			Name = stream.ToString();
 		}
 
 		public Stream Stream { get; }
+
+		/// <summary>Name of the stream that was opened or closed.</summary>
+		public string Name { get; }
 	}
 
 	public interface IDeviceEmulation
@@ -293,6 +317,7 @@ namespace Third.Core
 
 	public interface IContentPlayer : IDisposable
 	{
+		System.Collections.ObjectModel.ReadOnlyCollection<StreamInfo> SupportedStreams { get; }
 		bool IsDisposed { get; }
 		bool IsActivated { get; }
 		bool IsRefLocked { get; }

@@ -7,22 +7,22 @@ namespace Third.Core
     {
         private readonly TimeCodeStatusHandle m_gcLTC, m_gcP1, m_gcP2, m_gcP3;
 
-        public TimeCodeStatus LtcStatus
+        public TimeCodeStatus LTC
         {
             get { return m_gcLTC.GetHandle(); }
         }
 
-        public TimeCodeStatus FirstPeerStatus
+        public TimeCodeStatus P1
         {
             get { return m_gcP1.GetHandle(); }
         }
 
-        public TimeCodeStatus SecondPeerStatus
+        public TimeCodeStatus P2
         {
             get { return m_gcP2.GetHandle(); }
         }
 
-        public TimeCodeStatus ThirdPeerStatus
+        public TimeCodeStatus P3
         {
             get { return m_gcP3.GetHandle(); }
         }

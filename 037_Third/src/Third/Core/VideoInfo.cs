@@ -8,18 +8,18 @@ namespace Third.Core
 	/// <summary>Picture size and frame rate of a format.</summary>
 	public sealed class VideoInfo : IDisposable
 	{
-		public VideoInfo(int width, int height, Fraction frameRate, bool interlaced)
+		public VideoInfo(int width, int height, Fraction frameRate, FieldOrder fieldOrder)
 		{
 			Width = width;
 			Height = height;
 			FrameRate = frameRate;
-			Interlaced = interlaced;
+			FieldOrder = fieldOrder;
 		}
 
 		public int Width { get; }
 		public int Height { get; }
 		public Fraction FrameRate { get; }
-		public bool Interlaced { get; }
+		public FieldOrder FieldOrder { get; }
 
 		public void Dispose()
 		{
@@ -29,14 +29,14 @@ namespace Third.Core
 	/// <summary>Sampling of the audio carried with a format.</summary>
 	public sealed class AudioInfo : IDisposable
 	{
-		public AudioInfo(int samplingRate, int channelCount, int bitsPerSample)
+		public AudioInfo(int channelCount, int samplesPerSec, int bitsPerSample)
 		{
-			SamplingRate = samplingRate;
 			ChannelCount = channelCount;
+			SamplesPerSec = samplesPerSec;
 			BitsPerSample = bitsPerSample;
 		}
 
-		public int SamplingRate { get; }
+		public int SamplesPerSec { get; }
 		public int ChannelCount { get; }
 		public int BitsPerSample { get; }
 

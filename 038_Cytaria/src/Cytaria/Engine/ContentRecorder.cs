@@ -484,6 +484,11 @@ namespace Cytaria.Engine
 			{
 				return RecorderConfiguration.TimeCodeReference;
 			}
+
+			set
+			{
+				RecorderConfiguration.TimeCodeReference = value;
+			}
 		}
 
 		public TimeCodeSource TimeCodeSource

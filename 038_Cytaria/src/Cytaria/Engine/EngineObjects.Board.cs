@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Cytaria.Common;
+using Third.Common;
 using TestIo;
 
 namespace Cytaria.Engine
@@ -48,7 +48,7 @@ namespace Cytaria.Engine
 
 	public partial class VideoUpdateEventArgs
 	{
-		internal VideoUpdateEventArgs(ulong position, Third.Common.TimeCode timeCode, uint fieldId)
+		internal VideoUpdateEventArgs(ulong position, TimeCode timeCode, uint fieldId)
 		{
 			this.m_position = position;
 			this.m_timeCode = timeCode;
@@ -108,7 +108,7 @@ namespace Cytaria.Engine
 
 	internal partial class TargetDeviceEmulation
 	{
-		private TransportId m_transportId = TransportId.Stop;
+		private TransportId m_transportId = TransportId.tidStop;
 		private bool m_portEnabled;
 
 		/// <summary>The recorder reports its transport to the remote controller through this deck.</summary>
@@ -135,7 +135,7 @@ namespace Cytaria.Engine
 
 		public void GetSpeed(ref Fraction speed, ref SpeedMode mode)
 		{
-			mode = SpeedMode.Normal;
+			mode = SpeedMode.SPEED_NORMAL;
 		}
 
 		public void GetCurrentTrasportStatus(ref TransportId id)
@@ -146,7 +146,7 @@ namespace Cytaria.Engine
 			}
 		}
 
-		public void GetCurrentTC(ref TimeCode timeCode)
+		public void GetCurrentTC(Fraction frameRate, ref TimeCode timeCode)
 		{
 		}
 
@@ -154,7 +154,7 @@ namespace Cytaria.Engine
 		{
 			using (new msclr.@lock(this.m_gcLockObject))
 			{
-				this.m_transportId = TransportId.Stop;
+				this.m_transportId = TransportId.tidStop;
 			}
 		}
 

@@ -1,7 +1,7 @@
 namespace Cytaria.Engine
 {
 	// Taken from 008's MediaEngineEnums (which stays out of the build): the recorder types this
-	// part uses and does not declare itself.
+	// part uses and does not declare itself, with the member names the callers use.
 
 	public enum RecorderState
 	{
@@ -28,36 +28,32 @@ namespace Cytaria.Engine
 
 	public enum TimeCodeReference
 	{
-		Auto = 0,
-		VITC = 1,
-		LTC_Ext = 2,
-		LTC_SDI = 3,
+		InternalSystem = 0,
+		Vitc = 1,
+		Ltc = 2,
 	}
 
 	public enum TransportId
 	{
-		Unknown = 0,
-		CannotControl = -1,
-		Playback = 1,
-		Record = 2,
-		RecordPause = 3,
-		Stop = 4,
-		FastForward = 5,
-		Rewind = 6,
-		ReversePlaybackPause = 15,
-		PlaybackPause = 16,
-		Frame = 17,
-		ReverseFrame = 14,
-		StandBy = 24,
-		Eject = 23,
+		tidStop = 4,
+		tidPlay = 1,
+		tidRecord = 2,
+		tidPause = 16,
+		tidFastForward = 5,
+		tidRewind = 6,
+		tidEject = 23,
+		tidStep = 17,
+		tidRevStep = 14,
+		Record = tidRecord,
+		Stop = tidStop,
 	}
 
 	public enum SpeedMode : uint
 	{
-		Normal = 0,
-		Variable = 1,
-		Shuttle = 2,
-		Job = 3,
+		SPEED_NORMAL = 0,
+		SPEED_VARIABLE = 1,
+		SPEED_SHUTTLE = 2,
+		SPEED_JOGGING = 3,
 	}
 
 	public enum GpiAction : uint
