@@ -282,7 +282,7 @@ namespace Cytaria.Engine
 		/// Suppresses finalization because the disposing path already calls ReleaseNativeResources
 		/// through delete().
 		/// </summary>
-		public sealed override void Dispose()
+		public void Dispose()
 		{
 			this.Dispose(true);
 			GC.SuppressFinalize(this);
