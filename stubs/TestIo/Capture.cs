@@ -62,13 +62,11 @@ namespace TestIo
 				timer = m_timer;
 				m_timer = null;
 			}
+			// Not waiting for a tick in progress: its handler may be waiting on the caller's lock. A
+			// late tick finds the file closed and does nothing.
 			if (timer != null)
 			{
-				using (ManualResetEvent done = new ManualResetEvent(false))
-				{
-					if (timer.Dispose(done))
-						done.WaitOne();
-				}
+				timer.Dispose();
 			}
 			lock (m_lock)
 			{

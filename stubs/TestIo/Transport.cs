@@ -152,13 +152,17 @@ namespace TestIo
 				EdgeReached?.Invoke(shown);
 		}
 
+		/// <summary>
+		/// Stops the timer without waiting for a tick in progress: its handlers may be waiting on
+		/// the caller's lock. A late tick finds the transport stopped and does nothing.
+		/// </summary>
 		public void Dispose()
 		{
-			using (ManualResetEvent done = new ManualResetEvent(false))
+			lock (m_lock)
 			{
-				if (m_timer.Dispose(done))
-					done.WaitOne();
+				m_state = State.Stop;
 			}
+			m_timer.Dispose();
 		}
 	}
 }

@@ -331,7 +331,7 @@ namespace Third.Core
             if (m_pTalsadexHal != null)
             {
                 Gpi gpi = m_pTalsadexHal->Target;
-                gpi.Trigger = OnTrigger;
+                gpi.Trigger += OnTrigger;
                 m_ahGpiInputConfiguration.reset(new GpiInputConfiguration(gpi, m_channel));
             }
         }
@@ -371,7 +371,7 @@ namespace Third.Core
         {
             if (m_pTalsadexHal != null)
             {
-                m_pTalsadexHal->Target.Trigger = null;
+                m_pTalsadexHal->Target.Trigger -= OnTrigger;
             }
             NativeInterface.Release(m_pTalsadexHal);
             m_pTalsadexHal = null;

@@ -336,11 +336,45 @@ namespace Third.Core
 
 namespace Briteto.Engine
 {
+	/// <summary>Reports the progress of a render.</summary>
 	public interface IUpdateNotifier
 	{
+		event EventHandler<RenderUpdateEventArgs> Updated;
 	}
 
-	public interface ITask
+	public class RenderUpdateEventArgs : EventArgs
 	{
+		public RenderUpdateEventArgs(long total, long current)
+		{
+			Total = total;
+			Current = current;
+		}
+
+		/// <summary>Frames to render.</summary>
+		public long Total { get; }
+
+		/// <summary>Frames rendered so far.</summary>
+		public long Current { get; }
+	}
+}
+
+namespace Briteto
+{
+	/// <summary>A render operation (import, export, still clip) that runs until done or stopped.</summary>
+	public interface ITask : IOperation
+	{
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+		bool Start();
+
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+		bool Stop();
+
+		string LastError { get; }
+
+		void AddMarker(long frame, string comment);
+
+		void DelMarker(long frame);
+
+		void UpdateMarker(long frame, string comment);
 	}
 }

@@ -238,8 +238,9 @@ namespace Cytaria.Engine
 				}
 				Int64 frames = m_pRecordEngine->Target.Stop();
 				m_bound = new Range(0, frames);
+				m_state = RecorderState.Stop;
 			}
-			SetState(RecorderState.Stop);
+			m_gcRecorderStateChangeEventNotifier.Request(new RecorderStateChangeEventArgs(RecorderState.Stop));
 		}
 
 		public unsafe PreviewPane CreatePreview(IntPtr windowHandle)

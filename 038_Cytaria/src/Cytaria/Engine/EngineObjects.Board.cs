@@ -193,6 +193,7 @@ namespace Cytaria.Engine
 
 		private unsafe void _releaseResourcesFinal()
 		{
+			NativeInterface.Release(this.m_pTalsadexHal);
 			this.m_pTalsadexHal = null;
 			this.m_pCHalStream = null;
 			this.m_pSourceCHalDeviceControl = null;
