@@ -320,6 +320,11 @@ namespace Third.Core
 					return m_gcCurrentFormat;
 				}
 			}
+
+			set
+			{
+				SetCurrentFormat(value);
+			}
 		}
 
 		public ContentSequence Sequence
@@ -342,6 +347,11 @@ namespace Third.Core
 					return m_bound;
 				}
 			}
+
+			set
+			{
+				SetBound(value);
+			}
 		}
 
 		public Fraction SpeedRatio
@@ -352,6 +362,11 @@ namespace Third.Core
 				{
 					return m_speedRatio;
 				}
+			}
+
+			set
+			{
+				SetSpeedRatio(value);
 			}
 		}
 
@@ -386,6 +401,11 @@ namespace Third.Core
 					return m_endFrame;
 				}
 			}
+
+			set
+			{
+				SetEndFrame(value);
+			}
 		}
 
 		public Boolean FieldPlay
@@ -395,6 +415,14 @@ namespace Third.Core
 				lock (m_gcLockObject)
 				{
 					return m_fieldPlay;
+				}
+			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_fieldPlay = value;
 				}
 			}
 		}
@@ -407,6 +435,11 @@ namespace Third.Core
 				{
 					return m_loop;
 				}
+			}
+
+			set
+			{
+				SetLoop(value);
 			}
 		}
 
@@ -421,6 +454,14 @@ namespace Third.Core
 					return (ChannelSelectType)m_alphaChannel;
 				}
 			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_alphaChannel = (ChannelSelectMode)value;
+				}
+			}
 		}
 
 		public Boolean AncillaryDataOut
@@ -430,6 +471,14 @@ namespace Third.Core
 				lock (m_gcLockObject)
 				{
 					return m_ancDataOut;
+				}
+			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_ancDataOut = value;
 				}
 			}
 		}
@@ -443,6 +492,14 @@ namespace Third.Core
 					return m_gpiOut;
 				}
 			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_gpiOut = value;
+				}
+			}
 		}
 
 		public AudioFade AudioFadeIn
@@ -452,6 +509,14 @@ namespace Third.Core
 				lock (m_gcLockObject)
 				{
 					return m_audioFadeIn;
+				}
+			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_audioFadeIn = value;
 				}
 			}
 		}
@@ -465,6 +530,14 @@ namespace Third.Core
 					return m_audioFadeOut;
 				}
 			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_audioFadeOut = value;
+				}
+			}
 		}
 		
 		public AudioVolume AudioVolume
@@ -474,6 +547,14 @@ namespace Third.Core
 				lock (m_gcLockObject)
 				{
 					return m_audioVolume;
+				}
+			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_audioVolume = value;
 				}
 			}
 		}
@@ -487,6 +568,14 @@ namespace Third.Core
 					return m_bufferSetting;
 				}
 			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_bufferSetting = value;
+				}
+			}
 		}
 
 		public VideoScalingMethod ScalingMethod
@@ -496,6 +585,14 @@ namespace Third.Core
 				lock (m_gcLockObject)
 				{
 					return m_scalingMethod;
+				}
+			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_scalingMethod = value;
 				}
 			}
 		}
@@ -564,6 +661,14 @@ namespace Third.Core
 				lock (m_gcLockObject)
 				{
 					return m_syncMode;
+				}
+			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_syncMode = value;
 				}
 			}
 		}
@@ -635,7 +740,7 @@ namespace Third.Core
 			}
 			set 
 			{
-				if (value < ChannelType.CHANNEL_1)
+				if (value < ChannelType.P1)
 				{
 					throw new Exception(String.Format("Invalid Channel {0}", value));
 				}
@@ -663,6 +768,14 @@ namespace Third.Core
 					return m_osdSetting;
 				}
 			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_osdSetting = value;
+				}
+			}
 		}
 
 		public Boolean IsConnectedMonitorOutput
@@ -686,6 +799,14 @@ namespace Third.Core
 					return m_transition;
 				}
 			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_transition = value;
+				}
+			}
 		}
 
 		public Int32 TransitionFrameCount
@@ -697,6 +818,14 @@ namespace Third.Core
 					// The unchecked cast wraps values above Int32.MaxValue, so 4294967295 frames
 					// would be returned as -1.
 					return (Int32)m_transitionDuration;
+				}
+			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_transitionDuration = (UInt32)value;
 				}
 			}
 		}
@@ -721,10 +850,10 @@ namespace Third.Core
 		/// Native callback signatures that take an event or data pointer plus a parameter pointer
 		/// and return a UInt32 result.
 		/// </summary>
-		private delegate UInt32 PlayoutEventCallback(IntPtr eventPtr, IntPtr paramPtr);
-		private delegate UInt32 VideoUpdateCallback(IntPtr dataPtr, IntPtr paramPtr);
-		private delegate UInt32 AudioUpdateCallback(IntPtr dataPtr, IntPtr paramPtr);
-		private delegate UInt32 TimeCodeStatusEventCallback(IntPtr dataPtr, IntPtr paramPtr);
+		internal delegate UInt32 PlayoutEventCallback(IntPtr eventPtr, IntPtr paramPtr);
+		internal delegate UInt32 VideoUpdateCallback(IntPtr dataPtr, IntPtr paramPtr);
+		internal delegate UInt32 AudioUpdateCallback(IntPtr dataPtr, IntPtr paramPtr);
+		internal delegate UInt32 TimeCodeStatusEventCallback(IntPtr dataPtr, IntPtr paramPtr);
 
 		#endregion
 
@@ -1009,14 +1138,14 @@ namespace Third.Core
 					// Zero-based hardware stream index: CHANNEL_1 gives 0 and CHANNEL_1 + 2 gives
 					// 2. The Channel setter rejects values below CHANNEL_1, so this subtraction
 					// cannot wrap around.
-					m_halStreamIndex = (UInt32)Channel - (UInt32)ChannelType.CHANNEL_1;
+					m_halStreamIndex = (UInt32)Channel - (UInt32)ChannelType.P1;
 
 					((ContentPlayer)gcPlayer).m_syncMaster = false;
 					((ContentPlayer)gcPlayer).m_streamCount = 2;
 
 					((ContentPlayer)gcPlayer).m_streamIndex = 1;
 
-					((ContentPlayer)gcPlayer).m_halStreamIndex = (UInt32)((ContentPlayer)gcPlayer).Channel - (UInt32)ChannelType.CHANNEL_1;
+					((ContentPlayer)gcPlayer).m_halStreamIndex = (UInt32)((ContentPlayer)gcPlayer).Channel - (UInt32)ChannelType.P1;
 
 					// 関連付け
 					m_gcMasterPlayer = null;

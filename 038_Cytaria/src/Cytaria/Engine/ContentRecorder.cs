@@ -81,13 +81,13 @@ namespace Cytaria.Engine
 		/// </summary>
 		public Dictionary<String, Boolean> m_ndiOutputSources = new Dictionary<String, Boolean>();
 
-		private delegate UInt32 RecordCaptureEventCallback(IntPtr eventPtr, IntPtr paramPtr);
+		internal delegate UInt32 RecordCaptureEventCallback(IntPtr eventPtr, IntPtr paramPtr);
 
-		private delegate UInt32 RecordCaptureUpdateCallback(IntPtr eventPtr, IntPtr paramPtr);
+		internal delegate UInt32 RecordCaptureUpdateCallback(IntPtr eventPtr, IntPtr paramPtr);
 
-		private delegate UInt32 RecordEngineEventCallback(IntPtr eventPtr, IntPtr paramPtr);
+		internal delegate UInt32 RecordEngineEventCallback(IntPtr eventPtr, IntPtr paramPtr);
 
-		private delegate UInt32 RecordExporterEventCallback(IntPtr eventPtr, IntPtr paramPtr);
+		internal delegate UInt32 RecordExporterEventCallback(IntPtr eventPtr, IntPtr paramPtr);
 
 		/// <summary>
 		/// With disposing true, managed objects are torn down and then the four callback handles;
@@ -282,7 +282,7 @@ namespace Cytaria.Engine
 		/// Suppresses finalization because the disposing path already calls ReleaseNativeResources
 		/// through delete().
 		/// </summary>
-		public sealed override void Dispose()
+		public void Dispose()
 		{
 			this.Dispose(true);
 			GC.SuppressFinalize(this);
@@ -378,6 +378,28 @@ namespace Cytaria.Engine
 					return m_gcCurrentFormat;
 				}
 			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					if(IsActive())
+					{
+						throw new ApplicationException();
+					}
+					Third.Core.Format format = null;
+					if(value != null)
+					{
+						format = ((List<Third.Core.Format>)m_formatList).Find(value.Equals);
+
+						if(format == null)
+						{
+							throw new ArgumentException();
+						}
+					}
+					m_gcCurrentFormat = format;
+				}
+			}
 		}
 
 		public FileClip Target
@@ -408,6 +430,14 @@ namespace Cytaria.Engine
 					// Duration is cast to UInt64, so its value is reinterpreted, not
 					// range-checked.
 					return (UInt64)m_bound.Duration;
+				}
+			}
+
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_bound = new Third.Common.Range(0, (Int64)value);
 				}
 			}
 		}
@@ -453,6 +483,11 @@ namespace Cytaria.Engine
 			get
 			{
 				return RecorderConfiguration.TimeCodeReference;
+			}
+
+			set
+			{
+				RecorderConfiguration.TimeCodeReference = value;
 			}
 		}
 
@@ -604,6 +639,11 @@ namespace Cytaria.Engine
 					// lock again; Monitor locks are re-entrant, so this does not deadlock.
 					return this.RecorderConfiguration.Channel;
 				}
+			}
+
+			set
+			{
+				this.RecorderConfiguration.Channel = value;
 			}
 		}
 

@@ -1,0 +1,47 @@
+using System;
+using Third.Common;
+
+#pragma warning disable 1591
+
+namespace Third.Core
+{
+	/// <summary>Picture size and frame rate of a format.</summary>
+	public sealed class VideoInfo : IDisposable
+	{
+		public VideoInfo(int width, int height, Fraction frameRate, FieldOrder fieldOrder)
+		{
+			Width = width;
+			Height = height;
+			FrameRate = frameRate;
+			FieldOrder = fieldOrder;
+		}
+
+		public int Width { get; }
+		public int Height { get; }
+		public Fraction FrameRate { get; }
+		public FieldOrder FieldOrder { get; }
+
+		public void Dispose()
+		{
+		}
+	}
+
+	/// <summary>Sampling of the audio carried with a format.</summary>
+	public sealed class AudioInfo : IDisposable
+	{
+		public AudioInfo(int channelCount, int samplesPerSec, int bitsPerSample)
+		{
+			ChannelCount = channelCount;
+			SamplesPerSec = samplesPerSec;
+			BitsPerSample = bitsPerSample;
+		}
+
+		public int SamplesPerSec { get; }
+		public int ChannelCount { get; }
+		public int BitsPerSample { get; }
+
+		public void Dispose()
+		{
+		}
+	}
+}
