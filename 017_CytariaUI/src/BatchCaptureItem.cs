@@ -2,26 +2,16 @@ using Cytaria.Config;
 using Cytaria.Log;
 using Cytaria.Log.Util;
 using Cytaria.UI;
-using Cytaria.UI.Server;
 using System.Drawing.Design;
 using Third.Common;
 using Third.Common.Application;
 using Third.Core;
-using Third.Core.Device;
 using Third.Core.MiddleWare;
-using Third.Util;
-using Cytaria.Common.Util;
-using trd = Third.Core.Transition.Private;
 using System.Text;
 using System.Windows.Forms;
 using Cytaria.UI.Internal;
 using Cytaria.UI.Base;
-using Cytaria.Util;
-using Third.Util.ExtensionMethods;
-using Third.Core.DiskCapture;
-using Third.Util.Numerics;
 using Encoding = System.Text.Encoding;
-using Third.Util.Xml;
 
 namespace Cytaria.UI
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Third.Common;
-using Third.Util;
 
 namespace Cytaria.UI
 {

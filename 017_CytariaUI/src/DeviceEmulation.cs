@@ -6,7 +6,7 @@ using Cytaria.Engine;
 using Cytaria.UI.Internal;
 using Third.Common;
 using Third.Common.Application;
-using Third.Config.JogShuttle;
+using static Third.Config.JogShuttle;
 using TimeCode = Cytaria.UI.TimeCode;
 
 namespace Cytaria.UI

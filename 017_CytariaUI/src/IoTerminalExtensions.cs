@@ -1,5 +1,3 @@
-using Cytaria.UI.Internal.Formatters;
-using Cytaria.UI.Models;
 
 using Third.Common.Application;
 using Third.Config;

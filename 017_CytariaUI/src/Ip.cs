@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Cytaria.UI;
 using Third.Common;
 using Third.Common.Application;
-using Third.Common.Message;
 using Third.Config;
 using Terminal = Third.Common.Application.ProductSpecification.Terminal;
 

@@ -11,9 +11,9 @@ namespace Cytaria.UI
     public static class Licenses
     {
         // LicenseManager
-        static Manager manager;
+        static Cytaria.License.Manager manager;
 
-        public static Manager Manager
+        public static Cytaria.License.Manager Manager
         {
             get { return manager; }
             set

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Linq;
 
 using Cytaria.Log;
+using Third.Common.Application;
 
 using TraceHelper = Third.Common.TraceHelper.Trace;
 
@@ -15,11 +16,11 @@ namespace Cytaria.UI
 
         private const string DEBUG = "DEBUG";
 
-        private static Manager logManager
+        private static Cytaria.Log.Manager logManager
         {
             get
             {
-                try { return Manager.Instance; }
+                try { return Cytaria.Log.Manager.Instance; }
                 catch { return null; }
             }
         }
@@ -33,7 +34,7 @@ namespace Cytaria.UI
         {
             if (Prefix != null)
                 message = Prefix + message;
-            if (logManager != null) Manager.Error(message);
+            if (logManager != null) Cytaria.Log.Manager.Error(message);
             TraceHelper.TraceError(message);
         }
 
@@ -110,7 +111,7 @@ namespace Cytaria.UI
             {
                 try
                 {
-                    logger = Manager.Logger(name);
+                    logger = Cytaria.Log.Manager.Logger(name);
                     logWriter = logger.Writers().FirstOrDefault();
                     if (logWriter != null)
                     {

@@ -4,7 +4,7 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
 
-namespace Cytaria.UI
+namespace Cytaria.Config
 {
     public class NetworkConfig
     {
@@ -16,6 +16,11 @@ namespace Cytaria.UI
         {
             get { return new List<FtpServerInfo>(new NetworkConfig().configData.FtpServerInfoList); }
         }
+
+        /// <summary>
+        /// The FTP servers as the file holds them now: it is read again on every call.
+        /// </summary>
+        public static List<FtpServerInfo> GetNewestFtpServerInfos() => FtpServerInfoList;
 
         [XmlRoot("NetworkConfiguration")]
         public class NetworkConfigData

@@ -10,19 +10,15 @@ using Cytaria.Contents;
 using Cytaria.Contents.Database;
 using Cytaria.Log;
 using Cytaria.UI.Base;
-using Cytaria.UI.Extensions;
+using static Cytaria.UI.Extensions;
 using Cytaria.UI.Internal;
 using Cytaria.UI.InternalEventArgs;
-using Cytaria.UI.Widget;
 using Third;
 using Third.Common;
 using Third.Common.Application;
-using Third.Common.Extensions;
 using Third.Config;
-using Third.Config.DowngradeTestMode;
 using Third.Core;
-using Third.Core.Extensions;
-using Third.Util.Extensions;
+using Third.Core.MiddleWare;
 using Logger = Third.Common.Logger;
 
 namespace Cytaria.UI

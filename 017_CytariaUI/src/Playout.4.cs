@@ -1,10 +1,8 @@
 using Cytaria.Config;
 using Cytaria.Contents;
 using Cytaria.Contents.Database;
-using Cytaria.Contents.Device;
 using Cytaria.Log;
 using Cytaria.UI.Base;
-using Cytaria.UI.Device;
 using Cytaria.UI.Internal;
 using System;
 using System.Collections.Generic;
@@ -14,13 +12,8 @@ using System.Threading;
 using Third.Common;
 using Logger = Third.Common.Logger;
 using Third.Common.Application;
-using Third.Common.Extensions;
 using Third.Core;
 using Third.Core.MiddleWare;
-using Third.Core.Util;
-using Third.Util;
-using dc = Cytaria.Config.DevicePacketParam;
-using Codec = Third.Util.Codec;
 
 namespace Cytaria.UI
 {

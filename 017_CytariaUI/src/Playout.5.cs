@@ -8,10 +8,9 @@ using Third.Common;
 using Logger = Third.Common.Logger;
 using Third.Common.Application;
 using Third.Config;
-using Third.Config.Playlist.View.BackColor;
+using static Third.Config.Playlist.View.BackColor;
 using Third.Core;
 using Third.Core.MiddleWare;
-using Third.Util;
 using OsdTarget = Third.Core.OsdTarget;
 
 #endregion

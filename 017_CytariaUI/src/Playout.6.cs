@@ -17,14 +17,10 @@ using Third;
 using Third.Common;
 using Third.Common.Application;
 using Third.Config;
-using Third.Config.General;
+using static Third.Config.General;
 using Third.Core;
-using Third.Core.Engine.Recorder;
-using Third.Core.MetadataSource;
 using Third.Core.MiddleWare;
-using Third.Util;
 
-using ApplicationSetting = Third.Config.ApplicationSetting;
 using static Third.Common.Logger;
 using Terminal = Third.Common.Application.ProductSpecification.Terminal;
 

@@ -4,11 +4,8 @@ using Cytaria.Contents.Common;
 using Cytaria.Contents.Database;
 using Cytaria.Log.Util;
 using Cytaria.UI.Base;
-using Cytaria.UI.Communication;
-using Cytaria.UI.Entity;
-using Cytaria.UI.File;
 using Cytaria.UI.Internal;
-using Cytaria.UI.Util;
+using ItemEx = Cytaria.UI.Config.ItemEx;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Design;
@@ -25,12 +22,6 @@ using Third.Common.Application;
 using Third.Config;
 using Third.Core;
 using Third.Core.MiddleWare;
-using Third.Core.MiddleWare.GPI;
-using Third.Request;
-using Third.Util;
-using Third.Util.InterTimecode;
-using YVXR;
-using WIN32_Constants = Third.Common.WIN32_Constants;
 
 namespace Cytaria.UI
 {

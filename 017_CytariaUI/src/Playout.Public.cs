@@ -2,24 +2,13 @@ using System.Runtime;
 using System.Linq;
 using Third.Config;
 using Third.Core;
-using Third.Core.Media;
 using Cytaria.UI.Base;
-using Cytaria.UI.Player.Base;
-using Third.Config.General;
-using ContentPlayerWrapper;
+using static Third.Config.General;
 using Cytaria.Log;
 using Third.Common;
 using Third.Common.Application;
-using Third.Util;
 using System.Collections.Concurrent;
 using Third.Core.MiddleWare;
-using Third.Core.Handlers;
-using Third.Core.Handlers.LineSystem;
-using Third.Core.ClipSetting;
-using Third.Core.ExPropHandlers;
-using Cytaria.UI.Agents;
-using Third.Common.LoggerManagement;
-using Cytaria.UI.ViewSetting.Land;
 
 namespace Cytaria.UI
 {
@@ -38,7 +27,7 @@ namespace Cytaria.UI
             OsdSetting osdSetting = new OsdSetting()
             {
                 Target = osdCfg.OsdTarget.Item.To(OsdTarget.All),
-                Position = osdCfg.OsdPosition.Item.To(OsdPosition.BottomCenter),
+                Position = osdCfg.OsdPosition.Item.To(OsdPosition.LowerCenter),
                 Size = osdCfg.OsdSize.Item.To(OsdSize.Large),
             };
 

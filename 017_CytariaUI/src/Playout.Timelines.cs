@@ -10,7 +10,7 @@ using Cytaria.UI.Internal;
 using Third;
 using Third.Common;
 using Third.Common.Application;
-using Third.Config.General;
+using static Third.Config.General;
 using Third.Core;
 
 namespace Cytaria.UI

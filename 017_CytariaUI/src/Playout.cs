@@ -11,13 +11,11 @@ using Third.Common.Application;
 using Third.Config;
 using Third.Core;
 using Third.Core.MiddleWare;
-using Gpi = Cytaria.UI.Internal.Gpi;
 using Cytaria.UI.Internal;
 using Cytaria.UI.InternalEventArgs;
-using LogLevel = Cytaria.Log.LogLevel;
 using Cytaria.Contents.Database;
-using Third.Core.Engine;
 using Cytaria.UI.Base;
+using Bin = Cytaria.Contents.Database.Bin;
 
 namespace Cytaria.UI
 {

@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using Cytaria.Contents.Database;
 
 using Third.Common.Application;
-using Third.Core.Engine;
 
 namespace Cytaria.UI {
     public class RecScheduleResult : IComparable<RecScheduleResult> {

@@ -6,29 +6,16 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 
-using Cytaria.Config.Apps;
-using Cytaria.Config.General;
-using Cytaria.Config.General.Slates;
 using Cytaria.Log.Util;
-using Cytaria.UI.Key;
 using Cytaria.UI.Base;
-using Cytaria.UI.Helper;
 using Cytaria.UI.Internal;
 
-using static Cytaria.UI.Helper.ToUntangle;
 
 using Third.Common;
 using Logger = Third.Common.Logger;
 using Third.Common.Application;
 using Third.Config;
 using Third.Core;
-using Third.Core.DeviceManager;
-using Third.Core.Engine;
-using Third.Core.Media;
-using Third.Core.Engine.Recorder;
-using Third.Util;
-using Third.Config.Azimuth.Configuration.Mc;
-using Third.Common.Log;
 
 using E = System.Environment;
 

@@ -6,19 +6,11 @@ using System.Windows.Forms;
 using Cytaria.Config;
 using Cytaria.Contents;
 using Cytaria.Engine;
-using Cytaria.Log.Remote;
-using Cytaria.Ms;
-using Cytaria.Ms.Tcp;
-using Cytaria.Net.Service;
-using Cytaria.Net.Socket;
-using Cytaria.UI.ContentRecorder;
 using Cytaria.UI.Internal;
 using Cytaria.UI.InternalEventArgs;
-using Third.Common.Application.Ipc.Event;
 
-using EncoderFileSpan = System.Collections.Generic.Dictionary<string,
-      Cytaria.UI.Record.RecordConfig.EncoderFileSpanType>;
 using Third.Core;
+using PreviewPane = Cytaria.Engine.PreviewPane;
 
 namespace Cytaria.UI
 {

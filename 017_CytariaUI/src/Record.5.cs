@@ -11,6 +11,7 @@ using Third.Common.Application;
 using Third.Config;
 using Cytaria.UI.Base;
 using Cytaria.UI.InternalEventArgs;
+using DateTime = System.DateTime;
 
 namespace Cytaria.UI
 {

@@ -7,39 +7,18 @@ using System.Runtime.Remoting.Messaging;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using Cytaria.Config;
-using Cytaria.Config.Helper;
 using Cytaria.Contents;
 using Cytaria.Contents.Database;
-using Cytaria.Contents.Manager;
 using Cytaria.Contents.Marker;
 using Cytaria.Engine;
-using Cytaria.Library.Config;
 using Cytaria.UI.Base;
 using Cytaria.UI.InternalEventArgs;
 using Cytaria.UI.Internal;
-using Cytaria.Config.Core;
-using Cytaria.Config.Extension;
-using Cytaria.Config.File;
 using Cytaria.Log.Util;
-using Cytaria.UI.Internal.Dialog;
-using Cytaria.UI.Misc;
-using Cytaria.Util.Constant;
-using Third.Core.DeviceManager;
-using Third.Core.Engine.Recorder;
-using Third.Core.Engine.Recorder.Util;
-using Third.Core.InformationType;
-using Third.Core.Media;
-using Third.Core.Media.Device;
 using Third.Common;
 using Third.Common.Application;
-using Third.Common.Application.Public;
-using Third.Common.Config;
-using Third.Common.Config.Access;
-using Third.Core.Media.Device.util;
 using static Cytaria.UI.Logging;
-using Third.Util;
 
-using DF = Cytaria.Contents.Marker.MarkerDF;
 
 namespace Cytaria.UI
 {

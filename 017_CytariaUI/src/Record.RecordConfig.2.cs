@@ -28,12 +28,12 @@ namespace Cytaria.UI
         get { return ContentRecorder.RecorderConfiguration; }
       }
 
-      private void OnInputSettingsChanged(Config.Item item)
+      private void OnInputSettingsChanged(Cytaria.Config.Item item)
       {
         parent.OnInputSettingsChanged();
       }
 
-      private void OnTimecodeSelTCChanged(Config.Item item)
+      private void OnTimecodeSelTCChanged(Cytaria.Config.Item item)
       {
         // Nothing is applied while the recorder has no configuration.
         if (RecorderConfig == null)

@@ -1,7 +1,5 @@
 using System;
 using Cytaria.Contents.Transfer;
-using Cytaria.Contents.Video;
-using Cytaria.UI.Contents;
 using Third.Common;
 using Third.Common.Application;
 using Third.Config;

@@ -25,7 +25,7 @@ namespace Cytaria.UI
         {
             // Builds a new info object on every read; keep the result rather than reading the
             // property in a loop.
-            get { return new TimeCodeChaseInfo(this.manager.GetRecorder(ChannelType.LTC), this.eventArgs.LTC); }
+            get { return new TimeCodeChaseInfo(this.manager.GetRecorder(ChannelType.R1), this.eventArgs.LTC); }
         }
 
         public Dictionary<ChannelType, TimeCodeChaseInfo> PlayerTimeCodes
@@ -40,13 +40,13 @@ namespace Cytaria.UI
                     TimeCodeStatus status;
                     switch (channel)
                     {
-                        case ChannelType.PLY1:
+                        case ChannelType.P1:
                             status = this.eventArgs.P1;
                             break;
-                        case ChannelType.PLY2:
+                        case ChannelType.P2:
                             status = this.eventArgs.P2;
                             break;
-                        case ChannelType.PLY3:
+                        case ChannelType.P3:
                             status = this.eventArgs.P3;
                             break;
                         default:

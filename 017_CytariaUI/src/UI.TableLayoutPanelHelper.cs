@@ -1,12 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Third.FFMpeg;
-using Third.Core.Engine;
 using Third.Config;
-using Third.Util;
 using Third.Common;
-using Cytaria.Contents.Strategy;
 using Third.Common.Application;
 
 namespace Cytaria.UI

@@ -3,11 +3,9 @@ using System.IO;
 using System.Linq;
 
 using Third.Config;
-using Third.Util;
 using Third.Common;
 using Logger = Third.Common.Logger;
 using Third.Common.Application;
-using Third.Core.DeviceManager;
 
 using Cytaria.Contents.Database;
 

@@ -3,7 +3,6 @@ using Cytaria.Contents;
 using Third;
 using Third.Common;
 using Third.Core;
-using Third.Startup;
 using ContentSequence = Third.Core.ContentSequence;
 
 namespace Cytaria.UI.Internal

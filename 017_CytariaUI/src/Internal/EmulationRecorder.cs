@@ -7,8 +7,11 @@ using Cytaria.Engine;
 using Third.Common;
 using Third.Common.Application;
 using Third.Config;
-using Third.Config.General;
+using static Third.Config.General;
 using Third.Core;
+using ContentRecorder = Third.Core.ContentRecorder;
+using PreviewPane = Cytaria.Engine.PreviewPane;
+using TransportId = Cytaria.Engine.TransportId;
 
 namespace Cytaria.UI.Internal
 {

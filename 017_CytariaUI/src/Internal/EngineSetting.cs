@@ -1,6 +1,5 @@
 using Third.Common;
 using Third.Config;
-using Third.Config.EditPoint;
 using Third.Core;
 
 namespace Cytaria.UI.Internal

@@ -5,8 +5,6 @@ using System.Linq;
 
 using Cytaria.Config;
 using Cytaria.Log;
-using Third.Core.DeviceManager;
-using Third.Util;
 
 namespace Cytaria.UI.Internal
 {

@@ -13,8 +13,10 @@ using Microsoft.CSharp.RuntimeBinder;
 using Third.Common;
 using Third.Common.Application;
 using Third.Config;
-using Third.Config.General.IOMode;
-using Third.Config.R1.Video;
+using static Third.Config.General.IOMode;
+using static Third.Config.R1.Video;
+using Bin = Cytaria.Contents.Database.Bin;
+using DateTime = System.DateTime;
 
 namespace Cytaria.UI.Internal
 {

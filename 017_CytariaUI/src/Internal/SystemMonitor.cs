@@ -207,7 +207,7 @@ namespace Cytaria.UI.Internal
                 Logging.Process.Message("system time:{0}ms ", Environment.TickCount);
                 // From here on every warning or error on the Process logger triggers a load
                 // snapshot through OnErrorOrWarn.
-                Manager.Logger("Process").Logged += OnErrorOrWarn;
+                Cytaria.Log.Manager.Logger("Process").Logged += OnErrorOrWarn;
 
                 // WITHIN 10 makes WMI poll every 10 seconds, so device arrivals and removals are
                 // logged up to 10 seconds late.

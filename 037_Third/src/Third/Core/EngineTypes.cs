@@ -236,16 +236,110 @@ namespace Third.Core
 		M8 = 8,
 	}
 
+	/// <summary>
+	/// Where a player draws its on-screen display. The names None, Preview, MonitorOutput,
+	/// SdiOutputAndPreview, MonitorOutputAndPreview and All are the ones the settings store
+	/// (Third.Config.OsdTarget); ChannelMask covers the bits kept per channel.
+	/// </summary>
 	[Flags]
 	public enum OsdTarget
 	{
 		None = 0,
+		Preview = 0x01,
+		Output = 0x02,
+		VideoMonitor = 0x04,
+		Monitor = 0x08,
+		MonitorOutput = 0x10,
+		Input = 0x20,
+		Content = 0x40,
+		ChannelMask = Preview | Output | VideoMonitor,
+		SdiOutputAndPreview = Output | Preview,
+		MonitorOutputAndPreview = MonitorOutput | Preview,
+		All = Preview | Output | VideoMonitor | Monitor | MonitorOutput,
+	}
+
+	/// <summary>Position of the on-screen display; the names are those of Third.Config.OsdPosition.</summary>
+	public enum OsdPosition
+	{
+		UpperLeft,
+		UpperCenter,
+		UpperRight,
+		MiddleLeft,
+		MiddleCenter,
+		MiddleRight,
+		LowerLeft,
+		LowerCenter,
+		LowerRight,
+	}
+
+	/// <summary>Size of the on-screen display; the names are those of Third.Config.OsdSize.</summary>
+	public enum OsdSize
+	{
+		Large,
+		Medium,
+		Small,
+	}
+
+	/// <summary>Items the on-screen display shows.</summary>
+	[Flags]
+	public enum OsdOption
+	{
+		None = 0,
+		CurrentTimeCode = 0x001,
+		RemainTimeCode = 0x002,
+		AudioLevelMeter = 0x004,
+		UnderScan = 0x008,
+		Background = 0x010,
+		ContentName = 0x020,
+		SourceFileName = 0x040,
+		ChannelIndicator = 0x080,
+		Preview = 0x100,
+		PreviewTopbarItemName = 0x200,
+	}
+
+	/// <summary>How the on-screen display counts time code frames at high frame rates.</summary>
+	public enum OsdTimecodeMode
+	{
+		ActualMediaFps,
+		HighRate,
+	}
+
+	public struct RGBColor
+	{
+		public int R { get; set; }
+		public int G { get; set; }
+		public int B { get; set; }
 	}
 
 	/// <summary>Where and how a player draws its on-screen display.</summary>
 	public struct OsdSetting
 	{
 		public OsdTarget Target { get; set; }
+		public OsdPosition Position { get; set; }
+		public OsdSize Size { get; set; }
+		public OsdOption Option { get; set; }
+		public OsdTimecodeMode TcMode { get; set; }
+		public uint DisplayStartChannel { get; set; }
+		public RGBColor PreviewBorderColor { get; set; }
+	}
+
+	/// <summary>
+	/// What a monitor output shows: the channel's own picture (None), the playout picture
+	/// (Playout) or the next event (Next, marked with NextFlag when routed), as an OSD picture,
+	/// a stream or a multi-channel stream. Reversed masks the route choice the settings keep.
+	/// </summary>
+	[Flags]
+	public enum MonitorOutputSource
+	{
+		None = 0,
+		Playout = 0x01,
+		Next = 0x02,
+		Reversed = Playout | Next,
+		Osd = 0x10,
+		Stream = 0x20,
+		StreamMulti = 0x40,
+		WorkStation = 0x80,
+		NextFlag = 0x100,
 	}
 
 	public enum DiscontinuousTimeCodeAction
