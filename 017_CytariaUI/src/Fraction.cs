@@ -33,6 +33,9 @@ namespace Cytaria.UI
 
         public int Denominator => D;
 
+        /// <summary>The engine's form of this rate.</summary>
+        public Third.Common.Fraction CommonFraction => new Third.Common.Fraction(N, D);
+
         public Fraction Reduce()
         {
             if (N == 0 || D == 0)

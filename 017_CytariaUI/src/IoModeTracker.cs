@@ -174,7 +174,7 @@ namespace Cytaria.UI
                     {
                         streamNames.AddRange(
                             ProductSpecification.GetTerminalAssignments( ioBoard, ioTerminal ).Where(
-                                x => x.Channel == ChannelType.DataChannel ).Select( ta2 => ta2.StreamInfoName ) );
+                                x => x.Channel == ChannelType.None ).Select( ta2 => ta2.StreamInfoName ) );
                     }
 
                     // Add throws if the channel is already a target; call ResetTarget before

@@ -106,7 +106,7 @@ namespace Cytaria.UI {
             Dictionary<Terminal, IpSetting.Output> newOutputSettings)
         {
             bool IsSelectedChannel(ChannelType channel) =>
-                    channel == ChannelType.SELECTED_CHANNEL;
+                    channel == ChannelType.SelectedChannel;
 
             // Both settings of a terminal are saved before any stream is changed, and streams are
             // changed only for the current IoTerminal.

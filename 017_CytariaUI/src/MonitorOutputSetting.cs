@@ -172,7 +172,7 @@ namespace Cytaria.UI
 
             // When connecting to the selected channel, the stored channel is Selected rather than
             // the concrete channel, so it follows whichever channel is selected later.
-            parameter.Channel.SetValue(isConnectToSelectedChannel ? ChannelType.Selected.ToString() : channel.ToString());
+            parameter.Channel.SetValue(isConnectToSelectedChannel ? ChannelType.SelectedChannel.ToString() : channel.ToString());
 
             // Only the Reversed bit is persisted; Next and NextFlag are never written to the
             // source parameter.
@@ -248,7 +248,7 @@ namespace Cytaria.UI
         {
             // Selected is rejected because it is only a stored alias, not a channel that owns a
             // route.
-            if (channel == ChannelType.None || channel == ChannelType.Selected)
+            if (channel == ChannelType.None || channel == ChannelType.SelectedChannel)
             {
                 return false;
             }

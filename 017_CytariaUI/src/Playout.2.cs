@@ -191,12 +191,12 @@ namespace Cytaria.UI
                 // so the pair never runs with different formats. Playback is stopped first.
                 if ((isP1FormatSwitch && isP2FormatSwitch) || isForceReset)
                 {
-                    if (sp1.IsActivated && sp1.CurrentState == PlayerState.Playing)
+                    if (sp1.IsActivated && sp1.CurrentState == PlayerState.Play)
                     {
                         p1.ContentPlayerWrapper.Stop();
                     }
 
-                    if (sp2.IsActivated && sp2.CurrentState == PlayerState.Playing)
+                    if (sp2.IsActivated && sp2.CurrentState == PlayerState.Play)
                     {
                         p2.ContentPlayerWrapper.Stop();
                     }
@@ -621,7 +621,7 @@ namespace Cytaria.UI
                         case SpeedMode.Normal:
                             if (SpeedRatio == PlayoutSpeeds.Play)
                             {
-                                ContentPlayerWrapper.SetTransportId(TransportId.Forward);
+                                ContentPlayerWrapper.SetTransportId(TransportId.Play);
                             }
                             else if (SpeedRatio == PlayoutSpeeds.Stop)
                             {
@@ -634,7 +634,7 @@ namespace Cytaria.UI
                         case SpeedMode.Shuttle:
                             if (SpeedRatio == PlayoutSpeeds.FastForward)
                             {
-                                ContentPlayerWrapper.SetTransportId(TransportId.FastForward);
+                                ContentPlayerWrapper.SetTransportId(TransportId.Fastforward);
                             }
                             else if (SpeedRatio == PlayoutSpeeds.Rewind)
                             {

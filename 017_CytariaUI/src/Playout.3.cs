@@ -204,7 +204,7 @@ namespace Cytaria.UI
                     DevP1.MaterialDuration = DevP1.MaterialDuration.New(_dfMode, DevP1.CurrentVideoRate);
                     DevP2.MaterialDuration = DevP2.MaterialDuration.New(_dfMode, DevP2.CurrentVideoRate);
                     
-                    if (Channel == ChannelType.KEY_FILL)
+                    if (Channel == ChannelType.P1)
                         CopyAudioVolume(Third.Config.P1.Audio.Gain.Group.Items);
                 }
             }
@@ -227,7 +227,7 @@ namespace Cytaria.UI
                 return;
 
             var eventArgs = e as StateChangedStopEventArgs;
-            if (eventArgs != null && eventArgs.EngineState == PlayerState.End)
+            if (eventArgs != null && eventArgs.EngineState == PlayerState.Pause)
             {
                 // Only logged when forward play reaches the end of material still being recorded
                 // with no mark-out. It is a warning, not a stop.
@@ -245,14 +245,14 @@ namespace Cytaria.UI
                     var range = Timeline.PresetTimeline.SeqPlayRange;
                     // When pausing on the last frame of a looped range, it jumps back to the start
                     // so the loop has no visible gap.
-                    if (ContentPlayerWrapper.EndFrame == EndFrame.Pause && CurrentPosition == range.EndPosition && _loopPlay)
+                    if (ContentPlayerWrapper.EndFrame == EndFrame.Freeze && CurrentPosition == range.EndPosition && _loopPlay)
                     {
                         // For seamless
                         Seek(range.StartPosition);
                     }
                     // With a Pause end frame the player sits one frame past the effect, so the
                     // lookup steps back one.
-                    var pos = ContentPlayerWrapper.EndFrame == EndFrame.Pause ? CurrentPosition - 1 : CurrentPosition;
+                    var pos = ContentPlayerWrapper.EndFrame == EndFrame.Freeze ? CurrentPosition - 1 : CurrentPosition;
                     var effect = Timeline.Sequence.FindEndEffect(pos);
                     if (effect != null)
                     {
@@ -357,8 +357,8 @@ namespace Cytaria.UI
                     ContentPlayerWrapper.Bound = range;
                 }
                 ContentPlayerWrapper.Loop = false;
-                if (ContentPlayerWrapper.EndFrame != EndFrame.Hold)
-                    ContentPlayerWrapper.EndFrame = EndFrame.Hold;
+                if (ContentPlayerWrapper.EndFrame != EndFrame.Freeze)
+                    ContentPlayerWrapper.EndFrame = EndFrame.Freeze;
             }
             else
                 Timeline.SetBoundAndEffect(position, speed, mode);

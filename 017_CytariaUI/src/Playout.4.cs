@@ -665,8 +665,8 @@ namespace Cytaria.UI
             // both have a format. Locks are taken in fixed A-then-B order.
             if (IsSyncPlay)
             {
-                var playerA = UiEngine.Instance.GetContentPlayer(ChannelType.PlayoutM);
-                var playerB = UiEngine.Instance.GetContentPlayer(ChannelType.PlayoutS);
+                var playerA = UiEngine.Instance.GetContentPlayer(ChannelType.P1);
+                var playerB = UiEngine.Instance.GetContentPlayer(ChannelType.P2);
                 if (((TalsadexHalConfiguration) playerA.PlayerConfiguration).NeedFormatReset &&
                     ((TalsadexHalConfiguration) playerB.PlayerConfiguration).NeedFormatReset &&
                     playerA.CurrentFormat != null && playerB.CurrentFormat != null)
@@ -678,8 +678,8 @@ namespace Cytaria.UI
                         {
                             // Creating and disposing ChangeStreamFormat performs the reset, so the
                             // using body is left empty.
-                            using (new ChangeStreamFormat(playerA, ChannelType.PlayoutM))
-                            using (new ChangeStreamFormat(playerB, ChannelType.PlayoutS))
+                            using (new ChangeStreamFormat(playerA, ChannelType.P1))
+                            using (new ChangeStreamFormat(playerB, ChannelType.P2))
                             {
                                 //do nothing
                             }
@@ -720,7 +720,7 @@ namespace Cytaria.UI
 
             // When not playing, the still is re-shown so the newly enabled output receives a
             // picture. A non-master in sync play redraws through SlavePlayout.
-            if (ContentPlayerWrapper.CurrentState != PlayerState.PLAY)
+            if (ContentPlayerWrapper.CurrentState != PlayerState.Play)
             {
                 if (IsSyncPlay && !IsSyncMaster)
                 {
@@ -747,7 +747,7 @@ namespace Cytaria.UI
         {
             this.ContentPlayerWrapper.ContentPlayer.EnableSlaveNdiOutput(sourceName, isMonitorOutput);
 
-            if (ContentPlayerWrapper.CurrentState != PlayerState.PLAY)
+            if (ContentPlayerWrapper.CurrentState != PlayerState.Play)
             {
                 if (IsSyncPlay && !IsSyncMaster)
                 {

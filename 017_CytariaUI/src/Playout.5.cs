@@ -130,7 +130,7 @@ namespace Cytaria.UI
 
             ContentPlayerWrapper.ContentPlayer.OsdSetting = value;
 
-            if (ContentPlayerWrapper.CurrentState != PlayerState.Playing)
+            if (ContentPlayerWrapper.CurrentState != PlayerState.Play)
             {
                 // While not playing, the still frame is refreshed so the new OSD shows. A sync
                 // slave refreshes through SlavePlayout instead of its own wrapper.

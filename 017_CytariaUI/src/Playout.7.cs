@@ -283,7 +283,7 @@ namespace Cytaria.UI
                 wrapper.EndFrame            = endFrame;
                 if ((wrapper.ContentPlayer != null) && (wrapper is PlayoutPlayer player))
                 {
-                    if ((player.CurrentState   == PlayerState.Playing)
+                    if ((player.CurrentState   == PlayerState.Play)
                      && (player.RestartAfterSeek == false))
                     {
                         //
@@ -890,14 +890,14 @@ namespace Cytaria.UI
                         AddItem("Audio/Gain/" + i, OnAudioGain);
                     }
 
-                    if (parent.Channel == ChannelType.Channel4)
+                    if (parent.Channel == ChannelType.P1)
                     {
                         AddItem("GPIOutMode"       , OnAncillaryGpiOutMode);
                     }
                 }
                 // This is subscribed even when groupBase is null. It reapplies the video format
                 // when the IO terminal changes and at least one output stream exists.
-                if (Channel == ChannelType.Channel4)
+                if (Channel == ChannelType.P1)
                 {
                     Third.Config.General.IOMode.IOTerminal.Item.ValueChanged += OnIOTerminalValueChanged;
                 }
@@ -1060,7 +1060,7 @@ namespace Cytaria.UI
                     parent._mute    = false;
                     // A Channel5 sync master in Fill mode also copies the gain to the slave. This
                     // keeps key and fill audio the same.
-                    if (parent.IsSyncPlay && parent.IsSyncMaster && parent.SyncMode == Sync.Fill  && Channel == ChannelType.Channel5)
+                    if (parent.IsSyncPlay && parent.IsSyncMaster && parent.SyncMode == Sync.Fill  && Channel == ChannelType.P2)
                     {
                         parent.SlavePlayout._audioVolumes[n] = g;
                         parent.SlavePlayout.ContentPlayerWrapper.ContentPlayer.AudioVolume = parent.SlavePlayout._audioVolumes;

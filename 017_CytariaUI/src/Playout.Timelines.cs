@@ -72,8 +72,8 @@ namespace Cytaria.UI
         }
 
         bool canSyncMode = UiEngine.Instance.CanSyncMode(this._playout.Channel);
-        var keyContentPlayer = UiEngine.Instance.GetContentPlayer(ChannelType.Key);
-        var fillContentPlayer = UiEngine.Instance.GetContentPlayer(ChannelType.Fill);
+        var keyContentPlayer = UiEngine.Instance.GetContentPlayer(ChannelType.P1);
+        var fillContentPlayer = UiEngine.Instance.GetContentPlayer(ChannelType.P2);
 
         if (this._playout.Channel.IsSyncChannel())
         {
@@ -130,8 +130,8 @@ namespace Cytaria.UI
                 {
                   // With no alpha in any clip, the fill signal of this channel is routed as the
                   // alpha of the other player.
-                  keyContentPlayer.AlphaChannel = (this._playout.Channel == ChannelType.Key) ? ChannelSelectType.None : ChannelSelectType.Fill;
-                  fillContentPlayer.AlphaChannel = (this._playout.Channel == ChannelType.Key) ? ChannelSelectType.Fill : ChannelSelectType.None;
+                  keyContentPlayer.AlphaChannel = (this._playout.Channel == ChannelType.P1) ? ChannelSelectType.None : ChannelSelectType.Fill;
+                  fillContentPlayer.AlphaChannel = (this._playout.Channel == ChannelType.P1) ? ChannelSelectType.Fill : ChannelSelectType.None;
                 }
               }
             }
@@ -170,8 +170,8 @@ namespace Cytaria.UI
             lock (fillContentPlayer)
             {
               // This channel's player gets KeyWithFill and the other player gets Key.
-              keyContentPlayer.AlphaChannel = (this._playout.Channel == ChannelType.Key) ? ChannelSelectType.KeyWithFill : ChannelSelectType.Key;
-              fillContentPlayer.AlphaChannel = (this._playout.Channel == ChannelType.Fill) ? ChannelSelectType.KeyWithFill : ChannelSelectType.Key;
+              keyContentPlayer.AlphaChannel = (this._playout.Channel == ChannelType.P1) ? ChannelSelectType.KeyWithFill : ChannelSelectType.Key;
+              fillContentPlayer.AlphaChannel = (this._playout.Channel == ChannelType.P2) ? ChannelSelectType.KeyWithFill : ChannelSelectType.Key;
             }
           }
 

@@ -144,13 +144,13 @@ namespace Cytaria.UI
 			=> General.IOMode.IOTerminal.CanSync
 			&& Channel.IsSyncChannel()
 			&& General.SyncPlay.Item.ToBool()
-			&& Manager.GetPlayer(ChannelType.Play3)?._syncMode == Sync.Fill;
+			&& Manager.GetPlayer(ChannelType.P3)?._syncMode == Sync.Fill;
 
 		internal bool IsSyncPlay => General.IOMode.IOTerminal.CanSync && _syncMode != Sync.Off;
 
 		internal bool IsSyncMaster
 			=> General.IOMode.IOTerminal.CanSync
-			&& (_syncMode == Sync.Fill || _syncMode == Sync.On && Channel == ChannelType.Play2);
+			&& (_syncMode == Sync.Fill || _syncMode == Sync.On && Channel == ChannelType.P2);
 
 		internal Playout SlavePlayout
 		{
@@ -158,10 +158,10 @@ namespace Cytaria.UI
 			{
 				switch (Channel)
 				{
-					case ChannelType.Play2:
-						return Manager.GetPlayer(ChannelType.Play3);
-					case ChannelType.Play3:
-						return Manager.GetPlayer(ChannelType.Play2);
+					case ChannelType.P2:
+						return Manager.GetPlayer(ChannelType.P3);
+					case ChannelType.P3:
+						return Manager.GetPlayer(ChannelType.P2);
 					default:
 						return this;
 				}

@@ -714,13 +714,13 @@ namespace Cytaria.UI
 						CurrentFormatChangedEventArgs eventArgs = new CurrentFormatChangedEventArgs(this._contentRecorder.Device, this.MaterialDuration.IsDropFrame, this.Channel);
 						// The event and the property notification are run through the GUI
 						// transaction so that they happen on the interface's side.
-						this.GuiTransaction.Exec(delegate
+						GuiTransaction.Exec(delegate
 						{
 							this.OnCurrentFormatChanged(eventArgs);
 						});
-						this.GuiTransaction.Exec(delegate
+						GuiTransaction.Exec(delegate
 						{
-							this.PropertyChanged(this, new PropertyChangedEventArgs("IsMode1080iOr720p"));
+							this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("IsMode1080iOr720p"));
 						});
 						Logger.Process.Info("{0} Format {1}", new object[]
 						{

@@ -425,7 +425,7 @@ namespace Cytaria.UI
 					var bitrate = 8 * _clip.Media.FileByteSize / _clip.Media.Info.VideoLength * _clip.GetVideoRate();
 					Third.Common.Logger.Process.Info($"{_record.Channel} UpdateProperty finished: {_clip.GetFullPath()} {new TimeCode(_clip)} {bitrate:#,0}bps {elapsed:f0}ms");
 				}
-				_record.MaterialUpdated.Invoke(_clip, EventArgs.Empty);
+				_record.MaterialUpdated?.Invoke(_clip, EventArgs.Empty);
 			}
 
 			public static void Add(ChannelType channel, PostRecInfo pri)
@@ -675,7 +675,7 @@ namespace Cytaria.UI
 			{
 				get
 				{
-					var recorder = Manager.Instance.GetRecorder(ChannelType.D);
+					var recorder = Manager.Instance.GetRecorder(ChannelType.R1);
 					var config = recorder.Config;
 					var iss = config.GetInputSettings();
 					return iss;

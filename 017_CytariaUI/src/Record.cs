@@ -179,7 +179,7 @@ o, bool recordedFlag)
                     // Batch capture is left out of the Unload notification so the batch flow keeps
                     // control of the material state.
                     if (!(this.RecControl is RecordControlBatchCapture))
-                        GuiTransaction.Exec((System.Action)(() => this.OnStatusChanged((object)this, (CommandControlEventArgs)new CurrentMaterialChangedEventArgs(this.Material, "Unload", this.Channel))));
+                        GuiTransaction.Exec((System.Action)(() => this.OnStatusChanged((object)this, (StatusChangedEventArgs)new CurrentMaterialChangedEventArgs(this.Material, "Unload", this.Channel))));
                 }
                 else
                 {
@@ -301,7 +301,7 @@ o, bool recordedFlag)
                     this._contentRecorder.Length = this.MaterialDuration.FrameCount;
                 }));
             }
-            GuiTransaction.Exec((System.Action)(() => this.OnStatusChanged((object)this, (CommandControlEventArgs)new CurrentMaterialChangedEventArgs(material, "Load", this.Channel))));
+            GuiTransaction.Exec((System.Action)(() => this.OnStatusChanged((object)this, (StatusChangedEventArgs)new CurrentMaterialChangedEventArgs(material, "Load", this.Channel))));
         }
 
         public bool Start(Cytaria.Contents.Database.Bin bin, Cytaria.UI.Record.RecordControl recControl)
@@ -346,7 +346,6 @@ o, bool recordedFlag)
                     switch (this.DeviceState)
                     {
                         case DeviceState.RECORD:
-                        case DeviceState.BUFFERING:
                             this.OnError(ErrorCode.RecordAlreadyStart);
                             return false;
                         default:
@@ -367,7 +366,7 @@ o, bool recordedFlag)
                                 // than a failure.
                                 if (((IEnumerable<Cytaria.UI.Record.RecordControl>)controlBatchCapture.ControlList).Any<Cytaria.UI.Record.RecordControl>((System.Func<Cytaria.UI.Record.RecordControl, bool>)(rc => rc.Reel != reel)))
                                 {
-                                    GuiTransaction.Exec((System.Action)(() => this.OnStatusChanged((object)this, (CommandControlEventArgs)new StateChangedStopEventArgs(ErrorCode.ReelChange, this.Channel))));
+                                    GuiTransaction.Exec((System.Action)(() => this.OnStatusChanged((object)this, (StatusChangedEventArgs)new StateChangedStopEventArgs(ErrorCode.ReelChange, this.Channel))));
                                     return true;
                                 }
                             }
@@ -466,7 +465,7 @@ o, bool recordedFlag)
             }
             // Recording is refused while either internal player holds a clip with no usable
             // inputs.
-            if (this.Manager.GetPlayer(ChannelType.Internal3).Status.CurrentMaterial != null && this.Manager.GetPlayer(ChannelType.Internal3).Status.CurrentMaterial.UsableInputDeviceCount == 0 || this.Manager.GetPlayer(ChannelType.Internal4).Status.CurrentMaterial != null && this.Manager.GetPlayer(ChannelType.Internal4).Status.CurrentMaterial.UsableInputDeviceCount == 0)
+            if (this.Manager.GetPlayer(ChannelType.P1).Status.CurrentMaterial != null && this.Manager.GetPlayer(ChannelType.P1).Status.CurrentMaterial.UsableInputDeviceCount == 0 || this.Manager.GetPlayer(ChannelType.P2).Status.CurrentMaterial != null && this.Manager.GetPlayer(ChannelType.P2).Status.CurrentMaterial.UsableInputDeviceCount == 0)
             {
                 this.Stop(ErrorCode.InvalidOperation, "(Cannot Record while 0in clip is loaded)");
                 return false;
@@ -570,7 +569,7 @@ o, bool recordedFlag)
         {
             GuiTransaction.Exec((System.Action)(() =>
             {
-                this.OnStatusChanged((object)this, (CommandControlEventArgs)new DeviceStateChangedEventArgs(DeviceState.STOP, this.Channel));
+                this.OnStatusChanged((object)this, (StatusChangedEventArgs)new DeviceStateChangedEventArgs(DeviceState.STOP, this.Channel));
             }));
             this.Unload();
         }
@@ -620,7 +619,7 @@ o, bool recordedFlag)
                     GuiTransaction.Exec((System.Action)(() =>
                     {
                         this._updateTimer.Stop();
-                        this.OnStatusChanged((object)this, (CommandControlEventArgs)new StateChangedStopEventArgs(err, this.Channel));
+                        this.OnStatusChanged((object)this, (StatusChangedEventArgs)new StateChangedStopEventArgs(err, this.Channel));
                     }));
                     if (this.IsVtrMode)
                     {
@@ -640,7 +639,7 @@ o, bool recordedFlag)
                             this.RecControl.StopState = err;
                         GuiTransaction.Exec((System.Action)(() =>
                         {
-                            this.OnStatusChanged((object)this, (CommandControlEventArgs)new StateChangedStopEventArgs(err, this.Channel));
+                            this.OnStatusChanged((object)this, (StatusChangedEventArgs)new StateChangedStopEventArgs(err, this.Channel));
                         }));
                         if (err != ErrorCode.EndOfBatchCapture)
                             this.OnError(err, message);
@@ -654,7 +653,7 @@ o, bool recordedFlag)
                             this.RecControl.StopState = err;
                         GuiTransaction.Exec((System.Action)(() =>
                         {
-                            this.OnStatusChanged((object)this, (CommandControlEventArgs)new StateChangedStopEventArgs(err, this.Channel));
+                            this.OnStatusChanged((object)this, (StatusChangedEventArgs)new StateChangedStopEventArgs(err, this.Channel));
                         }));
                         break;
                     }
@@ -675,7 +674,7 @@ o, bool recordedFlag)
             this.Manager.UpdatePreviewCycle();
             GuiTransaction.Exec((System.Action)(() =>
             {
-                this.OnStatusChanged((object)this, (CommandControlEventArgs)new CurrentMaterialChangedEventArgs(this.Material, "Unload", this.Channel));
+                this.OnStatusChanged((object)this, (StatusChangedEventArgs)new CurrentMaterialChangedEventArgs(this.Material, "Unload", this.Channel));
             }));
         }
 
@@ -800,7 +799,7 @@ o, bool recordedFlag)
             this.Stop(ErrorCode.UserCancel);
             this.UnloadClip();
             this.RecControl = (Cytaria.UI.Record.RecordControl)null;
-            GuiTransaction.Exec((System.Action)(() => this.OnStatusChanged((object)this, (CommandControlEventArgs)new CurrentMaterialChangedEventArgs(this.Material, "Unload", this.Channel))));
+            GuiTransaction.Exec((System.Action)(() => this.OnStatusChanged((object)this, (StatusChangedEventArgs)new CurrentMaterialChangedEventArgs(this.Material, "Unload", this.Channel))));
         }
 
         private (int audioBit, int audioChannel) ToAudioFormat(string audioInputFormat)

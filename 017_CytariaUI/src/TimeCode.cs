@@ -76,6 +76,34 @@ namespace Cytaria.UI
 
         public TimeCode OneDay => New(FramesPerDay(FrameRate, IsDropFrame));
 
+        /// <summary>The same time of day within 00:00:00:00 to 23:59:59:xx (negative counts wrap back from midnight).</summary>
+        public TimeCode NormalizedValue
+        {
+            get
+            {
+                if (!IsValid)
+                    return New();
+                var day = FramesPerDay(FrameRate, IsDropFrame);
+                return day == 0 ? New() : New((FrameCount % day + day) % day);
+            }
+        }
+
+        /// <summary>
+        /// The engine's form: hours, minutes, seconds and frames; at 50 fps and above the frames
+        /// at half rate with the field flag marking the odd frame.
+        /// </summary>
+        public Third.Common.TimeCode CommonTC
+        {
+            get
+            {
+                if (!IsValid)
+                    return Third.Common.TimeCode.Invalid;
+                var (h, m, s, f) = Digits();
+                var high = IsHighRate(FrameRate);
+                return new Third.Common.TimeCode(FrameRate, h, m, s, high ? f / 2 : f, high && f % 2 == 1, IsDropFrame);
+            }
+        }
+
         public static bool CanDropFrame(Fraction frameRate) => frameRate.D != 0 && frameRate.N % frameRate.D != 0 && (RoundedRate(frameRate) == 30 || RoundedRate(frameRate) == 60);
 
         public TimeCode New() => new TimeCode(this);
@@ -169,6 +197,15 @@ namespace Cytaria.UI
         public static TimeCode operator -(TimeCode a, TimeCode b) => a.New(a.FrameCount - a.New(b).FrameCount);
 
         public static explicit operator long(TimeCode tc) => tc.FrameCount;
+
+        public static explicit operator string(TimeCode tc) => tc?.ToString();
+
+        /// <summary>An engine time code at its own frame rate (30 fps when it has none).</summary>
+        public static implicit operator TimeCode(Third.Common.TimeCode etc)
+        {
+            var rate = etc.FrameRate.D == 0 ? new Fraction(30) : new Fraction(etc.FrameRate);
+            return new TimeCode(0L, etc.DropFrame, rate).New(etc);
+        }
 
         private static int RoundedRate(Fraction rate) => rate.D == 0 ? 0 : (int)((rate.N + rate.D / 2) / rate.D);
 

@@ -75,7 +75,7 @@ namespace Cytaria.UI
         }
 
         /// <summary>
-        /// Non-recorder channels read the IP receiver configuration. Returns the root of the drive
+        /// Non-recorder channels read the R1 recorder configuration. Returns the root of the drive
         /// recordings go to, or null when the external folder cannot be resolved or lookup fails.
         /// </summary>
         public static string GetDataDrive(ChannelType channel, out RecordDestinationMode destinationMode)
@@ -83,7 +83,7 @@ namespace Cytaria.UI
             try
             {
                 var isRecordChannel = channel.IsRecorderChannel();
-                var targetChannelType = isRecordChannel ? channel : ChannelType.IpReceiver;
+                var targetChannelType = isRecordChannel ? channel : ChannelType.R1;
 
                 dynamic extConfig = targetChannelType.GetConfigAccessor();
 
@@ -147,7 +147,7 @@ namespace Cytaria.UI
             retRemainHour = 0;
             retRemainMinute = 0;
             retRemainPercent = 0.00;
-            ChannelType channelType = channel.IsRecorderChannel () ? channel : ChannelType.IpReceiver;
+            ChannelType channelType = channel.IsRecorderChannel () ? channel : ChannelType.R1;
             extraInfo.Channel = channelType;
             
             long freeSpace, totalSize;

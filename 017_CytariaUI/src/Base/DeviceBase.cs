@@ -25,8 +25,8 @@ namespace Cytaria.UI.Base
 	/// </summary>
 	public abstract class DeviceBase: ITransportControl
 	{
-		protected Playout DevP1 => Manager.GetPlayer( ChannelType.Play1Mv );
-		protected Playout DevP2 => Manager.GetPlayer( ChannelType.Play1Fill );
+		protected Playout DevP1 => Manager.GetPlayer( ChannelType.P1 );
+		protected Playout DevP2 => Manager.GetPlayer( ChannelType.P2 );
 
 		protected Record GetRecord(ChannelType ch) => Manager.GetRecorder(ch);
 		protected Playout GetPlayout(ChannelType ch) => Manager.GetPlayer(ch);
@@ -204,7 +204,7 @@ namespace Cytaria.UI.Base
 
     protected void SetChangedStatus(object sender, StatusChangedEventArgs e)
     {
-      if (Cytaria.UI.Manager.IsInitialized && e.Updated == StatusChangedEventArgs.UpdatedState.State)
+      if (Cytaria.UI.Manager.IsInitialized && e.Updated == UpdatedStatus.DeviceState)
       {
         this.DeviceState = e.State;
         e.Status = e.State.ToString();
@@ -298,7 +298,7 @@ namespace Cytaria.UI.Base
 
     internal void OnError(object sender, CoreErrorEventArgs e) => OnError((UiEngine.ErrorCode) e.ErrorCode);
 
-    internal void OnError(object sender, ErrorEventArgs e) => OnError((UiEngine.ErrorCode) e.Code);
+    internal void OnError(object sender, Cytaria.Engine.ErrorEventArgs e) => OnError((UiEngine.ErrorCode) e.Code);
 
     private void OnError(UiEngine.ErrorCode err)
     {

@@ -124,20 +124,20 @@ namespace Cytaria.UI.Internal
                             case IoTerminal.HD_3G:
                                 // For example, with HD1_SD1 only channel D stays DVCPRO and A
                                 // through C get SD.
-                                if (player.Channel != ChannelType.D)
+                                if (player.Channel != ChannelType.P1)
                                     s = StreamState.SD;
                                 break;
                             case IoTerminal.HD2_UHD:
                             case IoTerminal.HD2_HD1345:
                             case IoTerminal.HD2_SD23:
                             case IoTerminal.HD_12G:
-                                if (player.Channel != ChannelType.D && player.Channel != ChannelType.E)
+                                if (player.Channel != ChannelType.P1 && player.Channel != ChannelType.P2)
                                     s = StreamState.SD;
                                 break;
                             case IoTerminal.HD3_SD1:
                             case IoTerminal.SDI_3G:
-                                if (player.Channel != ChannelType.D && player.Channel != ChannelType.E &&
-                                    player.Channel != ChannelType.F)
+                                if (player.Channel != ChannelType.P1 && player.Channel != ChannelType.P2 &&
+                                    player.Channel != ChannelType.P3)
                                     s = StreamState.SD;
                                 break;
                             default:
@@ -178,17 +178,17 @@ namespace Cytaria.UI.Internal
                             case IoTerminal.HD_12G:
                                 // Uses the channel passed to the constructor rather than a
                                 // property of the recorder.
-                                if (_ch != ChannelType.A)
+                                if (_ch != ChannelType.R1)
                                     s = StreamState.SD;
                                 break;
                             case IoTerminal.SDI:
                             case IoTerminal.HD_3G:
-                                if (_ch != ChannelType.A && _ch != ChannelType.B)
+                                if (_ch != ChannelType.R1 && _ch != ChannelType.R2)
                                     s = StreamState.SD;
                                 break;
                             case IoTerminal.SD1_HD4:
                             case IoTerminal.SDI_12G:
-                                if (_ch != ChannelType.A && _ch != ChannelType.B && _ch != ChannelType.C)
+                                if (_ch != ChannelType.R1 && _ch != ChannelType.R2 && _ch != ChannelType.R3)
                                     s = StreamState.SD;
                                 break;
                             default:

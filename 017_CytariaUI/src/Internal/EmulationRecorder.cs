@@ -101,6 +101,14 @@ namespace Cytaria.UI.Internal
         {
             this.record = record;
         }
+
+        /// <summary>The emulation reports no errors.</summary>
+        public event ErrorEventHandler ErrorEvent { add { } remove { } }
+
+        public void Dispose()
+        {
+            timer?.Dispose();
+        }
         
         private System.Threading.Timer timer;
 

@@ -8,8 +8,11 @@ namespace Cytaria.UI.Internal
     /// <summary>
     /// Recorder operations run by the command queue.
     /// </summary>
-    interface IRecorder
+    interface IRecorder : System.IDisposable
     {
+        /// <summary>Raised when the recorder reports an error.</summary>
+        event ErrorEventHandler ErrorEvent;
+
         ChannelType Channel { get; }
         Third.Core.ContentRecorder Device { get; }
         string Name { get; }

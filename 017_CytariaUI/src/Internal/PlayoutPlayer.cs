@@ -160,7 +160,7 @@ namespace Cytaria.UI.Internal
             }
             foreach (var p in PlayerConfiguration.GetType().GetProperties())
             {
-                if (Channel == ChannelType.HD && p.Name == "HeadphoneChannel")
+                if (Channel == ChannelType.P1 && p.Name == "HeadphoneChannel")
                 {
                     // 動かない（channelいづれでもHeadphoneChannel==16)
                     continue;

@@ -27,7 +27,7 @@ namespace Cytaria.UI.Internal
         static readonly List<RecordSchedule> waiting = new List<RecordSchedule>();
         static bool isRecording = false;
         static Stopwatch elapsedRecEnd = Stopwatch.StartNew();
-        Record.RecordControlStartDuration recControl = new Record.RecordControlStartDuration(ChannelType.A);
+        Record.RecordControlStartDuration recControl = new Record.RecordControlStartDuration(ChannelType.R1);
         DateTime startRecTime = DateTime.MinValue;
         TimeSpan startRecDelay;
         readonly System.Timers.Timer retry = new System.Timers.Timer();
@@ -147,7 +147,7 @@ namespace Cytaria.UI.Internal
         {
             get
             {
-                return IsCurrentSchedule && !devR1.Status.RecorderState.EqualsAny(DeviceState.RECORD) && isRecording;
+                return IsCurrentSchedule && devR1.Status.RecorderState != DeviceState.RECORD && isRecording;
             }
         }
 
@@ -163,7 +163,7 @@ namespace Cytaria.UI.Internal
         {
             get
             {
-                return uiManager.GetRecorder(ChannelType.A);
+                return uiManager.GetRecorder(ChannelType.R1);
             }
         }
 
@@ -580,7 +580,7 @@ namespace Cytaria.UI.Internal
                                 if (Format.VideoInputType == RecordStream.IP.ToAlias() && 
                                     IOTerminal.TryParse(Format.IoTerminal, out IoTerminal terminal))
                                 {
-                                    var config = terminal.GetConfigIpInputAccessor(ChannelType.A);
+                                    var config = terminal.GetConfigIpInputAccessor(ChannelType.R1);
 
                                     if (config.Enable.TypeValue == ToggleState.Off)
                                     {
@@ -630,7 +630,7 @@ namespace Cytaria.UI.Internal
                                 // A new control object is made for each run; IsCurrentSchedule
                                 // compares it with the device's control, so it must be assigned
                                 // before Start.
-                                recControl = new Record.RecordControlStartDuration(ChannelType.A, ClipName, nextTime, duration);
+                                recControl = new Record.RecordControlStartDuration(ChannelType.R1, ClipName, nextTime, duration);
                                 // Handlers are attached before Start so the first state and
                                 // material events are seen; they are removed again on every exit
                                 // path.

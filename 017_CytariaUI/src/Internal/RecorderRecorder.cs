@@ -19,7 +19,23 @@ namespace Cytaria.UI.Internal
             // Registering this object as the remote source is what makes SendTransportCommand
             // receive deck-control commands; with a null device no remote commands arrive.
             if (Device != null)
+            {
                 Device.RemoteConfiguration.Source = this;
+                Device.Error += OnDeviceError;
+            }
+        }
+
+        public event ErrorEventHandler ErrorEvent;
+
+        private void OnDeviceError(object sender, Cytaria.Engine.ErrorEventArgs e)
+        {
+            ErrorEvent?.Invoke(this, new ErrorEventArgs(ErrorCode.EngineError, $"0x{e.Code:x}"));
+        }
+
+        public void Dispose()
+        {
+            if (Device != null)
+                Device.Error -= OnDeviceError;
         }
         public Third.Common.Application.ChannelType Channel
         {

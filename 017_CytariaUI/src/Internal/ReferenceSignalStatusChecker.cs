@@ -71,7 +71,7 @@ namespace Cytaria.UI.Internal
             // skipped and D0 always reflects the device reference.
             _currentStatus = new Dictionary<ChannelType, ReferenceSignalStatus>()
             {
-                [ChannelType.D0] = GetCurrentSignalStatus()
+                [ChannelType.None] = GetCurrentSignalStatus()
             };
 
             foreach ((ChannelType channel, var player) in UiEngine.Instance.GetPlayers())
@@ -95,10 +95,10 @@ namespace Cytaria.UI.Internal
                     var changedStatus = new Dictionary<ChannelType, ReferenceSignalStatus>();
 
                     var status = GetCurrentSignalStatus();
-                    if (_currentStatus[ChannelType.D0] != status)
+                    if (_currentStatus[ChannelType.None] != status)
                     {
-                        _currentStatus[ChannelType.D0] = status;
-                        changedStatus[ChannelType.D0] = status;
+                        _currentStatus[ChannelType.None] = status;
+                        changedStatus[ChannelType.None] = status;
                     }
 
                     foreach ((ChannelType channel, var player) in UiEngine.Instance.GetPlayers())

@@ -641,7 +641,7 @@ namespace Cytaria.UI.Internal
                 // Time-code chase status is forwarded only for the Output channel. Dispose
                 // detaches it unconditionally, and removing a handler that was never attached has
                 // no effect.
-                if (Channel == ChannelType.Output)
+                if (Channel == ChannelType.P1)
                 {
                     _contentPlayer.TimeCodeStatusUpdate += OnTimeCodeChaseStatus;
                 }
