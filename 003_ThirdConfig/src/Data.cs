@@ -227,6 +227,133 @@ namespace Third.Config
 
         [AliasAttribute("MXF(Apple ProRes 422 Proxy)")]
         MxfProRes422Proxy = 32,
+
+        // Members of another version of these settings that 035 names: no _table holds them, so no settings file stores them.
+        [AliasAttribute("H264_CBR_MAX_100M")]
+        H264_CBR_MAX_100M = 33,
+
+        [AliasAttribute("H264_CBR_MAX_75M")]
+        H264_CBR_MAX_75M = 34,
+
+        [AliasAttribute("H264_CBR_MAX_50M")]
+        H264_CBR_MAX_50M = 35,
+
+        [AliasAttribute("H264_CBR_MAX_25M")]
+        H264_CBR_MAX_25M = 36,
+
+        [AliasAttribute("EI_RECORD_FORMAT_CODEC_MOV")]
+        EI_RECORD_FORMAT_CODEC_MOV = 37,
+
+        [AliasAttribute("MXF_AVID_DNX")]
+        MXF_AVID_DNX = 38,
+
+        [AliasAttribute("MXF_AVID_DNX_28")]
+        MXF_AVID_DNX_28 = 39,
+
+        [AliasAttribute("MXF_AVID_DNX_36")]
+        MXF_AVID_DNX_36 = 40,
+
+        [AliasAttribute("MXF_AVID_DNX_HQX")]
+        MXF_AVID_DNX_HQX = 41,
+
+        [AliasAttribute("MXF_DNxHD_1080_145")]
+        MXF_DNxHD_1080_145 = 42,
+
+        [AliasAttribute("MXF_DNxHD_1080_185")]
+        MXF_DNxHD_1080_185 = 43,
+
+        [AliasAttribute("MXF_DNxHD_1080_220")]
+        MXF_DNxHD_1080_220 = 44,
+
+        [AliasAttribute("MXF_DNxHD_1080_220x")]
+        MXF_DNxHD_1080_220x = 45,
+
+        [AliasAttribute("MXF_ProRes_1080_4444")]
+        MXF_ProRes_1080_4444 = 46,
+
+        [AliasAttribute("MXF_ProRes_1080_HQ")]
+        MXF_ProRes_1080_HQ = 47,
+
+        [AliasAttribute("MXF_ProRes_1080_LT")]
+        MXF_ProRes_1080_LT = 48,
+
+        [AliasAttribute("MXF_ProRes_1080_Standard")]
+        MXF_ProRes_1080_Standard = 49,
+
+        [AliasAttribute("MXF_XAVC_H264_420_1080i23_98pN_100M")]
+        MXF_XAVC_H264_420_1080i23_98pN_100M = 50,
+
+        [AliasAttribute("MXF_XAVC_H264_420_1080i23_98pN_25M")]
+        MXF_XAVC_H264_420_1080i23_98pN_25M = 51,
+
+        [AliasAttribute("MXF_XAVC_H264_420_1080i23_98pN_50M_XAVC_On")]
+        MXF_XAVC_H264_420_1080i23_98pN_50M_XAVC_On = 52,
+
+        [AliasAttribute("MXF_XAVC_H264_420_1080i24PsF_100M")]
+        MXF_XAVC_H264_420_1080i24PsF_100M = 53,
+
+        [AliasAttribute("MXF_XAVC_H264_420_1080i24PsF_50M_XAVC_On")]
+        MXF_XAVC_H264_420_1080i24PsF_50M_XAVC_On = 54,
+
+        [AliasAttribute("MXF_XAVC_H264_420_1080i25PsF_100M")]
+        MXF_XAVC_H264_420_1080i25PsF_100M = 55,
+
+        [AliasAttribute("MXF_XAVC_H264_420_1080i25PsF_50M_XAVC_On")]
+        MXF_XAVC_H264_420_1080i25PsF_50M_XAVC_On = 56,
+
+        [AliasAttribute("MXF_XAVC_H264_420_1080i29_97pN_100M")]
+        MXF_XAVC_H264_420_1080i29_97pN_100M = 57,
+
+        [AliasAttribute("MXF_XAVC_H264_420_1080i29_97pN_25M")]
+        MXF_XAVC_H264_420_1080i29_97pN_25M = 58,
+
+        [AliasAttribute("MXF_XAVC_H264_420_1080i29_97pN_50M_XAVC_On")]
+        MXF_XAVC_H264_420_1080i29_97pN_50M_XAVC_On = 59,
+
+        [AliasAttribute("MXF_XAVC_H264_420_1080i30p_100M")]
+        MXF_XAVC_H264_420_1080i30p_100M = 60,
+
+        [AliasAttribute("MXF_XAVC_H264_420_1080i30p_25M")]
+        MXF_XAVC_H264_420_1080i30p_25M = 61,
+
+        [AliasAttribute("MXF_XAVC_H264_420_1080i30p_50M_XAVC_On")]
+        MXF_XAVC_H264_420_1080i30p_50M_XAVC_On = 62,
+
+        [AliasAttribute("MXF_XAVC_H264_422_1080i23_98pN_50M")]
+        MXF_XAVC_H264_422_1080i23_98pN_50M = 63,
+
+        [AliasAttribute("MXF_XAVC_H264_422_1080i24PsF_50M")]
+        MXF_XAVC_H264_422_1080i24PsF_50M = 64,
+
+        [AliasAttribute("MXF_XAVC_H264_422_1080i25PsF_50M")]
+        MXF_XAVC_H264_422_1080i25PsF_50M = 65,
+
+        [AliasAttribute("MXF_XAVC_H264_422_1080i29_97pN_50M")]
+        MXF_XAVC_H264_422_1080i29_97pN_50M = 66,
+
+        [AliasAttribute("MXF_XAVC_H264_422_1080i30p_50M")]
+        MXF_XAVC_H264_422_1080i30p_50M = 67,
+
+        [AliasAttribute("MXF_XAVC_H265_422_UHD24p_100M")]
+        MXF_XAVC_H265_422_UHD24p_100M = 68,
+
+        [AliasAttribute("MXF_XDCAM_HQ_1080_23_98pN_24Mbps")]
+        MXF_XDCAM_HQ_1080_23_98pN_24Mbps = 69,
+
+        [AliasAttribute("MXF_XDCAM_HQ_1080_25PsF_50Mbps")]
+        MXF_XDCAM_HQ_1080_25PsF_50Mbps = 70,
+
+        [AliasAttribute("MXF_XDCAM_HQ_1080_29_97pN_24Mbps")]
+        MXF_XDCAM_HQ_1080_29_97pN_24Mbps = 71,
+
+        [AliasAttribute("MXF_XDCAM_HQ_1080_59_94i_30Mbps")]
+        MXF_XDCAM_HQ_1080_59_94i_30Mbps = 72,
+
+        [AliasAttribute("QuickTime_ProRes_Proxy")]
+        QuickTime_ProRes_Proxy = 73,
+
+        [AliasAttribute("Unknown")]
+        Unknown = 74,
     }
 
     public enum RecordControlMode
@@ -279,7 +406,23 @@ namespace Third.Config
         MxfXavc = 4,
 
         [AliasAttribute("Apple ProRes (MXF)")]
-        MxfProRes = 5
+        MxfProRes = 5,
+
+        // Members of another version of these settings that 035 names: no _table holds them, so no settings file stores them.
+        [AliasAttribute("Avc")]
+        Avc = 6,
+
+        [AliasAttribute("HQ")]
+        HQ = 7,
+
+        [AliasAttribute("QuickTime")]
+        QuickTime = 8,
+
+        [AliasAttribute("Realtime")]
+        Realtime = 9,
+
+        [AliasAttribute("Unknown")]
+        Unknown = 10,
     }
 
     public enum RecordHqxQuality
@@ -571,6 +714,85 @@ namespace Third.Config
 
         [AliasAttribute("720x576 50i")]
         _720x576_50i = 24,
+
+        // Members of another version of these settings that 035 names: no _table holds them, so no settings file stores them.
+        [AliasAttribute("EI_RECORD_VIDEO_FORMAT_NTSCD1_R16_9HF")]
+        EI_RECORD_VIDEO_FORMAT_NTSCD1_R16_9HF = 25,
+
+        [AliasAttribute("NTSC_1080_i_HQ_185Mbps_Setting")]
+        NTSC_1080_i_HQ_185Mbps_Setting = 26,
+
+        [AliasAttribute("NTSC_1080_i_HQ_445Mbps_Setting")]
+        NTSC_1080_i_HQ_445Mbps_Setting = 27,
+
+        [AliasAttribute("NTSC_1080_i_SQ_371Mbps_Setting")]
+        NTSC_1080_i_SQ_371Mbps_Setting = 28,
+
+        [AliasAttribute("NTSC_1080_i_SQ_93Mbps_Setting")]
+        NTSC_1080_i_SQ_93Mbps_Setting = 29,
+
+        [AliasAttribute("NTSC_1080_p_HQ_176Mbps_Setting")]
+        NTSC_1080_p_HQ_176Mbps_Setting = 30,
+
+        [AliasAttribute("NTSC_1080_p_SQ_89Mbps_Setting")]
+        NTSC_1080_p_SQ_89Mbps_Setting = 31,
+
+        [AliasAttribute("NTSC_445Mbps_Setting")]
+        NTSC_445Mbps_Setting = 32,
+
+        [AliasAttribute("NTSC_720_p_60_HQ_Setting")]
+        NTSC_720_p_60_HQ_Setting = 33,
+
+        [AliasAttribute("NTSC_720_p_60_SQ_Setting")]
+        NTSC_720_p_60_SQ_Setting = 34,
+
+        [AliasAttribute("NTSC_p_23_98_180Mbps_Setting")]
+        NTSC_p_23_98_180Mbps_Setting = 35,
+
+        [AliasAttribute("NTSC_p_29_97_180Mbps_Setting")]
+        NTSC_p_29_97_180Mbps_Setting = 36,
+
+        [AliasAttribute("PAL_1080_i_HQ_190Mbps_Setting")]
+        PAL_1080_i_HQ_190Mbps_Setting = 37,
+
+        [AliasAttribute("PAL_1080_i_HQ_222Mbps_Setting")]
+        PAL_1080_i_HQ_222Mbps_Setting = 38,
+
+        [AliasAttribute("PAL_1080_i_SQ_95Mbps_Setting")]
+        PAL_1080_i_SQ_95Mbps_Setting = 39,
+
+        [AliasAttribute("PAL_1080_p25_HQ_152Mbps_Setting")]
+        PAL_1080_p25_HQ_152Mbps_Setting = 40,
+
+        [AliasAttribute("PAL_1080_p25_SQ_76Mbps_Setting")]
+        PAL_1080_p25_SQ_76Mbps_Setting = 41,
+
+        [AliasAttribute("PAL_1080_p50_HQ_152Mbps_Setting")]
+        PAL_1080_p50_HQ_152Mbps_Setting = 42,
+
+        [AliasAttribute("PAL_1080_p50_SQ_76Mbps_Setting")]
+        PAL_1080_p50_SQ_76Mbps_Setting = 43,
+
+        [AliasAttribute("PAL_1080_p_HQ_158Mbps_Setting")]
+        PAL_1080_p_HQ_158Mbps_Setting = 44,
+
+        [AliasAttribute("PAL_1080_p_SQ_79Mbps_Setting")]
+        PAL_1080_p_SQ_79Mbps_Setting = 45,
+
+        [AliasAttribute("PAL_222Mbps_Setting")]
+        PAL_222Mbps_Setting = 46,
+
+        [AliasAttribute("PAL_720_p_220_Mbps_Setting")]
+        PAL_720_p_220_Mbps_Setting = 47,
+
+        [AliasAttribute("SD_NTSC_16_9_Setting")]
+        SD_NTSC_16_9_Setting = 48,
+
+        [AliasAttribute("SD_NTSC_Setting")]
+        SD_NTSC_Setting = 49,
+
+        [AliasAttribute("SD_PAL_Setting")]
+        SD_PAL_Setting = 50,
 
     }
 

@@ -21,5 +21,17 @@ namespace Third.Config
         P2,
         [Alias("P3")]
         P3,
+
+        // Members of another version of these settings that 035 names: no _table holds them, so no settings file stores them.
+        [Alias("Play")]
+        Play,
+        [Alias("Rec")]
+        Rec,
+        [Alias("RecPause")]
+        RecPause,
+        [Alias("StatusA")]
+        StatusA,
+        [Alias("StatusB")]
+        StatusB,
     }
 }

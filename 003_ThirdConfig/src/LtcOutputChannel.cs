@@ -13,5 +13,9 @@ namespace Third.Config
         P2,
         [Alias("P3")]
         P3,
+
+        // Members of another version of these settings that 035 names: no _table holds them, so no settings file stores them.
+        [Alias("Off")]
+        Off,
     }
 }

@@ -104,6 +104,18 @@ namespace Third.Config
         AudioOutputMode_R3,
         [Third.Common.Alias("AudioOutputMode_LTC")]
         AudioOutputMode_LTC,
+
+        // Members of another version of these settings that 035 names: no _table holds them, so no settings file stores them.
+        [Third.Common.Alias("Audio4chMode1")]
+        Audio4chMode1,
+        [Third.Common.Alias("Audio4chMode2")]
+        Audio4chMode2,
+        [Third.Common.Alias("Audio8ch")]
+        Audio8ch,
+        [Third.Common.Alias("Cmcp")]
+        Cmcp,
+        [Third.Common.Alias("Off")]
+        Off,
     }
 
     /// <summary>
@@ -154,6 +166,12 @@ namespace Third.Config
         M600,
         [Third.Common.Alias("Custom")]
         Custom,
+
+        // Members of another version of these settings that 035 names: no _table holds them, so no settings file stores them.
+        [Third.Common.Alias("NONE")]
+        NONE,
+        [Third.Common.Alias("Standard")]
+        Standard,
     }
 
     /// <summary>
@@ -182,6 +200,18 @@ namespace Third.Config
         Dnxhd100,
         [Third.Common.Alias("Avid DNxHD 36")]
         Dnxhd36,
+
+        // Members of another version of these settings that 035 names: no _table holds them, so no settings file stores them.
+        [Third.Common.Alias("_115")]
+        _115,
+        [Third.Common.Alias("_145")]
+        _145,
+        [Third.Common.Alias("_185")]
+        _185,
+        [Third.Common.Alias("_220")]
+        _220,
+        [Third.Common.Alias("_220x")]
+        _220x,
     }
 
     public enum CodecDnxhr
@@ -192,6 +222,14 @@ namespace Third.Config
         DnxhrSq,
         [Third.Common.Alias("Avid DNxHR LB")]
         DnxhrLb,
+
+        // Members of another version of these settings that 035 names: no _table holds them, so no settings file stores them.
+        [Third.Common.Alias("HQ")]
+        HQ,
+        [Third.Common.Alias("HQX")]
+        HQX,
+        [Third.Common.Alias("SQ")]
+        SQ,
     }
 
     public enum CodecProRes
@@ -204,6 +242,16 @@ namespace Third.Config
         ProRes422Lt,
         [Third.Common.Alias("Apple ProRes 422 Proxy")]
         ProRes422Proxy,
+
+        // Members of another version of these settings that 035 names: no _table holds them, so no settings file stores them.
+        [Third.Common.Alias("_1080_4444")]
+        _1080_4444,
+        [Third.Common.Alias("_1080_HQ")]
+        _1080_HQ,
+        [Third.Common.Alias("_1080_LT")]
+        _1080_LT,
+        [Third.Common.Alias("_1080_Standard")]
+        _1080_Standard,
     }
 
     public enum CodecXavc
@@ -250,6 +298,46 @@ namespace Third.Config
         XavcL422Hd35,
         [Third.Common.Alias("XAVC HD Long422 25")]
         XavcL422Hd25,
+
+        // Members of another version of these settings that 035 names: no _table holds them, so no settings file stores them.
+        [Third.Common.Alias("H264_420_1080i23_98pN_100M")]
+        H264_420_1080i23_98pN_100M,
+        [Third.Common.Alias("H264_420_1080i23_98pN_25M")]
+        H264_420_1080i23_98pN_25M,
+        [Third.Common.Alias("H264_420_1080i23_98pN_50M_XAVC_On")]
+        H264_420_1080i23_98pN_50M_XAVC_On,
+        [Third.Common.Alias("H264_420_1080i24PsF_100M")]
+        H264_420_1080i24PsF_100M,
+        [Third.Common.Alias("H264_420_1080i24PsF_50M_XAVC_On")]
+        H264_420_1080i24PsF_50M_XAVC_On,
+        [Third.Common.Alias("H264_420_1080i25PsF_100M")]
+        H264_420_1080i25PsF_100M,
+        [Third.Common.Alias("H264_420_1080i25PsF_50M_XAVC_On")]
+        H264_420_1080i25PsF_50M_XAVC_On,
+        [Third.Common.Alias("H264_420_1080i29_97pN_100M")]
+        H264_420_1080i29_97pN_100M,
+        [Third.Common.Alias("H264_420_1080i29_97pN_25M")]
+        H264_420_1080i29_97pN_25M,
+        [Third.Common.Alias("H264_420_1080i29_97pN_50M_XAVC_On")]
+        H264_420_1080i29_97pN_50M_XAVC_On,
+        [Third.Common.Alias("H264_420_1080i30p_100M")]
+        H264_420_1080i30p_100M,
+        [Third.Common.Alias("H264_420_1080i30p_25M")]
+        H264_420_1080i30p_25M,
+        [Third.Common.Alias("H264_420_1080i30p_50M_XAVC_On")]
+        H264_420_1080i30p_50M_XAVC_On,
+        [Third.Common.Alias("H264_422_1080i23_98pN_50M")]
+        H264_422_1080i23_98pN_50M,
+        [Third.Common.Alias("H264_422_1080i24PsF_50M")]
+        H264_422_1080i24PsF_50M,
+        [Third.Common.Alias("H264_422_1080i25PsF_50M")]
+        H264_422_1080i25PsF_50M,
+        [Third.Common.Alias("H264_422_1080i29_97pN_50M")]
+        H264_422_1080i29_97pN_50M,
+        [Third.Common.Alias("H264_422_1080i30p_50M")]
+        H264_422_1080i30p_50M,
+        [Third.Common.Alias("H265_422_UHD24p_100M")]
+        H265_422_UHD24p_100M,
     }
 
     public enum CodecXdcam
@@ -262,6 +350,16 @@ namespace Third.Config
         XdcamImx,
         [Third.Common.Alias("XDCAM DV")]
         XdcamDv,
+
+        // Members of another version of these settings that 035 names: no _table holds them, so no settings file stores them.
+        [Third.Common.Alias("HQ_1080_23_98pN_24Mbps")]
+        HQ_1080_23_98pN_24Mbps,
+        [Third.Common.Alias("HQ_1080_25PsF_50Mbps")]
+        HQ_1080_25PsF_50Mbps,
+        [Third.Common.Alias("HQ_1080_29_97pN_24Mbps")]
+        HQ_1080_29_97pN_24Mbps,
+        [Third.Common.Alias("HQ_1080_59_94i_30Mbps")]
+        HQ_1080_59_94i_30Mbps,
     }
 
     public enum CommonFrameRate
@@ -301,5 +399,13 @@ namespace Third.Config
         MxfDnxhd,
         [Third.Common.Alias("Avid DNxHD (MOV)")]
         MovDnxhd,
+
+        // Members of another version of these settings that 035 names: no _table holds them, so no settings file stores them.
+        [Third.Common.Alias("Avc")]
+        Avc,
+        [Third.Common.Alias("CLIP_")]
+        CLIP_,
+        [Third.Common.Alias("H264")]
+        H264,
     }
 }

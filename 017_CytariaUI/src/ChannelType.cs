@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 
 using Cytaria.Config;
-using Third.Util;
 
 namespace Cytaria.UI
 {

@@ -17,16 +17,16 @@ namespace Third.Common.Application
             {
                 switch (recordCompression)
                 {
-                    case RecordContainerCodec.MXF_XDCAM_HD422:
+                    case RecordContainerCodec.MxfXdcamHd422:
                         bitrateStr = (string)GetConfigAccessor(ch).Compression.MXF_XDCAM_HD422_.Video.Bitrate.Value;
                         break;
-                    case RecordContainerCodec.MXF_XDCAM_HD:
+                    case RecordContainerCodec.MxfXdcamHd:
                         bitrateStr = (string)GetConfigAccessor(ch).Compression.MXF_XDCAM_HD_.Video.Bitrate.Value;
                         break;
-                    case RecordContainerCodec.MXF_XDCAM_IMX:
+                    case RecordContainerCodec.MxfXdcamImx:
                         bitrateStr = (string)GetConfigAccessor(ch).Compression.MXF_XDCAM_IMX_.Video.Bitrate.Value;
                         break;
-                    case RecordContainerCodec.MXF_XDCAM_DV:
+                    case RecordContainerCodec.MxfXdcamDv:
                         bitrateStr = (string)GetConfigAccessor(ch).Compression.MXF_XDCAM_DV_.Video.Bitrate.Value;
                         break;
                     default:

@@ -28,15 +28,15 @@ namespace Third.Common.Application
 				case RecordFormatCategory.Realtime:
 					return null;
 
-				case RecordFormatCategory.MXF_XDCAM:
+				case RecordFormatCategory.MxfXdcam:
 					return config.Compression.RecordSetting.MXF_XDCAM_;
-				case RecordFormatCategory.MXF_DNxHD:
+				case RecordFormatCategory.MxfDnxhd:
 					return config.Compression.RecordSetting.MXF_DNxHD_;
 				// HQ has no settings block of its own and shares the MXF_XDCAM_ settings, so
 				// editing one changes both.
 				case RecordFormatCategory.HQ:
 					return config.Compression.RecordSetting.MXF_XDCAM_;
-				case RecordFormatCategory.MXF_ProRes:
+				case RecordFormatCategory.MxfProRes:
 					return config.Compression.RecordSetting.MXF_ProRes_;
 
 				default:

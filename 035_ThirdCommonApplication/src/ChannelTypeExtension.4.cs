@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Third.Config;
-using Third.Util;
 using Third.Common;
 using Third.Common.Application;
 
@@ -33,13 +32,13 @@ namespace Third.Common.Application
             {
                 switch (codec)
                 {
-                    case RecordContainerCodec.HQX:
+                    case RecordContainerCodec.AviHqx:
                         // Each codec keeps its bitrate class under its own settings branch, so HQX
                         // and MXF_HQX read different paths. The dynamic result is converted to
                         // BitrateClass on return, which throws at run time if the stored value is
                         // not that type.
                         return accessor.Compression.HQX.Video.BitrateClass.TypeValue;
-                    case RecordContainerCodec.MXF_HQX:
+                    case RecordContainerCodec.MxfHqx:
                         // The member name MXF_HQX_ carries a trailing underscore, unlike the enum
                         // value. It is resolved only at run time, so a misspelling here compiles
                         // fine and fails when this line runs.
@@ -238,8 +237,8 @@ namespace Third.Common.Application
             // including H264_CBR_MAX_25M. HQX and MXF_HQX are left out because they carry a
             // bitrate class instead (see GetBitrateClass). Reordering or inserting enum members
             // silently changes which codecs pass.
-            if ((compression > RecordContainerCodec.HQX && compression < RecordContainerCodec.MXF_HQX)
-                || (compression > RecordContainerCodec.MXF_HQX && compression <= RecordContainerCodec.H264_CBR_MAX_25M))
+            if ((compression > RecordContainerCodec.AviHqx && compression < RecordContainerCodec.MxfHqx)
+                || (compression > RecordContainerCodec.MxfHqx && compression <= RecordContainerCodec.H264_CBR_MAX_25M))
             {
                 return true;
             }

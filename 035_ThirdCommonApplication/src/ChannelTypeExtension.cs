@@ -108,7 +108,7 @@ namespace Third.Common.Application
 		/// </summary>
 		/// <param name="ch">チャンネル</param>
 		/// <returns>Configアクセッサ</returns>
-		public static object GetConfigAccessor(this ChannelType ch)
+		public static dynamic GetConfigAccessor(this ChannelType ch)
 		{
 			switch(ch)
 			{

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Third.Util.ConfigBuilder;
 using Third.Config;
-using Third.Util;
 
 namespace Third.Common.Application
 {
@@ -20,19 +18,19 @@ namespace Third.Common.Application
 
             switch (commonFrameRate)
             {
-                case Config.CommonFrameRate.NTSC:
+                case Config.CommonFrameRate.CommonFrameRate_60_30:
                     filter = new List<string> { "60", "30" };
                     break;
-                case Config.CommonFrameRate.NTSCDrop:
+                case Config.CommonFrameRate.CommonFrameRate_5994_2997:
                     filter = new List<string> { "59.94", "29.97" };
                     break;
-                case Config.CommonFrameRate.PAL:
+                case Config.CommonFrameRate.CommonFrameRate_50_25:
                     filter = new List<string> { "50", "25" };
                     break;
-                case Config.CommonFrameRate.FILM:
+                case Config.CommonFrameRate.CommonFrameRate_24:
                     filter = new List<string> { "24" };
                     break;
-                case Config.CommonFrameRate.FILMDrop:
+                case Config.CommonFrameRate.CommonFrameRate_2398:
                     filter = new List<string> { "23.98" };
                     break;
                 default:

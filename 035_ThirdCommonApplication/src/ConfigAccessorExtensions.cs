@@ -142,148 +142,148 @@ namespace Third.Common.Application
                 // Each export format maps to the member of the same name on the Avi accessor. A
                 // new ConvertVideoFormat value needs its own case here, or it falls to the
                 // default.
-                case Third.Config.ConvertVideoFormat.MXF_XDCAM_HD422_:
+                case Third.Config.ConvertVideoFormat.MxfXdcamHd422:
                     result = Avi.GetAccessor().MXF_XDCAM_HD422_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_XDCAM_HD_:
+                case Third.Config.ConvertVideoFormat.MxfXdcamHd:
                     result = Avi.GetAccessor().MXF_XDCAM_HD_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_XDCAM_IMX_:
+                case Third.Config.ConvertVideoFormat.MxfXdcamImx:
                     result = Avi.GetAccessor().MXF_XDCAM_IMX_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_XDCAM_DV_:
+                case Third.Config.ConvertVideoFormat.MxfXdcamDv:
                     result = Avi.GetAccessor().MXF_XDCAM_DV_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_DNxHD_220x_:
+                case Third.Config.ConvertVideoFormat.MxfDnxhd220x:
                     result = Avi.GetAccessor().MXF_DNxHD_220x_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_DNxHD_220_:
+                case Third.Config.ConvertVideoFormat.MxfDnxhd220:
                     result = Avi.GetAccessor().MXF_DNxHD_220_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_DNxHD_145_:
+                case Third.Config.ConvertVideoFormat.MxfDnxhd145:
                     result = Avi.GetAccessor().MXF_DNxHD_145_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_DNxHD_100_:
+                case Third.Config.ConvertVideoFormat.MxfDnxhd100:
                     result = Avi.GetAccessor().MXF_DNxHD_100_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_DNxHD_36_:
+                case Third.Config.ConvertVideoFormat.MxfDnxhd36:
                     result = Avi.GetAccessor().MXF_DNxHD_36_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_DNxHR_HQ_:
+                case Third.Config.ConvertVideoFormat.MxfDnxhrHq:
                     result = Avi.GetAccessor().MXF_DNxHR_HQ_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_DNxHR_SQ_:
+                case Third.Config.ConvertVideoFormat.MxfDnxhrSq:
                     result = Avi.GetAccessor().MXF_DNxHR_SQ_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_DNxHR_LB_:
+                case Third.Config.ConvertVideoFormat.MxfDnxhrLb:
                     result = Avi.GetAccessor().MXF_DNxHR_LB_;
                     break;
-                case Third.Config.ConvertVideoFormat.MOV_DNxHD_220x_:
+                case Third.Config.ConvertVideoFormat.MovDnxhd220x:
                     result = Avi.GetAccessor().MOV_DNxHD_220x_;
                     break;
-                case Third.Config.ConvertVideoFormat.MOV_DNxHD_220_:
+                case Third.Config.ConvertVideoFormat.MovDnxhd220:
                     result = Avi.GetAccessor().MOV_DNxHD_220_;
                     break;
-                case Third.Config.ConvertVideoFormat.MOV_DNxHD_145_:
+                case Third.Config.ConvertVideoFormat.MovDnxhd145:
                     result = Avi.GetAccessor().MOV_DNxHD_145_;
                     break;
-                case Third.Config.ConvertVideoFormat.MOV_DNxHD_100_:
+                case Third.Config.ConvertVideoFormat.MovDnxhd100:
                     result = Avi.GetAccessor().MOV_DNxHD_100_;
                     break;
-                case Third.Config.ConvertVideoFormat.MOV_DNxHD_36_:
+                case Third.Config.ConvertVideoFormat.MovDnxhd36:
                     result = Avi.GetAccessor().MOV_DNxHD_36_;
                     break;
-                case Third.Config.ConvertVideoFormat.MOV_DNxHR_HQ_:
+                case Third.Config.ConvertVideoFormat.MovDnxhrHq:
                     result = Avi.GetAccessor().MOV_DNxHR_HQ_;
                     break;
-                case Third.Config.ConvertVideoFormat.MOV_DNxHR_SQ_:
+                case Third.Config.ConvertVideoFormat.MovDnxhrSq:
                     result = Avi.GetAccessor().MOV_DNxHR_SQ_;
                     break;
-                case Third.Config.ConvertVideoFormat.MOV_DNxHR_LB_:
+                case Third.Config.ConvertVideoFormat.MovDnxhrLb:
                     result = Avi.GetAccessor().MOV_DNxHR_LB_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_XAVC_4K_Intra_Class480_CBG_:
+                case Third.Config.ConvertVideoFormat.MxfXavcI4K480C:
                     result = Avi.GetAccessor().MXF_XAVC_4K_Intra_Class480_CBG_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_XAVC_4K_Intra_Class480_VBR_:
+                case Third.Config.ConvertVideoFormat.MxfXavcI4K480V:
                     result = Avi.GetAccessor().MXF_XAVC_4K_Intra_Class480_VBR_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_XAVC_4K_Intra_Class300_CBG_:
+                case Third.Config.ConvertVideoFormat.MxfXavcI4K300C:
                     result = Avi.GetAccessor().MXF_XAVC_4K_Intra_Class300_CBG_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_XAVC_4K_Intra_Class300_VBR_:
+                case Third.Config.ConvertVideoFormat.MxfXavcI4K300V:
                     result = Avi.GetAccessor().MXF_XAVC_4K_Intra_Class300_VBR_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_XAVC_QFHD_Intra_Class480_CBG_:
+                case Third.Config.ConvertVideoFormat.MxfXavcIQfhd480C:
                     result = Avi.GetAccessor().MXF_XAVC_QFHD_Intra_Class480_CBG_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_XAVC_QFHD_Intra_Class480_VBR_:
+                case Third.Config.ConvertVideoFormat.MxfXavcIQfhd480V:
                     result = Avi.GetAccessor().MXF_XAVC_QFHD_Intra_Class480_VBR_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_XAVC_QFHD_Intra_Class300_CBG_:
+                case Third.Config.ConvertVideoFormat.MxfXavcIQfhd300C:
                     result = Avi.GetAccessor().MXF_XAVC_QFHD_Intra_Class300_CBG_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_XAVC_QFHD_Intra_Class300_VBR_:
+                case Third.Config.ConvertVideoFormat.MxfXavcIQfhd300V:
                     result = Avi.GetAccessor().MXF_XAVC_QFHD_Intra_Class300_VBR_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_XAVC_QFHD_Long422_200_:
+                case Third.Config.ConvertVideoFormat.MxfXavcL422Qfhd200:
                     result = Avi.GetAccessor().MXF_XAVC_QFHD_Long422_200_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_XAVC_QFHD_Long422_140_:
+                case Third.Config.ConvertVideoFormat.MxfXavcL422Qfhd140:
                     result = Avi.GetAccessor().MXF_XAVC_QFHD_Long422_140_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_XAVC_QFHD_Long422_100_:
+                case Third.Config.ConvertVideoFormat.MxfXavcL422Qfhd100:
                     result = Avi.GetAccessor().MXF_XAVC_QFHD_Long422_100_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_XAVC_QFHD_Long_150_:
+                case Third.Config.ConvertVideoFormat.MxfXavcLQfhd150:
                     result = Avi.GetAccessor().MXF_XAVC_QFHD_Long_150_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_XAVC_QFHD_Long_100_:
+                case Third.Config.ConvertVideoFormat.MxfXavcLQfhd100:
                     result = Avi.GetAccessor().MXF_XAVC_QFHD_Long_100_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_XAVC_QFHD_Long_60_:
+                case Third.Config.ConvertVideoFormat.MxfXavcLQfhd60:
                     result = Avi.GetAccessor().MXF_XAVC_QFHD_Long_60_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_XAVC_HD_Intra_Class100_:
+                case Third.Config.ConvertVideoFormat.MxfXavcIHd100:
                     result = Avi.GetAccessor().MXF_XAVC_HD_Intra_Class100_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_XAVC_HD_Intra_Class50_:
+                case Third.Config.ConvertVideoFormat.MxfXavcIHd50:
                     result = Avi.GetAccessor().MXF_XAVC_HD_Intra_Class50_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_XAVC_HD_Long422_50_:
+                case Third.Config.ConvertVideoFormat.MxfXavcL422Hd50:
                     result = Avi.GetAccessor().MXF_XAVC_HD_Long422_50_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_XAVC_HD_Long422_35_:
+                case Third.Config.ConvertVideoFormat.MxfXavcL422Hd35:
                     result = Avi.GetAccessor().MXF_XAVC_HD_Long422_35_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_XAVC_HD_Long422_25_:
+                case Third.Config.ConvertVideoFormat.MxfXavcL422Hd25:
                     result = Avi.GetAccessor().MXF_XAVC_HD_Long422_25_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_Apple_ProRes_422_HQ_:
+                case Third.Config.ConvertVideoFormat.MxfProRes422Hq:
                     result = Avi.GetAccessor().MXF_Apple_ProRes_422_HQ_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_Apple_ProRes_422_:
+                case Third.Config.ConvertVideoFormat.MxfProRes422:
                     result = Avi.GetAccessor().MXF_Apple_ProRes_422_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_Apple_ProRes_422_LT_:
+                case Third.Config.ConvertVideoFormat.MxfProRes422Lt:
                     result = Avi.GetAccessor().MXF_Apple_ProRes_422_LT_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_Apple_ProRes_422_Proxy_:
+                case Third.Config.ConvertVideoFormat.MxfProRes422Proxy:
                     result = Avi.GetAccessor().MXF_Apple_ProRes_422_Proxy_;
                     break;
-                case Third.Config.ConvertVideoFormat.MOV_Apple_ProRes_422_HQ_:
+                case Third.Config.ConvertVideoFormat.MovProRes422Hq:
                     result = Avi.GetAccessor().MOV_Apple_ProRes_422_HQ_;
                     break;
-                case Third.Config.ConvertVideoFormat.MOV_Apple_ProRes_422_:
+                case Third.Config.ConvertVideoFormat.MovProRes422:
                     result = Avi.GetAccessor().MOV_Apple_ProRes_422_;
                     break;
-                case Third.Config.ConvertVideoFormat.MOV_Apple_ProRes_422_LT_:
+                case Third.Config.ConvertVideoFormat.MovProRes422Lt:
                     result = Avi.GetAccessor().MOV_Apple_ProRes_422_LT_;
                     break;
-                case Third.Config.ConvertVideoFormat.MOV_Apple_ProRes_422_Proxy_:
+                case Third.Config.ConvertVideoFormat.MovProRes422Proxy:
                     result = Avi.GetAccessor().MOV_Apple_ProRes_422_Proxy_;
                     break;
-                case Third.Config.ConvertVideoFormat.MXF_HQX_:
+                case Third.Config.ConvertVideoFormat.MxfHqx:
                     result = Avi.GetAccessor().MXF_HQX_;
                     break;
                 // Formats without a case give null, so callers must handle a missing section.
@@ -304,12 +304,12 @@ namespace Third.Common.Application
             // added later, becomes Default.
             switch (value)
             {
-                case Third.Config.ScalingMethod.Discard:
-                    return VideoScalingMethod.Discard;
-                case Third.Config.ScalingMethod.Shrink:
-                    return VideoScalingMethod.Shrink;
+                case Third.Config.ScalingMethod.Crop:
+                    return VideoScalingMethod.Cropping;
+                case Third.Config.ScalingMethod.Stretch:
+                    return VideoScalingMethod.Fit;
                 default:
-                    return VideoScalingMethod.Default;
+                    return VideoScalingMethod.Bars;
             }
         }
 
@@ -325,45 +325,45 @@ namespace Third.Common.Application
             // throwing.
             switch (ioTerminal)
             {
-                case IoTerminal.Num1Input0Output:
+                case IoTerminal.IoTerminal_1in0outQL:
                     result = IOMode.IoTerminal_1in0outQL.GetAccessor();
                     break;
-                case IoTerminal.Num0Input1Output:
+                case IoTerminal.IoTerminal_0in1outQL:
                     result = IOMode.IoTerminal_0in1outQL.GetAccessor();
                     break;
-                case IoTerminal.Num1Input1Output:
+                case IoTerminal.IoTerminal_1in1outQL:
                     result = IOMode.IoTerminal_1in1outQL.GetAccessor();
                     break;
-                case IoTerminal.Num0Input2Output:
+                case IoTerminal.IoTerminal_0in2outQL:
                     result = IOMode.IoTerminal_0in2outQL.GetAccessor();
                     break;
-                case IoTerminal.Num0Input2OutputAlpha:
+                case IoTerminal.IoTerminal_0in2outQL_Alpha:
                     result = IOMode.IoTerminal_0in2outQL_Alpha.GetAccessor();
                     break;
-                case IoTerminal.Num0Input3Output:
+                case IoTerminal.IoTerminal_0in3outQL:
                     result = IOMode.IoTerminal_0in3outQL.GetAccessor();
                     break;
-                case IoTerminal.Num1Input2Output:
+                case IoTerminal.IoTerminal_1in2outQL:
                     result = IOMode.IoTerminal_1in2outQL.GetAccessor();
                     break;
-                case IoTerminal.Num2Input1Output:
+                case IoTerminal.IoTerminal_2in1outQL:
                     result = IOMode.IoTerminal_2in1outQL.GetAccessor();
                     break;
-                case IoTerminal.Num3Input0Output:
+                case IoTerminal.IoTerminal_3in0outQL:
                     result = IOMode.IoTerminal_3in0outQL.GetAccessor();
                     break;
 
                 // SDI
-                case IoTerminal.SDI_1Input2Output:
+                case IoTerminal.IoTerminal_1in2outSDI:
                     result = IOMode.IoTerminal_1in2outSDI.GetAccessor();
                     break;
-                case IoTerminal.SDI_0Input3Output:
+                case IoTerminal.IoTerminal_0in3outSDI:
                     result = IOMode.IoTerminal_0in3outSDI.GetAccessor();
                     break;
-                case IoTerminal.SDI_2Input1Output:
+                case IoTerminal.IoTerminal_2in1outSDI:
                     result = IOMode.IoTerminal_2in1outSDI.GetAccessor();
                     break;
-                case IoTerminal.SDI_3Input0Output:
+                case IoTerminal.IoTerminal_3in0outSDI:
                     result = IOMode.IoTerminal_3in0outSDI.GetAccessor();
                     break;
             }
@@ -383,45 +383,45 @@ namespace Third.Common.Application
             dynamic ioTerminalAccessor = null;
             switch (ioTerminal)
             {
-                case IoTerminal.Num1Input0Output:
+                case IoTerminal.IoTerminal_1in0outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_1in0outQL.OsdParameter.GetAccessor();
                     break;
-                case IoTerminal.Num0Input1Output:
+                case IoTerminal.IoTerminal_0in1outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_0in1outQL.OsdParameter.GetAccessor();
                     break;
-                case IoTerminal.Num1Input1Output:
+                case IoTerminal.IoTerminal_1in1outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_1in1outQL.OsdParameter.GetAccessor();
                     break;
-                case IoTerminal.Num0Input2Output:
+                case IoTerminal.IoTerminal_0in2outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_0in2outQL.OsdParameter.GetAccessor();
                     break;
-                case IoTerminal.Num0Input2OutputAlpha:
+                case IoTerminal.IoTerminal_0in2outQL_Alpha:
                     ioTerminalAccessor = IOMode.IoTerminal_0in2outQL_Alpha.OsdParameter.GetAccessor();
                     break;
-                case IoTerminal.Num0Input3Output:
+                case IoTerminal.IoTerminal_0in3outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_0in3outQL.OsdParameter.GetAccessor();
                     break;
-                case IoTerminal.Num1Input2Output:
+                case IoTerminal.IoTerminal_1in2outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_1in2outQL.OsdParameter.GetAccessor();
                     break;
-                case IoTerminal.Num2Input1Output:
+                case IoTerminal.IoTerminal_2in1outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_2in1outQL.OsdParameter.GetAccessor();
                     break;
-                case IoTerminal.Num3Input0Output:
+                case IoTerminal.IoTerminal_3in0outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_3in0outQL.OsdParameter.GetAccessor();
                     break;
 
                 // SDI
-                case IoTerminal.SDI_1Input2Output:
+                case IoTerminal.IoTerminal_1in2outSDI:
                     ioTerminalAccessor = IOMode.IoTerminal_1in2outSDI.OsdParameter.GetAccessor();
                     break;
-                case IoTerminal.SDI_0Input3Output:
+                case IoTerminal.IoTerminal_0in3outSDI:
                     ioTerminalAccessor = IOMode.IoTerminal_0in3outSDI.OsdParameter.GetAccessor();
                     break;
-                case IoTerminal.SDI_2Input1Output:
+                case IoTerminal.IoTerminal_2in1outSDI:
                     ioTerminalAccessor = IOMode.IoTerminal_2in1outSDI.OsdParameter.GetAccessor();
                     break;
-                case IoTerminal.SDI_3Input0Output:
+                case IoTerminal.IoTerminal_3in0outSDI:
                     ioTerminalAccessor = IOMode.IoTerminal_3in0outSDI.OsdParameter.GetAccessor();
                     break;
             }
@@ -467,45 +467,45 @@ namespace Third.Common.Application
             dynamic ioTerminalAccessor = null;
             switch (ioTerminal)
             {
-                case IoTerminal.Num1Input0Output:
+                case IoTerminal.IoTerminal_1in0outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_1in0outQL.MonitorOutputParameter.GetAccessor();
                     break;
-                case IoTerminal.Num0Input1Output:
+                case IoTerminal.IoTerminal_0in1outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_0in1outQL.MonitorOutputParameter.GetAccessor();
                     break;
-                case IoTerminal.Num1Input1Output:
+                case IoTerminal.IoTerminal_1in1outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_1in1outQL.MonitorOutputParameter.GetAccessor();
                     break;
-                case IoTerminal.Num0Input2Output:
+                case IoTerminal.IoTerminal_0in2outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_0in2outQL.MonitorOutputParameter.GetAccessor();
                     break;
-                case IoTerminal.Num0Input2OutputAlpha:
+                case IoTerminal.IoTerminal_0in2outQL_Alpha:
                     ioTerminalAccessor = IOMode.IoTerminal_0in2outQL_Alpha.MonitorOutputParameter.GetAccessor();
                     break;
-                case IoTerminal.Num0Input3Output:
+                case IoTerminal.IoTerminal_0in3outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_0in3outQL.MonitorOutputParameter.GetAccessor();
                     break;
-                case IoTerminal.Num1Input2Output:
+                case IoTerminal.IoTerminal_1in2outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_1in2outQL.MonitorOutputParameter.GetAccessor();
                     break;
-                case IoTerminal.Num2Input1Output:
+                case IoTerminal.IoTerminal_2in1outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_2in1outQL.MonitorOutputParameter.GetAccessor();
                     break;
-                case IoTerminal.Num3Input0Output:
+                case IoTerminal.IoTerminal_3in0outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_3in0outQL.MonitorOutputParameter.GetAccessor();
                     break;
 
                 // SDI
-                case IoTerminal.SDI_1Input2Output:
+                case IoTerminal.IoTerminal_1in2outSDI:
                     ioTerminalAccessor = IOMode.IoTerminal_1in2outSDI.MonitorOutputParameter.GetAccessor();
                     break;
-                case IoTerminal.SDI_0Input3Output:
+                case IoTerminal.IoTerminal_0in3outSDI:
                     ioTerminalAccessor = IOMode.IoTerminal_0in3outSDI.MonitorOutputParameter.GetAccessor();
                     break;
-                case IoTerminal.SDI_2Input1Output:
+                case IoTerminal.IoTerminal_2in1outSDI:
                     ioTerminalAccessor = IOMode.IoTerminal_2in1outSDI.MonitorOutputParameter.GetAccessor();
                     break;
-                case IoTerminal.SDI_3Input0Output:
+                case IoTerminal.IoTerminal_3in0outSDI:
                     ioTerminalAccessor = IOMode.IoTerminal_3in0outSDI.MonitorOutputParameter.GetAccessor();
                     break;
             }
@@ -628,45 +628,45 @@ namespace Third.Common.Application
             dynamic ioTerminalAccessor = null;
             switch (ioTerminal)
             {
-                case IoTerminal.Num1Input0Output:
+                case IoTerminal.IoTerminal_1in0outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_1in0outQL.Ip.Input.Ndi.GetAccessor();
                     break;
-                case IoTerminal.Num0Input1Output:
+                case IoTerminal.IoTerminal_0in1outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_0in1outQL.Ip.Input.Ndi.GetAccessor();
                     break;
-                case IoTerminal.Num1Input1Output:
+                case IoTerminal.IoTerminal_1in1outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_1in1outQL.Ip.Input.Ndi.GetAccessor();
                     break;
-                case IoTerminal.Num0Input2Output:
+                case IoTerminal.IoTerminal_0in2outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_0in2outQL.Ip.Input.Ndi.GetAccessor();
                     break;
-                case IoTerminal.Num0Input2OutputAlpha:
+                case IoTerminal.IoTerminal_0in2outQL_Alpha:
                     ioTerminalAccessor = IOMode.IoTerminal_0in2outQL_Alpha.Ip.Input.Ndi.GetAccessor();
                     break;
-                case IoTerminal.Num0Input3Output:
+                case IoTerminal.IoTerminal_0in3outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_0in3outQL.Ip.Input.Ndi.GetAccessor();
                     break;
-                case IoTerminal.Num1Input2Output:
+                case IoTerminal.IoTerminal_1in2outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_1in2outQL.Ip.Input.Ndi.GetAccessor();
                     break;
-                case IoTerminal.Num2Input1Output:
+                case IoTerminal.IoTerminal_2in1outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_2in1outQL.Ip.Input.Ndi.GetAccessor();
                     break;
-                case IoTerminal.Num3Input0Output:
+                case IoTerminal.IoTerminal_3in0outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_3in0outQL.Ip.Input.Ndi.GetAccessor();
                     break;
 
                 // SDI
-                case IoTerminal.SDI_1Input2Output:
+                case IoTerminal.IoTerminal_1in2outSDI:
                     ioTerminalAccessor = IOMode.IoTerminal_1in2outSDI.Ip.Input.Ndi.GetAccessor();
                     break;
-                case IoTerminal.SDI_0Input3Output:
+                case IoTerminal.IoTerminal_0in3outSDI:
                     ioTerminalAccessor = IOMode.IoTerminal_0in3outSDI.Ip.Input.Ndi.GetAccessor();
                     break;
-                case IoTerminal.SDI_2Input1Output:
+                case IoTerminal.IoTerminal_2in1outSDI:
                     ioTerminalAccessor = IOMode.IoTerminal_2in1outSDI.Ip.Input.Ndi.GetAccessor();
                     break;
-                case IoTerminal.SDI_3Input0Output:
+                case IoTerminal.IoTerminal_3in0outSDI:
                     ioTerminalAccessor = IOMode.IoTerminal_3in0outSDI.Ip.Input.Ndi.GetAccessor();
                     break;
             }
@@ -712,45 +712,45 @@ namespace Third.Common.Application
             dynamic ioTerminalAccessor = null;
             switch (ioTerminal)
             {
-                case IoTerminal.Num1Input0Output:
+                case IoTerminal.IoTerminal_1in0outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_1in0outQL.Ip.Output.Ndi.GetAccessor();
                     break;
-                case IoTerminal.Num0Input1Output:
+                case IoTerminal.IoTerminal_0in1outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_0in1outQL.Ip.Output.Ndi.GetAccessor();
                     break;
-                case IoTerminal.Num1Input1Output:
+                case IoTerminal.IoTerminal_1in1outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_1in1outQL.Ip.Output.Ndi.GetAccessor();
                     break;
-                case IoTerminal.Num0Input2Output:
+                case IoTerminal.IoTerminal_0in2outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_0in2outQL.Ip.Output.Ndi.GetAccessor();
                     break;
-                case IoTerminal.Num0Input2OutputAlpha:
+                case IoTerminal.IoTerminal_0in2outQL_Alpha:
                     ioTerminalAccessor = IOMode.IoTerminal_0in2outQL_Alpha.Ip.Output.Ndi.GetAccessor();
                     break;
-                case IoTerminal.Num0Input3Output:
+                case IoTerminal.IoTerminal_0in3outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_0in3outQL.Ip.Output.Ndi.GetAccessor();
                     break;
-                case IoTerminal.SDI_0Input3Output:
+                case IoTerminal.IoTerminal_0in3outSDI:
                     ioTerminalAccessor = IOMode.IoTerminal_0in3outSDI.Ip.Output.Ndi.GetAccessor();
                     break;
-                case IoTerminal.Num1Input2Output:
+                case IoTerminal.IoTerminal_1in2outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_1in2outQL.Ip.Output.Ndi.GetAccessor();
                     break;
-                case IoTerminal.Num2Input1Output:
+                case IoTerminal.IoTerminal_2in1outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_2in1outQL.Ip.Output.Ndi.GetAccessor();
                     break;
-                case IoTerminal.Num3Input0Output:
+                case IoTerminal.IoTerminal_3in0outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_3in0outQL.Ip.Output.Ndi.GetAccessor();
                     break;
 
                 // SDI
-                case IoTerminal.SDI_1Input2Output:
+                case IoTerminal.IoTerminal_1in2outSDI:
                     ioTerminalAccessor = IOMode.IoTerminal_1in2outSDI.Ip.Output.Ndi.GetAccessor();
                     break;
-                case IoTerminal.SDI_2Input1Output:
+                case IoTerminal.IoTerminal_2in1outSDI:
                     ioTerminalAccessor = IOMode.IoTerminal_2in1outSDI.Ip.Output.Ndi.GetAccessor();
                     break;
-                case IoTerminal.SDI_3Input0Output:
+                case IoTerminal.IoTerminal_3in0outSDI:
                     ioTerminalAccessor = IOMode.IoTerminal_3in0outSDI.Ip.Output.Ndi.GetAccessor();
                     break;
             }
@@ -818,45 +818,45 @@ namespace Third.Common.Application
             dynamic ioTerminalAccessor = null;
             switch (ioTerminal)
             {
-                case IoTerminal.Num1Input0Output:
+                case IoTerminal.IoTerminal_1in0outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_1in0outQL.ChannelParameter.GetAccessor();
                     break;
-                case IoTerminal.Num0Input1Output:
+                case IoTerminal.IoTerminal_0in1outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_0in1outQL.ChannelParameter.GetAccessor();
                     break;
-                case IoTerminal.Num1Input1Output:
+                case IoTerminal.IoTerminal_1in1outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_1in1outQL.ChannelParameter.GetAccessor();
                     break;
-                case IoTerminal.Num0Input2Output:
+                case IoTerminal.IoTerminal_0in2outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_0in2outQL.ChannelParameter.GetAccessor();
                     break;
-                case IoTerminal.Num0Input2OutputAlpha:
+                case IoTerminal.IoTerminal_0in2outQL_Alpha:
                     ioTerminalAccessor = IOMode.IoTerminal_0in2outQL_Alpha.ChannelParameter.GetAccessor();
                     break;
-                case IoTerminal.Num0Input3Output:
+                case IoTerminal.IoTerminal_0in3outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_0in3outQL.ChannelParameter.GetAccessor();
                     break;
-                case IoTerminal.Num1Input2Output:
+                case IoTerminal.IoTerminal_1in2outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_1in2outQL.ChannelParameter.GetAccessor();
                     break;
-                case IoTerminal.Num2Input1Output:
+                case IoTerminal.IoTerminal_2in1outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_2in1outQL.ChannelParameter.GetAccessor();
                     break;
-                case IoTerminal.Num3Input0Output:
+                case IoTerminal.IoTerminal_3in0outQL:
                     ioTerminalAccessor = IOMode.IoTerminal_3in0outQL.ChannelParameter.GetAccessor();
                     break;
 
                 // SDI
-                case IoTerminal.SDI_1Input2Output:
+                case IoTerminal.IoTerminal_1in2outSDI:
                     ioTerminalAccessor = IOMode.IoTerminal_1in2outSDI.ChannelParameter.GetAccessor();
                     break;
-                case IoTerminal.SDI_0Input3Output:
+                case IoTerminal.IoTerminal_0in3outSDI:
                     ioTerminalAccessor = IOMode.IoTerminal_0in3outSDI.ChannelParameter.GetAccessor();
                     break;
-                case IoTerminal.SDI_2Input1Output:
+                case IoTerminal.IoTerminal_2in1outSDI:
                     ioTerminalAccessor = IOMode.IoTerminal_2in1outSDI.ChannelParameter.GetAccessor();
                     break;
-                case IoTerminal.SDI_3Input0Output:
+                case IoTerminal.IoTerminal_3in0outSDI:
                     ioTerminalAccessor = IOMode.IoTerminal_3in0outSDI.ChannelParameter.GetAccessor();
                     break;
             }

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using Cytaria.Config;
 using Third.Config;
-using Third.Util.Memory;
 
 namespace Third.Common.Application
 {
@@ -205,7 +204,7 @@ namespace Third.Common.Application
                 // and is caught below.
                 dynamic configAccessor = channel.GetConfigAccessor();
 
-                if (configAccessor.Compression.Format.TypeValue == RecordContainerCodec.Hqx ||
+                if (configAccessor.Compression.Format.TypeValue == RecordContainerCodec.AviHqx ||
                     configAccessor.Compression.Format.TypeValue == RecordContainerCodec.MxfHqx)
                 {
                     var recordVideoFormat = channel.GetRecordVideoFormat();

@@ -13,6 +13,8 @@ namespace Third.Common.Application
     using System.Text.RegularExpressions;
     using System.Threading;
     using Third.Config;
+    using Config = Third.Config;
+    using Logger = Third.Common.Logger;
 
     /// <summary>
     /// Specification of product.
@@ -84,6 +86,11 @@ namespace Third.Common.Application
         [Flags]
         public enum Terminal : ulong
         {
+            /// <summary>
+            /// No terminal: the empty set the bit tests start from.
+            /// </summary>
+            Empty = 0x00000000,
+
             /// <summary>
             /// Bits 0-7 are inputs, bits 8-15 are outputs and bits 16-23 are monitor outputs, each
             /// laid out as SDI 1 to 8.
@@ -195,7 +202,7 @@ namespace Third.Common.Application
                         // Input
                         //
                         {
-                            IoTerminal.SDI,
+                            IoTerminal.IoTerminal_1in0outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.Input_Sdi2 | Terminal.Input_Sdi3 | Terminal.Input_Sdi4,
@@ -208,7 +215,7 @@ namespace Third.Common.Application
                         // Output
                         //
                         {
-                            IoTerminal.PlayerOut1,
+                            IoTerminal.IoTerminal_0in1outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi1 | Terminal.Output_Sdi2 | Terminal.Output_Sdi3 | Terminal.Output_Sdi4,
@@ -221,7 +228,7 @@ namespace Third.Common.Application
                         // Play/Capture
                         //
                         {
-                            IoTerminal.IOMode,
+                            IoTerminal.IoTerminal_1in2outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi2,
@@ -253,7 +260,7 @@ namespace Third.Common.Application
                         // Input
                         //
                         {
-                            IoTerminal.SDI,
+                            IoTerminal.IoTerminal_1in0outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.Input_Sdi2 | Terminal.Input_Sdi3 | Terminal.Input_Sdi4 |
@@ -267,7 +274,7 @@ namespace Third.Common.Application
                         // Output
                         //
                         {
-                            IoTerminal.PlayerOut1,
+                            IoTerminal.IoTerminal_0in1outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi1 | Terminal.Output_Sdi2 | Terminal.Output_Sdi3 | Terminal.Output_Sdi4 |
@@ -281,7 +288,7 @@ namespace Third.Common.Application
                         // Play/Capture
                         //
                         {
-                            IoTerminal.IOMode,
+                            IoTerminal.IoTerminal_1in2outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi2 |
@@ -311,7 +318,7 @@ namespace Third.Common.Application
                         // Play/Play
                         //
                         {
-                            IoTerminal.PlayJ3,
+                            IoTerminal.IoTerminal_0in3outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi2 | Terminal.MonitorOutput_Sdi1 |
@@ -342,7 +349,7 @@ namespace Third.Common.Application
                         // Play/Capture/Capture
                         //
                         {
-                            IoTerminal.Monitor1,
+                            IoTerminal.IoTerminal_2in1outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi4 |
@@ -365,7 +372,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.DualView3,
+                            IoTerminal.IoTerminal_3in0outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi4 |
@@ -395,7 +402,7 @@ namespace Third.Common.Application
                         // Input
                         //
                         {
-                            IoTerminal.SDI,
+                            IoTerminal.IoTerminal_1in0outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.Input_Sdi2 | Terminal.Input_Sdi3 | Terminal.Input_Sdi4 |
@@ -409,7 +416,7 @@ namespace Third.Common.Application
                         // Output
                         //
                         {
-                            IoTerminal.PlayerOut1,
+                            IoTerminal.IoTerminal_0in1outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi1 | Terminal.Output_Sdi2 | Terminal.Output_Sdi3 | Terminal.Output_Sdi4 |
@@ -423,7 +430,7 @@ namespace Third.Common.Application
                         // Play/Capture
                         //
                         {
-                            IoTerminal.IOMode,
+                            IoTerminal.IoTerminal_1in2outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi2 |
@@ -453,7 +460,7 @@ namespace Third.Common.Application
                         // Play/Play
                         //
                         {
-                            IoTerminal.PlayJ3,
+                            IoTerminal.IoTerminal_0in3outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi2 | Terminal.MonitorOutput_Sdi1 |
@@ -484,7 +491,7 @@ namespace Third.Common.Application
                         // Play/Capture/Capture
                         //
                         {
-                            IoTerminal.Monitor1,
+                            IoTerminal.IoTerminal_2in1outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi4 |
@@ -507,7 +514,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.DualView3,
+                            IoTerminal.IoTerminal_3in0outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi4 |
@@ -537,7 +544,7 @@ namespace Third.Common.Application
                         // Input
                         //
                         {
-                            IoTerminal.SDI,
+                            IoTerminal.IoTerminal_1in0outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi3 |
@@ -552,7 +559,7 @@ namespace Third.Common.Application
                         // Output
                         //
                         {
-                            IoTerminal.PlayerOut1,
+                            IoTerminal.IoTerminal_0in1outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi3 | Terminal.MonitorOutput_Sdi4 |
@@ -567,7 +574,7 @@ namespace Third.Common.Application
                         // Play/Capture
                         //
                         {
-                            IoTerminal.PlayJ2,
+                            IoTerminal.IoTerminal_1in1outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi2 | Terminal.MonitorOutput_Sdi4 |
@@ -587,7 +594,7 @@ namespace Third.Common.Application
                         // Dual Play
                         //
                         {
-                            IoTerminal.DualView1,
+                            IoTerminal.IoTerminal_0in2outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi3 | Terminal.MonitorOutput_Sdi1 | Terminal.MonitorOutput_Sdi2 |
@@ -609,7 +616,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.Monitor2,
+                            IoTerminal.IoTerminal_0in2outQL_Alpha,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi3 | Terminal.MonitorOutput_Sdi1 | Terminal.MonitorOutput_Sdi2 |
@@ -631,7 +638,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.DualPlay1,
+                            IoTerminal.IoTerminal_0in3outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi2 | Terminal.MonitorOutput_Sdi1 |
@@ -659,7 +666,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.DualPlay2,
+                            IoTerminal.IoTerminal_1in2outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi2 |
@@ -690,7 +697,7 @@ namespace Third.Common.Application
                         // Play/Capture/Capture
                         //
                         {
-                            IoTerminal.DualPlay3,
+                            IoTerminal.IoTerminal_2in1outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi4 |
@@ -713,7 +720,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.DualView2,
+                            IoTerminal.IoTerminal_3in0outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi4 |
@@ -736,7 +743,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.IOMode,
+                            IoTerminal.IoTerminal_1in2outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi2 |
@@ -764,7 +771,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.PlayJ3,
+                            IoTerminal.IoTerminal_0in3outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi2 | Terminal.MonitorOutput_Sdi1 |
@@ -792,7 +799,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.Monitor1,
+                            IoTerminal.IoTerminal_2in1outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi4 |
@@ -815,7 +822,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.DualView3,
+                            IoTerminal.IoTerminal_3in0outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi4 |
@@ -846,7 +853,7 @@ namespace Third.Common.Application
                         // Input
                         //
                         {
-                            IoTerminal.SDI,
+                            IoTerminal.IoTerminal_1in0outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi3 |
@@ -861,7 +868,7 @@ namespace Third.Common.Application
                         // Output
                         //
                         {
-                            IoTerminal.PlayerOut1,
+                            IoTerminal.IoTerminal_0in1outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi3 | Terminal.MonitorOutput_Sdi4 |
@@ -876,7 +883,7 @@ namespace Third.Common.Application
                         // Play/Capture
                         //
                         {
-                            IoTerminal.PlayJ2,
+                            IoTerminal.IoTerminal_1in1outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi2 | Terminal.MonitorOutput_Sdi4 |
@@ -896,7 +903,7 @@ namespace Third.Common.Application
                         // Dual Play
                         //
                         {
-                            IoTerminal.DualView1,
+                            IoTerminal.IoTerminal_0in2outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi3 | Terminal.MonitorOutput_Sdi1 | Terminal.MonitorOutput_Sdi2 |
@@ -918,7 +925,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.Monitor2,
+                            IoTerminal.IoTerminal_0in2outQL_Alpha,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi3 | Terminal.MonitorOutput_Sdi1 | Terminal.MonitorOutput_Sdi2 |
@@ -940,7 +947,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.DualPlay1,
+                            IoTerminal.IoTerminal_0in3outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi2 | Terminal.MonitorOutput_Sdi1 |
@@ -968,7 +975,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.IOMode,
+                            IoTerminal.IoTerminal_1in2outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi2 |
@@ -996,7 +1003,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.PlayJ3,
+                            IoTerminal.IoTerminal_0in3outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi2 | Terminal.MonitorOutput_Sdi1 |
@@ -1027,7 +1034,7 @@ namespace Third.Common.Application
                         // Play/Capture/Capture
                         //
                         {
-                            IoTerminal.Monitor1,
+                            IoTerminal.IoTerminal_2in1outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi4 |
@@ -1050,7 +1057,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.DualView3,
+                            IoTerminal.IoTerminal_3in0outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi4 |
@@ -1080,7 +1087,7 @@ namespace Third.Common.Application
                         // Input
                         //
                         {
-                            IoTerminal.SDI,
+                            IoTerminal.IoTerminal_1in0outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.Input_Sdi2 | Terminal.Input_Sdi3 | Terminal.Input_Sdi4 |
@@ -1094,7 +1101,7 @@ namespace Third.Common.Application
                         // Output
                         //
                         {
-                            IoTerminal.PlayerOut1,
+                            IoTerminal.IoTerminal_0in1outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi5 | Terminal.Output_Sdi6 | Terminal.Output_Sdi7 | Terminal.Output_Sdi8 |
@@ -1108,7 +1115,7 @@ namespace Third.Common.Application
                         // Play/Capture
                         //
                         {
-                            IoTerminal.PlayJ2,
+                            IoTerminal.IoTerminal_1in1outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.Input_Sdi2 | Terminal.Input_Sdi3 | Terminal.Input_Sdi4 |
@@ -1128,7 +1135,7 @@ namespace Third.Common.Application
                         // Output/Output
                         //
                         {
-                            IoTerminal.DualView1,
+                            IoTerminal.IoTerminal_0in2outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi1 | Terminal.Output_Sdi2 | Terminal.Output_Sdi3 | Terminal.Output_Sdi4 |
@@ -1150,7 +1157,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.Monitor2,
+                            IoTerminal.IoTerminal_0in2outQL_Alpha,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi1 | Terminal.Output_Sdi2 | Terminal.Output_Sdi3 | Terminal.Output_Sdi4 |
@@ -1175,7 +1182,7 @@ namespace Third.Common.Application
                         // Play/Capture/Capture
                         //
                         {
-                            IoTerminal.IOMode,
+                            IoTerminal.IoTerminal_1in2outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi2 | Terminal.MonitorOutput_Sdi3 | Terminal.MonitorOutput_Sdi4 |
@@ -1206,7 +1213,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.PlayJ3,
+                            IoTerminal.IoTerminal_0in3outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi5 | Terminal.MonitorOutput_Sdi1 | Terminal.MonitorOutput_Sdi2 | Terminal.MonitorOutput_Sdi3 |
@@ -1237,7 +1244,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.Monitor1,
+                            IoTerminal.IoTerminal_2in1outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi3 | Terminal.MonitorOutput_Sdi4 | Terminal.MonitorOutput_Sdi6 |
@@ -1263,7 +1270,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.DualView3,
+                            IoTerminal.IoTerminal_3in0outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi5 | Terminal.MonitorOutput_Sdi6 | Terminal.MonitorOutput_Sdi7 |
@@ -1296,7 +1303,7 @@ namespace Third.Common.Application
                         // Input
                         //
                         {
-                            IoTerminal.SDI,
+                            IoTerminal.IoTerminal_1in0outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.Input_Sdi2 | Terminal.Input_Sdi3 | Terminal.Input_Sdi4,
@@ -1309,7 +1316,7 @@ namespace Third.Common.Application
                         // Output
                         //
                         {
-                            IoTerminal.PlayerOut1,
+                            IoTerminal.IoTerminal_0in1outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.Input_Sdi2 | Terminal.Input_Sdi3 | Terminal.Input_Sdi4,
@@ -1322,7 +1329,7 @@ namespace Third.Common.Application
                         // Play/Capture
                         //
                         {
-                            IoTerminal.IOMode,
+                            IoTerminal.IoTerminal_1in2outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi1,
@@ -1332,7 +1339,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.PlayJ3,
+                            IoTerminal.IoTerminal_0in3outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi1,
@@ -1349,7 +1356,7 @@ namespace Third.Common.Application
                         // Input
                         //
                         {
-                            IoTerminal.SDI,
+                            IoTerminal.IoTerminal_1in0outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.Input_Sdi2 | Terminal.Input_Sdi3 | Terminal.Input_Sdi4,
@@ -1362,7 +1369,7 @@ namespace Third.Common.Application
                         // Output
                         //
                         {
-                            IoTerminal.PlayerOut1,
+                            IoTerminal.IoTerminal_0in1outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi1 | Terminal.Output_Sdi2 | Terminal.Output_Sdi3 | Terminal.Output_Sdi4,
@@ -1375,7 +1382,7 @@ namespace Third.Common.Application
                         // Play/Capture
                         //
                         {
-                            IoTerminal.PlayJ2,
+                            IoTerminal.IoTerminal_1in1outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.Input_Sdi2 | Terminal.Input_Sdi3 | Terminal.Input_Sdi4,
@@ -1393,7 +1400,7 @@ namespace Third.Common.Application
                         // Output/Output
                         //
                         {
-                            IoTerminal.DualView1,
+                            IoTerminal.IoTerminal_0in2outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi1 | Terminal.Output_Sdi2 | Terminal.Output_Sdi3 | Terminal.Output_Sdi4,
@@ -1403,7 +1410,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.Monitor2,
+                            IoTerminal.IoTerminal_0in2outQL_Alpha,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi1 | Terminal.Output_Sdi2 | Terminal.Output_Sdi3 | Terminal.Output_Sdi4,
@@ -1416,7 +1423,7 @@ namespace Third.Common.Application
                         // Play/Capture/Capture
                         //
                         {
-                            IoTerminal.IOMode,
+                            IoTerminal.IoTerminal_1in2outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1,
@@ -1431,7 +1438,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.PlayJ3,
+                            IoTerminal.IoTerminal_0in3outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi1,
@@ -1441,7 +1448,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.Monitor1,
+                            IoTerminal.IoTerminal_2in1outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1,
@@ -1600,7 +1607,7 @@ namespace Third.Common.Application
                Logger.Event.Warn(logMessage);
            };
 
-            this.HostName = System.Net.Dns.GetHostName();
+            this.HostName = global::System.Net.Dns.GetHostName();
 
             // Only the first BIOS instance is read. When there are no instances, BiosVersion stays
             // null.
@@ -1890,7 +1897,7 @@ namespace Third.Common.Application
             // Generation is never assigned in ProductProperty, so a default-only setup keeps the
             // enum's default value. This log line is printed only when that value differs from
             // Unknown.
-            if (this.SoftwareGeneration != ProductGenerationIdentifier.Unknown)
+            if (this.SoftwareGeneration != ProductGenerationIdentifier.Generation_Default)
             {
                 Logger.Process.Info("Generation: " + SoftwareGeneration.ToAlias());
             }
@@ -2302,42 +2309,42 @@ namespace Third.Common.Application
                 {
                     // Each of these filters removes exactly one mode alias and leaves every other
                     // candidate in place.
-                    UpdateCandidates(General.IOMode.IOTerminal.Item, p => (p != IoTerminal.PlayJ2.ToAlias()));
+                    UpdateCandidates(General.IOMode.IOTerminal.Item, p => (p != IoTerminal.IoTerminal_1in1outQL.ToAlias()));
                 }
 
                 // No Player
                 //
                 if (!this.Features.HasFlag(ProductFeatureIdentifier.Player))
                 {
-                    UpdateCandidates(General.IOMode.IOTerminal.Item, p => (p != IoTerminal.DualView1.ToAlias()));
+                    UpdateCandidates(General.IOMode.IOTerminal.Item, p => (p != IoTerminal.IoTerminal_0in2outQL.ToAlias()));
                 }
 
                 // No DualPlayer/1
                 //
                 if (!this.Features.HasFlag(ProductFeatureIdentifier.DualPlayer1))
                 {
-                    UpdateCandidates(General.IOMode.IOTerminal.Item, p => (p != IoTerminal.DualPlay1.ToAlias()));
+                    UpdateCandidates(General.IOMode.IOTerminal.Item, p => (p != IoTerminal.IoTerminal_0in3outQL.ToAlias()));
                 }
 
                 // No DualPlayer/2
                 //
                 if (!this.Features.HasFlag(ProductFeatureIdentifier.DualPlayer2))
                 {
-                    UpdateCandidates(General.IOMode.IOTerminal.Item, p => (p != IoTerminal.DualPlay2.ToAlias()));
+                    UpdateCandidates(General.IOMode.IOTerminal.Item, p => (p != IoTerminal.IoTerminal_1in2outQL.ToAlias()));
                 }
 
                 // No DualPlayer/3
                 //
                 if (!this.Features.HasFlag(ProductFeatureIdentifier.DualPlayer3))
                 {
-                    UpdateCandidates(General.IOMode.IOTerminal.Item, p => (p != IoTerminal.DualPlay3.ToAlias()));
+                    UpdateCandidates(General.IOMode.IOTerminal.Item, p => (p != IoTerminal.IoTerminal_2in1outQL.ToAlias()));
                 }
 
                 // No DualView/2
                 //
                 if (!this.Features.HasFlag(ProductFeatureIdentifier.DualView2))
                 {
-                    UpdateCandidates(General.IOMode.IOTerminal.Item, p => (p != IoTerminal.DualView2.ToAlias()));
+                    UpdateCandidates(General.IOMode.IOTerminal.Item, p => (p != IoTerminal.IoTerminal_3in0outQL.ToAlias()));
                 }
 
                 // No AVC
@@ -2377,7 +2384,7 @@ namespace Third.Common.Application
 
         private bool IsStandardOutput_LtcOutput(string ltc)
         {
-            return (ltc == LtcOutputChannel.Off.ToAlias()) || (ltc == LtcOutputChannel.Player1Master.ToAlias());
+            return (ltc == LtcOutputChannel.Off.ToAlias()) || (ltc == LtcOutputChannel.P1.ToAlias());
         }
 
         private bool IsStandardOutput_AudioOutputMode(string mode)

@@ -19,5 +19,13 @@ namespace Third.Common
         {
             return values.Any(self.Contains);
         }
+
+        /// <summary>
+        /// True for a path on an FTP server ("ftp://host/...", any case).
+        /// </summary>
+        public static bool IsFtpPath(this string self)
+        {
+            return self != null && self.StartsWith("ftp://", System.StringComparison.OrdinalIgnoreCase);
+        }
     }
 }

@@ -4,11 +4,8 @@ using System.Linq;
 using System.Text.RegularExpressions;
 
 using Cytaria.Config;
-using Third.Util;
 using Third.Common;
 using Third.Common.Application;
-using Third.Transfer.Export.Avi;
-using Third.UI.UxFramework.UIView;
 
 namespace Third.Config
 {
@@ -45,7 +42,7 @@ namespace Third.Config
             // ProRes use separate parsers.
             switch (category)
             {
-                case ConvertFormatCategory.MXF_XDCAM_:
+                case ConvertFormatCategory.MxfXdcam:
                     {
                         CodecXdcam xdcamCodec;
                         if (!Transfer.Export.Avi.ConvertSetting.MXF_XDCAM_.Codec.TryParse(codec, out xdcamCodec))
@@ -54,7 +51,7 @@ namespace Third.Config
                         }
                         return ToConvertVideoFormat(category, xdcamCodec);
                     }
-                case ConvertFormatCategory.MXF_DNxHD_:
+                case ConvertFormatCategory.MxfDnxhd:
                     {
                         CodecDnxhd dnxhdCodec;
                         if (!Transfer.Export.Avi.ConvertSetting.MXF_DNxHD_.Codec.TryParse(codec, out dnxhdCodec))
@@ -63,7 +60,7 @@ namespace Third.Config
                         }
                         return ToConvertVideoFormat(category, dnxhdCodec);
                     }
-                case ConvertFormatCategory.MXF_DNxHR_:
+                case ConvertFormatCategory.MxfDnxhr:
                     {
                         CodecDnxhr dnxhrCodec;
                         if (!Transfer.Export.Avi.ConvertSetting.MXF_DNxHR_.Codec.TryParse(codec, out dnxhrCodec))
@@ -72,7 +69,7 @@ namespace Third.Config
                         }
                         return ToConvertVideoFormat(category, dnxhrCodec);
                     }
-                case ConvertFormatCategory.MOV_DNxHD_:
+                case ConvertFormatCategory.MovDnxhd:
                     {
                         CodecDnxhd dnxhdCodec;
                         if (!Transfer.Export.Avi.ConvertSetting.MOV_DNxHD_.Codec.TryParse(codec, out dnxhdCodec))
@@ -81,7 +78,7 @@ namespace Third.Config
                         }
                         return ToConvertVideoFormat(category, dnxhdCodec);
                     }
-                case ConvertFormatCategory.MOV_DNxHR_:
+                case ConvertFormatCategory.MovDnxhr:
                     {
                         CodecDnxhr dnxhrCodec;
                         if (!Transfer.Export.Avi.ConvertSetting.MOV_DNxHR_.Codec.TryParse(codec, out dnxhrCodec))
@@ -93,7 +90,7 @@ namespace Third.Config
                 // CLIP has a single format, so the codec string is ignored and is not validated.
                 case ConvertFormatCategory.CLIP_:
                     return ConvertVideoFormat.CLIP_MXF;
-                case ConvertFormatCategory.MXF_XAVC_:
+                case ConvertFormatCategory.MxfXavc:
                     {
                         CodecXavc xavcCodec;
                         if (!Transfer.Export.Avi.ConvertSetting.MXF_XAVC_.Codec.TryParse(codec, out xavcCodec))
@@ -102,7 +99,7 @@ namespace Third.Config
                         }
                         return ToConvertVideoFormat(category, xavcCodec);
                     }
-                case ConvertFormatCategory.MXF_ProRes_:
+                case ConvertFormatCategory.MxfProRes:
                     {
                         CodecProRes proResCodec;
                         if (!Transfer.Export.Avi.ConvertSetting.MXF_ProRes_.Codec.TryParse(codec, out proResCodec))
@@ -111,7 +108,7 @@ namespace Third.Config
                         }
                         return ToConvertVideoFormat(category, proResCodec);
                     }
-                case ConvertFormatCategory.MOV_ProRes_:
+                case ConvertFormatCategory.MovProRes:
                     {
                         CodecProRes proResCodec;
                         if (!Transfer.Export.Avi.ConvertSetting.MOV_ProRes_.Codec.TryParse(codec, out proResCodec))
@@ -399,7 +396,7 @@ namespace Third.Config
                 // fixed value.
                 case RecordFormatCategory.Unknown:
                     return RecordContainerCodec.Unknown;
-                case RecordFormatCategory.MXF_XDCAM_:
+                case RecordFormatCategory.MxfXdcam:
                     {
                         CodecXdcam xdcamCodec;
                         if (!Transfer.Export.Avi.ConvertSetting.MXF_XDCAM_.Codec.TryParse(codec, out xdcamCodec))
@@ -408,7 +405,7 @@ namespace Third.Config
                         }
                         return ToConvertVideoFormat(category, xdcamCodec);
                     }
-                case RecordFormatCategory.MXF_DNxHD_:
+                case RecordFormatCategory.MxfDnxhd:
                     {
                         CodecDnxhd dnxhdCodec;
                         if (!Transfer.Export.Avi.ConvertSetting.MXF_DNxHD_.Codec.TryParse(codec, out dnxhdCodec))
@@ -419,7 +416,7 @@ namespace Third.Config
                     }
                 case RecordFormatCategory.QuickTime:
                     return RecordContainerCodec.QuickTime_ProRes_Proxy;
-                case RecordFormatCategory.MXF_XAVC_:
+                case RecordFormatCategory.MxfXavc:
                     {
                         CodecXavc xavcCodec;
                         if (!Transfer.Export.Avi.ConvertSetting.MXF_XAVC_.Codec.TryParse(codec, out xavcCodec))
@@ -428,7 +425,7 @@ namespace Third.Config
                         }
                         return ToConvertVideoFormat(category, xavcCodec);
                     }
-                case RecordFormatCategory.MXF_ProRes_:
+                case RecordFormatCategory.MxfProRes:
                     {
                         CodecProRes proResCodec;
                         if (!Transfer.Export.Avi.ConvertSetting.MXF_ProRes_.Codec.TryParse(codec, out proResCodec))
@@ -590,13 +587,13 @@ namespace Third.Config
                     // Unknown and QuickTime have no codec setting, so callers must handle null.
                     return null; // Codec設定は存在しない
 
-                case RecordFormatCategory.MXF_XDCAM_:
+                case RecordFormatCategory.MxfXdcam:
                     return configs.Compression.RecordSetting.MXF_XDCAM_.Codec.Item;
-                case RecordFormatCategory.MXF_DNxHD_:
+                case RecordFormatCategory.MxfDnxhd:
                     return configs.Compression.RecordSetting.MXF_DNxHD_.Codec.Item;
-                case RecordFormatCategory.MXF_XAVC_:
+                case RecordFormatCategory.MxfXavc:
                     return configs.Compression.RecordSetting.MXF_XAVC_.Codec.Item;
-                case RecordFormatCategory.MXF_ProRes_:
+                case RecordFormatCategory.MxfProRes:
                     return configs.Compression.RecordSetting.MXF_ProRes_.Codec.Item;
             }
 
@@ -617,7 +614,7 @@ namespace Third.Config
         /// </returns>
         public static bool IsExternal(this RecordDestinationMode mode)
         {
-            return mode == RecordDestinationMode.EXTERNAL;
+            return mode == RecordDestinationMode.External;
         }
 
         /// <summary>
@@ -729,18 +726,18 @@ namespace Third.Config
         {
             switch (commonFrameRate)
             {
-                case CommonFrameRate.Rate_60i:
+                case CommonFrameRate.CommonFrameRate_60_30:
                     // Interlaced rates match both the field rate and the frame rate. For example,
                     // 59.94i accepts 60000/1001 (59.94) and 30000/1001 (29.97), so progressive
                     // candidates at half the field rate are included.
                     return new[] { new Fraction(60, 1), new Fraction(30, 1) };
-                case CommonFrameRate.Rate_59_94i:
+                case CommonFrameRate.CommonFrameRate_5994_2997:
                     return new[] { new Fraction(60000, 1001), new Fraction(30000, 1001) };
-                case CommonFrameRate.Rate_50i:
+                case CommonFrameRate.CommonFrameRate_50_25:
                     return new[] { new Fraction(50, 1), new Fraction(25, 1) };
-                case CommonFrameRate._24Hz:
+                case CommonFrameRate.CommonFrameRate_24:
                     return new[] { new Fraction(24, 1) };
-                case CommonFrameRate._23_98Hz:
+                case CommonFrameRate.CommonFrameRate_2398:
                     return new[] { new Fraction(24000, 1001) };
             }
 
