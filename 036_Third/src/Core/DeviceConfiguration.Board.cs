@@ -40,7 +40,6 @@ namespace Third.Core
                     return;
                 }
                 this.m_pDeviceManager = NativeLibrary.CreateDeviceManager();
-#if PRODUCT_SPECIFICATION
                 // The monitor outputs are those of the first output device.
                 string outputName = this.GetOutputDeviceNames().FirstOrDefault();
                 if (outputName != null)
@@ -50,7 +49,6 @@ namespace Third.Core
                         this.m_gcMonitorOutputConfiguration = new Third.Core.MonitorOutputConfiguration(gcDevice);
                     }
                 }
-#endif
                 this.m_isInitialized = true;
             }
         }
@@ -63,13 +61,11 @@ namespace Third.Core
                 {
                     return;
                 }
-#if PRODUCT_SPECIFICATION
                 if (this.m_gcMonitorOutputConfiguration != null)
                 {
                     this.m_gcMonitorOutputConfiguration.Dispose();
                     this.m_gcMonitorOutputConfiguration = null;
                 }
-#endif
                 if (this.m_gcAsioController != null)
                 {
                     this.m_gcAsioController.Dispose();

@@ -16,9 +16,7 @@ namespace Third.Core
 
         private bool m_isReferenceSignalDetected;
 
-#if PRODUCT_SPECIFICATION // MonitorOutputConfiguration needs ProductSpecification (035), out of the build for now.
         private Third.Core.MonitorOutputConfiguration m_gcMonitorOutputConfiguration;
-#endif
 
         private unsafe global::ITalsadexWatchDogTimer* m_pWatchdogTimer;
 
@@ -54,12 +52,10 @@ namespace Third.Core
             return this.m_gcAsioController;
         }
 
-#if PRODUCT_SPECIFICATION
         public Third.Core.MonitorOutputConfiguration GetMonitorOutputConfiguration()
         {
             return this.m_gcMonitorOutputConfiguration;
         }
-#endif
 
         public event System.EventHandler<Third.Core.StreamChangedEventArgs> StreamChanged
         {
