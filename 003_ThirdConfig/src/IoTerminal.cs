@@ -35,12 +35,16 @@ namespace Third.Config
         [Alias("IoTerminal_3in0outSDI")]
         IoTerminal_3in0outSDI,
 
-        // Members of another version of these settings that 035 names: no _table holds them, so no settings file stores them.
+        // Members of another version of these settings that 035 and 041 name: no _table holds them, so no settings file stores them.
         [Alias("IP")]
         IP,
         [Alias("_4K60Hdmi12G")]
         _4K60Hdmi12G,
         [Alias("_4K60Hdmi12GCinema")]
         _4K60Hdmi12GCinema,
+        [Alias("MultiOutput")]
+        MultiOutput,
+        [Alias("UhdAndIpOutput")]
+        UhdAndIpOutput,
     }
 }

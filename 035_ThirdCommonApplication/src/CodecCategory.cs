@@ -22,15 +22,5 @@ namespace Third.Common.Application
         AvcIntra200,
         AvcIntra4K422,
         Xavc,
-
-        /// <summary>
-        /// Apple ProRes 422: the name the feature plug-in uses.
-        /// </summary>
-        AppleProRes = ProRes422,
-
-        /// <summary>
-        /// AVC-Intra 4K 422, the UHD codec of P2 (MXF) clips: the name the feature plug-in uses.
-        /// </summary>
-        P2WrapUhd = AvcIntra4K422,
     }
 }

@@ -60,6 +60,10 @@ namespace Briteto
         WindowsMediaAudio,
         Gxf,
         Mpeg4,
+
+        // Decoder plug-ins named by Briteto.License.StandardFeature (MOV/MP4 through Avid and MainConcept).
+        Avid,
+        MainConcept,
     }
     #endregion
 }

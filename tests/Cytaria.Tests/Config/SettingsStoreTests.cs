@@ -13,7 +13,7 @@ namespace Cytaria.Tests.Settings
     }
 
     /// <summary>
-    /// The store loaded from a copy of the shipped default.xml, with current.xml beside it. Runs
+    /// The store loaded from a copy of the test run's default.xml (TestSettings), with current.xml beside it. Runs
     /// alone: it re-initializes the one Controller that every other part reads through.
     /// </summary>
     [Collection("Settings store")]
@@ -26,7 +26,7 @@ namespace Cytaria.Tests.Settings
         public SettingsStoreTests()
         {
             Directory.CreateDirectory(_folder);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "default.xml"), DefaultFile);
+            File.Copy(Path.Combine(TestSettings.Folder, "default.xml"), DefaultFile);
             Assert.True(Controller.Instance.Initialize(DefaultFile, CurrentFile), Controller.Instance.Message);
         }
 

@@ -13,49 +13,13 @@ using Logger = Third.Common.Logger;
 namespace Cytaria.Tests.Log
 {
     /// <summary>
-    /// Initializes the settings store with Logger groups that write into a temporary folder (and
-    /// syslog to 127.0.0.1) before the first log call builds Cytaria.Log.Manager.
+    /// The log folder and syslog receiver of the settings the test run starts with (TestSettings).
     /// </summary>
-    public sealed class LogSettingsFixture : IDisposable
+    public sealed class LogSettingsFixture
     {
-        private const string Settings = @"<Configuration><Settings><Group Name=""Logger"">
-  <Group Name=""Process""><Group Name=""FileWriter"">
-    <Item Key=""Writer"" Value=""File"" /><Item Key=""Level"" Value=""Info"" />
-    <Item Key=""Format"" Value=""%d %t [%l] %s"" /><Item Key=""FilePath"" Value=""{dir}/Process.log"" />
-  </Group></Group>
-  <Group Name=""Operation""><Group Name=""RotateFileWriter"">
-    <Item Key=""Writer"" Value=""RotateFile"" /><Item Key=""Level"" Value=""Info"" /><Item Key=""Format"" Value=""%s"" />
-    <Item Key=""FilePath"" Value=""{dir}/Operation.log"" /><Item Key=""Period"" Value=""1 day"" />
-    <Item Key=""Size"" Value=""1KB"" /><Item Key=""Generation"" Value=""2"" /><Item Key=""Interval"" Value=""0"" />
-  </Group></Group>
-  <Group Name=""Schedule""><Group Name=""FileWriter"">
-    <Item Key=""Writer"" Value=""File"" /><Item Key=""Level"" Value=""Error"" />
-    <Item Key=""Format"" Value=""[%l] %s"" /><Item Key=""FilePath"" Value=""{dir}/Schedule.log"" />
-  </Group></Group>
-  <Group Name=""EventLog""><Group Name=""SyslogWriter"">
-    <Item Key=""Writer"" Value=""Debug"" /><Item Key=""Syslog"" Value=""127.0.0.1:{port}:17"" />
-    <Item Key=""Level"" Value=""Warn"" /><Item Key=""Format"" Value=""%s"" />
-  </Group></Group>
-</Group>
-<Group Name=""Log""><Group Name=""Old"">
-  <Item Key=""FilterPath"" Value=""{dir}/old/*.log"" /><Item Key=""Period"" Value=""1 day"" />
-</Group></Group></Settings></Configuration>";
+        public string Folder => TestSettings.Folder;
 
-        public string Folder { get; } = Path.Combine(Path.GetTempPath(), "cytaria-log-" + Guid.NewGuid().ToString("N"));
-
-        public UdpClient Syslog { get; } = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
-
-        public LogSettingsFixture()
-        {
-            Directory.CreateDirectory(Path.Combine(Folder, "old"));
-            File.WriteAllText(Path.Combine(Folder, "old", "fresh.log"), "fresh");
-            File.WriteAllText(Path.Combine(Folder, "old", "stale.log"), "stale");
-            File.SetLastWriteTime(Path.Combine(Folder, "old", "stale.log"), DateTime.Now.AddDays(-3));
-            var port = ((IPEndPoint)Syslog.Client.LocalEndPoint).Port;
-            var file = Path.Combine(Folder, "default.xml");
-            File.WriteAllText(file, Settings.Replace("{dir}", Folder).Replace("{port}", port.ToString()));
-            Assert.True(Controller.Instance.Initialize(file, Path.Combine(Folder, "current.xml")), Controller.Instance.Message);
-        }
+        public UdpClient Syslog => TestSettings.Syslog;
 
         public string Read(string name)
         {
@@ -70,12 +34,6 @@ namespace Cytaria.Tests.Log
             while (!condition() && DateTime.Now < deadline)
                 Thread.Sleep(20);
             Assert.True(condition());
-        }
-
-        public void Dispose()
-        {
-            Syslog.Dispose();
-            try { Directory.Delete(Folder, true); } catch (IOException) { }
         }
     }
 

@@ -3,7 +3,6 @@ using System.Drawing;
 using Third.Common;
 using Third.Common.Application;
 using Third.Config;
-using Third.Util;
 
 namespace Briteto.License
 {
@@ -51,7 +50,7 @@ namespace Briteto.License
             {
                 bool IsRestrictedCodecHd()
                 {
-                    bool isHq = compat.HasFlag(CompatibilityFlags.Hq) || category == CodecCategory.AppleProRes;
+                    bool isHq = compat.HasFlag(CompatibilityFlags.Hq) || category == CodecCategory.ProRes422;
                     return isHq && !compat.HasFlag(CompatibilityFlags.ProRes4KEx);
                 }
                 bool IsRestrictedCodecUhd()
@@ -76,7 +75,7 @@ namespace Briteto.License
                     // For 2160 lines and up, DlutTraining together with a P2WrapUhd codec gives 3
                     // channels, AspectConvert gives 2, and anything else gives 1.
                     count = spec.Features.HasFlag(ProductFeatureIdentifier.DlutTraining) &&
-                            category == CodecCategory.P2WrapUhd ? DefaultPlayoutDeviceCount :
+                            category == CodecCategory.AvcIntra4K422 ? DefaultPlayoutDeviceCount :
                             spec.Features.HasFlag(ProductFeatureIdentifier.AspectConvert) ? 2u : 1u;
                     IoTerminal terminal = General.IOMode.IOTerminal.TypeValue;
                     // Only the multi-output and UHD-plus-IP terminals can keep more than one UHD
@@ -85,7 +84,7 @@ namespace Briteto.License
                     {
                         // On these terminals only a P2WrapUhd clip without ProRes4K, or a clip
                         // with ProRes4KEx, keeps the count worked out above.
-                        if ((category != CodecCategory.P2WrapUhd || compat.HasFlag(CompatibilityFlags.ProRes4K)) &&
+                        if ((category != CodecCategory.AvcIntra4K422 || compat.HasFlag(CompatibilityFlags.ProRes4K)) &&
                             !compat.HasFlag(CompatibilityFlags.ProRes4KEx))
                         {
                             count = 1;
