@@ -56,7 +56,7 @@ namespace Third.Common.Application.Communication
         {
             // Each of keyword bits 0 to 7 names a channel. For example, keywords 0x05 raise
             // Observed twice, for channels 0 and 2. These events are never logged.
-            if ((e.Keywords & (TraceEventKeywords)255) != 0)
+            if ((e.Keywords & (TraceEventKeyword)255) != 0)
             {
                 var j = 1;
                 for (int i = 0; i < 8; i++)
