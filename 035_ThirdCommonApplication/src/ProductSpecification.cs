@@ -87,11 +87,6 @@ namespace Third.Common.Application
         public enum Terminal : ulong
         {
             /// <summary>
-            /// No terminal: the empty set the bit tests start from.
-            /// </summary>
-            Empty = 0x00000000,
-
-            /// <summary>
             /// Bits 0-7 are inputs, bits 8-15 are outputs and bits 16-23 are monitor outputs, each
             /// laid out as SDI 1 to 8.
             /// </summary>

@@ -61,7 +61,7 @@ namespace Third.Common.Application
             foreach (var assignments in properties.Values)
             {
                 var count = 0;
-                var value = Terminal.Empty;
+                var value = (Terminal)0;
                 foreach (var assignment in assignments)
                 {
                     // & binds tighter than |, so only the bits inside mask are tested. An

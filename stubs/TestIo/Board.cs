@@ -178,6 +178,15 @@ namespace TestIo
 		/// <summary>The board runs from its own reference generator, so the reference is locked.</summary>
 		internal bool IsReferenceLocked => true;
 
+		/// <summary>
+		/// Monitor output terminals (0-7) that show a channel: the channel and how its picture is
+		/// shown there. A terminal not listed shows nothing.
+		/// </summary>
+		internal Dictionary<uint, (int Channel, uint Source)> MonitorOutputs { get; } = new Dictionary<uint, (int Channel, uint Source)>();
+
+		/// <summary>The source the HDMI output shows (0-7).</summary>
+		internal uint HdmiOutputSource { get; set; }
+
 		internal IEnumerable<string> GetDeviceNames(DeviceKind kind)
 		{
 			yield return kind == DeviceKind.PlugIn ? RendererName : BoardName;

@@ -5,7 +5,7 @@ namespace Third.Core
     /// Numbers the monitor output terminals of a board terminal as channels, using only the bits
     /// inside MonitorOutputTerminalMask.
     /// </summary>
-    public sealed class MonitorOutputConfiguration : Third.Core.IMonitorOutputConfiguration, System.IDisposable
+    public sealed partial class MonitorOutputConfiguration : Third.Core.IMonitorOutputConfiguration, System.IDisposable
     {
 
         /// <summary>

@@ -57,6 +57,35 @@ namespace Cytaria.Tests.Application
             Assert.Equal("R1 P1 P2", Names(ProductSpecification.GetIoModeChannels(IoTerminal.IoTerminal_1in2outSDI)));
         }
 
+        /// <summary>
+        /// On a Corvid 44 in 1-in/2-out SDI mode the recorder and both players share the second
+        /// SDI terminal as their monitor output M1: it shows whichever channel was routed last.
+        /// </summary>
+        [Fact]
+        public void AMonitorOutputShowsTheChannelRoutedLast()
+        {
+            Third.Core.DeviceConfiguration.Instance.Initialize();
+            var monitor = Third.Core.DeviceConfiguration.Instance.GetMonitorOutputConfiguration();
+            var mode = IoTerminal.IoTerminal_1in2outSDI;
+            try
+            {
+                Assert.Equal(new[] { Third.Core.MonitorOutputChannel.M1 }, monitor.GetAvailableMonitorOutputChannels(IoBoard.Corvid44, mode, ChannelType.R1).ToArray());
+                Assert.True(monitor.ConnectMonitorOutput(IoBoard.Corvid44, mode, ChannelType.R1, Third.Core.MonitorOutputChannel.M1, Third.Core.MonitorOutputSource.Playout));
+                Assert.False(monitor.ConnectMonitorOutput(IoBoard.Corvid44, mode, ChannelType.R1, Third.Core.MonitorOutputChannel.M2, Third.Core.MonitorOutputSource.Playout));
+                Assert.Equal(Third.Core.MonitorOutputSource.Playout, monitor.GetMonitorOutputChannels(IoBoard.Corvid44, mode, ChannelType.R1).Single().Value);
+
+                Assert.True(monitor.ConnectMonitorOutput(IoBoard.Corvid44, mode, ChannelType.P2, Third.Core.MonitorOutputChannel.M1, Third.Core.MonitorOutputSource.Next));
+                Assert.Empty(monitor.GetMonitorOutputChannels(IoBoard.Corvid44, mode, ChannelType.R1));
+                Assert.False(monitor.DisconnectMonitorOutput(IoBoard.Corvid44, mode, ChannelType.R1, Third.Core.MonitorOutputChannel.M1));
+                Assert.True(monitor.DisconnectMonitorOutput(IoBoard.Corvid44, mode, ChannelType.P2, Third.Core.MonitorOutputChannel.M1));
+                Assert.Empty(monitor.GetMonitorOutputChannels(IoBoard.Corvid44, mode, ChannelType.P2));
+            }
+            finally
+            {
+                monitor.DisconnectAll();
+            }
+        }
+
         [Fact]
         public void IoTerminalNamesGiveCountsAndResolution()
         {

@@ -236,6 +236,35 @@ namespace Third.Core
 		M8 = 8,
 	}
 
+	/// <summary>What a monitor output shows of its channel.</summary>
+	[Flags]
+	public enum MonitorOutputSource
+	{
+		None = 0,
+		Playout = 1 << 0,
+		Next = 1 << 1,
+		/// <summary>The picture (Playout or Next) the output shows, the part of the source kept in the settings.</summary>
+		Reversed = Playout | Next,
+		NextFlag = 1 << 2,
+		Osd = 1 << 3,
+		Stream = 1 << 4,
+		StreamMulti = 1 << 5,
+		WorkStation = 1 << 6,
+	}
+
+	/// <summary>The monitor output the HDMI output shows.</summary>
+	public enum HDMIOutputSource
+	{
+		A = 0,
+		B = 1,
+		C = 2,
+		D = 3,
+		E = 4,
+		F = 5,
+		G = 6,
+		H = 7,
+	}
+
 	[Flags]
 	public enum OsdTarget
 	{
