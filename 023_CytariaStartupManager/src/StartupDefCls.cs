@@ -3,7 +3,7 @@ namespace Cytaria.StartupManager
 	/// <summary>
 	/// 起動対象アプリの定義クラス
 	/// </summary>
-	class StartupDefCls
+	public class StartupDefCls
 	{
 		/// <summary>
 		/// Plain data holder; nothing is checked when fields are set.
