@@ -10,7 +10,7 @@ namespace SysaTix
 		/// element as ExtCommandClass.
 		/// </summary>
 		[System.Xml.Serialization.XmlArrayItemAttribute(typeof(SysaTix.ExtCommandClass))]
-        public ArrayList cmdList = new ArrayList();
+        public ArrayList CmdList = new ArrayList();
 	}
 
 	public class ExtCommandClass
@@ -19,6 +19,9 @@ namespace SysaTix
 		public string AppName;
 		public string Argument;
 		public string WorkingDirectory;
+		public int DotNetFxRelease;
+		public string ExitCodeSuccess;
+		public string ExitCodeShutdown;
 	}
 
 	public class ExtCommandComparer : IComparer
