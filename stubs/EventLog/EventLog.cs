@@ -9,7 +9,6 @@ namespace SysaTix
     internal class EventLog : System.Diagnostics.EventLog
     {
         private OverflowAction _overflowAction = OverflowAction.OverwriteOlder;
-        private int _minimumRetentionDays = 7;
 
         public new OverflowAction OverflowAction
         {
@@ -19,10 +18,6 @@ namespace SysaTix
         public new void ModifyOverflowPolicy(OverflowAction action, int retentionDays)
         {
             _overflowAction = action;
-            if (action == OverflowAction.OverwriteOlder)
-            {
-                _minimumRetentionDays = retentionDays;
-            }
         }
     }
 }
