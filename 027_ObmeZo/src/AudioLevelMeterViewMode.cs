@@ -11,5 +11,8 @@ namespace ObmeZo {
         /// ゲージ＋値テキスト（微小サイズモード）
         /// </summary>
         Fine,
+
+        // 画面側で使われている別名 (設計時の既定値として書かれたもの) → Full
+        Normal = Full, NormalMode = Full, High = Full, VU = Full, FrontPanelClipPlayer = Full,
     }
 }

@@ -24,8 +24,8 @@ namespace ObmeZo
         private int m_LevelPeak0MindB = -60;
         private int m_LevelRef0MaxdB = 10;
         private int m_LevelRef0MindB = -40;
-        private readonly int m_LevelFineMaxdB = -3;
-        private readonly int m_LevelFineMindB = 3;
+        private int m_LevelFineMaxdB = 3;
+        private int m_LevelFineMindB = -3;
         //---------------------------------------------------------------------    
         public CynodorAudioLevelMeterCtrlMath(
             AudioLevelMeterViewMode viewMode, 
@@ -92,6 +92,18 @@ namespace ObmeZo
         {
             set { this.m_LevelRef0MindB = value; }
             get { return this.m_LevelRef0MindB; }
+        }
+        //---------------------------------------------------------------------
+        public int LevelFineMaxdB
+        {
+            set { this.m_LevelFineMaxdB = value; }
+            get { return this.m_LevelFineMaxdB; }
+        }
+        //---------------------------------------------------------------------
+        public int LevelFineMindB
+        {
+            set { this.m_LevelFineMindB = value; }
+            get { return this.m_LevelFineMindB; }
         }
         //---------------------------------------------------------------------
         public int Calc()

@@ -26,6 +26,8 @@ namespace ObmeZo
         private CynodorCtrlColorTable _colorTable;
 
         private SkinGetType m_skinGetType;
+        private ImageObject m_imageDropDownOwnerDraw;
+        private ImageObject m_imageDropDownListOwnerDraw;
 
         private System.ComponentModel.IContainer components = null;
 
@@ -154,6 +156,9 @@ namespace ObmeZo
                     }
 
                     var imageObj = (this.DropDownStyle == ComboBoxStyle.DropDownList) ? imageItemInfo.drop_down_list : imageItemInfo.combo_box_list;
+                    // An owner-draw strip, when set, replaces the skin's strip for this style.
+                    var ownerDraw = (this.DropDownStyle == ComboBoxStyle.DropDownList) ? m_imageDropDownListOwnerDraw : m_imageDropDownOwnerDraw;
+                    if (ownerDraw != null) imageObj = ownerDraw;
 
                     SkinDraw.DrawRect2(graph, imageObj, rect, nState);
 
@@ -266,6 +271,32 @@ namespace ObmeZo
         {
             get { return base.ForeColor; }
             set { ; }
+        }
+
+        /// <summary>
+        /// DropDown 形式の枠に使う画像 (状態 4 つを横に並べたもの)。null はスキンの画像。
+        /// </summary>
+        public Bitmap ImageDropDown_OwnerDraw
+        {
+            get { return m_imageDropDownOwnerDraw?.img; }
+            set
+            {
+                m_imageDropDownOwnerDraw = (value == null) ? null : new ImageObject(value, 4, CynodorCtrlManage.GetSkin(m_skinGetType).combo_box_list.lr);
+                this.Invalidate();
+            }
+        }
+
+        /// <summary>
+        /// DropDownList 形式の枠に使う画像 (状態 4 つを横に並べたもの)。null はスキンの画像。
+        /// </summary>
+        public Bitmap ImageDropDownList_OwnerDraw
+        {
+            get { return m_imageDropDownListOwnerDraw?.img; }
+            set
+            {
+                m_imageDropDownListOwnerDraw = (value == null) ? null : new ImageObject(value, 4, CynodorCtrlManage.GetSkin(m_skinGetType).drop_down_list.lr);
+                this.Invalidate();
+            }
         }
 
         public SkinGetType SkinGetMode

@@ -50,6 +50,11 @@ namespace ObmeZo
 		/// fresh ImageItemInfo on each call, so changing it never touches the shared skin or other
 		/// controls. Any other value returns null.
 		/// </summary>
+		public static ImageItemInfo GetSkin()
+		{
+			return GetSkin(SkinGetType.Auto);
+		}
+
 		public static ImageItemInfo GetSkin(SkinGetType type)
 		{
 			if(type == default(SkinGetType))

@@ -66,6 +66,11 @@ namespace ObmeZo
         public event CancelEventHandler OnCheckedChanging;
 
         /// <summary>
+        /// 利用者がクリックした (Click は出ないため)。
+        /// </summary>
+        public event EventHandler UserClicked;
+
+        /// <summary>
         /// コンストラクタ。
         /// </summary>
         public CynodorImageToggleRadioButtonCtrl()
@@ -534,6 +539,7 @@ namespace ObmeZo
                 // Base OnClick is not called, so Click handlers are not raised from here.
                 Checked = true;
             }
+            UserClicked?.Invoke(this, e);
         }
 
         protected override void OnMouseDown(MouseEventArgs mevent)

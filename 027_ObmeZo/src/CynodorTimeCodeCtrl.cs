@@ -33,6 +33,18 @@ namespace ObmeZo
         public bool DropFrame { get; set; } = true;
 
         /// <summary>
+        /// ドロップフレームのときの秒とフレームの区切り文字。
+        /// </summary>
+        [Category("TimeCode"), Description("ドロップフレームのときの秒とフレームの区切り文字を設定および取得する。")]
+        public char PuncTimeCodeDF { get; set; } = ';';
+
+        /// <summary>
+        /// ノンドロップフレームのときの秒とフレームの区切り文字。
+        /// </summary>
+        [Category("TimeCode"), Description("ノンドロップフレームのときの秒とフレームの区切り文字を設定および取得する。")]
+        public char PuncTimeCodeNDF { get; set; } = ':';
+
+        /// <summary>
         /// 無効なタイムコードの文字列を表す描画を設定および取得します。
         /// </summary>
         [Category("TimeCode"), Description("タイムコードが無効な値の場合の表示テキストを設定および取得する。")]
@@ -980,7 +992,7 @@ namespace ObmeZo
             {
                 if (!field)
                 {
-                    return ';';
+                    return PuncTimeCodeDF;
                 }
                 else
                 {
@@ -991,7 +1003,7 @@ namespace ObmeZo
             {
                 if (!field)
                 {
-                    return ':';
+                    return PuncTimeCodeNDF;
                 }
                 else
                 {

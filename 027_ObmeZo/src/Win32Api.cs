@@ -203,5 +203,21 @@ namespace ObmeZo
 
         [DllImport("User32", SetLastError = true)]
         public static extern IntPtr DispatchMessage(ref MSG lpMsg);
+
+        public enum ShowState
+        {
+            SW_HIDE = Win32Api.SW_HIDE,
+            SW_SHOWNA = Win32Api.SW_SHOWNA,
+        }
+
+        public enum WindowZOrder
+        {
+            HWND_TOPMOST = Win32Api.HWND_TOPMOST,
+        }
+
+        public enum SetWindowPosFlags : uint
+        {
+            SWP_NOACTIVATE = Win32Api.SWP_NOACTIVATE,
+        }
     }
 }

@@ -3,14 +3,14 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
     partial class FpLargePreviewAudioCtrl
     {
         private System.ComponentModel.IContainer components = null;
-        private KtnAudioCtrl levelMeter1;
-        private KtnAudioCtrl levelMeter2;
-        private KtnAudioCtrl levelMeter3;
-        private KtnAudioCtrl levelMeter4;
-        private KtnAudioCtrl levelMeter5;
-        private KtnAudioCtrl levelMeter6;
-        private KtnAudioCtrl levelMeter7;
-        private KtnAudioCtrl levelMeter8;
+        private ObmeZo.CynodorAudioLevelMeterCtrl levelMeter1;
+        private ObmeZo.CynodorAudioLevelMeterCtrl levelMeter2;
+        private ObmeZo.CynodorAudioLevelMeterCtrl levelMeter3;
+        private ObmeZo.CynodorAudioLevelMeterCtrl levelMeter4;
+        private ObmeZo.CynodorAudioLevelMeterCtrl levelMeter5;
+        private ObmeZo.CynodorAudioLevelMeterCtrl levelMeter6;
+        private ObmeZo.CynodorAudioLevelMeterCtrl levelMeter7;
+        private ObmeZo.CynodorAudioLevelMeterCtrl levelMeter8;
 
         protected override void Dispose(bool disposing)
         {
@@ -23,14 +23,14 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
 
         private void InitializeComponent()
         {
-            this.levelMeter8 = new Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl.KtnAudioCtrl();
-            this.levelMeter7 = new Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl.KtnAudioCtrl();
-            this.levelMeter6 = new Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl.KtnAudioCtrl();
-            this.levelMeter5 = new Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl.KtnAudioCtrl();
-            this.levelMeter4 = new Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl.KtnAudioCtrl();
-            this.levelMeter3 = new Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl.KtnAudioCtrl();
-            this.levelMeter2 = new Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl.KtnAudioCtrl();
-            this.levelMeter1 = new Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl.KtnAudioCtrl();
+            this.levelMeter8 = new ObmeZo.CynodorAudioLevelMeterCtrl();
+            this.levelMeter7 = new ObmeZo.CynodorAudioLevelMeterCtrl();
+            this.levelMeter6 = new ObmeZo.CynodorAudioLevelMeterCtrl();
+            this.levelMeter5 = new ObmeZo.CynodorAudioLevelMeterCtrl();
+            this.levelMeter4 = new ObmeZo.CynodorAudioLevelMeterCtrl();
+            this.levelMeter3 = new ObmeZo.CynodorAudioLevelMeterCtrl();
+            this.levelMeter2 = new ObmeZo.CynodorAudioLevelMeterCtrl();
+            this.levelMeter1 = new ObmeZo.CynodorAudioLevelMeterCtrl();
             this.SuspendLayout();
             // 
             // levelMeter8

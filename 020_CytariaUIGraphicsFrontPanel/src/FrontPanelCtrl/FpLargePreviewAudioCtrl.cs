@@ -9,7 +9,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
         private const double DEFAULT_LEVEL = double.NegativeInfinity;
         private readonly string[] levelNumberPeak0 = { "0", "-10", "-20", "-30", "-40", "-50", "-60" };
         private readonly string[] levelNumberRef0 = { "20", "10", "0", "-10", "-20", "-30", "-40" };
-        private readonly KtnAudioCtrl[] levelMeters;
+        private readonly ObmeZo.CynodorAudioLevelMeterCtrl[] levelMeters;
         public FpLargePreviewAudioCtrl()
         {
             InitializeComponent();

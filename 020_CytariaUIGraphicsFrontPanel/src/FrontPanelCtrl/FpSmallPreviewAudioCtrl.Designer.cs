@@ -28,14 +28,14 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
         /// </summary>
         private void InitializeComponent()
         {
-            this.levelMeter8 = new CalvifenAudioCtrl();
-            this.levelMeter7 = new CalvifenAudioCtrl();
-            this.levelMeter6 = new CalvifenAudioCtrl();
-            this.levelMeter5 = new CalvifenAudioCtrl();
-            this.levelMeter4 = new CalvifenAudioCtrl();
-            this.levelMeter3 = new CalvifenAudioCtrl();
-            this.levelMeter2 = new CalvifenAudioCtrl();
-            this.levelMeter1 = new CalvifenAudioCtrl();
+            this.levelMeter8 = new ObmeZo.CynodorAudioLevelMeterCtrl();
+            this.levelMeter7 = new ObmeZo.CynodorAudioLevelMeterCtrl();
+            this.levelMeter6 = new ObmeZo.CynodorAudioLevelMeterCtrl();
+            this.levelMeter5 = new ObmeZo.CynodorAudioLevelMeterCtrl();
+            this.levelMeter4 = new ObmeZo.CynodorAudioLevelMeterCtrl();
+            this.levelMeter3 = new ObmeZo.CynodorAudioLevelMeterCtrl();
+            this.levelMeter2 = new ObmeZo.CynodorAudioLevelMeterCtrl();
+            this.levelMeter1 = new ObmeZo.CynodorAudioLevelMeterCtrl();
             this.SuspendLayout();
             // 
             // levelMeter8
@@ -282,13 +282,13 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
 
         #endregion
 
-        private CalvifenAudioCtrl levelMeter1;
-        private CalvifenAudioCtrl levelMeter2;
-        private CalvifenAudioCtrl levelMeter3;
-        private CalvifenAudioCtrl levelMeter4;
-        private CalvifenAudioCtrl levelMeter5;
-        private CalvifenAudioCtrl levelMeter6;
-        private CalvifenAudioCtrl levelMeter7;
-        private CalvifenAudioCtrl levelMeter8;
+        private ObmeZo.CynodorAudioLevelMeterCtrl levelMeter1;
+        private ObmeZo.CynodorAudioLevelMeterCtrl levelMeter2;
+        private ObmeZo.CynodorAudioLevelMeterCtrl levelMeter3;
+        private ObmeZo.CynodorAudioLevelMeterCtrl levelMeter4;
+        private ObmeZo.CynodorAudioLevelMeterCtrl levelMeter5;
+        private ObmeZo.CynodorAudioLevelMeterCtrl levelMeter6;
+        private ObmeZo.CynodorAudioLevelMeterCtrl levelMeter7;
+        private ObmeZo.CynodorAudioLevelMeterCtrl levelMeter8;
     }
 }

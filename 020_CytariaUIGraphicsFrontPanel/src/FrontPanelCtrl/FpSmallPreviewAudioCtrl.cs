@@ -10,7 +10,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
     /// </summary>
     public partial class FpSmallPreviewAudioCtrl : UserControl
     {
-        private readonly CalvifenAudioCtrl[] levelMeters;
+        private readonly ObmeZo.CynodorAudioLevelMeterCtrl[] levelMeters;
         private const double DEFAULT_LEVEL = Double.NegativeInfinity;
 
         /// <summary>
@@ -20,7 +20,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
         {
             this.InitializeComponent();
 
-            this.levelMeters = new CalvifenAudioCtrl[]
+            this.levelMeters = new ObmeZo.CynodorAudioLevelMeterCtrl[]
             {
                 this.levelMeter1,
                 this.levelMeter2,
@@ -45,7 +45,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
 
             set
             {
-                foreach (CalvifenAudioCtrl levelMeter in this.levelMeters)
+                foreach (ObmeZo.CynodorAudioLevelMeterCtrl levelMeter in this.levelMeters)
                 {
                     levelMeter.ViewMode = value;
                 }
@@ -64,7 +64,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
 
             set
             {
-                foreach (CalvifenAudioCtrl levelMeter in this.levelMeters)
+                foreach (ObmeZo.CynodorAudioLevelMeterCtrl levelMeter in this.levelMeters)
                 {
                     levelMeter.ScaleMode = value;
                 }
@@ -83,7 +83,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
 
             set
             {
-                foreach (CalvifenAudioCtrl levelMeter in this.levelMeters)
+                foreach (ObmeZo.CynodorAudioLevelMeterCtrl levelMeter in this.levelMeters)
                 {
                     levelMeter.ReferenceLevel = value;
                 }
@@ -102,7 +102,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
 
             set
             {
-                foreach (CalvifenAudioCtrl levelMeter in this.levelMeters)
+                foreach (ObmeZo.CynodorAudioLevelMeterCtrl levelMeter in this.levelMeters)
                 {
                     levelMeter.LevelPeak0MaxdB = value;
                 }
@@ -121,7 +121,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
 
             set
             {
-                foreach (CalvifenAudioCtrl levelMeter in this.levelMeters)
+                foreach (ObmeZo.CynodorAudioLevelMeterCtrl levelMeter in this.levelMeters)
                 {
                     levelMeter.LevelPeak0MindB = value;
                 }
@@ -140,7 +140,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
 
             set
             {
-                foreach (CalvifenAudioCtrl levelMeter in this.levelMeters)
+                foreach (ObmeZo.CynodorAudioLevelMeterCtrl levelMeter in this.levelMeters)
                 {
                     levelMeter.LevelRef0MaxdB = value;
                 }
@@ -159,7 +159,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
 
             set
             {
-                foreach (CalvifenAudioCtrl levelMeter in this.levelMeters)
+                foreach (ObmeZo.CynodorAudioLevelMeterCtrl levelMeter in this.levelMeters)
                 {
                     levelMeter.LevelRef0MindB = value;
                 }
@@ -178,7 +178,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
 
             set
             {
-                foreach (CalvifenAudioCtrl levelMeter in this.levelMeters)
+                foreach (ObmeZo.CynodorAudioLevelMeterCtrl levelMeter in this.levelMeters)
                 {
                     levelMeter.LevelFineMaxdB = value;
                 }
@@ -197,7 +197,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
 
             set
             {
-                foreach (CalvifenAudioCtrl levelMeter in this.levelMeters)
+                foreach (ObmeZo.CynodorAudioLevelMeterCtrl levelMeter in this.levelMeters)
                 {
                     levelMeter.LevelFineMindB = value;
                 }

@@ -17,14 +17,14 @@ namespace Cytaria.UI.Graphics.Workstation.Controls
 
         private void InitializeComponent()
         {
-            this.audioLevelCtrl8 = new KtnAudioCtrl();
-            this.audioLevelCtrl7 = new KtnAudioCtrl();
-            this.audioLevelCtrl6 = new KtnAudioCtrl();
-            this.audioLevelCtrl5 = new KtnAudioCtrl();
-            this.audioLevelCtrl4 = new KtnAudioCtrl();
-            this.audioLevelCtrl3 = new KtnAudioCtrl();
-            this.audioLevelCtrl2 = new KtnAudioCtrl();
-            this.audioLevelCtrl1 = new KtnAudioCtrl();
+            this.audioLevelCtrl8 = new ObmeZo.CynodorAudioLevelMeterCtrl();
+            this.audioLevelCtrl7 = new ObmeZo.CynodorAudioLevelMeterCtrl();
+            this.audioLevelCtrl6 = new ObmeZo.CynodorAudioLevelMeterCtrl();
+            this.audioLevelCtrl5 = new ObmeZo.CynodorAudioLevelMeterCtrl();
+            this.audioLevelCtrl4 = new ObmeZo.CynodorAudioLevelMeterCtrl();
+            this.audioLevelCtrl3 = new ObmeZo.CynodorAudioLevelMeterCtrl();
+            this.audioLevelCtrl2 = new ObmeZo.CynodorAudioLevelMeterCtrl();
+            this.audioLevelCtrl1 = new ObmeZo.CynodorAudioLevelMeterCtrl();
             this.SuspendLayout();
             // 
             // audioLevelCtrl8
@@ -293,13 +293,13 @@ namespace Cytaria.UI.Graphics.Workstation.Controls
 
         #endregion
 
-        private KtnAudioCtrl audioLevelCtrl8;
-        private KtnAudioCtrl audioLevelCtrl7;
-        private KtnAudioCtrl audioLevelCtrl6;
-        private KtnAudioCtrl audioLevelCtrl5;
-        private KtnAudioCtrl audioLevelCtrl4;
-        private KtnAudioCtrl audioLevelCtrl3;
-        private KtnAudioCtrl audioLevelCtrl2;
-        private KtnAudioCtrl audioLevelCtrl1;
+        private ObmeZo.CynodorAudioLevelMeterCtrl audioLevelCtrl8;
+        private ObmeZo.CynodorAudioLevelMeterCtrl audioLevelCtrl7;
+        private ObmeZo.CynodorAudioLevelMeterCtrl audioLevelCtrl6;
+        private ObmeZo.CynodorAudioLevelMeterCtrl audioLevelCtrl5;
+        private ObmeZo.CynodorAudioLevelMeterCtrl audioLevelCtrl4;
+        private ObmeZo.CynodorAudioLevelMeterCtrl audioLevelCtrl3;
+        private ObmeZo.CynodorAudioLevelMeterCtrl audioLevelCtrl2;
+        private ObmeZo.CynodorAudioLevelMeterCtrl audioLevelCtrl1;
     }
 }

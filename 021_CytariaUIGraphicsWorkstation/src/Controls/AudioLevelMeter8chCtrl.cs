@@ -16,7 +16,7 @@ namespace Cytaria.UI.Graphics.Workstation.Controls
         /// </summary>
         private const double DEFAULT_LEVEL = double.NegativeInfinity;
 
-        private readonly KtnAudioCtrl[] m_levelMeters = null;
+        private readonly ObmeZo.CynodorAudioLevelMeterCtrl[] m_levelMeters = null;
 
         private readonly bool[] m_isOverDraw = null;
         private readonly bool[] m_isLastOverDraw = null;
@@ -29,7 +29,7 @@ namespace Cytaria.UI.Graphics.Workstation.Controls
         {
             this.InitializeComponent();
 
-            this.m_levelMeters = new KtnAudioCtrl[]
+            this.m_levelMeters = new ObmeZo.CynodorAudioLevelMeterCtrl[]
             {
                 this.audioLevelCtrl1,
                 this.audioLevelCtrl2,
@@ -151,12 +151,12 @@ namespace Cytaria.UI.Graphics.Workstation.Controls
         [Category("Draw"), Description("描画を行うかどうかを指定します。（デバッグ用）")]
         public bool AllowDraw
         {
-            get { return ((LedLevelMeterCtrl)this.m_levelMeters[0]).AllowDraw; }
+            get { return ((ObmeZo.CynodorAudioLevelMeterCtrl)this.m_levelMeters[0]).AllowDraw; }
             set
             {
                 foreach (var levelMeter in this.m_levelMeters)
                 {
-                    ((LedLevelMeterCtrl)levelMeter).AllowDraw = value;
+                    ((ObmeZo.CynodorAudioLevelMeterCtrl)levelMeter).AllowDraw = value;
                 }
             }
         }
@@ -301,8 +301,8 @@ namespace Cytaria.UI.Graphics.Workstation.Controls
             {
                 if (levelMeter != null)
                 {
-                    ((LedLevelMeterCtrl)levelMeter).ShowAdjustTotalHeight = true;
-                    ((LedLevelMeterCtrl)levelMeter).AdjustTotalHeight = this.Height - levelMeter.Top;
+                    ((ObmeZo.CynodorAudioLevelMeterCtrl)levelMeter).ShowAdjustTotalHeight = true;
+                    ((ObmeZo.CynodorAudioLevelMeterCtrl)levelMeter).AdjustTotalHeight = this.Height - levelMeter.Top;
                 }
             }
         }

@@ -15,7 +15,7 @@ namespace Cytaria.UI.Graphics.Workstation.Controls
 
         private void InitializeComponent()
         {
-            this.audioLevelCtrl = new KtnAudioCtrl();
+            this.audioLevelCtrl = new ObmeZo.CynodorAudioLevelMeterCtrl();
             this.labelInputSource = new ObmeZo.CynodorLabelCtrl();
             this.trackBarCtrl = new ObmeZo.CynodorTrackBarCtrl();
             this.labelAudioDb = new ObmeZo.CynodorLabelCtrl();
@@ -105,7 +105,7 @@ namespace Cytaria.UI.Graphics.Workstation.Controls
             this.PerformLayout();
         }
 
-        private KtnAudioCtrl audioLevelCtrl;
+        private ObmeZo.CynodorAudioLevelMeterCtrl audioLevelCtrl;
         private ObmeZo.CynodorLabelCtrl labelInputSource;
         private ObmeZo.CynodorTrackBarCtrl trackBarCtrl;
         private ObmeZo.CynodorLabelCtrl labelAudioDb;

@@ -36,7 +36,7 @@ namespace Cytaria.UI.Graphics.Workstation.Controls
             get { return this.trackBarCtrl; }
         }
 
-        public KtnAudioCtrl AudioLevelCtrl
+        public ObmeZo.CynodorAudioLevelMeterCtrl AudioLevelCtrl
         {
             get { return this.audioLevelCtrl; }
         }

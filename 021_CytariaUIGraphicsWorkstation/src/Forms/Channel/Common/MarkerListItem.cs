@@ -1,5 +1,5 @@
 using System;
-using ObmeZo.CynodorImageListView;
+using static ObmeZo.CynodorImageListView;
 
 using Cytaria.UI.Graphics.Workstation.AfxGetApp;
 
