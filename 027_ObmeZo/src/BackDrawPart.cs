@@ -11,5 +11,7 @@ namespace ObmeZo {
         /// メイン 972x88
         /// </summary>
         Main,
+        // 画面側で使われている別名 (どれも既存の値と同じ)
+        PART2 = Main,
     }
 }

@@ -19,5 +19,7 @@ namespace ObmeZo {
         /// 全体 972x132
         /// </summary>
         All,
+        // 画面側で使われている別名 (どれも既存の値と同じ) (None, Right は既定値 Top)
+        Mid = Middle, FullPath = All, None = Top, Right = Top,
     }
 }

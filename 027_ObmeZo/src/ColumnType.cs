@@ -111,5 +111,11 @@ namespace ObmeZo {
         /// Data10
         /// </summary>
         Data10,
+        // 画面側で使われている別名 (どれも既存の値と同じ): 列に出す項目の値 (ItemData01～07 などの並びに合わせる)
+        TcIn = TimeCodeIn, TimecodeInLocal = TimeCodeIn, TimecodeOutLocal = TimeCodeOut,
+        Duration = TimeCodeDuration, ColumnName = Name, ColumnStatus = Status, ItemData01 = Data01,
+        ColumnNo = Data01, No = Data01, ColumnTagStatusPause = Data02, Description = Data02,
+        ColumnTagStatusChanging = Data03, Timecode = Data03, ColumnTagStatusError = Data04, Comment = Data04,
+        ColumnData01 = Data05, ColumnData02 = Data06, ColumnData03 = Data07,
     }
 }

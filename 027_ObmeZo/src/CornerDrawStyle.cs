@@ -57,6 +57,8 @@ namespace ObmeZo {
         BorderLeft = (int)CornerDrawStyle.BorderLeft,
         BorderTop  = (int)CornerDrawStyle.BorderTop,
         Normal     = (int)CornerDrawStyle.Normal,
+        // 画面側で使われている別名 (どれも既存の値と同じ)
+        DrawGaussian = Round, Bevel = Round, DrawNONE = Normal,
     }
     /// <summary>
     /// 右上部(丸印⇔境界線⇔空白)
@@ -71,6 +73,8 @@ namespace ObmeZo {
         BorderTop   = (int)CornerDrawStyle.BorderTop,
         BorderRight = (int)CornerDrawStyle.BorderRight,
         Normal      = (int)CornerDrawStyle.Normal,
+        // 画面側で使われている別名 (どれも既存の値と同じ)
+        DrawGaussian = Round, Bevel = Round, DrawNONE = Normal,
     }
     /// <summary>
     /// 右下部(丸印⇔境界線⇔空白)
@@ -84,6 +88,8 @@ namespace ObmeZo {
         BorderRight = (int)CornerDrawStyle.BorderRight,
         BorderBottom = (int)CornerDrawStyle.BorderBottom,
         Normal      = (int)CornerDrawStyle.Normal,
+        // 画面側で使われている別名 (どれも既存の値と同じ)
+        DrawGaussian = Round, Bevel = Round, DrawNONE = Normal,
     }
     /// <summary>
     /// 左下部(丸印⇔境界線⇔空白)
@@ -97,6 +103,8 @@ namespace ObmeZo {
         BorderLeft = (int)CornerDrawStyle.BorderLeft,
         BorderBottom = (int)CornerDrawStyle.BorderBottom,
         Normal     = (int)CornerDrawStyle.Normal,
+        // 画面側で使われている別名 (どれも既存の値と同じ)
+        DrawGaussian = Round, Bevel = Round, DrawNONE = Normal,
     }
 
     /// <summary>
@@ -134,6 +142,8 @@ namespace ObmeZo {
         /// </summary>
         Border = (int)LineBorderDrawStyle.BorderLeft,
         Normal = (int)LineBorderDrawStyle.Normal,
+        // 画面側で使われている別名 (どれも既存の値と同じ)
+        DrawGaussian = Border, Line = Border, DrawNONE = Normal,
     }
     /// <summary>
     /// 上境界(線⇔空白)
@@ -145,6 +155,8 @@ namespace ObmeZo {
         /// </summary>
         Border = (int)LineBorderDrawStyle.BorderTop,
         Normal = (int)LineBorderDrawStyle.Normal,
+        // 画面側で使われている別名 (どれも既存の値と同じ)
+        DrawGaussian = Border, Line = Border, DrawNONE = Normal,
     }
     /// <summary>
     /// 右境界(線⇔空白)
@@ -156,6 +168,8 @@ namespace ObmeZo {
         /// </summary>
         Border = (int)LineBorderDrawStyle.BorderRight,
         Normal = (int)LineBorderDrawStyle.Normal,
+        // 画面側で使われている別名 (どれも既存の値と同じ)
+        DrawGaussian = Border, Line = Border, DrawNONE = Normal,
     }
     /// <summary>
     /// 下境界(線⇔空白)
@@ -166,5 +180,7 @@ namespace ObmeZo {
         /// </summary>
         Border = (int)LineBorderDrawStyle.BorderBottom,
         Normal = (int)LineBorderDrawStyle.Normal,
+        // 画面側で使われている別名 (どれも既存の値と同じ)
+        DrawGaussian = Border, Line = Border, DrawNONE = Normal,
     }
 }

@@ -19,6 +19,13 @@ namespace ObmeZo
 			MouseDown= 3,
 			Disable = 4,
 			Default = 5,
+			// 画面側で使われている別名 (どれも既存の値と同じ): StateImageNo1～5 に書かれる位置ごとの既定値 Normal, MouseOver, MouseDown, Disable, Default
+			STATE_1 = Normal, DisableNormal = Normal, MouseOff = Normal, STATE_2 = MouseOver,
+			EnableNormal = MouseOver, Over = MouseOver, On = MouseOver, STATE_3 = MouseDown, ActionClick = MouseDown,
+			Push = MouseDown, Pressed = MouseDown, Pushed = MouseDown, Off = MouseDown, STATE_4 = Disable,
+			ActionMouseOver = Disable, Disabled = Disable, Hover = Disable, Invalid = Disable, STATE_5 = Default,
+			Focused = Default, Focus = Default, Selected = Default, Range = Default, MouseOverFocus = Default,
+			ForbiddenOff = Default,
 		};
 		// ボタンの種類の総数
 		private const int BUTTON_TYPE_NUM = 5;

@@ -24,7 +24,9 @@ namespace ObmeZo
 			/// <summary>
 			/// 被选择并有焦点
 			/// </summary>
-			SelectFocus = 2
+			SelectFocus = 2,
+			// 画面側で使われている別名 (どれも既存の値と同じ)
+			Default = Normal, Custom = Select, Cursor = SelectFocus,
 		}
 		/// <summary>
 		/// 圆弧大小

@@ -283,7 +283,20 @@ namespace ObmeZo
             Disable = 3,
             NormalChecked = 4,
             MouseOverChecked = 5,
-            DisableChecked = 6
+            DisableChecked = 6,
+            // 画面側で使われている別名 (どれも既存の値と同じ): StateImageNo1～6 に書かれる位置ごとの既定値
+            STATE_1 = Normal, STATE_IMAGE_2 = Normal, UP = Normal, CheckOffNormal = Normal,
+            EnableCheckNormal = Normal, FalseNormal = Normal, STATE_2 = MouseOver, STATE_IMAGE_3 = MouseOver,
+            DOWN = MouseOver, CheckOffOver = MouseOver, EnableCheckOver = MouseOver,
+            FalseMouseOver = MouseOver, STATE_3 = Disable, STATE_IMAGE_4 = Disable, ActionClick = Disable,
+            LEAVE = Disable, CheckPushNormal = Disable, EnableCheckDown = Disable, FalseDisable = Disable,
+            STATE_4 = NormalChecked, STATE_IMAGE_5 = NormalChecked, ActionMouseOver = NormalChecked,
+            MOVE = NormalChecked, CheckPushOver = NormalChecked, EnableUncheckNormal = NormalChecked,
+            TrueNormal = NormalChecked, STATE_5 = MouseOverChecked, STATE_IMAGE_6 = MouseOverChecked,
+            ON = MouseOverChecked, CheckOffDisable = MouseOverChecked, EnableUncheckOver = MouseOverChecked,
+            TrueMouseOver = MouseOverChecked, STATE_6 = DisableChecked, STATE_IMAGE_7 = DisableChecked,
+            Hide = DisableChecked, OFF = DisableChecked, CheckPushDisable = DisableChecked,
+            EnableUncheckDown = DisableChecked, TrueDisable = DisableChecked,
         }
 
         public enum ToggleType
@@ -293,6 +306,8 @@ namespace ObmeZo
             Left = 2,
             Middle = 3,
             Right = 4,
+            // 画面側で使われている別名 (どれも既存の値と同じ): 設計時の既定値 Single (画像を渡すと Original になる)
+            Toggle = Single, PUSH_GROUP = Single, CHECK_BOX = Single, Check = Single, InPut = Single,
         }
 
         /// <summary>

@@ -24,7 +24,15 @@ namespace ObmeZo
             Disable,
             NormalChecked,
             MouseOverChecked,
-            DisableChecked
+            DisableChecked,
+            // 画面側で使われている別名 (どれも既存の値と同じ): StateImageNo1～6 に書かれる位置ごとの既定値
+            STATE_1 = Normal, EnableCheckNormal = Normal, State3de_OFF = Normal, STATE_2 = MouseOver,
+            EnableCheckOver = MouseOver, State3de_ON = MouseOver, STATE_3 = Disable, ActionClick = Disable,
+            EnableCheckDown = Disable, Reserved3 = Disable, STATE_4 = NormalChecked,
+            ActionMouseOver = NormalChecked, EnableUncheckNormal = NormalChecked, Reserved4 = NormalChecked,
+            STATE_5 = MouseOverChecked, EnableUncheckOver = MouseOverChecked, Reserved5 = MouseOverChecked,
+            STATE_6 = DisableChecked, Hide = DisableChecked, EnableUncheckDown = DisableChecked,
+            Reserved6 = DisableChecked,
         }
         public enum ToggleType
         {
@@ -32,7 +40,10 @@ namespace ObmeZo
             Single = 1,
             Left = 2,
             Middle = 3,
-            Right = 4
+            Right = 4,
+            // 画面側で使われている別名 (どれも既存の値と同じ): 並んだ切り替えボタンの左・中・右. ImageClickToggle は画像のボタン
+            Live = Left, PUSH_GROUP = Left, Trace = Left, VTR = Middle, HOP_OUTSIDE = Middle, Remote = Right,
+            Print = Right, ImageClickToggle = Original,
         }
         #endregion
 

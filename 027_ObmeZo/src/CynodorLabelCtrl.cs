@@ -24,6 +24,11 @@ namespace ObmeZo
             None,
             Text,
             Background,
+            // 画面側で使われている別名 (どれも既存の値と同じ): 設計時の既定値 None. Outline (クリックできる状態表示ラベル) は Background
+            Button = None, Color = None, ColorHighlight = None, Cursor = None, Default = None,
+            Disable = None, DontUse = None, Enable = None, FORECOLOR = None, HF_None = None,
+            HOVER_FEEDBACK_NONE = None, HighlightText = None, HoverFeedback_Default = None, NONE = None,
+            Off = None, Original = None, Outline = Background,
         }
         public HoverFeedback HoverFeedbackType { get; set; }
 

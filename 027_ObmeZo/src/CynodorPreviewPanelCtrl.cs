@@ -57,7 +57,10 @@ namespace ObmeZo
             /// <summary>オーディオメータウィンドウが表示されているとき、メインウィンドウのサイズが固定します。</summary>
             MainWindow,
             /// <summary>オーディオメータウィンドウが表示されているとき、オーディオメータウィンドウのサイズが固定します。</summary>
-            AudioWindow
+            AudioWindow,
+            // 画面側で使われている別名 (どれも既存の値と同じ): プレビュー側の幅を固定する
+            FixWidth = MainWindow, FIXED_WIDTH = MainWindow, AdjustHeight = MainWindow,
+            KeepAspectRatio_Fit = MainWindow,
         }
 
         //-------------------------------------------------

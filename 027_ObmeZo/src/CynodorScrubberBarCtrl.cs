@@ -41,7 +41,11 @@ namespace ObmeZo
             /// <summary>
             ///     ローディングアニメーション
             /// </summary>
-            LoopAnimation
+            LoopAnimation,
+            // 画面側で使われている別名 (どれも既存の値と同じ): 再生はつまみ, 長さの分かる録画は進捗, 長さの分からない録画はループ
+            Normal = ScrollKnob, CLIP = ScrollKnob, ShowMarks = ScrollKnob, Track = ScrollKnob,
+            Fix = Progress, Both = Progress, BarAndSpeedIndicator = Progress, NoInfo = LoopAnimation,
+            NoMaxDurationView = LoopAnimation,
         }
 
         /// <summary>
@@ -57,7 +61,10 @@ namespace ObmeZo
             /// <summary>
             ///     選択
             /// </summary>
-            MarkerSelect
+            MarkerSelect,
+            // 画面側で使われている別名 (どれも既存の値と同じ)
+            DEFAULT = Marker, UserMarker = Marker, CueUp = Marker, SelectedUserMarker = MarkerSelect,
+            SelectedCueUp = MarkerSelect,
         }
         #endregion ======> Enums <======
         #region ======> ScrubberBarMarkerエリア部品 <======

@@ -11,5 +11,7 @@ namespace ObmeZo {
         Thumbnails,
         ContentsList,
         Tile,
+        // 画面側で使われている別名 (どれも既存の値と同じ)
+        Detail = Details, Grid = Thumbnails, Icon = Thumbnails, List = ContentsList,
     }
 }
