@@ -508,7 +508,15 @@ namespace ObmeZo
             {
                 m_owner = owner;
                 Type = type;
-                m_text = type.ToString();
+                // The first declared name: later names of the same value are the screens' aliases.
+                foreach (System.Reflection.FieldInfo field in typeof(ColumnType).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+                {
+                    if ((ColumnType)field.GetValue(null) == type)
+                    {
+                        m_text = field.Name;
+                        break;
+                    }
+                }
                 m_displayIndex = (int)type;
             }
 
