@@ -1289,6 +1289,12 @@ namespace Cytaria.Resource.FrontPanel {
             }
         }
         
+        public static string Str_Config_lbStillImageFormat {
+            get {
+                return ResourceManager.GetString("Str_Config_lbStillImageFormat", resourceCulture);
+            }
+        }
+        
         public static string Str_Config_lbStillImageScalingMethod {
             get {
                 return ResourceManager.GetString("Str_Config_lbStillImageScalingMethod", resourceCulture);

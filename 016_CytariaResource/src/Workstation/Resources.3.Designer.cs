@@ -938,6 +938,12 @@ namespace Cytaria.Resource.Workstation {
             }
         }
         
+        public static string Str_Config_R1Capture_lbMarginTimecode {
+            get {
+                return ResourceManager.GetString("Str_Config_R1Capture_lbMarginTimecode", resourceCulture);
+            }
+        }
+        
         public static string Str_Config_R1Capture_lbVTRCaptureClipBaseName {
             get {
                 return ResourceManager.GetString("Str_Config_R1Capture_lbVTRCaptureClipBaseName", resourceCulture);
