@@ -9,7 +9,7 @@ namespace ContentsMedia
     /// Subclasses provide Convert and GetFrame. The base class only prepares the progress counter
     /// and event arguments from the media.
     /// </summary>
-    public abstract class Converter : ComReport, IDisposable
+    public abstract partial class Converter : ComReport, IDisposable
     {
         /// <summary>Destructor.</summary>
         ~Converter()

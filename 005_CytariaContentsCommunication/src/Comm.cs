@@ -22,7 +22,8 @@ namespace Cytaria.Contents.Communication
 
             if (ChannelServices.RegisteredChannels.All(ch => ch.ChannelName != _channel.ChannelName))
             {
-                ChannelServices.RegisterChannel(_channel, true);
+                // Mono's IPC channel (a Unix socket) cannot be secured; Windows' always is.
+                ChannelServices.RegisterChannel(_channel, _channel is ISecurableChannel);
             }
 
             Data = (T)Activator.GetObject(typeof(T), _url);
@@ -77,8 +78,10 @@ namespace Cytaria.Contents.Communication
                 {
                     TypeFilterLevel = System.Runtime.Serialization.Formatters.TypeFilterLevel.Full
                 };
-                _channel = new IpcServerChannel(properties, binaryFormatter);
-                ChannelServices.RegisterChannel(_channel, true);
+                // Mono drops the name given in the properties (the channel is then "unix", as the
+                // client's is); the name/portName form keeps it.
+                _channel = new IpcServerChannel((string)properties["name"], (string)properties["portName"], binaryFormatter);
+                ChannelServices.RegisterChannel(_channel, _channel is ISecurableChannel);
 
                 Data = new T();
                 RemotingServices.Marshal(Data, _uri, typeof(T));

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Runtime.Remoting.Messaging;
 using System.Threading;
@@ -8,6 +9,10 @@ using Cytaria.Contents.Common;
 
 namespace Cytaria.Contents.Communication
 {
+    // Inside the namespace, so that it is found before Cytaria.Contents.Fraction: that struct is
+    // not serializable and has no copy constructor.
+    using Fraction = Cytaria.Contents.Math.Fraction;
+
     public class RemoteObject
         : MarshalByRefObject
     {
@@ -213,7 +218,7 @@ namespace Cytaria.Contents.Communication
             VideoFieldOrder = rhs.VideoFieldOrder;
             VideoFormat = rhs.VideoFormat;
             VideoFrameRate = new Fraction(rhs.VideoFrameRate);
-            VideoFrameSize = new Size(rhs.VideoFrameSize);
+            VideoFrameSize = new Size(rhs.VideoFrameSize.Width, rhs.VideoFrameSize.Height);
             VideoLength = rhs.VideoLength;
             VideoPixelAspect = new Fraction(rhs.VideoPixelAspect);
             VideoPixelDepth = rhs.VideoPixelDepth;
@@ -263,9 +268,9 @@ namespace Cytaria.Contents.Communication
             VideoFrameSize = new Size();
             VideoFrameRate = Fraction.Zero;
             VideoLength = 0;
-            VideoTimeCodeFormat = TimeCodeFormatT.D30;
+            VideoTimeCodeFormat = TimeCodeFormatT.TimeCodeFormatDropFrame;
             VideoTimeCode = 0;
-            VideoFieldOrder = FieldOrderT.P;
+            VideoFieldOrder = FieldOrderT.FieldOrderProgressive;
             VideoPixelAspect = Fraction.Zero;
             VideoPixelDepth = 0;
             AudioFormat = String.Empty;

@@ -174,14 +174,6 @@ namespace Cytaria.Contents.Transfer
     /// </summary>
     public delegate ProgressResult ProgressRoutine(long totalSizeToTransfer, long sizeTransferred, IntPtr userData);
 
-    public enum FieldOrderType
-    {
-        Progressive = 0,
-        TopFieldFirst = 1,
-        BottomFieldFirst = 2,
-        Unknown = 3
-    }
-
     public enum TranscoderType
     {
         StillImage = 0,

@@ -18,6 +18,17 @@ namespace Cytaria.Contents.Math
             _denominator = d;
         }
 
+        public Fraction(Fraction rhs)
+            : this(rhs.N, rhs.D)
+        {
+        }
+
+        /// <summary>A new 0/1 each time, so that no one changes a shared zero.</summary>
+        public static Fraction Zero
+        {
+            get { return new Fraction(0, 1); }
+        }
+
         public int D
         {
             get { return _denominator; }
