@@ -47,6 +47,18 @@ namespace Third.Common
 			set { DenominatorValue = value; }
 		}
 
+		public int N
+		{
+			get { return NumeratorValue; }
+			set { NumeratorValue = value; }
+		}
+
+		public int D
+		{
+			get { return DenominatorValue; }
+			set { DenominatorValue = value; }
+		}
+
 		public double AsDouble()
 		{
 			return (double)NumeratorValue / (double)DenominatorValue;
