@@ -22,8 +22,9 @@ namespace Cytaria.Contents.Communication
 
             if (ChannelServices.RegisteredChannels.All(ch => ch.ChannelName != _channel.ChannelName))
             {
-                // Mono's IPC channel (a Unix socket) cannot be secured; Windows' always is.
-                ChannelServices.RegisterChannel(_channel, _channel is ISecurableChannel);
+                // Mono's IPC channel (a Unix socket) cannot be secured; Windows' always is. The cast
+                // keeps the test at run time: the reference assembly says every IPC channel is securable.
+                ChannelServices.RegisterChannel(_channel, (IChannel)_channel is ISecurableChannel);
             }
 
             Data = (T)Activator.GetObject(typeof(T), _url);
@@ -81,7 +82,7 @@ namespace Cytaria.Contents.Communication
                 // Mono drops the name given in the properties (the channel is then "unix", as the
                 // client's is); the name/portName form keeps it.
                 _channel = new IpcServerChannel((string)properties["name"], (string)properties["portName"], binaryFormatter);
-                ChannelServices.RegisterChannel(_channel, _channel is ISecurableChannel);
+                ChannelServices.RegisterChannel(_channel, (IChannel)_channel is ISecurableChannel);
 
                 Data = new T();
                 RemotingServices.Marshal(Data, _uri, typeof(T));

@@ -15,7 +15,7 @@ namespace Cytaria.Contents.Subsystem
     /// </summary>
     internal class Daemon
     {
-        public Report Report;
+        public Report Report = new Report();
 
         /// <summary>
         /// Running conversions keyed by request id, so Cancel can find one. It is read and written
@@ -50,8 +50,6 @@ namespace Cytaria.Contents.Subsystem
             this._contentsProxy = ContentsProxy.Create();
             if (this._contentsProxy == null || this._contentsProxy.SubSystem == null)
             {
-                // Report is never assigned before this point, so this line can only run with
-                // Report null.
                 this.Report.SetReportIsTrue("this._contentsProxy == null || this._contentsProxy.Server == null || this._contentsProxy.Server.Data == null");
                 return;
             }

@@ -2,6 +2,8 @@ using System;
 
 namespace Third.Common
 {
+	// HqAviProfile carries it to the contents subsystem over remoting.
+	[Serializable]
 	public partial struct Fraction : IEquatable<Fraction>
 	{
 		public int NumeratorValue;
