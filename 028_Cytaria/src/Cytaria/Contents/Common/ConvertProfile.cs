@@ -1,8 +1,11 @@
 using System.Drawing;
-using Third.Common;
 
 namespace Cytaria.Contents.Common
 {
+	// Inside the namespace, so that Fraction stays Third.Common.Fraction and not the
+	// Cytaria.Contents.Fraction struct of the enclosing namespace (004).
+	using Third.Common;
+
 	[System.Serializable]
 	public class ConvertProfile
 	{
