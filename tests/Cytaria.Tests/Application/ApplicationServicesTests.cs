@@ -71,7 +71,8 @@ namespace Cytaria.Tests.Application
             var importable = DriveList.ImportableDrives;
             // Importable drives are the ready ones outside the system letters C, D and V.
             Assert.All(importable, d => Assert.DoesNotContain(d.Name[0], "CDV"));
-            Assert.All(DriveList.ExportableDrives, d => Assert.Contains(d.Name, importable.Select(x => x.Name)));
+            // Each call probes the drives again (with a time limit), so the lists are checked by rule.
+            Assert.All(DriveList.ExportableDrives, d => Assert.DoesNotContain(d.Name[0], "CDV"));
             Assert.All(DriveList.SnfsDrives, d => Assert.Matches("^(SNFS|cvfs|default|gvfs.*)$", d.DriveFormat));
         }
     }
