@@ -236,6 +236,35 @@ namespace Third.Core
 		M8 = 8,
 	}
 
+	/// <summary>What a monitor output shows of its channel.</summary>
+	[Flags]
+	public enum MonitorOutputSource
+	{
+		None = 0,
+		Playout = 1 << 0,
+		Next = 1 << 1,
+		/// <summary>The picture (Playout or Next) the output shows, the part of the source kept in the settings.</summary>
+		Reversed = Playout | Next,
+		NextFlag = 1 << 2,
+		Osd = 1 << 3,
+		Stream = 1 << 4,
+		StreamMulti = 1 << 5,
+		WorkStation = 1 << 6,
+	}
+
+	/// <summary>The monitor output the HDMI output shows.</summary>
+	public enum HDMIOutputSource
+	{
+		A = 0,
+		B = 1,
+		C = 2,
+		D = 3,
+		E = 4,
+		F = 5,
+		G = 6,
+		H = 7,
+	}
+
 	/// <summary>
 	/// Where a player draws its on-screen display. The names None, Preview, MonitorOutput,
 	/// SdiOutputAndPreview, MonitorOutputAndPreview and All are the ones the settings store
@@ -323,24 +352,6 @@ namespace Third.Core
 		public RGBColor PreviewBorderColor { get; set; }
 	}
 
-	/// <summary>
-	/// What a monitor output shows: the channel's own picture (None), the playout picture
-	/// (Playout) or the next event (Next, marked with NextFlag when routed), as an OSD picture,
-	/// a stream or a multi-channel stream. Reversed masks the route choice the settings keep.
-	/// </summary>
-	[Flags]
-	public enum MonitorOutputSource
-	{
-		None = 0,
-		Playout = 0x01,
-		Next = 0x02,
-		Reversed = Playout | Next,
-		Osd = 0x10,
-		Stream = 0x20,
-		StreamMulti = 0x40,
-		WorkStation = 0x80,
-		NextFlag = 0x100,
-	}
 
 	public enum DiscontinuousTimeCodeAction
 	{
