@@ -613,7 +613,7 @@ namespace Cytaria.UI
                                     // buffer. BVE5000 and CMX are used only when asked for
                                     // explicitly.
                                     byte[] b = new byte[6];
-                                    reader.BaseStream.Seek(0, SeekOrigin.Begin);
+                                    reader.BaseStream.Seek(0, System.IO.SeekOrigin.Begin);
                                     reader.BaseStream.Read(b, 0, 6);
                                     var bom = new byte[] { 0x00, 0x00, 0x0D, 0x0A, 0x0F, 0x40 };
 

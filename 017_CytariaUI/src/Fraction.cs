@@ -25,9 +25,9 @@ namespace Cytaria.UI
         {
         }
 
-        public int N { get; }
+        public int N { get; set; }
 
-        public int D { get; }
+        public int D { get; set; }
 
         public int Numerator => N;
 
@@ -65,7 +65,7 @@ namespace Cytaria.UI
 
         public static Fraction operator -(Fraction f) => new Fraction(-f.N, f.D);
 
-        public static explicit operator double(Fraction f) => (double)f.N / f.D;
+        public static implicit operator double(Fraction f) => (double)f.N / f.D;
 
         public int CompareTo(Fraction other) => ((long)N * other.D * Math.Sign(D) * Math.Sign(other.D))
             .CompareTo((long)other.N * D * Math.Sign(D) * Math.Sign(other.D));
@@ -85,8 +85,6 @@ namespace Cytaria.UI
         public static bool operator >(Fraction f1, Fraction f2) => f1.CompareTo(f2) > 0;
         public static bool operator <=(Fraction f1, Fraction f2) => f1.CompareTo(f2) <= 0;
         public static bool operator >=(Fraction f1, Fraction f2) => f1.CompareTo(f2) >= 0;
-
-        public static implicit operator Fraction(int n) => new Fraction(n);
 
         public static implicit operator Third.Common.Fraction(Fraction f) => new Third.Common.Fraction(f.N, f.D);
         public static implicit operator Fraction(Third.Common.Fraction f) => new Fraction(f.N, f.D);

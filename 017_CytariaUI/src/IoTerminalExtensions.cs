@@ -12,20 +12,18 @@ namespace Cytaria.UI
     {
         public static RecordStream GetRecordStream( this IoTerminal ioTerminal, ChannelType channel )
         {
-            // UHD capture on any channel that is not 12G uses the four-IO layout, whatever the
-            // channel type.
-            if ( General.IOMode.IOTerminal.CheckUhdCapture( ioTerminal ) &&
-                 !channel.Is12G() )
+            // UHD capture takes the quad-link stream whatever the channel.
+            if ( General.IOMode.IOTerminal.CheckUhdCapture( ioTerminal ) )
             {
-                return RecordStream.FourIO;
+                return RecordStream.SDI_QFHD;
             }
 
+            // Each recorder takes the SDI input of its own number.
             switch( channel )
             {
-            case ChannelType.SyncChannel: return RecordStream.TwoIoNiosync;
-            case ChannelType.NioChannel: return RecordStream.TwoIoNio;
-            // Every channel other than sync or NIO falls back to the two-IO NI layout.
-            default: return RecordStream.TwoIoNi;
+            case ChannelType.R2: return RecordStream.SDI_2;
+            case ChannelType.R3: return RecordStream.SDI_3;
+            default: return RecordStream.SDI_1;
             }
         }
     }

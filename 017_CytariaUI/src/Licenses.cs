@@ -93,13 +93,13 @@ namespace Cytaria.UI
                 // match. A null string throws here and the exception propagates.
                 var arr = s.Split(',');
                 if (arr.Contains("Alpha"))
-                    result |= FeatureType.ClipWithAlpha;
+                    result |= FeatureType.Alpha;
                 if (arr.Contains("XDCAM"))
-                    result |= FeatureType.XdcamFormat;
+                    result |= FeatureType.Xdcam;
                 if (arr.Contains("P2"))
-                    result |= FeatureType.P2Format;
+                    result |= FeatureType.P2;
                 if (arr.Contains("Gf"))
-                    result |= FeatureType.GfFormat;
+                    result |= FeatureType.Gf;
                 if (arr.Contains("MxfExport"))
                     result |= FeatureType.MxfExport;
 
@@ -128,13 +128,13 @@ namespace Cytaria.UI
             {
                 FeatureType result = 0;
                 if (Alpha)
-                    result |= FeatureType.ClipWithAlpha;
+                    result |= FeatureType.Alpha;
                 if (Xdcam)
-                    result |= FeatureType.XdcamFormat;
+                    result |= FeatureType.Xdcam;
                 if (P2)
-                    result |= FeatureType.P2Format;
+                    result |= FeatureType.P2;
                 if (Gf)
-                    result |= FeatureType.GfFormat;
+                    result |= FeatureType.Gf;
                 if (MxfExport)
                     result |= FeatureType.MxfExport;
                 return result;

@@ -9,7 +9,10 @@ using Cytaria.UI.Internal;
 using Third.Common;
 using Logger = Third.Common.Logger;
 using Third.Common.Application;
-using Third.Common.Application.ProductSpecification;
+using static Third.Common.Application.ProductSpecification;
+using IoBoard = Third.Common.Application.ProductSpecification.IoBoard;
+using Terminal = Third.Common.Application.ProductSpecification.Terminal;
+using OsdTarget = Third.Core.OsdTarget;
 using Third.Config;
 using Third.Core;
 

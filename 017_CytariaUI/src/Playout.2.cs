@@ -492,7 +492,7 @@ namespace Cytaria.UI
             return ContentPlayerWrapper.CreatePreview2(control);
         }
 
-        internal void OnVideoUpdated(TimeCode timecode, long position)
+        internal void OnVideoUpdated(Third.Common.TimeCode timecode, long position)
         {
             // The event is signalled at once, while the heavier processing is queued on _actions
             // to keep the calling thread short.
@@ -505,7 +505,7 @@ namespace Cytaria.UI
         }
 
 
-        private void _OnVideoUpdated(TimeCode timecode, long position)
+        private void _OnVideoUpdated(Third.Common.TimeCode timecode, long position)
         {
             VideoUpdatedEventArgs now = null;
             if (EditMode)

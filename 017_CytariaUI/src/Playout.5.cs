@@ -73,16 +73,15 @@ namespace Cytaria.UI
             osdParameter.OsdTarget.SetValue(target.ConvertTo());
             osdParameter.OsdPosition.SetValue(value.Position.ConvertTo());
             osdParameter.OsdSize.SetValue(value.Size.ConvertTo());
-            // Each content flag is stored inverted: a set option writes false. All eight lines
-            // follow this rule, so keep new options consistent with it.
-            osdParameter.Content.CurrentTimeCode.SetValue((!value.Option.HasFlag(OsdOption.CurrentTimeCode)).ToBool());
-            osdParameter.Content.ContentName.SetValue((!value.Option.HasFlag(OsdOption.ContentName)).ToBool());
-            osdParameter.Content.RemainTimeCode.SetValue((!value.Option.HasFlag(OsdOption.RemainTimeCode)).ToBool());
-            osdParameter.Content.AudioLevelMeter.SetValue((!value.Option.HasFlag(OsdOption.AudioLevelMeter)).ToBool());
-            osdParameter.Content.UnderScan.SetValue((!value.Option.HasFlag(OsdOption.UnderScan)).ToBool());
-            osdParameter.Content.Background.SetValue((!value.Option.HasFlag(OsdOption.Background)).ToBool());
-            osdParameter.Content.Preview.SetValue((!value.Option.HasFlag(OsdOption.Preview)).ToBool());
-            osdParameter.Content.ChannelIndicator.SetValue((!value.Option.HasFlag(OsdOption.ChannelIndicator)).ToBool());
+            // Each content flag is stored as On when the option is set.
+            osdParameter.Content.CurrentTimeCode.SetValue(value.Option.HasFlag(OsdOption.CurrentTimeCode).ToToggleState());
+            osdParameter.Content.ContentName.SetValue(value.Option.HasFlag(OsdOption.ContentName).ToToggleState());
+            osdParameter.Content.RemainTimeCode.SetValue(value.Option.HasFlag(OsdOption.RemainTimeCode).ToToggleState());
+            osdParameter.Content.AudioLevelMeter.SetValue(value.Option.HasFlag(OsdOption.AudioLevelMeter).ToToggleState());
+            osdParameter.Content.UnderScan.SetValue(value.Option.HasFlag(OsdOption.UnderScan).ToToggleState());
+            osdParameter.Content.Background.SetValue(value.Option.HasFlag(OsdOption.Background).ToToggleState());
+            osdParameter.Content.Preview.SetValue(value.Option.HasFlag(OsdOption.Preview).ToToggleState());
+            osdParameter.Content.ChannelIndicator.SetValue(value.Option.HasFlag(OsdOption.ChannelIndicator).ToToggleState());
 
             // Settings are written to the configuration before anything else. If saving fails, the
             // method returns early: nothing is logged as applied and the player keeps its previous

@@ -9,6 +9,9 @@ using Third.Common;
 using Third.Common.Application;
 using System.Collections.Concurrent;
 using Third.Core.MiddleWare;
+using OsdTarget = Third.Core.OsdTarget;
+using OsdPosition = Third.Core.OsdPosition;
+using OsdSize = Third.Core.OsdSize;
 
 namespace Cytaria.UI
 {

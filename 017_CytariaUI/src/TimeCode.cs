@@ -196,7 +196,7 @@ namespace Cytaria.UI
         public static TimeCode operator +(TimeCode a, TimeCode b) => a.New(a.FrameCount + a.New(b).FrameCount);
         public static TimeCode operator -(TimeCode a, TimeCode b) => a.New(a.FrameCount - a.New(b).FrameCount);
 
-        public static explicit operator long(TimeCode tc) => tc.FrameCount;
+        public static implicit operator long(TimeCode tc) => tc.FrameCount;
 
         public static explicit operator string(TimeCode tc) => tc?.ToString();
 

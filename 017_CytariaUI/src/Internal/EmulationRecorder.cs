@@ -55,7 +55,7 @@ namespace Cytaria.UI.Internal
             get { return "Emulation"; }
         }
 
-        public TimeCode Timecode { get; set; }
+        public Third.Common.TimeCode Timecode { get; set; }
 
         /// <summary>
         /// 現在フレーム

@@ -5,6 +5,7 @@ using System.Linq;
 
 using Cytaria.Config;
 using Cytaria.Log;
+using Third.Common;
 
 namespace Cytaria.UI.Internal
 {

@@ -388,7 +388,7 @@ namespace Cytaria.UI.Internal
         {
             switch (e.Updated)
             {
-                case UpdatedStatus.RecorderState:
+                case UpdatedStatus.DeviceState:
                     if (!IsCurrentSchedule)
                     {
                         // Status events should only arrive for the current schedule; otherwise the
@@ -577,7 +577,7 @@ namespace Cytaria.UI.Internal
                                     return;
                                 }
 
-                                if (Format.VideoInputType == RecordStream.IP.ToAlias() && 
+                                if (Format.VideoInputType == RecordStream.Ndi.ToAlias() && 
                                     IOTerminal.TryParse(Format.IoTerminal, out IoTerminal terminal))
                                 {
                                     var config = terminal.GetConfigIpInputAccessor(ChannelType.R1);

@@ -85,7 +85,7 @@ namespace Cytaria.UI.Internal
         {
             // The transport state is echoed to the remote target only when the RS-422 port is in
             // Recorder mode; a null configuration sends nothing.
-            if (Device.RecorderConfiguration != null && Device.RecorderConfiguration.RS422Mode == RS422Mode.Recorder)
+            if (Device.RecorderConfiguration != null && Device.RecorderConfiguration.RS422Mode == Third.Core.RS422Mode.Recorder)
                Device.RemoteConfiguration.Target.SendTransportCommand(cmdId);                
         }
         public PreviewPane CreatePreview(System.Windows.Forms.Control control)
@@ -139,12 +139,12 @@ namespace Cytaria.UI.Internal
         {
 
         }
-        public void CueUp(TimeCode timeCode, TransportId id)
+        public void CueUp(Third.Common.TimeCode timeCode, TransportId id)
         {
 
         }
 
-        public void GetCurrentTC(Fraction frameRate, ref TimeCode timeCode)
+        public void GetCurrentTC(Third.Common.Fraction frameRate, ref Third.Common.TimeCode timeCode)
         {
 
         }
@@ -154,7 +154,7 @@ namespace Cytaria.UI.Internal
 
         }
 
-        public void GetSpeed(ref Fraction speed, ref SpeedMode mode)
+        public void GetSpeed(ref Third.Common.Fraction speed, ref SpeedMode mode)
         {
 
         }

@@ -5,6 +5,7 @@ using System.Timers;
 using Third;
 using Third.Common;
 using Third.Common.Application;
+using Third.Core;
 
 namespace Cytaria.UI.Internal
 {

@@ -175,15 +175,15 @@ namespace Cytaria.UI.Internal
 
 
         /// <summary>
-        /// Returns IoBoard.None for a channel without a created recorder or player.
+        /// Returns IoBoard.Unknown for a channel without a created recorder or player.
         /// </summary>
         public ProductSpecification.IoBoard GetIoBoard(ChannelType channel) =>
-            _devices.ContainsKey(channel) ? _devices[channel].IoBoard : ProductSpecification.IoBoard.None;
+            _devices.ContainsKey(channel) ? _devices[channel].IoBoard : ProductSpecification.IoBoard.Unknown;
 
         /// <summary>
         /// Returns true only when an IO-mode terminal with no channel exists whose sync bits
         /// include the sync bits of a terminal belonging to this channel. A channel without a board
-        /// resolves to IoBoard.None.
+        /// resolves to IoBoard.Unknown. The sync bits are the output terminals.
         /// </summary>
         public bool CanSyncMode(ChannelType channel)
         {
@@ -196,8 +196,8 @@ namespace Cytaria.UI.Internal
             if (ta.Any(x => x.Channel == ChannelType.None))
             {
                 return ta.Where(x => x.Channel == ChannelType.None)
-                    .Select(x => x.Terminal & ProductSpecification.Terminal.SyncMask)
-                    .Any(syncTerminal => ta.Where(x => syncTerminal.HasFlag(x.Terminal & ProductSpecification.Terminal.SyncMask))
+                    .Select(x => x.Terminal & ProductSpecification.Terminal.Output_Mask)
+                    .Any(syncTerminal => ta.Where(x => syncTerminal.HasFlag(x.Terminal & ProductSpecification.Terminal.Output_Mask))
                         .Select(x => x.Channel)
                         .Any(ch => ch == channel));
             }

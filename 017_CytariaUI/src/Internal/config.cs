@@ -53,6 +53,20 @@ namespace Cytaria.UI.Internal
             }
         }
 
+        internal static class General
+        {
+            public static class Network
+            {
+                public static class NetworkConfig
+                {
+                    public static ItemEx FilePath
+                    {
+                        get { return FindItemEx(); }
+                    }
+                }
+            }
+        }
+
         internal static class Transfer
         {
             public static class Export

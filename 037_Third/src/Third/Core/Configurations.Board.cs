@@ -502,20 +502,20 @@ namespace Third.Core
             }
         }
 
-        public unsafe int UpdateCycle
+        public unsafe uint UpdateCycle
         {
             get
             {
                 lock (m_gcLockObject)
                 {
-                    return m_pWindow->Target.UpdateCycle;
+                    return (uint)m_pWindow->Target.UpdateCycle;
                 }
             }
             set
             {
                 lock (m_gcLockObject)
                 {
-                    m_pWindow->Target.UpdateCycle = value;
+                    m_pWindow->Target.UpdateCycle = (int)value;
                 }
             }
         }
@@ -528,11 +528,21 @@ namespace Third.Core
             }
         }
 
-        public unsafe void ShowDiagnosticOverlay(bool show)
+        public unsafe bool ShowDiagnosticOverlay
         {
-            lock (m_gcLockObject)
+            get
             {
-                m_pWindow->Target.Overlay = show;
+                lock (m_gcLockObject)
+                {
+                    return m_pWindow->Target.Overlay;
+                }
+            }
+            set
+            {
+                lock (m_gcLockObject)
+                {
+                    m_pWindow->Target.Overlay = value;
+                }
             }
         }
 

@@ -320,10 +320,10 @@ namespace Third.Core
 		UnderScan = 0x008,
 		Background = 0x010,
 		ContentName = 0x020,
-		SourceFileName = 0x040,
+		SourceFileName = ContentName,
 		ChannelIndicator = 0x080,
 		Preview = 0x100,
-		PreviewTopbarItemName = 0x200,
+		PreviewTopbarItemName = Preview,
 	}
 
 	/// <summary>How the on-screen display counts time code frames at high frame rates.</summary>

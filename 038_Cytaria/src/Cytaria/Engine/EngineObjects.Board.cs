@@ -78,6 +78,28 @@ namespace Cytaria.Engine
 			this.m_pBody->Target.RepaintCount++;
 		}
 
+		public unsafe System.Drawing.Size Size
+		{
+			get { return new System.Drawing.Size(this.m_pBody->Target.Width, this.m_pBody->Target.Height); }
+			set
+			{
+				this.m_pBody->Target.Width = value.Width;
+				this.m_pBody->Target.Height = value.Height;
+			}
+		}
+
+		public unsafe uint UpdateCycle
+		{
+			get { return (uint)this.m_pBody->Target.UpdateCycle; }
+			set { this.m_pBody->Target.UpdateCycle = (int)value; }
+		}
+
+		public unsafe bool ShowDiagnosticOverlay
+		{
+			get { return this.m_pBody->Target.Overlay; }
+			set { this.m_pBody->Target.Overlay = value; }
+		}
+
 		private unsafe void _releaseResourcesFinal()
 		{
 			NativeInterface.Release(this.m_pBody);
