@@ -54,7 +54,7 @@ namespace Cytaria.UI
                     _recorderGpiConfiguration.Source = this;
                     // Recorder calls are queued on the UI engine, while the player calls
                     // CompleteInput directly.
-                    _completeInput = a => Internal.UiEngine.DoAction(() => _recorderGpiConfiguration.GpiInputConfiguration.CompleteInput(a));
+                    _completeInput = a => Internal.UiEngine.DoAction(() => _recorderGpiConfiguration.GpiInputConfiguration.CompleteInput((Cytaria.Engine.GpiAction)a));
                 }
                 catch
                 {
@@ -72,7 +72,7 @@ namespace Cytaria.UI
                     }
                     _playerGpiConfiguration = player.GpiConfiguration;
                     _playerGpiConfiguration.Source = this;
-                    _completeInput = a => _playerGpiConfiguration.GpiInputConfiguration.CompleteInput(a);
+                    _completeInput = a => _playerGpiConfiguration.GpiInputConfiguration.CompleteInput((Third.Core.GpiAction)a);
                 }
                 catch
                 {
@@ -101,7 +101,7 @@ namespace Cytaria.UI
                             if (_recorderGpiConfiguration.GpiInputConfiguration.Pins.Count > no)
                             {
                                 _recorderGpiConfiguration.GpiInputConfiguration.Pins[no].Setting =
-                                    new Cytaria.Engine.GpiInputSetting(gpiAction, setting.Active == Active.High);
+                                    new Cytaria.Engine.GpiInputSetting((Cytaria.Engine.GpiAction)gpiAction, setting.Active == Active.High);
                             }
                             else
                             {
@@ -119,7 +119,7 @@ namespace Cytaria.UI
                 if (_playerGpiConfiguration?.GpiInputConfiguration != null)
                 {
                     _playerGpiConfiguration.GpiInputConfiguration.Pins[no].Setting =
-                        new Third.Core.GpiInputSetting(gpiAction, setting.Active == Active.High);
+                        new Third.Core.GpiInputSetting((Third.Core.GpiAction)gpiAction, setting.Active == Active.High);
                 }
             }
 

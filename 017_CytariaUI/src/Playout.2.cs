@@ -20,6 +20,8 @@ using Third.Config;
 using Third.Core;
 using Third.Core.MiddleWare;
 using Logger = Third.Common.Logger;
+using DateTime = System.DateTime;
+using Playlist = Cytaria.Contents.Database.Playlist;
 
 namespace Cytaria.UI
 {
@@ -275,7 +277,7 @@ namespace Cytaria.UI
                         }
                     }
 
-                    if (p1.AlphaChannelMode == AlphaMode.None)
+                    if (p1.AlphaChannelMode == AlphaMode.Off)
                     {
                         Logger.Operation.Info(string.Format("P1 Format {0} {1}bit", sp1.CurrentFormat, p1YuvDepth));
                         Logger.Operation.Info(string.Format("P2 Format {0} {1}bit", sp2.CurrentFormat, p2YuvDepth));
@@ -414,8 +416,8 @@ namespace Cytaria.UI
 
                 // P3 has an independent output only on these terminal types. It is always
                 // unsynced, single-stream and uses the first input.
-                if((Third.Config.General.IOMode.IOTerminal.TypeValue == IoTerminal.BflW12G || 
-                    Third.Config.General.IOMode.IOTerminal.TypeValue == IoTerminal.BflS10G))
+                if((Third.Config.General.IOMode.IOTerminal.TypeValue == IoTerminal.IoTerminal_0in3outQL || 
+                    Third.Config.General.IOMode.IOTerminal.TypeValue == IoTerminal.IoTerminal_0in3outSDI))
                 {
                     if (isP3FormatSwitch)
                     {
@@ -558,7 +560,7 @@ namespace Cytaria.UI
                         switch (Third.Config.Logger.Process.RotateFileWriter.Level.TypeValue)
                         {
                             case LogLevel.Trace:
-                            case LogLevel.Verbose:
+                            case LogLevel.All:
                             case LogLevel.Debug:
                                 // The duration is only printed for a clip marked after its start.
                                 var markDuration = clip.MarkIn == 0
@@ -820,7 +822,7 @@ namespace Cytaria.UI
             // still frame.
             if (sender is long time)
             {
-                SeekPlay(time, CurrentField);
+                SeekPlay(time, CurrentField, SeekOrigin.Begin, null, SpeedMode.Normal);
             }
             else
             {
@@ -910,7 +912,7 @@ namespace Cytaria.UI
                 lock (Timeline)
                 {
                     InternalPause();
-                    Timeline!.StopMode = StopMode.KeepCurrent;
+                    Timeline!.StopMode = 1;
                     Timeline.SetPreviewTimeline(NewTimeline());
                     Timeline.SetPresetTimeline(NewTimeline(material));
                     Timeline.Show(position);

@@ -45,7 +45,7 @@ namespace Cytaria.UI
             if (material == null)
                 return false;
 
-            return CanLoadMaterial(material, true) != CanLoadResult.OK;
+            return CanLoadMaterial(material, true) != PreloadResult.Success;
         }
         #endregion
 
@@ -483,7 +483,7 @@ namespace Cytaria.UI
         /// Counterpart for event cues: it gives the remembered event only when one was recorded
         /// inside the window.
         /// </summary>
-        private (Event Event, long Position) GetCurrentEventAndPos()
+        private (Event Current, long CurrentPos) GetCurrentEventAndPos()
         {
             if (!_doublePushTimer.Enabled || _lastCueEvent == null)
                 return (CurrentEvent, CurrentEventPos);

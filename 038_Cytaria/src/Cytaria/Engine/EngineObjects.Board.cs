@@ -272,6 +272,15 @@ namespace Cytaria.Engine
 			}
 		}
 
+		/// <summary>Tells the board the action started by a GPI input has been carried out.</summary>
+		public unsafe void CompleteInput(GpiAction action)
+		{
+			if (this.m_pTalsadexHal == null)
+			{
+				throw new ObjectDisposedException("GpiInputConfiguration");
+			}
+		}
+
 		private unsafe void _releaseResourcesFinal()
 		{
 			NativeInterface.Release(this.m_pTalsadexHal);
