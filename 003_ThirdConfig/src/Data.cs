@@ -68,6 +68,10 @@ namespace Third.Config
 
         [AliasAttribute("NDI Audio")]
         Ndi = 2,
+
+        // Members of another version of these settings that 017 names: no _table holds them, so no settings file stores them.
+        [AliasAttribute("Embedded32Ch")]
+        Embedded32Ch = 3,
     }
 
     /// <summary>
@@ -354,6 +358,181 @@ namespace Third.Config
 
         [AliasAttribute("Unknown")]
         Unknown = 74,
+
+        // Members of another version of these settings that 017 names: no _table holds them, so no settings file stores them.
+        [AliasAttribute("DnxHR_MOV")]
+        DnxHR_MOV = 75,
+
+        [AliasAttribute("DnxHR_MXF")]
+        DnxHR_MXF = 76,
+
+        [AliasAttribute("Dnx_MOV")]
+        Dnx_MOV = 77,
+
+        [AliasAttribute("Dnx_MXF")]
+        Dnx_MXF = 78,
+
+        [AliasAttribute("H264_MP4")]
+        H264_MP4 = 79,
+
+        [AliasAttribute("HEVC_MOV")]
+        HEVC_MOV = 80,
+
+        [AliasAttribute("HEVC_MP4")]
+        HEVC_MP4 = 81,
+
+        [AliasAttribute("HQ")]
+        HQ = 82,
+
+        [AliasAttribute("HapAlpha_AVI")]
+        HapAlpha_AVI = 83,
+
+        [AliasAttribute("HapAlpha_MOV")]
+        HapAlpha_MOV = 84,
+
+        [AliasAttribute("HapQ_AVI")]
+        HapQ_AVI = 85,
+
+        [AliasAttribute("HapQ_MOV")]
+        HapQ_MOV = 86,
+
+        [AliasAttribute("Hap_AVI")]
+        Hap_AVI = 87,
+
+        [AliasAttribute("Hap_MOV")]
+        Hap_MOV = 88,
+
+        [AliasAttribute("LT")]
+        LT = 89,
+
+        [AliasAttribute("M4V")]
+        M4V = 90,
+
+        [AliasAttribute("MXFAVC1800p23_98")]
+        MXFAVC1800p23_98 = 91,
+
+        [AliasAttribute("MXFAVC1800p24")]
+        MXFAVC1800p24 = 92,
+
+        [AliasAttribute("MXFAVC1800p25")]
+        MXFAVC1800p25 = 93,
+
+        [AliasAttribute("MXFAVC1800p30")]
+        MXFAVC1800p30 = 94,
+
+        [AliasAttribute("MXFAVC1800p60")]
+        MXFAVC1800p60 = 95,
+
+        [AliasAttribute("MXFAVC3600_1080i")]
+        MXFAVC3600_1080i = 96,
+
+        [AliasAttribute("MXFAVC3600_1080p")]
+        MXFAVC3600_1080p = 97,
+
+        [AliasAttribute("MXFAVC450_1080P")]
+        MXFAVC450_1080P = 98,
+
+        [AliasAttribute("MXFAVC450_1080P60")]
+        MXFAVC450_1080P60 = 99,
+
+        [AliasAttribute("MXFAVC450_1080PC")]
+        MXFAVC450_1080PC = 100,
+
+        [AliasAttribute("MXFAVC450_1080p60")]
+        MXFAVC450_1080p60 = 101,
+
+        [AliasAttribute("MXFAVC600_1080i")]
+        MXFAVC600_1080i = 102,
+
+        [AliasAttribute("MXFAVC600_1080p")]
+        MXFAVC600_1080p = 103,
+
+        [AliasAttribute("MXFAVC600_720p")]
+        MXFAVC600_720p = 104,
+
+        [AliasAttribute("MXFAVC600_720p60")]
+        MXFAVC600_720p60 = 105,
+
+        [AliasAttribute("MXFAVC600_720pc")]
+        MXFAVC600_720pc = 106,
+
+        [AliasAttribute("MXFAVC900")]
+        MXFAVC900 = 107,
+
+        [AliasAttribute("MXFAVC900_1080i")]
+        MXFAVC900_1080i = 108,
+
+        [AliasAttribute("MXFAVC900_1080p")]
+        MXFAVC900_1080p = 109,
+
+        [AliasAttribute("MXFDNXHD120")]
+        MXFDNXHD120 = 110,
+
+        [AliasAttribute("MXFDNXHD185")]
+        MXFDNXHD185 = 111,
+
+        [AliasAttribute("MXFDNXHD45")]
+        MXFDNXHD45 = 112,
+
+        [AliasAttribute("MXFDNXHD85")]
+        MXFDNXHD85 = 113,
+
+        [AliasAttribute("Ndi")]
+        Ndi = 114,
+
+        [AliasAttribute("NdiHx")]
+        NdiHx = 115,
+
+        [AliasAttribute("NdiHx2")]
+        NdiHx2 = 116,
+
+        [AliasAttribute("NdiHx3")]
+        NdiHx3 = 117,
+
+        [AliasAttribute("Normal")]
+        Normal = 118,
+
+        [AliasAttribute("ProRes_MOV")]
+        ProRes_MOV = 119,
+
+        [AliasAttribute("ProRes_MXF")]
+        ProRes_MXF = 120,
+
+        [AliasAttribute("Proxy")]
+        Proxy = 121,
+
+        [AliasAttribute("XAVCS")]
+        XAVCS = 122,
+
+        [AliasAttribute("XAVCS_Intra")]
+        XAVCS_Intra = 123,
+
+        [AliasAttribute("XAVCs_HD_420")]
+        XAVCs_HD_420 = 124,
+
+        [AliasAttribute("XAVCs_HD_422")]
+        XAVCs_HD_422 = 125,
+
+        [AliasAttribute("XAVCs_I_420")]
+        XAVCs_I_420 = 126,
+
+        [AliasAttribute("XAVCs_L_420")]
+        XAVCs_L_420 = 127,
+
+        [AliasAttribute("XAVCs_UHD_420")]
+        XAVCs_UHD_420 = 128,
+
+        [AliasAttribute("XavcHHQ")]
+        XavcHHQ = 129,
+
+        [AliasAttribute("XavcHHQ_Intra")]
+        XavcHHQ_Intra = 130,
+
+        [AliasAttribute("XavcHs")]
+        XavcHs = 131,
+
+        [AliasAttribute("XavcHs_Intra")]
+        XavcHs_Intra = 132,
     }
 
     public enum RecordControlMode

@@ -116,6 +116,22 @@ namespace Third.Config
         Cmcp,
         [Third.Common.Alias("Off")]
         Off,
+
+        // Members of another version of these settings that 017 names: no _table holds them, so no settings file stores them.
+        [Third.Common.Alias("LTC_L")]
+        LTC_L,
+        [Third.Common.Alias("LTC_R")]
+        LTC_R,
+        [Third.Common.Alias("LTC_LR")]
+        LTC_LR,
+        [Third.Common.Alias("Audio_L")]
+        Audio_L,
+        [Third.Common.Alias("Audio_R")]
+        Audio_R,
+        [Third.Common.Alias("Audio_LR")]
+        Audio_LR,
+        [Third.Common.Alias("OFF")]
+        OFF,
     }
 
     /// <summary>

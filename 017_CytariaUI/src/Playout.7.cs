@@ -970,13 +970,13 @@ namespace Cytaria.UI
 
             private void OnSDIQuadLinkChanged(Item item)
             {
-                if (item.Value == SdiQuadLinkType.Single.ToAlias())
-                {
-                    PlayerConfig.SDIQuadLink = SDIQuadLink.Off;
-                }
-                else if (item.Value == SdiQuadLinkType.SquareDivision.ToAlias())
+                if (item.Value == SdiQuadLinkType.SQD.ToAlias())
                 {
                     PlayerConfig.SDIQuadLink = SDIQuadLink.SquareDivision;
+                }
+                else if (item.Value == SdiQuadLinkType._2SI.ToAlias())
+                {
+                    PlayerConfig.SDIQuadLink = SDIQuadLink.TwoSampleInterleave;
                 }
             }
 
@@ -1032,7 +1032,7 @@ namespace Cytaria.UI
                     ContentPlayer.ScalingMethod = VideoScalingMethod.Fit;
                     break;
                 case "Crop":
-                    ContentPlayer.ScalingMethod = VideoScalingMethod.Fill;
+                    ContentPlayer.ScalingMethod = VideoScalingMethod.Cropping;
                     break;
                 case "Stretch":
                     ContentPlayer.ScalingMethod = VideoScalingMethod.Stretch;

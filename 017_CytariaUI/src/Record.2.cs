@@ -6,6 +6,7 @@ using System;
 using System.ComponentModel;
 using Third.Common;
 using Logger = Third.Common.Logger;
+using AudioType = Third.Core.AudioType;
 using Third.Common.Application;
 using Third.Config;
 
@@ -81,11 +82,11 @@ namespace Cytaria.UI
 					// current.
 					if (inputSettings.SDIQuadLink != settings.SDIQuadLink)
 					{
-						if (settings.SDIQuadLink == SdiQuadLinkType.SquareDivision.ToAlias())
+						if (settings.SDIQuadLink == SdiQuadLinkType.SQD.ToAlias())
 						{
 							this.RecorderConfig.SDIQuadLink = SDIQuadLink.SquareDivision;
 						}
-						else if (settings.SDIQuadLink == SdiQuadLinkType.TwoSampleInterleave.ToAlias())
+						else if (settings.SDIQuadLink == SdiQuadLinkType._2SI.ToAlias())
 						{
 							this.RecorderConfig.SDIQuadLink = SDIQuadLink.TwoSampleInterleave;
 						}
@@ -119,7 +120,7 @@ namespace Cytaria.UI
 					int audioChannels = ToAudioFormat(settings.AudioInputFormat).Item2;
 					switch (recordContainerCodec)
 					{
-					case RecordContainerCodec.AVIHQX:
+					case RecordContainerCodec.AviHqx:
 					{
 						// Q and the maximum size percent come from the bitrate class together with
 						// the input format, so the same class can give different values per
@@ -136,7 +137,7 @@ namespace Cytaria.UI
 						exportChanged = (inputSettings.CompressionFormat != settings.CompressionFormat);
 						break;
 					}
-					case RecordContainerCodec.MXFXDCAMDV:
+					case RecordContainerCodec.MxfXdcamDv:
 					{
 						// DV takes a default-initialised parameter, so every field is left at its
 						// zero value.
@@ -145,7 +146,7 @@ namespace Cytaria.UI
 						exportChanged = (inputSettings.CompressionFormat != settings.CompressionFormat);
 						break;
 					}
-					case RecordContainerCodec.MXFXDCAMIMX:
+					case RecordContainerCodec.MxfXdcamImx:
 					{
 						// Each bitrate other than 30, 40 or 50 Mb/s, including the 0 from an empty
 						// string, falls back to 50 Mb/s.
@@ -178,7 +179,7 @@ namespace Cytaria.UI
 						exportChanged = (inputSettings.CompressionFormat != settings.CompressionFormat || inputSettings.Bitrate != settings.Bitrate);
 						break;
 					}
-					case RecordContainerCodec.MXFXDCAMHD:
+					case RecordContainerCodec.MxfXdcamHd:
 					{
 						// Each bitrate other than 17, 25 or 35 Mb/s falls back to 35 Mb/s.
 						Third.Core.Export.MxfXdcamHd.VideoBitrate hdBitrate = Third.Core.Export.MxfXdcamHd.VideoBitrate.Bitrate35M;
@@ -233,7 +234,7 @@ namespace Cytaria.UI
 						exportChanged = true;
 						break;
 					}
-					case RecordContainerCodec.MXFXDCAMHD422:
+					case RecordContainerCodec.MxfXdcamHd422:
 					{
 						Third.Core.Export.MxfXdcamHd422.VideoQuality hd422Quality = Third.Core.Export.MxfXdcamHd422.VideoQuality.High;
 						switch ((Mpeg2Quality)mpeg2Quality)
@@ -266,7 +267,7 @@ namespace Cytaria.UI
 						exportChanged = true;
 						break;
 					}
-					case RecordContainerCodec.MXFHQX:
+					case RecordContainerCodec.MxfHqx:
 					{
 						ValueTuple<uint, uint> encodeParameters = HqxParameters.GetEncodeParameters(settings.BitrateClass, settings.VideoInputFormat);
 						uint q = encodeParameters.Item1;
@@ -634,7 +635,7 @@ namespace Cytaria.UI
 					{
 						// NDI audio uses the 16-channel embedded layout. Any other unlisted type
 						// leaves the audio type as it was, but it still counts as a format change.
-						if (audioInputType == RecordAudioInputType.Embedded16Ch.ToAlias() || audioInputType == RecordAudioInputType.Ndi.ToAlias())
+						if (audioInputType == RecordAudioInputType.SdiEmbedded.ToAlias() || audioInputType == RecordAudioInputType.Ndi.ToAlias())
 						{
 							this.RecorderConfig.AudioType = AudioType.Embedded16;
 							this._contentRecorder.Device.AudioType = AudioType.Embedded16;

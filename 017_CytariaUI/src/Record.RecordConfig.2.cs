@@ -48,14 +48,14 @@ namespace Cytaria.UI
         {
           switch ((RecordTimecodeSource)timecodeValue)
           {
-            case RecordTimecodeSource.LTC:
+            case RecordTimecodeSource.Tc_Ltc:
               // The reference is written to both the stored configuration and the running device
               // so the two stay in step.
               RecorderConfig.TimeCodeReference = Engine.TimeCodeReference.Ltc;
               ((Cytaria.Engine.ContentRecorder)ContentRecorder.Device).TimeCodeReference = Engine.TimeCodeReference.Ltc;
               break;
 
-            case RecordTimecodeSource.VITC:
+            case RecordTimecodeSource.Sdi_Vitc:
               RecorderConfig.TimeCodeReference = Engine.TimeCodeReference.Vitc;
               ((Cytaria.Engine.ContentRecorder)ContentRecorder.Device).TimeCodeReference = Engine.TimeCodeReference.Vitc;
               break;
@@ -104,7 +104,7 @@ namespace Cytaria.UI
       private void OnRemoteControlChanged(Item item)
       {
         Mode currentMode = parent.ControlMode;
-        if (currentMode == Mode.Stop || currentMode == Mode.Live)
+        if (currentMode == Mode.Live)
         {
           // Write the backing field directly to Live, then assign the saved mode through the
           // property, so the property always sees a change from Live and reapplies the mode. From

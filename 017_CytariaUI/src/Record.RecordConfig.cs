@@ -54,7 +54,7 @@ namespace Cytaria.UI
 					// Create produced.
 					switch (compressionFormat)
 					{
-						case RecordContainerCodec.HQX_MOV:
+						case RecordContainerCodec.AviHqx:
 							// HQX reads its bitrate class and depth from its own typed section
 							// rather than by path.
 							settings.BitrateClass = loadChannelSettings.Compression.HQX.Video.BitrateClass.TypeValue;
@@ -88,7 +88,7 @@ namespace Cytaria.UI
 							// value read from the group above.
 							settings.Quality = Mpeg2Quality.HQX.ToString();
 							break;
-						case RecordContainerCodec.MXF_HQX:
+						case RecordContainerCodec.MxfHqx:
 							settings.BitrateClass = loadChannelSettings.Compression.MXF_HQX_.Video.BitrateClass.TypeValue;
 							settings.YuvDepth     = loadChannelSettings.Compression.MXF_HQX_.Video.YUVDepth.Item.ToInt32();
 							break;

@@ -4,6 +4,10 @@ namespace Third.Core
     {
         Analog = 0,
         AESEBU = 1,
+        /// <summary>Audio embedded in the SDI input, 16 channels.</summary>
+        Embedded16 = 2,
+        /// <summary>Audio embedded in the SDI input, 32 channels.</summary>
+        Embedded32 = 3,
     }
 
     public enum RGBRange

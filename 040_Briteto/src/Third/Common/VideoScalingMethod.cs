@@ -6,7 +6,8 @@ namespace Third.Common
         Bars,
         Cropping,
         Center,
-        Fit
+        Fit,
+        Stretch
     }
     #endregion
 }

@@ -13,5 +13,11 @@ namespace Third.Common.Application
 
         [AliasAttribute("A-Model")]
         Generation_A_Model              = 1 << 0,
+
+        // Members of another version of these settings that 017 names: no _table holds them, so no settings file stores them.
+        [AliasAttribute("CleanAir1")]
+        CleanAir1 = 1 << 1,
+        [AliasAttribute("CleanAir2")]
+        CleanAir2 = 1 << 2,
     }
 }
