@@ -122,6 +122,9 @@ namespace Cytaria.UI
         /// <summary>The recorders of the channels in use.</summary>
         public IEnumerable<Record> GetCurrentRecorders() => GetCurrentRecorderChannels().Select(GetRecorder).Where(r => r != null).ToList();
 
+        /// <summary>The recorders of the channels in use that match the condition.</summary>
+        public IEnumerable<Record> GetCurrentRecorders(Func<Record, bool> predicate) => GetCurrentRecorders().Where(predicate).ToList();
+
         public IEnumerable<ChannelType> GetCurrentPlayerChannels() => ValidChannels.Where(ch => ch.IsPlayerChannel()).ToList();
 
         public IEnumerable<ChannelType> GetCurrentRecorderChannels() => ValidChannels.Where(ch => ch.IsRecorderChannel()).ToList();

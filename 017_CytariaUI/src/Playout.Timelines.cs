@@ -34,7 +34,7 @@ namespace Cytaria.UI
       internal ClipData LastClipData = null;
 
       internal Event LastEvent = null;
-      internal Range LastEventRange = null;
+      internal Range LastEventRange = default(Range);
       internal ContentSequenceBuilder Sequence = null;
       public int StopMode = 0;
       private bool _disposedValue = false;
@@ -140,7 +140,7 @@ namespace Cytaria.UI
               switch (this._playout.SyncMode)
               {
                 case Sync.On:
-                case Sync.Slave:
+                case Sync.Key:
                   this._playout.InternalUnload();
                   break;
               }
@@ -273,7 +273,7 @@ namespace Cytaria.UI
           // Reset before seeking so the wait sees only frames decoded after the seek. It gives up
           // after about 1 s.
           this._playout.VideoUpdatedEvent.Reset();
-          this._playout.SeekPlay(pos, Fraction.Zero, SeekOrigin.Begin, PlayoutSpeeds.Stop);
+          this._playout.SeekPlay(pos, Fraction.Zero, SeekOrigin.Begin, PlayoutSpeeds.Stop, SpeedMode.Normal);
 
           while (sw.ElapsedMilliseconds < 1000)
           {
@@ -329,7 +329,7 @@ namespace Cytaria.UI
 
           // Backs off one frame from the very end of the sequence.
           if (pos == this._previewRange.EndPosition) --pos;
-          this._playout.SeekPlay(pos);  // if seek(pos=max) play-end error
+          this._playout.SeekPlay(pos, SeekOrigin.Begin, null, SpeedMode.Normal);  // if seek(pos=max) play-end error
         }
 
         // Waits outside the lock, about 300 ms counted from entry, and returns whether or not the

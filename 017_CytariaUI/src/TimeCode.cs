@@ -47,6 +47,11 @@ namespace Cytaria.UI
         {
         }
 
+        /// <summary>A frame count at the given frame rate, counted as time codes of the material are.</summary>
+        public TimeCode(Material material, Fraction frameRate, long frameCount) : this(frameCount, DFMode, frameRate)
+        {
+        }
+
         /// <summary>Parses "HH:MM:SS:FF" at 30 fps, drop-frame when written with ";".</summary>
         public TimeCode(string text) : this(Zero.Parse(text))
         {

@@ -277,7 +277,7 @@ namespace Cytaria.UI.Internal
             // frames at the head.
             if ( padding > 0 )
             {
-                var entry = NewSolidFrameEntry( padding, Video.YuyvBlack );
+                var entry = NewSolidFrameEntry( padding, Yuyv.Black );
                 _contentSequence.Add( entry );
             }
         }
@@ -843,7 +843,7 @@ namespace Cytaria.UI.Internal
             // With no file on disk, black fills the range, or key black when isKey is set.
             if ( mediaFilePath == string.Empty ) // クリップ情報が参照する実体が物理的に存在しない。
             {
-                entry = NewSolidFrameEntry( range.Duration, ( isKey ) ? Video.YuyvKeyBlack : Video.YuyvBlack );
+                entry = NewSolidFrameEntry( range.Duration, ( isKey ) ? Yuyv.KeyBlack : Yuyv.Black );
             }
             else if ( clip.IsStill == true )
             {
@@ -985,7 +985,7 @@ namespace Cytaria.UI.Internal
         private ContentSequence.Entry NewEntry( Event ev, Range range, Fraction rate, Boolean isKey )
         {
             // プレイリストのイベントの再生。
-            var yuyvBlack =       isKey ? Video.YuyvKeyBlack : Video.YuyvBlack ;
+            var yuyvBlack =       isKey ? Yuyv.KeyBlack : Yuyv.Black ;
             var yuyvColorBlack  = isKey ? 0x80FF80FFu        : 0x80EB80EBu ;
 
             var clip = ev.Material as Clip;

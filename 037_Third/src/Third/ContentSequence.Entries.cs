@@ -88,6 +88,17 @@ namespace Third
 				}
 			}
 
+			/// <summary>Removes the entry at the index.</summary>
+			public void Remove(uint index)
+			{
+				lock (m_gcLock)
+				{
+					Entry entry = m_entryList[(int)index];
+					m_entryList.RemoveAt((int)index);
+					entry.Dispose();
+				}
+			}
+
 			public void Clear()
 			{
 				lock (m_gcLock)

@@ -39,6 +39,10 @@ namespace Third
 					// the index is not below Count.
 					return m_entryList[(int)index];
 				}
+				set
+				{
+					this[(int)index] = value;
+				}
 			}
 
 			public uint Count

@@ -430,15 +430,25 @@ namespace Third.Core
 			}
 		}
 
-		/// <summary>Shows the frame at the next cue on the preview (or the OSD image).</summary>
-		public unsafe void NextPreview(NextPreviewTarget target)
+		/// <summary>Where the frame at the next cue is shown: the preview, the OSD image, both or neither.</summary>
+		public unsafe NextPreviewTarget NextPreview
 		{
-			lock (m_gcLockObject)
+			get
 			{
-				m_nextPreviewTarget = target;
-				if (m_pPreviewContainer != null)
+				lock (m_gcLockObject)
 				{
-					m_pPreviewContainer->Target.RepaintCount++;
+					return m_nextPreviewTarget;
+				}
+			}
+			set
+			{
+				lock (m_gcLockObject)
+				{
+					m_nextPreviewTarget = value;
+					if (m_pPreviewContainer != null)
+					{
+						m_pPreviewContainer->Target.RepaintCount++;
+					}
 				}
 			}
 		}

@@ -216,10 +216,12 @@ namespace Third.Core
 		Channel3 = 2,
 	}
 
+	[Flags]
 	public enum NextPreviewTarget
 	{
-		Preview = 0,
-		OsdImage = 1,
+		None = 0,
+		Preview = 1,
+		OsdImage = 2,
 	}
 
 	public enum MonitorOutputChannel

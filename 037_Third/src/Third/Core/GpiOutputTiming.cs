@@ -84,6 +84,13 @@ namespace Third.Core
                     }
                 }
             }
+            set
+            {
+                lock (m_gcLockObject)
+                {
+                    m_outputTimingTable[position] = value;
+                }
+            }
         } 
 
         /// <summary>
