@@ -1,4 +1,4 @@
-namespace Cytaria.Contents
+namespace Cytaria.Contents.Tools
 {
     /// <summary>
     /// Provides a strongly typed namespace to access Global helpers.
@@ -11,28 +11,36 @@ namespace Cytaria.Contents
         /// </summary>
         static Global()
         {
-            ContentsManager = Manager.Instance;
+            CManager = Manager.Instance;
         }
 
-        protected static Manager ContentsManager { get; private set; }
+        internal static Manager CManager { get; private set; }
+
+        /// <summary>
+        /// The media engine; read on each use, as its type initializer opens the converters.
+        /// </summary>
+        internal static MediaManager MManager
+        {
+            get { return MediaManager.Instance; }
+        }
 
         /// <summary>
         /// Returns the existing context, or initializes the manager on first use; yields null when
         /// Initialize fails, so callers must check.
         /// </summary>
-        protected static Manager.DataContext DB
+        internal static KtDataContext DC
         {
             get
             {
-                if (ContentsManager.DC != null)
+                if (CManager.DC != null)
                 {
-                    return ContentsManager.DC;
+                    return CManager.DC;
                 }
                 else
                 {
-                    if (ContentsManager.Initialize())
+                    if (CManager.Initialize())
                     {
-                        return ContentsManager.DC;
+                        return CManager.DC;
                     }
                     return null;
                 }

@@ -11,12 +11,7 @@ using System.Threading;
 using Ionic.Zip;
 using Third.Common;
 using static Third.Common.Logger;
-using Cytaria.Contents.Config;
-using Cytaria.Contents.Config.Element;
-using Cytaria.Contents.Gscamserver;
-using Briteto.Core.Media.MediaHandler;
 using Cytaria.Contents.Tools;
-using Third.Util;
 
 namespace Cytaria.Contents
 {

@@ -7,7 +7,6 @@ using Third;
 using Third.Common;
 using static Third.Common.Logger;
 using Third.Core;
-using Third.Core.Messaging;
 using Briteto.Engine;
 using Trs = Briteto.Engine;
 using Trace = Third.Common.Logger.Trace;

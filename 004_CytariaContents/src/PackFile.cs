@@ -13,6 +13,9 @@ namespace Cytaria.Contents
 	using Third.Config;
 	using LogTrace = Third.Common.Logger.Trace;
 	using Support = Third.Config.Static.Folder;
+	using Bin = Database.Bin;
+	using Playlist = Database.Playlist;
+	using DateTime = System.DateTime;
 
 	/// <summary>
 	/// パッキングファイル処理クラス

@@ -4,17 +4,14 @@ using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Cytaria.Contents.Database;
-using Cytaria.Contents.Properties;
 using Cytaria.Contents.Tools;
 using Cytaria.Contents.Transfer;
 using Third.Common;
 using Logger = Third.Common.Logger;
 using Third.Common.Application;
 using Third.Config;
-using Third.Core.Media.Operation.Conversion;
-using Third.Common.Serialization;
-using Cytaria.Contents.Transfer.Import;
-using Third.Config.Items;
+using static Cytaria.Contents.Transfer.Import;
+using Bin = Cytaria.Contents.Database.Bin;
 
 namespace Cytaria.Contents
 {

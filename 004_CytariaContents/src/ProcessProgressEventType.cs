@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using Third.Util;
 
 namespace Cytaria.Contents
 {

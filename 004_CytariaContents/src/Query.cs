@@ -8,7 +8,6 @@ using Cytaria.Contents.Common;
 using Cytaria.Contents.Database;
 
 using static Third.Common.Logger;
-using Briteto.Util;
 
 namespace Cytaria.Contents
 {

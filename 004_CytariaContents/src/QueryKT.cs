@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Threading;
-using Third.Util;
 using Cytaria.Contents.Common;
 using Cytaria.Contents.Database;
 using Third.Common;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
-using FtpSrvLib;
 using Third.Common;
 using Third.Common.Application;
 using Cytaria.Contents.Database;

@@ -1,4 +1,4 @@
-namespace Cytaria.Contents
+namespace Cytaria.Contents.Tools
 {
     using System;
     using System.Collections.Generic;
@@ -15,8 +15,9 @@ namespace Cytaria.Contents
     using Cytaria.Contents.Database;
 	using Cytaria.Contents.Transfer;
 	using Cytaria.Config;
+	using Fraction = Third.Common.Fraction;
 
-    public class Utils : Cytaria.Contents.Global
+    public partial class Utils : Global
     {
         internal class Pair<T1, T2>
         {

@@ -6,10 +6,9 @@ using System.Text.RegularExpressions;
 using Third.Common.Application;
 using static Third.Common.Logger;
 
-using Cytaria.Contents.Database.Base;
-using Cytaria.Contents.Database.Naming;
-using Cytaria.Contents.Transfer.Import;
-using Cytaria.Contents.File;
+using static Cytaria.Contents.Database.Base;
+using static Cytaria.Contents.Naming;
+using static Cytaria.Contents.Transfer.Import;
 
 using Global = Cytaria.Contents.Tools.Global;
 using Conversion = Cytaria.Contents.Tools.Conversion;

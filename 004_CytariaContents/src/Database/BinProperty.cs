@@ -1,16 +1,7 @@
 using Cytaria.Contents.Marker;
-using Cytaria.Contents.Marker.Thumbnail;
 using Third.Common;
 using Third.Config;
-using Third.Core.MediaManager;
-using Third.Core.MediaObject.Image;
-using Third.Database;
-using Third.Error;
-using Third.Log;
-using Third.Media;
-using Third.Util;
 using Cytaria.Contents.Common;
-using Third.Core.Util;
 
 namespace Cytaria.Contents.Database
 {

@@ -1,8 +1,7 @@
 using System.Linq;
 
 using static Third.Common.Logger;
-using Cytaria.Contents.Database.Base;
-using Cytaria.Contents.File;
+using static Cytaria.Contents.Database.Base;
 using Global = Cytaria.Contents.Tools.Global;
 
 namespace Cytaria.Contents.Database

@@ -1,14 +1,6 @@
 using Third.Common;
 using Third.Config;
-using Third.Core.MediaManager;
-using Third.Core.MediaObject.Image;
-using Third.Core.Util;
-using Third.Database;
-using Third.Error;
-using Third.Log;
-using Third.Media;
 using Cytaria.Contents.Common;
-using Third.PropertyArchive;
 using Cytaria.Contents.Marker;
 
 namespace Cytaria.Contents.Database

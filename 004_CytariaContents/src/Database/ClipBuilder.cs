@@ -5,7 +5,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Cytaria.Contents.Marker;
 using Cytaria.Contents.Tools;
-using Cytaria.Contents.Tools.Global;
+using static Cytaria.Contents.Tools.Global;
 using Third.Common;
 using Third.Common.Application;
 using static Third.Common.Logger;
@@ -538,7 +538,7 @@ namespace Cytaria.Contents.Database
             var clipList = new List<KT_Clip>(pseudoClipCount);
             var rDictionary = new Dictionary<KT_Clip, PseudoClip>(pseudoClipCount);
             var clipHelperList = new List<Material>(pseudoClipCount);
-            var rlist = new List<Tools.Tuple<PseudoClip, KT_Material, KT_Media>>(pseudoClipCount);
+            var rlist = new List<Tools.Utils.Tuple<PseudoClip, KT_Material, KT_Media>>(pseudoClipCount);
 
             try
             {
@@ -560,7 +560,7 @@ namespace Cytaria.Contents.Database
                     }
                     else
                     {
-                        var rdata = new Tools.Tuple<PseudoClip, KT_Material, KT_Media>
+                        var rdata = new Tools.Utils.Tuple<PseudoClip, KT_Material, KT_Media>
                             {
                                 Item1 = pseudoClip
                             };

@@ -1,5 +1,4 @@
 using Third.Common;
-using Third.Util;
 
 namespace Cytaria.Contents.Database
 {

@@ -1,11 +1,7 @@
 using Cytaria.Contents.Database;
 using Third.Common;
 using Third.Config;
-using Third.Core.MediaManager;
-using Third.Diagnostic.SharedMemory;
-using Third.Log;
 using Cytaria.Contents.Common;
-using Third.PropertyArchive;
 
 namespace Cytaria.Contents.Database
 {

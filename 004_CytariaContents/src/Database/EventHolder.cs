@@ -6,9 +6,8 @@ namespace Cytaria.Contents.Database
     using Cytaria;
     using Cytaria.Contents.Tools;
     using Cytaria.Log;
-    using Cytaria.Contents.Tools.Utils;
+    using static Cytaria.Contents.Tools.Utils;
     using Cytaria.Config;
-    using OBRERIA.NXG.Wrapper;
 
     #region ObjectHolder
 

@@ -8,7 +8,6 @@ using System.Threading.Tasks;
 using System.Transactions;
 using Third.Common;
 using Cytaria.Contents.Marker;
-using Cytaria.Contents.Service;
 using Cytaria.Contents.Tools;
 
 namespace Cytaria.Contents.Database

@@ -1,10 +1,5 @@
 using System.Diagnostics.Contracts;
-using Cytaria.Contents.Marker.Thumbnail;
 using Third.Common;
-using Third.Common.Util;
-using Third.Database;
-using Third.Error;
-using Third.Util;
 using Cytaria.Contents.Common;
 
 namespace Cytaria.Contents.Database

@@ -4,7 +4,7 @@ namespace Cytaria.Contents.Database
     using System.Collections.Generic;
     using System.Linq;
     using Cytaria.Contents.Tools;
-    using Cytaria.Contents.Tools.Utils;
+    using static Cytaria.Contents.Tools.Utils;
     using Cytaria.Log;
 
     #region コンテンツエンジンラッパー構造体クラス

@@ -2,7 +2,7 @@ namespace Cytaria.Contents.Database {
     using System.Collections.Generic;
     using System.IO;
     using System.Linq;
-    using Naming;
+    using static Naming;
     using static Third.Common.Logger;
     using Tools;
     /// <summary>

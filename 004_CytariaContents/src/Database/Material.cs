@@ -6,18 +6,17 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Briteto;
-using Briteto.Data;
-using Briteto.MediaManager;
 using Cytaria.Contents.Tools;
 using Cytaria.Contents.Transfer;
-using Cytaria.Contents.Transfer.Export;
-using Cytaria.Contents.Transfer.Import;
+using static Cytaria.Contents.Transfer.Import;
 using Third;
 using Third.Common;
 using Logger = Third.Common.Logger;
 using Third.Common.Application;
 using Third.Config;
 using Cytaria.Contents.Common;
+using DateTime = System.DateTime;
+using VideoInfo = Third.Core.VideoInfo;
 
 namespace Cytaria.Contents.Database
 {
@@ -1753,7 +1752,7 @@ namespace Cytaria.Contents.Database
         /// </summary>
         /// <param name="materialName">target material name</param>
         /// <returns>Check result code</returns>
-        internal CmResult CheckOperation(string materialName)
+        internal CmResult CheckOperation(string materialName = null)
         {
             var mediaType = MediaType.Unknown;
             string mediaFilePath = null;

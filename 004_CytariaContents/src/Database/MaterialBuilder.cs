@@ -9,7 +9,6 @@ using Conversion = Cytaria.Contents.Tools.Conversion;
 using Utils = Cytaria.Contents.Tools.Utils;
 
 using Third.Common;
-using Third.Common.Extension;
 
 #endregion Using
 

@@ -1,7 +1,7 @@
 namespace Cytaria.Contents.Database {
     using System.Collections.Generic;
     using System.Linq;
-    using Base;
+    using static Base;
     using Tools;
     /// <summary>
     /// Runs a copy or restore of several materials as ordered database steps, returning false at

@@ -1,6 +1,5 @@
 using Cytaria.Contents.Common;
 using Cytaria.Contents.Tools;
-using FtpSrvLib;
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -6,8 +6,6 @@ using Cytaria.Contents.Tools;
 using Third.Common;
 using Third.Common.Application;
 using static Third.Common.Logger;
-using Third.Config.General;
-using Third.Config.R1;
 
 namespace Cytaria.Contents.Database
 {

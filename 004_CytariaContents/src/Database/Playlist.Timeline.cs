@@ -4,7 +4,6 @@ using System.Data.Linq;
 using System.Linq;
 
 using Third.Common;
-using Third.Util;
 
 using Cytaria.Contents.Common;
 

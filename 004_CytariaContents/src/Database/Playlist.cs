@@ -11,10 +11,7 @@ namespace Cytaria.Contents.Database
     using Logger = Third.Common.Logger;
     using Third.Common.Application;
     using Third.Config;
-    using Third.Config.General;
     using Third.Core;
-    using Third.Core.Media;
-    using Third.Util.Extension.String;
     using Briteto;
     using static Cytaria.Contents.Tools.Global;
 

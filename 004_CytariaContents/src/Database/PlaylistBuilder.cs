@@ -4,23 +4,12 @@ using System.Data.Linq;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
-using Cytaria.Contents.Base;
 using Cytaria.Contents.Marker;
 using Cytaria.Contents.Tools;
 using static Cytaria.Contents.Tools.Global;
-using Cytaria.Server.Content;
-using Cytaria.Server.Content.Marker;
-using Cytaria.Server.Content.Time;
 using Third;
-using Third.Collections;
 using Third.Common;
 using Third.Core;
-using Third.Core.IO;
-using Third.Media;
-using Third.Media.Exceptions;
-using Third.Media.Profile;
-using Third.Util;
-using Third.Util.Locale;
 
 namespace Cytaria.Contents.Database
 {

@@ -1,5 +1,5 @@
 namespace Cytaria.Contents.Database {
-    using Base;
+    using static Base;
     /// <summary>
     /// Counts steps and reports them through the callback.
     /// </summary>

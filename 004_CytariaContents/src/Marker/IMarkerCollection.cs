@@ -1,5 +1,4 @@
 using System.Collections.ObjectModel;
-using Third.Util;
 
 namespace Cytaria.Contents.Marker
 {

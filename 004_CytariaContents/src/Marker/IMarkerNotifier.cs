@@ -1,5 +1,4 @@
 using System;
-using Third.Util;
 
 namespace Cytaria.Contents.Marker
 {

@@ -1,7 +1,5 @@
 using System.Threading.Tasks;
 using Third.Common;
-using Third.Error;
-using Third.Util;
 
 namespace Cytaria.Contents.Marker
 {

@@ -1,4 +1,3 @@
-using Third.Util;
 
 namespace Cytaria.Contents.Marker
 {

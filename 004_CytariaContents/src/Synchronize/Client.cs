@@ -15,11 +15,10 @@ namespace Cytaria.Contents.Synchronize
     using System.Xml.Serialization;
 
     using Cytaria.Contents.Database;
-    using Cytaria.Contents.Database.Media;
+    using static Cytaria.Contents.Database.Media;
     using Cytaria.Contents.Tools;
     using Cytaria.Log.Util;
 
-    using FtpSrvLib;
 
     using Third.Common;
     using Third.Common.Application;
@@ -545,13 +544,13 @@ namespace Cytaria.Contents.Synchronize
 
                     try
                     {
-                        List<Tools.Tuple<string, string, string>> backupList;
+                        List<Tools.Utils.Tuple<string, string, string>> backupList;
 
-                        XmlSerializer s = new XmlSerializer(typeof(List<Tools.Tuple<string, string, string>>));
+                        XmlSerializer s = new XmlSerializer(typeof(List<Tools.Utils.Tuple<string, string, string>>));
 
                         using (FileStream fs = new FileStream(e.FullPath, FileMode.Open, FileAccess.Read))
                         {
-                            backupList = (List<Tools.Tuple<string, string, string>>)s.Deserialize(fs);
+                            backupList = (List<Tools.Utils.Tuple<string, string, string>>)s.Deserialize(fs);
                         }
 
                         try
@@ -1082,7 +1081,7 @@ namespace Cytaria.Contents.Synchronize
             return true;
         }
 
-        private bool RestoreFilePosition(Tools.Tuple<string, string, string> item, string path)
+        private bool RestoreFilePosition(Tools.Utils.Tuple<string, string, string> item, string path)
         {
             try
             {

@@ -1,11 +1,7 @@
 using System.Net.Sockets;
 using Ionic.Zlib;
-using Third.Database;
-using Third.Log;
 using System.Data.SqlClient;
-using Third.Error;
 using Third.Config;
-using Third.Util;
 using Third.Common;
 
 namespace Cytaria.Contents.Synchronize

@@ -1,19 +1,7 @@
 using System;
-using Third.ContentsFramework.Util;
 using Third.Core;
-using Third.Core.Device;
-using Third.Core.Engine;
-using Third.Core.MediaManager;
-using Third.Core.Util;
-using Third.Database;
-using Third.Error;
-using Third.Log;
-using Third.Media;
 using EDB = Cytaria.Contents.Database;
 using Cytaria.Contents.Common;
-using Third.Diagnostic.SharedMemory;
-using SharedMemLogger = Third.Diagnostic.SharedMemory.SharedMemLogger;
-using SharedMemLog = Third.Diagnostic.SharedMemory.SharedMemLog;
 
 namespace Cytaria.Contents.Synchronize
 {

@@ -1,12 +1,8 @@
 using Microsoft.CSharp.RuntimeBinder;
-using Third.Core.Media;
+#if CONVERT_FORMAT_ACCESSORS
 using Third.Core.Export.MxfXavc;
+#endif
 using Cytaria.Contents.Database;
-using Third.Util.IO;
-using Third.Util;
-using Cytaria.Contents.Properties;
-using Third.Log;
-using Third.Core.DeviceManager;
 using Third.Common;
 using Third.Config;
 using Third.Common.Application;
@@ -20,7 +16,9 @@ namespace Cytaria.Contents.Transfer
     public class ExportItem
     {
         public virtual object Param { get; internal set; }
+#if CONVERT_FORMAT_ACCESSORS
         internal virtual FieldOrder OutputFieldOrder => FieldOrder.FIELD_AUTO;
+#endif
         internal Item InnerItem { get; set; }
         internal int MaterialID { get; set; }
         public ExportItem()
@@ -49,6 +47,11 @@ namespace Cytaria.Contents.Transfer
         public Item.Source SourceType { get; set; }
 
         public TransferMode TransferMode { get; set; }
+        // The two Create methods (and OutputFieldOrder above) are written against the other
+        // version of the Third.Config enums (ConvertVideoFormat.DNxHD_HR_1080_60i,
+        // RecordContainerCodec.XDCAM_HD422, ...), 035's ConfigAccessorExtensions and the export
+        // items made for them, which stay out of the build; nothing calls them.
+#if CONVERT_FORMAT_ACCESSORS
         public static ExportItem Create(ConvertVideoFormat format)
         {
             ExportItem item;
@@ -287,6 +290,7 @@ namespace Cytaria.Contents.Transfer
             }
             return item;
         }
+#endif
     }
 
     

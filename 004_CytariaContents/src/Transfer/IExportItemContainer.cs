@@ -1,10 +1,4 @@
 using System.Diagnostics.Contracts;
-using Third.Core.Exportable;
-using Third.Core.IO;
-using Third.Error;
-using Third.Log;
-using Third.Util;
-using Third.Diagnostic.SharedMemory;
 
 namespace Cytaria.Contents.Transfer
 {

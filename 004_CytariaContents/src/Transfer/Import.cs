@@ -10,7 +10,7 @@ namespace Cytaria.Contents.Transfer
     using System.Threading;
     using Cytaria.Contents.Common;
     using Cytaria.Contents.Database;
-    using Cytaria.Contents.Database.Media;
+    using static Cytaria.Contents.Database.Media;
     using Cytaria.Contents.Marker;
     using Cytaria.Contents.Tools;
     using Third.Common;
@@ -18,9 +18,7 @@ namespace Cytaria.Contents.Transfer
     using Clip = Database.Clip;
     using Config = Third.Config;
     using Event = Database.Event;
-    using MediaManager = Briteto.MediaManager;
     using Playlist = Database.Playlist;
-    using Briteto.MediaManager;
 
     public sealed partial class Import : Framework, IDisposable
     {

@@ -1,6 +1,6 @@
 using Cytaria.Contents.Database;
 using Cytaria.Contents.Tools;
-using Cytaria.Contents.Tools.Utils;
+using static Cytaria.Contents.Tools.Utils;
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,21 +1,8 @@
 using Cytaria.Contents.Database;
 using Third.Common;
-using Third.Common.Util;
 using Third.Config;
 using Third.Core;
-using Third.Core.Device;
-using Third.Core.Exportable;
-using Third.Core.Io;
-using Third.Core.MediaManager;
-using Third.Core.Util;
-using Third.Error;
-using Third.Log;
-using Third.Media;
-using Third.PropertyArchive;
-using Third.Util;
 using Cytaria.Contents.Common;
-using Third.ContentsFramework;
-using Error = Third.Error.Error;
 
 namespace Cytaria.Contents.Transfer
 {

@@ -1,5 +1,4 @@
 using Third.Config;
-using Third.Log;
 
 namespace Cytaria.Contents.Transfer
 {

@@ -1,5 +1,5 @@
 using Cytaria.Contents.Tools;
-using Cytaria.Contents.Tools.Utils;
+using static Cytaria.Contents.Tools.Utils;
 using System;
 using System.Collections.Generic;
 using Third.Common.Application;

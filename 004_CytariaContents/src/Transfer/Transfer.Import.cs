@@ -11,10 +11,9 @@ namespace Cytaria.Contents.Transfer
     using Logger = Third.Common.Logger;
     using Cytaria.Contents.Common;
     using Cytaria.Contents.Database;
-    using Cytaria.Contents.Database.Media;
+    using static Cytaria.Contents.Database.Media;
     using Cytaria.Contents.Marker;
     using Cytaria.Contents.Tools;
-    using Portable;
     using Briteto.Common;
     using Cytaria.Log.Util;
     using Third.Common.Application;
@@ -23,7 +22,6 @@ namespace Cytaria.Contents.Transfer
     using Config = Third.Config;
     using Event = Database.Event;
     using Playlist = Database.Playlist;
-    using FtpSrvLib;
 
     public sealed partial class Import
     {

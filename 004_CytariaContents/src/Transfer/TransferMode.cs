@@ -1,25 +1,10 @@
 using System.Diagnostics.Contracts;
 using System.Security.Cryptography;
-using Third.Error;
-using Third.Util;
 using Third.Core;
-using Third.Core.Device;
-using Third.Core.Graphics;
-using Third.Core.IO;
-using Third.Core.MediaManager;
-using Third.Media;
 using Third.Common;
-using Third.Core.Exportable;
-using Third.Core.Util;
 using Third.Config;
 using PlaylistItemType = Cytaria.Contents.Database.PlaylistItemType;
-using Third.Update;
 using Cytaria.Contents.Common;
-using Third.ContentsFramework;
-using Third.Database;
-using Third.Log;
-using Third.ContentsFramework.Util;
-using Third.Diagnostic.SharedMemory;
 
 namespace Cytaria.Contents.Transfer
 {

@@ -16,10 +16,18 @@ namespace Third.Core
 			FieldOrder = fieldOrder;
 		}
 
+		/// <summary>The picture of a material (a playlist's format): size, rate, field order and alpha.</summary>
+		public VideoInfo(System.Drawing.Size frameSize, Fraction frameRate, FieldOrder fieldOrder, bool hasAlpha)
+			: this(frameSize.Width, frameSize.Height, frameRate, fieldOrder)
+		{
+			HasAlpha = hasAlpha;
+		}
+
 		public int Width { get; }
 		public int Height { get; }
 		public Fraction FrameRate { get; }
 		public FieldOrder FieldOrder { get; }
+		public bool HasAlpha { get; }
 
 		public void Dispose()
 		{

@@ -1,0 +1,20 @@
+using Cytaria.Contents.Database;
+
+namespace Cytaria.Contents.Tools
+{
+    /// <summary>
+    /// Reads the result of a content operation: the SuccessBut values count as success.
+    /// </summary>
+    public static class Conversion
+    {
+        public static bool IsSuccess(CmResult result)
+        {
+            return result == CmResult.Success || result == CmResult.SuccessButReleasePairing || result == CmResult.SuccessButShareFileMismatch;
+        }
+
+        public static bool IsFail(CmResult result)
+        {
+            return !IsSuccess(result);
+        }
+    }
+}
