@@ -1,3 +1,4 @@
+using Event = Cytaria.Contents.Database.Event;
 using System;
 using System.IO;
 using System.Linq;

@@ -1,7 +1,7 @@
 using System.Transactions;
 using static Third.Common.Logger;
 
-namespace Cytaria.Contents
+namespace Cytaria.Contents.Database
 {
     /// <summary>
     /// Joins or creates the ambient transaction with a zero timeout, which TransactionScope treats

@@ -216,8 +216,8 @@ namespace Cytaria.Contents
                 return;
             }
             _cancellation.Cancel();
-            Transfer.Import.Engine?.Stop();
-            Transfer.Export.Engine?.Stop();
+            Cytaria.Contents.Transfer.Import.Engine?.Stop();
+            Cytaria.Contents.Transfer.Export.Engine?.Stop();
             ClearDatabaseInstances();
         }
 

@@ -58,7 +58,7 @@ namespace Cytaria.Contents
         {
             try
             {
-                var name = DateTime.Now.ToString(rule);
+                var name = System.DateTime.Now.ToString(rule);
                 return !string.IsNullOrWhiteSpace(name) && !CheckContainInhibitChar(name);
             }
             catch (FormatException)
@@ -128,11 +128,11 @@ namespace Cytaria.Contents
             string name;
             try
             {
-                name = DateTime.Now.ToString(rule);
+                name = System.DateTime.Now.ToString(rule);
             }
             catch (FormatException)
             {
-                name = DateTime.Now.ToString("yyyyMMddHHmmss");
+                name = System.DateTime.Now.ToString("yyyyMMddHHmmss");
             }
             return GetSafeFileName(name);
         }
@@ -233,7 +233,7 @@ namespace Cytaria.Contents
             /// <summary>
             /// A new name made from the rule General/NewClipName.
             /// </summary>
-            public Material(Bin binHelper)
+            public Material(Cytaria.Contents.Database.Bin binHelper)
                 : this(NewName(General.NewClipName.Value), binHelper.BinID)
             {
             }

@@ -1,3 +1,4 @@
+using DateTime = System.DateTime;
 using System;
 using System.Diagnostics;
 using System.IO;

@@ -163,9 +163,9 @@ namespace Cytaria.Contents
         /// </summary>
         public FeatureType Feature => Database.Media.GetFeature(this);
 
-        public CapabilityFlags Capabilities => Third.Common.Application.Feature.Instance.GetCapabilities(this, (IConcreteInfo)ProductSpecification.GetAccessor());
+        public CapabilityFlags Capabilities => Third.Common.Application.Feature.Instance.GetCapabilities(this, (Third.Common.Application.IConcreteInfo)ProductSpecification.GetAccessor());
 
-        public CompatibilityFlags Compatibilities => Third.Common.Application.Feature.Instance.GetCompatibilities(this, (IConcreteInfo)ProductSpecification.GetAccessor());
+        public CompatibilityFlags Compatibilities => Third.Common.Application.Feature.Instance.GetCompatibilities(this, (Third.Common.Application.IConcreteInfo)ProductSpecification.GetAccessor());
 
         // Card clips (XDCAM, P2, GF): what the card's plug-in read from its index files.
         public string EssenceVideoFilePath => Engine?.EssenceVideoFilePath ?? string.Empty;

@@ -1,3 +1,4 @@
+using Event = Cytaria.Contents.Database.Event;
 using System.Drawing;
 using System.IO;
 using Cytaria.Config;

@@ -21,6 +21,17 @@ namespace Cytaria.Contents.Tools
     {
         internal class Pair<T1, T2>
         {
+            internal Pair()
+            {
+            }
+
+            internal Pair(T1 item1, T2 item2)
+            {
+                Item1 = item1;
+                Item2 = item2;
+            }
+
+
             internal T1 Item1 { get; set; }
 
             internal T2 Item2 { get; set; }
@@ -639,10 +650,10 @@ namespace Cytaria.Contents.Tools
         /// </summary>
         internal static MaterialType GetMaterialType(Material materialHelper)
         {
-            Cytaria.Contents.Utils.MaterialType materialType = Cytaria.Contents.Utils.MaterialType.Unknown;
+            Cytaria.Contents.Tools.Utils.MaterialType materialType = Cytaria.Contents.Tools.Utils.MaterialType.Unknown;
             if (materialHelper is Clip)
             {
-                materialType |= Cytaria.Contents.Utils.MaterialType.Clip;
+                materialType |= Cytaria.Contents.Tools.Utils.MaterialType.Clip;
 
                 Clip clip = (Clip)materialHelper;
                 Media media = clip.Media;
@@ -657,17 +668,17 @@ namespace Cytaria.Contents.Tools
                         // xml file in the case of folder structure.
                         if (extension.Equals(".xml", StringComparison.CurrentCultureIgnoreCase))
                         {
-                            materialType |= Cytaria.Contents.Utils.MaterialType.FolderStructure;
+                            materialType |= Cytaria.Contents.Tools.Utils.MaterialType.FolderStructure;
                         }
                         else
                         {
-                            materialType |= Cytaria.Contents.Utils.MaterialType.MediaFile;
+                            materialType |= Cytaria.Contents.Tools.Utils.MaterialType.MediaFile;
                         }
                     }
                     string ancillaryFilePath = materialHelper.AncillaryFilePath;
                     if (File.Exists(ancillaryFilePath))
                     {
-                        materialType |= Cytaria.Contents.Utils.MaterialType.HasAncillary;
+                        materialType |= Cytaria.Contents.Tools.Utils.MaterialType.HasAncillary;
                     }
                     string keyFilePath = materialHelper.KeyFilePath;
                     // HasKey also requires alpha in the media info, not just the key file.
@@ -677,18 +688,18 @@ namespace Cytaria.Contents.Tools
                         && File.Exists(keyFilePath)
                     )
                     {
-                        materialType |= Cytaria.Contents.Utils.MaterialType.HasKey;
+                        materialType |= Cytaria.Contents.Tools.Utils.MaterialType.HasKey;
                     }
                     string seekInfoFilePath = materialHelper.SeekInfoFilePath;
                     if (File.Exists(seekInfoFilePath))
                     {
-                        materialType |= Cytaria.Contents.Utils.MaterialType.HasSeekInfo;
+                        materialType |= Cytaria.Contents.Tools.Utils.MaterialType.HasSeekInfo;
                     }
                 }
             }
             else if (materialHelper is Playlist)
             {
-                materialType |= Cytaria.Contents.Utils.MaterialType.Playlist;
+                materialType |= Cytaria.Contents.Tools.Utils.MaterialType.Playlist;
             }
 
             return materialType;

@@ -60,13 +60,14 @@ namespace Cytaria.Contents.Database
 
         public Media Media
         {
+            internal set { _media = value; }
             get
             {
                 if (!CManager.IsInitialized || ClipObject == null || ClipObject.Media == null)
                 {
                     return null;
                 }
-                if (_media == null || _media.MediaObject != ClipObject.Media)
+                if (_media == null || (_media.MediaObject != ClipObject.Media && _media.MediaObject.MediaID != ClipObject.MediaID))
                 {
                     _media = new Media(ClipObject.Media);
                 }
@@ -153,7 +154,7 @@ namespace Cytaria.Contents.Database
 
         public IEnumerable<string> FilmstripFilePaths
         {
-            get { return FilmstripUtils.ClipFilmstripPath(ClipID, true); }
+            get { return FilmstripUtils.ClipFilmstripPath(ClipID, MarkInFrame, PlayLength); }
         }
 
         public override string AncillaryFilePath
@@ -185,7 +186,7 @@ namespace Cytaria.Contents.Database
                 {
                     return null;
                 }
-                return new VideoInfo(new Size(info.Width, info.Height), FrameRate, info.FieldOrder, info.HasAlpha);
+                return new VideoInfo(new Size(info.VideoWidth, info.VideoHeight), FrameRate, info.FieldOrder, info.HasAlpha);
             }
         }
 
@@ -273,7 +274,7 @@ namespace Cytaria.Contents.Database
 
         public override Bitmap[] Filmstrip()
         {
-            return CManager.IsInitialized ? FilmstripUtils.ClipFilmstrip(ClipID, true) : null;
+            return CManager.IsInitialized ? FilmstripUtils.ClipFilmstrip(ClipID, MarkInFrame, PlayLength) : null;
         }
 
         /// <summary>
@@ -382,7 +383,7 @@ namespace Cytaria.Contents.Database
             {
                 return;
             }
-            CManager.ThumbnailManager.Enqueue(Media.MediaPath, ThumbnailFilePath, ThumbnailFrame, OnThumbnailCreated, this);
+            CManager.ThumbnailManager.Enqueue(Media.MediaPath, ThumbnailFilePath, ThumbnailFrame, sender => OnThumbnailCreated(sender, new SenderEventArgs(ClipID)), this);
         }
 
         internal override void CreateFilmstrip()
@@ -436,6 +437,11 @@ namespace Cytaria.Contents.Database
             }
             OnFilmstripCreated(this, new SenderEventArgs(ClipID));
             return true;
+        }
+
+        internal void OnThumbnailCreated()
+        {
+            OnThumbnailCreated(this, new SenderEventArgs(ClipID));
         }
 
         internal void OnThumbnailCreated(object sender, EventArgs e)
@@ -563,13 +569,13 @@ namespace Cytaria.Contents.Database
                     return false;
                 }
             }
-            var item = new Transfer.StillClipImportItem
+            var item = new Cytaria.Contents.Transfer.StillClipImportItem
             {
                 SrcFilePath = imagePath,
                 BinHelper = binHelper,
                 ClipName = stillClipBaseName,
             };
-            return Transfer.Import.Engine.Execute(item) == Transfer.Item.Status.Done;
+            return Cytaria.Contents.Transfer.Import.Engine.Execute(item) == Cytaria.Contents.Transfer.Item.Status.Done;
         }
 
         #endregion

@@ -1,8 +1,8 @@
 namespace Cytaria.Contents.Database {
+    using DateTime = System.DateTime;
     using System.Collections.Generic;
     using System.IO;
     using System.Linq;
-    using static Naming;
     using static Third.Common.Logger;
     using Tools;
     /// <summary>

@@ -1,3 +1,4 @@
+using DateTime = System.DateTime;
 using Cytaria.Contents.Common;
 using Cytaria.Contents.Tools;
 using System;
@@ -880,7 +881,7 @@ namespace Cytaria.Contents.Database
             get
             {
                 // Evaluated on every read and not cached; CanPlayOnEngine caches its own result.
-                return Third.Common.Application.Feature.Instance.GetCapabilities(ContentProperty, (IConcreteInfo)ProductSpecification.GetAccessor());
+                return Third.Common.Application.Feature.Instance.GetCapabilities(ContentProperty, (Third.Common.Application.IConcreteInfo)ProductSpecification.GetAccessor());
             }
         }
 
@@ -888,7 +889,7 @@ namespace Cytaria.Contents.Database
         {
             get
             {
-                return Third.Common.Application.Feature.Instance.GetCompatibilities(ContentProperty, (IConcreteInfo)ProductSpecification.GetAccessor());
+                return Third.Common.Application.Feature.Instance.GetCompatibilities(ContentProperty, (Third.Common.Application.IConcreteInfo)ProductSpecification.GetAccessor());
             }
         }
 

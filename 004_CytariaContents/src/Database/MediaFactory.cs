@@ -3,12 +3,12 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 
-using static Cytaria.Contents.Tools.Utils;
 
 using Third.Common;
 using static Third.Common.Logger;
 
 namespace Cytaria.Contents.Database {
+    using static Cytaria.Contents.Tools.Utils;
     using Cytaria.Contents.Tools;
 
     internal abstract class MediaFactory : Global {

@@ -138,7 +138,7 @@ namespace Cytaria.Contents.Database
 					// Scales the rate up until it is whole, giving an exact fraction: "59.94"
 					// becomes 5994/100 and "25" stays 25/1. The 0.001 tolerance absorbs binary
 					// rounding of the parsed double.
-					while (Math.Abs(frameRate - Math.Floor(frameRate)) > 0.001)
+					while (global::System.Math.Abs(frameRate - global::System.Math.Floor(frameRate)) > 0.001)
 					{
 						frameRate *= 10;
 						denominator *= 10;

@@ -1,5 +1,6 @@
 namespace Cytaria.Contents.Database
 {
+    using DateTime = System.DateTime;
     using System;
     using System.Collections.Generic;
     using System.Drawing;

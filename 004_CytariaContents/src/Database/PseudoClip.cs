@@ -171,7 +171,7 @@ namespace Cytaria.Contents.Database
 
             // Dates are compared with a tolerance under one second. For example, 10:00:00.2 and
             // 10:00:00.9 count as equal, which absorbs rounding in the stored dates.
-            Func<DateTime, DateTime, bool> isEqual = (d1, d2) => Math.Abs((d1 - d2).TotalSeconds) < 1;
+            Func<DateTime, DateTime, bool> isEqual = (d1, d2) => global::System.Math.Abs((d1 - d2).TotalSeconds) < 1;
             // Unchanged means the file matches both this entry and the stored media record. A
             // difference in either one triggers a new update.
             if (FileByteSize == info.Length &&
@@ -338,7 +338,7 @@ namespace Cytaria.Contents.Database
                             // it.
                             if (owner.RelatedFiles.Contains(FilePath))
                             {
-                                ClipHelper.Condition = Config.MaterialCondition.Invisible;
+                                ClipHelper.Condition = MaterialCondition.Invisible;
                                 ClipHelper.Media.MediaObject.MediaType = (int)inputFile.PlugInName;
                                 ClipHelper.IsCompleted = true;
                                 Logger.Process.Info("Skip for spanned clip {0}", FilePath);
@@ -839,12 +839,12 @@ namespace Cytaria.Contents.Database
                     ClipHelper.State = ClipHelper.IsCompleted ? ClipState.Offline : ClipState.Broken;
                     TraceInformation(string.Format("Clip {0} is {1}", ClipHelper.MaterialName, ClipHelper.State));
 
-                    if (condition == Config.MaterialCondition.Invisible ||
-                        condition == Config.MaterialCondition.Recording)
+                    if (condition == MaterialCondition.Invisible ||
+                        condition == MaterialCondition.Recording)
                     {
                         ClipHelper.Condition = condition;
                     }
-                    else if (condition == Config.MaterialCondition.Recording)
+                    else if (condition == MaterialCondition.Recording)
                     {
                         ClipHelper.State = ClipState.Recording;
                     }

@@ -80,7 +80,7 @@ namespace Cytaria.Contents.Database
                         }
                         pseudoClip = _queue[0];
                         _queue.RemoveAt(0);
-                        total = Math.Max(total, current + 1 + _queue.Count);
+                        total = System.Math.Max(total, current + 1 + _queue.Count);
                     }
                     pseudoClip.Update(this, ref _cancelFlag);
                     Updated?.Invoke(this, new CounterEventArgs(++current, total));

@@ -181,7 +181,7 @@ namespace Cytaria.Contents.Database
         /// </summary>
         private bool NearlyEqual(DateTime lhs, DateTime rhs)
         {
-            return Math.Abs(new TimeSpan(lhs.Ticks - rhs.Ticks).TotalMilliseconds) <= 1;
+            return global::System.Math.Abs(new TimeSpan(lhs.Ticks - rhs.Ticks).TotalMilliseconds) <= 1;
         }
 
         /// <summary>
