@@ -233,7 +233,7 @@ namespace Cytaria.Contents
     /// <summary>
     /// recycleFlag picks between live rows (0) and recycled rows (1).
     /// </summary>
-    private static Bin GetBinInternal(int binID, bool recycleFlag)
+    private static Bin GetBinInternal(int binID, bool recycleFlag = false)
     {
       if (binID <= 0)
         return (Bin) null;
@@ -272,7 +272,7 @@ namespace Cytaria.Contents
     /// <summary>
     /// materialHelper must not be null; its BinID is validated by the overload it calls.
     /// </summary>
-    private static Bin GetBinInternal(Material materialHelper, bool recycleFlag)
+    private static Bin GetBinInternal(Material materialHelper, bool recycleFlag = false)
     {
       return Query.GetBinInternal(materialHelper.BinID, recycleFlag);
     }
@@ -280,7 +280,7 @@ namespace Cytaria.Contents
     /// <summary>
     /// supressDebugMessage is accepted but not read here.
     /// </summary>
-    private static Bin GetBinInternal(string folderName, bool recycleFlag, bool supressDebugMessage)
+    private static Bin GetBinInternal(string folderName, bool recycleFlag = false, bool supressDebugMessage = false)
     {
       int accessRetryCount = 10;
       while (accessRetryCount-- > 0)
@@ -316,7 +316,7 @@ namespace Cytaria.Contents
     /// Iterator method: nothing runs until enumeration starts, so the query, retries and lock all
     /// happen on the enumerating thread, and a fresh enumeration queries again.
     /// </summary>
-    private static IEnumerable<Bin> GetBinListInternal(bool recycleFlag)
+    private static IEnumerable<Bin> GetBinListInternal(bool recycleFlag = false)
     {
       List<KT_Bin> ktBinListInternal = (List<KT_Bin>) null;
       int accessRetryCount = 10;
@@ -357,7 +357,7 @@ namespace Cytaria.Contents
         Third.Common.Logger.Trace.Process.Error("failed to get KT_Bin List");
     }
 
-    private static IEnumerable<Clip> GetClipListInternal(bool recycleFlag)
+    private static IEnumerable<Clip> GetClipListInternal(bool recycleFlag = false)
     {
       List<KT_Clip> ktClipListInternal = (List<KT_Clip>) null;
       int accessRetryCount = 10;
@@ -396,7 +396,7 @@ namespace Cytaria.Contents
     /// Returns an empty sequence for non-positive IDs; the element type is Material even though
     /// clips are mapped.
     /// </summary>
-    private static IEnumerable<Material> GetClipListInternal(int binID, bool recycleFlag)
+    private static IEnumerable<Material> GetClipListInternal(int binID, bool recycleFlag = false)
     {
       if (binID <= 0)
         yield break;
@@ -469,7 +469,7 @@ namespace Cytaria.Contents
     /// Single attempt without retry; a duplicate match throws inside SingleOrDefault and is logged,
     /// returning null.
     /// </summary>
-    private static Material GetMaterialInternal(int binID, string materialName, bool recycleFlag, bool supressDebugMessage)
+    private static Material GetMaterialInternal(int binID, string materialName, bool recycleFlag = false, bool supressDebugMessage = false)
     {
       if (binID <= 0)
         return (Material) null;
@@ -495,7 +495,7 @@ namespace Cytaria.Contents
     /// Materials with Condition 4 are filtered out in the query; MaterialCountInternal does not
     /// apply this filter, so the two can disagree.
     /// </summary>
-    private static IEnumerable<Material> GetMaterialListInternal(int binID, bool recycleFlag)
+    private static IEnumerable<Material> GetMaterialListInternal(int binID, bool recycleFlag = false)
     {
       if (binID <= 0)
         yield break;

@@ -209,7 +209,7 @@ namespace Cytaria.Contents
 		/// <param name="folderName">Binのフォルダ名</param>
 		public static Bin GetBinSilent(string folderName)
 		{
-			return CManager.IsInitialized ? GetBinInternal(folderName, silent:true) : null;
+			return CManager.IsInitialized ? GetBinInternal(folderName, supressDebugMessage: true) : null;
 		}
 
 		/// <summary>
@@ -881,7 +881,7 @@ namespace Cytaria.Contents
 		}
 
 		/// <summary>
-		/// This is the same as GetMaterial(binID, materialName) except that it passes silent: true
+		/// This is the same as GetMaterial(binID, materialName) except that it passes supressDebugMessage: true
 		/// to the internal lookup.
 		/// </summary>
 		public static Material GetMaterialSilent(int binID, string materialName)
@@ -891,7 +891,7 @@ namespace Cytaria.Contents
 			if (binID <= 0) return null;
 
 			// An invalid bin ID returns null before the internal lookup is called.
-			return GetMaterialInternal(binID, materialName, silent: true);
+			return GetMaterialInternal(binID, materialName, supressDebugMessage: true);
 		}
 		#endregion
 	}
