@@ -11,8 +11,10 @@ using Third.Common.Application;
 using Third.Common.Application.Communication;
 using Microsoft.Diagnostics.Tracing;
 using Third.Config;
-using Third.Config.System.WatchdogTimer;
+using static Third.Config.System.WatchdogTimer;
 using Timer = System.Timers.Timer;
+using DateTime = System.DateTime;
+using ExternalCommand = Third.Common.ExternalCommand;
 
 namespace Third.Service.SmartSensor
 {
@@ -43,7 +45,7 @@ namespace Third.Service.SmartSensor
         internal event EventHandler<ApplicationSensorEventArgs> ApplicationNotResponding;
         private readonly bool _isEnabled = false;
 
-        private SoftwareWatchdogTimerAction _action = SoftwareWatchdogTimerAction.Nop;
+        private SoftwareWatchdogTimerAction _action = SoftwareWatchdogTimerAction.None;
         private DateTime _aliveTimeStamp;
 
         public string ApplicationName { get; }
@@ -107,12 +109,12 @@ namespace Third.Service.SmartSensor
                                 switch (code)
                                 {
                                     case SystemExitCode.None:
-                                        _action = SoftwareWatchdogTimerAction.Nop;
+                                        _action = SoftwareWatchdogTimerAction.None;
                                         break;
-                                    case SystemExitCode.Shutdown:
+                                    case SystemExitCode.SystemShutdown:
                                         _action = SoftwareWatchdogTimerAction.Shutdown;
                                         break;
-                                    case SystemExitCode.Restart:
+                                    case SystemExitCode.SystemReboot:
                                         _action = SoftwareWatchdogTimerAction.Reboot;
                                         break;
                                     default:
@@ -197,14 +199,14 @@ namespace Third.Service.SmartSensor
         /// </summary>
         private void OnApplicationNotResponding(object sender, ApplicationSensorEventArgs e)
         {
-            if (e.Action == SoftwareWatchdogTimerAction.Nop)
+            if (e.Action == SoftwareWatchdogTimerAction.None)
             {
                 return;
             }
 
             // Builds the suffix used in the prompt and label, e.g. Reboot gives the label "Reboot
             // the system".
-            var any = e.Action == SoftwareWatchdogTimerAction.RestartOnlyApplication
+            var any = e.Action == SoftwareWatchdogTimerAction.Restart
                 ? " T2 application"
                 : e.Action == SoftwareWatchdogTimerAction.Reboot || e.Action == SoftwareWatchdogTimerAction.Shutdown
                     ? " the system"
@@ -232,7 +234,7 @@ namespace Third.Service.SmartSensor
                 process.Kill();
             }
 
-            if (e.Action == SoftwareWatchdogTimerAction.RestartOnlyApplication)
+            if (e.Action == SoftwareWatchdogTimerAction.Restart)
             {
                 RestartApplication();
             }
@@ -244,7 +246,7 @@ namespace Third.Service.SmartSensor
         /// </summary>
         private void OnApplicationNotFound(object sender, ApplicationSensorEventArgs e)
         {
-            if (e.Action == SoftwareWatchdogTimerAction.RestartOnlyApplication)
+            if (e.Action == SoftwareWatchdogTimerAction.Restart)
             {
                 RestartApplication();
             }
@@ -377,7 +379,7 @@ namespace Third.Service.SmartSensor
         /// </summary>
         private bool IsApplicationResponding(Process p)
         {
-            return p.Responding && DateTime.Now - _aliveTimeStamp <= TimeSpan.FromMilliseconds(_pollingInterval);
+            return p.IsResponding() && DateTime.Now - _aliveTimeStamp <= TimeSpan.FromMilliseconds(_pollingInterval);
         }
 
         /// <summary>

@@ -93,14 +93,14 @@ namespace Third.Service.SmartSensor
                     code = context.ExitCode;
                     switch (code)
                     {
-                        case SystemExitCode.Shutdown:
+                        case SystemExitCode.SystemShutdown:
                             if (context.IsCountDownByWatchdog)
                             {
                                 Logger.Event.Info("Watchdog timer is running...");
                             }
                             SwitchBootMode.Shutdown();
                             break;
-                        case SystemExitCode.Restart:
+                        case SystemExitCode.SystemReboot:
                             if (context.IsCountDownByWatchdog)
                             {
                                 Logger.Event.Info("Watchdog timer is running...");
@@ -118,11 +118,11 @@ namespace Third.Service.SmartSensor
 
                 switch (code)
                 {
-                    case SystemExitCode.Shutdown:
+                    case SystemExitCode.SystemShutdown:
                         Logger.Event.Info("Shutdown system");
                         SwitchBootMode.Shutdown();
                         break;
-                    case SystemExitCode.Restart:
+                    case SystemExitCode.SystemReboot:
                         Logger.Event.Info("Reboot system");
                         SwitchBootMode.Reboot();
                         break;
