@@ -37,7 +37,7 @@ namespace Microsoft.Diagnostics.Tracing.Session
         /// Delivers one event of <paramref name="provider"/>. An event of level 0 or of no keyword
         /// passes every session's filter, as in ETW.
         /// </summary>
-        public static void Write(Guid provider, int eventId, TraceEventLevel level, TraceEventChannel channel, ulong keywords, object[] payload)
+        public static void Write(Guid provider, int eventId, TraceEventLevel level, TraceEventChannel channel, ulong keywords, string formattedMessage, object[] payload)
         {
             var folder = Path.Combine(Root, provider.ToString());
             if (!Directory.Exists(folder))
@@ -63,7 +63,7 @@ namespace Microsoft.Diagnostics.Tracing.Session
                 {
                     continue;
                 }
-                datagram = datagram ?? Encode(eventId, channel, payload);
+                datagram = datagram ?? Encode(eventId, level, channel, keywords, formattedMessage, payload);
                 Sender.Send(datagram, datagram.Length, new IPEndPoint(IPAddress.Loopback, int.Parse(fields[0])));
             }
         }
@@ -73,7 +73,10 @@ namespace Microsoft.Diagnostics.Tracing.Session
             using (var reader = new BinaryReader(new MemoryStream(buffer, 0, length), Encoding.UTF8))
             {
                 var id = (TraceEventID)reader.ReadUInt16();
+                var level = (TraceEventLevel)reader.ReadByte();
                 var channel = (TraceEventChannel)reader.ReadByte();
+                var keywords = (TraceEventKeyword)reader.ReadInt64();
+                var formattedMessage = reader.ReadBoolean() ? reader.ReadString() : null;
                 var payload = new object[reader.ReadInt32()];
                 for (var i = 0; i < payload.Length; i++)
                 {
@@ -90,17 +93,24 @@ namespace Microsoft.Diagnostics.Tracing.Session
                             break;
                     }
                 }
-                return new TraceEvent(id, channel, payload);
+                return new TraceEvent(id, level, channel, keywords, formattedMessage, payload);
             }
         }
 
-        private static byte[] Encode(int eventId, TraceEventChannel channel, object[] payload)
+        private static byte[] Encode(int eventId, TraceEventLevel level, TraceEventChannel channel, ulong keywords, string formattedMessage, object[] payload)
         {
             var stream = new MemoryStream();
             using (var writer = new BinaryWriter(stream, Encoding.UTF8))
             {
                 writer.Write((ushort)eventId);
+                writer.Write((byte)level);
                 writer.Write((byte)channel);
+                writer.Write(keywords);
+                writer.Write(formattedMessage != null);
+                if (formattedMessage != null)
+                {
+                    writer.Write(formattedMessage);
+                }
                 writer.Write(payload.Length);
                 foreach (var value in payload)
                 {

@@ -26,21 +26,40 @@ namespace Microsoft.Diagnostics.Tracing
         Illegal = 0xFFFF,
     }
 
-    /// <summary>One event: its id, channel and payload values in the order the provider wrote them.</summary>
+    [Flags]
+    public enum TraceEventKeyword : long
+    {
+        None = 0,
+        All = -1,
+    }
+
+    /// <summary>
+    /// One event: its id, level, channel, keywords, the provider's message text filled in with the
+    /// payload (null where the event has none) and the payload values in the order written.
+    /// </summary>
     public class TraceEvent
     {
         private readonly object[] _payload;
 
-        internal TraceEvent(TraceEventID id, TraceEventChannel channel, object[] payload)
+        internal TraceEvent(TraceEventID id, TraceEventLevel level, TraceEventChannel channel, TraceEventKeyword keywords, string formattedMessage, object[] payload)
         {
             ID = id;
+            Level = level;
             Channel = channel;
+            Keywords = keywords;
+            FormattedMessage = formattedMessage;
             _payload = payload;
         }
 
         public TraceEventID ID { get; }
 
+        public TraceEventLevel Level { get; }
+
         public TraceEventChannel Channel { get; }
+
+        public TraceEventKeyword Keywords { get; }
+
+        public string FormattedMessage { get; }
 
         public object PayloadValue(int index)
         {

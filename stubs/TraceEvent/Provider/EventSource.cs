@@ -3,7 +3,8 @@
 // ChannelEventSource derives from this class (inside this namespace the name EventSource is found
 // here before the one of its "using System.Diagnostics.Tracing"): each of its WriteEvent calls goes
 // to EventSource as before and, as ETW would carry it, to the sessions on this machine that enabled
-// the source (stubs/TraceEvent, EventTraceBus), with the level, channel and keywords of its [Event].
+// the source (stubs/TraceEvent, EventTraceBus), with the level, channel, keywords and message of its
+// [Event].
 extern alias TraceEventLib;
 using System.Diagnostics.Tracing;
 using System.Linq;
@@ -25,7 +26,8 @@ namespace Third.Common.Application.Communication
                 .Select(m => m.GetCustomAttribute<EventAttribute>())
                 .First(a => a != null && a.EventId == eventId);
             EventTraceBus.Write(TraceEventProviders.GetEventSourceGuidFromName(name), eventId,
-                (TraceEventLevel)attribute.Level, (TraceEventChannel)attribute.Channel, (ulong)attribute.Keywords, args);
+                (TraceEventLevel)attribute.Level, (TraceEventChannel)attribute.Channel, (ulong)attribute.Keywords,
+                attribute.Message == null ? null : string.Format(attribute.Message, args), args);
         }
     }
 }
