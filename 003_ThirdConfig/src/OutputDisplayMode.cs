@@ -11,5 +11,11 @@ namespace Third.Config
         Program,
         [Alias("PVW: Next preview")]
         Preview,
+
+        // Members of another version of these settings that 017 names: no _table holds them, so no settings file stores them.
+        [Alias("Rescale")]
+        Rescale,
+        [Alias("NonRescale")]
+        NonRescale,
     }
 }

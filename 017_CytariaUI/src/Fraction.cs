@@ -4,7 +4,6 @@ namespace Cytaria.UI
 {
     /// <summary>
     /// A rate or ratio (frame rates, play speeds) as the UI layer uses it. It converts to and from
-    /// the engine's Third.Common.Fraction and the contents' Cytaria.Contents.Fraction, so values
     /// pass between the engine, the contents and the screens unchanged.
     /// </summary>
     public struct Fraction : IEquatable<Fraction>, IComparable<Fraction>
@@ -88,7 +87,5 @@ namespace Cytaria.UI
 
         public static implicit operator Third.Common.Fraction(Fraction f) => new Third.Common.Fraction(f.N, f.D);
         public static implicit operator Fraction(Third.Common.Fraction f) => new Fraction(f.N, f.D);
-        public static implicit operator Cytaria.Contents.Fraction(Fraction f) => new Cytaria.Contents.Fraction(f.N, f.D);
-        public static implicit operator Fraction(Cytaria.Contents.Fraction f) => new Fraction(f.N, f.D);
     }
 }

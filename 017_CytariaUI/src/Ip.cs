@@ -61,7 +61,7 @@ namespace Cytaria.UI {
                     outputSettings.Add(
                         terminal,
                         new IpSetting.Output(
-                            ioTerminal: ioTerminal,
+                            terminal: ioTerminal,
                             channel: info.assigned_channel,
                             monitorOutputChannel: info.MonitorOutputChannel));
                 }

@@ -68,8 +68,8 @@ namespace Cytaria.UI
                 if (ch.IsRecorderChannel() || ch.IsPlayerChannel())
                 {
                     // These are the bits that IsAvailableTerminal tests. Each set bit becomes its
-                    // own Undefined-only entry, and an existing entry is never replaced, so the
-                    // first assignment to mention an audio terminal wins.
+                    // own None-only entry (the other version's Undefined), and an existing entry
+                    // is never replaced, so the first assignment to mention an audio terminal wins.
                     var audio = i.Terminal & (Third.Common.Application.ProductSpecification.Terminal)0x1FE000000;
                     foreach (Third.Common.Application.ProductSpecification.Terminal t in Enum.GetValues(typeof(Third.Common.Application.ProductSpecification.Terminal)))
                     {
@@ -78,7 +78,7 @@ namespace Cytaria.UI
                             ret[t] = new TerminalInfo()
                             {
                                 terminal = t,
-                                channel_candidates = new HashSet<Third.Common.Application.ChannelType>() { Third.Common.Application.ChannelType.Undefined }
+                                channel_candidates = new HashSet<Third.Common.Application.ChannelType>() { Third.Common.Application.ChannelType.None }
                             };
                         }
                     }
@@ -112,8 +112,7 @@ namespace Cytaria.UI
                         foreach ((Third.Core.MonitorOutputChannel channel, Third.Common.Application.ProductSpecification.Terminal terminal) in monitorOutputChannel2Terminal)
                         {
                             // The first channel that reaches a monitor terminal creates its entry
-                            // with Undefined, plus Multi when the feature is present. Later
-                            // channels only add themselves as candidates.
+                            // with None. Later channels only add themselves as candidates.
                             if (!ret.TryGetValue(terminal, out TerminalInfo ti))
                             {
                                 dynamic monitorOutputConfig = Third.Common.Application.ConfigAccessorExtensions.GetConfigMonitorOutputParameterAccessor(ioTerminal, channel.ToString());
@@ -121,20 +120,16 @@ namespace Cytaria.UI
                                 ti = new TerminalInfo()
                                 {
                                     terminal = terminal,
-                                    channel_candidates = new HashSet<Third.Common.Application.ChannelType>() { Third.Common.Application.ChannelType.Undefined },
+                                    channel_candidates = new HashSet<Third.Common.Application.ChannelType>() { Third.Common.Application.ChannelType.None },
 
                                     // Monitor Output
                                     MonitorOutputChannel = channel,
 
                                     DisplayMode = monitorOutputConfig.DisplayMode.TypeValue
                                 };
-                                // Multi is offered only when the product has the
-                                // MultiChannelMonitorOutput feature. The same check gates
-                                // assigning Multi at line 138.
-                                if (GetAccessor().Features.HasFlag(Third.Common.Application.ProductFeatureIdentifier.MultiChannelMonitorOutput))
-                                {
-                                    ti.channel_candidates.Add(Third.Common.Application.ChannelType.Multi);
-                                }
+                                // (The other version also offered a Multi channel when the
+                                // product had the MultiChannelMonitorOutput feature, which the
+                                // product specification of this version does not have.)
                             }
                             ti.channel_candidates.Add(ch);
                             ret[terminal] = ti;
@@ -165,15 +160,10 @@ namespace Cytaria.UI
                                 // the MonitorOutput flag read at line 75.
                                 terminfo.monitor_osd = (terminfo.DisplayMode == Third.Config.OutputDisplayMode.NonRescale) ? IsMonitorOutputOsd(osdTarget, source) : monitor_osd;
 
-                                // Rescale対象だったら、チャンネルをMulti
-                                dynamic monitorOutputConfig = Third.Common.Application.ConfigAccessorExtensions.GetConfigMonitorOutputParameterAccessor(ioTerminal, channel.ToString());
-                                // Multi is reported only if the stored config says Multi and the
-                                // feature is present. Otherwise the terminal shows the channel
-                                // currently being walked.
-                                terminfo.assigned_channel = (monitorOutputConfig != null
-                                                             && monitorOutputConfig.Channel.Value == Third.Common.Application.ChannelType.Multi.ToString()
-                                                             && GetAccessor().Features.HasFlag(Third.Common.Application.ProductFeatureIdentifier.MultiChannelMonitorOutput))
-                                                            ? Third.Common.Application.ChannelType.Multi : ch;
+                                // The terminal shows the channel currently being walked. (The
+                                // other version showed Multi when the stored config said so and
+                                // the product had the MultiChannelMonitorOutput feature.)
+                                terminfo.assigned_channel = ch;
 
                                 // TerminalInfo is a struct, so the modified copy has to be written
                                 // back.
@@ -256,9 +246,11 @@ namespace Cytaria.UI
 
             foreach ((Third.Common.Application.ProductSpecification.Terminal terminal, TerminalInfo terminfo) in dicTerminalInfo)
             {
-                var isMultichannel = terminfo.assigned_channel == Third.Common.Application.ChannelType.Multi;
-                // Multi is applied through whichever channel is currently selected.
-                var ch = isMultichannel ? Manager.Instance.ChannelControl.CurrentChannel : terminfo.assigned_channel;
+                // No terminal is assigned to several channels at once here (the other version's
+                // Multi channel, applied through the selected channel, needs a product feature
+                // this version does not have).
+                var isMultichannel = false;
+                var ch = terminfo.assigned_channel;
 
                 if (IsMonitorTerminal(terminal))
                 {
@@ -367,7 +359,7 @@ namespace Cytaria.UI
                 if (monitorOutputChannel2ImageType.Any())
                 {
                     // True if any monitor output of this player is connected as StreamMulti.
-                    bool isEnableMonitorOsd = monitorOutputChannel2ImageType.Any(x => IsMonitorOutputAndRescale(x.source));
+                    bool isEnableMonitorOsd = monitorOutputChannel2ImageType.Any(x => IsMonitorOutputAndRescale(x.Source));
 
                     foreach ((Third.Core.MonitorOutputChannel channel, Third.Core.MonitorOutputSource source, Third.Common.Application.ProductSpecification.Terminal terminal) in monitorOutputChannel2ImageType)
                     {

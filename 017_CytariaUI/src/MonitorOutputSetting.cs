@@ -28,32 +28,32 @@ namespace Cytaria.UI
 
             ChangeStreamFormat.StreamFormatChanged += ChangeStreamFormat_StreamFormatChanged;
 
-            // Aligns the HDMI output selection with the configured HDMI terminal at creation time.
-            // A terminal value not listed here leaves the existing selection unchanged.
+            // Aligns the HDMI output selection with the configured HDMI terminal at creation time:
+            // the SDI terminal mirrored to HDMI, SDI 1 to 8 (the other version's terminals A to H).
             switch (General.IOMode.HDMIOutputTerminal.TypeValue)
             {
-                case HDMIOutputTerminal.A:
+                case HDMIOutputTerminal.SDI_1:
                     _configuration.HDMIOutputSelect = HDMIOutputSource.A;
                     break;
-                case HDMIOutputTerminal.B:
+                case HDMIOutputTerminal.SDI_2:
                     _configuration.HDMIOutputSelect = HDMIOutputSource.B;
                     break;
-                case HDMIOutputTerminal.C:
+                case HDMIOutputTerminal.SDI_3:
                     _configuration.HDMIOutputSelect = HDMIOutputSource.C;
                     break;
-                case HDMIOutputTerminal.D:
+                case HDMIOutputTerminal.SDI_4:
                     _configuration.HDMIOutputSelect = HDMIOutputSource.D;
                     break;
-                case HDMIOutputTerminal.E:
+                case HDMIOutputTerminal.SDI_5:
                     _configuration.HDMIOutputSelect = HDMIOutputSource.E;
                     break;
-                case HDMIOutputTerminal.F:
+                case HDMIOutputTerminal.SDI_6:
                     _configuration.HDMIOutputSelect = HDMIOutputSource.F;
                     break;
-                case HDMIOutputTerminal.G:
+                case HDMIOutputTerminal.SDI_7:
                     _configuration.HDMIOutputSelect = HDMIOutputSource.G;
                     break;
-                case HDMIOutputTerminal.H:
+                case HDMIOutputTerminal.SDI_8:
                     _configuration.HDMIOutputSelect = HDMIOutputSource.H;
                     break;
             }
@@ -328,10 +328,11 @@ namespace Cytaria.UI
 
                 var source = monitorOutputParameter.Source.Item.To(MonitorOutputSource.None);
 
-                // ControllerOnly outputs are always reported as Next with NextFlag. For example, a
-                // stored Reversed source becomes Next | NextFlag, while a stored Next keeps its
+                // Outputs that show the next preview (display mode Preview; the other version
+                // named it ControllerOnly) are always reported as Next with NextFlag. For example,
+                // a stored Reversed source becomes Next | NextFlag, while a stored Next keeps its
                 // other bits and gains NextFlag.
-                if (monitorOutputParameter.DisplayMode.TypeValue == OutputDisplayMode.ControllerOnly)
+                if (monitorOutputParameter.DisplayMode.TypeValue == OutputDisplayMode.Preview)
                 {
                     if (!source.HasFlag(MonitorOutputSource.Next))
                     {
@@ -347,7 +348,7 @@ namespace Cytaria.UI
             return list.AsReadOnly();
         }
 
-        public IEnumerable<(MonitorOutputChannel, Terminal)> GetAvailableMonitorOutputChannels(IoTerminal ioTerminal, ChannelType channel)
+        public IEnumerable<(MonitorOutputChannel channel, Terminal terminal)> GetAvailableMonitorOutputChannels(IoTerminal ioTerminal, ChannelType channel)
         {
             // Only player and recorder channels have monitor outputs; any other channel returns
             // null rather than an empty sequence.
@@ -366,33 +367,11 @@ namespace Cytaria.UI
         {
             var ioBoard = UiEngine.Instance.GetIoBoard(channel);
             
-            // On boards other than USG20 and USG21, SDI Retime has no direct mapping, so the
-            // physical terminals of SDI Retime are added in its place.
+            // The terminal the board relates to the output. (The other version's boards, USG20
+            // and USG21 aside, also added the preview or network terminals of its I/O terminals
+            // A and B, which the boards of these settings do not have.)
             var terminal = _configuration.GetRelatedTerminal(ioBoard, ioTerminal, channel, monitorOutputChannel);
 
-            // 非 USG20 / USG21 時則無法對應到 SDI Retime，以 SDI Retime 的實體端子取代
-            if (terminal != Terminal.SdiRetime && 
-                ioBoard != IoBoard.Usg20 && 
-                ioBoard != IoBoard.Usg21)
-            {
-                if (ioTerminal == IoTerminal.A)
-                {
-                    // On terminal A, an SDI terminal also gains every preview terminal.
-                    if (terminal.HasFlag(Terminal.ASdi))
-                    {
-                        terminal |= Terminal.AllPreviewTerminal;
-                    }
-                }
-                else if (ioTerminal == IoTerminal.B)
-                {
-                    // On terminal B, an SDI terminal also gains every network terminal.
-                    if (terminal.HasFlag(Terminal.BSdi))
-                    {
-                        terminal |= Terminal.AllNetworkTerminal;
-                    }
-                }
-            }
-            
             return terminal;
         }
     }

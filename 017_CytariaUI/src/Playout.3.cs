@@ -258,24 +258,9 @@ namespace Cytaria.UI
                     {
                         // For seamless
                         ContentPlayerWrapper.Loop = _loopPlay;
-                        var ev = effect.Effect;
-                        if (ev == EventEffect.Pause)
-                        {
-                            // A pause effect at the range end only loops. One elsewhere moves to
-                            // the next event when the event asks for it.
-                            if (effect.Position == Timeline.PresetTimeline.SeqPlayRange.EndPosition)
-                            {
-                                if (_loopPlay)
-                                    Seek(Timeline.PresetTimeline.SeqPlayRange.StartPosition);
-                            }
-                            else
-                            {
-                                // Looking for the next event
-                                var ev2 = Timeline.CurrentClipData.GetPlaylistEvent(effect.Position, out var range2);
-                                if (ev2.EventType == Event.Type.ExecuteForNextEvent)
-                                    SeekEvent(ev2.EventIndex + 1, TimeCode.Zero);
-                            }
-                        }
+                        // The other version's Pause effect (loop at the range end, or move on
+                        // to the next event of an ExecuteForNextEvent kind) has no counterpart
+                        // among the content database's end effects, so nothing more happens here.
                     }
                 }
             }

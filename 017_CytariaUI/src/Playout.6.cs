@@ -49,7 +49,7 @@ namespace Cytaria.UI
       this.OsdSetting = currentOsdSetting;
     }
 
-    public IEnumerable<(MonitorOutputChannel, MonitorOutputSource, Terminal)> GetMonitorOutputChannels(IoTerminal ioTerminal)
+    public IEnumerable<(MonitorOutputChannel Channel, MonitorOutputSource Source, Terminal Terminal)> GetMonitorOutputChannels(IoTerminal ioTerminal)
     {
       return this.Manager.MonitorOutputSetting.GetMonitorOutputChannels(ioTerminal, this.Channel)
         .Select(x =>

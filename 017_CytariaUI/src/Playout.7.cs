@@ -125,27 +125,26 @@ namespace Cytaria.UI
                             loopRange    = ee.LoopRange;
                             break;
 
-                        case EventEffect.Freeze:
+                        // The content database's end effects: freeze on the event's last
+                        // frame, freeze on the next event's first frame (play on into it), black
+                        // (white is not put out and is shown black), or E to E.
+                        case EventEffect.FreezeOnLastFrame:
                             eventEffect  = false;
                             endFrame     = EndFrame.Freeze;
                             break;
 
-                        case EventEffect.PlayToEnd:
+                        case EventEffect.FreezeOnNextEventFirstFrame:
                             eventEffect  = false;
                             endFrame     = EndFrame.PlayNext;
                             break;
 
-                        case EventEffect.PlayToStart:
-                            eventEffect  = false;
-                            endFrame     = EndFrame.PlayToTail;
-                            break;
-
-                        case EventEffect.None:
+                        case EventEffect.ShowBlack:
+                        case EventEffect.ShowWhite:
                             eventEffect  = false;
                             endFrame     = EndFrame.Black;
                             break;
 
-                        case EventEffect.Cancel:
+                        case EventEffect.ShowEtoE:
                             eventEffect  = true;
                             endFrame     = EndFrame.Freeze;
                             break;
@@ -268,13 +267,8 @@ namespace Cytaria.UI
                     endFrame = EndFrame.Freeze;
                 }
 
-                // When the end effect lands on an Interval-type playlist event, PlayNext is turned
-                // into Freeze. Playback then stops on the frame just before the event.
-                if (endFrame == EndFrame.PlayNext && ee != null && clipData.GetPlaylistEvent(ee.Position, out Range _).EventType == Event.Type.Interval)
-                {
-                    // Timeline event でタスクを設定している場合は、Event 直前の場面で Freeze となる。
-                    endFrame = EndFrame.Freeze;
-                }
+                // (The other version turned PlayNext into Freeze before an Interval-type playlist
+                // event; the content database has no such event type.)
 
                 _playout.LoopRange          = loopRange;
                 _playout._etoe              = eventEffect;
@@ -972,11 +966,11 @@ namespace Cytaria.UI
             {
                 if (item.Value == SdiQuadLinkType.SQD.ToAlias())
                 {
-                    PlayerConfig.SDIQuadLink = SDIQuadLink.SquareDivision;
+                    PlayerConfig.SDIQuadLink = Third.Core.SDIQuadLink.SquareDivision;
                 }
                 else if (item.Value == SdiQuadLinkType._2SI.ToAlias())
                 {
-                    PlayerConfig.SDIQuadLink = SDIQuadLink.TwoSampleInterleave;
+                    PlayerConfig.SDIQuadLink = Third.Core.SDIQuadLink.TwoSampleInterleave;
                 }
             }
 

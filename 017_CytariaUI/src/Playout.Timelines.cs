@@ -66,7 +66,7 @@ namespace Cytaria.UI
         // untouched.
         if (value.Any())
         {
-          value.RemoveAll(cd => cd.Material.Condition == MaterialCondition.NotMatched);
+          value.RemoveAll(cd => (cd.Material.Condition == MaterialCondition.Broken || cd.Material.Condition == MaterialCondition.Offline));
           if (this._playout.IsSyncPlay && this._playout._syncMode == Sync.On && this._playout._syncPairedOnly) value.RemoveAll(cd => !cd.Material.IsPaired());
           if (value.IsEmpty) return;
         }
@@ -237,7 +237,7 @@ namespace Cytaria.UI
         }
         else
         {
-          value.RemoveAll(cd => cd.Material.Condition == MaterialCondition.NotMatched);
+          value.RemoveAll(cd => (cd.Material.Condition == MaterialCondition.Broken || cd.Material.Condition == MaterialCondition.Offline));
           // Unlike the preset path, unpaired clips are dropped whenever sync is On, whether or not
           // the paired-only flag is set.
           if (this._playout.IsSyncPlay && this._playout._syncMode == Sync.On) value.RemoveAll(cd => !cd.Material.IsPaired());

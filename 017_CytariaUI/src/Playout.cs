@@ -561,7 +561,7 @@ namespace Cytaria.UI
 					Timeline.CurrentClipData.IsDirty = true;
 					Timeline.UpdateSequence(this, Material, null);
 					Timeline.LastEvent = null;
-					SeekEvent(CurrentEventIndex, position, CurrentField);
+					SeekEvent(CurrentEventIndex, position, CurrentField, null);
 				}
 			}
 		}

@@ -65,7 +65,7 @@ namespace Cytaria.UI
 						// only for "MXF(XDCAM DV)" and top field first for every other codec, e.g.
 						// "1080i" with HQX gives Top. The test is case-sensitive, so a name ending
 						// in "P" counts as interlaced.
-						FieldOrder fieldOrder = (settings.VideoInputFormat.EndsWith("p") || settings.VideoInputFormat.EndsWith("PsF")) ? FieldOrder.None : ((settings.CompressionFormat == "MXF(XDCAM DV)") ? FieldOrder.Bottom : FieldOrder.Top);
+						FieldOrder fieldOrder = (settings.VideoInputFormat.EndsWith("p") || settings.VideoInputFormat.EndsWith("PsF")) ? FieldOrder.Progressive : ((settings.CompressionFormat == "MXF(XDCAM DV)") ? FieldOrder.Lower : FieldOrder.Upper);
 						this.SetVideoInputTypeFormat(settings.VideoInputType, settings.VideoInputFormat, settings.Aspect, fieldOrder, settings.YuvDepth);
 						formatChanged = true;
 					}
@@ -84,11 +84,11 @@ namespace Cytaria.UI
 					{
 						if (settings.SDIQuadLink == SdiQuadLinkType.SQD.ToAlias())
 						{
-							this.RecorderConfig.SDIQuadLink = SDIQuadLink.SquareDivision;
+							this.RecorderConfig.SDIQuadLink = Third.Core.SDIQuadLink.SquareDivision;
 						}
 						else if (settings.SDIQuadLink == SdiQuadLinkType._2SI.ToAlias())
 						{
-							this.RecorderConfig.SDIQuadLink = SDIQuadLink.TwoSampleInterleave;
+							this.RecorderConfig.SDIQuadLink = Third.Core.SDIQuadLink.TwoSampleInterleave;
 						}
 					}
 					dynamic configAccessor = this.Channel.GetConfigAccessor();
@@ -103,10 +103,9 @@ namespace Cytaria.UI
 						Logger.Process.Debug("Unknown compression format " + settings.CompressionFormat);
 						throw new InvalidOperationException("CompressionFormat=" + settings.CompressionFormat);
 					}
-					// Quality is matched by Mpeg2Quality member name. An empty or unknown name
-					// gives 0, and the XDCAM HD and HD422 quality switches then keep High unless 0
-					// is itself one of the listed members.
-					uint mpeg2Quality = (string.IsNullOrEmpty(settings.Quality) || !Enum.TryParse<Mpeg2Quality>(settings.Quality, out Mpeg2Quality parsedQuality)) ? 0u : (uint)parsedQuality;
+					// Quality is matched by the name of the exporter's MPEG-2 quality (VeryHigh,
+					// High, Medium, TwoPass, OnePassAbr). An empty or unknown name keeps High.
+					Third.Core.Export.MxfXdcamHd.VideoQuality mpeg2Quality = (string.IsNullOrEmpty(settings.Quality) || !Enum.TryParse<Third.Core.Export.MxfXdcamHd.VideoQuality>(settings.Quality, out Third.Core.Export.MxfXdcamHd.VideoQuality parsedQuality)) ? Third.Core.Export.MxfXdcamHd.VideoQuality.High : parsedQuality;
 					// The bitrate string is in megabits per second, e.g. "50" becomes 50 * 1000000
 					// = 50000000. The double is cast to uint before the multiply, so "17.5" gives
 					// 17000000. An empty or unparsable string gives 0, which matches none of the
@@ -201,25 +200,7 @@ namespace Cytaria.UI
 						{
 							hdBitrate = Third.Core.Export.MxfXdcamHd.VideoBitrate.Bitrate17M;
 						}
-						Third.Core.Export.MxfXdcamHd.VideoQuality hdQuality = Third.Core.Export.MxfXdcamHd.VideoQuality.High;
-						switch ((Mpeg2Quality)mpeg2Quality)
-						{
-						case Mpeg2Quality.VeryHigh:
-							hdQuality = Third.Core.Export.MxfXdcamHd.VideoQuality.VeryHigh;
-							break;
-						case Mpeg2Quality.High:
-							hdQuality = Third.Core.Export.MxfXdcamHd.VideoQuality.High;
-							break;
-						case Mpeg2Quality.Medium:
-							hdQuality = Third.Core.Export.MxfXdcamHd.VideoQuality.Medium;
-							break;
-						case Mpeg2Quality.TwoPass:
-							hdQuality = Third.Core.Export.MxfXdcamHd.VideoQuality.TwoPass;
-							break;
-						case Mpeg2Quality.OnePassAbr:
-							hdQuality = Third.Core.Export.MxfXdcamHd.VideoQuality.OnePassAbr;
-							break;
-						}
+						Third.Core.Export.MxfXdcamHd.VideoQuality hdQuality = mpeg2Quality;
 						Third.Core.Export.MxfXdcamHd.Param hdParam = new Third.Core.Export.MxfXdcamHd.Param
 						{
 							Quality = (uint)hdQuality,
@@ -236,25 +217,7 @@ namespace Cytaria.UI
 					}
 					case RecordContainerCodec.MxfXdcamHd422:
 					{
-						Third.Core.Export.MxfXdcamHd422.VideoQuality hd422Quality = Third.Core.Export.MxfXdcamHd422.VideoQuality.High;
-						switch ((Mpeg2Quality)mpeg2Quality)
-						{
-						case Mpeg2Quality.VeryHigh:
-							hd422Quality = Third.Core.Export.MxfXdcamHd422.VideoQuality.VeryHigh;
-							break;
-						case Mpeg2Quality.High:
-							hd422Quality = Third.Core.Export.MxfXdcamHd422.VideoQuality.High;
-							break;
-						case Mpeg2Quality.Medium:
-							hd422Quality = Third.Core.Export.MxfXdcamHd422.VideoQuality.Medium;
-							break;
-						case Mpeg2Quality.TwoPass:
-							hd422Quality = Third.Core.Export.MxfXdcamHd422.VideoQuality.TwoPass;
-							break;
-						case Mpeg2Quality.OnePassAbr:
-							hd422Quality = Third.Core.Export.MxfXdcamHd422.VideoQuality.OnePassAbr;
-							break;
-						}
+						Third.Core.Export.MxfXdcamHd422.VideoQuality hd422Quality = (Third.Core.Export.MxfXdcamHd422.VideoQuality)mpeg2Quality;
 						Third.Core.Export.MxfXdcamHd422.Param hd422Param = new Third.Core.Export.MxfXdcamHd422.Param
 						{
 							Quality = (uint)hd422Quality,

@@ -203,7 +203,7 @@ namespace Cytaria.UI
 
     #region Monitor Output
 
-    public IEnumerable<(MonitorOutputChannel, MonitorOutputSource, ProductSpecification.Terminal)> GetMonitorOutputChannels(IoTerminal ioTerminal)
+    public IEnumerable<(MonitorOutputChannel Channel, MonitorOutputSource Source, ProductSpecification.Terminal Terminal)> GetMonitorOutputChannels(IoTerminal ioTerminal)
     {
       return Manager.MonitorOutputSetting.GetMonitorOutputChannels(ioTerminal, Channel)
         .Select(x => (x.Key, x.Value, Manager.MonitorOutputSetting.ConvertToTerminal(ioTerminal, Channel, x.Key)));

@@ -690,7 +690,7 @@ namespace Cytaria.UI
 				{
 					return;
 				}
-				if (BitrateClass != BitrateClass.CUSTOM)
+				if (BitrateClass != BitrateClass.Custom)
 				{
 					(Q, MaxSize) = HqxParameters.GetEncodeParameters(BitrateClass, VideoInputFormat);
 				}

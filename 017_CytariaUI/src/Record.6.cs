@@ -136,8 +136,9 @@ namespace Cytaria.UI
 					{
 						switch (Current.StopState)
 						{
-							case ErrorCode.Success:
-							case ErrorCode.Warning: break;
+							// (The other version also went on after a Warning stop state, which
+							// this ErrorCode does not have.)
+							case ErrorCode.Success: break;
 							// A user cancel always halts the batch; other failures halt it unless
 							// the configuration allows continuing on error.
 							case ErrorCode.UserCancel: return false;

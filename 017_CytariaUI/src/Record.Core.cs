@@ -12,6 +12,8 @@ using Cytaria.UI.InternalEventArgs;
 using Third.Common;
 using Third.Common.Application;
 using Third.Config;
+using DateTime = System.DateTime;
+using Logger = Third.Common.Logger;
 
 namespace Cytaria.UI
 {
@@ -145,7 +147,7 @@ namespace Cytaria.UI
 
         internal bool DFMode => TimeCode.DFMode;
 
-        internal RecorderConfiguration RecorderConfig => _contentRecorder.RecorderConfiguration;
+        internal Third.Core.RecorderConfiguration RecorderConfig => _contentRecorder.RecorderConfiguration;
 
         internal override long CurrentPosition => _contentRecorder.Position;
 

@@ -86,7 +86,7 @@ namespace Cytaria.UI
 							}
 							// For these codecs, Quality always ends as the HQX name, replacing the
 							// value read from the group above.
-							settings.Quality = Mpeg2Quality.HQX.ToString();
+							settings.Quality = "HQX";
 							break;
 						case RecordContainerCodec.MxfHqx:
 							settings.BitrateClass = loadChannelSettings.Compression.MXF_HQX_.Video.BitrateClass.TypeValue;

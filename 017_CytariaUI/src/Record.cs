@@ -58,7 +58,7 @@ namespace Cytaria.UI
             // Failed clips keep their pending post-record entry; only a successful update or a
             // deletion removes and runs it.
             Clip c = sender as Clip;
-            if (c.State == ClipState.Fail)
+            if (c.State == ClipState.Broken)
                 return;
             PostRecInfo pri = PostRecInfo.Remove(this.Channel, c);
             if (pri == null)
@@ -135,7 +135,7 @@ o, bool recordedFlag)
                             {
                                 recMaterial.SetVideoLength(recordedLength);
                                 if (this.MarkInFrame != 0L && this.MarkInFrame < recordedLength)
-                                    recMaterial.MarkInOut(this.MarkInFrame, recordedLength - this.MarkInFrame);
+                                    recMaterial.MarkInOut(this.MarkInFrame, recordedLength);
                                 // Auto-load waits AutoLoadDelay seconds plus the mark-in offset in
                                 // milliseconds. If that total is within UpdateInfoDelay it loads
                                 // now, otherwise the timer fires after the remainder, e.g. 3000 +
@@ -290,7 +290,7 @@ o, bool recordedFlag)
                         MediaFileName = material.GetMediaFilePath(),
                         AncillaryFileName = this.IsRecAnc ? material.AncillaryFilePath : string.Empty
                     };
-                    this._contentRecorder.Target = (object)target;
+                    this._contentRecorder.Target = target;
                     StringBuilder stringBuilder = new StringBuilder();
                     stringBuilder.AppendFormat(string.Format("{0} Load {1}", (object)this.Channel, (object)material.GetFullPath()));
                     if (target.MediaFileName != string.Empty)
@@ -458,7 +458,7 @@ o, bool recordedFlag)
                 this.Stop(ErrorCode.RecordLengthZero);
                 return false;
             }
-            if (bin.FolderType == BinFolderType.Media && DataDrive.IsFull)
+            if (bin.FolderType == BinFolderType.Internal && DataDrive.IsFull)
             {
                 this.Stop(ErrorCode.RecordDriveFull);
                 return false;

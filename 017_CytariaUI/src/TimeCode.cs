@@ -47,6 +47,12 @@ namespace Cytaria.UI
         {
         }
 
+        /// <summary>The whole length of an event's material (what trimming the event can reach).</summary>
+        public TimeCode(Event ev, Fraction frameRate)
+            : this(ev.GetVideoLength(frameRate), DFMode, frameRate)
+        {
+        }
+
         /// <summary>A frame count at the given frame rate, counted as time codes of the material are.</summary>
         public TimeCode(Material material, Fraction frameRate, long frameCount) : this(frameCount, DFMode, frameRate)
         {

@@ -88,17 +88,17 @@ namespace Cytaria.UI
                 dynamic extConfig = targetChannelType.GetConfigAccessor();
 
                 destinationMode = (RecordDestinationMode)extConfig.TypeValue.Mode.Destination;
-                // External storage applies to recorder channels always, and to other channels only
-                // when file switching over IP is enabled; otherwise the configured data drive is
-                // used.
-                if (destinationMode != RecordDestinationMode.External || (!isRecordChannel && !Config.Static.SwitchingFileIp.Value))
+                // External storage applies to recorder channels; other channels use the configured
+                // data drive (the other version let them use it too when file switching over IP,
+                // Static/SwitchingFileIp, was on; these settings have no such item).
+                if (destinationMode != RecordDestinationMode.External || !isRecordChannel)
                 {
-                    return Config.Static.DataDrive.Value;
+                    return Third.Config.Static.DataDrive.Value;
                 }
 
                 int extId = extConfig.TypeValue.ExternalBinID;
 
-                Bin bin = Contents.Manager.Instance.Bin?.Get(extId);
+                Cytaria.Contents.Database.Bin bin = Contents.Manager.Instance.Bin?.Get(extId);
                 if (bin == null || string.IsNullOrEmpty(bin.FolderPath))
                 {
                     Logger.Process.Warn (string.Format ("Cannot get external recording folder path for {0}", channel));
@@ -115,8 +115,8 @@ namespace Cytaria.UI
                 Logger.Process.Debug (ex.ToString ());
             }
 
-            // After an exception the mode is reported as HardDisk, though the drive stays null.
-            destinationMode = RecordDestinationMode.HardDisk;
+            // After an exception the mode is reported as Internal (the other version's HardDisk), though the drive stays null.
+            destinationMode = RecordDestinationMode.Internal;
             return null;
         }
 

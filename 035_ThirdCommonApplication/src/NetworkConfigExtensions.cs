@@ -17,8 +17,9 @@ namespace Third.Common.Application
         public static NetworkConfig.FtpServerInfo GetFtpServerInfo(IPAddress address)
         {
             // Every stored host name is resolved on each call, so this can cost one lookup per
-            // entry. The first match in GetNewestFtpServerInfos order wins.
-            return NetworkConfig.GetNewestFtpServerInfos().FirstOrDefault(x => x.HostName.ResolveIPv4Address().Contains(address));
+            // entry; a host that does not resolve matches nothing. The first match in
+            // GetNewestFtpServerInfos order wins.
+            return NetworkConfig.GetNewestFtpServerInfos().FirstOrDefault(x => x.HostName.ResolveIPv4Address()?.Contains(address) == true);
         }
 
         /// <summary>
@@ -32,7 +33,7 @@ namespace Third.Common.Application
             // Both user name and address must match; the user name comparison is ordinal and
             // case-sensitive.
             return NetworkConfig.GetNewestFtpServerInfos()
-                .FirstOrDefault(x => x.UserName == userName && x.HostName.ResolveIPv4Address().Contains(address));
+                .FirstOrDefault(x => x.UserName == userName && x.HostName.ResolveIPv4Address()?.Contains(address) == true);
         }
 
         /// <summary>
@@ -54,7 +55,7 @@ namespace Third.Common.Application
             }
 
             return NetworkConfig.GetNewestFtpServerInfos()
-                .FirstOrDefault(x => x.UserName == userName && x.HostName.ResolveIPv4Address().Contains(address));
+                .FirstOrDefault(x => x.UserName == userName && x.HostName.ResolveIPv4Address()?.Contains(address) == true);
         }
     }
 }

@@ -102,7 +102,7 @@ namespace Cytaria.UI.Internal
             switch ( _material.GetMaterialType() )
             {
             case MaterialType.Clip:
-            case MaterialType.Serial:
+            case MaterialType.StillImage:
                 _contentSequence = this.NewContentSequence( m as Clip, range, rate, isKey );
                 break;
 
@@ -853,7 +853,7 @@ namespace Cytaria.UI.Internal
             else
             {
                 var indexFileName = clip.SeekInfoFilePath;
-                var ancillaryFileName = clip.GetAncillaryFilePath();
+                var ancillaryFileName = clip.AncillaryFilePath;
                 entry = NewMovieEntry( mediaFilePath, indexFileName, ancillaryFileName, range, clip.DetailedAudioLevel, property );
             }
 
@@ -1033,7 +1033,7 @@ namespace Cytaria.UI.Internal
                 case EventFadeColor.Black:
                     flColor    = yuyvBlack;
                     break;
-                case EventFadeColor.Color:
+                case EventFadeColor.White:
                     flColor    = yuyvColorBlack;
                     break;
                 default:
@@ -1054,7 +1054,7 @@ namespace Cytaria.UI.Internal
                 case EventFadeColor.Black:
                     flColorOut = yuyvBlack;
                     break;
-                case EventFadeColor.Color:
+                case EventFadeColor.White:
                     flColorOut = yuyvColorBlack;
                     break;
                 default:

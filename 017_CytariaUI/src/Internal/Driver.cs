@@ -80,7 +80,7 @@ namespace Cytaria.UI.Internal
         /// </summary>
         /// <param name="recorder">ストリーム切替があるデバイス</param>
         /// <param name="ch">シグナル切替を行うチャンネル</param>
-        public ChangeStreamFormat(ContentRecorder recorder, ChannelType ch)
+        public ChangeStreamFormat(Cytaria.Engine.ContentRecorder recorder, ChannelType ch)
         {
             if (recorder == null)
                 return;
@@ -108,45 +108,10 @@ namespace Cytaria.UI.Internal
                 {
                     if (player.CurrentFormat != null)
                     {
-                        // DVCPRO is the default; each terminal layout below lists the player
-                        // channels that keep it, and every other channel drops to SD.
-                        var s = StreamState.DVCPRO;
-                        switch (General.IOMode.IOTerminal.TypeValue)
-                        {
-                            case IoTerminal.SD1_SD3:
-                            case IoTerminal.SD1_HD4:
-                            case IoTerminal.SDI_12G:
-                                s = StreamState.SD;
-                                break;
-                            case IoTerminal.HD1_SD1:
-                            case IoTerminal.HD1_HD3:
-                            case IoTerminal.SDI:
-                            case IoTerminal.HD_3G:
-                                // For example, with HD1_SD1 only channel D stays DVCPRO and A
-                                // through C get SD.
-                                if (player.Channel != ChannelType.P1)
-                                    s = StreamState.SD;
-                                break;
-                            case IoTerminal.HD2_UHD:
-                            case IoTerminal.HD2_HD1345:
-                            case IoTerminal.HD2_SD23:
-                            case IoTerminal.HD_12G:
-                                if (player.Channel != ChannelType.P1 && player.Channel != ChannelType.P2)
-                                    s = StreamState.SD;
-                                break;
-                            case IoTerminal.HD3_SD1:
-                            case IoTerminal.SDI_3G:
-                                if (player.Channel != ChannelType.P1 && player.Channel != ChannelType.P2 &&
-                                    player.Channel != ChannelType.P3)
-                                    s = StreamState.SD;
-                                break;
-                            default:
-                                // An unlisted terminal type throws here, which the catch below
-                                // turns into a logged failure, and the device is then left
-                                // inactive.
-                                throw new ArgumentOutOfRangeException();
-                        }
-
+                        // The player channels the board's layout has outputs for (P1 up to its
+                        // output count) open their stream as DVCPRO, the others as SD. (The
+                        // other version listed its own layouts, SD1_SD3 to SDI_12G, one by one.)
+                        var s = ActivationState(player.Channel, ParsedIoTerminal.Parse(General.IOMode.IOTerminal.Value).Out);
                         player.Activate(s);
                         stream = player.CurrentStream.ToString();
                         fmt = player.CurrentFormat.ToString();
@@ -157,44 +122,12 @@ namespace Cytaria.UI.Internal
                 }
                 else
                 {
-                    var recorder = _device as ContentRecorder;
+                    var recorder = _device as Cytaria.Engine.ContentRecorder;
                     if (recorder != null && recorder.CurrentFormat != null)
                     {
-                        // The recorder table mirrors the player table from the A side: the listed
-                        // leading channels keep DVCPRO.
-                        var s = StreamState.DVCPRO;
-                        switch (General.IOMode.IOTerminal.TypeValue)
-                        {
-                            case IoTerminal.HD1_SD1:
-                            case IoTerminal.HD2_UHD:
-                            case IoTerminal.HD2_HD1345:
-                            case IoTerminal.HD3_SD1:
-                            case IoTerminal.SDI_3G:
-                                s = StreamState.SD;
-                                break;
-                            case IoTerminal.SD1_SD3:
-                            case IoTerminal.HD1_HD3:
-                            case IoTerminal.HD2_SD23:
-                            case IoTerminal.HD_12G:
-                                // Uses the channel passed to the constructor rather than a
-                                // property of the recorder.
-                                if (_ch != ChannelType.R1)
-                                    s = StreamState.SD;
-                                break;
-                            case IoTerminal.SDI:
-                            case IoTerminal.HD_3G:
-                                if (_ch != ChannelType.R1 && _ch != ChannelType.R2)
-                                    s = StreamState.SD;
-                                break;
-                            case IoTerminal.SD1_HD4:
-                            case IoTerminal.SDI_12G:
-                                if (_ch != ChannelType.R1 && _ch != ChannelType.R2 && _ch != ChannelType.R3)
-                                    s = StreamState.SD;
-                                break;
-                            default:
-                                throw new ArgumentOutOfRangeException();
-                        }
-
+                        // Likewise for the recorder channels the layout has inputs for (R1 up
+                        // to its input count); the channel is the one given to the constructor.
+                        var s = ActivationState(_ch, ParsedIoTerminal.Parse(General.IOMode.IOTerminal.Value).In);
                         recorder.Activate(s);
                         stream = recorder.CurrentStream.ToString();
                         fmt = recorder.CurrentFormat.ToString();
@@ -211,6 +144,20 @@ namespace Cytaria.UI.Internal
             {
                 Logging.Error("{0} Activated failed {1}ms {2}", _name, _sw.ElapsedMilliseconds, e.ToString());
             }
+        }
+
+        /// <summary>
+        /// DVCPRO for the first <paramref name="count"/> channels of the kind (P1.. or R1..), SD
+        /// for the rest.
+        /// </summary>
+        private static StreamState ActivationState(ChannelType channel, int count)
+        {
+            var players = new[] { ChannelType.P1, ChannelType.P2, ChannelType.P3 };
+            var recorders = new[] { ChannelType.R1, ChannelType.R2, ChannelType.R3 };
+            var index = Array.IndexOf(players, channel);
+            if (index < 0)
+                index = Array.IndexOf(recorders, channel);
+            return index >= 0 && index < count ? StreamState.DVCPRO : StreamState.SD;
         }
 
         /// <summary>

@@ -154,7 +154,7 @@ namespace Cytaria.UI.Internal
 
         }
 
-        public void GetSpeed(ref Third.Common.Fraction speed, ref SpeedMode mode)
+        public void GetSpeed(ref Third.Common.Fraction speed, ref Cytaria.Engine.SpeedMode mode)
         {
 
         }
@@ -175,7 +175,7 @@ namespace Cytaria.UI.Internal
             }
         }
 
-        public void SetSpeed(Third.Common.Fraction speed, SpeedMode mode)
+        public void SetSpeed(Third.Common.Fraction speed, Cytaria.Engine.SpeedMode mode)
         {
       
         }

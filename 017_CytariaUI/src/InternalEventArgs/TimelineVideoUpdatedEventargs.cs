@@ -100,10 +100,10 @@ namespace Cytaria.UI.InternalEventArgs
 
 				switch (evt.EventType)
 				{
-					case Cytaria.Contents.Database.Event.Type.Clip: CurrentMediaRegion = MediaRegion.Clip; break;
-					case Cytaria.Contents.Database.Event.Type.Gap: CurrentMediaRegion = MediaRegion.Gap; break;
-					case Cytaria.Contents.Database.Event.Type.Placeholder: CurrentMediaRegion = MediaRegion.Placeholder; break;
-					case Cytaria.Contents.Database.Event.Type.Playlist: CurrentMediaRegion = MediaRegion.Playlist; break;
+					case Cytaria.Contents.Database.Event.Type.ClipEvent: CurrentMediaRegion = MediaRegion.Clip; break;
+					case Cytaria.Contents.Database.Event.Type.GapEvent: CurrentMediaRegion = MediaRegion.Gap; break;
+					case Cytaria.Contents.Database.Event.Type.PlaceHolderEvent: CurrentMediaRegion = MediaRegion.Placeholder; break;
+					case Cytaria.Contents.Database.Event.Type.PlaylistEvent: CurrentMediaRegion = MediaRegion.Playlist; break;
 				}
 
 				// The pre and post checks use the unclamped base Position and override the

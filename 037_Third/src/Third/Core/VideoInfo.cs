@@ -23,6 +23,12 @@ namespace Third.Core
 			HasAlpha = hasAlpha;
 		}
 
+		/// <summary>The picture a video profile describes (as parsed from a profile string such as "1920x1080 59.94i").</summary>
+		public VideoInfo(Third.Common.Application.IVideoProfile profile)
+			: this(profile.FrameSize.Width, profile.FrameSize.Height, profile.FrameRate, profile.FieldOrder)
+		{
+		}
+
 		public int Width { get; }
 		public int Height { get; }
 		public Fraction FrameRate { get; }

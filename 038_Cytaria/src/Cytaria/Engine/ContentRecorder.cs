@@ -48,6 +48,7 @@ namespace Cytaria.Engine
 		private Third.Common.TimeCode m_endTimeCode;
 		private bool m_dropFrameCheck;
 		private AudioExportParameter m_audioExportParam;
+		private IExportParameter m_gcExportParameter;
 		private UInt32 m_bufferLimit;
 		private DiscontinuousTimeCodeAction m_discontinuousTimeCodeAction;
 		private bool m_isCreatingNewFileAtDataDropped;
@@ -566,6 +567,38 @@ namespace Cytaria.Engine
 				// lock.
 				return RecorderConfiguration.AudioType;
 			}
+
+			// Written through RecorderConfiguration as well (the recorder's audio input type).
+			set
+			{
+				RecorderConfiguration.AudioType = value;
+			}
+		}
+
+		/// <summary>
+		/// The codec settings of the file the next Record writes (one of the Third.Core.Export.*
+		/// parameter classes). The record target of this engine writes its own format and keeps the
+		/// parameter only for whoever reads it back.
+		/// </summary>
+		public IExportParameter ExportParameter
+		{
+			get
+			{
+				lock (m_gcLockObject)
+				{
+					return m_gcExportParameter;
+				}
+			}
+		}
+
+		/// <summary>Sets the codec settings of the file the next Record writes.</summary>
+		public void SetExportParameter<T>(ref T parameter) where T : IExportParameter
+		{
+			lock (m_gcLockObject)
+			{
+				m_gcExportParameter = parameter;
+			}
+			base.TraceInformation("SetExportParameter. {0}", (object)parameter?.GetType().FullName ?? "(none)");
 		}
 
 		public AudioExportParameter AudioExportParameter
