@@ -10,6 +10,7 @@ using Third.Common;
 using Third.Common.Application;
 using Third.Config;
 using Third.Core;
+using Logger = Third.Common.Logger;
 
 namespace Cytaria.UI
 {
@@ -100,10 +101,64 @@ namespace Cytaria.UI
             if (r1 != null)
                 DevEmu = new DeviceEmulation(r1);
 
+            OpenClosedDevices(engine);
+
             MonitorOutputSetting = new MonitorOutputSetting();
             RecordSchedule.Initialize(this);
             IsInitialized = true;
             UpdatePreviewCycle();
+        }
+
+        /// <summary>
+        /// Opens the engine's players and recorders that the format setup of their channels left
+        /// closed: a board whose streams the product's terminal table does not name (the Test I/O
+        /// board), or a single-output board, on which the paired player format setup does not
+        /// run. Each is opened on its first stream, in the channel's configured video format when
+        /// the stream has one of that name, else in the stream's first format.
+        /// </summary>
+        private void OpenClosedDevices(UiEngine engine)
+        {
+            foreach (var ch in ChannelTypeExtension.GetPlayerChannels())
+            {
+                var player = engine.GetContentPlayer(ch);
+                if (player == null || player.IsActivated || !player.SupportedStreams.Any())
+                    continue;
+                var configured = (string)GetPlayer(ch)?.Config?.VideoFormat;
+                UiEngine.DoAction(() =>
+                {
+                    using (new ChangeStreamFormat(player, ch))
+                    {
+                        var stream = player.SupportedStreams.First();
+                        player.CurrentStream = stream;
+                        player.CurrentFormat = PickFormat(stream.SupportedFormats, configured);
+                    }
+                });
+                Logger.Process.Info("{0} opened on {1} {2}", ch, player.CurrentStream, player.CurrentFormat);
+            }
+            foreach (var ch in ChannelTypeExtension.GetRecorderChannels())
+            {
+                var recorder = engine.GetContentRecorder(ch);
+                if (recorder == null || recorder.IsActive() || !recorder.SupportStreams.Any())
+                    continue;
+                var configured = GetRecorder(ch)?.Config?.GetInputSettings()?.VideoInputFormat;
+                UiEngine.DoAction(() =>
+                {
+                    using (new ChangeStreamFormat(recorder, ch))
+                    {
+                        recorder.CurrentStream = recorder.SupportStreams.First();
+                        recorder.CurrentFormat = PickFormat(recorder.SupportFormats, configured);
+                    }
+                });
+                Logger.Process.Info("{0} opened on {1} {2}", ch, recorder.CurrentStream, recorder.CurrentFormat);
+            }
+        }
+
+        /// <summary>The format named like the configured one (ignoring spaces), else the first.</summary>
+        private static Third.Core.Format PickFormat(IEnumerable<Third.Core.Format> formats, string configured)
+        {
+            var list = formats.ToList();
+            var wanted = (configured ?? string.Empty).Replace(" ", string.Empty);
+            return list.FirstOrDefault(f => wanted.Length > 0 && f.ToString().Replace(" ", string.Empty).Contains(wanted)) ?? list.FirstOrDefault();
         }
 
         public Playout GetPlayer(ChannelType ch) => _players.TryGetValue(ch, out var p) ? p : null;

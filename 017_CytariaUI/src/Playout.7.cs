@@ -964,6 +964,10 @@ namespace Cytaria.UI
 
             private void OnSDIQuadLinkChanged(Item item)
             {
+                if (PlayerConfig == null)
+                {
+                    return;
+                }
                 if (item.Value == SdiQuadLinkType.SQD.ToAlias())
                 {
                     PlayerConfig.SDIQuadLink = Third.Core.SDIQuadLink.SquareDivision;

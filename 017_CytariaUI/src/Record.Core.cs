@@ -45,7 +45,8 @@ namespace Cytaria.UI
         private bool _recBinChanged;
         private long _markOutMargin;
         private TimeCode _captureMarkOut;
-        private TimeCode _oneFrame = TimeCode.Zero;
+        /// <summary>One frame at the channel's rate (OneFrame); starts invalid so the first call makes it.</summary>
+        private TimeCode _oneFrame = TimeCode.Invalid.New(false, new Fraction(0, 1));
 
         internal Record(Manager mgr, ChannelType ch, Func<Record, IRecorder> recorderCreator, Func<Record, Gpi.Control> gpiCreator) : base(mgr, ch)
         {

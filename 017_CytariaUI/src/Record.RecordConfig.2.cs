@@ -152,11 +152,11 @@ namespace Cytaria.UI
 
       private void OnNdiBandwidth(Item item)
       {
-        // The bandwidth is passed as dynamic so the SetNdiBandwidth overload is chosen at run time
-        // from the value's actual type.
+        // The setting's bandwidth (a member of its enum) goes to the engine as its number; a
+        // channel without an engine recorder has nothing to set.
         dynamic bandwidthDynamic = Channel.GetConfigAccessor().Ndi.Input.Bandwidth.TypeValue;
         object bandwidth = bandwidthDynamic;
-        parent._contentRecorder.Device.SetNdiBandwidth((dynamic)bandwidth);
+        parent._contentRecorder.Device?.SetNdiBandwidth(System.Convert.ToUInt32(bandwidth));
         Logger.Process.Info($"{Channel} Set NDI bandwidth to {bandwidth}.");
       }
     }

@@ -56,7 +56,8 @@ namespace Third.Common.Application
                 { _keyTable[nameof(ProductSpecification.BiosVersion)], new List<string> { specification.BiosVersion }.AsReadOnly() },
                 { _keyTable[nameof(ProductSpecification.ProcessorInfo)], new List<string> { specification.ProcessorInfo }.AsReadOnly() },
                 { _keyTable[nameof(ProductSpecification.IoBoard)], new List<string>() },
-                { _keyTable[nameof(ProductSpecification.DisplayAdapterDriverInfo)], new List<string> { specification.DisplayAdapterDriverInfo.ToString() } },
+                // Empty when WMI lists no display adapter (as on a machine without one).
+                { _keyTable[nameof(ProductSpecification.DisplayAdapterDriverInfo)], new List<string> { specification.DisplayAdapterDriverInfo?.ToString() ?? string.Empty } },
                 { _keyTable[HardwareCodecKey], new List<string>() },
                 { _keyTable[nameof(ProductSpecification.RecoveryMediaInfo)], new List<string> { specification.RecoveryMediaInfo }.AsReadOnly() },
             };

@@ -75,6 +75,14 @@ namespace Cytaria.UI.Internal
                 }
             }
 
+            /// <summary>A channel without an engine device: its events come from nothing, its board is Unknown.</summary>
+            public Device(ChannelType channel)
+            {
+                Events = new EventHandlers((ContentPlayer)null);
+                WaitHandles = new EventWaitHandles(Events);
+                IoBoard = ProductSpecification.IoBoard.Unknown;
+            }
+
             public Device(ContentRecorder contentRecorder)
             {
                 Events = new EventHandlers(contentRecorder);
@@ -226,9 +234,26 @@ namespace Cytaria.UI.Internal
         /// <summary>
         /// Throws if the channel has no device. The Get… methods above return null instead.
         /// </summary>
-        public EventHandlers GetEvents(ChannelType ch) => _devices[ch].Events;
+        public EventHandlers GetEvents(ChannelType ch) => GetDevice(ch).Events;
 
-        public EventWaitHandles GetWaitHandles(ChannelType ch) => _devices[ch].WaitHandles;
+        public EventWaitHandles GetWaitHandles(ChannelType ch) => GetDevice(ch).WaitHandles;
+
+        /// <summary>
+        /// The channel's device; a channel the engine made no recorder or player for (one its
+        /// emulation runs) gets one with events of its own, on no board.
+        /// </summary>
+        private Device GetDevice(ChannelType ch)
+        {
+            lock (_devices)
+            {
+                if (!_devices.TryGetValue(ch, out var device))
+                {
+                    device = new Device(ch);
+                    _devices[ch] = device;
+                }
+                return device;
+            }
+        }
 
         public void Initialize(HostInformation hostInformation, DeviceConfiguration deviceConfiguration)
         {
@@ -304,6 +329,13 @@ namespace Cytaria.UI.Internal
                     do
                     {
                         var deviceName = GetDeviceName(inputDeviceNames);
+                        // No board is left (a machine without the generic device): the recorder
+                        // channels past those covered get no engine recorder.
+                        if (string.IsNullOrEmpty(deviceName))
+                        {
+                            Logger.Process.Info($"No input device for {recorderChannels.Count - getMaxInput} recorder channels");
+                            break;
+                        }
 
                         var getMaxTerminal = _productSpecification.GetTerminalProperties(deviceName)
                             .GetMaxInputTerminalCount();
@@ -326,6 +358,11 @@ namespace Cytaria.UI.Internal
                     do
                     {
                         var deviceName = GetDeviceName(outputDeviceNames);
+                        if (string.IsNullOrEmpty(deviceName))
+                        {
+                            Logger.Process.Info($"No output device for {playerChannels.Count - getMaxOutput} player channels");
+                            break;
+                        }
 
                         var getMaxTerminal = _productSpecification.GetTerminalProperties(deviceName)
                             .GetMaxOutputTerminalCount();

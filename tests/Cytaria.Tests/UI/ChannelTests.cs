@@ -1,0 +1,236 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Cytaria.Config;
+using Cytaria.Contents.Database;
+using Cytaria.UI;
+using Cytaria.UI.Internal;
+using Third.Common.Application;
+using Third.Config;
+using Xunit;
+using Manager = Cytaria.UI.Manager;
+using TimeCode = Cytaria.UI.TimeCode;
+using Record = Cytaria.UI.Record;
+using DateTime = System.DateTime;
+
+namespace Cytaria.Tests.UI
+{
+    [CollectionDefinition("Channels", DisableParallelization = true)]
+    public class ChannelCollection : ICollectionFixture<ChannelFixture>
+    {
+    }
+
+    /// <summary>
+    /// The channels of this machine started once on the Test I/O board: a settings store of its
+    /// own (the layout of one input and two outputs, of which the board has R1 and P1; media and
+    /// database in a temporary folder), the content
+    /// database, and a UI thread that runs Manager.Initialize and the work channels hand to it.
+    /// </summary>
+    public sealed class ChannelFixture : IDisposable
+    {
+        public readonly string Folder = Path.Combine(Path.GetTempPath(), "cytaria-ui-" + Guid.NewGuid().ToString("N"));
+        private readonly Thread _ui;
+        private Form _form;
+
+        public ChannelFixture()
+        {
+            Directory.CreateDirectory(Path.Combine(Folder, "media"));
+            Directory.CreateDirectory(Path.Combine(Folder, "db"));
+            File.Copy(Path.Combine(TestSettings.Folder, "default.xml"), Path.Combine(Folder, "default.xml"));
+            Assert.True(Controller.Instance.Initialize(Path.Combine(Folder, "default.xml"), Path.Combine(Folder, "current.xml")), Controller.Instance.Message);
+            using (new ConfigTransaction())
+            {
+                General.IOMode.IOTerminal.SetValue(IoTerminal.IoTerminal_1in2outSDI);
+                Third.Config.Static.Folder.Media.SetValue(Path.Combine(Folder, "media"));
+                Third.Config.Static.Database.Source.SetValue(Path.Combine(Folder, "db"));
+            }
+            Assert.True(Cytaria.Contents.Manager.Instance.Initialize());
+
+            Exception error = null;
+            var ready = new ManualResetEventSlim();
+            _ui = new Thread(() =>
+            {
+                _form = new Form { ShowInTaskbar = false, StartPosition = FormStartPosition.Manual, Location = new System.Drawing.Point(-2000, -2000) };
+                _form.Shown += (s, e) =>
+                {
+                    try { Manager.Instance.Initialize(); }
+                    catch (Exception ex) { error = ex; }
+                    ready.Set();
+                };
+                System.Windows.Forms.Application.Run(_form);
+            }) { IsBackground = true };
+            _ui.SetApartmentState(ApartmentState.STA);
+            _ui.Start();
+            Assert.True(ready.Wait(TimeSpan.FromSeconds(60)), "Manager.Initialize did not return");
+            if (error != null)
+                throw new Exception("Manager.Initialize failed", error);
+        }
+
+        public void OnUi(Action action) => _form.Invoke(action);
+
+        public Cytaria.Contents.Database.Bin Bin => Cytaria.Contents.Manager.Instance.Bin.CreateGet("UI tests", false, true);
+
+        /// <summary>Waits for the condition, checking every 50 ms.</summary>
+        public static void WaitFor(Func<bool> condition, string what, int seconds = 10)
+        {
+            var deadline = DateTime.UtcNow.AddSeconds(seconds);
+            while (!condition())
+            {
+                Assert.True(DateTime.UtcNow < deadline, "timed out waiting: " + what);
+                Thread.Sleep(50);
+            }
+        }
+
+        public void Dispose()
+        {
+            try { _form.Invoke(new Action(() => _form.Close())); } catch (Exception) { }
+            _ui.Join(5000);
+            try { Directory.Delete(Folder, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
+        }
+    }
+
+    [Collection("Channels")]
+    public class ChannelTests
+    {
+        private readonly ChannelFixture _f;
+
+        public ChannelTests(ChannelFixture fixture)
+        {
+            _f = fixture;
+        }
+
+        private static Record R1 => Manager.Instance.GetRecorder(ChannelType.R1);
+
+        private static Playout P1 => Manager.Instance.GetPlayer(ChannelType.P1);
+
+        /// <summary>Records a clip of the given length on R1 and returns it once the recorder has stopped.</summary>
+        private Clip RecordClip(string name, long frames)
+        {
+            var length = R1.NewTimeCode(frames);
+            Assert.True(R1.Start(_f.Bin, new Record.RecordControlLength(ChannelType.R1, name, length)), $"start refused: can capture {R1.Status.CanCapture}, state {R1.Status.RecorderState}, active {UiEngine.Instance.GetContentRecorder(ChannelType.R1).IsActive()}");
+            ChannelFixture.WaitFor(() => R1.Status.IsStop && R1.Status.RecControl?.StopState == ErrorCode.Success, "the recording to end");
+            Clip clip = null;
+            ChannelFixture.WaitFor(() => (clip = Cytaria.Contents.Manager.Instance.Clip.Data().FirstOrDefault(c => c.MaterialName == name)) != null && !clip.IsRecording(), "the recorded clip");
+            return clip;
+        }
+
+        [Fact]
+        public void InitializeMakesTheChannelsOfTheLayoutOnTheBoard()
+        {
+            Assert.True(Manager.IsInitialized);
+            Assert.Equal("R1 P1", string.Join(" ", Manager.Instance.ValidChannels.OrderBy(c => c)));
+            Assert.NotNull(P1);
+            Assert.NotNull(R1);
+            Assert.NotNull(Manager.Instance.DevEmu);
+            // The board's player and recorder play and record these channels; a channel the board
+            // has no terminal for (P2) is still made, on the emulation.
+            Assert.NotNull(UiEngine.Instance.GetContentPlayer(ChannelType.P1));
+            Assert.NotNull(UiEngine.Instance.GetContentRecorder(ChannelType.R1));
+            Assert.Null(UiEngine.Instance.GetContentPlayer(ChannelType.P2));
+            Assert.NotNull(Manager.Instance.GetPlayer(ChannelType.P2));
+        }
+
+        [Fact]
+        public void RecordsAClipOfTheControlLengthThenPlaysIt()
+        {
+            var clip = RecordClip("recorded", 25);
+            Assert.InRange(clip.GetVideoLength(), 25L, 27L);
+            Assert.True(File.Exists(clip.GetMediaFilePath()));
+
+            _f.OnUi(() => P1.Load(clip));
+            ChannelFixture.WaitFor(() => P1.Status.CurrentMaterial == clip, "the clip to load");
+            P1.Play();
+            ChannelFixture.WaitFor(() => P1.Status.IsPlaying, "play");
+            ChannelFixture.WaitFor(() => P1.Status.PlayPosition.FrameCount > 2, "the position to move");
+            P1.Stop();
+            ChannelFixture.WaitFor(() => P1.Status.IsStop, "stop");
+        }
+
+        [Fact]
+        public void RecordModesGiveTheirLengthAndMarks()
+        {
+            var markIn = R1.NewTimeCode(0L).Parse("01:00:00:00");
+            var markOut = markIn + 300L;
+
+            var inOut = new Record.RecordControlInOut(ChannelType.R1, markIn, markOut);
+            Assert.Equal(300L, inOut.Length.FrameCount);
+            Assert.True(inOut.InOutCapture);
+
+            var inLength = new Record.RecordControlInLength(ChannelType.R1, markIn, R1.NewTimeCode(90L));
+            Assert.Equal(markIn + 90L, inLength.MarkOut);
+
+            // A batch item with an inclusive end records one frame more; end and duration must agree.
+            var rate = R1.Status.FrameRate;
+            var item = new BatchCaptureItem { Name = "b", Start = "01:00:00:00", End = "01:00:01:00", FrameRate = rate, ContainsEnd = true };
+            var fromItem = new Record.RecordControlInLength(ChannelType.R1, item);
+            var span = (R1.NewTimeCode(new TimeCode(item.End)) - R1.NewTimeCode(new TimeCode(item.Start))).FrameCount;
+            Assert.Equal(span + 1, fromItem.Length.FrameCount);
+            item.Duration = "00:00:05:00";
+            Assert.True(new Record.RecordControlInLength(ChannelType.R1, item).InvalidMarkOut);
+
+            // Length and mark-in/out controls sort by reel, then mark-in.
+            var a = new Record.RecordControlInLength(ChannelType.R1, markIn + 10L, R1.NewTimeCode(5L)) { Reel = "A" };
+            var b = new Record.RecordControlInLength(ChannelType.R1, markIn, R1.NewTimeCode(5L)) { Reel = "B" };
+            var c = new Record.RecordControlInLength(ChannelType.R1, markIn, R1.NewTimeCode(5L)) { Reel = "A" };
+            Assert.Equal(new[] { c, a, b }, new[] { a, b, c }.OrderBy(x => x));
+
+            // A zero length is refused.
+            Assert.False(R1.Start(_f.Bin, new Record.RecordControlLength(ChannelType.R1, "zero", R1.NewTimeCode(0L))));
+        }
+
+        [Fact]
+        public void GpiTriggersBecomeRemoteEventsAndPinsTakeTheirActions()
+        {
+            var events = new System.Collections.Concurrent.ConcurrentQueue<string>();
+            RemoteControlEventHandler handler = (s, e) => events.Enqueue(e.Command + " " + e.Args);
+            Manager.Instance.RemoteControlEvent += handler;
+            try
+            {
+                var player = UiEngine.Instance.GetContentPlayer(ChannelType.P1);
+                player.GpiConfiguration.Source.ReceiveGpiTrigger(0x04, 0x00);
+                player.GpiConfiguration.Source.ReceiveGpiTrigger(0x00, 0x80);
+                player.GpiConfiguration.Source.ReceiveGpiTrigger(0x03, 0x00); // two pins at once: no event
+                Assert.Equal(new[] { "GPI 3H", "GPI 8L" }, events.ToArray());
+
+                P1.GpiControl.GpiInputSetting(2, new Gpi.InputSetting(Gpi.Action.Play, Gpi.Active.High));
+                var pin = player.GpiConfiguration.GpiInputConfiguration.Pins[1].Setting;
+                Assert.Equal(Third.Core.GpiAction.Play, pin.Action);
+            }
+            finally
+            {
+                Manager.Instance.RemoteControlEvent -= handler;
+            }
+        }
+    }
+
+    public class ScheduleTests
+    {
+        [Fact]
+        public void DailyScheduleFiresAtItsTimeThenMovesToTheNextDay()
+        {
+            var start = DateTime.Now.AddSeconds(1.5);
+            var fired = new ManualResetEventSlim();
+            var schedule = new DailySchedule { StartDateTime = start };
+            schedule.Elapsed += (s, e) => fired.Set();
+            schedule.Enabled = true;
+            Assert.Equal(start, schedule.DateTime);
+            Assert.True(fired.Wait(TimeSpan.FromSeconds(10)), "the schedule did not fire");
+            Assert.True(DateTime.Now >= start.AddMilliseconds(-100));
+            ChannelFixture.WaitFor(() => schedule.DateTime == start.AddDays(1), "the next run");
+            schedule.Enabled = false;
+        }
+
+        [Fact]
+        public void WeekdaySchedulesSkipTheWeekendAndStopAtTheEndDate()
+        {
+            var monday = new DateTime(2026, 12, 7, 8, 0, 0);
+            var schedule = new DailySchedule { StartDateTime = monday, Days = DailySchedule.WeekDay, EndDate = monday.AddDays(9) };
+            var runs = schedule.GetSchedules(monday.AddMinutes(-1), TimeSpan.FromDays(14));
+            Assert.Equal(8, runs.Count); // Mon-Fri, then Mon-Wed of the next week
+            Assert.DoesNotContain(runs, r => r.DayOfWeek == DayOfWeek.Saturday || r.DayOfWeek == DayOfWeek.Sunday);
+            Assert.Equal(monday.AddDays(9), runs.Last());
+        }
+    }
+}
