@@ -93,8 +93,8 @@ namespace Cytaria.Mainte.ToolMain
                 tSp4 = 1;  // T2 Sp#4
                 // The as cast yields null if the record is of another type, and then that record's
                 // flags stay false.
-                productLicenseSp3 = Manager.Instance.ReadProductLicenseFrom(Manager.TargetDevice.Eeprom, (byte)tSp3) as ProductLicenseT2Sp3;
-                productLicenseSp4 = Manager.Instance.ReadProductLicenseFrom(Manager.TargetDevice.Eeprom, (byte)tSp4) as ProductLicenseT2Sp4;
+                productLicenseSp3 = Manager.Instance.ReadProductLicenseFrom(Manager.TargetDevice.T2, (byte)tSp3) as ProductLicenseT2Sp3;
+                productLicenseSp4 = Manager.Instance.ReadProductLicenseFrom(Manager.TargetDevice.T2, (byte)tSp4) as ProductLicenseT2Sp4;
 
                 if (productLicenseSp3 != null)
                 {

@@ -88,17 +88,17 @@ namespace Cytaria.Mainte.ToolMain
             {
                 // A key that does not report the T2 feature raises KeyAccessErrorException, so it
                 // gets the same status text as a failed key access.
-                if (!Manager.Instance.ReadEnabledFeaturesFromHaspKey().Contains((uint)Manager.FunctionType.GetT2Functions))
+                if (!Manager.Instance.ReadEnabledFeaturesFromHaspKey().Contains(Manager.FEATURE_ID_T2))
                     throw new KeyAccessErrorException("This USB key is not for T2.");
 
                 // Find returns null when no record has the product id and returns the first match
                 // if there are several. The as cast also yields null if the type differs.
-                List<ProductLicense> productLicenses = Manager.Instance.ReadProductLicensesFrom( Manager.TargetDevice.Key);
+                List<ProductLicense> productLicenses = Manager.Instance.ReadProductLicensesFrom( Manager.TargetDevice.HaspKey);
                 ProductLicenseT2Sp3 productLicenseSp3 = productLicenses.Find(
-                        delegate(ProductLicense license) { return license.ProductId == (uint)Manager.ProductType.CytariaT2Sp3; }
+                        delegate(ProductLicense license) { return license.ProductId == ProductLicense.PRODUCT_ID_T2_SP3; }
                 ) as ProductLicenseT2Sp3;
                 ProductLicenseT2Sp4 productLicenseSp4 = productLicenses.Find(
-                        delegate(ProductLicense license) { return license.ProductId == (uint)Manager.ProductType.CytariaT2Sp4; }
+                        delegate(ProductLicense license) { return license.ProductId == ProductLicense.PRODUCT_ID_T2_SP4; }
                 ) as ProductLicenseT2Sp4;
 
                 if (productLicenseSp3 != null)

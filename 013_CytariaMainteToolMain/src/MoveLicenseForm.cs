@@ -99,8 +99,8 @@ namespace Cytaria.Mainte.ToolMain {
             try {
                 // Record 0 is taken as ProductLicenseT2Sp3 and record 1 as ProductLicenseT2Sp4. A
                 // record of another type gives null through "as" and leaves its flags false.
-                var productLicense_sp3 = Manager.Instance.ReadProductLicenseFrom(Manager.TargetDevice.GC2020T2, 0) as ProductLicenseT2Sp3;
-                var productLicense_sp4 = Manager.Instance.ReadProductLicenseFrom(Manager.TargetDevice.GC2020T2, 1) as ProductLicenseT2Sp4;
+                var productLicense_sp3 = Manager.Instance.ReadProductLicenseFrom(Manager.TargetDevice.T2, 0) as ProductLicenseT2Sp3;
+                var productLicense_sp4 = Manager.Instance.ReadProductLicenseFrom(Manager.TargetDevice.T2, 1) as ProductLicenseT2Sp4;
                 if (productLicense_sp3 != null) {
                     // Any board count above zero counts as holding the feature. The board is
                     // written back with 0 or 1 only.
@@ -473,7 +473,7 @@ namespace Cytaria.Mainte.ToolMain {
             try {
                 // The board is read here as a full record list, unlike in Load, so every record it
                 // holds is passed back to the write below.
-                t2DeviceList = Manager.Instance.ReadProductLicensesFrom(Manager.TargetDevice.GC2020T2);
+                t2DeviceList = Manager.Instance.ReadProductLicensesFrom(Manager.TargetDevice.T2);
             } catch (PlxApiErrorException ex) {
                 System.Diagnostics.Trace.TraceError(ex.Message);
                 MessageBox.Show(this, strErrorTextEepromAccessError, strCaptionLicenseMoveError, MessageBoxButtons.OK);
@@ -508,7 +508,7 @@ namespace Cytaria.Mainte.ToolMain {
                 } else {
                     t2DeviceList.Add(new ProductLicenseT2Sp4() { GfFormatSupportLicenseCount = (byte)(this.lbxT2LicenseList.Items.Contains(this.strListItemGf) ? 1 : 0) });
                 }
-                Manager.Instance.WriteProductLicensesTo(Manager.TargetDevice.GC2020T2, t2DeviceList);
+                Manager.Instance.WriteProductLicensesTo(Manager.TargetDevice.T2, t2DeviceList);
             } catch (PlxApiErrorException ex) {
                 System.Diagnostics.Trace.TraceError(ex.Message);
                 MessageBox.Show(this, strErrorTextEepromAccessError, strCaptionLicenseMoveError, MessageBoxButtons.OK);

@@ -8,7 +8,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using Third.Common.Application;
 
-using Third.Config.Display;
+using static Third.Config.Display;
+using FrontPanel = Cytaria.UI.FrontPanel;
 
 namespace Cytaria.Mainte.ToolMain
 {
@@ -57,10 +58,10 @@ namespace Cytaria.Mainte.ToolMain
             // There is no default case. Any other boot mode leaves both radio buttons unchecked.
             switch (SwitchBootMode.CurrentBootMode)
             {
-                case SwitchBootMode.BootMode.COMMAND_CENTER:
+                case SwitchBootMode.BootMode.CommandCenter:
                     radioBootComCen.Select();
                     break;
-                case SwitchBootMode.BootMode.MAINTENANCE:
+                case SwitchBootMode.BootMode.Maintenance:
                     radioBootMainte.Select();
                     break;
             }

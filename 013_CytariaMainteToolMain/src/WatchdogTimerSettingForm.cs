@@ -5,9 +5,9 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Cytaria.Config;
-using Cytaria.Mainte.ToolMain.Annotations;
+using JetBrains.Annotations;
 using Third.Config;
-using Third.Config.System.WatchdogTimer;
+using static Third.Config.System.WatchdogTimer;
 using Resources = Cytaria.Mainte.ToolMain.Properties.Resources;
 
 namespace Cytaria.Mainte.ToolMain
@@ -308,7 +308,7 @@ namespace Cytaria.Mainte.ToolMain
 
                         break;
 
-                    case SoftwareWatchdogTimerAction.ReLaunch:
+                    case SoftwareWatchdogTimerAction.Restart:
 
                         c.Display = Resources.UI_WatchdogTimer_Software_Action_Restart;
 

@@ -1,8 +1,9 @@
 /*
  * Stand-in for the Windows DLLs behind the startup manager's front-panel input
- * (023 Cytaria.StartupManager.FpInputCls): winmm.dll (joystick buttons) and hid.dll / setupapi.dll
- * (the HID interface that drives the key LEDs). No front panel is attached to this machine: no
- * joystick is present and the HID interface list is empty, so FpInputCls finds no panel and the
+ * (023 Cytaria.StartupManager.FpInputCls) and behind the panel's LEDs (Cytaria.UI.FrontPanel.Manager,
+ * used by the maintenance tool): winmm.dll (joystick buttons) and hid.dll / setupapi.dll (the HID
+ * interface that drives the key LEDs). No front panel is attached to this machine: no joystick is
+ * present and the HID interface list is empty, so FpInputCls and the Manager find no panel and the
  * keys read as released. Built as libwinmm.so, libhid.so and libsetupapi.so, the names Mono
  * probes for those DLLs; only the functions that a run without a panel reaches are here.
  */

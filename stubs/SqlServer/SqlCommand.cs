@@ -1,5 +1,5 @@
 // Stand-in for System.Data.SqlClient.SqlCommand and its parameters (see SqlConnection.cs): runs a
-// T-SQL batch on the SQL Server stand-in. Server statements (CREATE/DROP/RESTORE DATABASE, kill,
+// T-SQL batch on the SQL Server stand-in. Server statements (CREATE/DROP/BACKUP/RESTORE DATABASE, kill,
 // SET options) are carried out on the server folder; every other statement is rewritten by
 // TSqlRewriter and handed to SQLite.
 namespace Stubs.SqlServer
@@ -20,6 +20,7 @@ namespace Stubs.SqlServer
         private const string Name = @"(\[(?<name>(?:[^\]]|\]\])+)\]|(?<name>\w+))";
         private static readonly Regex CreateDatabase = new Regex(@"^\s*CREATE\s+DATABASE\s+" + Name + @"\s*$", RegexOptions.IgnoreCase);
         private static readonly Regex DropDatabase = new Regex(@"^\s*DROP\s+DATABASE\s+" + Name + @"\s*$", RegexOptions.IgnoreCase);
+        private static readonly Regex BackupDatabase = new Regex(@"^\s*BACKUP\s+DATABASE\s+" + Name + @"\s+TO\s+DISK\s*=\s*(?<disk>@\w+|N?'(?:[^']|'')*')\s+WITH\s+INIT\s*$", RegexOptions.IgnoreCase);
         private static readonly Regex RestoreDatabase = new Regex(@"^\s*RESTORE\s+DATABASE\s+" + Name + @"\s+FROM\s+DISK\s*=\s*(?<disk>@\w+|N?'(?:[^']|'')*')\s+WITH\s+REPLACE\s*$", RegexOptions.IgnoreCase);
         private static readonly Regex Kill = new Regex(@"^\s*KILL\s+(?<spid>\d+)\s*$", RegexOptions.IgnoreCase);
         private static readonly Regex SetOption = new Regex(@"^\s*SET\s+\w+\s+(ON|OFF)\s*$", RegexOptions.IgnoreCase);
@@ -191,11 +192,30 @@ namespace Stubs.SqlServer
                 _connection.Forget(Catalog(match));
                 return true;
             }
+            if ((match = BackupDatabase.Match(statement)).Success)
+            {
+                // BACKUP ... WITH INIT: the backup file (overwritten) is a consistent copy of the
+                // catalog's file, made by SQLite while other sessions may go on using it.
+                var file = _connection.CatalogFile(Catalog(match));
+                if (!File.Exists(file))
+                {
+                    throw new SqlException(string.Format("Database '{0}' does not exist. Make sure that the name is entered correctly.", Catalog(match)));
+                }
+                var path = Disk(match);
+                File.Delete(path);
+                using (var connection = new SqliteConnection("Data Source=" + file + ";Version=3;"))
+                using (var command = new SqliteCommand("VACUUM INTO @path", connection))
+                {
+                    connection.Open();
+                    command.Parameters.Add(new SqliteParameter("@path", Path.GetFullPath(path)));
+                    command.ExecuteNonQuery();
+                }
+                return true;
+            }
             if ((match = RestoreDatabase.Match(statement)).Success)
             {
                 // RESTORE ... WITH REPLACE: the backup replaces the catalog's file.
-                var disk = match.Groups["disk"].Value;
-                var path = disk.StartsWith("@") ? Convert.ToString(_parameters[disk].Value) : disk.Substring(disk.IndexOf('\'') + 1).TrimEnd('\'').Replace("''", "'");
+                var path = Disk(match);
                 var header = new byte[SqliteHeader.Length];
                 using (var stream = File.OpenRead(path))
                 {
@@ -238,6 +258,13 @@ namespace Stubs.SqlServer
             {
                 _connection.Inserted(TSqlRewriter.Name(insert.Groups["table"].Value));
             }
+        }
+
+        /// <summary>The backup file of a BACKUP/RESTORE statement: a parameter or a string literal.</summary>
+        private string Disk(Match match)
+        {
+            var disk = match.Groups["disk"].Value;
+            return disk.StartsWith("@") ? Convert.ToString(_parameters[disk].Value) : disk.Substring(disk.IndexOf('\'') + 1).TrimEnd('\'').Replace("''", "'");
         }
 
         private static string Catalog(Match match)

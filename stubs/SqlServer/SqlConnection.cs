@@ -1,7 +1,7 @@
 // Stand-in for SQL Server (Express) and its ADO.NET client (System.Data.SqlClient.SqlConnection),
 // which do not run on this machine. The server is a folder (the connection string's Data Source);
 // each catalog (Initial Catalog) is a SQLite file <catalog>.db in it, reached through Mono's own
-// Mono.Data.Sqlite. The catalog "master" (or none) is the server itself: CREATE/DROP/RESTORE
+// Mono.Data.Sqlite. The catalog "master" (or none) is the server itself: CREATE/DROP/BACKUP/RESTORE
 // DATABASE, sysprocesses and kill run there. The T-SQL that LINQ to SQL and the code send is
 // rewritten into SQLite's dialect by TSqlRewriter. ServerVersion reports SQL Server 2008 R2, so
 // LINQ to SQL picks its 2008 dialect.

@@ -39,6 +39,9 @@ namespace Cytaria.Config
 
         public bool IsInitialized { get; private set; }
 
+        /// <summary>The current-settings file that Save writes.</summary>
+        public string CurrentFile => _currentFile;
+
         /// <summary>Why the last Initialize or Save failed.</summary>
         public string Message { get; private set; } = string.Empty;
 
@@ -149,6 +152,24 @@ namespace Cytaria.Config
             foreach (var pair in _defaults)
             {
                 pair.Key.Value = pair.Value;
+            }
+        }
+
+        /// <summary>
+        /// Sets every item back to the value saved in the current-settings file (the default value
+        /// where it holds none), dropping changes not saved and taking in a file written by
+        /// another program.
+        /// </summary>
+        public void RestoreCurrent()
+        {
+            var saved = new Dictionary<string, Item>();
+            if (File.Exists(_currentFile))
+            {
+                Index(Read(_currentFile).Settings, new Dictionary<string, Group>(), saved);
+            }
+            foreach (var pair in _defaults)
+            {
+                pair.Key.Value = saved.TryGetValue(pair.Key.Path, out var item) ? item.Value : pair.Value;
             }
         }
 
