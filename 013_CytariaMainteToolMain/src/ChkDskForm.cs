@@ -64,11 +64,16 @@ namespace Cytaria.Mainte.ToolMain
                     EnableRaisingEvents = true,
                 };
                 _process.OutputDataReceived += ps_OutputDataReceived;
-                _process.Exited += (s, ev) => BeginInvoke(new Action(() =>
+                _process.Exited += (s, ev) =>
                 {
-                    WriteLine("\r\n-- Finished.");
-                    ChangeBtnStat(false);
-                }));
+                    // Waits for the rest of the output as well.
+                    _process.WaitForExit();
+                    BeginInvoke(new Action(() =>
+                    {
+                        WriteLine("\r\n-- Finished.");
+                        ChangeBtnStat(false);
+                    }));
+                };
                 _process.Start();
                 _process.BeginOutputReadLine();
                 ChangeBtnStat(true);
