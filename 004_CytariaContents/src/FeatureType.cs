@@ -113,6 +113,14 @@ namespace Cytaria.Contents
         /// <summary>
         /// XAVC
         /// </summary>
-        Xavc = 0x00200000
+        Xavc = 0x00200000,
+        /// <summary>
+        /// Standard AVC (AHES).
+        /// </summary>
+        StandardAvcHes = 0x00400000,
+        /// <summary>
+        /// Standard XAVC (AHES).
+        /// </summary>
+        StandardXavcHes = 0x00800000
     }
 }

@@ -16,6 +16,25 @@ namespace Cytaria.Contents.Tools
 
         internal static Manager CManager { get; private set; }
 
+        private readonly Third.Common.TraceHelper _trace;
+
+        protected Global()
+        {
+        }
+
+        /// <summary>
+        /// A helper that traces under its own source name.
+        /// </summary>
+        protected Global(string name)
+        {
+            _trace = new Third.Common.TraceHelper(name);
+        }
+
+        protected void TraceInformation(string message)
+        {
+            _trace?.TraceInformation(message);
+        }
+
         /// <summary>
         /// The media engine; read on each use, as its type initializer opens the converters.
         /// </summary>

@@ -19,7 +19,7 @@ namespace Cytaria.Contents
             Messenger = ProcessMessage.Instance;
         }
         protected static Controller Config { get; private set; }
-        protected static ProcessDiagnostics Logger { get; private set; }
-        protected static ProcessMessage Messenger { get; private set; }
+        protected static Diagnostics Logger { get; private set; }
+        protected static Diagnostics Messenger { get; private set; }
     }
 }

@@ -31,6 +31,17 @@ namespace Cytaria.Contents
             Pack,
         }
 
+        /// <summary>
+        /// Which media system reads a kind of file: this process's plug-ins or the contents
+        /// subsystem daemon.
+        /// </summary>
+        public enum SystemT
+        {
+            Unknown,
+            NativeSystem,
+            SubSystem,
+        }
+
         static MediaManager()
         {
             Instance = new MediaManager();
@@ -56,7 +67,7 @@ namespace Cytaria.Contents
                 foreach (ContentPlayer renderer in _configuration.Converters)
                 {
                     var tmp = renderer.OsdSetting;
-                    tmp.Target = OsdTarget.NoOne;
+                    tmp.Target = OsdTarget.None;
                     renderer.OsdSetting = tmp;
                 }
                 // This relies on the configuration listing at least three converters, in the order
@@ -220,6 +231,22 @@ namespace Cytaria.Contents
             return !string.IsNullOrWhiteSpace(extension) &&
                 (_manager.Extensions.Any(x => x.Equals(extension, StringComparison.CurrentCultureIgnoreCase)) ||
                  extension == ".twf");
+        }
+
+        /// <summary>
+        /// The media system that reads files of this extension.
+        /// </summary>
+        public SystemT IsSupportExtension(string extension)
+        {
+            if (string.IsNullOrWhiteSpace(extension))
+            {
+                return SystemT.Unknown;
+            }
+            if (_manager.Extensions.Any(x => x.Equals(extension, StringComparison.CurrentCultureIgnoreCase)))
+            {
+                return SystemT.NativeSystem;
+            }
+            return SystemT.Unknown;
         }
 
         internal void Terminate()

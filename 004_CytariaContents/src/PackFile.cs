@@ -5634,7 +5634,7 @@ namespace Cytaria.Contents
                             {
                                 CheckEntryPath(_temporaryPath, zipEntry);
                                 zipEntry.Extract(_temporaryPath);
-                                destinationFilePath = System.IO.Path.Combine(_temporaryPath, zipEntry.FileName);
+                                destinationFilePath = global::System.IO.Path.Combine(_temporaryPath, zipEntry.FileName);
                             }
                         }
                     }

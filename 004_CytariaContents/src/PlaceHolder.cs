@@ -11,6 +11,7 @@ using Third.Common;
 using Logger = Third.Common.Logger;
 using Third.Common.Application;
 using Third.Config;
+using Cytaria.Contents.Properties;
 using static Cytaria.Contents.Transfer.Import;
 using Bin = Cytaria.Contents.Database.Bin;
 
@@ -225,10 +226,10 @@ namespace Cytaria.Contents
                     MaterialID    = _materialObject.MaterialID,
                     MediaID       = MediaHelper.MediaID,
                     SourceClipID  = null,
-                    Timecode      = (int)Clip.MainTimecodeType.Media,
+                    Timecode      = (byte)TimeCodeSource.Source,
                     MarkInFrame   = 0L,
-                    State         = (int)Clip.StateType.NotSaved,
-                    TemporaryFlag = (int)Clip.TemporaryFlagType.OFF
+                    State         = (int)ClipState.Normal,
+                    TemporaryFlag = 0
                 };
 
                 private KT_Material CreateKTMaterial() => new KT_Material
@@ -237,16 +238,16 @@ namespace Cytaria.Contents
                     BinID             = BinHelper.BinID,
                     PlayLength        = _duration,
                     ThumbnailFrame    = 0L,
-                    Lock              = (int)Clip.LockType.Off,
+                    Lock              = 0,
                     AudioLevel        = 0,
                     TimecodeFrame     = 0L,
-                    TimecodeMode      = (int)Clip.TimecodeType.DF,
+                    TimecodeMode      = (byte)TimeCodeMode.DropFrame,
                     CreateDate        = DateTime.Now,
                     UpdateDate        = DateTime.Now,
-                    RecycleFlag       = (int)Clip.RecycleFlagType.Off,
+                    RecycleFlag       = 0,
                     PairingID         = null,
                     DetailedAudioLevel = 0.0,
-                    Condition          = (int)Material.Condition.OK_VF
+                    Condition          = (int)MaterialCondition.Normal
                 };
             }
 
@@ -293,7 +294,7 @@ namespace Cytaria.Contents
                         {
                             return null;
                         }
-                        oldClipHelper.ClipObject.KT_Media = MediaHelper.MediaObject;
+                        oldClipHelper.ClipObject.Media = MediaHelper.MediaObject;
                         if(!DC.SubmitChanges())
                         {
                             return null;

@@ -446,7 +446,7 @@ namespace Cytaria.Contents
 		/// </summary>
 		public static List<KT_Bin> GetKTBinList()
 		{
-			return CManager.IsInitialized ? GetKTBinListInternal() : new List<KT_Bin>();
+			return CManager.IsInitialized ? GetKTBinListInternal().ToList() : new List<KT_Bin>();
 		}
 
 		/// <summary>

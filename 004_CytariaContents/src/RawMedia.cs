@@ -274,6 +274,11 @@ namespace Cytaria.Contents
             return FileOperation != null && FileOperation.Trimming(filePath, start, length, out openFilePath);
         }
 
+        public bool CreateExtraInfo()
+        {
+            return FileOperation != null && FileOperation.CreateExtraInfo();
+        }
+
         public bool Cancel()
         {
             return FileOperation != null && FileOperation.Cancel();

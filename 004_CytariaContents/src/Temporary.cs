@@ -1170,7 +1170,7 @@ namespace Cytaria.Contents
                         {
                             fileList = GfMetaFileList(BinHelper.FolderPath).ToArray();
                         }
-                        else if (BinHelper.FolderType == BinFolderType.Bin)
+                        else if (BinHelper.FolderType == BinFolderType.GfBin)
                         {
                             fileList = GfMetaFileList(_folderPath).ToArray();
                         }
@@ -1360,7 +1360,7 @@ namespace Cytaria.Contents
                 {
                     try
                     {
-                        BinHelper = CManager.Bin.CreateTemporary(folderName, BinFolderType.Bin, folderPath, false);
+                        BinHelper = CManager.Bin.CreateTemporary(folderName, BinFolderType.GfBin, folderPath, false);
                     }
                     catch (Exception ex)
                     {
@@ -1451,7 +1451,7 @@ namespace Cytaria.Contents
                 GFBins = new List<Bin>();
 
                 BinHelper = null;
-                if (binHelper.FolderType != BinFolderType.Bin)
+                if (binHelper.FolderType != BinFolderType.GfBin)
                 {
                     Logger.Trace.Process.Info("Unsupported folder type ({0})", binHelper.FolderType);
                     return;

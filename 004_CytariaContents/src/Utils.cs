@@ -560,7 +560,7 @@ namespace Cytaria.Contents.Tools
             List<T> results;
             try
             {
-                lock (Manager.Lock)
+                lock (Cytaria.Contents.Manager.Lock)
                 {
                     results = collection.ToList();
                 }
@@ -902,11 +902,11 @@ namespace Cytaria.Contents.Tools
             switch (value)
             {
                 case FieldOrderType.Unknown:
-                    return FieldOrderT.Unknown;
+                    return FieldOrderT.FieldOrderInvalid;
                 case FieldOrderType.TopFieldFirst:
-                    return FieldOrderT.BottomTopTop;
+                    return FieldOrderT.FieldOrderUpper;
                 case FieldOrderType.BottomFieldFirst:
-                    return FieldOrderT.TopBottomBottom;
+                    return FieldOrderT.FieldOrderLower;
                 default:
                     break;
             }

@@ -32,6 +32,22 @@ namespace Third.Common.Application
         /// Plays out from a store other than the data drive.
         /// </summary>
         MultiStoreRead          = 0x00010000,
+        /// <summary>
+        /// The clip's video can be decoded (transcoded on import).
+        /// </summary>
+        Video                   = 0x00020000,
+        /// <summary>
+        /// The clip's video can be copied as it is.
+        /// </summary>
+        VideoCopy               = 0x00040000,
+        /// <summary>
+        /// The clip carries several audio tracks that can be taken over.
+        /// </summary>
+        MultiAudio              = 0x00080000,
+        /// <summary>
+        /// The clip is a growing file that can be read while it is written.
+        /// </summary>
+        GrowingEssence          = 0x00100000,
 
         /// <summary>
         /// Includes both download paths along with every Export flag.
@@ -63,6 +79,10 @@ namespace Third.Common.Application
                                   DownloadViaSharedFolder |
                                   Pairing |
                                   Playback |
-                                  MultiStoreRead
+                                  MultiStoreRead |
+                                  Video |
+                                  VideoCopy |
+                                  MultiAudio |
+                                  GrowingEssence
     }
 }

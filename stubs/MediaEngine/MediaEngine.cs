@@ -34,6 +34,8 @@ namespace Briteto.Engine
     public interface IFileOperation : ICopyFileOperation
     {
         bool Trimming(string filePath, long start, long length, out string openFilePath);
+
+        bool CreateExtraInfo();
     }
 
     /// <summary>
@@ -290,6 +292,14 @@ namespace Briteto.Engine
         public bool Trimming(string filePath, long start, long length, out string openFilePath)
         {
             openFilePath = null;
+            return false;
+        }
+
+        /// <summary>
+        /// The side file of extra information is written by the AVCHD plug-in, which is not here.
+        /// </summary>
+        public bool CreateExtraInfo()
+        {
             return false;
         }
 

@@ -214,7 +214,7 @@ namespace Cytaria.Contents.Database
 
             // A Bin with an active import or transfer task is never deletable, whatever its
             // materials' state.
-            if (Engine.HaveActiveTask(BinID))
+            if (Cytaria.Contents.Transfer.Import.Engine.HaveActiveTask(BinID))
             {
                 return (CmResult.FailMaterialTransferring);
             }
@@ -463,7 +463,7 @@ namespace Cytaria.Contents.Database
         {
             // Same task and recorder checks as CanDelete, repeated here because the state can
             // change between the check and the delete.
-            if (Engine.HaveActiveTask(BinID))
+            if (Cytaria.Contents.Transfer.Import.Engine.HaveActiveTask(BinID))
             {
                 return (false);
             }

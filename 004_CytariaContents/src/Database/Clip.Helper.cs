@@ -222,6 +222,15 @@ namespace Cytaria.Contents.Database
             return Convert(TimeCodeFrame, frameRate);
         }
 
+        /// <summary>
+        /// The time code frame at another rate, counted drop-frame or not; the clip's own count
+        /// follows the DF setting.
+        /// </summary>
+        public long GetTimeCodeFrame(Fraction frameRate, bool dstDropFrame)
+        {
+            return TimeCode.ConvertFrames(TimeCodeFrame, FrameRate, General.DFMode.Item.ToBool(), frameRate, dstDropFrame);
+        }
+
         public override void SetPlayLength(Fraction frameRate, long value)
         {
             PlayLength = Fraction.Convert(frameRate, FrameRate, value);

@@ -25,6 +25,10 @@ namespace Cytaria.Contents.Database
         Normal,
         Recording,
         Broken,
-        Updating
+        Updating,
+        /// <summary>
+        /// A recording that was paused.
+        /// </summary>
+        RecordingSuspended
     }
 }

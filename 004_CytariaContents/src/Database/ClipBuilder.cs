@@ -449,7 +449,7 @@ namespace Cytaria.Contents.Database
         {
             if (!CManager.IsInitialized) return false;
             // Clips left in any recording or suspended state by an interrupted recording.
-            foreach (var item in this.Find(obj => obj.State == (int)ClipState.Recording || obj.State == (int)ClipState.RecordingSuspended||obj.State==(int)ClipState.RecordSuspend))
+            foreach (var item in this.Find(obj => obj.State == (int)ClipState.Recording || obj.State == (int)ClipState.RecordingSuspended||obj.State==(int)ClipState.RecordingSuspended))
             {
                 // A clip with no length or no bin cannot be recovered and is force-deleted. Clips
                 // in a WhiteSpace bin are the only ones kept.
@@ -609,7 +609,7 @@ namespace Cytaria.Contents.Database
                                     Lock = 0,
                                     AudioLevel = 0,
                                     TimecodeFrame = 0,
-                                    TimecodeMode = (byte)TimeCodeMode.NonDrop,
+                                    TimecodeMode = (byte)TimeCodeMode.NonDropFrame,
                                     CreateDate = DateTime.Now,
                                     UpdateDate = DateTime.Now,
                                     RecycleFlag = 0,
@@ -835,7 +835,7 @@ namespace Cytaria.Contents.Database
                             Lock = 0,
                             AudioLevel = 0,
                             TimecodeFrame = 0,
-                            TimecodeMode = (byte)TimeCodeMode.NonDrop,
+                            TimecodeMode = (byte)TimeCodeMode.NonDropFrame,
                             CreateDate = DateTime.Now,
                             UpdateDate = DateTime.Now,
                             RecycleFlag = 0,
@@ -1406,25 +1406,25 @@ namespace Cytaria.Contents.Database
             {
                 switch (codec)
                 {
-                    case RecordContainerCodec.Xdcam4mone:
-                    case RecordContainerCodec.Xdcam25mone:
-                    case RecordContainerCodec.Xdcam25mstwo:
-                    case RecordContainerCodec.Xdcam35mone:
+                    case RecordContainerCodec.MxfXdcamHd422:
+                    case RecordContainerCodec.MxfXdcamHd:
+                    case RecordContainerCodec.MxfXdcamImx:
+                    case RecordContainerCodec.MxfXdcamDv:
                         clip.Media.Feature = FeatureType.StandardXdcam | FeatureType.Xdcam;
                         break;
-                    case RecordContainerCodec.Hqxm50ayuv:
+                    case RecordContainerCodec.MxfHqx:
                         clip.Media.Feature = FeatureType.StandardHQX;
                         break;
-                    case RecordContainerCodec.Dnxhr175ayuv:
-                    case RecordContainerCodec.Dnxhd120ayuv:
-                    case RecordContainerCodec.Dnxhd185x:
-                    case RecordContainerCodec.Dnxhd145:
+                    case RecordContainerCodec.MxfDnxhd220:
+                    case RecordContainerCodec.MxfDnxhd145:
+                    case RecordContainerCodec.MxfDnxhd100:
+                    case RecordContainerCodec.MxfDnxhd36:
                         clip.Media.Feature = FeatureType.Dnxhd;
                         break;
-                    case RecordContainerCodec.ProRes422HQ:
-                    case RecordContainerCodec.ProRes422:
-                    case RecordContainerCodec.ProRes422LT:
-                    case RecordContainerCodec.ProRes422Proxy:
+                    case RecordContainerCodec.MxfProRes422Hq:
+                    case RecordContainerCodec.MxfProRes422:
+                    case RecordContainerCodec.MxfProRes422Lt:
+                    case RecordContainerCodec.MxfProRes422Proxy:
                         clip.Media.Feature = FeatureType.ProRes;
                         break;
                     // The zero value of RecordContainerCodec maps to StandardHQX. Listing it
@@ -1432,12 +1432,25 @@ namespace Cytaria.Contents.Database
                     case default(RecordContainerCodec):
                         clip.Media.Feature = FeatureType.StandardHQX;
                         break;
-                    case RecordContainerCodec.SD25:
-                    case RecordContainerCodec.SD50:
-                    case RecordContainerCodec.HD50:
-                    case RecordContainerCodec.HD100:
-                    case RecordContainerCodec.HD300:
-                    case RecordContainerCodec.HD480:
+                    case RecordContainerCodec.MxfXavcI4K480C:
+                    case RecordContainerCodec.MxfXavcI4K480V:
+                    case RecordContainerCodec.MxfXavcI4K300C:
+                    case RecordContainerCodec.MxfXavcI4K300V:
+                    case RecordContainerCodec.MxfXavcIQfhd480C:
+                    case RecordContainerCodec.MxfXavcIQfhd480V:
+                    case RecordContainerCodec.MxfXavcIQfhd300C:
+                    case RecordContainerCodec.MxfXavcIQfhd300V:
+                    case RecordContainerCodec.MxfXavcL422Qfhd200:
+                    case RecordContainerCodec.MxfXavcL422Qfhd140:
+                    case RecordContainerCodec.MxfXavcL422Qfhd100:
+                    case RecordContainerCodec.MxfXavcLQfhd150:
+                    case RecordContainerCodec.MxfXavcLQfhd100:
+                    case RecordContainerCodec.MxfXavcLQfhd60:
+                    case RecordContainerCodec.MxfXavcIHd100:
+                    case RecordContainerCodec.MxfXavcIHd50:
+                    case RecordContainerCodec.MxfXavcL422Hd50:
+                    case RecordContainerCodec.MxfXavcL422Hd35:
+                    case RecordContainerCodec.MxfXavcL422Hd25:
                         clip.Media.Feature = FeatureType.Xavc;
                         break;
                     default:

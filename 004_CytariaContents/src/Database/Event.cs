@@ -1836,7 +1836,7 @@ namespace Cytaria.Contents.Database
 
         private bool EffectProperty(EventEffect effect, bool updateEventFlag)
         {
-            if (effect < EventEffect.None && effect > EventEffect.VectorLeftDown)
+            if (effect < EventEffect.None && effect > EventEffect.ShowEtoE)
             {
                 return false;
             }

@@ -517,7 +517,7 @@ namespace Cytaria.Contents.Database
             using (var transactionGroup = new KTTransactionGroup())
             {
                 foreach (var eventID in events.Select(
-                    eventHelper => eventHelper.CopyProc(index++, PlaylistHelper)))
+                    eventHelper => eventHelper.Copy(index++, PlaylistHelper)))
                 {
                     if (eventID < 0) return false;
                     eventIdList.Add(eventID);

@@ -299,7 +299,7 @@ namespace Cytaria.Contents.Database {
             }
             // When nothing was copied, a thumbnail is generated only for a loaded clip source;
             // other sources stay without one.
-            if (!isCreated && this._eventHelper.Material is Clip clip && clip.State == Clip.ClipState.Loaded) {
+            if (!isCreated && this._eventHelper.Material is Clip clip && clip.State == ClipState.Normal) {
                 var eventObject = Global.CManager.Event.Get(this._newEventObject);
                 eventObject?.CreateThumbnail();
             }

@@ -140,7 +140,7 @@ namespace Cytaria.Contents.Database {
                     Trace.Process.Debug(e);
                 }
             }
-            if (!isCreated && clip.State == Clip.ClipState.Loaded) {
+            if (!isCreated && clip.State == ClipState.Normal) {
                 var newClip = Global.CManager.Clip.Get(this.NewMaterialObject.Clip);
                 newClip?.CreateThumbnail();
             }

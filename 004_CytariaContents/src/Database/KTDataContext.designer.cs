@@ -474,6 +474,7 @@ namespace Cytaria.Contents
         private EntitySet<KT_MarkerData> _MarkerData;
         private EntityRef<KT_Material> _Material;
         private EntityRef<KT_Media> _Media;
+        private EntityRef<KT_Clip> _Clip1;
 
         public event PropertyChangingEventHandler PropertyChanging;
 
@@ -481,6 +482,7 @@ namespace Cytaria.Contents
 
         public KT_Clip()
         {
+            this._Clip1 = default(EntityRef<KT_Clip>);
             this._MarkerData = new EntitySet<KT_MarkerData>(this.attach_MarkerData, this.detach_MarkerData);
             this._Material = default(EntityRef<KT_Material>);
             this._Media = default(EntityRef<KT_Media>);
@@ -692,6 +694,26 @@ namespace Cytaria.Contents
                         this._MediaID = default(int);
                     }
                     this.SendPropertyChanged("Media");
+                }
+            }
+        }
+
+        /// <summary>
+        /// The clip a sub-clip was made from (SourceClipID).
+        /// </summary>
+        [Association(Name = "KT_Clip_KT_Clip_SourceClipID", Storage = "_Clip1", ThisKey = "SourceClipID", OtherKey = "ClipID", IsForeignKey = true)]
+        public KT_Clip Clip1
+        {
+            get { return this._Clip1.Entity; }
+            set
+            {
+                var previousValue = this._Clip1.Entity;
+                if (previousValue != value || !this._Clip1.HasLoadedOrAssignedValue)
+                {
+                    this.SendPropertyChanging();
+                    this._Clip1.Entity = value;
+                    this._SourceClipID = value?.ClipID;
+                    this.SendPropertyChanged("Clip1");
                 }
             }
         }

@@ -412,14 +412,14 @@ namespace Cytaria.Contents.Database
             {
                 if (!Global.CManager.IsInitialized)
                 {
-                    return ResolutionClass.SD;
+                    return ResolutionClass.Sd;
                 }
                 // The first estimated profile decides the resolution, and SD is used when none can
                 // be estimated.
                 VideoProfile[] profile = new VideoProfile(ContentProperty).Estimate().ToArray();
                 if (!profile.Any())
                 {
-                    return ResolutionClass.SD;
+                    return ResolutionClass.Sd;
                 }
                 return profile.First().Resolution;
             }
@@ -621,9 +621,9 @@ namespace Cytaria.Contents.Database
             {
                 switch (TimeCodeMode)
                 {
-                    case TimeCodeMode.LtcPriority:
+                    case TimeCodeMode.DropFrame:
                         return 1;
-                    case TimeCodeMode.VitcPriority:
+                    case TimeCodeMode.NonDropFrame:
                         return 0;
                     default:
                         return null;
@@ -637,10 +637,10 @@ namespace Cytaria.Contents.Database
                     switch (value)
                     {
                         case 0:
-                            TimeCodeMode = TimeCodeMode.VitcPriority;
+                            TimeCodeMode = TimeCodeMode.NonDropFrame;
                             return;
                         case 1:
-                            TimeCodeMode = TimeCodeMode.LtcPriority;
+                            TimeCodeMode = TimeCodeMode.DropFrame;
                             return;
                     }
                 }
@@ -666,9 +666,9 @@ namespace Cytaria.Contents.Database
                 // TimecodeMode column that the setter writes.
                 if (General.DFMode.Value == "On")
                 {
-                    return TimeCodeMode.LtcPriority;
+                    return TimeCodeMode.DropFrame;
                 }
-                return TimeCodeMode.VitcPriority;
+                return TimeCodeMode.NonDropFrame;
             }
             set 
             {
@@ -687,10 +687,10 @@ namespace Cytaria.Contents.Database
 
                 switch (value)
                 {
-                    case TimeCodeMode.LtcPriority:
+                    case TimeCodeMode.DropFrame:
                         MaterialObject.TimecodeMode = 1;
                         break;
-                    case TimeCodeMode.VitcPriority:
+                    case TimeCodeMode.NonDropFrame:
                         MaterialObject.TimecodeMode = 0;
                         break;
                     default:
@@ -1721,7 +1721,7 @@ namespace Cytaria.Contents.Database
             {
                 return string.Empty;
             }
-            if (mediaInfo.FieldOrder == FieldOrder.Invalid)
+            if (mediaInfo.FieldOrder == FieldOrder.FieldInvalid)
             {
                 Logger.Process.Error("invalid field order");
                 return string.Empty;
@@ -1730,11 +1730,11 @@ namespace Cytaria.Contents.Database
             // with two decimals and prefixed by the field-order petname, giving keys such as
             // "1920x1080i59.94". These strings must match MediaProfileList exactly.
             var frameRate = ((float)mediaInfo.FrameRateNumerator / mediaInfo.FrameRateDenominator) *
-                mediaInfo.FieldOrder.ToFactor();
+                FieldOrderExtensions.ToFactor(mediaInfo.FieldOrder);
             // The result has no space between size and rate. That is the format of
             // MediaProfileList, not of the spaced strings in ConfigProfileList.
             return string.Format("{0}x{1}{2}{3:F2}", mediaInfo.VideoWidth, mediaInfo.VideoHeight,
-                mediaInfo.FieldOrder.ToPetname(), frameRate);
+                FieldOrderExtensions.ToPetname(mediaInfo.FieldOrder), frameRate);
         }
 
         internal static MediaProfileType MediaPropToProfile(Media mediaHelper)

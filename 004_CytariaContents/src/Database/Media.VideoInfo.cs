@@ -185,10 +185,10 @@ namespace Cytaria.Contents.Database
                 get
                 {
                     if (!_helper.Info.DropFrame.HasValue)
-                        return TrsTimeCodeFormat.Undefined;
-                    // Undefined when the drop-frame flag is unknown; false gives NDF and true
-                    // gives DF.
-                    return _helper.Info.DropFrame.Value == false ? TrsTimeCodeFormat.NDF : TrsTimeCodeFormat.DF;
+                        return TrsTimeCodeFormat.Unspecified;
+                    // Unspecified when the drop-frame flag is unknown; false gives NonDropFrame and
+                    // true gives DropFrame.
+                    return _helper.Info.DropFrame.Value == false ? TrsTimeCodeFormat.NonDropFrame : TrsTimeCodeFormat.DropFrame;
                 }
             }
 

@@ -93,7 +93,7 @@ namespace Cytaria.Contents.Database
 
         /// <summary>
         /// True when the engine capability matching the storage location is set:
-        /// PlayOnPrimaryInternal for internal media, PlayOnPrimaryExternal otherwise.
+        /// Playback for internal media, MultiStoreRead otherwise.
         /// </summary>
         public bool CanPlayOnEngine
         {
@@ -110,8 +110,8 @@ namespace Cytaria.Contents.Database
                     // Computed once from Capabilities, which builds a ContentProvider and queries
                     // the application feature service.
                     _canPlayOnEngine = IsInternal
-                        ? (features & CapabilityFlags.PlayOnPrimaryInternal) == CapabilityFlags.PlayOnPrimaryInternal
-                        : (features & CapabilityFlags.PlayOnPrimaryExternal) == CapabilityFlags.PlayOnPrimaryExternal;
+                        ? (features & CapabilityFlags.Playback) == CapabilityFlags.Playback
+                        : (features & CapabilityFlags.MultiStoreRead) == CapabilityFlags.MultiStoreRead;
                 }
 
                 return _canPlayOnEngine.Value;
@@ -777,16 +777,16 @@ namespace Cytaria.Contents.Database
                     // itu rec.709 vs othes
                     switch (codecCategory)
                     {
-                        case CodecCategory.CodecUnknown:
+                        case CodecCategory.Unknown:
                             break;
-                        case CodecCategory.ProResItu709:
-                        case CodecCategory.ProResOther:
+                        case CodecCategory.ProRes422:
+                        case CodecCategory.ProRes4444:
                             feature |= FeatureType.ProRes;
                             break;
-                        case CodecCategory.DnxhdItu709:
+                        case CodecCategory.Dnxhd:
                             feature |= FeatureType.GenericMxf | FeatureType.Dnxhd;
                             break;
-                        case CodecCategory.DnxhrItu709:
+                        case CodecCategory.Dnxhr:
                             feature |= FeatureType.GenericMxf | FeatureType.Dnxhr;
                             break;
                         case CodecCategory.Xavc:

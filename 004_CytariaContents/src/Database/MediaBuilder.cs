@@ -104,7 +104,7 @@ namespace Cytaria.Contents.Database {
         /// <param name="imageFilePath">å¾æ¡æä»¶ç######Path</param>
         /// <param name="rawMedia">raw media</param>
         /// <returns>åªä½æä»¶å·¥åç±»å? Media Factory</returns>
-        internal static MediaFactory SelectMediaFactory (string filePath, bool recordFlag, string imageFilePath, RawMedia rawMedia) {
+        internal static MediaFactory SelectMediaFactory (string filePath, bool recordFlag, string imageFilePath, RawMedia rawMedia = null) {
             MediaFactory mediaFactory = null;
 
             // The factory depends first on the path type, then on the extension or plug-in. Any

@@ -110,9 +110,9 @@ namespace Cytaria.Contents.Database {
 
             Pair<Fraction, string> corrected = null;
             // An unknown field order skips snapping and keeps the measured rate.
-            if (media.VideoFieldOrder == FieldOrder.Interlace) {
+            if (Third.Common.Application.FieldOrderExtensions.IsInterlace(media.VideoFieldOrder)) {
                 corrected = correct(media.VideoFrameRate, interlace);
-            } else if (media.VideoFieldOrder == FieldOrder.Progressive || media.VideoFieldOrder == FieldOrder.Segmented) {
+            } else if (media.VideoFieldOrder == FieldOrder.Progressive) {
                 corrected = correct(media.VideoFrameRate, progressive);
             }
 

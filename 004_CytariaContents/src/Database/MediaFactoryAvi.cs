@@ -120,7 +120,7 @@ namespace Cytaria.Contents.Database
 		protected override MediaInfo CreateMediaInfo(Media mediaHelper)
 		{
 			// UHD capture reads its format from a separate setting.
-			string profile = IOMode.IOTerminal.IsUhdCapture ? Third.Config.R1.Video.InputFormatUHD.Value : Video.InputFormat.Value;
+			string profile = Third.Config.General.IOMode.IOTerminal.IsUhdCapture ? Third.Config.R1.Video.InputFormatUHD.Value : Third.Config.R1.Video.InputFormat.Value;
 
 			IEnumerable<VideoProfile> profiles;
 			const string videoFormat = @"^(\d+)x(\d+) ([\d\.]+)([ip])$";

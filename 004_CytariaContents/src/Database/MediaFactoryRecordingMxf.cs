@@ -73,7 +73,7 @@ namespace Cytaria.Contents.Database
                 FrameRateNumerator = format.FrameRate.N,
                 FrameRateDenominator = format.FrameRate.D,
                 Length = 0,
-                FieldOrder = format.FieldOrder == FieldOrder.TopFirst ? (byte)1 : (format.FieldOrder != FieldOrder.Progressive ? (byte)2 : (byte)0),
+                FieldOrder = format.FieldOrder == InterlaceType.InterlacedTopFirst ? (byte)1 : (format.FieldOrder != InterlaceType.Progressive ? (byte)2 : (byte)0),
                 PixelAspectNumerator = 1920,
                 PixelAspectDenominator = 1080,
                 Format = "AVI File",

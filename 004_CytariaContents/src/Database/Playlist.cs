@@ -64,22 +64,23 @@ namespace Cytaria.Contents.Database
             {
                 if (!CManager.IsInitialized)
                 {
-                    return VideoScalingMethod.LETTERBOXING;
+                    return VideoScalingMethod.Bars;
                 }
 
+                // The values are the ones Extensions.ToDatabaseValue writes.
                 switch (PlaylistObject.AspectConversionMethod)
                 {
                     case 1:
-                        return VideoScalingMethod.LETTERBOXING;
+                        return VideoScalingMethod.Bars;
                     case 2:
-                        return VideoScalingMethod.EDGE_CROP;
+                        return VideoScalingMethod.Cropping;
                     case 3:
-                        return VideoScalingMethod.STRETCH;
+                        return VideoScalingMethod.Center;
                     case 4:
-                        return VideoScalingMethod.ZOOM;
+                        return VideoScalingMethod.Fit;
                 }
 
-                return VideoScalingMethod.LETTERBOXING;
+                return VideoScalingMethod.Bars;
             }
         }
 
@@ -402,7 +403,7 @@ namespace Cytaria.Contents.Database
 
                             inputDeviceCount = Math.Min(inputDeviceCount, helper.Material.UsableInputDeviceCount);
                         }
-                        return Math.Min(inputDeviceCount, IOMode.IOTerminal.InputStreamCount);
+                        return Math.Min(inputDeviceCount, General.IOMode.IOTerminal.InputStreamCount);
                     }
                 }
                 catch (Exception e)
@@ -435,7 +436,7 @@ namespace Cytaria.Contents.Database
 
                             outputDeviceCount = Math.Min(outputDeviceCount, helper.Material.UsableOutputDeviceCount);
                         }
-                        return Math.Min(outputDeviceCount, IOMode.IOTerminal.OutputStreamCount);
+                        return Math.Min(outputDeviceCount, General.IOMode.IOTerminal.OutputStreamCount);
                     }
                 }
                 catch (Exception e)
@@ -1093,7 +1094,7 @@ namespace Cytaria.Contents.Database
 
             // This overload converts through TimeCode.ConvertFrames so drop-frame on the source
             // and the destination is taken into account.
-            bool srcDropFrame = DFMode.Item.ToBool();
+            bool srcDropFrame = Third.Config.General.DFMode.Item.ToBool();
             return TimeCode.ConvertFrames(
                 MaterialObject.TimecodeFrame.GetValueOrDefault(),
                 InternalFrameRate,
@@ -1157,10 +1158,10 @@ namespace Cytaria.Contents.Database
         {
             CapabilityFlags selfCapabilities = Third.Common.Application.Feature.Instance.GetCapabilities(
                 ContentProperty,
-                (IConcreteInfo)ProductSpecification.GetAccessor());
+                (Third.Common.Application.IConcreteInfo)ProductSpecification.GetAccessor());
             CapabilityFlags otherCapabilities = Third.Common.Application.Feature.Instance.GetCapabilities(
                 playlist.ContentProperty,
-                (IConcreteInfo)ProductSpecification.GetAccessor());
+                (Third.Common.Application.IConcreteInfo)ProductSpecification.GetAccessor());
             // Both sides need the Pairing capability; the checks run in order and the first
             // failing reason is returned.
             if ((selfCapabilities & CapabilityFlags.Pairing) == 0 || (otherCapabilities & CapabilityFlags.Pairing) == 0)
@@ -2173,7 +2174,7 @@ namespace Cytaria.Contents.Database
             public int VideoLength { get { return (int)helper_.PlayLength; } }
             public int VideoPixelDepth { get { return 0; } }
             public int VideoTimeCode { get { return 0; } }
-            public TrsTimeCodeFormat VideoTimeCodeFormat { get { return TrsTimeCodeFormat.TC_2BYTE_CODE; } }
+            public TrsTimeCodeFormat VideoTimeCodeFormat { get { return TrsTimeCodeFormat.Unspecified; } }
             public int VideoYuvDepth { get { return 0; } }
 
             /// <summary>

@@ -158,13 +158,13 @@ namespace Cytaria.Contents.Database
         {
           switch (videoProfile.FieldOrder)
           {
-            case FieldOrder.FieldOrder_A:
+            case InterlaceType.Progressive:
               interlaceValue = 1;
               break;
-            case FieldOrder.FieldOrder_B:
+            case InterlaceType.InterlacedTopFirst:
               interlaceValue = 2;
               break;
-            case FieldOrder.FieldOrderInAsynch:
+            case InterlaceType.InterlacedBottomFirst:
               interlaceValue = 3;
               break;
             default:
@@ -173,16 +173,16 @@ namespace Cytaria.Contents.Database
           }
           switch (videoProfile.AspectConversionMethod)
           {
-            case VideoScalingMethod.LetterBox:
+            case Cytaria.Contents.Transfer.AspectConversionType.Bars:
               ascalingValue = 1;
               break;
-            case VideoScalingMethod.PillarBox:
+            case Cytaria.Contents.Transfer.AspectConversionType.Crop:
               ascalingValue = 2;
               break;
-            case VideoScalingMethod.AnamolphicCorrect:
+            case Cytaria.Contents.Transfer.AspectConversionType.Nop:
               ascalingValue = 3;
               break;
-            case VideoScalingMethod.None:
+            case Cytaria.Contents.Transfer.AspectConversionType.Stretch:
               ascalingValue = 4;
               break;
             default:

@@ -305,7 +305,7 @@ namespace Cytaria.Contents.Database
                             // Files without a video capability are rejected, even when they are
                             // valid audio files.
                             if (inputFile.IsValid == false ||
-                                (inputFile.Capabilities & Briteto.TrsCapability.Video) != Briteto.TrsCapability.Video)
+                                (inputFile.Capabilities & CapabilityFlags.Video) != CapabilityFlags.Video)
                             {
                                 Logger.Process.Info("Unsupported file {0}", FilePath);
                                 ClipHelper.State = ClipState.Broken;
@@ -836,7 +836,7 @@ namespace Cytaria.Contents.Database
                     var condition = ClipHelper.Condition;
                     // Any clip that did not complete becomes Broken, including one whose file lock
                     // timed out.
-                    ClipHelper.State = ClipHelper.IsCompleted ? ClipState.Offline : ClipState.Broken;
+                    ClipHelper.State = ClipHelper.IsCompleted ? ClipState.Normal : ClipState.Broken;
                     TraceInformation(string.Format("Clip {0} is {1}", ClipHelper.MaterialName, ClipHelper.State));
 
                     if (condition == MaterialCondition.Invisible ||

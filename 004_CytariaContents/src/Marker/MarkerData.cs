@@ -43,6 +43,14 @@ namespace Cytaria.Contents.Marker
         public int MarkerDataID { get; }
 
         /// <summary>
+        /// The marker as a render carries it over into the file it makes.
+        /// </summary>
+        public Briteto.IMarkerData GetClipMarkerData()
+        {
+            return new Briteto.Common.MarkerData(FramePos, Duration, Comment);
+        }
+
+        /// <summary>
         /// The position in frames of another rate.
         /// </summary>
         public long GetFramePos(Fraction frameRate)

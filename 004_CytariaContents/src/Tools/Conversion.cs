@@ -7,12 +7,12 @@ namespace Cytaria.Contents.Tools
     /// </summary>
     public static class Conversion
     {
-        public static bool IsSuccess(CmResult result)
+        public static bool IsSuccess(this CmResult result)
         {
             return result == CmResult.Success || result == CmResult.SuccessButReleasePairing || result == CmResult.SuccessButShareFileMismatch;
         }
 
-        public static bool IsFail(CmResult result)
+        public static bool IsFail(this CmResult result)
         {
             return !IsSuccess(result);
         }

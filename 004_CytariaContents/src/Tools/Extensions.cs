@@ -21,11 +21,11 @@ namespace Cytaria.Contents.Tools
             {
                 case VideoScalingMethod.Bars:
                     return 1;
-                case VideoScalingMethod.Crop:
+                case VideoScalingMethod.Cropping:
                     return 2;
                 case VideoScalingMethod.Center:
                     return 3;
-                case VideoScalingMethod.Stretch:
+                case VideoScalingMethod.Fit:
                     return 4;
                 default:
                     return 0;
@@ -33,20 +33,20 @@ namespace Cytaria.Contents.Tools
         }
 
         /// <summary>
-        /// PSF is stored as 1, ahead of the two interlaced orders; ToFieldOrder reverses this
+        /// Progressive (PSF) is stored as 1, ahead of the two interlaced orders; ToFieldOrder reverses this
         /// mapping.
         /// </summary>
         internal static byte ToDatabaseValue(this FieldOrder value)
         {
             switch (value)
             {
-                case FieldOrder.None:
+                case FieldOrder.FieldInvalid:
                     return 0;
-                case FieldOrder.TopUpper:
+                case FieldOrder.FieldUpper:
                     return 2;
-                case FieldOrder.BottomUpper:
+                case FieldOrder.FieldLower:
                     return 3;
-                case FieldOrder.PSF:
+                case FieldOrder.FieldProgressive:
                     return 1;
             }
             return 0;
@@ -106,20 +106,20 @@ namespace Cytaria.Contents.Tools
             switch (value)
             {
                 case 0:
-                    return FieldOrder.None;
+                    return FieldOrder.FieldInvalid;
                 case 1:
-                    return FieldOrder.PSF;
+                    return FieldOrder.FieldProgressive;
                 case 2:
-                    return FieldOrder.TopUpper;
+                    return FieldOrder.FieldUpper;
                 case 3:
-                    return FieldOrder.BottomUpper;
+                    return FieldOrder.FieldLower;
             }
 
-            return FieldOrder.None;
+            return FieldOrder.FieldInvalid;
         }
 
         /// <summary>
-        /// DropFrame maps to true; NonDrop stores 2, which ToBool reads as false.
+        /// DropFrame maps to true; NonDropFrame stores 2, which ToBool reads as false.
         /// </summary>
         internal static bool? ToNullableBool(this TrsTimeCodeFormat value)
         {
@@ -138,7 +138,7 @@ namespace Cytaria.Contents.Tools
             {
                 case TrsTimeCodeFormat.DropFrame:
                     return (byte)1;
-                case TrsTimeCodeFormat.NonDrop:
+                case TrsTimeCodeFormat.NonDropFrame:
                     return (byte)2;
             }
             return null;
@@ -147,10 +147,10 @@ namespace Cytaria.Contents.Tools
         internal static TrsTimeCodeFormat ToTimeCodeFormat(this byte? value) => value.GetValueOrDefault().ToTimeCodeFormat();
         internal static TrsTimeCodeFormat ToTimeCodeFormat(this byte value)
         {
-            // An undefined byte falls back to None instead of casting to an unnamed value.
+            // An undefined byte falls back to Unspecified instead of casting to an unnamed value.
             if (!Enum.IsDefined(typeof(TrsTimeCodeFormat), (TrsTimeCodeFormat)value))
             {
-                return TrsTimeCodeFormat.None;
+                return TrsTimeCodeFormat.Unspecified;
             }
             return (TrsTimeCodeFormat)value;
         }
@@ -162,13 +162,13 @@ namespace Cytaria.Contents.Tools
                 case "Bars":
                     return VideoScalingMethod.Bars;
                 case "Crop":
-                    return VideoScalingMethod.Crop;
+                    return VideoScalingMethod.Cropping;
                 case "Center":
                     return VideoScalingMethod.Center;
                 case "Stretch":
                 // Fit is treated as Stretch; unknown or null text falls back to Bars.
                 case "Fit":
-                    return VideoScalingMethod.Stretch;
+                    return VideoScalingMethod.Fit;
                 default:
                     return VideoScalingMethod.Bars;
             }

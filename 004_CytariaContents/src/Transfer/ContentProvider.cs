@@ -38,7 +38,7 @@ namespace Cytaria.Contents.Transfer
         public Size VideoFrameSize => Size.Empty;
         public Fraction VideoFrameRate => Fraction.Zero;
         public string VideoFormat => string.Empty;
-        public FieldOrder VideoFieldOrder => FieldOrder.NoField;
+        public FieldOrder VideoFieldOrder => FieldOrder.FieldInvalid;
         public string VideoCodec => string.Empty;
         public int VideoYuvDepth => 0;
         public bool HasAlpha { get; }

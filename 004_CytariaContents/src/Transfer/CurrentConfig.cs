@@ -51,8 +51,8 @@ namespace Cytaria.Contents.Transfer
         {
             var compatibilities = Third.Common.Application.Feature.Instance.GetCompatibilities(info, Third.Common.Application.ProductSpecification.GetAccessor());
 
-            // Matches only when XDCAM is set and MXF is not.
-            if ((compatibilities & (Third.Common.Application.CompatibilityFlags.XDCAM | Third.Common.Application.CompatibilityFlags.MXF)) == Third.Common.Application.CompatibilityFlags.XDCAM)
+            // Matches only when Xdcam is set and Mxf is not.
+            if ((compatibilities & (Third.Common.Application.CompatibilityFlags.Xdcam | Third.Common.Application.CompatibilityFlags.Mxf)) == Third.Common.Application.CompatibilityFlags.Xdcam)
             {
                 return GetTransferMode(Xdcam);
             }
@@ -60,25 +60,25 @@ namespace Cytaria.Contents.Transfer
             {
                 return GetTransferMode(XdcamEx);
             }
-            else if ((compatibilities & Third.Common.Application.CompatibilityFlags.P2Card) != 0 &&
-                     (compatibilities & Third.Common.Application.CompatibilityFlags.MXF) == 0)
+            else if ((compatibilities & Third.Common.Application.CompatibilityFlags.P2) != 0 &&
+                     (compatibilities & Third.Common.Application.CompatibilityFlags.Mxf) == 0)
             {
                 return GetTransferMode(P2);
             }
-            else if ((compatibilities & Third.Common.Application.CompatibilityFlags.AVCHD) == Third.Common.Application.CompatibilityFlags.AVCHD)
+            else if ((compatibilities & Third.Common.Application.CompatibilityFlags.Avchd) == Third.Common.Application.CompatibilityFlags.Avchd)
             {
                 return GetTransferMode(Avchd);
             }
-            else if ((compatibilities & Third.Common.Application.CompatibilityFlags.MXF) == Third.Common.Application.CompatibilityFlags.MXF)
+            else if ((compatibilities & Third.Common.Application.CompatibilityFlags.Mxf) == Third.Common.Application.CompatibilityFlags.Mxf)
             {
                 return GetTransferMode(Mxf);
             }
-            else if ((compatibilities & (Third.Common.Application.CompatibilityFlags.QuickTime | Third.Common.Application.CompatibilityFlags.XAVC)) ==
+            else if ((compatibilities & (Third.Common.Application.CompatibilityFlags.QuickTime | Third.Common.Application.CompatibilityFlags.Xavc)) ==
                      Third.Common.Application.CompatibilityFlags.QuickTime)
             {
                 return GetTransferMode(QuickTime);
             }
-            else if ((compatibilities & (Third.Common.Application.CompatibilityFlags.XAVC | Third.Common.Application.CompatibilityFlags.MXF)) == Third.Common.Application.CompatibilityFlags.XAVC)
+            else if ((compatibilities & (Third.Common.Application.CompatibilityFlags.Xavc | Third.Common.Application.CompatibilityFlags.Mxf)) == Third.Common.Application.CompatibilityFlags.Xavc)
             {
                 return GetTransferMode(Xavc);
             }

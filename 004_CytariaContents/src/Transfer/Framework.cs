@@ -193,6 +193,14 @@ namespace Cytaria.Contents.Transfer
             return History.Any(obj => obj.IsActive || obj.CurrentStatus == Item.Status.Waiting || obj.CurrentStatus == Item.Status.Paused);
         }
 
+        /// <summary>
+        /// Whether an item into the given bin is running or waits to run.
+        /// </summary>
+        public bool HaveActiveTask(int binID)
+        {
+            return History.Any(obj => obj.BinID == binID && (obj.IsActive || obj.CurrentStatus == Item.Status.Waiting || obj.CurrentStatus == Item.Status.Paused));
+        }
+
         public void TransferChanged(Item item)
         {
             OnTransferChanged?.Invoke(this, new ItemEventArgs(item));

@@ -314,7 +314,7 @@ namespace Cytaria.Contents.Transfer
                     StartTime = DateTime.Now,
                     CurrentStatus = Item.Status.Waiting,
                     SourceType = Item.Source.Import,
-                    ItemMode = sequenceImportItem != null ? Item.Mode.Sequence : Item.Mode.Normal,
+                    ItemMode = sequenceImportItem != null ? Item.Mode.Sequence : Item.Mode.Copy,
                     ClipName = item.ClipName,
                     ImportItem = item,
                     CurrentConfig = IsForceImport ? null : CurrentConfig.Create(),
@@ -596,23 +596,23 @@ namespace Cytaria.Contents.Transfer
                         if (rawMdeia.IsGrowing)
                         {
                             var codec = rawMdeia.VideoCodec.ToCodec();
-                            if (codec == Codec.HQX)
+                            if (codec == Codec.FCC_CHQX)
                             {
                                 item.ImportItem.TransferMode = TransferMode.MxfHqx;
                             }
-                            else if (codec.ToCategory() == CodecCategory.ProRes)
+                            else if (codec.ToCategory() == CodecCategory.ProRes422 || codec.ToCategory() == CodecCategory.ProRes4444)
                             {
                                 item.ImportItem.TransferMode = TransferMode.MxfProRes;
                             }
-                            else if (rawMdeia.Compatibilities.HasFlag(CompatibilityFlags.DNxHD))
+                            else if (rawMdeia.Compatibilities.HasFlag(CompatibilityFlags.Dnxhd))
                             {
                                 item.ImportItem.TransferMode = TransferMode.MxfDnxhd;
                             }
-                            else if (rawMdeia.Compatibilities.HasFlag(CompatibilityFlags.XDCAM))
+                            else if (rawMdeia.Compatibilities.HasFlag(CompatibilityFlags.Xdcam))
                             {
                                 item.ImportItem.TransferMode = TransferMode.MxfXdcam;
                             }
-                            else if (rawMdeia.Compatibilities.HasFlag(CompatibilityFlags.XAVC))
+                            else if (rawMdeia.Compatibilities.HasFlag(CompatibilityFlags.Xavc))
                             {
                                 item.ImportItem.TransferMode = TransferMode.MxfXavc;
                             }

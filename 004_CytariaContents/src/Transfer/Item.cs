@@ -523,6 +523,17 @@ namespace Cytaria.Contents.Transfer
             _pauseEvent.Set();
         }
 
+        /// <summary>
+        /// The record/play limit was switched off: a transfer waiting in UpdateSize goes on.
+        /// </summary>
+        private void ConfigItemValueChanged(object sender, EventArgs e)
+        {
+            if (Third.Config.Transfer.Common.LimitOnRecPlay.Mode.Value != "On")
+            {
+                SetPauseEvent();
+            }
+        }
+
         internal void UpdateSize(long total, long transferred)
         {
             // Sizes update during processing or after finish; in other states they are ignored.

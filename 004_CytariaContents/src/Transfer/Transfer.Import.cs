@@ -167,7 +167,7 @@ namespace Cytaria.Contents.Transfer
                         // Despite its name, the flag is true when the source is not HQX but the
                         // mode asks for HQX AVI; it selects an HQX encode with bitrate-class
                         // parameters.
-                        var isHQX = (Item.Media.VideoCodec.ToCodec() != Codec.HQX &&
+                        var isHQX = (Item.Media.VideoCodec.ToCodec() != Codec.FCC_CHQX &&
                                      (Item.ImportItem.TransferMode == TransferMode.Auto || Item.ImportItem.TransferMode == TransferMode.AviHqx));
 
                         if (isHQX)
@@ -184,10 +184,10 @@ namespace Cytaria.Contents.Transfer
                                 maxSize = ep.Item2;
                             }
                             // A zero quality or size means the chosen class has no entry for this
-                            // profile, so Block2 is used instead.
+                            // profile, so M600 is used instead.
                             if (quality == 0 || maxSize == 0)
                             {
-                                classType = BitrateClass.Block2;
+                                classType = BitrateClass.M600;
                                 var ep = HqxParameters.GetEncodeParameters(classType, contentsType.VideoProfile);
                                 quality = ep.Item1;
                                 maxSize = ep.Item2;
@@ -222,7 +222,7 @@ namespace Cytaria.Contents.Transfer
                                     {
                                         param.Container = Third.Core.Exporter.MxfXdcamImx;
                                     }
-                                    else if (Item.Media.VideoCodec.ToCodec().ToCategory() == CodecCategory.XdcamDv25)
+                                    else if (Item.Media.VideoCodec.ToCodec().ToCategory() == CodecCategory.DvDvcPro)
                                     {
                                         param.Container = Third.Core.Exporter.MxfXdcamDv;
                                     }
@@ -328,10 +328,10 @@ namespace Cytaria.Contents.Transfer
                                     Third.Core.Export.MxfXdcamImx.VideoBitrate imxBitrate;
                                     switch (codec)
                                     {
-                                        case Codec.Imx40:
+                                        case Codec.FCC_CIX4:
                                             imxBitrate = Third.Core.Export.MxfXdcamImx.VideoBitrate.VBR40;
                                             break;
-                                        case Codec.Imx30:
+                                        case Codec.FCC_CIX3:
                                             imxBitrate = Third.Core.Export.MxfXdcamImx.VideoBitrate.VBR30;
                                             break;
                                         default:
@@ -418,16 +418,16 @@ namespace Cytaria.Contents.Transfer
                                     Third.Core.Export.MxfProRes.VideoQuality q = Third.Core.Export.MxfProRes.VideoQuality.LT;
                                     switch (codec)
                                     {
-                                        case Codec.ProResProxy:
+                                        case Codec.FCC_apco:
                                             q = Third.Core.Export.MxfProRes.VideoQuality.Proxy;
                                             break;
-                                        case Codec.ProResLT:
+                                        case Codec.FCC_apcs:
                                             q = Third.Core.Export.MxfProRes.VideoQuality.LT;
                                             break;
-                                        case Codec.ProResHQ:
+                                        case Codec.FCC_apch:
                                             q = Third.Core.Export.MxfProRes.VideoQuality.HQ;
                                             break;
-                                        case Codec.ProRes4444:
+                                        case Codec.FCC_ap4h:
                                             q = Third.Core.Export.MxfProRes.VideoQuality.Q4444;
                                             break;
                                     }
@@ -1443,9 +1443,9 @@ namespace Cytaria.Contents.Transfer
                 Item.SrcFilePath = GetTargetPath();
 
                 // Per-format config can force a transcode of the downloaded file.
-                if(Item.Media.ContainerFormat == "MXF" && Config.Transfer.Import.MXF.Transcode.TypeValue == MxfImportFormat.Avi
-                    || Item.Media.ContainerFormat == "AVCHD" && Config.Transfer.Import.AVCHD.Transcode.TypeValue == AvchdImportFormat.Avi
-                    || Item.Media.ContainerFormat == "MOV" && Config.Transfer.Import.QuickTime.Transcode.TypeValue == QuickTimeImportFormat.Avi)
+                if(Item.Media.ContainerFormat == "MXF" && Config.Transfer.Import.MXF.Transcode.TypeValue == MxfImportFormat.AviHqx
+                    || Item.Media.ContainerFormat == "AVCHD" && Config.Transfer.Import.AVCHD.Transcode.TypeValue == AvchdImportFormat.AviHqx
+                    || Item.Media.ContainerFormat == "MOV" && Config.Transfer.Import.QuickTime.Transcode.TypeValue == QuickTimeImportFormat.AviHqx)
                 {
                     Item.ImportItem.TransferMode = TransferMode.AviHqx;
                 }

@@ -390,7 +390,7 @@ namespace Briteto.Engine
 namespace Briteto
 {
 	/// <summary>A render operation (import, export, still clip) that runs until done or stopped.</summary>
-	public interface ITask : IOperation
+	public interface ITask : IOperation, System.IDisposable
 	{
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		bool Start();
