@@ -45,7 +45,7 @@ var rules = new[] {
     new[] { @"/Period$", "7 day" },
     new[] { @"^Log.*/Size$", "10MB" },
     new[] { @"/Generation$", "7" },
-    new[] { @"^Static/Database/Source$", "127.0.0.1" },
+    new[] { @"^Static/Database/Source$", home + "/Data/Database" },
     new[] { @"^Static/Database/Catalog$", "Cytaria" },
     new[] { @"ThresholdMByte$", "1024" },
     new[] { @"^Static/NetworkThresholdMbps$", "100" },

@@ -17,10 +17,9 @@ namespace Third.Common.Application
         Invisible,
 
         // The kinds and names the content database code (004) uses: a temporary bin of an
-        // unknown folder kind, edit-plan and white-space bins; a bin of the database itself (a
-        // stored bin with no kind reads as DB), and the hidden bin of the placeholder clips.
+        // unknown folder kind, white-space bins; a bin of the database itself (a stored bin with
+        // no kind reads as DB), and the hidden bin of the placeholder clips.
         Temporary,
-        EditPlan,
         WhiteSpace,
         Normal = Internal,
         DB = Internal,

@@ -202,6 +202,51 @@ namespace Cytaria.Contents.Database
             }
         }
 
+        /// <summary>
+        /// The frame of the clip's media shown as its thumbnail.
+        /// </summary>
+        public override long ThumbnailFrame
+        {
+            get { return base.ThumbnailFrame; }
+            set
+            {
+                if (!CManager.IsInitialized || Recycled)
+                {
+                    return;
+                }
+                MaterialObject.ThumbnailFrame = value;
+                if (!DC.SubmitChanges())
+                {
+                    Logger.Trace.Process.Error("failed to set ThumbnailFrame {0}", ToString());
+                    return;
+                }
+                OnUpdated(this, new SenderEventArgs(MaterialID));
+            }
+        }
+
+        /// <summary>
+        /// The audio level of the clip in dB.
+        /// </summary>
+        public override float DetailedAudioLevel
+        {
+            get { return base.DetailedAudioLevel; }
+            set
+            {
+                if (!CManager.IsInitialized || Recycled)
+                {
+                    return;
+                }
+                MaterialObject.DetailedAudioLevel = value;
+                MaterialObject.AudioLevel = (int)value;
+                if (!DC.SubmitChanges())
+                {
+                    Logger.Trace.Process.Error("failed to set DetailedAudioLevel {0}", ToString());
+                    return;
+                }
+                OnUpdated(this, new SenderEventArgs(MaterialID));
+            }
+        }
+
         public override long GetPlayLength(Fraction frameRate)
         {
             return Convert(PlayLength, frameRate);

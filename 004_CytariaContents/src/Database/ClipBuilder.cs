@@ -1272,7 +1272,7 @@ namespace Cytaria.Contents.Database
                             Timecode = timecodeSource == TimeCodeSource.Direct ? (byte)TimeCodeSource.Direct : timecodeSource == TimeCodeSource.Source ? (byte)TimeCodeSource.Source : (byte?)null,
                             MarkInFrame = markInFrame,
                             State = state,
-                            TemporaryFlag = (byte)(binHelper.FolderType == BinFolderType.EditPlan ? 0 : 1)
+                            TemporaryFlag = (byte)(binHelper.FolderType == BinFolderType.DB ? 0 : 1)
                         };
 
                     if (!DC.Insert(ref clipObject))
@@ -1378,11 +1378,11 @@ namespace Cytaria.Contents.Database
             }
 
             // With forceUseMaterialNameFlag set, the reserved material name is released here. For
-            // EditPlan bins the reserved file name is released as well.
+            // bins of the database the reserved file name is released as well.
             if (forceUseMaterialNameFlag)
             {
                 Naming.RemoveReservedMaterialName(binID, clipName);
-                if (clipHelper.Bin.FolderType == BinFolderType.EditPlan)
+                if (clipHelper.Bin.FolderType == BinFolderType.DB)
                     Naming.RemoveReservedFileName(Static.Folder.Media.Value, filePath);
             }
 

@@ -1,6 +1,7 @@
 // The hand-written part of the LINQ to SQL model (KTDataContext.designer.cs): how the model
 // reaches its server, the compiled table query CQuery<T>, the copies the bin and material copy
-// make of each row (Duplicate), and the media reference count a clip keeps.
+// make of each row (Duplicate), the media reference count a clip keeps, and the material of a new
+// clip or playlist row pointed at it.
 namespace Cytaria.Contents
 {
     using System;
@@ -46,8 +47,24 @@ namespace Cytaria.Contents
         internal static readonly Func<KTDataContext, IQueryable<T>> Table = CompiledQuery.Compile((KTDataContext context) => context.GetTable<T>());
     }
 
-    public partial class KT_Clip : IClipToMediaReference
+    public partial class KT_Clip : IClipToMediaReference, IExternalReference
     {
+        /// <summary>
+        /// A clip row is inserted with its MaterialID only; once written, its material (already
+        /// loaded, perhaps with no clip yet) is pointed at it, so that the material reads as a clip.
+        /// </summary>
+        void IExternalReference.ConnectExternalReference()
+        {
+            if (Material != null && Material.Clip != this)
+            {
+                Material.Clip = this;
+            }
+        }
+
+        void IExternalReference.DisconnectExternalReference()
+        {
+        }
+
         /// <summary>
         /// A copy of a clip for a new material; it keeps the media of the source clip.
         /// </summary>
@@ -111,8 +128,23 @@ namespace Cytaria.Contents
         }
     }
 
-    public partial class KT_Playlist
+    public partial class KT_Playlist : IExternalReference
     {
+        /// <summary>
+        /// As for a clip: the material of a newly written playlist row reads as a playlist.
+        /// </summary>
+        void IExternalReference.ConnectExternalReference()
+        {
+            if (Material != null && Material.Playlist != this)
+            {
+                Material.Playlist = this;
+            }
+        }
+
+        void IExternalReference.DisconnectExternalReference()
+        {
+        }
+
         /// <summary>
         /// A copy of a playlist for a new material. The thumbnail event is not copied: the events
         /// of the copy get new IDs.

@@ -274,6 +274,7 @@ namespace Cytaria.Contents.Transfer
                 Item.Status status;
                 try
                 {
+                    OpenMedia(item);
                     status = ProcessFunc(item);
                 }
                 catch (Exception e)
@@ -282,9 +283,25 @@ namespace Cytaria.Contents.Transfer
                     Logger.Trace.Process.Debug(e);
                     status = Item.Status.Error;
                 }
+                finally
+                {
+                    item.Media?.Dispose();
+                }
                 CurrentItem = null;
                 item.CurrentStatus = status;
                 Finish(item);
+            }
+        }
+
+        /// <summary>
+        /// An import reads its source as media (the plug-in or pack file that opens it decides the
+        /// route); the media stays open while the item runs.
+        /// </summary>
+        internal static void OpenMedia(Item item)
+        {
+            if (item.ImportItem != null && item.Media == null)
+            {
+                item.Media = MManager.GetMedia(item.SrcFilePath);
             }
         }
 
@@ -365,12 +382,17 @@ namespace Cytaria.Contents.Transfer
                 item.CurrentStatus = Item.Status.Processing;
                 try
                 {
+                    Framework.OpenMedia(item);
                     item.CurrentStatus = _process(item);
                 }
                 catch (Exception e)
                 {
                     Logger.Trace.Process.Debug(e);
                     item.CurrentStatus = Item.Status.Error;
+                }
+                finally
+                {
+                    item.Media?.Dispose();
                 }
                 item.EndTime = DateTime.Now;
                 if (item.ImportItem != null)

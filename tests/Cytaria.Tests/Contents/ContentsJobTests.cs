@@ -1,0 +1,150 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Cytaria.Contents;
+using Cytaria.Contents.Database;
+using Cytaria.Contents.Transfer;
+using Xunit;
+
+namespace Cytaria.Tests.Contents
+{
+    /// <summary>
+    /// The jobs of the content database through Manager.Instance, as the screens call them.
+    /// </summary>
+    [Collection("Contents")]
+    public class ContentsJobTests
+    {
+        private readonly ContentsFixture _contents;
+
+        public ContentsJobTests(ContentsFixture contents)
+        {
+            _contents = contents;
+        }
+
+        private Manager Manager => _contents.Manager;
+
+        [Fact]
+        public void ManagerCreatesTheDatabaseOnAnEmptyFolder()
+        {
+            Assert.True(Manager.IsInitialized);
+            Assert.True(File.Exists(Path.Combine(_contents.Folder, "Database", "Cytaria.db")));
+            Assert.Equal(Manager.SupportVersion, Manager.DatabaseVersion);
+            Assert.Contains(Manager.Bin.Data(), bin => bin.FolderName == "Default");
+        }
+
+        /// <summary>
+        /// No feature is granted on this machine, so the import queue finds no transfer route for
+        /// a movie file; behind that check the copied file becomes a clip of the bin.
+        /// </summary>
+        [Fact]
+        public void ImportIsRefusedByTheLicenceAndTheFileBecomesAClipBehindIt()
+        {
+            var bin = Manager.Bin.CreateGet("Import", false, false);
+            var source = _contents.WriteAvi("import.avi", 10);
+            var item = new SingleImportItem { SrcFilePath = source, BinHelper = bin };
+            Assert.Equal(Item.Status.Done, Import.Engine.Execute(item));
+            Assert.Equal(Item.Status.Error, Wait(Import.Engine, item.ClipName));
+            Assert.Empty(bin.MaterialList);
+
+            var clip = _contents.NewClip(bin, "import", 10);
+            Assert.Equal(10, clip.PlayLength);
+            Assert.Equal(new Third.Common.Fraction(30000, 1001), new Third.Common.Fraction(clip.Media.Info.FrameRateNumerator, clip.Media.Info.FrameRateDenominator));
+            Assert.Equal(new[] { "import" }, bin.MaterialList.Select(m => m.MaterialName));
+        }
+
+        [Fact]
+        public void ClipIsRenamedTaggedLockedAndCopied()
+        {
+            var bin = Manager.Bin.CreateGet("Edit", false, false);
+            var clip = _contents.NewClip(bin, "edit", 4);
+
+            Assert.True(clip.Rename("renamed"));
+            Assert.True(clip.Tag("news;sports"));
+            Assert.True(clip.Lock());
+            Assert.False(clip.Rename("locked"));
+
+            var copy = Manager.Clip.Get(clip.Copy(bin.BinID));
+            Assert.Equal("renamed(1)", copy.MaterialName);
+            Assert.Equal("news;sports", copy.Tag());
+            Assert.Equal(clip.Media.MediaID, copy.Media.MediaID);
+            Assert.Equal("renamed", Manager.Clip.Get(clip.ClipID).MaterialName);
+        }
+
+        [Fact]
+        public void PlaylistOfTwoEventsWithAFade()
+        {
+            var bin = Manager.Bin.CreateGet("Playlist", false, false);
+            var first = _contents.NewClip(bin, "first", 6);
+            var second = _contents.NewClip(bin, "second", 4);
+            var items = new List<PlaylistItem>
+            {
+                new PlaylistItem { Type = PlaylistItemType.Clip, Id = first.ClipID },
+                new PlaylistItem { Type = PlaylistItemType.Clip, Id = second.ClipID, FadeInSetting = new EventFadeProperty { Duration = 2, Color = EventFadeColor.Black } },
+            };
+            var playlist = Manager.Playlist.Get(Manager.Playlist.Create(items, "show", bin.BinID, "1920x1080 29.97p"));
+            Assert.True(playlist.EventList.Any(), File.ReadAllText(Path.Combine(TestSettings.Folder, "Process.log")));
+
+            Assert.Equal(new[] { "first", "second" }, playlist.EventList.Select(e => e.Material.MaterialName));
+            Assert.Equal(10, playlist.PlayLength);
+            var fade = playlist.EventList.Last().FadeIn();
+            Assert.Equal(2, fade.Duration);
+            Assert.Equal(EventFadeColor.Black, fade.Color);
+        }
+
+        [Fact]
+        public void PlaylistIsPackedAndUnpackedIntoAnotherBin()
+        {
+            var bin = Manager.Bin.CreateGet("Pack", false, false);
+            var clip = _contents.NewClip(bin, "packed", 3);
+            var playlist = Manager.Playlist.Get(Manager.Playlist.Create(new List<PlaylistItem> { new PlaylistItem { Type = PlaylistItemType.Clip, Id = clip.ClipID } }, "packlist", bin.BinID, "1920x1080 29.97p"));
+            var twf = Path.Combine(_contents.Folder, "Source", "packlist.twf");
+
+            var export = new ExportItem { MaterialHelper = playlist, DstFilePath = twf, TransferMode = TransferMode.Twf };
+            Assert.Equal(Item.Status.Done, Export.Engine.Execute(export));
+            Assert.True(Item.Status.Done == Wait(Export.Engine, "packlist"), File.ReadAllText(Path.Combine(TestSettings.Folder, "Process.log")));
+            Assert.True(Ionic.Zip.ZipFile.IsZipFile(twf));
+
+            var target = Manager.Bin.CreateGet("Unpack", false, false);
+            var import = new SingleImportItem { SrcFilePath = twf, BinHelper = target };
+            Assert.Equal(Item.Status.Done, Import.Engine.Execute(import));
+            Assert.True(Item.Status.Done == Wait(Import.Engine, import.ClipName), import.ResultDetail + Sleep() + File.ReadAllText(Path.Combine(TestSettings.Folder, "Process.log")));
+            var unpacked = target.MaterialList.OfType<Playlist>().Single();
+            Assert.Equal("packlist", unpacked.MaterialName);
+            Assert.Equal("packed", unpacked.EventList.Single().Material.MaterialName);
+        }
+
+        [Fact]
+        public void DeletedClipGoesToTheRecycleBinAndComesBack()
+        {
+            var bin = Manager.Bin.CreateGet("Recycle", false, false);
+            var clip = _contents.NewClip(bin, "gone", 2);
+
+            Assert.True(clip.Delete());
+            Assert.Empty(bin.MaterialList.Where(m => !m.Recycled));
+            Assert.Contains(Query.GetRecycledClipList(bin.BinID), m => m.MaterialID == clip.MaterialID);
+
+            Assert.True(Manager.Clip.Get(clip.ClipID).Restore());
+            Assert.Equal(new[] { "gone" }, bin.MaterialList.Where(m => !m.Recycled).Select(m => m.MaterialName));
+        }
+
+        private static string Sleep() { Thread.Sleep(2000); return ""; }
+
+        private static Item.Status Wait(Framework engine, string clipName)
+        {
+            var watch = Stopwatch.StartNew();
+            while (watch.Elapsed < TimeSpan.FromSeconds(20))
+            {
+                var item = engine.History.LastOrDefault(obj => obj.ClipName == clipName);
+                if (item != null && item.CurrentStatus != Item.Status.Waiting && item.CurrentStatus != Item.Status.Processing && item.CurrentStatus != Item.Status.Unknown)
+                {
+                    return item.CurrentStatus;
+                }
+                Thread.Sleep(50);
+            }
+            return Item.Status.Unknown;
+        }
+    }
+}
