@@ -1,5 +1,6 @@
 using System;
 using Third.Common;
+using GuiSelectMode = Cytaria.UI.Graphics.GuiSelectMode;
 using Third.Config;
 using System.Diagnostics;
 using System.Collections.Generic;

@@ -1,6 +1,7 @@
 using System.Linq;
 using Cytaria.Config;
 using Third.Common;
+using GuiSelectMode = Cytaria.UI.Graphics.GuiSelectMode;
 
 namespace Third.Config
 {

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using Third.Config.General;
+using static Third.Config.General;
 
 namespace Cytaria.UI.Graphics
 {

@@ -1,3 +1,5 @@
+using Third.Common;
+
 namespace Cytaria.UI.Graphics
 {
     /// <summary>
@@ -65,57 +67,39 @@ namespace Cytaria.UI.Graphics
     /// <summary>
     /// Workstation、FrontPanelの見た目切換用
     /// </summary>
+    /// <remarks>
+    /// The one GUI mode enum: also the type of the setting General/GUISelectMode (stored as its
+    /// alias). The front panel is worked with the mouse, the workstation by touch.
+    /// </remarks>
     public enum GuiSelectMode
     {
         /// <summary>
         /// FrontPanelの見た目切換
         /// </summary>
+        [Alias("FrontPanel")]
         FrontPanelMode,
 
         /// <summary>
         /// Workstationの見た目切換
         /// </summary>
+        [Alias("Workstation")]
         WorkstationMode,
+
+        /// <summary>No mode chosen.</summary>
+        NONE,
+
+        [Alias("FrontPanel")]
+        FrontPanel = FrontPanelMode,
+        [Alias("Workstation")]
+        Workstation = WorkstationMode,
+        [Alias("FrontPanel")]
+        MouseOnly = FrontPanelMode,
+        [Alias("Workstation")]
+        Touch = WorkstationMode,
     }
 
-    /// <summary>
-    /// オーディオレベルメータ基準値の列挙型
-    /// </summary>
-    public enum AudioLevelMeterReferenceLevel
-    {
-        /// <summary>-20dB</summary>
-        Minus20dB,
-
-        /// <summary>-18dB</summary>
-        Minus18dB,
-
-        /// <summary>-12dB</summary>
-        Minus12dB,
-    }
-
-    /// <summary>
-    /// オーディオレベルメータの表示モードの列挙型
-    /// </summary>
-    public enum AudioLevelMeterViewMode
-    {
-        /// <summary>最小～最大</summary>
-        Full,
-
-        /// <summary>基準値 ±基準値-20dB</summary>
-        Fine,
-    }
-
-    /// <summary>
-    /// オーディオレベルメータのメータスケールモードの列挙型
-    /// </summary>
-    public enum AudioLevelMeterScaleMode
-    {
-        /// <summary>0dBの値（ピーク値）の時の表示</summary>
-        Peak0,
-
-        /// <summary>0dBの値（基準値）の時の表示</summary>
-        Ref0,
-    }
+    // AudioLevelMeterReferenceLevel, AudioLevelMeterViewMode and AudioLevelMeterScaleMode stood here
+    // as well as in ObmeZo (027); ObmeZo's, which carry every name the screens use, are the ones built.
 
     /// <summary>
     /// テンキー画面筐体

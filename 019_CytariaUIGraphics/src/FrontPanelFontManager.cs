@@ -7,7 +7,7 @@ namespace Cytaria.UI.Graphics
 	/// languages whose labels would not otherwise fit. Every getter is evaluated on each read, so a
 	/// control takes the size matching the UI culture at the moment it reads the property.
 	/// </summary>
-	public class FrontPanelFontManager
+	public partial class FrontPanelFontManager
 		: FontManager
 	{
 		//===================================================================================

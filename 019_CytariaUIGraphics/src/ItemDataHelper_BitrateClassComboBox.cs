@@ -6,7 +6,6 @@ using ObmeZo;
 using Cytaria.UI;
 using Third.Common.Application;
 using Third.Config;
-using Cytaria.Resource.Remote;
 
 namespace Cytaria.UI.Graphics
 {

@@ -7,6 +7,7 @@ using Cytaria.Config;
 using Cytaria.UI;
 using Third.Common;
 using Third.Common.Application;
+using FtpSvr = FtpSrvLib.FtpSrvCls;
 
 namespace Cytaria {
 	/// <summary>

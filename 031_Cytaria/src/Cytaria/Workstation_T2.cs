@@ -188,7 +188,7 @@ namespace Cytaria
             {
                 commonRes.SelectMode = GuiSelectMode.Touch;
             }
-            else if (General.GUISelectMode.TypeValue == Third.Config.GuiSelectMode.Touch)
+            else if (General.GUISelectMode.TypeValue == GuiSelectMode.Touch)
             {
                 commonRes.SelectMode = GuiSelectMode.Touch;
             }
@@ -200,7 +200,7 @@ namespace Cytaria
             // count is also what is saved.
             using (new ConfigTransaction())
             {
-                General.GUISelectMode.SetValue(commonRes.SelectMode == GuiSelectMode.Touch ? Third.Config.GuiSelectMode.Touch : Third.Config.GuiSelectMode.MouseOnly);
+                General.GUISelectMode.SetValue(commonRes.SelectMode == GuiSelectMode.Touch ? GuiSelectMode.Touch : GuiSelectMode.MouseOnly);
             }
 
             if (workstationMode)
