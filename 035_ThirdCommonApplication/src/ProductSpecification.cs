@@ -13,6 +13,8 @@ namespace Third.Common.Application
     using System.Text.RegularExpressions;
     using System.Threading;
     using Third.Config;
+    using Config = Third.Config;
+    using Logger = Third.Common.Logger;
 
     /// <summary>
     /// Specification of product.
@@ -195,7 +197,7 @@ namespace Third.Common.Application
                         // Input
                         //
                         {
-                            IoTerminal.SDI,
+                            IoTerminal.IoTerminal_1in0outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.Input_Sdi2 | Terminal.Input_Sdi3 | Terminal.Input_Sdi4,
@@ -208,7 +210,7 @@ namespace Third.Common.Application
                         // Output
                         //
                         {
-                            IoTerminal.PlayerOut1,
+                            IoTerminal.IoTerminal_0in1outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi1 | Terminal.Output_Sdi2 | Terminal.Output_Sdi3 | Terminal.Output_Sdi4,
@@ -221,7 +223,7 @@ namespace Third.Common.Application
                         // Play/Capture
                         //
                         {
-                            IoTerminal.IOMode,
+                            IoTerminal.IoTerminal_1in2outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi2,
@@ -253,7 +255,7 @@ namespace Third.Common.Application
                         // Input
                         //
                         {
-                            IoTerminal.SDI,
+                            IoTerminal.IoTerminal_1in0outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.Input_Sdi2 | Terminal.Input_Sdi3 | Terminal.Input_Sdi4 |
@@ -267,7 +269,7 @@ namespace Third.Common.Application
                         // Output
                         //
                         {
-                            IoTerminal.PlayerOut1,
+                            IoTerminal.IoTerminal_0in1outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi1 | Terminal.Output_Sdi2 | Terminal.Output_Sdi3 | Terminal.Output_Sdi4 |
@@ -281,7 +283,7 @@ namespace Third.Common.Application
                         // Play/Capture
                         //
                         {
-                            IoTerminal.IOMode,
+                            IoTerminal.IoTerminal_1in2outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi2 |
@@ -311,7 +313,7 @@ namespace Third.Common.Application
                         // Play/Play
                         //
                         {
-                            IoTerminal.PlayJ3,
+                            IoTerminal.IoTerminal_0in3outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi2 | Terminal.MonitorOutput_Sdi1 |
@@ -342,7 +344,7 @@ namespace Third.Common.Application
                         // Play/Capture/Capture
                         //
                         {
-                            IoTerminal.Monitor1,
+                            IoTerminal.IoTerminal_2in1outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi4 |
@@ -365,7 +367,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.DualView3,
+                            IoTerminal.IoTerminal_3in0outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi4 |
@@ -395,7 +397,7 @@ namespace Third.Common.Application
                         // Input
                         //
                         {
-                            IoTerminal.SDI,
+                            IoTerminal.IoTerminal_1in0outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.Input_Sdi2 | Terminal.Input_Sdi3 | Terminal.Input_Sdi4 |
@@ -409,7 +411,7 @@ namespace Third.Common.Application
                         // Output
                         //
                         {
-                            IoTerminal.PlayerOut1,
+                            IoTerminal.IoTerminal_0in1outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi1 | Terminal.Output_Sdi2 | Terminal.Output_Sdi3 | Terminal.Output_Sdi4 |
@@ -423,7 +425,7 @@ namespace Third.Common.Application
                         // Play/Capture
                         //
                         {
-                            IoTerminal.IOMode,
+                            IoTerminal.IoTerminal_1in2outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi2 |
@@ -453,7 +455,7 @@ namespace Third.Common.Application
                         // Play/Play
                         //
                         {
-                            IoTerminal.PlayJ3,
+                            IoTerminal.IoTerminal_0in3outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi2 | Terminal.MonitorOutput_Sdi1 |
@@ -484,7 +486,7 @@ namespace Third.Common.Application
                         // Play/Capture/Capture
                         //
                         {
-                            IoTerminal.Monitor1,
+                            IoTerminal.IoTerminal_2in1outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi4 |
@@ -507,7 +509,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.DualView3,
+                            IoTerminal.IoTerminal_3in0outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi4 |
@@ -537,7 +539,7 @@ namespace Third.Common.Application
                         // Input
                         //
                         {
-                            IoTerminal.SDI,
+                            IoTerminal.IoTerminal_1in0outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi3 |
@@ -552,7 +554,7 @@ namespace Third.Common.Application
                         // Output
                         //
                         {
-                            IoTerminal.PlayerOut1,
+                            IoTerminal.IoTerminal_0in1outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi3 | Terminal.MonitorOutput_Sdi4 |
@@ -567,7 +569,7 @@ namespace Third.Common.Application
                         // Play/Capture
                         //
                         {
-                            IoTerminal.PlayJ2,
+                            IoTerminal.IoTerminal_1in1outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi2 | Terminal.MonitorOutput_Sdi4 |
@@ -587,7 +589,7 @@ namespace Third.Common.Application
                         // Dual Play
                         //
                         {
-                            IoTerminal.DualView1,
+                            IoTerminal.IoTerminal_0in2outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi3 | Terminal.MonitorOutput_Sdi1 | Terminal.MonitorOutput_Sdi2 |
@@ -609,7 +611,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.Monitor2,
+                            IoTerminal.IoTerminal_0in2outQL_Alpha,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi3 | Terminal.MonitorOutput_Sdi1 | Terminal.MonitorOutput_Sdi2 |
@@ -631,7 +633,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.DualPlay1,
+                            IoTerminal.IoTerminal_0in3outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi2 | Terminal.MonitorOutput_Sdi1 |
@@ -659,7 +661,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.DualPlay2,
+                            IoTerminal.IoTerminal_1in2outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi2 |
@@ -690,7 +692,7 @@ namespace Third.Common.Application
                         // Play/Capture/Capture
                         //
                         {
-                            IoTerminal.DualPlay3,
+                            IoTerminal.IoTerminal_2in1outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi4 |
@@ -713,7 +715,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.DualView2,
+                            IoTerminal.IoTerminal_3in0outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi4 |
@@ -736,7 +738,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.IOMode,
+                            IoTerminal.IoTerminal_1in2outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi2 |
@@ -764,7 +766,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.PlayJ3,
+                            IoTerminal.IoTerminal_0in3outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi2 | Terminal.MonitorOutput_Sdi1 |
@@ -792,7 +794,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.Monitor1,
+                            IoTerminal.IoTerminal_2in1outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi4 |
@@ -815,7 +817,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.DualView3,
+                            IoTerminal.IoTerminal_3in0outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi4 |
@@ -846,7 +848,7 @@ namespace Third.Common.Application
                         // Input
                         //
                         {
-                            IoTerminal.SDI,
+                            IoTerminal.IoTerminal_1in0outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi3 |
@@ -861,7 +863,7 @@ namespace Third.Common.Application
                         // Output
                         //
                         {
-                            IoTerminal.PlayerOut1,
+                            IoTerminal.IoTerminal_0in1outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi3 | Terminal.MonitorOutput_Sdi4 |
@@ -876,7 +878,7 @@ namespace Third.Common.Application
                         // Play/Capture
                         //
                         {
-                            IoTerminal.PlayJ2,
+                            IoTerminal.IoTerminal_1in1outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi2 | Terminal.MonitorOutput_Sdi4 |
@@ -896,7 +898,7 @@ namespace Third.Common.Application
                         // Dual Play
                         //
                         {
-                            IoTerminal.DualView1,
+                            IoTerminal.IoTerminal_0in2outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi3 | Terminal.MonitorOutput_Sdi1 | Terminal.MonitorOutput_Sdi2 |
@@ -918,7 +920,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.Monitor2,
+                            IoTerminal.IoTerminal_0in2outQL_Alpha,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi3 | Terminal.MonitorOutput_Sdi1 | Terminal.MonitorOutput_Sdi2 |
@@ -940,7 +942,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.DualPlay1,
+                            IoTerminal.IoTerminal_0in3outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi2 | Terminal.MonitorOutput_Sdi1 |
@@ -968,7 +970,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.IOMode,
+                            IoTerminal.IoTerminal_1in2outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi2 |
@@ -996,7 +998,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.PlayJ3,
+                            IoTerminal.IoTerminal_0in3outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi2 | Terminal.MonitorOutput_Sdi1 |
@@ -1027,7 +1029,7 @@ namespace Third.Common.Application
                         // Play/Capture/Capture
                         //
                         {
-                            IoTerminal.Monitor1,
+                            IoTerminal.IoTerminal_2in1outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi4 |
@@ -1050,7 +1052,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.DualView3,
+                            IoTerminal.IoTerminal_3in0outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi4 |
@@ -1080,7 +1082,7 @@ namespace Third.Common.Application
                         // Input
                         //
                         {
-                            IoTerminal.SDI,
+                            IoTerminal.IoTerminal_1in0outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.Input_Sdi2 | Terminal.Input_Sdi3 | Terminal.Input_Sdi4 |
@@ -1094,7 +1096,7 @@ namespace Third.Common.Application
                         // Output
                         //
                         {
-                            IoTerminal.PlayerOut1,
+                            IoTerminal.IoTerminal_0in1outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi5 | Terminal.Output_Sdi6 | Terminal.Output_Sdi7 | Terminal.Output_Sdi8 |
@@ -1108,7 +1110,7 @@ namespace Third.Common.Application
                         // Play/Capture
                         //
                         {
-                            IoTerminal.PlayJ2,
+                            IoTerminal.IoTerminal_1in1outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.Input_Sdi2 | Terminal.Input_Sdi3 | Terminal.Input_Sdi4 |
@@ -1128,7 +1130,7 @@ namespace Third.Common.Application
                         // Output/Output
                         //
                         {
-                            IoTerminal.DualView1,
+                            IoTerminal.IoTerminal_0in2outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi1 | Terminal.Output_Sdi2 | Terminal.Output_Sdi3 | Terminal.Output_Sdi4 |
@@ -1150,7 +1152,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.Monitor2,
+                            IoTerminal.IoTerminal_0in2outQL_Alpha,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi1 | Terminal.Output_Sdi2 | Terminal.Output_Sdi3 | Terminal.Output_Sdi4 |
@@ -1175,7 +1177,7 @@ namespace Third.Common.Application
                         // Play/Capture/Capture
                         //
                         {
-                            IoTerminal.IOMode,
+                            IoTerminal.IoTerminal_1in2outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi2 | Terminal.MonitorOutput_Sdi3 | Terminal.MonitorOutput_Sdi4 |
@@ -1206,7 +1208,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.PlayJ3,
+                            IoTerminal.IoTerminal_0in3outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi5 | Terminal.MonitorOutput_Sdi1 | Terminal.MonitorOutput_Sdi2 | Terminal.MonitorOutput_Sdi3 |
@@ -1237,7 +1239,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.Monitor1,
+                            IoTerminal.IoTerminal_2in1outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi3 | Terminal.MonitorOutput_Sdi4 | Terminal.MonitorOutput_Sdi6 |
@@ -1263,7 +1265,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.DualView3,
+                            IoTerminal.IoTerminal_3in0outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.MonitorOutput_Sdi5 | Terminal.MonitorOutput_Sdi6 | Terminal.MonitorOutput_Sdi7 |
@@ -1296,7 +1298,7 @@ namespace Third.Common.Application
                         // Input
                         //
                         {
-                            IoTerminal.SDI,
+                            IoTerminal.IoTerminal_1in0outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.Input_Sdi2 | Terminal.Input_Sdi3 | Terminal.Input_Sdi4,
@@ -1309,7 +1311,7 @@ namespace Third.Common.Application
                         // Output
                         //
                         {
-                            IoTerminal.PlayerOut1,
+                            IoTerminal.IoTerminal_0in1outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.Input_Sdi2 | Terminal.Input_Sdi3 | Terminal.Input_Sdi4,
@@ -1322,7 +1324,7 @@ namespace Third.Common.Application
                         // Play/Capture
                         //
                         {
-                            IoTerminal.IOMode,
+                            IoTerminal.IoTerminal_1in2outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi1,
@@ -1332,7 +1334,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.PlayJ3,
+                            IoTerminal.IoTerminal_0in3outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi1,
@@ -1349,7 +1351,7 @@ namespace Third.Common.Application
                         // Input
                         //
                         {
-                            IoTerminal.SDI,
+                            IoTerminal.IoTerminal_1in0outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.Input_Sdi2 | Terminal.Input_Sdi3 | Terminal.Input_Sdi4,
@@ -1362,7 +1364,7 @@ namespace Third.Common.Application
                         // Output
                         //
                         {
-                            IoTerminal.PlayerOut1,
+                            IoTerminal.IoTerminal_0in1outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi1 | Terminal.Output_Sdi2 | Terminal.Output_Sdi3 | Terminal.Output_Sdi4,
@@ -1375,7 +1377,7 @@ namespace Third.Common.Application
                         // Play/Capture
                         //
                         {
-                            IoTerminal.PlayJ2,
+                            IoTerminal.IoTerminal_1in1outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1 | Terminal.Input_Sdi2 | Terminal.Input_Sdi3 | Terminal.Input_Sdi4,
@@ -1393,7 +1395,7 @@ namespace Third.Common.Application
                         // Output/Output
                         //
                         {
-                            IoTerminal.DualView1,
+                            IoTerminal.IoTerminal_0in2outQL,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi1 | Terminal.Output_Sdi2 | Terminal.Output_Sdi3 | Terminal.Output_Sdi4,
@@ -1403,7 +1405,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.Monitor2,
+                            IoTerminal.IoTerminal_0in2outQL_Alpha,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi1 | Terminal.Output_Sdi2 | Terminal.Output_Sdi3 | Terminal.Output_Sdi4,
@@ -1416,7 +1418,7 @@ namespace Third.Common.Application
                         // Play/Capture/Capture
                         //
                         {
-                            IoTerminal.IOMode,
+                            IoTerminal.IoTerminal_1in2outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1,
@@ -1431,7 +1433,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.PlayJ3,
+                            IoTerminal.IoTerminal_0in3outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Output_Sdi1,
@@ -1441,7 +1443,7 @@ namespace Third.Common.Application
                             }
                         },
                         {
-                            IoTerminal.Monitor1,
+                            IoTerminal.IoTerminal_2in1outSDI,
                             new TerminalAssignment[] {
                                 new TerminalAssignment(
                                     Terminal.Input_Sdi1,
@@ -1600,7 +1602,7 @@ namespace Third.Common.Application
                Logger.Event.Warn(logMessage);
            };
 
-            this.HostName = System.Net.Dns.GetHostName();
+            this.HostName = global::System.Net.Dns.GetHostName();
 
             // Only the first BIOS instance is read. When there are no instances, BiosVersion stays
             // null.
@@ -1890,7 +1892,7 @@ namespace Third.Common.Application
             // Generation is never assigned in ProductProperty, so a default-only setup keeps the
             // enum's default value. This log line is printed only when that value differs from
             // Unknown.
-            if (this.SoftwareGeneration != ProductGenerationIdentifier.Unknown)
+            if (this.SoftwareGeneration != ProductGenerationIdentifier.Generation_Default)
             {
                 Logger.Process.Info("Generation: " + SoftwareGeneration.ToAlias());
             }
@@ -2302,42 +2304,42 @@ namespace Third.Common.Application
                 {
                     // Each of these filters removes exactly one mode alias and leaves every other
                     // candidate in place.
-                    UpdateCandidates(General.IOMode.IOTerminal.Item, p => (p != IoTerminal.PlayJ2.ToAlias()));
+                    UpdateCandidates(General.IOMode.IOTerminal.Item, p => (p != IoTerminal.IoTerminal_1in1outQL.ToAlias()));
                 }
 
                 // No Player
                 //
                 if (!this.Features.HasFlag(ProductFeatureIdentifier.Player))
                 {
-                    UpdateCandidates(General.IOMode.IOTerminal.Item, p => (p != IoTerminal.DualView1.ToAlias()));
+                    UpdateCandidates(General.IOMode.IOTerminal.Item, p => (p != IoTerminal.IoTerminal_0in2outQL.ToAlias()));
                 }
 
                 // No DualPlayer/1
                 //
                 if (!this.Features.HasFlag(ProductFeatureIdentifier.DualPlayer1))
                 {
-                    UpdateCandidates(General.IOMode.IOTerminal.Item, p => (p != IoTerminal.DualPlay1.ToAlias()));
+                    UpdateCandidates(General.IOMode.IOTerminal.Item, p => (p != IoTerminal.IoTerminal_0in3outQL.ToAlias()));
                 }
 
                 // No DualPlayer/2
                 //
                 if (!this.Features.HasFlag(ProductFeatureIdentifier.DualPlayer2))
                 {
-                    UpdateCandidates(General.IOMode.IOTerminal.Item, p => (p != IoTerminal.DualPlay2.ToAlias()));
+                    UpdateCandidates(General.IOMode.IOTerminal.Item, p => (p != IoTerminal.IoTerminal_1in2outQL.ToAlias()));
                 }
 
                 // No DualPlayer/3
                 //
                 if (!this.Features.HasFlag(ProductFeatureIdentifier.DualPlayer3))
                 {
-                    UpdateCandidates(General.IOMode.IOTerminal.Item, p => (p != IoTerminal.DualPlay3.ToAlias()));
+                    UpdateCandidates(General.IOMode.IOTerminal.Item, p => (p != IoTerminal.IoTerminal_2in1outQL.ToAlias()));
                 }
 
                 // No DualView/2
                 //
                 if (!this.Features.HasFlag(ProductFeatureIdentifier.DualView2))
                 {
-                    UpdateCandidates(General.IOMode.IOTerminal.Item, p => (p != IoTerminal.DualView2.ToAlias()));
+                    UpdateCandidates(General.IOMode.IOTerminal.Item, p => (p != IoTerminal.IoTerminal_3in0outQL.ToAlias()));
                 }
 
                 // No AVC
@@ -2377,7 +2379,7 @@ namespace Third.Common.Application
 
         private bool IsStandardOutput_LtcOutput(string ltc)
         {
-            return (ltc == LtcOutputChannel.Off.ToAlias()) || (ltc == LtcOutputChannel.Player1Master.ToAlias());
+            return (ltc == LtcOutputChannel.Off.ToAlias()) || (ltc == LtcOutputChannel.P1.ToAlias());
         }
 
         private bool IsStandardOutput_AudioOutputMode(string mode)
