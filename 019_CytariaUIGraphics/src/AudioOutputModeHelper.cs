@@ -20,10 +20,10 @@ namespace Cytaria.UI.Graphics
         /// </summary>
         readonly KeyValuePair<string, string>[] AudioModes = new KeyValuePair<string, string>[]
         {
-            new KeyValuePair<string, string>(AudioOutputMode.CandidateEnum.P1Audio.ToString(), "P1 : Audio Output")
-            , new KeyValuePair<string, string>(AudioOutputMode.CandidateEnum.P2Audio.ToString(), "P2 : Audio Output")
-            , new KeyValuePair<string, string>(AudioOutputMode.CandidateEnum.R1Audio.ToString(), "R1 : Audio Output")
-            , new KeyValuePair<string, string>(AudioOutputMode.CandidateEnum.LTC_P1.ToString(), "P1/P2 : LTC Output")
+            new KeyValuePair<string, string>(Third.Config.AudioOutputMode.AudioOutputMode_P1.ToString(), "P1 : Audio Output")
+            , new KeyValuePair<string, string>(Third.Config.AudioOutputMode.AudioOutputMode_P2.ToString(), "P2 : Audio Output")
+            , new KeyValuePair<string, string>(Third.Config.AudioOutputMode.AudioOutputMode_R1.ToString(), "R1 : Audio Output")
+            , new KeyValuePair<string, string>(Third.Config.AudioOutputMode.AudioOutputMode_LTC.ToString(), "P1/P2 : LTC Output")
         };
     }
 }

@@ -37,9 +37,9 @@ namespace Cytaria.UI.Graphics
         /// </summary>
         public static string Convert_SDIQuadLinkString(string src)
         {
-            if (src == Third.Config.SdiQuadLinkType.SquareDivisionQuadLink.ToAlias())
+            if (src == Third.Config.SdiQuadLinkType.SQD.ToAlias())
                 return Cytaria.Resource.Common.Resources.Str_SquareDivision;
-            if (src == Third.Config.SdiQuadLinkType.TwoSampleInterleave.ToAlias())
+            if (src == Third.Config.SdiQuadLinkType._2SI.ToAlias())
                 return Cytaria.Resource.Common.Resources.Str_2SampleInterleave;
             return src;
         }
@@ -70,21 +70,21 @@ namespace Cytaria.UI.Graphics
         };
 
         private static Tuple<string, AudioLTCOutputMode, string>[] Table_AudioOutput = new Tuple<string,AudioLTCOutputMode,string>[]{
-				new Tuple<string,AudioLTCOutputMode,string>(EnumToCandidate( Third.Config.AudioOutputMode.R1), AudioLTCOutputMode.Audio_R1, "R1 : Audio Output"),
-				new Tuple<string,AudioLTCOutputMode,string>(EnumToCandidate( Third.Config.AudioOutputMode.R2), AudioLTCOutputMode.Audio_R2, "R2 : Audio Output"),
-				new Tuple<string,AudioLTCOutputMode,string>(EnumToCandidate( Third.Config.AudioOutputMode.R3), AudioLTCOutputMode.Audio_R3, "R3 : Audio Output"),
-				new Tuple<string,AudioLTCOutputMode,string>(EnumToCandidate( Third.Config.AudioOutputMode.P1), AudioLTCOutputMode.Audio_P1, "P1 : Audio Output"),
-				new Tuple<string,AudioLTCOutputMode,string>(EnumToCandidate( Third.Config.AudioOutputMode.P2), AudioLTCOutputMode.Audio_P2, "P2 : Audio Output"),
-				new Tuple<string,AudioLTCOutputMode,string>(EnumToCandidate( Third.Config.AudioOutputMode.P3), AudioLTCOutputMode.Audio_P3, "P3 : Audio Output"),
+				new Tuple<string,AudioLTCOutputMode,string>(EnumToCandidate( Third.Config.AudioOutputMode.AudioOutputMode_R1), AudioLTCOutputMode.Audio_R1, "R1 : Audio Output"),
+				new Tuple<string,AudioLTCOutputMode,string>(EnumToCandidate( Third.Config.AudioOutputMode.AudioOutputMode_R2), AudioLTCOutputMode.Audio_R2, "R2 : Audio Output"),
+				new Tuple<string,AudioLTCOutputMode,string>(EnumToCandidate( Third.Config.AudioOutputMode.AudioOutputMode_R3), AudioLTCOutputMode.Audio_R3, "R3 : Audio Output"),
+				new Tuple<string,AudioLTCOutputMode,string>(EnumToCandidate( Third.Config.AudioOutputMode.AudioOutputMode_P1), AudioLTCOutputMode.Audio_P1, "P1 : Audio Output"),
+				new Tuple<string,AudioLTCOutputMode,string>(EnumToCandidate( Third.Config.AudioOutputMode.AudioOutputMode_P2), AudioLTCOutputMode.Audio_P2, "P2 : Audio Output"),
+				new Tuple<string,AudioLTCOutputMode,string>(EnumToCandidate( Third.Config.AudioOutputMode.AudioOutputMode_P3), AudioLTCOutputMode.Audio_P3, "P3 : Audio Output"),
 			};
         /// <summary>
         /// All three LTC rows share the same LTC candidate string. Only the enum and the "Px/Py"
         /// label tell them apart, and the label is parsed in Initialize.
         /// </summary>
         private static Tuple<string, AudioLTCOutputMode, string>[] Table_LTCOutput = new Tuple<string, AudioLTCOutputMode, string>[]{
-				new Tuple<string,AudioLTCOutputMode,string>(EnumToCandidate( Third.Config.AudioOutputMode.LTC), AudioLTCOutputMode.LTC_P1P2, "P1/P2 : LTC Output"),
-				new Tuple<string,AudioLTCOutputMode,string>(EnumToCandidate( Third.Config.AudioOutputMode.LTC), AudioLTCOutputMode.LTC_P1P3, "P1/P3 : LTC Output"),
-				new Tuple<string,AudioLTCOutputMode,string>(EnumToCandidate( Third.Config.AudioOutputMode.LTC), AudioLTCOutputMode.LTC_P2P3, "P2/P3 : LTC Output"),
+				new Tuple<string,AudioLTCOutputMode,string>(EnumToCandidate( Third.Config.AudioOutputMode.AudioOutputMode_LTC), AudioLTCOutputMode.LTC_P1P2, "P1/P2 : LTC Output"),
+				new Tuple<string,AudioLTCOutputMode,string>(EnumToCandidate( Third.Config.AudioOutputMode.AudioOutputMode_LTC), AudioLTCOutputMode.LTC_P1P3, "P1/P3 : LTC Output"),
+				new Tuple<string,AudioLTCOutputMode,string>(EnumToCandidate( Third.Config.AudioOutputMode.AudioOutputMode_LTC), AudioLTCOutputMode.LTC_P2P3, "P2/P3 : LTC Output"),
 			};
 
         private static string EnumToCandidate(Third.Config.AudioOutputMode val)
@@ -110,7 +110,7 @@ namespace Cytaria.UI.Graphics
                     p => Table_AudioOutput.First(q => q.Item1 == p).Item3);
 
             //Third.Config.AudioOutputMode.LTCだったら、P1=LTC1かP2=LTC2か共通に含まれているのを加える
-            if (mode.Candidates.Contains(EnumToCandidate(Third.Config.AudioOutputMode.LTC)))
+            if (mode.Candidates.Contains(EnumToCandidate(Third.Config.AudioOutputMode.AudioOutputMode_LTC)))
             {
                 foreach (var it in Table_LTCOutput)
                 {
@@ -138,7 +138,7 @@ namespace Cytaria.UI.Graphics
             var selectedMode = AudioLTCOutputMode.None;
             //Audio or LTC?
             #region ***** Audio or LTC ? *****
-            if (selectedAud == EnumToCandidate(Third.Config.AudioOutputMode.LTC))
+            if (selectedAud == EnumToCandidate(Third.Config.AudioOutputMode.AudioOutputMode_LTC))
             {
                 // A null LTC value counts as the default. A null LTC1 is treated as P1, and a null
                 // LTC2 as P2.
@@ -206,7 +206,7 @@ namespace Cytaria.UI.Graphics
                     case AudioLTCOutputMode.LTC_P1P3:
                     case AudioLTCOutputMode.LTC_P2P3:
                         {
-                            mode = Third.Config.AudioOutputMode.LTC.ToAlias();
+                            mode = Third.Config.AudioOutputMode.AudioOutputMode_LTC.ToAlias();
                             // LTC1 is P2 only for P2/P3, otherwise P1. LTC2 is P2 only for P1/P2,
                             // otherwise P3.
                             LTC1 = sel_mode == AudioLTCOutputMode.LTC_P2P3 ? Third.Config.LtcOutputChannel.P2.ToAlias() : Third.Config.LtcOutputChannel.P1.ToAlias();

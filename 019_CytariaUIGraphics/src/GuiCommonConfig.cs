@@ -22,7 +22,7 @@ namespace Cytaria.UI.Graphics
                 // leaves "AVI " with its trailing space. A value with no '(' makes IndexOf return
                 // -1 and Remove throw.
                 cont = src.Remove(src.IndexOf('('));
-                if (Third.Config.Transfer.Export.Avi.TranscodeType.TypeValue == Third.Config.ConvertVideoFormat.AviHqx)
+                if (Third.Config.Transfer.Export.Avi.TranscodeType.TypeValue == Third.Config.ConvertVideoFormat.MxfHqx)
                 {
                     codec = Resource.Common.Resources.Str_Codec_HQX;
                 }

@@ -6,10 +6,13 @@ using Third.Common.Application;
 
 namespace Cytaria.UI.Graphics
 {
+    // The channel numbering of Third.Common.Application (R1..R3, P1..P3), not the short Cytaria.UI copy.
+    using ChannelType = Third.Common.Application.ChannelType;
+
     public class GuiStringHelper
     {
         /// <summary>
-        /// Lists the chosen channels in the fixed order RGB1, RGB2, RGB3, P1, P2, P3, joined by
+        /// Lists the chosen channels in the fixed order R1, R2, R3, P1, P2, P3, joined by
         /// ",". It returns an empty string when no flag is set.
         /// </summary>
         private static string MakeChannelCandidateValue(
@@ -22,9 +25,9 @@ namespace Cytaria.UI.Graphics
             )
         {
             var lst = new List<ChannelType>();
-            if (R1) lst.Add(ChannelType.RGB1);
-            if (R2) lst.Add(ChannelType.RGB2);
-            if (R3) lst.Add(ChannelType.RGB3);
+            if (R1) lst.Add(ChannelType.R1);
+            if (R2) lst.Add(ChannelType.R2);
+            if (R3) lst.Add(ChannelType.R3);
             if (P1) lst.Add(ChannelType.P1);
             if (P2) lst.Add(ChannelType.P2);
             if (P3) lst.Add(ChannelType.P3);
