@@ -10,20 +10,18 @@ using Cytaria.Contents;
 using Cytaria.Contents.Database;
 using Cytaria.Log;
 using Cytaria.UI.Base;
-using Cytaria.UI.Extensions;
+using static Cytaria.UI.Extensions;
 using Cytaria.UI.Internal;
 using Cytaria.UI.InternalEventArgs;
-using Cytaria.UI.Widget;
 using Third;
 using Third.Common;
 using Third.Common.Application;
-using Third.Common.Extensions;
 using Third.Config;
-using Third.Config.DowngradeTestMode;
 using Third.Core;
-using Third.Core.Extensions;
-using Third.Util.Extensions;
+using Third.Core.MiddleWare;
 using Logger = Third.Common.Logger;
+using DateTime = System.DateTime;
+using Playlist = Cytaria.Contents.Database.Playlist;
 
 namespace Cytaria.UI
 {
@@ -195,12 +193,12 @@ namespace Cytaria.UI
                 // so the pair never runs with different formats. Playback is stopped first.
                 if ((isP1FormatSwitch && isP2FormatSwitch) || isForceReset)
                 {
-                    if (sp1.IsActivated && sp1.CurrentState == PlayerState.Playing)
+                    if (sp1.IsActivated && sp1.CurrentState == PlayerState.Play)
                     {
                         p1.ContentPlayerWrapper.Stop();
                     }
 
-                    if (sp2.IsActivated && sp2.CurrentState == PlayerState.Playing)
+                    if (sp2.IsActivated && sp2.CurrentState == PlayerState.Play)
                     {
                         p2.ContentPlayerWrapper.Stop();
                     }
@@ -279,7 +277,7 @@ namespace Cytaria.UI
                         }
                     }
 
-                    if (p1.AlphaChannelMode == AlphaMode.None)
+                    if (p1.AlphaChannelMode == AlphaMode.Off)
                     {
                         Logger.Operation.Info(string.Format("P1 Format {0} {1}bit", sp1.CurrentFormat, p1YuvDepth));
                         Logger.Operation.Info(string.Format("P2 Format {0} {1}bit", sp2.CurrentFormat, p2YuvDepth));
@@ -418,8 +416,8 @@ namespace Cytaria.UI
 
                 // P3 has an independent output only on these terminal types. It is always
                 // unsynced, single-stream and uses the first input.
-                if((Third.Config.General.IOMode.IOTerminal.TypeValue == IoTerminal.BflW12G || 
-                    Third.Config.General.IOMode.IOTerminal.TypeValue == IoTerminal.BflS10G))
+                if((Third.Config.General.IOMode.IOTerminal.TypeValue == IoTerminal.IoTerminal_0in3outQL || 
+                    Third.Config.General.IOMode.IOTerminal.TypeValue == IoTerminal.IoTerminal_0in3outSDI))
                 {
                     if (isP3FormatSwitch)
                     {
@@ -496,7 +494,7 @@ namespace Cytaria.UI
             return ContentPlayerWrapper.CreatePreview2(control);
         }
 
-        internal void OnVideoUpdated(TimeCode timecode, long position)
+        internal void OnVideoUpdated(Third.Common.TimeCode timecode, long position)
         {
             // The event is signalled at once, while the heavier processing is queued on _actions
             // to keep the calling thread short.
@@ -509,7 +507,7 @@ namespace Cytaria.UI
         }
 
 
-        private void _OnVideoUpdated(TimeCode timecode, long position)
+        private void _OnVideoUpdated(Third.Common.TimeCode timecode, long position)
         {
             VideoUpdatedEventArgs now = null;
             if (EditMode)
@@ -562,7 +560,7 @@ namespace Cytaria.UI
                         switch (Third.Config.Logger.Process.RotateFileWriter.Level.TypeValue)
                         {
                             case LogLevel.Trace:
-                            case LogLevel.Verbose:
+                            case LogLevel.All:
                             case LogLevel.Debug:
                                 // The duration is only printed for a clip marked after its start.
                                 var markDuration = clip.MarkIn == 0
@@ -625,7 +623,7 @@ namespace Cytaria.UI
                         case SpeedMode.Normal:
                             if (SpeedRatio == PlayoutSpeeds.Play)
                             {
-                                ContentPlayerWrapper.SetTransportId(TransportId.Forward);
+                                ContentPlayerWrapper.SetTransportId(TransportId.Play);
                             }
                             else if (SpeedRatio == PlayoutSpeeds.Stop)
                             {
@@ -638,7 +636,7 @@ namespace Cytaria.UI
                         case SpeedMode.Shuttle:
                             if (SpeedRatio == PlayoutSpeeds.FastForward)
                             {
-                                ContentPlayerWrapper.SetTransportId(TransportId.FastForward);
+                                ContentPlayerWrapper.SetTransportId(TransportId.Fastforward);
                             }
                             else if (SpeedRatio == PlayoutSpeeds.Rewind)
                             {
@@ -824,7 +822,7 @@ namespace Cytaria.UI
             // still frame.
             if (sender is long time)
             {
-                SeekPlay(time, CurrentField);
+                SeekPlay(time, CurrentField, SeekOrigin.Begin, null, SpeedMode.Normal);
             }
             else
             {
@@ -914,7 +912,7 @@ namespace Cytaria.UI
                 lock (Timeline)
                 {
                     InternalPause();
-                    Timeline!.StopMode = StopMode.KeepCurrent;
+                    Timeline!.StopMode = 1;
                     Timeline.SetPreviewTimeline(NewTimeline());
                     Timeline.SetPresetTimeline(NewTimeline(material));
                     Timeline.Show(position);

@@ -8,18 +8,11 @@ using System.DirectoryServices;
 using System.Xml.Serialization;
 using System.IO;
 using Cytaria.UI.Base;
-using Cytaria.UI.Dialog;
-using Cytaria.UI.ImportExport;
 using Cytaria.UI.Internal;
-using Cytaria.UI.CustomBar;
 using Cytaria.UI.InternalEventArgs;
-using Cytaria.UI.Locale;
 using Third.Common;
 using Third.Common.Application;
 using Third.Core;
-using Third.Util;
-using LocaleMessage = Cytaria.UI.Locale.Message;
-using ImageResource = Cytaria.UI.Properties.Resources;
 using Cytaria.Contents.Database;
 using System.Runtime.InteropServices;
 using System.Runtime.ExceptionServices;
@@ -52,7 +45,7 @@ namespace Cytaria.UI
             if (material == null)
                 return false;
 
-            return CanLoadMaterial(material, true) != CanLoadResult.OK;
+            return CanLoadMaterial(material, true) != PreloadResult.Success;
         }
         #endregion
 
@@ -211,7 +204,7 @@ namespace Cytaria.UI
                     DevP1.MaterialDuration = DevP1.MaterialDuration.New(_dfMode, DevP1.CurrentVideoRate);
                     DevP2.MaterialDuration = DevP2.MaterialDuration.New(_dfMode, DevP2.CurrentVideoRate);
                     
-                    if (Channel == ChannelType.KEY_FILL)
+                    if (Channel == ChannelType.P1)
                         CopyAudioVolume(Third.Config.P1.Audio.Gain.Group.Items);
                 }
             }
@@ -234,7 +227,7 @@ namespace Cytaria.UI
                 return;
 
             var eventArgs = e as StateChangedStopEventArgs;
-            if (eventArgs != null && eventArgs.EngineState == PlayerState.End)
+            if (eventArgs != null && eventArgs.EngineState == PlayerState.Pause)
             {
                 // Only logged when forward play reaches the end of material still being recorded
                 // with no mark-out. It is a warning, not a stop.
@@ -252,37 +245,22 @@ namespace Cytaria.UI
                     var range = Timeline.PresetTimeline.SeqPlayRange;
                     // When pausing on the last frame of a looped range, it jumps back to the start
                     // so the loop has no visible gap.
-                    if (ContentPlayerWrapper.EndFrame == EndFrame.Pause && CurrentPosition == range.EndPosition && _loopPlay)
+                    if (ContentPlayerWrapper.EndFrame == EndFrame.Freeze && CurrentPosition == range.EndPosition && _loopPlay)
                     {
                         // For seamless
                         Seek(range.StartPosition);
                     }
                     // With a Pause end frame the player sits one frame past the effect, so the
                     // lookup steps back one.
-                    var pos = ContentPlayerWrapper.EndFrame == EndFrame.Pause ? CurrentPosition - 1 : CurrentPosition;
+                    var pos = ContentPlayerWrapper.EndFrame == EndFrame.Freeze ? CurrentPosition - 1 : CurrentPosition;
                     var effect = Timeline.Sequence.FindEndEffect(pos);
                     if (effect != null)
                     {
                         // For seamless
                         ContentPlayerWrapper.Loop = _loopPlay;
-                        var ev = effect.Effect;
-                        if (ev == EventEffect.Pause)
-                        {
-                            // A pause effect at the range end only loops. One elsewhere moves to
-                            // the next event when the event asks for it.
-                            if (effect.Position == Timeline.PresetTimeline.SeqPlayRange.EndPosition)
-                            {
-                                if (_loopPlay)
-                                    Seek(Timeline.PresetTimeline.SeqPlayRange.StartPosition);
-                            }
-                            else
-                            {
-                                // Looking for the next event
-                                var ev2 = Timeline.CurrentClipData.GetPlaylistEvent(effect.Position, out var range2);
-                                if (ev2.EventType == Event.Type.ExecuteForNextEvent)
-                                    SeekEvent(ev2.EventIndex + 1, TimeCode.Zero);
-                            }
-                        }
+                        // The other version's Pause effect (loop at the range end, or move on
+                        // to the next event of an ExecuteForNextEvent kind) has no counterpart
+                        // among the content database's end effects, so nothing more happens here.
                     }
                 }
             }
@@ -364,8 +342,8 @@ namespace Cytaria.UI
                     ContentPlayerWrapper.Bound = range;
                 }
                 ContentPlayerWrapper.Loop = false;
-                if (ContentPlayerWrapper.EndFrame != EndFrame.Hold)
-                    ContentPlayerWrapper.EndFrame = EndFrame.Hold;
+                if (ContentPlayerWrapper.EndFrame != EndFrame.Freeze)
+                    ContentPlayerWrapper.EndFrame = EndFrame.Freeze;
             }
             else
                 Timeline.SetBoundAndEffect(position, speed, mode);
@@ -490,7 +468,7 @@ namespace Cytaria.UI
         /// Counterpart for event cues: it gives the remembered event only when one was recorded
         /// inside the window.
         /// </summary>
-        private (Event Event, long Position) GetCurrentEventAndPos()
+        private (Event Current, long CurrentPos) GetCurrentEventAndPos()
         {
             if (!_doublePushTimer.Enabled || _lastCueEvent == null)
                 return (CurrentEvent, CurrentEventPos);

@@ -10,7 +10,7 @@ using Cytaria.UI.Internal;
 using Third;
 using Third.Common;
 using Third.Common.Application;
-using Third.Config.General;
+using static Third.Config.General;
 using Third.Core;
 
 namespace Cytaria.UI
@@ -34,7 +34,7 @@ namespace Cytaria.UI
       internal ClipData LastClipData = null;
 
       internal Event LastEvent = null;
-      internal Range LastEventRange = null;
+      internal Range LastEventRange = default(Range);
       internal ContentSequenceBuilder Sequence = null;
       public int StopMode = 0;
       private bool _disposedValue = false;
@@ -66,14 +66,14 @@ namespace Cytaria.UI
         // untouched.
         if (value.Any())
         {
-          value.RemoveAll(cd => cd.Material.Condition == MaterialCondition.NotMatched);
+          value.RemoveAll(cd => (cd.Material.Condition == MaterialCondition.Broken || cd.Material.Condition == MaterialCondition.Offline));
           if (this._playout.IsSyncPlay && this._playout._syncMode == Sync.On && this._playout._syncPairedOnly) value.RemoveAll(cd => !cd.Material.IsPaired());
           if (value.IsEmpty) return;
         }
 
         bool canSyncMode = UiEngine.Instance.CanSyncMode(this._playout.Channel);
-        var keyContentPlayer = UiEngine.Instance.GetContentPlayer(ChannelType.Key);
-        var fillContentPlayer = UiEngine.Instance.GetContentPlayer(ChannelType.Fill);
+        var keyContentPlayer = UiEngine.Instance.GetContentPlayer(ChannelType.P1);
+        var fillContentPlayer = UiEngine.Instance.GetContentPlayer(ChannelType.P2);
 
         if (this._playout.Channel.IsSyncChannel())
         {
@@ -130,8 +130,8 @@ namespace Cytaria.UI
                 {
                   // With no alpha in any clip, the fill signal of this channel is routed as the
                   // alpha of the other player.
-                  keyContentPlayer.AlphaChannel = (this._playout.Channel == ChannelType.Key) ? ChannelSelectType.None : ChannelSelectType.Fill;
-                  fillContentPlayer.AlphaChannel = (this._playout.Channel == ChannelType.Key) ? ChannelSelectType.Fill : ChannelSelectType.None;
+                  keyContentPlayer.AlphaChannel = (this._playout.Channel == ChannelType.P1) ? ChannelSelectType.None : ChannelSelectType.Fill;
+                  fillContentPlayer.AlphaChannel = (this._playout.Channel == ChannelType.P1) ? ChannelSelectType.Fill : ChannelSelectType.None;
                 }
               }
             }
@@ -140,7 +140,7 @@ namespace Cytaria.UI
               switch (this._playout.SyncMode)
               {
                 case Sync.On:
-                case Sync.Slave:
+                case Sync.Key:
                   this._playout.InternalUnload();
                   break;
               }
@@ -170,8 +170,8 @@ namespace Cytaria.UI
             lock (fillContentPlayer)
             {
               // This channel's player gets KeyWithFill and the other player gets Key.
-              keyContentPlayer.AlphaChannel = (this._playout.Channel == ChannelType.Key) ? ChannelSelectType.KeyWithFill : ChannelSelectType.Key;
-              fillContentPlayer.AlphaChannel = (this._playout.Channel == ChannelType.Fill) ? ChannelSelectType.KeyWithFill : ChannelSelectType.Key;
+              keyContentPlayer.AlphaChannel = (this._playout.Channel == ChannelType.P1) ? ChannelSelectType.KeyWithFill : ChannelSelectType.Key;
+              fillContentPlayer.AlphaChannel = (this._playout.Channel == ChannelType.P2) ? ChannelSelectType.KeyWithFill : ChannelSelectType.Key;
             }
           }
 
@@ -237,7 +237,7 @@ namespace Cytaria.UI
         }
         else
         {
-          value.RemoveAll(cd => cd.Material.Condition == MaterialCondition.NotMatched);
+          value.RemoveAll(cd => (cd.Material.Condition == MaterialCondition.Broken || cd.Material.Condition == MaterialCondition.Offline));
           // Unlike the preset path, unpaired clips are dropped whenever sync is On, whether or not
           // the paired-only flag is set.
           if (this._playout.IsSyncPlay && this._playout._syncMode == Sync.On) value.RemoveAll(cd => !cd.Material.IsPaired());
@@ -273,7 +273,7 @@ namespace Cytaria.UI
           // Reset before seeking so the wait sees only frames decoded after the seek. It gives up
           // after about 1 s.
           this._playout.VideoUpdatedEvent.Reset();
-          this._playout.SeekPlay(pos, Fraction.Zero, SeekOrigin.Begin, PlayoutSpeeds.Stop);
+          this._playout.SeekPlay(pos, Fraction.Zero, SeekOrigin.Begin, PlayoutSpeeds.Stop, SpeedMode.Normal);
 
           while (sw.ElapsedMilliseconds < 1000)
           {
@@ -329,7 +329,7 @@ namespace Cytaria.UI
 
           // Backs off one frame from the very end of the sequence.
           if (pos == this._previewRange.EndPosition) --pos;
-          this._playout.SeekPlay(pos);  // if seek(pos=max) play-end error
+          this._playout.SeekPlay(pos, SeekOrigin.Begin, null, SpeedMode.Normal);  // if seek(pos=max) play-end error
         }
 
         // Waits outside the lock, about 300 ms counted from entry, and returns whether or not the

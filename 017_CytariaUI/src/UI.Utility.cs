@@ -3,11 +3,9 @@ using System.IO;
 using System.Linq;
 
 using Third.Config;
-using Third.Util;
 using Third.Common;
 using Logger = Third.Common.Logger;
 using Third.Common.Application;
-using Third.Core.DeviceManager;
 
 using Cytaria.Contents.Database;
 
@@ -77,7 +75,7 @@ namespace Cytaria.UI
         }
 
         /// <summary>
-        /// Non-recorder channels read the IP receiver configuration. Returns the root of the drive
+        /// Non-recorder channels read the R1 recorder configuration. Returns the root of the drive
         /// recordings go to, or null when the external folder cannot be resolved or lookup fails.
         /// </summary>
         public static string GetDataDrive(ChannelType channel, out RecordDestinationMode destinationMode)
@@ -85,22 +83,22 @@ namespace Cytaria.UI
             try
             {
                 var isRecordChannel = channel.IsRecorderChannel();
-                var targetChannelType = isRecordChannel ? channel : ChannelType.IpReceiver;
+                var targetChannelType = isRecordChannel ? channel : ChannelType.R1;
 
                 dynamic extConfig = targetChannelType.GetConfigAccessor();
 
                 destinationMode = (RecordDestinationMode)extConfig.TypeValue.Mode.Destination;
-                // External storage applies to recorder channels always, and to other channels only
-                // when file switching over IP is enabled; otherwise the configured data drive is
-                // used.
-                if (destinationMode != RecordDestinationMode.External || (!isRecordChannel && !Config.Static.SwitchingFileIp.Value))
+                // External storage applies to recorder channels; other channels use the configured
+                // data drive (the other version let them use it too when file switching over IP,
+                // Static/SwitchingFileIp, was on; these settings have no such item).
+                if (destinationMode != RecordDestinationMode.External || !isRecordChannel)
                 {
-                    return Config.Static.DataDrive.Value;
+                    return Third.Config.Static.DataDrive.Value;
                 }
 
                 int extId = extConfig.TypeValue.ExternalBinID;
 
-                Bin bin = Contents.Manager.Instance.Bin?.Get(extId);
+                Cytaria.Contents.Database.Bin bin = Contents.Manager.Instance.Bin?.Get(extId);
                 if (bin == null || string.IsNullOrEmpty(bin.FolderPath))
                 {
                     Logger.Process.Warn (string.Format ("Cannot get external recording folder path for {0}", channel));
@@ -117,8 +115,8 @@ namespace Cytaria.UI
                 Logger.Process.Debug (ex.ToString ());
             }
 
-            // After an exception the mode is reported as HardDisk, though the drive stays null.
-            destinationMode = RecordDestinationMode.HardDisk;
+            // After an exception the mode is reported as Internal (the other version's HardDisk), though the drive stays null.
+            destinationMode = RecordDestinationMode.Internal;
             return null;
         }
 
@@ -149,7 +147,7 @@ namespace Cytaria.UI
             retRemainHour = 0;
             retRemainMinute = 0;
             retRemainPercent = 0.00;
-            ChannelType channelType = channel.IsRecorderChannel () ? channel : ChannelType.IpReceiver;
+            ChannelType channelType = channel.IsRecorderChannel () ? channel : ChannelType.R1;
             extraInfo.Channel = channelType;
             
             long freeSpace, totalSize;
