@@ -5,6 +5,9 @@ using Cytaria.Contents;
 
 namespace Cytaria.UI.Graphics
 {
+    // The contents database manager, not the UI core's Cytaria.UI.Manager of the enclosing namespace.
+    using Manager = Cytaria.Contents.Manager;
+
     /// <summary>
     /// Static facade over the content database; every method swallows exceptions, writes the
     /// message to the console and returns an empty list or null, so callers cannot tell a failure

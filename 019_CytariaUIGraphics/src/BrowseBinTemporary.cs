@@ -42,16 +42,16 @@ namespace Cytaria.UI.Graphics
             switch(browseFolderType)
             {
                 case BrowseFolderType.Removable:
-                    return BinFolderType.Removable;
+                    return BinFolderType.File;
                 case BrowseFolderType.XDCAM:
-                    return BinFolderType.XDCAMPro;
+                    return BinFolderType.XdcamFam;
                 case BrowseFolderType.XDCAMEX:
-                    return BinFolderType.XDCAMProEx;
+                    return BinFolderType.XdcamEx;
                 case BrowseFolderType.P2:
-                    return BinFolderType.P2Mobile;
+                    return BinFolderType.P2;
                 // Any folder type without an explicit mapping is treated as local.
                 default:
-                    return BinFolderType.Local;
+                    return BinFolderType.Internal;
             }
         }
 

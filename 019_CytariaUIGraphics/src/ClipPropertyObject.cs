@@ -7,6 +7,9 @@ using Cytaria.Contents;
 
 namespace Cytaria.UI.Graphics
 {
+    // The contents database manager, not the UI core's Cytaria.UI.Manager of the enclosing namespace.
+    using Manager = Cytaria.Contents.Manager;
+
     /// <summary>
     /// Media and AVI property rows for one media ID, with codec and scan codes mapped to enums.
     /// </summary>

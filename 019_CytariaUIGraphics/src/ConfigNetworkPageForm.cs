@@ -170,10 +170,10 @@ namespace Cytaria.UI.Graphics
 
             var name = networkInterface.Name;
 
-            var ipSource = NetshInterfaceIp.SetAddressSource.Dhcp;
+            var ipSource = NetshInterfaceIp.SetAddressSource.DHCP;
             string ipAddress = "", subnetMask = "", defaultGateway = "";
 
-            var dnsSource = NetshInterfaceIp.SetAddressSource.Dhcp;
+            var dnsSource = NetshInterfaceIp.SetAddressSource.DHCP;
             string main = "", alternate = "";
             try
             {
@@ -185,11 +185,11 @@ namespace Cytaria.UI.Graphics
                 if (GetIpSource().Equals(
                     "DHCP", StringComparison.OrdinalIgnoreCase))
                 {
-                    ipSource = NetshInterfaceIp.SetAddressSource.Dhcp;
+                    ipSource = NetshInterfaceIp.SetAddressSource.DHCP;
                 }
                 else
                 {
-                    ipSource = NetshInterfaceIp.SetAddressSource.Static;
+                    ipSource = NetshInterfaceIp.SetAddressSource.STATIC;
                     if (IsValidIpAddress(ipAddress))
                     {
                         var ipAddressIpaddress = IPAddress.Parse(ipAddress);
@@ -230,15 +230,15 @@ namespace Cytaria.UI.Graphics
                 if (GetDnsSource().Equals(
                     "DHCP", StringComparison.OrdinalIgnoreCase))
                 {
-                    dnsSource = NetshInterfaceIp.SetAddressSource.Dhcp;
-                    success = NetshInterfaceIp.SetDns(name, dnsSource, main, NetshInterfaceIp.DnsRegister.Primary);
+                    dnsSource = NetshInterfaceIp.SetAddressSource.DHCP;
+                    success = NetshInterfaceIp.SetDns(name, dnsSource, main, NetshInterfaceIp.DnsRegister.primary);
                 }
                 else
                 {
-                    dnsSource = NetshInterfaceIp.SetAddressSource.Static;
+                    dnsSource = NetshInterfaceIp.SetAddressSource.STATIC;
                     // In static mode the preferred server is set first, then the alternate is
                     // added after it.
-                    success = NetshInterfaceIp.SetDns(name, dnsSource, main, NetshInterfaceIp.DnsRegister.Primary);
+                    success = NetshInterfaceIp.SetDns(name, dnsSource, main, NetshInterfaceIp.DnsRegister.primary);
                     success = NetshInterfaceIp.AddDns(name, alternate);
                 }
 

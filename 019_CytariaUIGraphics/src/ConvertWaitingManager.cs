@@ -1,5 +1,5 @@
 using Cytaria.Contents.Transfer;
-using Cytaria.Contents.Transfer.Import;
+using static Cytaria.Contents.Transfer.Import;
 using Cytaria.Log;
 using System;
 using System.Collections.Generic;
@@ -70,7 +70,7 @@ namespace Cytaria.UI.Graphics
             if (e is ItemEventArgs == false) return;
             if (itemList.Count == 0) return;
             ItemEventArgs eargs = (ItemEventArgs)e;
-            if (eargs.Item.CurrentStatus != Item.Status.Success) return;
+            if (eargs.Item.CurrentStatus != Item.Status.Done) return;
 
             // Walks from the newest item, so when several wait on the same base name the most
             // recently added one is imported. The method returns after the first match.
@@ -98,8 +98,8 @@ namespace Cytaria.UI.Graphics
                             // source.
                             wItem.ToImportItem.SrcFilePath = eargs.Item.FileName; // Transfer 완료된 파일로 SrcFileName 변경
 
-                            Item.Status importExecResult = Engine.Execute((ImportItem)wItem.ToImportItem);
-                            if (importExecResult != Item.Status.Success)
+                            Item.Status importExecResult = Import.Engine.Execute((ImportItem)wItem.ToImportItem);
+                            if (importExecResult != Item.Status.Done)
                             {
                                 Cytaria.Log.Manager.Warn(((ImportItem)wItem.ToImportItem).ResultDetail);
                             }

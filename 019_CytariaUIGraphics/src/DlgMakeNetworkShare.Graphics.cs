@@ -15,11 +15,11 @@ namespace Cytaria.UI.Graphics
         /// Maps every non-null format to the same item. 15G SDI formats are skipped. A duplicate
         /// format keeps only one entry.
         /// </summary>
-        public static System.Collections.Generic.Dictionary<string, Config.Item> MakeItemData(
+        public static System.Collections.Generic.Dictionary<string, Cytaria.Config.Item> MakeItemData(
             IEnumerable<string> video_formats,
-            Config.Item item)
+            Cytaria.Config.Item item)
         {
-            var res = new Dictionary<string, Config.Item>();
+            var res = new Dictionary<string, Cytaria.Config.Item>();
             foreach (var format in video_formats)
             {
                 if (format == null) continue;
@@ -99,7 +99,7 @@ namespace Cytaria.UI.Graphics
         {
             _comboBox = combo;
         }
-        public void Initialize(Config.Item mode, Config.Item LTC1, Config.Item LTC2)
+        public void Initialize(Cytaria.Config.Item mode, Cytaria.Config.Item LTC1, Cytaria.Config.Item LTC2)
         {
             // Only those mode candidates that appear in the audio table are offered, each keyed by
             // its enum.

@@ -17,24 +17,24 @@ namespace Cytaria.UI.Graphics
                 Third.Config.EventEndAction.None, 
                 string.Empty), //None
             new Tuple<Contents.Database.EventEffect, Third.Config.EventEndAction, string>( 
-                Cytaria.Contents.Database.EventEffect.Close, 
-                Third.Config.EventEndAction.Pause,
+                Cytaria.Contents.Database.EventEffect.ShowBlack, 
+                Third.Config.EventEndAction.ShowBlack,
                 Resource.Workstation.Resources.Str_ContextMenuPlaylist_EndEffect_Action_PauseBlack), //Pause Black
             new Tuple<Contents.Database.EventEffect, Third.Config.EventEndAction, string>( //PauseWhite
-                Cytaria.Contents.Database.EventEffect.PauseWhite, 
-                Third.Config.EventEndAction.PauseWhite, 
+                Cytaria.Contents.Database.EventEffect.ShowWhite, 
+                Third.Config.EventEndAction.ShowWhite, 
                 Resource.Workstation.Resources.Str_ContextMenuPlaylist_EndEffect_Action_PauseWhite),
             new Tuple<Contents.Database.EventEffect, Third.Config.EventEndAction, string>(                 //PauseLastFrame
-                Cytaria.Contents.Database.EventEffect.PauseLastFrame, 
-                Third.Config.EventEndAction.PauseFreezeFrame,
+                Cytaria.Contents.Database.EventEffect.FreezeOnLastFrame, 
+                Third.Config.EventEndAction.FreezeOnLastFrame,
                 Resource.Workstation.Resources.Str_ContextMenuPlaylist_EndEffect_Action_PauseLastFrame),
             new Tuple<Contents.Database.EventEffect, Third.Config.EventEndAction, string>( //PauseNextFrame
-                Cytaria.Contents.Database.EventEffect.PauseNextFrame,
-                Third.Config.EventEndAction.PauseNextFrame,
+                Cytaria.Contents.Database.EventEffect.FreezeOnNextEventFirstFrame,
+                Third.Config.EventEndAction.FreezeOnNextEventFirstFrame,
                 Resource.Workstation.Resources.Str_ContextMenuPlaylist_EndEffect_Action_PauseNextEventFrame),
             new Tuple<Contents.Database.EventEffect, Third.Config.EventEndAction, string>( //AutoEtoE
-                Cytaria.Contents.Database.EventEffect.PauseEtoE,
-                Third.Config.EventEndAction.AutoEtoE,
+                Cytaria.Contents.Database.EventEffect.ShowEtoE,
+                Third.Config.EventEndAction.ShowEtoE,
                 Resource.Workstation.Resources.Str_ContextMenuPlaylist_EndEffect_Action_PauseEtoE),
             new Tuple<Contents.Database.EventEffect, Third.Config.EventEndAction, string>( //Loop
                 Cytaria.Contents.Database.EventEffect.Loop,
@@ -69,9 +69,9 @@ namespace Cytaria.UI.Graphics
         {
             var rows = data.Where(p => p.Item2 == action);
             if (rows.Any()) return rows.First().Item1;
-            // An action with no row maps to Error rather than None, so the caller can tell it
+            // An action with no row maps to Unknown rather than None, so the caller can tell it
             // apart.
-            return Contents.Database.EventEffect.Error;
+            return Contents.Database.EventEffect.Unknown;
         }
     }
 }

@@ -5,6 +5,9 @@ using Cytaria.Contents;
 
 namespace Cytaria.UI.Graphics
 {
+    // The contents database manager, not the UI core's Cytaria.UI.Manager of the enclosing namespace.
+    using Manager = Cytaria.Contents.Manager;
+
     /// <summary>
     /// Static helpers that read events through the shared Manager context.
     /// </summary>

@@ -4,6 +4,9 @@ using System;
 
 namespace Cytaria.UI.Graphics
 {
+    // The contents database manager, not the UI core's Cytaria.UI.Manager of the enclosing namespace.
+    using Manager = Cytaria.Contents.Manager;
+
     /// <summary>
     /// Wraps one KT_Event row. Equality and hashing use only the event id.
     /// </summary>

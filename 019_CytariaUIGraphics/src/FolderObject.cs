@@ -6,6 +6,9 @@ using Cytaria.Contents.Database;
 
 namespace Cytaria.UI.Graphics
 {
+    // The contents database manager, not the UI core's Cytaria.UI.Manager of the enclosing namespace.
+    using Manager = Cytaria.Contents.Manager;
+
     /// <summary>
     /// 폴더
     /// </summary>

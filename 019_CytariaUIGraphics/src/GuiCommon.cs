@@ -1,5 +1,3 @@
-using Cytaria.UI.Graphics.Generic.LogicalChannel;
-using Cytaria.Utilities;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,10 +6,11 @@ using System.Windows.Forms;
 using Third.Common.Application;
 using Third.Config;
 using Third.Core;
-using Third.Core.DeviceManager;
-using Third.Core.Engine;
 using static Cytaria.UI.MonitorOutput;
 using static Third.Common.Application.ProductSpecification;
+using OsdPosition = Third.Core.OsdPosition;
+using OsdSize = Third.Core.OsdSize;
+using OsdTarget = Third.Core.OsdTarget;
 
 namespace Cytaria.UI.Graphics
 {
@@ -316,14 +315,14 @@ namespace Cytaria.UI.Graphics
                 Dictionary<OsdTarget, string> dic = new[]
                 {
                     OsdTarget.None,
-                    OsdTarget.SdiAndPreview,
+                    OsdTarget.SdiOutputAndPreview,
                     OsdTarget.Preview
                 }.ToDictionary(
                     p => p, p => GetOsdTargetText(p));
 
                 // Only the SdiAndPreview bits of the initial value are kept, so that it matches
                 // one of the three keys offered by the picker.
-                ComboBoxHelper.InitComboBox(combo, dic, init & OsdTarget.SdiAndPreview);
+                ComboBoxHelper.InitComboBox(combo, dic, init & OsdTarget.SdiOutputAndPreview);
             }
             public static OsdTarget SelectedOsdTarget(ComboBox combo)
             {
@@ -333,7 +332,7 @@ namespace Cytaria.UI.Graphics
             {
                 // Bits outside SdiAndPreview are masked off before matching. Any combination not
                 // listed reads as Off.
-                switch (target & OsdTarget.SdiAndPreview)
+                switch (target & OsdTarget.SdiOutputAndPreview)
                 {
                     case OsdTarget.None:
                         return Cytaria.Resource.Common.Resources.Str_Off;
@@ -341,7 +340,7 @@ namespace Cytaria.UI.Graphics
                     case OsdTarget.Preview:
                         return Cytaria.Resource.Common.Resources.Str_OSD_Preview;
 
-                    case OsdTarget.SdiAndPreview:
+                    case OsdTarget.SdiOutputAndPreview:
                         return Cytaria.Resource.Common.Resources.Str_OSD_SdiAndPreview;
 
                     default:
@@ -353,7 +352,7 @@ namespace Cytaria.UI.Graphics
                 Dictionary<OsdSize, string> dic = new Dictionary<OsdSize, string>
                 {
                     { OsdSize.Large, Cytaria.Resource.Common.Resources.Str_Large},
-                    { OsdSize.Middle, Cytaria.Resource.Common.Resources.Str_Medium},
+                    { OsdSize.Medium, Cytaria.Resource.Common.Resources.Str_Medium},
                     { OsdSize.Small, Cytaria.Resource.Common.Resources.Str_Small},
                 };
                 ComboBoxHelper.InitComboBox(combo, dic, init);
@@ -366,9 +365,9 @@ namespace Cytaria.UI.Graphics
             {
                 Dictionary<OsdPosition, string> dicHorz = new Dictionary<OsdPosition, string>
                 {
-                    { OsdPosition.Left, Cytaria.Resource.Common.Resources.Str_Left},
-                    { OsdPosition.Center, Cytaria.Resource.Common.Resources.Str_Center},
-                    { OsdPosition.Right, Cytaria.Resource.Common.Resources.Str_Right},
+                    { OsdPosition.UpperLeft, Cytaria.Resource.Common.Resources.Str_Left},
+                    { OsdPosition.UpperCenter, Cytaria.Resource.Common.Resources.Str_Center},
+                    { OsdPosition.UpperRight, Cytaria.Resource.Common.Resources.Str_Right},
                 };
                 // Split the packed position into its horizontal part, assuming three horizontal
                 // steps per row. Example: a packed value of 7 gives 7 % 3 = 1, the second
@@ -378,9 +377,9 @@ namespace Cytaria.UI.Graphics
 
                 Dictionary<OsdPosition, string> dicVert = new Dictionary<OsdPosition, string>
                 {
-                    { OsdPosition.Top, Cytaria.Resource.Common.Resources.Str_Top},
-                    { OsdPosition.Middle, Cytaria.Resource.Common.Resources.Str_Middle},
-                    { OsdPosition.Bottom, Cytaria.Resource.Common.Resources.Str_Bottom},
+                    { OsdPosition.UpperLeft, Cytaria.Resource.Common.Resources.Str_Top},
+                    { OsdPosition.MiddleLeft, Cytaria.Resource.Common.Resources.Str_Middle},
+                    { OsdPosition.LowerLeft, Cytaria.Resource.Common.Resources.Str_Bottom},
                 };
                 // Keep only the row part by dropping the remainder. Example: 7 / 3 * 3 = 6, so the
                 // vertical picker holds the row base, and horizontal plus vertical gives back the
@@ -392,10 +391,10 @@ namespace Cytaria.UI.Graphics
             {
                 // Rebuilds the packed position by adding the horizontal and row values, which is
                 // the reverse of the split in InitOsdPositionComboBox. If either picker has no
-                // OsdPosition selected, BottomRight is used.
+                // OsdPosition selected, LowerRight is used.
                 return cmbHorz.SelectedValue is OsdPosition && cmbVert.SelectedValue is OsdPosition
                     ? (OsdPosition)((int)(OsdPosition)cmbHorz.SelectedValue + (int)(OsdPosition)cmbVert.SelectedValue)
-                    : OsdPosition.BottomRight;
+                    : OsdPosition.LowerRight;
             }
         }
 

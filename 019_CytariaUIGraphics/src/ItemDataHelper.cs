@@ -14,7 +14,7 @@ namespace Cytaria.UI.Graphics
     /// </summary>
     public class ItemDataHelper<T>
     {
-        private readonly Dictionary<T, Config.Item> items = new Dictionary<T, Config.Item>();
+        private readonly Dictionary<T, Cytaria.Config.Item> items = new Dictionary<T, Cytaria.Config.Item>();
         private readonly Dictionary<T, string> values = new Dictionary<T, string>();
         private bool isShowing;
 
@@ -41,12 +41,12 @@ namespace Cytaria.UI.Graphics
         /// <summary>Turns a candidate into the text shown for it.</summary>
         public event Func<string, string> ConvertDisplayKey;
 
-        public void InitItemList(IEnumerable<Tuple<T, Config.Item>> items, T type)
+        public void InitItemList(IEnumerable<Tuple<T, Cytaria.Config.Item>> items, T type)
         {
             InitItemList(items.Where(x => x.Item1 != null).GroupBy(x => x.Item1).ToDictionary(x => x.Key, x => x.Last().Item2), type);
         }
 
-        public void InitItemList(IDictionary<T, Config.Item> items, T type)
+        public void InitItemList(IDictionary<T, Cytaria.Config.Item> items, T type)
         {
             isShowing = false;
             this.items.Clear();
@@ -95,7 +95,7 @@ namespace Cytaria.UI.Graphics
                 return null;
             }
 
-            Config.Item item = items[type];
+            Cytaria.Config.Item item = items[type];
             string value = values[type];
             if (Control is ComboBox comboBox)
             {

@@ -29,24 +29,24 @@ namespace Cytaria.UI.Graphics
                 dicBitrateClass[t.ToString()] = t;
             }
 
-            // Filtering applies only to GXF and MP4; other codec types and unknown item strings
+            // Filtering applies only to the HQX codecs (AVI and MXF); other codec types and unknown item strings
             // stay visible.
             this.IsVisibleFilter += d =>
             {
                 RecordContainerCodec type = this.Type;
-                if (type == RecordContainerCodec.RCC_GXF
-                    || type == RecordContainerCodec.RCC_MP4)
+                if (type == RecordContainerCodec.AviHqx
+                    || type == RecordContainerCodec.MxfHqx)
                 {
                     if (this.dicBitrateClass.ContainsKey(d))
                     {
                         BitrateClass eBitrateClass = this.dicBitrateClass[d];
 
-                        // Unset is never offered for GXF or MP4.
-                        if ((BitrateClass.Unset == eBitrateClass))
+                        // NONE is never offered for HQX.
+                        if ((BitrateClass.NONE == eBitrateClass))
                             return false;
 
                         string videoProfile = fncGetVideProfile?.Invoke();
-                        // With no video profile every known class except Unset stays visible, so
+                        // With no video profile every known class except NONE stays visible, so
                         // the list is not emptied before a profile is chosen.
                         if (false == string.IsNullOrEmpty(videoProfile))
                         {
@@ -64,8 +64,8 @@ namespace Cytaria.UI.Graphics
             this.ConvertDisplayKey += d =>
             {
                 RecordContainerCodec type = this.Type;
-                if (type == RecordContainerCodec.RCC_GXF
-                    || type == RecordContainerCodec.RCC_MP4)
+                if (type == RecordContainerCodec.AviHqx
+                    || type == RecordContainerCodec.MxfHqx)
                 {
                     if (this.dicBitrateClass.ContainsKey(d))
                     {

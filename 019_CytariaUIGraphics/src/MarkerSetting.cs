@@ -134,7 +134,7 @@ namespace Cytaria.UI.Graphics {
                     _itemShouldShowMarkersOnScrubBar.Value = ShouldShowMarkersOnScrubBar ? "True" : "False";
                     // The thrown exception is caught below, so the returned task completes
                     // normally whether or not the save succeeded.
-                    if (!Config.Config.Util.Save()) {
+                    if (!Cytaria.Config.Config.Util.Save()) {
                         throw new System.IO.IOException("Config");
                     }
                 });

@@ -92,12 +92,11 @@ namespace Cytaria.UI.Graphics
         {
             get
             {
-                // Returned when the database read fails, so a failed read looks the same as a real
-                // Lancelot source.
-                TimeCodeSource tcSource = TimeCodeSource.Lancelot;
+                // Returned when the database read fails.
+                TimeCodeSource tcSource = TimeCodeSource.Unknown;
                 try
                 {
-                    tcSource = m_dbMan.Clip.Get(ClipID).Timecode;
+                    tcSource = m_dbMan.Clip.Get(ClipID).TimeCodeSource;
                 }
                 catch (Exception e)
                 {
@@ -111,7 +110,7 @@ namespace Cytaria.UI.Graphics
                 {
                     // Written to the database clip. Errors are only logged, so the caller gets no
                     // signal.
-                    m_dbMan.Clip.Get(ClipID).Timecode = value;
+                    m_dbMan.Clip.Get(ClipID).SetTimeCodeSource(value);
                 }
                 catch (Exception e)
                 {

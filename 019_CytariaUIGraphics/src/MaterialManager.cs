@@ -5,6 +5,9 @@ using System.Linq;
 
 namespace Cytaria.UI.Graphics
 {
+    // The contents database manager, not the UI core's Cytaria.UI.Manager of the enclosing namespace.
+    using Manager = Cytaria.Contents.Manager;
+
     public class MaterialManager
     {
         /// <summary>

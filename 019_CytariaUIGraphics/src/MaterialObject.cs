@@ -6,6 +6,9 @@ using System.Linq;
 
 namespace Cytaria.UI.Graphics
 {
+    // The contents database manager, not the UI core's Cytaria.UI.Manager of the enclosing namespace.
+    using Manager = Cytaria.Contents.Manager;
+
     /// <summary>
     /// Wraps one KT_Material row for the UI. Subclasses add the clip or playlist row and send edits
     /// through the shared database Manager. Equality and hashing rest only on the material id.

@@ -154,17 +154,17 @@ namespace Cytaria.UI.Graphics
         public bool AddEvent(int sourceMaterialID, EventAddingMethod method)
         {
             PlaylistItem item = new PlaylistItem();
-            item.Type = PlaylistItemType.Event;
+            item.Type = PlaylistItemType.Material;
             item.Id = sourceMaterialID;
 
             // Maps the UI method onto the database expand mode. An undefined enum value falls back
-            // to a plain reference (None).
+            // to a plain reference (Direct).
             switch (method)
             {
-                case EventAddingMethod.Normal: item.ExpandMethod = PlaylistExpandMethod.None; break;
-                case EventAddingMethod.ExpandSourcePlaylist: item.ExpandMethod = PlaylistExpandMethod.ExpandChild; break;
-                case EventAddingMethod.ExpandPlaylistEvents: item.ExpandMethod = PlaylistExpandMethod.FlattenEvents; break;
-                default: item.ExpandMethod = PlaylistExpandMethod.None; break;
+                case EventAddingMethod.Normal: item.ExpandMethod = PlaylistExpandMethod.Direct; break;
+                case EventAddingMethod.ExpandSourcePlaylist: item.ExpandMethod = PlaylistExpandMethod.Expand; break;
+                case EventAddingMethod.ExpandPlaylistEvents: item.ExpandMethod = PlaylistExpandMethod.Expand; break;
+                default: item.ExpandMethod = PlaylistExpandMethod.Direct; break;
             }
             bool result = false;
             try
@@ -190,16 +190,16 @@ namespace Cytaria.UI.Graphics
         public bool InsertEvent(int sourceMaterialID, EventAddingMethod method, int index)
         {
             PlaylistItem item = new PlaylistItem();
-            item.Type = PlaylistItemType.Event;
+            item.Type = PlaylistItemType.Material;
             item.Id = sourceMaterialID;
 
             // Same mapping as AddEvent, so keep the two switches in step.
             switch (method)
             {
-                case EventAddingMethod.Normal: item.ExpandMethod = PlaylistExpandMethod.None; break;
-                case EventAddingMethod.ExpandSourcePlaylist: item.ExpandMethod = PlaylistExpandMethod.ExpandChild; break;
-                case EventAddingMethod.ExpandPlaylistEvents: item.ExpandMethod = PlaylistExpandMethod.FlattenEvents; break;
-                default: item.ExpandMethod = PlaylistExpandMethod.None; break;
+                case EventAddingMethod.Normal: item.ExpandMethod = PlaylistExpandMethod.Direct; break;
+                case EventAddingMethod.ExpandSourcePlaylist: item.ExpandMethod = PlaylistExpandMethod.Expand; break;
+                case EventAddingMethod.ExpandPlaylistEvents: item.ExpandMethod = PlaylistExpandMethod.Expand; break;
+                default: item.ExpandMethod = PlaylistExpandMethod.Direct; break;
             }
             bool result = false;
             try

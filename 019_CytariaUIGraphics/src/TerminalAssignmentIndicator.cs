@@ -117,11 +117,11 @@ namespace Cytaria.UI.Graphics
         }
 
         /// <summary>
-        /// While the channel is Undefined the designer's placeholder texts remain.
+        /// While the channel is None the designer's placeholder texts remain.
         /// </summary>
         private void UpdateText(ChannelType channel)
         {
-            if (channel == ChannelType.Undefined)
+            if (channel == ChannelType.None)
                 return;
 
             grpCapability.Text = Resources.Str_Config_Terminal_Assignment;
@@ -174,10 +174,10 @@ namespace Cytaria.UI.Graphics
             var curProductSpec = ProductSpecification.GetAccessor();
             var curBoard = Manager.Instance.GetIoBoard(Channel);
 
-            // Boards of type None, and device types missing from the board's table, leave every
+            // Boards of type Unknown, and device types missing from the board's table, leave every
             // label untouched. ResumeLayout must still run on each early return to balance
             // SuspendLayout.
-            if (curBoard == ProductSpecification.IoBoard.None)
+            if (curBoard == ProductSpecification.IoBoard.Unknown)
             {
                 ResumeLayout();
                 return;
@@ -213,49 +213,49 @@ namespace Cytaria.UI.Graphics
             // Only the remote inputs are recomputed for it.
             if (Channel.IsRecorderChannel())
             {
-                labelSDI1.Enabled = termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.RecorderVideoOutSD1) ??
+                labelSDI1.Enabled = termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.Input_Sdi1) ??
                                     false;
-                labelSDI2.Enabled = termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.RecorderVideoOutSD2) ??
+                labelSDI2.Enabled = termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.Input_Sdi2) ??
                                     false;
-                labelSDI3.Enabled = termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.RecorderVideoOutSD3) ??
+                labelSDI3.Enabled = termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.Input_Sdi3) ??
                                     false;
-                labelSDI4.Enabled = termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.RecorderVideoOutSD4) ??
+                labelSDI4.Enabled = termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.Input_Sdi4) ??
                                     false;
-                labelSDI5.Enabled = termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.RecorderVideoOutSD5) ??
+                labelSDI5.Enabled = termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.Input_Sdi5) ??
                                     false;
-                labelSDI6.Enabled = termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.RecorderVideoOutSD6) ??
+                labelSDI6.Enabled = termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.Input_Sdi6) ??
                                     false;
-                labelSDI7.Enabled = termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.RecorderVideoOutSD7) ??
+                labelSDI7.Enabled = termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.Input_Sdi7) ??
                                     false;
-                labelSDI8.Enabled = termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.RecorderVideoOutSD8) ??
+                labelSDI8.Enabled = termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.Input_Sdi8) ??
                                     false;
             }
             else if (Channel.IsPlayerChannel())
             {
                 labelSDI1.Enabled =
-                    termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.PlayerVideoOutSD1) ?? false;
+                    termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.Output_Sdi1) ?? false;
                 labelSDI2.Enabled =
-                    termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.PlayerVideoOutSD2) ?? false;
+                    termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.Output_Sdi2) ?? false;
                 labelSDI3.Enabled =
-                    termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.PlayerVideoOutSD3) ?? false;
+                    termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.Output_Sdi3) ?? false;
                 labelSDI4.Enabled =
-                    termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.PlayerVideoOutSD4) ?? false;
+                    termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.Output_Sdi4) ?? false;
                 labelSDI5.Enabled =
-                    termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.PlayerVideoOutSD5) ?? false;
+                    termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.Output_Sdi5) ?? false;
                 labelSDI6.Enabled =
-                    termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.PlayerVideoOutSD6) ?? false;
+                    termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.Output_Sdi6) ?? false;
                 labelSDI7.Enabled =
-                    termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.PlayerVideoOutSD7) ?? false;
+                    termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.Output_Sdi7) ?? false;
                 labelSDI8.Enabled =
-                    termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.PlayerVideoOutSD8) ?? false;
+                    termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.Output_Sdi8) ?? false;
             }
 
             labelRemoteIn1.Enabled =
-                termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.RemoteIn1) ?? false;
+                termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.Input_Remote1) ?? false;
             labelRemoteIn2.Enabled =
-                termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.RemoteIn2) ?? false;
+                termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.Input_Remote2) ?? false;
             labelRemoteIn3.Enabled =
-                termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.RemoteIn3) ?? false;
+                termAssign?.Terminal.HasFlag(ProductSpecification.Terminal.Input_Remote3) ?? false;
 
             // This walks every child of both layout panels rather than the named labels, so any
             // Label added to those panels is also recoloured.

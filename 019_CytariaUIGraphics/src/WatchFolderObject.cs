@@ -2,6 +2,9 @@ using Cytaria.Contents;
 
 namespace Cytaria.UI.Graphics
 {
+    // The contents database manager, not the UI core's Cytaria.UI.Manager of the enclosing namespace.
+    using Manager = Cytaria.Contents.Manager;
+
     /// <summary>
     /// Read-only wrapper over one watch-folder row; every property reads the row given to the
     /// constructor.

@@ -212,7 +212,7 @@ namespace Cytaria.UI.Internal
                 {
                     Playout.PlayoutStatus playoutStatus = this._playout.Status;
 
-                    Graphics graphics = ((Control)s).CreateGraphics();
+                    System.Drawing.Graphics graphics = ((Control)s).CreateGraphics();
                     // Rings are nested: outer shows play position, middle media position, inner
                     // clip position, each a pie growing clockwise from twelve o'clock.
                     if (0L < (long)this._playout.Status.ClipDuration)

@@ -8,6 +8,7 @@ using Cytaria.UI;
 using Third.Common;
 using Third.Common.Application;
 using FtpSvr = FtpSrvLib.FtpSrvCls;
+using Manager = Cytaria.UI.Manager;
 
 namespace Cytaria {
 	/// <summary>
@@ -93,9 +94,9 @@ namespace Cytaria {
 		#endregion Properties
 
 		private void StatusChanged(object sender, EventArgs e) {
-			// Only status events reporting UpdatedStatus.Nothing, or events of other types such as
+			// Only status events reporting UpdatedStatus.DeviceState, or events of other types such as
 			// config value changes and Enabled, go on to recalculate the rate cap.
-			if (e is StatusChangedEventArgs && (e as StatusChangedEventArgs).Updated != UpdatedStatus.Nothing)
+			if (e is StatusChangedEventArgs && (e as StatusChangedEventArgs).Updated != UpdatedStatus.DeviceState)
 				return;
 
 			int rateKbps = 1024;
