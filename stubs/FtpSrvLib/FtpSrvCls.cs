@@ -3,6 +3,8 @@
 // the address and port it is told to listen on, for the users added to it: each user is jailed in
 // the root folder given with AddUser, with the read/write privileges and the client limit set for it.
 // The total transfer rates cap all retrieve / store traffic together (kilobits per second, 0: no cap).
+// A file stored completely is handed to the contents import into the default bin (Import.cs beside
+// this file, built with the contents part).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -15,7 +17,7 @@ using System.Threading;
 
 namespace FtpSrvLib
 {
-    public class FtpSrvCls
+    public partial class FtpSrvCls
     {
         [Flags]
         public enum UserPriv
@@ -189,6 +191,9 @@ namespace FtpSrvLib
         {
             Third.Common.Logger.Process.Debug("FtpSrvCls: transfer finished ({0} clients)", GetNbClient());
         }
+
+        /// <summary>A client finished storing the file at localPath.</summary>
+        partial void OnStored(string localPath);
 
         private UserNode FindUser(string name)
         {
@@ -612,8 +617,8 @@ namespace FtpSrvLib
                 return null;
             }
 
-            /// <summary>Sends 150, runs the transfer over a data connection, then 226 (or the error).</summary>
-            private void Transfer(Action<Stream> transfer)
+            /// <summary>Sends 150, runs the transfer over a data connection, then 226 (or the error); true when it completed.</summary>
+            private bool Transfer(Action<Stream> transfer)
             {
                 Reply(150, "Opening data connection.");
                 TcpClient data;
@@ -628,7 +633,7 @@ namespace FtpSrvLib
                 if (data == null)
                 {
                     Reply(425, "Can't open data connection.");
-                    return;
+                    return false;
                 }
                 try
                 {
@@ -638,10 +643,12 @@ namespace FtpSrvLib
                         transfer(stream);
                     }
                     Reply(226, "Transfer complete.");
+                    return true;
                 }
                 catch (Exception ex)
                 {
                     Reply(451, "Transfer aborted: " + ex.Message);
+                    return false;
                 }
             }
 
@@ -708,7 +715,7 @@ namespace FtpSrvLib
                     Reply(553, "Not possible.");
                     return;
                 }
-                Transfer(s =>
+                if (Transfer(s =>
                 {
                     FileMode mode = append ? FileMode.Append : offset > 0 ? FileMode.OpenOrCreate : FileMode.Create;
                     using (var file = new FileStream(local, mode, FileAccess.Write, FileShare.Read))
@@ -716,7 +723,10 @@ namespace FtpSrvLib
                         if (!append && offset > 0) file.Seek(offset, SeekOrigin.Begin);
                         Copy(s, file, server.storGate);
                     }
-                });
+                }))
+                {
+                    server.OnStored(local);
+                }
             }
 
             private static void Copy(Stream from, Stream to, RateGate gate)
