@@ -2,16 +2,9 @@ using Cytaria.Config;
 using Cytaria.Contents;
 using Cytaria.Contents.Database;
 using Cytaria.Engine;
-using Cytaria.UI.CommandControl;
-using Cytaria.UI.GpiControl;
-using Cytaria.UI.GUI;
 using Cytaria.UI.InternalEventArgs;
 using Third.Common;
 using Third.Common.Application;
-using Third.Common.Message;
-using Third.Config.Cytaria;
-using Third.Core.Recorder;
-using Third.VideoFileAccess;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -65,7 +58,7 @@ namespace Cytaria.UI
             // Failed clips keep their pending post-record entry; only a successful update or a
             // deletion removes and runs it.
             Clip c = sender as Clip;
-            if (c.State == ClipState.Fail)
+            if (c.State == ClipState.Broken)
                 return;
             PostRecInfo pri = PostRecInfo.Remove(this.Channel, c);
             if (pri == null)
@@ -142,7 +135,7 @@ o, bool recordedFlag)
                             {
                                 recMaterial.SetVideoLength(recordedLength);
                                 if (this.MarkInFrame != 0L && this.MarkInFrame < recordedLength)
-                                    recMaterial.MarkInOut(this.MarkInFrame, recordedLength - this.MarkInFrame);
+                                    recMaterial.MarkInOut(this.MarkInFrame, recordedLength);
                                 // Auto-load waits AutoLoadDelay seconds plus the mark-in offset in
                                 // milliseconds. If that total is within UpdateInfoDelay it loads
                                 // now, otherwise the timer fires after the remainder, e.g. 3000 +
@@ -186,7 +179,7 @@ o, bool recordedFlag)
                     // Batch capture is left out of the Unload notification so the batch flow keeps
                     // control of the material state.
                     if (!(this.RecControl is RecordControlBatchCapture))
-                        GuiTransaction.Exec((System.Action)(() => this.OnStatusChanged((object)this, (CommandControlEventArgs)new CurrentMaterialChangedEventArgs(this.Material, "Unload", this.Channel))));
+                        GuiTransaction.Exec((System.Action)(() => this.OnStatusChanged((object)this, (StatusChangedEventArgs)new CurrentMaterialChangedEventArgs(this.Material, "Unload", this.Channel))));
                 }
                 else
                 {
@@ -297,7 +290,7 @@ o, bool recordedFlag)
                         MediaFileName = material.GetMediaFilePath(),
                         AncillaryFileName = this.IsRecAnc ? material.AncillaryFilePath : string.Empty
                     };
-                    this._contentRecorder.Target = (object)target;
+                    this._contentRecorder.Target = target;
                     StringBuilder stringBuilder = new StringBuilder();
                     stringBuilder.AppendFormat(string.Format("{0} Load {1}", (object)this.Channel, (object)material.GetFullPath()));
                     if (target.MediaFileName != string.Empty)
@@ -308,7 +301,7 @@ o, bool recordedFlag)
                     this._contentRecorder.Length = this.MaterialDuration.FrameCount;
                 }));
             }
-            GuiTransaction.Exec((System.Action)(() => this.OnStatusChanged((object)this, (CommandControlEventArgs)new CurrentMaterialChangedEventArgs(material, "Load", this.Channel))));
+            GuiTransaction.Exec((System.Action)(() => this.OnStatusChanged((object)this, (StatusChangedEventArgs)new CurrentMaterialChangedEventArgs(material, "Load", this.Channel))));
         }
 
         public bool Start(Cytaria.Contents.Database.Bin bin, Cytaria.UI.Record.RecordControl recControl)
@@ -353,7 +346,6 @@ o, bool recordedFlag)
                     switch (this.DeviceState)
                     {
                         case DeviceState.RECORD:
-                        case DeviceState.BUFFERING:
                             this.OnError(ErrorCode.RecordAlreadyStart);
                             return false;
                         default:
@@ -374,7 +366,7 @@ o, bool recordedFlag)
                                 // than a failure.
                                 if (((IEnumerable<Cytaria.UI.Record.RecordControl>)controlBatchCapture.ControlList).Any<Cytaria.UI.Record.RecordControl>((System.Func<Cytaria.UI.Record.RecordControl, bool>)(rc => rc.Reel != reel)))
                                 {
-                                    GuiTransaction.Exec((System.Action)(() => this.OnStatusChanged((object)this, (CommandControlEventArgs)new StateChangedStopEventArgs(ErrorCode.ReelChange, this.Channel))));
+                                    GuiTransaction.Exec((System.Action)(() => this.OnStatusChanged((object)this, (StatusChangedEventArgs)new StateChangedStopEventArgs(ErrorCode.ReelChange, this.Channel))));
                                     return true;
                                 }
                             }
@@ -466,14 +458,14 @@ o, bool recordedFlag)
                 this.Stop(ErrorCode.RecordLengthZero);
                 return false;
             }
-            if (bin.FolderType == BinFolderType.Media && DataDrive.IsFull)
+            if (bin.FolderType == BinFolderType.Internal && DataDrive.IsFull)
             {
                 this.Stop(ErrorCode.RecordDriveFull);
                 return false;
             }
             // Recording is refused while either internal player holds a clip with no usable
             // inputs.
-            if (this.Manager.GetPlayer(ChannelType.Internal3).Status.CurrentMaterial != null && this.Manager.GetPlayer(ChannelType.Internal3).Status.CurrentMaterial.UsableInputDeviceCount == 0 || this.Manager.GetPlayer(ChannelType.Internal4).Status.CurrentMaterial != null && this.Manager.GetPlayer(ChannelType.Internal4).Status.CurrentMaterial.UsableInputDeviceCount == 0)
+            if (this.Manager.GetPlayer(ChannelType.P1).Status.CurrentMaterial != null && this.Manager.GetPlayer(ChannelType.P1).Status.CurrentMaterial.UsableInputDeviceCount == 0 || this.Manager.GetPlayer(ChannelType.P2).Status.CurrentMaterial != null && this.Manager.GetPlayer(ChannelType.P2).Status.CurrentMaterial.UsableInputDeviceCount == 0)
             {
                 this.Stop(ErrorCode.InvalidOperation, "(Cannot Record while 0in clip is loaded)");
                 return false;
@@ -577,7 +569,7 @@ o, bool recordedFlag)
         {
             GuiTransaction.Exec((System.Action)(() =>
             {
-                this.OnStatusChanged((object)this, (CommandControlEventArgs)new DeviceStateChangedEventArgs(DeviceState.STOP, this.Channel));
+                this.OnStatusChanged((object)this, (StatusChangedEventArgs)new DeviceStateChangedEventArgs(DeviceState.STOP, this.Channel));
             }));
             this.Unload();
         }
@@ -627,7 +619,7 @@ o, bool recordedFlag)
                     GuiTransaction.Exec((System.Action)(() =>
                     {
                         this._updateTimer.Stop();
-                        this.OnStatusChanged((object)this, (CommandControlEventArgs)new StateChangedStopEventArgs(err, this.Channel));
+                        this.OnStatusChanged((object)this, (StatusChangedEventArgs)new StateChangedStopEventArgs(err, this.Channel));
                     }));
                     if (this.IsVtrMode)
                     {
@@ -647,7 +639,7 @@ o, bool recordedFlag)
                             this.RecControl.StopState = err;
                         GuiTransaction.Exec((System.Action)(() =>
                         {
-                            this.OnStatusChanged((object)this, (CommandControlEventArgs)new StateChangedStopEventArgs(err, this.Channel));
+                            this.OnStatusChanged((object)this, (StatusChangedEventArgs)new StateChangedStopEventArgs(err, this.Channel));
                         }));
                         if (err != ErrorCode.EndOfBatchCapture)
                             this.OnError(err, message);
@@ -661,7 +653,7 @@ o, bool recordedFlag)
                             this.RecControl.StopState = err;
                         GuiTransaction.Exec((System.Action)(() =>
                         {
-                            this.OnStatusChanged((object)this, (CommandControlEventArgs)new StateChangedStopEventArgs(err, this.Channel));
+                            this.OnStatusChanged((object)this, (StatusChangedEventArgs)new StateChangedStopEventArgs(err, this.Channel));
                         }));
                         break;
                     }
@@ -682,7 +674,7 @@ o, bool recordedFlag)
             this.Manager.UpdatePreviewCycle();
             GuiTransaction.Exec((System.Action)(() =>
             {
-                this.OnStatusChanged((object)this, (CommandControlEventArgs)new CurrentMaterialChangedEventArgs(this.Material, "Unload", this.Channel));
+                this.OnStatusChanged((object)this, (StatusChangedEventArgs)new CurrentMaterialChangedEventArgs(this.Material, "Unload", this.Channel));
             }));
         }
 
@@ -807,7 +799,7 @@ o, bool recordedFlag)
             this.Stop(ErrorCode.UserCancel);
             this.UnloadClip();
             this.RecControl = (Cytaria.UI.Record.RecordControl)null;
-            GuiTransaction.Exec((System.Action)(() => this.OnStatusChanged((object)this, (CommandControlEventArgs)new CurrentMaterialChangedEventArgs(this.Material, "Unload", this.Channel))));
+            GuiTransaction.Exec((System.Action)(() => this.OnStatusChanged((object)this, (StatusChangedEventArgs)new CurrentMaterialChangedEventArgs(this.Material, "Unload", this.Channel))));
         }
 
         private (int audioBit, int audioChannel) ToAudioFormat(string audioInputFormat)

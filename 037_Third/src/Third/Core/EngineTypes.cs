@@ -216,10 +216,12 @@ namespace Third.Core
 		Channel3 = 2,
 	}
 
+	[Flags]
 	public enum NextPreviewTarget
 	{
-		Preview = 0,
-		OsdImage = 1,
+		None = 0,
+		Preview = 1,
+		OsdImage = 2,
 	}
 
 	public enum MonitorOutputChannel
@@ -265,17 +267,93 @@ namespace Third.Core
 		H = 7,
 	}
 
+	/// <summary>
+	/// Where a player draws its on-screen display. The names None, Preview, MonitorOutput,
+	/// SdiOutputAndPreview, MonitorOutputAndPreview and All are the ones the settings store
+	/// (Third.Config.OsdTarget); ChannelMask covers the bits kept per channel.
+	/// </summary>
 	[Flags]
 	public enum OsdTarget
 	{
 		None = 0,
+		Preview = 0x01,
+		Output = 0x02,
+		VideoMonitor = 0x04,
+		Monitor = 0x08,
+		MonitorOutput = 0x10,
+		Input = 0x20,
+		Content = 0x40,
+		ChannelMask = Preview | Output | VideoMonitor,
+		SdiOutputAndPreview = Output | Preview,
+		MonitorOutputAndPreview = MonitorOutput | Preview,
+		All = Preview | Output | VideoMonitor | Monitor | MonitorOutput,
+	}
+
+	/// <summary>Position of the on-screen display; the names are those of Third.Config.OsdPosition.</summary>
+	public enum OsdPosition
+	{
+		UpperLeft,
+		UpperCenter,
+		UpperRight,
+		MiddleLeft,
+		MiddleCenter,
+		MiddleRight,
+		LowerLeft,
+		LowerCenter,
+		LowerRight,
+	}
+
+	/// <summary>Size of the on-screen display; the names are those of Third.Config.OsdSize.</summary>
+	public enum OsdSize
+	{
+		Large,
+		Medium,
+		Small,
+	}
+
+	/// <summary>Items the on-screen display shows.</summary>
+	[Flags]
+	public enum OsdOption
+	{
+		None = 0,
+		CurrentTimeCode = 0x001,
+		RemainTimeCode = 0x002,
+		AudioLevelMeter = 0x004,
+		UnderScan = 0x008,
+		Background = 0x010,
+		ContentName = 0x020,
+		SourceFileName = ContentName,
+		ChannelIndicator = 0x080,
+		Preview = 0x100,
+		PreviewTopbarItemName = Preview,
+	}
+
+	/// <summary>How the on-screen display counts time code frames at high frame rates.</summary>
+	public enum OsdTimecodeMode
+	{
+		ActualMediaFps,
+		HighRate,
+	}
+
+	public struct RGBColor
+	{
+		public int R { get; set; }
+		public int G { get; set; }
+		public int B { get; set; }
 	}
 
 	/// <summary>Where and how a player draws its on-screen display.</summary>
 	public struct OsdSetting
 	{
 		public OsdTarget Target { get; set; }
+		public OsdPosition Position { get; set; }
+		public OsdSize Size { get; set; }
+		public OsdOption Option { get; set; }
+		public OsdTimecodeMode TcMode { get; set; }
+		public uint DisplayStartChannel { get; set; }
+		public RGBColor PreviewBorderColor { get; set; }
 	}
+
 
 	public enum DiscontinuousTimeCodeAction
 	{
