@@ -976,6 +976,7 @@ namespace Cytaria.Contents
                         DisconnectExternalReferences(changeSet.Deletes);
 
                         _ktDataContext.SubmitChanges();
+                        _ktDataContext.LinkInserted(changeSet.Inserts);
 
                         // Inserts are connected only after the rows were written but before
                         // commit. A failure rolls back the inserted rows as well.

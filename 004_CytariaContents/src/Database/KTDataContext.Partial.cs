@@ -1,12 +1,17 @@
 // The hand-written part of the LINQ to SQL model (KTDataContext.designer.cs): how the model
 // reaches its server, the compiled table query CQuery<T>, the copies the bin and material copy
-// make of each row (Duplicate), the media reference count a clip keeps, and the material of a new
-// clip or playlist row pointed at it.
+// make of each row (Duplicate), the media reference count a clip keeps, and new rows put into the
+// loaded associations of their parents.
 namespace Cytaria.Contents
 {
     using System;
+    using System.Collections;
+    using System.Collections.Generic;
     using System.Data.Linq;
+    using System.Data.Linq.Mapping;
     using System.Linq;
+    using System.Linq.Expressions;
+    using System.Reflection;
     using SqlConnection = Stubs.SqlServer.SqlConnection;
 
     public partial class KTDataContext
@@ -28,6 +33,79 @@ namespace Cytaria.Contents
             _connection = connection;
         }
 
+        /// <summary>
+        /// The code writes a new row with its foreign key only (PlaylistID, MaterialID, ...), and
+        /// keeps using the row object it inserted. Once the rows are written: each new row's own
+        /// associations to its children (a playlist's events, a material's clip) get a source that
+        /// reads them on first use, as a row read from the database has (LINQ to SQL gives none to
+        /// a row whose key the database generated), and the new row is put into its parent's side
+        /// where that was already read.
+        /// </summary>
+        internal void LinkInserted(IEnumerable<object> inserts)
+        {
+            foreach (var entity in inserts)
+            {
+                foreach (var association in Mapping.GetMetaType(entity.GetType()).Associations)
+                {
+                    if (association.IsForeignKey)
+                    {
+                        if (association.OtherMember != null)
+                        {
+                            AddToParent(entity, association);
+                        }
+                    }
+                    else if (!association.ThisMember.StorageAccessor.HasAssignedValue(entity) && !association.ThisMember.StorageAccessor.HasLoadedValue(entity))
+                    {
+                        SetDeferredSource(entity, association);
+                    }
+                }
+            }
+        }
+
+        private static void AddToParent(object entity, MetaAssociation association)
+        {
+            var parent = ((PropertyInfo)association.ThisMember.Member).GetValue(entity, null);
+            if (parent == null)
+            {
+                return;
+            }
+            var other = (PropertyInfo)association.OtherMember.Member;
+            if (association.OtherMember.Association.IsMany)
+            {
+                dynamic children = other.GetValue(parent, null);
+                if (children.HasLoadedOrAssignedValues && !((IList)children).Contains(entity))
+                {
+                    ((IList)children).Add(entity);
+                }
+            }
+            else if (other.GetValue(parent, null) != entity)
+            {
+                other.SetValue(parent, entity, null);
+            }
+        }
+
+        private void SetDeferredSource(object entity, MetaAssociation association)
+        {
+            var otherType = association.OtherType.Type;
+            var otherKey = association.OtherKey.Single();
+            var row = Expression.Parameter(otherType, "row");
+            var key = association.ThisKey.Single().MemberAccessor.GetBoxedValue(entity);
+            var predicate = Expression.Lambda(Expression.Equal(Expression.PropertyOrField(row, otherKey.Name), Expression.Constant(key, otherKey.Type)), row);
+            var source = typeof(Queryable).GetMethods()
+                .First(method => method.Name == "Where" && method.GetParameters()[1].ParameterType.GetGenericArguments()[0].GetGenericArguments().Length == 2)
+                .MakeGenericMethod(otherType)
+                .Invoke(null, new object[] { GetTable(otherType), predicate });
+            if (association.IsMany)
+            {
+                dynamic children = ((PropertyInfo)association.ThisMember.Member).GetValue(entity, null);
+                children.SetSource((dynamic)source);
+            }
+            else
+            {
+                ((FieldInfo)association.ThisMember.StorageMember).SetValue(entity, Activator.CreateInstance(typeof(EntityRef<>).MakeGenericType(otherType), source));
+            }
+        }
+
         protected override void Dispose(bool disposing)
         {
             // The context made its connection, so it closes it as well.
@@ -47,24 +125,8 @@ namespace Cytaria.Contents
         internal static readonly Func<KTDataContext, IQueryable<T>> Table = CompiledQuery.Compile((KTDataContext context) => context.GetTable<T>());
     }
 
-    public partial class KT_Clip : IClipToMediaReference, IExternalReference
+    public partial class KT_Clip : IClipToMediaReference
     {
-        /// <summary>
-        /// A clip row is inserted with its MaterialID only; once written, its material (already
-        /// loaded, perhaps with no clip yet) is pointed at it, so that the material reads as a clip.
-        /// </summary>
-        void IExternalReference.ConnectExternalReference()
-        {
-            if (Material != null && Material.Clip != this)
-            {
-                Material.Clip = this;
-            }
-        }
-
-        void IExternalReference.DisconnectExternalReference()
-        {
-        }
-
         /// <summary>
         /// A copy of a clip for a new material; it keeps the media of the source clip.
         /// </summary>
@@ -128,23 +190,8 @@ namespace Cytaria.Contents
         }
     }
 
-    public partial class KT_Playlist : IExternalReference
+    public partial class KT_Playlist
     {
-        /// <summary>
-        /// As for a clip: the material of a newly written playlist row reads as a playlist.
-        /// </summary>
-        void IExternalReference.ConnectExternalReference()
-        {
-            if (Material != null && Material.Playlist != this)
-            {
-                Material.Playlist = this;
-            }
-        }
-
-        void IExternalReference.DisconnectExternalReference()
-        {
-        }
-
         /// <summary>
         /// A copy of a playlist for a new material. The thumbnail event is not copied: the events
         /// of the copy get new IDs.

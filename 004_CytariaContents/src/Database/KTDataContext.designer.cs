@@ -1507,6 +1507,10 @@ namespace Cytaria.Contents
             this._Event = new EntitySet<KT_Event>(this.attach_Event, this.detach_Event);
             this._Bin = default(EntityRef<KT_Bin>);
             this._Material1 = default(EntityRef<KT_Material>);
+            // A new material is in the Normal condition until a clip state or the placeholder
+            // sets another; the material table leaves out only the Invisible ones (Condition 4),
+            // which a NULL condition would also fall out of in SQL.
+            this._Condition = 0;
         }
 
         [Column(Storage = "_MaterialID", AutoSync = AutoSync.OnInsert, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]

@@ -85,7 +85,6 @@ namespace Cytaria.Tests.Contents
                 new PlaylistItem { Type = PlaylistItemType.Clip, Id = second.ClipID, FadeInSetting = new EventFadeProperty { Duration = 2, Color = EventFadeColor.Black } },
             };
             var playlist = Manager.Playlist.Get(Manager.Playlist.Create(items, "show", bin.BinID, "1920x1080 29.97p"));
-            Assert.True(playlist.EventList.Any(), File.ReadAllText(Path.Combine(TestSettings.Folder, "Process.log")));
 
             Assert.Equal(new[] { "first", "second" }, playlist.EventList.Select(e => e.Material.MaterialName));
             Assert.Equal(10, playlist.PlayLength);
@@ -104,13 +103,13 @@ namespace Cytaria.Tests.Contents
 
             var export = new ExportItem { MaterialHelper = playlist, DstFilePath = twf, TransferMode = TransferMode.Twf };
             Assert.Equal(Item.Status.Done, Export.Engine.Execute(export));
-            Assert.True(Item.Status.Done == Wait(Export.Engine, "packlist"), File.ReadAllText(Path.Combine(TestSettings.Folder, "Process.log")));
+            Assert.Equal(Item.Status.Done, Wait(Export.Engine, "packlist"));
             Assert.True(Ionic.Zip.ZipFile.IsZipFile(twf));
 
             var target = Manager.Bin.CreateGet("Unpack", false, false);
             var import = new SingleImportItem { SrcFilePath = twf, BinHelper = target };
             Assert.Equal(Item.Status.Done, Import.Engine.Execute(import));
-            Assert.True(Item.Status.Done == Wait(Import.Engine, import.ClipName), import.ResultDetail + Sleep() + File.ReadAllText(Path.Combine(TestSettings.Folder, "Process.log")));
+            Assert.Equal(Item.Status.Done, Wait(Import.Engine, import.ClipName));
             var unpacked = target.MaterialList.OfType<Playlist>().Single();
             Assert.Equal("packlist", unpacked.MaterialName);
             Assert.Equal("packed", unpacked.EventList.Single().Material.MaterialName);
@@ -129,8 +128,6 @@ namespace Cytaria.Tests.Contents
             Assert.True(Manager.Clip.Get(clip.ClipID).Restore());
             Assert.Equal(new[] { "gone" }, bin.MaterialList.Where(m => !m.Recycled).Select(m => m.MaterialName));
         }
-
-        private static string Sleep() { Thread.Sleep(2000); return ""; }
 
         private static Item.Status Wait(Framework engine, string clipName)
         {
