@@ -1,2 +1,3 @@
-// The test assembly reaches the library's internals (the channels' GPI control and engine).
+// The tests reach internals: the steps of the jobs that the licence checks refuse on this machine,
+// and the channels' GPI control and engine.
 [assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Cytaria.Tests")]

@@ -1,11 +1,17 @@
 // The hand-written part of the LINQ to SQL model (KTDataContext.designer.cs): how the model
 // reaches its server, the compiled table query CQuery<T>, the copies the bin and material copy
-// make of each row (Duplicate), and the media reference count a clip keeps.
+// make of each row (Duplicate), the media reference count a clip keeps, and new rows put into the
+// loaded associations of their parents.
 namespace Cytaria.Contents
 {
     using System;
+    using System.Collections;
+    using System.Collections.Generic;
     using System.Data.Linq;
+    using System.Data.Linq.Mapping;
     using System.Linq;
+    using System.Linq.Expressions;
+    using System.Reflection;
     using SqlConnection = Stubs.SqlServer.SqlConnection;
 
     public partial class KTDataContext
@@ -25,6 +31,79 @@ namespace Cytaria.Contents
             : base(connection, mappingSource)
         {
             _connection = connection;
+        }
+
+        /// <summary>
+        /// The code writes a new row with its foreign key only (PlaylistID, MaterialID, ...), and
+        /// keeps using the row object it inserted. Once the rows are written: each new row's own
+        /// associations to its children (a playlist's events, a material's clip) get a source that
+        /// reads them on first use, as a row read from the database has (LINQ to SQL gives none to
+        /// a row whose key the database generated), and the new row is put into its parent's side
+        /// where that was already read.
+        /// </summary>
+        internal void LinkInserted(IEnumerable<object> inserts)
+        {
+            foreach (var entity in inserts)
+            {
+                foreach (var association in Mapping.GetMetaType(entity.GetType()).Associations)
+                {
+                    if (association.IsForeignKey)
+                    {
+                        if (association.OtherMember != null)
+                        {
+                            AddToParent(entity, association);
+                        }
+                    }
+                    else if (!association.ThisMember.StorageAccessor.HasAssignedValue(entity) && !association.ThisMember.StorageAccessor.HasLoadedValue(entity))
+                    {
+                        SetDeferredSource(entity, association);
+                    }
+                }
+            }
+        }
+
+        private static void AddToParent(object entity, MetaAssociation association)
+        {
+            var parent = ((PropertyInfo)association.ThisMember.Member).GetValue(entity, null);
+            if (parent == null)
+            {
+                return;
+            }
+            var other = (PropertyInfo)association.OtherMember.Member;
+            if (association.OtherMember.Association.IsMany)
+            {
+                dynamic children = other.GetValue(parent, null);
+                if (children.HasLoadedOrAssignedValues && !((IList)children).Contains(entity))
+                {
+                    ((IList)children).Add(entity);
+                }
+            }
+            else if (other.GetValue(parent, null) != entity)
+            {
+                other.SetValue(parent, entity, null);
+            }
+        }
+
+        private void SetDeferredSource(object entity, MetaAssociation association)
+        {
+            var otherType = association.OtherType.Type;
+            var otherKey = association.OtherKey.Single();
+            var row = Expression.Parameter(otherType, "row");
+            var key = association.ThisKey.Single().MemberAccessor.GetBoxedValue(entity);
+            var predicate = Expression.Lambda(Expression.Equal(Expression.PropertyOrField(row, otherKey.Name), Expression.Constant(key, otherKey.Type)), row);
+            var source = typeof(Queryable).GetMethods()
+                .First(method => method.Name == "Where" && method.GetParameters()[1].ParameterType.GetGenericArguments()[0].GetGenericArguments().Length == 2)
+                .MakeGenericMethod(otherType)
+                .Invoke(null, new object[] { GetTable(otherType), predicate });
+            if (association.IsMany)
+            {
+                dynamic children = ((PropertyInfo)association.ThisMember.Member).GetValue(entity, null);
+                children.SetSource((dynamic)source);
+            }
+            else
+            {
+                ((FieldInfo)association.ThisMember.StorageMember).SetValue(entity, Activator.CreateInstance(typeof(EntityRef<>).MakeGenericType(otherType), source));
+            }
         }
 
         protected override void Dispose(bool disposing)

@@ -474,6 +474,7 @@ namespace Cytaria.Contents
         private EntitySet<KT_MarkerData> _MarkerData;
         private EntityRef<KT_Material> _Material;
         private EntityRef<KT_Media> _Media;
+        private EntityRef<KT_Clip> _Clip1;
 
         public event PropertyChangingEventHandler PropertyChanging;
 
@@ -481,6 +482,7 @@ namespace Cytaria.Contents
 
         public KT_Clip()
         {
+            this._Clip1 = default(EntityRef<KT_Clip>);
             this._MarkerData = new EntitySet<KT_MarkerData>(this.attach_MarkerData, this.detach_MarkerData);
             this._Material = default(EntityRef<KT_Material>);
             this._Media = default(EntityRef<KT_Media>);
@@ -692,6 +694,26 @@ namespace Cytaria.Contents
                         this._MediaID = default(int);
                     }
                     this.SendPropertyChanged("Media");
+                }
+            }
+        }
+
+        /// <summary>
+        /// The clip a sub-clip was made from (SourceClipID).
+        /// </summary>
+        [Association(Name = "KT_Clip_KT_Clip_SourceClipID", Storage = "_Clip1", ThisKey = "SourceClipID", OtherKey = "ClipID", IsForeignKey = true)]
+        public KT_Clip Clip1
+        {
+            get { return this._Clip1.Entity; }
+            set
+            {
+                var previousValue = this._Clip1.Entity;
+                if (previousValue != value || !this._Clip1.HasLoadedOrAssignedValue)
+                {
+                    this.SendPropertyChanging();
+                    this._Clip1.Entity = value;
+                    this._SourceClipID = value?.ClipID;
+                    this.SendPropertyChanged("Clip1");
                 }
             }
         }
@@ -1485,6 +1507,10 @@ namespace Cytaria.Contents
             this._Event = new EntitySet<KT_Event>(this.attach_Event, this.detach_Event);
             this._Bin = default(EntityRef<KT_Bin>);
             this._Material1 = default(EntityRef<KT_Material>);
+            // A new material is in the Normal condition until a clip state or the placeholder
+            // sets another; the material table leaves out only the Invisible ones (Condition 4),
+            // which a NULL condition would also fall out of in SQL.
+            this._Condition = 0;
         }
 
         [Column(Storage = "_MaterialID", AutoSync = AutoSync.OnInsert, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
