@@ -609,12 +609,17 @@ namespace Cytaria.UI
                                 else
                                 {
                                     // Only the BVE-9100 layout is detected from raw bytes. The
-                                    // stream is rewound, and this bypasses the StreamReader's
-                                    // buffer. BVE5000 and CMX are used only when asked for
+                                    // stream is rewound past the StreamReader's buffer, so the
+                                    // buffer is dropped and the first line read again: the
+                                    // selector then goes on from the second line, each line read
+                                    // once. BVE5000 and CMX are used only when asked for
                                     // explicitly.
                                     byte[] b = new byte[6];
                                     reader.BaseStream.Seek(0, System.IO.SeekOrigin.Begin);
                                     reader.BaseStream.Read(b, 0, 6);
+                                    reader.BaseStream.Seek(0, System.IO.SeekOrigin.Begin);
+                                    reader.DiscardBufferedData();
+                                    reader.ReadLine();
                                     var bom = new byte[] { 0x00, 0x00, 0x0D, 0x0A, 0x0F, 0x40 };
 
                                     if (b.SequenceEqual(bom))

@@ -53,6 +53,9 @@ namespace Cytaria.UI
 
         public PlayoutParameters PlayoutParameter { get; } = new PlayoutParameters();
 
+        /// <summary>The state of each channel made (the FTP server eases off while any runs).</summary>
+        public DeviceStateTable DeviceStates => new DeviceStateTable(ExistingChannels.ToDictionary(ch => ch, ch => (DeviceBase)GetPlayer(ch) ?? GetRecorder(ch)).Where(x => x.Value != null).ToDictionary(x => x.Key, x => x.Value.CurrentDeviceState));
+
         public ChannelSelection ChannelControl { get; } = new ChannelSelection();
 
         public void Initialize()
@@ -241,6 +244,17 @@ namespace Cytaria.UI
         /// </summary>
         public static string RemoveGroupNameFromKey(Cytaria.Config.Group group, string key) =>
             key.StartsWith(group.Name + "/") ? key.Substring(group.Name.Length + 1) : key;
+
+        /// <summary>The states of the channels, as they were when the table was taken.</summary>
+        public sealed class DeviceStateTable
+        {
+            internal DeviceStateTable(IDictionary<ChannelType, DeviceState> states)
+            {
+                States = new System.Collections.ObjectModel.ReadOnlyDictionary<ChannelType, DeviceState>(states);
+            }
+
+            public IReadOnlyDictionary<ChannelType, DeviceState> States { get; }
+        }
 
         /// <summary>Buffer lengths (frames) the players work with: per channel, and the one players in sync share.</summary>
         public sealed class PlayoutParameters

@@ -75,7 +75,8 @@ namespace Cytaria.UI
         var keyContentPlayer = UiEngine.Instance.GetContentPlayer(ChannelType.P1);
         var fillContentPlayer = UiEngine.Instance.GetContentPlayer(ChannelType.P2);
 
-        if (this._playout.Channel.IsSyncChannel())
+        // Playing in sync (key and fill) takes both players; a board with one output plays alone.
+        if (this._playout.Channel.IsSyncChannel() && keyContentPlayer != null && fillContentPlayer != null)
         {
           // Key is always locked before fill, and every nested lock here uses that order.
           lock (keyContentPlayer)
@@ -164,7 +165,7 @@ namespace Cytaria.UI
           foreach (var clip in value) newValue.Add(clip);
           newValue.SeqVideoRange = value.SeqVideoRange;
 
-          if (value.First().HasAlpha && this._playout.Channel.IsSyncChannel())
+          if (value.First().HasAlpha && this._playout.Channel.IsSyncChannel() && keyContentPlayer != null && fillContentPlayer != null)
           {
             lock (keyContentPlayer)
             lock (fillContentPlayer)
@@ -191,7 +192,7 @@ namespace Cytaria.UI
             if (this._playout.ContentPlayerWrapper.CurrentState != PlayerState.Play) break;
           }
 
-          if (this._playout.Channel.IsSyncChannel())
+          if (this._playout.Channel.IsSyncChannel() && keyContentPlayer != null && fillContentPlayer != null)
           {
             lock (keyContentPlayer)
             lock (fillContentPlayer)

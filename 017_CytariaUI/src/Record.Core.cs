@@ -251,7 +251,12 @@ namespace Cytaria.UI
         /// <summary>Makes the clip the recording goes into, and loads it.</summary>
         private Clip CreateRecordClip(Cytaria.Contents.Database.Bin bin, string name, string recTimecode)
         {
-            var clip = ContentsManager.Clip.CreateMxfRecording(name ?? (string)Config.NewClipNamingRule ?? string.Empty, bin, Channel.GetRecordCompressionFormat());
+            // An HQX recording goes into an AVI file, every other codec into MXF.
+            var codec = Channel.GetRecordCompressionFormat();
+            var clipName = name ?? (string)Config.NewClipNamingRule ?? string.Empty;
+            var clip = codec == RecordContainerCodec.AviHqx
+                ? ContentsManager.Clip.CreateRecording(clipName, bin, codec)
+                : ContentsManager.Clip.CreateMxfRecording(clipName, bin, codec);
             if (clip == null)
                 return null;
             if (!string.IsNullOrEmpty(recTimecode))

@@ -313,7 +313,13 @@ o, bool recordedFlag)
                 // RecordAlreadyStart. The finally always decrements, so the count returns to 0
                 // whether InternalStart returns, fails or throws.
                 if (Interlocked.Increment(ref this._recordStartCount) <= 1)
+                {
+                    // A single control becomes the recorder's current one, which its stop state
+                    // is written to (a batch list sets itself, and each item runs under it).
+                    if (recControl != null && !(recControl is Cytaria.UI.Record.RecordControlBatchCapture))
+                        this.RecControl = recControl;
                     return this.InternalStart(bin, recControl);
+                }
                 this.OnError(ErrorCode.RecordAlreadyStart);
                 return false;
             }
@@ -616,6 +622,10 @@ o, bool recordedFlag)
                     this._contentRecorder.Stop();
                     if (this.RecControl != null)
                         this.RecControl.StopState = err;
+                    // The clip takes its recorded length and becomes a normal clip. This runs on a
+                    // worker: the update waits for the post-record work, which runs on the UI
+                    // thread.
+                    ThreadPool.QueueUserWorkItem(_ => this.UpdateInfo((object)null, true));
                     GuiTransaction.Exec((System.Action)(() =>
                     {
                         this._updateTimer.Stop();

@@ -47,6 +47,9 @@ namespace Cytaria.UI.Base
 
 		protected ConfigBase DeviceConfig;
 		protected DeviceState DeviceState;
+
+		/// <summary>The channel's state (play, record, stop, ...).</summary>
+		internal DeviceState CurrentDeviceState => DeviceState;
 		protected bool remoteControl;
 		protected VideoUpdatedEventArgs LastVideoEventArgs;
 		private AudioUpdatedEventArgs _lastAudioEventArgs;

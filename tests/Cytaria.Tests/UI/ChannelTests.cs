@@ -36,15 +36,24 @@ namespace Cytaria.Tests.UI
 
         public ChannelFixture()
         {
-            Directory.CreateDirectory(Path.Combine(Folder, "media"));
-            Directory.CreateDirectory(Path.Combine(Folder, "db"));
+            Directory.CreateDirectory(Folder);
             File.Copy(Path.Combine(TestSettings.Folder, "default.xml"), Path.Combine(Folder, "default.xml"));
             Assert.True(Controller.Instance.Initialize(Path.Combine(Folder, "default.xml"), Path.Combine(Folder, "current.xml")), Controller.Instance.Message);
             using (new ConfigTransaction())
             {
                 General.IOMode.IOTerminal.SetValue(IoTerminal.IoTerminal_1in2outSDI);
-                Third.Config.Static.Folder.Media.SetValue(Path.Combine(Folder, "media"));
-                Third.Config.Static.Database.Source.SetValue(Path.Combine(Folder, "db"));
+                // A format of the board (the default 30p is one the contents cannot catalog).
+                Third.Config.R1.Video.InputFormat.SetValue("1920x1080 59.94i");
+                Third.Config.P1.Video.Format.SetValue("1920x1080 59.94i");
+                // The data drive, the database server (a folder) and the data folders, as the
+                // contents tests set them.
+                Set("Static/DataDrive", Folder);
+                Set("Static/Database/Source", Path.Combine(Folder, "Database"));
+                foreach (var name in new[] { "ClipFilmstrip", "ClipThumbnail", "EventThumbnail", "Filmstrip", "Media", "PlaylistFilmstrip", "Thumbnail", "Watch" })
+                {
+                    Directory.CreateDirectory(Path.Combine(Folder, name));
+                    Set("Static/Folder/" + name, Path.Combine(Folder, name));
+                }
             }
             Assert.True(Cytaria.Contents.Manager.Instance.Initialize());
 
@@ -70,7 +79,16 @@ namespace Cytaria.Tests.UI
 
         public void OnUi(Action action) => _form.Invoke(action);
 
+        private static void Set(string key, string value) => Cytaria.Config.Config.Util.GetItem(key).Value = value;
+
         public Cytaria.Contents.Database.Bin Bin => Cytaria.Contents.Manager.Instance.Bin.CreateGet("UI tests", false, true);
+
+        /// <summary>The last lines of the process log, for a failure message.</summary>
+        public static string LogTail()
+        {
+            var lines = File.ReadAllLines(Path.Combine(TestSettings.Folder, "Process.log"));
+            return string.Join("\n", lines.Skip(Math.Max(0, lines.Length - 15)));
+        }
 
         /// <summary>Waits for the condition, checking every 50 ms.</summary>
         public static void WaitFor(Func<bool> condition, string what, int seconds = 10)
@@ -78,7 +96,7 @@ namespace Cytaria.Tests.UI
             var deadline = DateTime.UtcNow.AddSeconds(seconds);
             while (!condition())
             {
-                Assert.True(DateTime.UtcNow < deadline, "timed out waiting: " + what);
+                Assert.True(DateTime.UtcNow < deadline, "timed out waiting: " + what + "\n" + LogTail());
                 Thread.Sleep(50);
             }
         }
@@ -109,7 +127,7 @@ namespace Cytaria.Tests.UI
         private Clip RecordClip(string name, long frames)
         {
             var length = R1.NewTimeCode(frames);
-            Assert.True(R1.Start(_f.Bin, new Record.RecordControlLength(ChannelType.R1, name, length)), $"start refused: can capture {R1.Status.CanCapture}, state {R1.Status.RecorderState}, active {UiEngine.Instance.GetContentRecorder(ChannelType.R1).IsActive()}");
+            Assert.True(R1.Start(_f.Bin, new Record.RecordControlLength(ChannelType.R1, name, length)), "start refused: " + ChannelFixture.LogTail());
             ChannelFixture.WaitFor(() => R1.Status.IsStop && R1.Status.RecControl?.StopState == ErrorCode.Success, "the recording to end");
             Clip clip = null;
             ChannelFixture.WaitFor(() => (clip = Cytaria.Contents.Manager.Instance.Clip.Data().FirstOrDefault(c => c.MaterialName == name)) != null && !clip.IsRecording(), "the recorded clip");
