@@ -95,7 +95,7 @@ namespace Cytaria.UI
             {
                 case Clip c:
                     var length = Math.Max(0L, c.Media?.Info?.VideoLength ?? 0L);
-                    return Convert(c.GetVideoRate(), rate, length);
+                    return FrameRateConv.Convert(rate, c.GetVideoRate(), length);
                 case Playlist p:
                     return Math.Max(0L, p.GetPlayLength(rate));
                 default:
@@ -434,13 +434,5 @@ namespace Cytaria.UI
         }
 
         #endregion
-
-        /// <summary>A frame count at one rate in frames of another (unchanged when either is unknown).</summary>
-        private static long Convert(Fraction from, Fraction to, long frames)
-        {
-            if (from.N == 0 || to.N == 0 || from == to)
-                return frames;
-            return frames * (to / from);
-        }
     }
 }
