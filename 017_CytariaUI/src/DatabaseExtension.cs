@@ -395,44 +395,6 @@ namespace Cytaria.UI
             return true;
         }
 
-        /// <summary>
-        /// Brings the clip's media record up to date with its file while it is recorded (the file
-        /// size and the time of the last write); when the recording has ended, the clip becomes a
-        /// normal clip and the clip list reports it updated. False when the clip has no media.
-        /// </summary>
-        public static bool UpdateMediaProperty(this Clip c, bool recorded)
-        {
-            var media = c?.Media;
-            if (media == null)
-                return false;
-            try
-            {
-                var path = media.MediaPath;
-                if (!string.IsNullOrEmpty(path) && File.Exists(path))
-                {
-                    var file = new FileInfo(path);
-                    media.FileByteSize = file.Length;
-                    media.FileUpdateDate = file.LastWriteTime;
-                }
-                if (recorded)
-                {
-                    c.State = ClipState.Normal;
-                }
-                if (!Cytaria.Contents.Tools.Global.DC.SubmitChanges())
-                    return false;
-            }
-            catch (Exception ex)
-            {
-                Logger.Process.Warn("UpdateMediaProperty {0}: {1}", c.MaterialName, ex.Message);
-                return false;
-            }
-            if (recorded)
-            {
-                Cytaria.Contents.Manager.Instance.Clip.OnUpdated(c, new SenderEventArgs(c.ClipID));
-            }
-            return true;
-        }
-
         #endregion
     }
 }

@@ -120,16 +120,20 @@ o, bool recordedFlag)
                     }
                     else
                     {
+                        // The post-record item of a finished recording is queued before the
+                        // update: the clip list reports the update (which runs the item) while
+                        // the update is made.
+                        if (recordedFlag)
+                            PostRecInfo.Add(this.Channel, new PostRecInfo(this, recMaterial, this.MarkInFrame, this._markOutMargin, this._autoLoaded, this._autoExported));
                         if (recMaterial.UpdateMediaProperty(recordedFlag))
                         {
-                            SystemMonitor.WriteCurrentDiskInfoAsync(this._recMaterial.GetMediaFilePath());
+                            SystemMonitor.WriteCurrentDiskInfoAsync(recMaterial.GetMediaFilePath());
                             if (recordedFlag)
                             {
-                                // Clearing _recMaterial before queuing PostRecInfo means later
-                                // timer ticks ignore this clip; the queued item runs when the clip
-                                // builder reports the update or deletion.
+                                // Clearing _recMaterial means later timer ticks ignore this clip;
+                                // the queued item runs when the clip builder reports the update
+                                // or deletion.
                                 this._recMaterial = (Cytaria.Contents.Database.Material)null;
-                                PostRecInfo.Add(this.Channel, new PostRecInfo(this, recMaterial, this.MarkInFrame, this._markOutMargin, this._autoLoaded, this._autoExported));
                             }
                             else
                             {
@@ -153,7 +157,11 @@ o, bool recordedFlag)
                             }
                         }
                         else
+                        {
+                            if (recordedFlag)
+                                PostRecInfo.Remove(this.Channel, recMaterial);
                             Logging.Warning("UpdateMediaProperty failed");
+                        }
                     }
                 }
                 catch (System.Exception ex)

@@ -126,11 +126,17 @@ namespace Cytaria.Tests.UI
         /// <summary>Records a clip of the given length on R1 and returns it once the recorder has stopped.</summary>
         private Clip RecordClip(string name, long frames)
         {
+            var updated = new ManualResetEventSlim();
+            EventHandler onUpdated = (s, e) => { if ((s as Clip)?.MaterialName == name) updated.Set(); };
+            R1.MaterialUpdated += onUpdated;
             var length = R1.NewTimeCode(frames);
             Assert.True(R1.Start(_f.Bin, new Record.RecordControlLength(ChannelType.R1, name, length)), "start refused: " + ChannelFixture.LogTail());
             ChannelFixture.WaitFor(() => R1.Status.IsStop && R1.Status.RecControl?.StopState == ErrorCode.Success, "the recording to end");
             Clip clip = null;
             ChannelFixture.WaitFor(() => (clip = Cytaria.Contents.Manager.Instance.Clip.Data().FirstOrDefault(c => c.MaterialName == name)) != null && !clip.IsRecording(), "the recorded clip");
+            // The post-record work (trimming the margins, auto load and export) has run.
+            ChannelFixture.WaitFor(() => updated.IsSet, "the post-record work");
+            R1.MaterialUpdated -= onUpdated;
             return clip;
         }
 
