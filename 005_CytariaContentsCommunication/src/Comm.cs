@@ -81,6 +81,13 @@ namespace Cytaria.Contents.Communication
                 };
                 // Mono drops the name given in the properties (the channel is then "unix", as the
                 // client's is); the name/portName form keeps it.
+                // Mono's IPC channel is a Unix socket file in the temp folder, which a process that
+                // crashed leaves behind, and clients then hang on it; a Windows pipe goes with its process.
+                var socket = global::System.IO.Path.Combine(global::System.IO.Path.GetTempPath(), portName);
+                if (global::System.Environment.OSVersion.Platform == global::System.PlatformID.Unix && global::System.IO.File.Exists(socket))
+                {
+                    global::System.IO.File.Delete(socket);
+                }
                 _channel = new IpcServerChannel((string)properties["name"], (string)properties["portName"], binaryFormatter);
                 ChannelServices.RegisterChannel(_channel, (IChannel)_channel is ISecurableChannel);
 
