@@ -27,9 +27,7 @@ namespace Cytaria.Mainte.ToolMain
         {
             InitializeComponent();
             loadResources();
-#if CONTENTS_PART
             Contents.Manager.Instance.InitializeContentsManager(true);
-#endif
             FrontPanel.Manager fp = FrontPanel.Manager.Instance;
             if (fp.IsInitialized)
             {
@@ -206,9 +204,7 @@ namespace Cytaria.Mainte.ToolMain
         private void TopForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             // This pairs with InitializeContentsManager in the constructor.
-#if CONTENTS_PART
             Contents.Manager.Instance.FinalizeContentsManager();
-#endif
         }
 
         private void btnShutdown_Click(object sender, EventArgs e)
