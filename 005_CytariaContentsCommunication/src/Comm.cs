@@ -96,8 +96,14 @@ namespace Cytaria.Contents.Communication
             {
                 return;
             }
-            ChannelServices.UnregisterChannel(_channel);
-            RemotingServices.Disconnect(Data);
+            // Mono may have closed the channel's socket by the time the finalizer runs at exit; an
+            // exception thrown here would end the process with a crash, as the client's Dispose knows.
+            try
+            {
+                ChannelServices.UnregisterChannel(_channel);
+                RemotingServices.Disconnect(Data);
+            }
+            catch (ObjectDisposedException) {}
         }
     }
 

@@ -21,6 +21,8 @@ namespace Third.Common.Application
         // no kind reads as DB), and the hidden bin of the placeholder clips.
         Temporary,
         WhiteSpace,
+        // A bin on a NAS archive, which the share of the clips (ShareHardLink) leaves out.
+        NasArchive,
         Normal = Internal,
         DB = Internal,
         Undefined = Invisible,

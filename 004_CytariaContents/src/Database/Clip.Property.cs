@@ -146,6 +146,11 @@ namespace Cytaria.Contents.Database
             rawMedia?.Dispose();
         }
 
+        public override string GetMediaFilePath()
+        {
+            return Media?.MediaPath ?? string.Empty;
+        }
+
         /// <summary>
         /// Removes the media file of the clip and the files beside it (still image, ancillary,
         /// key and seek information). False when one of them could not be removed.

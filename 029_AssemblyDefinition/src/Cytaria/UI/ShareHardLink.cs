@@ -158,11 +158,10 @@ namespace Cytaria.UI {
               clip.IsInvalidFileName() == false &&
               clip.PlayLength != 0
             ) {
-              // Only MPEG-2 PES and TS media get links; other media types are left out of the
+              // Only MPEG-2 media get links; other media types are left out of the
               // share.
               switch (clip.Media.MediaType) {
-                case MediaType.MPEG2_PES:
-                case MediaType.MPEG2_TS: {
+                case MediaType.Mpeg: {
                     var file = clip.GetLinkPath(pathRoot);
                     // Whatever remains in curfiles after this pass is treated as stale and
                     // deleted.
@@ -292,7 +291,7 @@ namespace Cytaria.UI {
     }
 
     public static string GetLinkPath(this Material m, string pathRoot) {
-      var media = m.GetExportFilePath();
+      var media = m.GetMediaFilePath();
       var dir = m.Bin.GetLinkPath(pathRoot);
       var file = regInvalidChars.Replace(m.MaterialName, "_").Trim();
       // The link keeps the media file's extension, e.g. name "Take1" with media "x.ts" gives
@@ -314,7 +313,7 @@ namespace Cytaria.UI {
     }
 
     public static bool CreateLink(this Material m, string basePath) {
-      var media = m.GetExportFilePath();
+      var media = m.GetMediaFilePath();
       var link = m.GetLinkPath(basePath);
       // Cache of link to source path; an unchanged mapping means the link already exists and false
       // is returned.
