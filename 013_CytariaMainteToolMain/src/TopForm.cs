@@ -8,7 +8,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using Third.Common.Application;
 
-using Third.Config.Display;
+using static Third.Config.Display;
+using FrontPanel = Cytaria.UI.FrontPanel;
 
 namespace Cytaria.Mainte.ToolMain
 {
@@ -26,7 +27,9 @@ namespace Cytaria.Mainte.ToolMain
         {
             InitializeComponent();
             loadResources();
+#if CONTENTS_PART
             Contents.Manager.Instance.InitializeContentsManager(true);
+#endif
             FrontPanel.Manager fp = FrontPanel.Manager.Instance;
             if (fp.IsInitialized)
             {
@@ -57,10 +60,10 @@ namespace Cytaria.Mainte.ToolMain
             // There is no default case. Any other boot mode leaves both radio buttons unchecked.
             switch (SwitchBootMode.CurrentBootMode)
             {
-                case SwitchBootMode.BootMode.COMMAND_CENTER:
+                case SwitchBootMode.BootMode.CommandCenter:
                     radioBootComCen.Select();
                     break;
-                case SwitchBootMode.BootMode.MAINTENANCE:
+                case SwitchBootMode.BootMode.Maintenance:
                     radioBootMainte.Select();
                     break;
             }
@@ -203,7 +206,9 @@ namespace Cytaria.Mainte.ToolMain
         private void TopForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             // This pairs with InitializeContentsManager in the constructor.
+#if CONTENTS_PART
             Contents.Manager.Instance.FinalizeContentsManager();
+#endif
         }
 
         private void btnShutdown_Click(object sender, EventArgs e)

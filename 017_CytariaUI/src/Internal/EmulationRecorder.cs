@@ -7,8 +7,11 @@ using Cytaria.Engine;
 using Third.Common;
 using Third.Common.Application;
 using Third.Config;
-using Third.Config.General;
+using static Third.Config.General;
 using Third.Core;
+using ContentRecorder = Third.Core.ContentRecorder;
+using PreviewPane = Cytaria.Engine.PreviewPane;
+using TransportId = Cytaria.Engine.TransportId;
 
 namespace Cytaria.UI.Internal
 {
@@ -52,7 +55,7 @@ namespace Cytaria.UI.Internal
             get { return "Emulation"; }
         }
 
-        public TimeCode Timecode { get; set; }
+        public Third.Common.TimeCode Timecode { get; set; }
 
         /// <summary>
         /// 現在フレーム
@@ -97,6 +100,14 @@ namespace Cytaria.UI.Internal
         internal EmulationRecorder(Record record)
         {
             this.record = record;
+        }
+
+        /// <summary>The emulation reports no errors.</summary>
+        public event ErrorEventHandler ErrorEvent { add { } remove { } }
+
+        public void Dispose()
+        {
+            timer?.Dispose();
         }
         
         private System.Threading.Timer timer;
