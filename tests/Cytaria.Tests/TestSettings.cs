@@ -16,7 +16,7 @@ namespace Cytaria.Tests
     /// <summary>
     /// Runs once before any test: loads the settings store from a temporary copy of the shipped
     /// default.xml whose Logger and Log groups write into <see cref="Folder"/> (syslog to 127.0.0.1
-    /// on <see cref="Syslog"/>'s port). The log Manager is built once per process, at the first
+    /// on <see cref="Syslog"/>'s port), as do the folders the settings keep under %HOME%/Cytaria. The log Manager is built once per process, at the first
     /// log call, from these groups, whichever test makes that call.
     /// </summary>
     public sealed class TestSettings : XunitTestFramework
@@ -66,6 +66,12 @@ namespace Cytaria.Tests
             var groups = settings.Root.Element("Settings");
             groups.Elements("Group").Where(g => (string)g.Attribute("Name") == "Logger" || (string)g.Attribute("Name") == "Log").Remove();
             groups.Add(XElement.Parse(LogGroups.Replace("{dir}", Folder).Replace("{port}", port.ToString())).Elements());
+            // The data drive, its folders and the content database's server folder go under the
+            // temporary folder too, whichever test opens the content database first.
+            foreach (var item in settings.Descendants("Item").Where(i => ((string)i.Attribute("Value") ?? string.Empty).StartsWith("%HOME%/Cytaria/")))
+            {
+                item.SetAttributeValue("Value", ((string)item.Attribute("Value")).Replace("%HOME%/Cytaria", Folder));
+            }
             var file = Path.Combine(Folder, "default.xml");
             settings.Save(file);
             if (!Controller.Instance.Initialize(file, Path.Combine(Folder, "current.xml")))

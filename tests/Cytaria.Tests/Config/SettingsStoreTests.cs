@@ -60,7 +60,7 @@ namespace Cytaria.Tests.Settings
             Controller.Instance.RestoreDefault();
 
             Assert.Equal(IoTerminal.IoTerminal_1in0outQL, IOTerminal.TypeValue);
-            Assert.Equal(Environment.ExpandEnvironmentVariables("%HOME%/Cytaria/Data/Media"), Third.Config.Static.Folder.Media.Value);
+            Assert.Equal(TestSettings.Folder + "/Data/Media", Third.Config.Static.Folder.Media.Value);
         }
 
         [Fact]

@@ -10,8 +10,8 @@ namespace Cytaria.Tests.Contents
     /// <summary>
     /// The content database of the test process: the settings point the data drive, the data
     /// folders and the database server (a folder for the SQL Server stand-in) into an empty
-    /// temporary folder before Manager.Instance is first touched. Manager is one per process, so
-    /// every contents test runs in this one collection.
+    /// temporary folder, and Manager.Instance (one per process, perhaps opened by another test
+    /// before) opens the database there. Every contents test runs in this one collection.
     /// </summary>
     public sealed class ContentsFixture : IDisposable
     {
@@ -27,6 +27,8 @@ namespace Cytaria.Tests.Contents
             }
             Directory.CreateDirectory(Path.Combine(Folder, "Source"));
             Manager = Manager.Instance;
+            Manager.ClearDatabaseInstances();
+            Manager.Initialize();
         }
 
         public Manager Manager { get; }
@@ -126,7 +128,8 @@ namespace Cytaria.Tests.Contents
         }
     }
 
-    [CollectionDefinition("Contents")]
+    // Alone: other tests change the settings the contents read (the folders) while they run.
+    [CollectionDefinition("Contents", DisableParallelization = true)]
     public class ContentsCollection : ICollectionFixture<ContentsFixture>
     {
     }
