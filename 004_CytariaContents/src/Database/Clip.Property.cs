@@ -106,6 +106,12 @@ namespace Cytaria.Contents.Database
                 Logger.Trace.Process.Warn(e);
                 return false;
             }
+            // The transfers paused when the recording clip was made go on once no clip records.
+            if (info.IsRecorded && !CManager.Clip.Find(obj => obj.State == (int)ClipState.Recording).Any())
+            {
+                Transfer.Import.Engine.PauseFlag = false;
+                Transfer.Export.Engine.PauseFlag = false;
+            }
             info.Stopwatch.Stop();
             Logger.Trace.Process.Debug("Media property updated ({0}:{1}) {2}ms", ClipID, MaterialName, info.Stopwatch.ElapsedMilliseconds);
             OnUpdated(this, new SenderEventArgs(ClipID));

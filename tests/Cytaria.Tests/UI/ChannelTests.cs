@@ -55,6 +55,9 @@ namespace Cytaria.Tests.UI
                     Set("Static/Folder/" + name, Path.Combine(Folder, name));
                 }
             }
+            // The content database (one per process, perhaps opened by another test before) opens
+            // on this folder.
+            Cytaria.Contents.Manager.Instance.ClearDatabaseInstances();
             Assert.True(Cytaria.Contents.Manager.Instance.Initialize());
 
             Exception error = null;
