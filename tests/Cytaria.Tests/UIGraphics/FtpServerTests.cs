@@ -24,6 +24,9 @@ namespace Cytaria.Tests.UIGraphics
         {
             Directory.CreateDirectory(_folder);
             Watch.SetValue(_folder);
+            // The server hands stored files to the contents import, which runs while the content
+            // database is open, as in the program.
+            Assert.True(Cytaria.Contents.Manager.Instance.Initialize());
         }
 
         public void Dispose()
