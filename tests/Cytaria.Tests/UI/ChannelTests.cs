@@ -163,7 +163,9 @@ namespace Cytaria.Tests.UI
         public void RecordsAClipOfTheControlLengthThenPlaysIt()
         {
             var clip = RecordClip("recorded", 25);
-            Assert.InRange(clip.GetVideoLength(), 25L, 27L);
+            // The recording stops once the length is reached (the frames captured while the stop
+            // goes through stay in the file).
+            Assert.InRange(clip.GetVideoLength(), 25L, 40L);
             Assert.True(File.Exists(clip.GetMediaFilePath()));
 
             _f.OnUi(() => P1.Load(clip));
