@@ -18,6 +18,14 @@ namespace Cytaria.UI.Remote
             {
                 var listener = new HttpListener();
 
+                // A configured address (WebServer.Address in appSettings) is used as it is.
+                var address = AppConfigHelper.GetValue<string>("WebServer.Address");
+                if (!string.IsNullOrEmpty(address))
+                {
+                    listener.Prefixes.Add("http://" + address + ":9000/");
+                    return listener;
+                }
+
                 var hostAddress = Dns.GetHostAddresses(Dns.GetHostName()).Where(x => x.AddressFamily == AddressFamily.InterNetwork);
 
                 foreach (var ip in hostAddress)

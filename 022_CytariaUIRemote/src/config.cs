@@ -1,6 +1,5 @@
 using Third;
 using Third.Config;
-using Third.Core.Engine;
 
 namespace Cytaria.UI.Remote
 {

@@ -59,22 +59,22 @@ namespace Cytaria.UI.Remote.AMPClient
                     this.Connect(hostname, "vtr4");
                     break;
                 case Channel.CHN_R1:
-                    this.Connect(hostname, ChannelType.System.ToChannelName());
+                    this.Connect(hostname, ChannelType.R1.ToChannelName());
                     break;
                 case Channel.CHN_R2:
-                    this.Connect(hostname, ChannelType.Recorder.ToChannelName());
+                    this.Connect(hostname, ChannelType.R2.ToChannelName());
                     break;
                 case Channel.CHN_R3:
-                    this.Connect(hostname, ChannelType.Master.ToChannelName());
+                    this.Connect(hostname, ChannelType.R3.ToChannelName());
                     break;
                 case Channel.CHN_P1:
-                    this.Connect(hostname, ChannelType.Play1.ToChannelName());
+                    this.Connect(hostname, ChannelType.P1.ToChannelName());
                     break;
                 case Channel.CHN_P2:
-                    this.Connect(hostname, ChannelType.Play2.ToChannelName());
+                    this.Connect(hostname, ChannelType.P2.ToChannelName());
                     break;
                 case Channel.CHN_P3:
-                    this.Connect(hostname, ChannelType.Preview.ToChannelName());
+                    this.Connect(hostname, ChannelType.P3.ToChannelName());
                     break;
                 default:
                     throw new ArgumentOutOfRangeException(nameof(channel), channel, null);

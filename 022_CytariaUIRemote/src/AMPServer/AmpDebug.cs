@@ -1,4 +1,3 @@
-using Cytaria.UI.Remote.Rule;
 using Cytaria.UI.Remote.Util;
 using System;
 using System.Collections.Generic;

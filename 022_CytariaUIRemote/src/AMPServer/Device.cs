@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Net.Sockets;
 using System.Threading;
 using Cytaria.UI.Remote.Util;
-using Cytaria.UI.Remote.Rule;
 using Cytaria.Log.Util;
 using Cytaria.Contents.Database;
 using Third.Common.Application;
-using Third.Util;
 using Third.Common;
 
 namespace Cytaria.UI.Remote.AMPServer
@@ -343,7 +341,7 @@ namespace Cytaria.UI.Remote.AMPServer
                 case "8":
                     // Two, four or eight byte payloads are added as a single string from
                     // GetNameString.
-                    msg.Options.Add(msg.Data.GetNameString());
+                    msg.Options.Add(msg.Data.GetNameString(0));
                     break;
             }
         }

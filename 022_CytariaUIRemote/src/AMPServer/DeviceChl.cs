@@ -20,11 +20,12 @@ using Third.Common.Application;
 using Third.Config;
 using Bin = Cytaria.Contents.Database.Bin;
 using Item = Cytaria.Contents.Transfer.Item;
-using Manager = Cytaria.UI.Manager;
 using Material = Cytaria.Contents.Database.Material;
 
 namespace Cytaria.UI.Remote.AMPServer
 {
+    using Manager = Cytaria.UI.Manager;
+
     #region Device
 
     internal class DeviceChl : Device
@@ -393,7 +394,7 @@ namespace Cytaria.UI.Remote.AMPServer
             ChannelType GetChannel()
             {
                 if (!Channel.IsRecorderChannel())
-                    return ChannelType.Ch1;
+                    return ChannelType.R1;
                 return Channel;
             }
 
@@ -698,7 +699,7 @@ namespace Cytaria.UI.Remote.AMPServer
             {
                 var result = clipList[0];
                 clipList.RemoveAt(0);
-                return "8814" + (HexString) result.ToNameFormat();
+                return "8814" + HexString.ToNameFormat(result);
             }
 
             return "8014"; //End of ID list.
@@ -738,7 +739,7 @@ namespace Cytaria.UI.Remote.AMPServer
             {
                 var result = clipList[0];
                 clipList.RemoveAt(0);
-                return "8814" + (HexString) result.ToNameFormat();
+                return "8814" + HexString.ToNameFormat(result);
             }
 
             return "8014"; //End of ID list.

@@ -3,9 +3,9 @@ namespace Cytaria.UI.Remote.AMPServer {
     using Cytaria.Config;
     using Cytaria.Contents.Database;
     using Cytaria.UI.Remote.Util;
-    using Cytaria.UI.Util;
     using Third.Common.Application;
-    using TC = Third.TapeFile.TimeCode;
+    using TC = Cytaria.UI.TimeCode;
+    using Manager = Cytaria.UI.Manager;
 
     internal abstract class DeviceChn:DeviceChl {
         #region Properties
@@ -34,19 +34,19 @@ namespace Cytaria.UI.Remote.AMPServer {
             :base(name,channel) {
             switch(name) {
                 case "vtr1":
-                    device = Manager.Instance.GetRecorder(ChannelType.Record1);
+                    device = Manager.Instance.GetRecorder(ChannelType.R1);
                     localOperationItem=Third.Config.R1.Remote.LocalOperation.Item;
                     break;
                 case "vtr2":
-                    device = Manager.Instance.GetPlayer(ChannelType.Play1);
+                    device = Manager.Instance.GetPlayer(ChannelType.P1);
                     localOperationItem=Third.Config.P1.Remote.LocalOperation.Item;
                     break;
                 case "vtr3":
-                    device = Manager.Instance.GetPlayer(ChannelType.Play2);
+                    device = Manager.Instance.GetPlayer(ChannelType.P2);
                     localOperationItem=Third.Config.P2.Remote.LocalOperation.Item;
                     break;
                 case "vtr4":
-                    device = Manager.Instance.GetPlayer(ChannelType.Play3);
+                    device = Manager.Instance.GetPlayer(ChannelType.P3);
                     localOperationItem=Third.Config.P3.Remote.LocalOperation.Item;
                     break;
                 default:

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Cytaria.UI.Remote.Util;
 using Third.Common;
 using Third.Common.Application;
-using Cytaria.UI.Remote.Protocols;
 using Third.Config;
 using Cytaria.UI.Base;
 using Cytaria.Contents.Database;

@@ -141,8 +141,8 @@ namespace Cytaria.UI.Remote.DMXServer
         private readonly Action<byte, byte>[] DMXAction =
         {
             // 1,2 P.1
-            (_last, _recv) => { p1corse = _recv; SetSpped(Manager.Instance.DevP1, p1corse, p1fine);  },
-            (_last, _recv) => { p1fine = _recv; SetSpped(Manager.Instance.DevP1, p1corse, p1fine); },
+            (_last, _recv) => { p1corse = _recv; SetSpped(Cytaria.UI.Manager.Instance.DevP1, p1corse, p1fine);  },
+            (_last, _recv) => { p1fine = _recv; SetSpped(Cytaria.UI.Manager.Instance.DevP1, p1corse, p1fine); },
 
             // 3 Input preset*
             (_last, _recv) => { if (_recv >= 6) User32.SendKeyEvent(keyList[(_recv - 6)/10]); },

@@ -5,7 +5,8 @@ using System.Net.Sockets;
 using System.Windows.Forms;
 using Cytaria.Config;
 using Cytaria.UI.Base;
-using Cytaria.UI.Station;
+using Cytaria.UI.Remote.DMXServer;
+using ItemEx = Cytaria.UI.Config.ItemEx;
 using Third.Common;
 using Third.Common.Application;
 
@@ -117,7 +118,7 @@ namespace Cytaria.UI.Remote.GPIServer
                 // action does not cover no longer reacts. DoAction skips channels missing from the
                 // table.
                 actions.Clear();
-                Manager manager = Cytaria.UI.Manager.Instance;
+                Cytaria.UI.Manager manager = Cytaria.UI.Manager.Instance;
                 switch (Action)
                 {
                     case "Stop":
@@ -317,7 +318,7 @@ namespace Cytaria.UI.Remote.GPIServer
                     keys |= Keys.Control;
                 if ((String)config.GPI.Input.Group(PinNo).KeyboardAlt != "0")
                     keys |= Keys.Alt;
-                Win32.SendKeyEvent(keys);
+                User32.SendKeyEvent(keys);
             }
         }
 

@@ -4,7 +4,6 @@ using System.Text;
 using System.Collections.Generic;
 
 using Third.Common;
-using Third.Core.Util;
 
 namespace Cytaria.UI.Remote.Util
 {

@@ -12,6 +12,8 @@ using Third.Common.Application;
 
 namespace Cytaria.UI.Remote.VdcpServer
 {
+	using Manager = Cytaria.Contents.Manager;
+
 	internal class DeviceChl : Device
 	{
 		//----------------------------------------------------------------------

@@ -3,13 +3,13 @@ using Cytaria.UI.Remote.Util;
 using Third.Common;
 using Third.Common.Application;
 using Third.Config;
-using Third.Core.Engine;
-using Third.Core.Port;
 
 using Cytaria.Contents.Database;
 
 namespace Cytaria.UI.Remote.VdcpServer
 {
+    using Manager = Cytaria.UI.Manager;
+
     /// <summary>
     /// Base for recorder and player channels; binds each channel to its device and local-operation
     /// item, and reports status from the abstract cue and activity flags.

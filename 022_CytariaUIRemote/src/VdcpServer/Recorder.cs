@@ -5,9 +5,7 @@ using Cytaria.UI.Remote.Util;
 using Cytaria.Contents.Database;
 using Third.Common;
 using Third.Config;
-using Third.Util;
 using Third.Common.Application;
-using Cytaria.UI.Remote.Extensions;
 
 namespace Cytaria.UI.Remote.VdcpServer
 {

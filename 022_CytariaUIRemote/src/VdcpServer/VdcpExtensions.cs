@@ -17,7 +17,7 @@ namespace Cytaria.UI.Remote.VdcpServer
                 case -125: return Third.Common.Application.ChannelType.R3;
             }
 
-            return Third.Common.Application.ChannelType.Unknown;
+            return Third.Common.Application.ChannelType.None;
         }
 
         public static sbyte ToPortId(this Third.Common.Application.ChannelType channel)
