@@ -57,7 +57,7 @@ namespace Cytaria.UI.Remote.Util
         {
         }
 
-        public HexString(string[] s) : this()
+        public HexString(params string[] s) : this()
         {
             {
                 var builder = new HexStringBuilder(true);
