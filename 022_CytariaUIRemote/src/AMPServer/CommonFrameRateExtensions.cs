@@ -9,7 +9,7 @@ namespace Cytaria.UI.Remote.AMPServer
 {
     static class CommonFrameRateExtensions
     {
-        internal static Fraction ToNonHFRFraction(this CommonFrameRate value)
+        internal static Fraction ToNonHFRFraction(this Third.Config.CommonFrameRate value)
         {
             // N / D is integer division, so 60000/1001 gives 59 and is skipped, while 30000/1001
             // gives 29 and is kept. If no rate fits, FirstOrDefault returns a default and the line

@@ -21,6 +21,7 @@ using Third.Config;
 using Bin = Cytaria.Contents.Database.Bin;
 using Item = Cytaria.Contents.Transfer.Item;
 using Material = Cytaria.Contents.Database.Material;
+using Playlist = Cytaria.Contents.Database.Playlist;
 
 namespace Cytaria.UI.Remote.AMPServer
 {
@@ -156,7 +157,7 @@ namespace Cytaria.UI.Remote.AMPServer
 
         protected bool LocalOperation
         {
-            get => localOperationItem != null && (bool) localOperationItem;
+            get => localOperationItem != null && localOperationItem.ToBool();
             set
             {
                 if (localOperationItem != null)
@@ -432,7 +433,7 @@ namespace Cytaria.UI.Remote.AMPServer
                     return "740000000000";
 
                 case 8:
-                    var dt = DateTime.Now;
+                    var dt = System.DateTime.Now;
                     var subFrame = (int) (
                         Manager.Instance.GetRecorder(GetChannel()).Status.CurrentTimecode.FrameRate * dt.Millisecond /
                         1000d);
@@ -649,8 +650,8 @@ namespace Cytaria.UI.Remote.AMPServer
                 case 'C':
                     var duration = GetDuration(material);
                     sb.Append("8a130020");
-                    sb.Append((HexString) BitConverter.GetBytes(material.CreateDate.ToFileTime()).Reverse().ToArray());
-                    sb.Append((HexString) BitConverter.GetBytes(material.UpdateDate.ToFileTime()).Reverse().ToArray());
+                    sb.Append((HexString) Enumerable.Reverse(BitConverter.GetBytes(material.CreateDate.ToFileTime())).ToArray());
+                    sb.Append((HexString) Enumerable.Reverse(BitConverter.GetBytes(material.UpdateDate.ToFileTime())).ToArray());
                     sb.Append(duration.ToHexString());
                     sb.Append("ffff"); // in/out/status are supported
                     sb.Append("01"); // status: online

@@ -7,6 +7,7 @@ using Third.Common.Application;
 using Third.Config;
 using Cytaria.UI.Base;
 using Cytaria.Contents.Database;
+using Bin = Cytaria.Contents.Database.Bin;
 
 namespace Cytaria.UI.Remote.AMPServer
 {
@@ -44,7 +45,7 @@ namespace Cytaria.UI.Remote.AMPServer
                 {
                     case 0:
                         Channel.GetConfigAccessor().Timecode.SelTC
-                            .SetValue(RecordTimecodeSource.Extarnal);
+                            .SetValue(RecordTimecodeSource.Tc_Ltc);
                         _recTimecode = "External";
                         break;
                     case 1:
@@ -52,7 +53,7 @@ namespace Cytaria.UI.Remote.AMPServer
                         break;
                     case 2:
                         Channel.GetConfigAccessor().Timecode.SelTC
-                            .SetValue(RecordTimecodeSource.VTR);
+                            .SetValue(RecordTimecodeSource.Sdi_Vitc);
                         _recTimecode = "External";
                         break;
                     case 3:
@@ -99,10 +100,10 @@ namespace Cytaria.UI.Remote.AMPServer
 
             switch (State)
             {
-                case DeviceState.Stopped:
+                case DeviceState.STOP:
                     statusFlag[1] |= 0x20;
                     break;
-                case DeviceState.Playing:
+                case DeviceState.RECORD:
                     statusFlag[1] |= 0x03;
                     break;
             }

@@ -307,7 +307,7 @@ namespace Cytaria.UI.Remote.DMXServer
                 }
             }
 
-            sb.Append(recv.Take(32).ToArray().EncodeHexString());
+            sb.Append(HexString.EncodeHexString(recv.Take(32).ToArray()));
 
             return true;
 
@@ -373,13 +373,13 @@ namespace Cytaria.UI.Remote.DMXServer
                         if (!result)
                         {
                             sb.AppendFormat("DMX:{0}: OpCode:{1:x4} {2}",
-                                recv.Length, opCode, recv.Take(32).ToArray().EncodeHexString());
+                                recv.Length, opCode, HexString.EncodeHexString(recv.Take(32).ToArray()));
                         }
                     }
                     else
                     {
                         sb.AppendFormat("Recv:{0}bytes {1}",
-                        recv.Length, recv.Take(32).ToArray().EncodeHexString());
+                        recv.Length, HexString.EncodeHexString(recv.Take(32).ToArray()));
 
                     }
                     Logger.Operation.Info(sb.ToString());

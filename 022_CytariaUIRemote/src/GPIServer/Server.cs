@@ -169,7 +169,7 @@ namespace Cytaria.UI.Remote.GPIServer
                         break;
                     case "Eject":
                         {
-                            action = Gpi.Action.EjectDisc;
+                            action = Gpi.Action.Eject;
                             manager.EvalRecords(p => actions[p.Channel] = p.Unload);
                             manager.EvalPlayouts(p => actions[p.Channel] = p.Eject);
                         }

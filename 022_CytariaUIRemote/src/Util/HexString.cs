@@ -53,7 +53,7 @@ namespace Cytaria.UI.Remote.Util
         /// <summary>
         /// Bytes are reversed so the float is stored big-endian on little-endian hosts.
         /// </summary>
-        HexString(float value) : this(BitConverter.GetBytes(value).Reverse().ToArray())
+        HexString(float value) : this(Enumerable.Reverse(BitConverter.GetBytes(value)).ToArray())
         {
         }
 
@@ -301,17 +301,17 @@ namespace Cytaria.UI.Remote.Util
         public ushort ToUInt16(int startIndex)
         {
             // Frame integers are big-endian, so bytes are reversed before BitConverter reads them.
-            return BitConverter.ToUInt16(ToBytes(startIndex, 2).Reverse().ToArray(), 0);
+            return BitConverter.ToUInt16(Enumerable.Reverse(ToBytes(startIndex, 2)).ToArray(), 0);
         }
 
         public uint ToUInt32(int startIndex)
         {
-            return BitConverter.ToUInt32(ToBytes(startIndex, 4).Reverse().ToArray(), 0);
+            return BitConverter.ToUInt32(Enumerable.Reverse(ToBytes(startIndex, 4)).ToArray(), 0);
         }
 
         public float ToSingle(int startIndex)
         {
-            return BitConverter.ToSingle(ToBytes(startIndex, 4).Reverse().ToArray(), 0);
+            return BitConverter.ToSingle(Enumerable.Reverse(ToBytes(startIndex, 4)).ToArray(), 0);
         }
 
         #region 读取索引位置字符

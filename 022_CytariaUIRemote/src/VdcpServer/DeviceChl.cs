@@ -237,7 +237,7 @@ namespace Cytaria.UI.Remote.VdcpServer
 
 		protected bool LocalOperation
 		{
-			get => localOperationItem != null && (bool)localOperationItem;
+			get => localOperationItem != null && localOperationItem.ToBool();
 			set
 			{
 				if (localOperationItem != null)
@@ -771,7 +771,7 @@ namespace Cytaria.UI.Remote.VdcpServer
 				// A null result means the clip was not found. A false result means the lock was
 				// refused, which is only logged.
 				if (ret.HasValue)
-					Logger.Process.Output(ret.Value ? Cytaria.Log.Diagnostics.LogLevel.Info : Cytaria.Log.Diagnostics.LogLevel.Event, $"(VDCP) {(ret.Value ? "Lock" : "Cannot lock")} {m.Bin.FolderName}/{m.MaterialName}");
+					Logger.Process.Output(ret.Value ? Cytaria.Log.Diagnostics.LogLevel.Info : Cytaria.Log.Diagnostics.LogLevel.Warning, $"(VDCP) {(ret.Value ? "Lock" : "Cannot lock")} {m.Bin.FolderName}/{m.MaterialName}");
 				else
 				{
 					SetIdNotFound();
@@ -803,7 +803,7 @@ namespace Cytaria.UI.Remote.VdcpServer
 				Material m = FindMaterial(name);
 				bool? ret = m?.Unlock();
 				if (ret.HasValue)
-					Logger.Process.Output(ret.Value ? Cytaria.Log.Diagnostics.LogLevel.Info : Cytaria.Log.Diagnostics.LogLevel.Event, $"(VDCP) {(ret.Value ? "Unlock" : "Cannot unlock")} {m.Bin.FolderName}/{m.MaterialName}");
+					Logger.Process.Output(ret.Value ? Cytaria.Log.Diagnostics.LogLevel.Info : Cytaria.Log.Diagnostics.LogLevel.Warning, $"(VDCP) {(ret.Value ? "Unlock" : "Cannot unlock")} {m.Bin.FolderName}/{m.MaterialName}");
 				else
 				{
 					SetIdNotFound();
@@ -1036,9 +1036,9 @@ namespace Cytaria.UI.Remote.VdcpServer
 			if (m.CanDelete() == CmResult.Prohibited)
 				return;
 
-			// In Normal mode a plain Delete is used. Any other configured erase mode is passed to
+			// In Recycle mode a plain Delete is used. Any other configured erase mode is passed to
 			// DoDelete.
-			bool result = eraseMode.TypeValue == Third.Config.VdcpDeleteIdMode.Normal ? m.Delete() : m.DoDelete(eraseMode.Item);
+			bool result = eraseMode.TypeValue == Third.Config.VdcpDeleteIdMode.Recycle ? m.Delete() : m.DoDelete(eraseMode.Item);
 			Logging.Debug($"Delete {m.Bin.FolderName}/{m.MaterialName} : {result}");
 		}
 

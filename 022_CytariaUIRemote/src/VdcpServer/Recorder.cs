@@ -6,6 +6,7 @@ using Cytaria.Contents.Database;
 using Third.Common;
 using Third.Config;
 using Third.Common.Application;
+using Bin = Cytaria.Contents.Database.Bin;
 
 namespace Cytaria.UI.Remote.VdcpServer
 {
@@ -103,11 +104,11 @@ namespace Cytaria.UI.Remote.VdcpServer
                         _recTimecode = "External";
                         break;
 
-                    case RecordTimecode.InternalSystem:
+                    case RecordTimecode.Internal_minus_System:
                         _recTimecode = "Internal-System";
                         break;
 
-                    case RecordTimecode.Timecode:
+                    case RecordTimecode.Internal_minus_Specified:
                         _startTimecode = new TimeCode(config.Timecode.StartTime.Value, RecorderDevice.Status.CurrentPosition.IsDropFrame, RecorderDevice.Status.FrameRate);
                         _recTimecode = _startTimecode.CommonTC.ToString();
                         break;
@@ -175,15 +176,15 @@ namespace Cytaria.UI.Remote.VdcpServer
                             {
                                 // With a configured start time but no _startTimecode, the reply
                                 // stays zero.
-                                case RecordTimecode.Timecode:
+                                case RecordTimecode.Internal_minus_Specified:
                                     break;
 
                                 case RecordTimecode.External:
                                     if (RecorderDevice.Status.CurrentTimecode != TimeCode.Invalid) { clipPosition = RecorderDevice.Status.CurrentTimecode; }
                                     break;
 
-                                case RecordTimecode.InternalSystem:
-                                    DateTime time = DateTime.Now;
+                                case RecordTimecode.Internal_minus_System:
+                                    System.DateTime time = System.DateTime.Now;
                                     // Milliseconds are scaled to frames and truncated. For
                                     // example, 500 ms at 25 fps is 12.5, which becomes 12 frames.
                                     clipPosition = new TimeCode((uint)time.Hour, (uint)time.Minute, (uint)time.Second, (uint)(time.Millisecond * (double)RecorderDevice.Status.FrameRate / 1000d));

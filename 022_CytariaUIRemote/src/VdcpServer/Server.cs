@@ -8,7 +8,6 @@ using System.Threading;
 using Cytaria.UI.Remote.Util;
 using Third.Common;
 using Third.Common.Application;
-using Third.Config;
 
 namespace Cytaria.UI.Remote.VdcpServer
 {
@@ -142,10 +141,10 @@ namespace Cytaria.UI.Remote.VdcpServer
                 }
             }
 
-            if (VDCP.RemoteTransport.TypeValue == VdcpRemoteTransport.Rs422)
+            if (Third.Config.VDCP.RemoteTransport.TypeValue == Third.Config.VdcpRemoteTransport.Rs422)
                 return;
 
-            _listener = new TcpListener(IPAddress.Any, int.Parse(VDCP.IpPort.Value));
+            _listener = new TcpListener(IPAddress.Any, int.Parse(Third.Config.VDCP.IpPort.Value));
             _listener.Start();
             Logger.Process.Info("VDCP server listening on {0}", _listener.LocalEndpoint);
 
