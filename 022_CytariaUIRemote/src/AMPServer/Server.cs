@@ -174,6 +174,10 @@ namespace Cytaria.UI.Remote.AMPServer
                 }
             }
 
+            ContentsChanges.Changed -= OnContentsChanged;
+            ContentsChanges.Changed += OnContentsChanged;
+            ContentsChanges.Watch();
+
             var port = AppConfigHelper.GetValue<int>("AMP.Port");
             _listener = new TcpListener(IPAddress.Any, port == 0 ? DefaultPort : port);
             _listener.Start();
@@ -214,8 +218,17 @@ namespace Cytaria.UI.Remote.AMPServer
         /// Records a change for the IDs changed list and tells the devices, which drop their clip
         /// lists of that folder.
         /// </summary>
-        internal void NotifyClipChanged(ChangedItem item)
+        private void OnContentsChanged(ContentsChanges.Kind kind, string folder, string name)
         {
+            var item = new ChangedItem
+            {
+                ChangedType = kind == ContentsChanges.Kind.Created ? ChangedItem.Type.Create :
+                    kind == ContentsChanges.Kind.Deleted ? ChangedItem.Type.Delete :
+                    kind == ContentsChanges.Kind.Renamed ? ChangedItem.Type.Rename : ChangedItem.Type.Folder,
+                FolderName = folder,
+                ClipName = name,
+            };
+
             lock (ChangedList)
                 ChangedList.Add(item);
 

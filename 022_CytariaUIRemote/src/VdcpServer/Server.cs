@@ -141,6 +141,10 @@ namespace Cytaria.UI.Remote.VdcpServer
                 }
             }
 
+            ContentsChanges.Changed -= OnContentsChanged;
+            ContentsChanges.Changed += OnContentsChanged;
+            ContentsChanges.Watch();
+
             if (Third.Config.VDCP.RemoteTransport.TypeValue == Third.Config.VdcpRemoteTransport.Rs422)
                 return;
 
@@ -183,9 +187,16 @@ namespace Cytaria.UI.Remote.VdcpServer
         /// Tells the devices of a change in the contents, for their clip lists and the IDs
         /// added/deleted lists.
         /// </summary>
-        internal void NotifyClipChanged(ChangedItem item)
+        private void OnContentsChanged(ContentsChanges.Kind kind, string folder, string name)
         {
-            OnClipChanged?.Invoke(item);
+            OnClipChanged?.Invoke(new ChangedItem
+            {
+                ChangedType = kind == ContentsChanges.Kind.Created ? ChangedItem.Type.Add :
+                    kind == ContentsChanges.Kind.Deleted ? ChangedItem.Type.Del :
+                    kind == ContentsChanges.Kind.Renamed ? ChangedItem.Type.Rename : ChangedItem.Type.Folder,
+                FolderName = folder,
+                ClipName = name,
+            });
         }
 
         private void Accept(TcpListener listener)
