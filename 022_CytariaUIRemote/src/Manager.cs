@@ -117,7 +117,7 @@ namespace Cytaria.UI.Remote
                                         deviceEmulation.Pause();
                                         break;
                                     default:
-                                        deviceEmulation.Play(e.args, SpeedMode.SpeedSearch);
+                                        deviceEmulation.Play((Fraction)e.args, SpeedMode.Shuttle);
                                         break;
                                 }
                                 break;
@@ -200,7 +200,7 @@ namespace Cytaria.UI.Remote
                                         lock (this)
                                         {
                                             using (var client = new Client(hostname, channel))
-                                                client.Play(e.args, SpeedMode.SpeedSearch);
+                                                client.Play((Fraction)e.args, SpeedMode.Shuttle);
                                         }
                                         break;
                                 }

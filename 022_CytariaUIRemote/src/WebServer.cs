@@ -189,10 +189,10 @@ namespace Cytaria.UI.Remote
                     switch (request.Url.Segments[3])
                     {
                         case "shutdown":
-                            command = ControlCommand.Halt;
+                            command = ControlCommand.SystemShutdown;
                             break;
                         case "reboot":
-                            command = ControlCommand.Reset;
+                            command = ControlCommand.SystemReboot;
                             break;
                         default:
                             SendError(response, 400, "Bad format");

@@ -292,7 +292,7 @@ namespace Cytaria.UI.Remote.GPIServer
                 // The new speed is computed from the status at trigger time, so repeated triggers
                 // accumulate. Example: three +0.1 presses from 1/1 give 13/10 as long as the
                 // status reflects each change.
-                playout.Play(setSpeed, SpeedMode.Slow);
+                playout.Play(setSpeed, SpeedMode.Variable);
             }
             private void PlayStop(Playout playout)
             {
