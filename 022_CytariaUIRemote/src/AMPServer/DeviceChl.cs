@@ -230,8 +230,8 @@ namespace Cytaria.UI.Remote.AMPServer
             lock (materialListLock)
             {
                 Func<Material, bool> filter = m => m != null && !m.Recycled &&
-                                                   m.Condition != MaterialCondition.Virtual &&
-                                                   !(m.Condition == MaterialCondition.Missing);
+                                                   m.Condition != MaterialCondition.Invisible &&
+                                                   !(m.Condition == MaterialCondition.Offline);
 
                 materialList =
                     CurrentBin.MaterialList
@@ -656,7 +656,7 @@ namespace Cytaria.UI.Remote.AMPServer
                     sb.Append("ffff"); // in/out/status are supported
                     sb.Append("01"); // status: online
                     sb.AppendFormat("{0:00}", material.GetMediaInfo().AudioChannel);
-                    sb.Append(material.GetAncillaryFilePath() == string.Empty ? "00" : "01");
+                    sb.Append(material.AncillaryFilePath == string.Empty ? "00" : "01");
                     sb.Append("01"); // media available
                     var ssw = 1;
                     if (material.Locked) ssw |= 8;
@@ -1079,7 +1079,7 @@ namespace Cytaria.UI.Remote.AMPServer
                     }
 
                     var expItem = mat.ExportMediaFile(ftp);
-                    if (expItem != null && expItem.Status == Item.Status.Wait)
+                    if (expItem != null && expItem.Status == Item.Status.Waiting)
                     {
                         transferIdList.Add(new KeyValuePair<string, TxItem>(destPath, new TxItem(expItem)));
                         return "d12500"; // accepted
@@ -1095,9 +1095,9 @@ namespace Cytaria.UI.Remote.AMPServer
                 if (File.Exists(srcId))
                 {
                     srcId = Path.GetFullPath(srcId);
-                    var impItem = bin.ImportMediaFile(Item.Source.File, srcId, newClipName);
+                    var impItem = bin.ImportMediaFile(Item.Source.Import, srcId, newClipName);
 
-                    if (impItem.Status == Item.Status.Success)
+                    if (impItem.Status == Item.Status.Done)
                     {
                         if (Import.Engine.History.Exists(itm => itm.SrcFilePath == srcId))
                         {
@@ -1156,16 +1156,14 @@ namespace Cytaria.UI.Remote.AMPServer
                 case 0: // Status
                     switch (transferItem.CurrentStatus)
                     {
-                        case Item.Status.Start:
-                        case Item.Status.Completing:
-                        case Item.Status.Completing2:
+                        case Item.Status.Processing:
                             return "d12700"; // processing
-                        case Item.Status.Stop:
-                        case Item.Status.AbortOrDeleted:
+                        case Item.Status.Paused:
+                        case Item.Status.Aborted:
                             return "d12701"; // not processing
-                        case Item.Status.Success:
+                        case Item.Status.Done:
                             return "d12703"; // not processing
-                        case Item.Status.Failed:
+                        case Item.Status.Error:
                             return "d12704"; // not processing
                         default:
                             return "d12702";
@@ -1200,7 +1198,7 @@ namespace Cytaria.UI.Remote.AMPServer
             var txitem = lastItem?.TransferItem;
             if (txitem == null)
                 transferIDAbortFailed = true;
-            else if (txitem.CurrentStatus != Item.Status.Stop)
+            else if (txitem.CurrentStatus != Item.Status.Paused)
                 transferIDAbortFailed = true;
             else
             {
@@ -1440,7 +1438,7 @@ namespace Cytaria.UI.Remote.AMPServer
             EnterBusy.Set();
             GetBinAndClipName(path, out bin, out name);
 
-            if (bin != null && m.CanMove(bin) == CmResult.Busy) return m;
+            if (bin != null && m.CanMove(bin) == CmResult.FailMaterialLoaded) return m;
             if (name != null && m.CanRename(name).IsFail()) return m;
 
             GuiTransaction.Exec(() =>
@@ -1510,7 +1508,7 @@ namespace Cytaria.UI.Remote.AMPServer
             GuiTransaction.Exec(() =>
             {
                 m.TimecodeFrame = f;
-                m.SetTimeCodeSource(TimeCodeSource.Internal);
+                m.SetTimeCodeSource(TimeCodeSource.Direct);
             });
             return ACK;
         }
@@ -1556,7 +1554,7 @@ namespace Cytaria.UI.Remote.AMPServer
         private static void DeleteMaterial(Material m)
         {
             var erace = Third.Config.AMP.Command.EraseID.EraseMode.GetAccessor();
-            if (m.CanDelete() == CmResult.Busy) return;
+            if (m.CanDelete() == CmResult.FailMaterialLoaded) return;
             var result = erace.TypeValue == AmpEraseIdMode.Recycle ? m.Delete() : m.DoDelete(erace.Item);
             Logging.Debug($"Delete {m.Bin.FolderName}/{m.MaterialName} : {result}");
         }

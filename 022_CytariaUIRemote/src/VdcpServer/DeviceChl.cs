@@ -299,7 +299,7 @@ namespace Cytaria.UI.Remote.VdcpServer
 		protected virtual TimeCode GetStartPosition(Material m) => new TimeCode(m).New(m.GetStartPosition());
 
 		/// <summary>
-		/// The cache holds only clips that are not recycled, busy or preparing, ordered by name
+		/// The cache holds only clips that are not recycled, being recorded or hidden, ordered by name
 		/// with string.CompareTo, which compares using the current culture.
 		/// </summary>
 		public override void UpdateClipCache()
@@ -310,7 +310,7 @@ namespace Cytaria.UI.Remote.VdcpServer
 			var sw = Stopwatch.StartNew();
 			lock (materialListLock)
 			{
-				Func<Material, bool> canLoad = m => m != null && !m.Recycled && m.Condition != MaterialCondition.Busy && m.Condition != MaterialCondition.Preparing;
+				Func<Material, bool> canLoad = m => m != null && !m.Recycled && m.Condition != MaterialCondition.Recording && m.Condition != MaterialCondition.Invisible;
 				materialList = CurrentBin.MaterialList.Where(canLoad).ToList();
 				materialList.Sort((x, y) => x.MaterialName.CompareTo(y.MaterialName));
 			}
@@ -974,7 +974,7 @@ namespace Cytaria.UI.Remote.VdcpServer
 			GetBinAndClipName(path, out Bin bin, out string name);
 
 			// Both checks run before the transaction so a refused move or rename changes nothing.
-			if (bin != null && m.CanMove(bin) == CmResult.Prohibited)
+			if (bin != null && m.CanMove(bin) == CmResult.FailMaterialLocked)
 				return m;
 			if (name != null && Conversion.IsFail(m.CanRename(name)))
 				return m;
@@ -1033,7 +1033,7 @@ namespace Cytaria.UI.Remote.VdcpServer
 		{
 			var eraseMode = Third.Config.VDCP.Command.DeleteId.EraseMode.GetAccessor();
 
-			if (m.CanDelete() == CmResult.Prohibited)
+			if (m.CanDelete() == CmResult.FailMaterialLocked)
 				return;
 
 			// In Recycle mode a plain Delete is used. Any other configured erase mode is passed to
@@ -1051,7 +1051,7 @@ namespace Cytaria.UI.Remote.VdcpServer
 				return ACK;
 			}
 
-			// The checks run in order: not found, then delete-protected, then busy or prohibited.
+			// The checks run in order: not found, then delete-protected, then loaded or locked.
 			// Each reports its own status 3 error and deletes nothing.
 			if (m.Locked)
 			{
@@ -1059,7 +1059,7 @@ namespace Cytaria.UI.Remote.VdcpServer
 				return ACK;
 			}
 			CmResult result = m.CanDelete();
-			if (result == CmResult.Busy || result == CmResult.Prohibited)
+			if (result == CmResult.FailMaterialLoaded || result == CmResult.FailMaterialLocked)
 			{
 				SetIdStillPlaying();
 				return ACK;
