@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Cytaria.UI;
 using Third.Common;
 using Third.Common.Application;
-using Third.Common.Message;
 using Third.Config;
 using Terminal = Third.Common.Application.ProductSpecification.Terminal;
 
@@ -62,7 +61,7 @@ namespace Cytaria.UI {
                     outputSettings.Add(
                         terminal,
                         new IpSetting.Output(
-                            ioTerminal: ioTerminal,
+                            terminal: ioTerminal,
                             channel: info.assigned_channel,
                             monitorOutputChannel: info.MonitorOutputChannel));
                 }
@@ -107,7 +106,7 @@ namespace Cytaria.UI {
             Dictionary<Terminal, IpSetting.Output> newOutputSettings)
         {
             bool IsSelectedChannel(ChannelType channel) =>
-                    channel == ChannelType.SELECTED_CHANNEL;
+                    channel == ChannelType.SelectedChannel;
 
             // Both settings of a terminal are saved before any stream is changed, and streams are
             // changed only for the current IoTerminal.
