@@ -19,6 +19,15 @@ namespace Cytaria.UI.Remote
         }
 
         /// <summary>
+        /// The media properties of a clip, or of a playlist's first clip.
+        /// </summary>
+        internal static MediaInfo GetMediaInfo(this Material m)
+        {
+            var clip = m as Clip ?? (m as Playlist)?.EventList.FindClipEvent()?.Material as Clip;
+            return clip?.Media?.Info;
+        }
+
+        /// <summary>
         /// The JPEG of the material's thumbnail; with a frame (from the first frame played), a
         /// thumbnail made of that frame of the clip's media.
         /// </summary>

@@ -1,0 +1,255 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using Cytaria.Contents;
+using Third.Config;
+using Cytaria.Contents.Database;
+using Cytaria.Tests.UI;
+using Cytaria.UI;
+using Cytaria.UI.Remote.AMPServer;
+using Third.Common.Application;
+using Xunit;
+using Manager = Cytaria.UI.Manager;
+using Record = Cytaria.UI.Record;
+
+namespace Cytaria.Tests.Remote
+{
+    /// <summary>
+    /// The remote-control servers as the program starts them (Remote.Manager.Enabled) on the
+    /// channels of the Test I/O board: AMP on 127.0.0.1:13811 (App.config), VDCP over TCP on
+    /// 13812, GPI on P1's pin 1 (Play), Art-Net on UDP 6454 and the web server on 127.0.0.1:9000.
+    /// A clip recorded on R1 into the Default folder is what the clients cue on P1.
+    /// </summary>
+    [Collection("Channels")]
+    public class RemoteServersTests
+    {
+        private const string ClipName = "remote";
+        private static Clip _clip;
+
+        public RemoteServersTests(ChannelFixture fixture)
+        {
+            lock (typeof(RemoteServersTests))
+            {
+                if (_clip != null)
+                    return;
+
+                var r1 = Manager.Instance.GetRecorder(ChannelType.R1);
+                var bin = Query.GetBin("Default");
+                Assert.True(r1.Start(bin, new Record.RecordControlLength(ChannelType.R1, ClipName, r1.NewTimeCode(60L))));
+                ChannelFixture.WaitFor(() => r1.Status.IsStop && (_clip = (Clip)Query.GetMaterial(bin.BinID, ClipName)) != null && !_clip.IsRecording(), "the clip to record");
+
+                using (new ConfigTransaction())
+                {
+                    VDCP.RemoteTransport.SetValue("TCP/IP");
+                    VDCP.IpPort.SetValue(13812);
+                    DMX.ArtNet.Mode.SetValue("On");
+                    Cytaria.Config.Config.Util.GetItem("GPI/Input/1/TriggerAction").Value = "Play";
+                    Cytaria.Config.Config.Util.GetItem("GPI/Input/1/TriggerChannel").Value = "P1";
+                }
+                fixture.OnUi(() => Cytaria.UI.Remote.Manager.Instance.Enabled = true);
+            }
+        }
+
+        private static Playout P1 => Manager.Instance.GetPlayer(ChannelType.P1);
+
+        /// <summary>Unloads P1 so that each client cues the clip itself.</summary>
+        private static void Eject()
+        {
+            P1.Stop();
+            P1.Timeline.Eject();
+            ChannelFixture.WaitFor(() => P1.Status.CurrentMaterial == null, "P1 to unload");
+        }
+
+        private sealed class AmpClient : IDisposable
+        {
+            private readonly TcpClient _tcp = new TcpClient("127.0.0.1", 13811);
+
+            /// <summary>Sends a message and reads the reply, as many characters as it says it has.</summary>
+            public string Send(string header, string body)
+            {
+                var message = Encoding.ASCII.GetBytes(header + body.Length.ToString("d4") + body);
+                _tcp.GetStream().Write(message, 0, message.Length);
+                var reply = Read(4);
+                if (reply == "1111" || reply == "2222")
+                    return reply;
+                var count = reply.StartsWith("82") || reply.StartsWith("8a") ? Convert.ToInt32(reply = reply + Read(4), 16) & 0xffff : Convert.ToInt32(reply.Substring(1, 1), 16);
+                return reply + Read(count * 2);
+            }
+
+            private string Read(int count)
+            {
+                var buffer = new byte[count];
+                for (var n = 0; n < count;)
+                    n += _tcp.GetStream().Read(buffer, n, count - n);
+                return Encoding.ASCII.GetString(buffer);
+            }
+
+            public void Dispose() => _tcp.Close();
+        }
+
+        [Fact]
+        public void AmpMessageCarriesItsCommandByteCountAndData()
+        {
+            var msg = new AmpMsg("CMDS00122431" + "10203001");
+            Assert.Equal("2431", msg.Command);
+            Assert.Equal("4", msg.ByteCount);
+            Assert.Equal("01:30:20:10", msg.Data.GetTimeCode(0).ToString());
+        }
+
+        [Fact]
+        public void AmpClientCuesPlaysSensesAndStopsP1()
+        {
+            Eject();
+            using (var amp = new AmpClient())
+            {
+                Assert.Equal("2222", amp.Send("CRAT", "207nothere"));
+                Assert.Equal("1001", amp.Send("CRAT", "204vtr2"));
+
+                var name = (string)Cytaria.UI.Remote.Util.HexString.ToNameFormat(ClipName);
+                Assert.Equal("1001", amp.Send("CMDS", "2831" + name));
+                ChannelFixture.WaitFor(() => P1.Status.CurrentMaterial == _clip, "the clip to cue");
+
+                Assert.Equal("1001", amp.Send("CMDS", "2001"));
+                ChannelFixture.WaitFor(() => P1.Status.IsPlaying, "play");
+                Assert.Equal(0x01, Convert.ToInt32(amp.Send("CMDS", "612011").Substring(4, 2), 16) & 0x01);
+
+                // Timer 1: the position, four BCD bytes of frames, seconds, minutes and hours.
+                var sense = amp.Send("CMDS", "610C04");
+                Assert.Equal("7400", sense.Substring(0, 4));
+                Assert.Equal(12, sense.Length);
+
+                Assert.Equal("1001", amp.Send("CMDS", "2000"));
+                ChannelFixture.WaitFor(() => P1.Status.IsStop, "stop");
+            }
+        }
+
+        [Fact]
+        public void AmpRefusesAByteCountTheCommandDoesNotTakeAndAnUnknownCommand()
+        {
+            Eject();
+            using (var amp = new AmpClient())
+            {
+                Assert.Equal("1001", amp.Send("CRAT", "204vtr2"));
+                Assert.Equal("111201", amp.Send("CMDS", "2201" + "4000"));
+                Assert.Equal("111201", amp.Send("CMDS", "2f99"));
+                Assert.Null(P1.Status.CurrentMaterial);
+            }
+        }
+
+        private static byte[] Frame(params byte[] command)
+        {
+            var frame = new byte[command.Length + 3];
+            frame[0] = 0x02;
+            frame[1] = (byte)command.Length;
+            command.CopyTo(frame, 2);
+            frame[frame.Length - 1] = (byte)-command.Sum(b => b);
+            return frame;
+        }
+
+        private static byte[] Exchange(NetworkStream stream, byte[] frame)
+        {
+            stream.Write(frame, 0, frame.Length);
+            var first = stream.ReadByte();
+            if (first == 0x04)
+                return new[] { (byte)first };
+            if (first == 0x05)
+                return new[] { (byte)first, (byte)stream.ReadByte() };
+            var count = stream.ReadByte();
+            var rest = new byte[count + 1];
+            for (var n = 0; n < rest.Length;)
+                n += stream.Read(rest, n, rest.Length - n);
+            return new[] { (byte)first, (byte)count }.Concat(rest).ToArray();
+        }
+
+        [Fact]
+        public void VdcpClientOpensThePortCuesAndPlaysOverTcp()
+        {
+            Eject();
+            using (var tcp = new TcpClient("127.0.0.1", 13812))
+            {
+                var stream = tcp.GetStream();
+                Assert.Equal(new byte[] { 0x05, 0x04 }, Exchange(stream, new byte[] { 0x02, 0x02, 0x10, 0x01, 0x00 }));
+                Assert.Equal(Frame(0xB0, 0x01, 0x01), Exchange(stream, Frame(0x30, 0x01, 0x01, 0x00)));
+
+                var cue = new byte[] { 0x20, 0x24 }.Concat(Encoding.ASCII.GetBytes(ClipName.PadRight(8))).ToArray();
+                Assert.Equal(new byte[] { 0x04 }, Exchange(stream, Frame(cue)));
+                ChannelFixture.WaitFor(() => P1.Status.CurrentMaterial == _clip, "the clip to cue");
+
+                Assert.Equal(new byte[] { 0x04 }, Exchange(stream, Frame(0x10, 0x01)));
+                ChannelFixture.WaitFor(() => P1.Status.IsPlaying, "play");
+                // Port status 1: playing, on port 1.
+                var status = Exchange(stream, Frame(0x30, 0x05, 0x01));
+                Assert.Equal(new byte[] { 0xB0, 0x05, 0x01 }, status.Skip(2).Take(3).ToArray());
+                Assert.Equal(0x04, status[5] & 0x04);
+                Assert.Equal(0x01, status[6]);
+
+                Assert.Equal(new byte[] { 0x04 }, Exchange(stream, Frame(0x10, 0x00)));
+                ChannelFixture.WaitFor(() => P1.Status.IsStop && P1.Status.CurrentMaterial == null, "stop");
+            }
+        }
+
+        private static void CueOnP1()
+        {
+            P1.Stop();
+            var timeline = P1.NewTimeline();
+            timeline.Add(P1.NewClipData(ClipName, Query.GetBin("Default")));
+            P1.Timeline.SetPresetTimeline(timeline);
+            P1.Timeline.Show();
+            ChannelFixture.WaitFor(() => P1.Status.CurrentMaterial == _clip && P1.Status.IsStop, "the clip to cue");
+        }
+
+        [Fact]
+        public void GpiPinOfP1PlaysIt()
+        {
+            CueOnP1();
+            Manager.Instance.SendRemoteControlEvent(P1, new RemoteControlEventArgs("GPI", "1L"));
+            ChannelFixture.WaitFor(() => P1.Status.IsPlaying, "play");
+            P1.Stop();
+        }
+
+        [Fact]
+        public void ArtNetChannelOneSetsTheSpeedOfP1()
+        {
+            CueOnP1();
+            using (var udp = new UdpClient())
+            {
+                // ArtDmx, universe 0, two channels: coarse 192 and fine 0, normal speed forward.
+                var packet = Encoding.ASCII.GetBytes("Art-Net\0").Concat(new byte[] { 0x00, 0x50, 0x00, 0x0e, 0x00, 0x00, 0x00, 0x00, 0x00, 0x02, 192, 0 }).ToArray();
+                udp.Send(packet, packet.Length, "127.0.0.1", 6454);
+                ChannelFixture.WaitFor(() => P1.Status.IsPlaying && P1.Status.PlaySpeed == PlayoutSpeeds.Play, "play at normal speed");
+
+                packet[18] = 128;
+                udp.Send(packet, packet.Length, "127.0.0.1", 6454);
+                ChannelFixture.WaitFor(() => P1.Status.PlaySpeed == PlayoutSpeeds.Pause, "pause");
+            }
+        }
+
+        [Fact]
+        public void PostToTheWebServerEnqueuesTheControlRequest()
+        {
+            var requested = new System.Threading.ManualResetEventSlim();
+            ControlRequestEventArgs args = null;
+            EventHandler<ControlRequestEventArgs> handler = (s, e) => { args = e; requested.Set(); };
+            Manager.Instance.ControlRequested += handler;
+            try
+            {
+                using (var web = new WebClient())
+                {
+                    var reply = web.UploadString("http://127.0.0.1:9000/v1/system/reboot?reason=test&boot_mode=MaintenanceMode&delay=0", "");
+                    Assert.Contains("\"reason\":\"test\"", reply);
+                    var error = Assert.Throws<WebException>(() => web.UploadString("http://127.0.0.1:9000/v1/system/reboot", ""));
+                    Assert.Equal(406, (int)((HttpWebResponse)error.Response).StatusCode);
+                }
+                Assert.True(requested.Wait(TimeSpan.FromSeconds(10)));
+                Assert.Equal(ControlCommand.SystemReboot, args.Command);
+                Assert.Equal(BootMode.MaintenanceMode, args.BootMode);
+            }
+            finally
+            {
+                Manager.Instance.ControlRequested -= handler;
+            }
+        }
+    }
+}
