@@ -21,7 +21,7 @@ namespace Cytaria.UI
     /// else on the code's emulation. The VTR emulator works on the R1 recorder. Which channels
     /// are in use (ValidChannels) follows the I/O terminal mode set and the board of this model.
     /// </summary>
-    public sealed class Manager
+    public sealed partial class Manager
     {
         private readonly Dictionary<ChannelType, Playout> _players = new Dictionary<ChannelType, Playout>();
         private readonly Dictionary<ChannelType, Record> _recorders = new Dictionary<ChannelType, Record>();

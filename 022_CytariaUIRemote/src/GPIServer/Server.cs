@@ -208,7 +208,7 @@ namespace Cytaria.UI.Remote.GPIServer
                             manager.EvalPlayouts(p => {
                                                       actions[p.Channel] = delegate 
                                                           { 
-                                                              this.SetSpeedRelative(p, new Fraction(0.1)); 
+                                                              this.SetSpeedRelative(p, new Fraction(1, 10)); 
                                                           }; 
                                                      });
                         }
@@ -219,7 +219,7 @@ namespace Cytaria.UI.Remote.GPIServer
                             manager.EvalPlayouts(p => {
                                                       actions[p.Channel] = delegate 
                                                           { 
-                                                              this.SetSpeedRelative(p, new Fraction(-0.1)); 
+                                                              this.SetSpeedRelative(p, new Fraction(-1, 10)); 
                                                           }; 
                                                      });
                         }
@@ -230,7 +230,7 @@ namespace Cytaria.UI.Remote.GPIServer
                             manager.EvalPlayouts(p => {
                                                      actions[p.Channel] = delegate 
                                                          { 
-                                                             this.SetSpeedRelative(p, new Fraction(0.01)); 
+                                                             this.SetSpeedRelative(p, new Fraction(1, 100)); 
                                                          }; 
                                                     });
                         }
@@ -241,7 +241,7 @@ namespace Cytaria.UI.Remote.GPIServer
                             manager.EvalPlayouts(p => {
                                                      actions[p.Channel] = delegate 
                                                          { 
-                                                             this.SetSpeedRelative(p, new Fraction(-0.01)); 
+                                                             this.SetSpeedRelative(p, new Fraction(-1, 100)); 
                                                          }; 
                                                     });
                         }

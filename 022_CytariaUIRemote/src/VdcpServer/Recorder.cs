@@ -109,7 +109,7 @@ namespace Cytaria.UI.Remote.VdcpServer
                         break;
 
                     case RecordTimecode.Internal_minus_Specified:
-                        _startTimecode = new TimeCode(config.Timecode.StartTime.Value, RecorderDevice.Status.CurrentPosition.IsDropFrame, RecorderDevice.Status.FrameRate);
+                        _startTimecode = RecorderDevice.Status.CurrentPosition.Parse((string)config.Timecode.StartTime.Value);
                         _recTimecode = _startTimecode.CommonTC.ToString();
                         break;
                 }
@@ -187,7 +187,7 @@ namespace Cytaria.UI.Remote.VdcpServer
                                     System.DateTime time = System.DateTime.Now;
                                     // Milliseconds are scaled to frames and truncated. For
                                     // example, 500 ms at 25 fps is 12.5, which becomes 12 frames.
-                                    clipPosition = new TimeCode((uint)time.Hour, (uint)time.Minute, (uint)time.Second, (uint)(time.Millisecond * (double)RecorderDevice.Status.FrameRate / 1000d));
+                                    clipPosition = TimeCode.Zero.New((uint)time.Hour, (uint)time.Minute, (uint)time.Second, (uint)(time.Millisecond * (double)RecorderDevice.Status.FrameRate / 1000d));
                                     break;
                             }
                         }

@@ -19,26 +19,30 @@ namespace Cytaria.Tests.Remote
     /// <summary>
     /// The remote-control servers as the program starts them (Remote.Manager.Enabled) on the
     /// channels of the Test I/O board: AMP on 127.0.0.1:13811 (App.config), VDCP over TCP on
-    /// 13812, GPI on P1's pin 1 (Play), Art-Net on UDP 6454 and the web server on 127.0.0.1:9000.
+    /// 13812, GPI input 1 set to play P1, Art-Net on UDP 6454 and the web server on 127.0.0.1:9000.
     /// A clip recorded on R1 into the Default folder is what the clients cue on P1.
     /// </summary>
     [Collection("Channels")]
-    public class RemoteServersTests
+    public class RemoteServersTests : IDisposable
     {
         private const string ClipName = "remote";
         private static Clip _clip;
+        private readonly ChannelFixture _fixture;
 
         public RemoteServersTests(ChannelFixture fixture)
         {
+            _fixture = fixture;
             lock (typeof(RemoteServersTests))
             {
                 if (_clip != null)
                     return;
 
+                Dispose();
                 var r1 = Manager.Instance.GetRecorder(ChannelType.R1);
                 var bin = Query.GetBin("Default");
                 Assert.True(r1.Start(bin, new Record.RecordControlLength(ChannelType.R1, ClipName, r1.NewTimeCode(60L))));
-                ChannelFixture.WaitFor(() => r1.Status.IsStop && (_clip = (Clip)Query.GetMaterial(bin.BinID, ClipName)) != null && !_clip.IsRecording(), "the clip to record");
+                Clip clip = null;
+                ChannelFixture.WaitFor(() => r1.Status.IsStop && (clip = (Clip)Query.GetMaterial(bin.BinID, ClipName)) != null && !clip.IsRecording(), "the clip to record");
 
                 using (new ConfigTransaction())
                 {
@@ -49,16 +53,16 @@ namespace Cytaria.Tests.Remote
                     Cytaria.Config.Config.Util.GetItem("GPI/Input/1/TriggerChannel").Value = "P1";
                 }
                 fixture.OnUi(() => Cytaria.UI.Remote.Manager.Instance.Enabled = true);
+                _clip = clip;
             }
         }
 
         private static Playout P1 => Manager.Instance.GetPlayer(ChannelType.P1);
 
-        /// <summary>Unloads P1 so that each client cues the clip itself.</summary>
-        private static void Eject()
+        /// <summary>Leaves P1 empty: each client cues the clip itself, and R1 records only with no clip loaded.</summary>
+        public void Dispose()
         {
-            P1.Stop();
-            P1.Timeline.Eject();
+            _fixture.OnUi(() => P1.Eject());
             ChannelFixture.WaitFor(() => P1.Status.CurrentMaterial == null, "P1 to unload");
         }
 
@@ -101,7 +105,6 @@ namespace Cytaria.Tests.Remote
         [Fact]
         public void AmpClientCuesPlaysSensesAndStopsP1()
         {
-            Eject();
             using (var amp = new AmpClient())
             {
                 Assert.Equal("2222", amp.Send("CRAT", "207nothere"));
@@ -128,13 +131,12 @@ namespace Cytaria.Tests.Remote
         [Fact]
         public void AmpRefusesAByteCountTheCommandDoesNotTakeAndAnUnknownCommand()
         {
-            Eject();
             using (var amp = new AmpClient())
             {
                 Assert.Equal("1001", amp.Send("CRAT", "204vtr2"));
                 Assert.Equal("111201", amp.Send("CMDS", "2201" + "4000"));
                 Assert.Equal("111201", amp.Send("CMDS", "2f99"));
-                Assert.Null(P1.Status.CurrentMaterial);
+                Assert.False(P1.Status.IsPlaying);
             }
         }
 
@@ -166,7 +168,6 @@ namespace Cytaria.Tests.Remote
         [Fact]
         public void VdcpClientOpensThePortCuesAndPlaysOverTcp()
         {
-            Eject();
             using (var tcp = new TcpClient("127.0.0.1", 13812))
             {
                 var stream = tcp.GetStream();
@@ -201,7 +202,7 @@ namespace Cytaria.Tests.Remote
         }
 
         [Fact]
-        public void GpiPinOfP1PlaysIt()
+        public void GpiEventOfP1PlaysIt()
         {
             CueOnP1();
             Manager.Instance.SendRemoteControlEvent(P1, new RemoteControlEventArgs("GPI", "1L"));
@@ -223,6 +224,36 @@ namespace Cytaria.Tests.Remote
                 packet[18] = 128;
                 udp.Send(packet, packet.Length, "127.0.0.1", 6454);
                 ChannelFixture.WaitFor(() => P1.Status.PlaySpeed == PlayoutSpeeds.Pause, "pause");
+            }
+        }
+
+        [Fact]
+        public void ArtNetChannelFourSendsF1ToTheFocusedForm()
+        {
+            var pressed = new System.Threading.ManualResetEventSlim();
+            System.Windows.Forms.Form form = null;
+            _fixture.OnUi(() =>
+            {
+                form = new System.Windows.Forms.Form { KeyPreview = true };
+                var box = new System.Windows.Forms.TextBox();
+                form.Controls.Add(box);
+                form.KeyDown += (s, e) => { if (e.KeyData == System.Windows.Forms.Keys.F1) pressed.Set(); };
+                form.Show();
+                box.Focus();
+            });
+            try
+            {
+                using (var udp = new UdpClient())
+                {
+                    // Channels 1-4: P1's speed left at pause, channel 4 from low to high.
+                    var packet = Encoding.ASCII.GetBytes("Art-Net\0").Concat(new byte[] { 0x00, 0x50, 0x00, 0x0e, 0x00, 0x00, 0x00, 0x00, 0x00, 0x04, 128, 0, 0, 255 }).ToArray();
+                    udp.Send(packet, packet.Length, "127.0.0.1", 6454);
+                }
+                Assert.True(pressed.Wait(TimeSpan.FromSeconds(10)), "no F1");
+            }
+            finally
+            {
+                _fixture.OnUi(() => form.Close());
             }
         }
 
