@@ -20,11 +20,13 @@ using Third.Common.Application;
 using Third.Config;
 using Bin = Cytaria.Contents.Database.Bin;
 using Item = Cytaria.Contents.Transfer.Item;
-using Manager = Cytaria.UI.Manager;
 using Material = Cytaria.Contents.Database.Material;
+using Playlist = Cytaria.Contents.Database.Playlist;
 
 namespace Cytaria.UI.Remote.AMPServer
 {
+    using Manager = Cytaria.UI.Manager;
+
     #region Device
 
     internal class DeviceChl : Device
@@ -155,7 +157,7 @@ namespace Cytaria.UI.Remote.AMPServer
 
         protected bool LocalOperation
         {
-            get => localOperationItem != null && (bool) localOperationItem;
+            get => localOperationItem != null && localOperationItem.ToBool();
             set
             {
                 if (localOperationItem != null)
@@ -228,8 +230,8 @@ namespace Cytaria.UI.Remote.AMPServer
             lock (materialListLock)
             {
                 Func<Material, bool> filter = m => m != null && !m.Recycled &&
-                                                   m.Condition != MaterialCondition.Virtual &&
-                                                   !(m.Condition == MaterialCondition.Missing);
+                                                   m.Condition != MaterialCondition.Invisible &&
+                                                   !(m.Condition == MaterialCondition.Offline);
 
                 materialList =
                     CurrentBin.MaterialList
@@ -393,7 +395,7 @@ namespace Cytaria.UI.Remote.AMPServer
             ChannelType GetChannel()
             {
                 if (!Channel.IsRecorderChannel())
-                    return ChannelType.Ch1;
+                    return ChannelType.R1;
                 return Channel;
             }
 
@@ -431,7 +433,7 @@ namespace Cytaria.UI.Remote.AMPServer
                     return "740000000000";
 
                 case 8:
-                    var dt = DateTime.Now;
+                    var dt = System.DateTime.Now;
                     var subFrame = (int) (
                         Manager.Instance.GetRecorder(GetChannel()).Status.CurrentTimecode.FrameRate * dt.Millisecond /
                         1000d);
@@ -648,13 +650,13 @@ namespace Cytaria.UI.Remote.AMPServer
                 case 'C':
                     var duration = GetDuration(material);
                     sb.Append("8a130020");
-                    sb.Append((HexString) BitConverter.GetBytes(material.CreateDate.ToFileTime()).Reverse().ToArray());
-                    sb.Append((HexString) BitConverter.GetBytes(material.UpdateDate.ToFileTime()).Reverse().ToArray());
+                    sb.Append((HexString) Enumerable.Reverse(BitConverter.GetBytes(material.CreateDate.ToFileTime())).ToArray());
+                    sb.Append((HexString) Enumerable.Reverse(BitConverter.GetBytes(material.UpdateDate.ToFileTime())).ToArray());
                     sb.Append(duration.ToHexString());
                     sb.Append("ffff"); // in/out/status are supported
                     sb.Append("01"); // status: online
                     sb.AppendFormat("{0:00}", material.GetMediaInfo().AudioChannel);
-                    sb.Append(material.GetAncillaryFilePath() == string.Empty ? "00" : "01");
+                    sb.Append(material.AncillaryFilePath == string.Empty ? "00" : "01");
                     sb.Append("01"); // media available
                     var ssw = 1;
                     if (material.Locked) ssw |= 8;
@@ -698,7 +700,7 @@ namespace Cytaria.UI.Remote.AMPServer
             {
                 var result = clipList[0];
                 clipList.RemoveAt(0);
-                return "8814" + (HexString) result.ToNameFormat();
+                return "8814" + HexString.ToNameFormat(result);
             }
 
             return "8014"; //End of ID list.
@@ -738,7 +740,7 @@ namespace Cytaria.UI.Remote.AMPServer
             {
                 var result = clipList[0];
                 clipList.RemoveAt(0);
-                return "8814" + (HexString) result.ToNameFormat();
+                return "8814" + HexString.ToNameFormat(result);
             }
 
             return "8014"; //End of ID list.
@@ -1077,7 +1079,7 @@ namespace Cytaria.UI.Remote.AMPServer
                     }
 
                     var expItem = mat.ExportMediaFile(ftp);
-                    if (expItem != null && expItem.Status == Item.Status.Wait)
+                    if (expItem != null && expItem.Status == Item.Status.Waiting)
                     {
                         transferIdList.Add(new KeyValuePair<string, TxItem>(destPath, new TxItem(expItem)));
                         return "d12500"; // accepted
@@ -1093,9 +1095,9 @@ namespace Cytaria.UI.Remote.AMPServer
                 if (File.Exists(srcId))
                 {
                     srcId = Path.GetFullPath(srcId);
-                    var impItem = bin.ImportMediaFile(Item.Source.File, srcId, newClipName);
+                    var impItem = bin.ImportMediaFile(Item.Source.Import, srcId, newClipName);
 
-                    if (impItem.Status == Item.Status.Success)
+                    if (impItem.Status == Item.Status.Done)
                     {
                         if (Import.Engine.History.Exists(itm => itm.SrcFilePath == srcId))
                         {
@@ -1154,16 +1156,14 @@ namespace Cytaria.UI.Remote.AMPServer
                 case 0: // Status
                     switch (transferItem.CurrentStatus)
                     {
-                        case Item.Status.Start:
-                        case Item.Status.Completing:
-                        case Item.Status.Completing2:
+                        case Item.Status.Processing:
                             return "d12700"; // processing
-                        case Item.Status.Stop:
-                        case Item.Status.AbortOrDeleted:
+                        case Item.Status.Paused:
+                        case Item.Status.Aborted:
                             return "d12701"; // not processing
-                        case Item.Status.Success:
+                        case Item.Status.Done:
                             return "d12703"; // not processing
-                        case Item.Status.Failed:
+                        case Item.Status.Error:
                             return "d12704"; // not processing
                         default:
                             return "d12702";
@@ -1198,7 +1198,7 @@ namespace Cytaria.UI.Remote.AMPServer
             var txitem = lastItem?.TransferItem;
             if (txitem == null)
                 transferIDAbortFailed = true;
-            else if (txitem.CurrentStatus != Item.Status.Stop)
+            else if (txitem.CurrentStatus != Item.Status.Paused)
                 transferIDAbortFailed = true;
             else
             {
@@ -1438,7 +1438,7 @@ namespace Cytaria.UI.Remote.AMPServer
             EnterBusy.Set();
             GetBinAndClipName(path, out bin, out name);
 
-            if (bin != null && m.CanMove(bin) == CmResult.Busy) return m;
+            if (bin != null && m.CanMove(bin) == CmResult.FailMaterialLoaded) return m;
             if (name != null && m.CanRename(name).IsFail()) return m;
 
             GuiTransaction.Exec(() =>
@@ -1508,7 +1508,7 @@ namespace Cytaria.UI.Remote.AMPServer
             GuiTransaction.Exec(() =>
             {
                 m.TimecodeFrame = f;
-                m.SetTimeCodeSource(TimeCodeSource.Internal);
+                m.SetTimeCodeSource(TimeCodeSource.Direct);
             });
             return ACK;
         }
@@ -1554,7 +1554,7 @@ namespace Cytaria.UI.Remote.AMPServer
         private static void DeleteMaterial(Material m)
         {
             var erace = Third.Config.AMP.Command.EraseID.EraseMode.GetAccessor();
-            if (m.CanDelete() == CmResult.Busy) return;
+            if (m.CanDelete() == CmResult.FailMaterialLoaded) return;
             var result = erace.TypeValue == AmpEraseIdMode.Recycle ? m.Delete() : m.DoDelete(erace.Item);
             Logging.Debug($"Delete {m.Bin.FolderName}/{m.MaterialName} : {result}");
         }

@@ -4,10 +4,10 @@ using System.Windows.Forms;
 using Cytaria.UI.Remote.Util;
 using Third.Common;
 using Third.Common.Application;
-using Cytaria.UI.Remote.Protocols;
 using Third.Config;
 using Cytaria.UI.Base;
 using Cytaria.Contents.Database;
+using Bin = Cytaria.Contents.Database.Bin;
 
 namespace Cytaria.UI.Remote.AMPServer
 {
@@ -45,7 +45,7 @@ namespace Cytaria.UI.Remote.AMPServer
                 {
                     case 0:
                         Channel.GetConfigAccessor().Timecode.SelTC
-                            .SetValue(RecordTimecodeSource.Extarnal);
+                            .SetValue(RecordTimecodeSource.Tc_Ltc);
                         _recTimecode = "External";
                         break;
                     case 1:
@@ -53,7 +53,7 @@ namespace Cytaria.UI.Remote.AMPServer
                         break;
                     case 2:
                         Channel.GetConfigAccessor().Timecode.SelTC
-                            .SetValue(RecordTimecodeSource.VTR);
+                            .SetValue(RecordTimecodeSource.Sdi_Vitc);
                         _recTimecode = "External";
                         break;
                     case 3:
@@ -100,10 +100,10 @@ namespace Cytaria.UI.Remote.AMPServer
 
             switch (State)
             {
-                case DeviceState.Stopped:
+                case DeviceState.STOP:
                     statusFlag[1] |= 0x20;
                     break;
-                case DeviceState.Playing:
+                case DeviceState.RECORD:
                     statusFlag[1] |= 0x03;
                     break;
             }

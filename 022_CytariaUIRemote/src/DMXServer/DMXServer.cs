@@ -128,7 +128,7 @@ namespace Cytaria.UI.Remote.DMXServer
             speed = Math.Pow(10, speed / 32 - 2);
 
             Logger.Operation.Info("DMX:{0} speed {1:0.00}[{2},{3}]", player.Name, speed, coarse, fine);
-            player.Play(new Fraction(sign * speed), SpeedMode.Auto);
+            player.Play(new Fraction((int)(sign * speed * 1000), 1000), SpeedMode.Shuttle);
         }
 
         /// <summary>
@@ -141,8 +141,8 @@ namespace Cytaria.UI.Remote.DMXServer
         private readonly Action<byte, byte>[] DMXAction =
         {
             // 1,2 P.1
-            (_last, _recv) => { p1corse = _recv; SetSpped(Manager.Instance.DevP1, p1corse, p1fine);  },
-            (_last, _recv) => { p1fine = _recv; SetSpped(Manager.Instance.DevP1, p1corse, p1fine); },
+            (_last, _recv) => { p1corse = _recv; SetSpped(Cytaria.UI.Manager.Instance.DevP1, p1corse, p1fine);  },
+            (_last, _recv) => { p1fine = _recv; SetSpped(Cytaria.UI.Manager.Instance.DevP1, p1corse, p1fine); },
 
             // 3 Input preset*
             (_last, _recv) => { if (_recv >= 6) User32.SendKeyEvent(keyList[(_recv - 6)/10]); },
@@ -307,7 +307,7 @@ namespace Cytaria.UI.Remote.DMXServer
                 }
             }
 
-            sb.Append(recv.Take(32).ToArray().EncodeHexString());
+            sb.Append(HexString.EncodeHexString(recv.Take(32).ToArray()));
 
             return true;
 
@@ -373,13 +373,13 @@ namespace Cytaria.UI.Remote.DMXServer
                         if (!result)
                         {
                             sb.AppendFormat("DMX:{0}: OpCode:{1:x4} {2}",
-                                recv.Length, opCode, recv.Take(32).ToArray().EncodeHexString());
+                                recv.Length, opCode, HexString.EncodeHexString(recv.Take(32).ToArray()));
                         }
                     }
                     else
                     {
                         sb.AppendFormat("Recv:{0}bytes {1}",
-                        recv.Length, recv.Take(32).ToArray().EncodeHexString());
+                        recv.Length, HexString.EncodeHexString(recv.Take(32).ToArray()));
 
                     }
                     Logger.Operation.Info(sb.ToString());

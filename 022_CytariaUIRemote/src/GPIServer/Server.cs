@@ -5,7 +5,8 @@ using System.Net.Sockets;
 using System.Windows.Forms;
 using Cytaria.Config;
 using Cytaria.UI.Base;
-using Cytaria.UI.Station;
+using Cytaria.UI.Remote.DMXServer;
+using ItemEx = Cytaria.UI.Config.ItemEx;
 using Third.Common;
 using Third.Common.Application;
 
@@ -117,7 +118,7 @@ namespace Cytaria.UI.Remote.GPIServer
                 // action does not cover no longer reacts. DoAction skips channels missing from the
                 // table.
                 actions.Clear();
-                Manager manager = Cytaria.UI.Manager.Instance;
+                Cytaria.UI.Manager manager = Cytaria.UI.Manager.Instance;
                 switch (Action)
                 {
                     case "Stop":
@@ -168,7 +169,7 @@ namespace Cytaria.UI.Remote.GPIServer
                         break;
                     case "Eject":
                         {
-                            action = Gpi.Action.EjectDisc;
+                            action = Gpi.Action.Eject;
                             manager.EvalRecords(p => actions[p.Channel] = p.Unload);
                             manager.EvalPlayouts(p => actions[p.Channel] = p.Eject);
                         }
@@ -207,7 +208,7 @@ namespace Cytaria.UI.Remote.GPIServer
                             manager.EvalPlayouts(p => {
                                                       actions[p.Channel] = delegate 
                                                           { 
-                                                              this.SetSpeedRelative(p, new Fraction(0.1)); 
+                                                              this.SetSpeedRelative(p, new Fraction(1, 10)); 
                                                           }; 
                                                      });
                         }
@@ -218,7 +219,7 @@ namespace Cytaria.UI.Remote.GPIServer
                             manager.EvalPlayouts(p => {
                                                       actions[p.Channel] = delegate 
                                                           { 
-                                                              this.SetSpeedRelative(p, new Fraction(-0.1)); 
+                                                              this.SetSpeedRelative(p, new Fraction(-1, 10)); 
                                                           }; 
                                                      });
                         }
@@ -229,7 +230,7 @@ namespace Cytaria.UI.Remote.GPIServer
                             manager.EvalPlayouts(p => {
                                                      actions[p.Channel] = delegate 
                                                          { 
-                                                             this.SetSpeedRelative(p, new Fraction(0.01)); 
+                                                             this.SetSpeedRelative(p, new Fraction(1, 100)); 
                                                          }; 
                                                     });
                         }
@@ -240,7 +241,7 @@ namespace Cytaria.UI.Remote.GPIServer
                             manager.EvalPlayouts(p => {
                                                      actions[p.Channel] = delegate 
                                                          { 
-                                                             this.SetSpeedRelative(p, new Fraction(-0.01)); 
+                                                             this.SetSpeedRelative(p, new Fraction(-1, 100)); 
                                                          }; 
                                                     });
                         }
@@ -291,7 +292,7 @@ namespace Cytaria.UI.Remote.GPIServer
                 // The new speed is computed from the status at trigger time, so repeated triggers
                 // accumulate. Example: three +0.1 presses from 1/1 give 13/10 as long as the
                 // status reflects each change.
-                playout.Play(setSpeed, SpeedMode.Slow);
+                playout.Play(setSpeed, SpeedMode.Variable);
             }
             private void PlayStop(Playout playout)
             {
@@ -317,7 +318,7 @@ namespace Cytaria.UI.Remote.GPIServer
                     keys |= Keys.Control;
                 if ((String)config.GPI.Input.Group(PinNo).KeyboardAlt != "0")
                     keys |= Keys.Alt;
-                Win32.SendKeyEvent(keys);
+                User32.SendKeyEvent(keys);
             }
         }
 

@@ -4,7 +4,6 @@ using System.Text;
 using System.Collections.Generic;
 
 using Third.Common;
-using Third.Core.Util;
 
 namespace Cytaria.UI.Remote.Util
 {
@@ -54,11 +53,11 @@ namespace Cytaria.UI.Remote.Util
         /// <summary>
         /// Bytes are reversed so the float is stored big-endian on little-endian hosts.
         /// </summary>
-        HexString(float value) : this(BitConverter.GetBytes(value).Reverse().ToArray())
+        HexString(float value) : this(Enumerable.Reverse(BitConverter.GetBytes(value)).ToArray())
         {
         }
 
-        public HexString(string[] s) : this()
+        public HexString(params string[] s) : this()
         {
             {
                 var builder = new HexStringBuilder(true);
@@ -235,7 +234,7 @@ namespace Cytaria.UI.Remote.Util
                 uint min = uint.Parse(t.Substring(4, 2));
                 uint hour = uint.Parse(t.Substring(6, 2));
 
-                return new TimeCode(hour, min, sec, frame);
+                return TimeCode.Zero.New(hour, min, sec, frame);
             }
             catch { }
 
@@ -302,17 +301,17 @@ namespace Cytaria.UI.Remote.Util
         public ushort ToUInt16(int startIndex)
         {
             // Frame integers are big-endian, so bytes are reversed before BitConverter reads them.
-            return BitConverter.ToUInt16(ToBytes(startIndex, 2).Reverse().ToArray(), 0);
+            return BitConverter.ToUInt16(Enumerable.Reverse(ToBytes(startIndex, 2)).ToArray(), 0);
         }
 
         public uint ToUInt32(int startIndex)
         {
-            return BitConverter.ToUInt32(ToBytes(startIndex, 4).Reverse().ToArray(), 0);
+            return BitConverter.ToUInt32(Enumerable.Reverse(ToBytes(startIndex, 4)).ToArray(), 0);
         }
 
         public float ToSingle(int startIndex)
         {
-            return BitConverter.ToSingle(ToBytes(startIndex, 4).Reverse().ToArray(), 0);
+            return BitConverter.ToSingle(Enumerable.Reverse(ToBytes(startIndex, 4)).ToArray(), 0);
         }
 
         #region 读取索引位置字符

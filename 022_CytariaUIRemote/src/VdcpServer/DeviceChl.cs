@@ -12,6 +12,8 @@ using Third.Common.Application;
 
 namespace Cytaria.UI.Remote.VdcpServer
 {
+	using Manager = Cytaria.Contents.Manager;
+
 	internal class DeviceChl : Device
 	{
 		//----------------------------------------------------------------------
@@ -235,7 +237,7 @@ namespace Cytaria.UI.Remote.VdcpServer
 
 		protected bool LocalOperation
 		{
-			get => localOperationItem != null && (bool)localOperationItem;
+			get => localOperationItem != null && localOperationItem.ToBool();
 			set
 			{
 				if (localOperationItem != null)
@@ -297,7 +299,7 @@ namespace Cytaria.UI.Remote.VdcpServer
 		protected virtual TimeCode GetStartPosition(Material m) => new TimeCode(m).New(m.GetStartPosition());
 
 		/// <summary>
-		/// The cache holds only clips that are not recycled, busy or preparing, ordered by name
+		/// The cache holds only clips that are not recycled, being recorded or hidden, ordered by name
 		/// with string.CompareTo, which compares using the current culture.
 		/// </summary>
 		public override void UpdateClipCache()
@@ -308,7 +310,7 @@ namespace Cytaria.UI.Remote.VdcpServer
 			var sw = Stopwatch.StartNew();
 			lock (materialListLock)
 			{
-				Func<Material, bool> canLoad = m => m != null && !m.Recycled && m.Condition != MaterialCondition.Busy && m.Condition != MaterialCondition.Preparing;
+				Func<Material, bool> canLoad = m => m != null && !m.Recycled && m.Condition != MaterialCondition.Recording && m.Condition != MaterialCondition.Invisible;
 				materialList = CurrentBin.MaterialList.Where(canLoad).ToList();
 				materialList.Sort((x, y) => x.MaterialName.CompareTo(y.MaterialName));
 			}
@@ -769,7 +771,7 @@ namespace Cytaria.UI.Remote.VdcpServer
 				// A null result means the clip was not found. A false result means the lock was
 				// refused, which is only logged.
 				if (ret.HasValue)
-					Logger.Process.Output(ret.Value ? Cytaria.Log.Diagnostics.LogLevel.Info : Cytaria.Log.Diagnostics.LogLevel.Event, $"(VDCP) {(ret.Value ? "Lock" : "Cannot lock")} {m.Bin.FolderName}/{m.MaterialName}");
+					Logger.Process.Output(ret.Value ? Cytaria.Log.Diagnostics.LogLevel.Info : Cytaria.Log.Diagnostics.LogLevel.Warning, $"(VDCP) {(ret.Value ? "Lock" : "Cannot lock")} {m.Bin.FolderName}/{m.MaterialName}");
 				else
 				{
 					SetIdNotFound();
@@ -801,7 +803,7 @@ namespace Cytaria.UI.Remote.VdcpServer
 				Material m = FindMaterial(name);
 				bool? ret = m?.Unlock();
 				if (ret.HasValue)
-					Logger.Process.Output(ret.Value ? Cytaria.Log.Diagnostics.LogLevel.Info : Cytaria.Log.Diagnostics.LogLevel.Event, $"(VDCP) {(ret.Value ? "Unlock" : "Cannot unlock")} {m.Bin.FolderName}/{m.MaterialName}");
+					Logger.Process.Output(ret.Value ? Cytaria.Log.Diagnostics.LogLevel.Info : Cytaria.Log.Diagnostics.LogLevel.Warning, $"(VDCP) {(ret.Value ? "Unlock" : "Cannot unlock")} {m.Bin.FolderName}/{m.MaterialName}");
 				else
 				{
 					SetIdNotFound();
@@ -832,11 +834,11 @@ namespace Cytaria.UI.Remote.VdcpServer
 				//VDCP 4.4.1 TRemain: Returns the remaining recording time in timecode HH:MM:SS format.
 				if (Utility.GetHddRemainTime(Channel, out var ts, out var minutesLeftForGivenUsageRate, out _, out _, out _))
 				{
-					TimeCode tc = new TimeCode((uint)ts.Hours, (uint)ts.Minutes, (uint)ts.Seconds, 0);
+					TimeCode tc = TimeCode.Zero.New((uint)ts.Hours, (uint)ts.Minutes, (uint)ts.Seconds, 0);
 
 					//VDCP 4.4.18 TMinutes: Returns the remaining recording time the same as TRemain, phrased as a range of (00:00:00:00 - 24:00:00:00).
 					TimeCode tc24 = ts.Hours > 24
-										? new TimeCode(24, 0, 0, 0)
+										? TimeCode.Zero.New(24, 0, 0, 0)
 										: tc;
 
 					// The extended form pads each timecode with two zero bytes.
@@ -904,7 +906,7 @@ namespace Cytaria.UI.Remote.VdcpServer
 			if (ss.HasFlag(SystemStatusBitmap.SystemStatus5))
 			{
 				DateTime dt = DateTime.Now;
-				TimeCode tc = new TimeCode((uint)dt.Hour, (uint)dt.Minute, (uint)dt.Second, 0);
+				TimeCode tc = TimeCode.Zero.New((uint)dt.Hour, (uint)dt.Minute, (uint)dt.Second, 0);
 
 				hex.Append(tc);
 			}
@@ -972,7 +974,7 @@ namespace Cytaria.UI.Remote.VdcpServer
 			GetBinAndClipName(path, out Bin bin, out string name);
 
 			// Both checks run before the transaction so a refused move or rename changes nothing.
-			if (bin != null && m.CanMove(bin) == CmResult.Prohibited)
+			if (bin != null && m.CanMove(bin) == CmResult.FailMaterialLocked)
 				return m;
 			if (name != null && Conversion.IsFail(m.CanRename(name)))
 				return m;
@@ -1031,12 +1033,12 @@ namespace Cytaria.UI.Remote.VdcpServer
 		{
 			var eraseMode = Third.Config.VDCP.Command.DeleteId.EraseMode.GetAccessor();
 
-			if (m.CanDelete() == CmResult.Prohibited)
+			if (m.CanDelete() == CmResult.FailMaterialLocked)
 				return;
 
-			// In Normal mode a plain Delete is used. Any other configured erase mode is passed to
+			// In Recycle mode a plain Delete is used. Any other configured erase mode is passed to
 			// DoDelete.
-			bool result = eraseMode.TypeValue == Third.Config.VdcpDeleteIdMode.Normal ? m.Delete() : m.DoDelete(eraseMode.Item);
+			bool result = eraseMode.TypeValue == Third.Config.VdcpDeleteIdMode.Recycle ? m.Delete() : m.DoDelete(eraseMode.Item);
 			Logging.Debug($"Delete {m.Bin.FolderName}/{m.MaterialName} : {result}");
 		}
 
@@ -1049,7 +1051,7 @@ namespace Cytaria.UI.Remote.VdcpServer
 				return ACK;
 			}
 
-			// The checks run in order: not found, then delete-protected, then busy or prohibited.
+			// The checks run in order: not found, then delete-protected, then loaded or locked.
 			// Each reports its own status 3 error and deletes nothing.
 			if (m.Locked)
 			{
@@ -1057,7 +1059,7 @@ namespace Cytaria.UI.Remote.VdcpServer
 				return ACK;
 			}
 			CmResult result = m.CanDelete();
-			if (result == CmResult.Busy || result == CmResult.Prohibited)
+			if (result == CmResult.FailMaterialLoaded || result == CmResult.FailMaterialLocked)
 			{
 				SetIdStillPlaying();
 				return ACK;

@@ -3,13 +3,13 @@ using Cytaria.UI.Remote.Util;
 using Third.Common;
 using Third.Common.Application;
 using Third.Config;
-using Third.Core.Engine;
-using Third.Core.Port;
 
 using Cytaria.Contents.Database;
 
 namespace Cytaria.UI.Remote.VdcpServer
 {
+    using Manager = Cytaria.UI.Manager;
+
     /// <summary>
     /// Base for recorder and player channels; binds each channel to its device and local-operation
     /// item, and reports status from the abstract cue and activity flags.
@@ -81,7 +81,7 @@ namespace Cytaria.UI.Remote.VdcpServer
             }
             // Bytes are taken as plain numbers, not hex digits, so data 0x05 0x02 gives 2 seconds
             // 5 frames.
-            preRoll = new TimeCode(0, 0, (uint)msg.Data[1], (uint)msg.Data[0]);
+            preRoll = TimeCode.Zero.New(0, 0, (uint)msg.Data[1], (uint)msg.Data[0]);
             return ACK;
         }
 
