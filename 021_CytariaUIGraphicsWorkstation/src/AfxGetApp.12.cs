@@ -3,8 +3,6 @@ using System.IO;
 using System.Threading;
 using System.Collections.Generic;
 
-using Third.Core.Engine;
-using Third.Core.DeviceManager;
 
 
 namespace Cytaria.UI.Graphics.Workstation

@@ -1,9 +1,5 @@
 using Cytaria.UI;
 using Cytaria.UI.Graphics;
-using Cytaria.UI.Graphics.Property;
-using Cytaria.UI.SideMenu;
-using Cytaria.UI.Studle;
-using Cytaria.UI.Widgets.Base;
 using System;
 using System.IO;
 using System.Drawing;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Third.Common.Application;
-using Third.Util;
 using Cytaria.UI.Graphics.Workstation.Forms;
 
 namespace Cytaria.UI.Graphics.Workstation

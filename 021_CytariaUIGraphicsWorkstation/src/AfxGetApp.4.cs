@@ -1,4 +1,3 @@
-using Cytaria.UI.Graphics.Main;
 using System;
 using System.Drawing;
 using Cytaria.Log;

@@ -1,9 +1,6 @@
 using Cytaria.Log.Util;
-using Cytaria.UI.FrontPanel.SystemConfigTab;
-using Cytaria.WatchFolder.Resources;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Am = Cytaria.UI.AssetMgmt;
  
 namespace Cytaria.UI.Graphics.Workstation
 {

@@ -1,13 +1,10 @@
 #region Header
 
-using CDI = Cytaria.Resource.Configure.Resources;
 using CRW = Cytaria.Resource.Workstation.Resources;
-using CRWG = Cytaria.Resource.Workstation.Graphics.Resources;
 using CRC = Cytaria.Resource.Common.Resources;
 
 using System;
 using System.Collections.Generic;
-using Cytaria.UI.Graphics.Workstation.Util;
 using System.Windows.Forms;
 using System.Linq;
 using System.Globalization;

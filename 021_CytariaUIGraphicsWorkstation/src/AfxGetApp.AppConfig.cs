@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Cytaria.UI.Record;
+using static Cytaria.UI.Record;
 using Third.Common;
 using Third.Config;
 using Third.Common.Application;

@@ -3,30 +3,18 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Cytaria.UI.Graphics.ClipGrid;
 using Cytaria.UI.Graphics.Workstation;
-using Cytaria.UI.Common.Config;
 using Cytaria.UI.Graphics.Workstation.Properties;
 using Third.Common.Application;
 using Cytaria.Log.Util;
 using ObmeZo;
 using System.Data;
-using Third.Common.Application.Event;
 using Cytaria.Contents.Database;
-using Cytaria.UI.PlayerView;
-using Cytaria.UI.Graphics.Workstation.Control;
 using Cytaria.NetshUtil;
 using Cytaria.Mainte.Utils;
-using Third.Core.DeviceManager.Device;
 using Third.Config;
 using Cytaria.Resource.Workstation;
-using ObmeZo.Forms;
-using Cytaria.UI.FrontPanel;
 using Cytaria.Config;
-using Cytaria.UI.Graphics.Workstation.Forms.BinFolders;
-using Cytaria.UI.Graphics.ClipGrid.ClipGridCondition;
-using Cytaria.UI.Graphics.ClipGrid.ClipGridOperation;
-using Cytaria.UI.Graphics.ClipGrid.ClipGridView;
 
 namespace Cytaria.UI.Graphics.Workstation
 {

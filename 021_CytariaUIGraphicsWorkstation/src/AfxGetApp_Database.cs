@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Cytaria.Contents.Database;
-using Cytaria.Log4N;
 using Cytaria.Resource.Workstation;
 using Cytaria.UI;
-using Cytaria.Util;
 using Third.Common;
-using Third.Util.Log;
 
 namespace Cytaria.UI.Graphics.Workstation
 {

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Third.Core;
-using Third.Util;
 using Cytaria.Resource.Common;
 
 namespace Cytaria.UI.Graphics.Workstation {

@@ -1,11 +1,9 @@
 using System;
 using System.Linq;
 
-using Cytaria.Config.VuePro;
 
 using Third.Common.Application;
 using Third.Config;
-using Third.Core.Engine;
 
 namespace Cytaria.UI.Graphics.Workstation
 {

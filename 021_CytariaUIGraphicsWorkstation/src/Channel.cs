@@ -1,9 +1,6 @@
-using Cytaria.Config.ConfigFiles.SoftKeyConfig;
-using Cytaria.Config.Object;
 using Cytaria.Contents.Database;
 using Cytaria.UI;
 using Cytaria.UI.Base;
-using Cytaria.UI.Database;
 using Cytaria.UI.Graphics.Workstation.Forms;
 using Cytaria.UI.Graphics.Workstation.Lib;
 using Third.Common.Application;
@@ -22,7 +19,7 @@ namespace Cytaria.UI.Graphics.Workstation
 		/// <summary>
 		/// チャンネルを管理するクラスです。
 		/// </summary>
-		public class Channel
+		public partial class Channel
 		{
 			/// <summary>
 			/// 指定したチャンネルに、指定したコンテンツがロード可能かどうかを、全チャンネルの状態を加味して判定します。

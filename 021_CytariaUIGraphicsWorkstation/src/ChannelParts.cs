@@ -7,13 +7,9 @@ using Cytaria.UI.Graphics.Workstation.Forms;
 using Cytaria.Resource.Common;
 using Third.Common.Application;
 using Cytaria.UI.Graphics.Workstation;
-using Cytaria.UI.FrontPanel;
 using ObmeZo;
 using Third.Core;
-using Third.Core.Extensions;
 using Third.Common;
-using Cytaria.UI.AsioSetting;
-using Third.Core.Engine;
 
 namespace Cytaria.UI.Graphics.Workstation
 {

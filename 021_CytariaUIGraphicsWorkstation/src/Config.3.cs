@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
-using Third.Util;
 using Third.Config;
 using Cytaria.Config;
 using Cytaria.Contents;

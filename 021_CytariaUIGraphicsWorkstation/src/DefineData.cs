@@ -1,7 +1,5 @@
 using System;
 using Cytaria.Config;
-using Cytaria.Config.AdapterData.Configure;
-using Cytaria.Config.RealTimeControl;
 using Cytaria;
 
 namespace Cytaria.UI.Graphics.Workstation

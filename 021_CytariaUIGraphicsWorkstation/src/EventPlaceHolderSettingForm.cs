@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Cytaria.Config;
-using Cytaria.Contents.Database.Event;
+using static Cytaria.Contents.Database.Event;
 using Cytaria.Resource.Workstation;
 using Cytaria.UI;
 using ObmeZo;

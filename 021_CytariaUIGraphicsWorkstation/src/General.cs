@@ -15,12 +15,9 @@ using Cytaria.UI.Graphics.Workstation.Lib;
 
 using Third.Common;
 using Third.Common.Application;
-using Third.Util;
 
 using Cytaria.Contents;
 
-using Permission = Cytaria.Contents.Permission;
-using CynodorAppResource = Cytaria.Resource.CynodorAppResource;
 
 namespace Cytaria.UI.Graphics.Workstation
 {

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Cytaria.Resource.Common;
 using Cytaria.UI;
-using Cytaria.UI.ShareFolder;
 using Third.Common.Application;
 using Third.Config;
 using ObmeZo;

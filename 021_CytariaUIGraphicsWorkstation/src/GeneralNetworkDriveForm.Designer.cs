@@ -8,8 +8,6 @@ using System.Linq;
 using Cytaria.Resource.Workstation;
 
 using Cytaria.UI;
-using Cytaria.UI.ShareFolder;
-using Cytaria.UI.ShareFolder.Resources;
 
 
 namespace Cytaria.UI.Graphics.Workstation

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Cytaria.Resource.Common;
 using Cytaria.UI.Graphics.Workstation.Forms.Tool.Config;
-using Cytaria.UI.Logic;
 using ObmeZo;
 using Third.Common.Application;
 using static Third.Common.Logger;

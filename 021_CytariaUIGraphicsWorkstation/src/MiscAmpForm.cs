@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using Cytaria.Contents;
 using Cytaria.Resource.Common;
-using Cytaria.UI.FrontPanel;
 
 namespace Cytaria.UI.Graphics.Workstation
 {

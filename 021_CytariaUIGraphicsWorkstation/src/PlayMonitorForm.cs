@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Cytaria.UI;
-using Cytaria.UI.Camera.Setting.Chase;
 
 namespace Cytaria.UI.Graphics.Workstation {
     /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using AfxGetApp.Config;
 using Cytaria.Log;
 using Cytaria.Resource.Common;
 using Cytaria.Resource.Workstation;

@@ -4,18 +4,13 @@ using System.Windows.Forms;
 using System.Drawing;
 
 
-using AfxGetApp.Config;
-using AfxGetApp.Config.Define;
 using Cytaria.Log;
 using Cytaria.Log.Util;
 using Cytaria.Resource.Common;
 using Cytaria.Resource.Workstation;
 using Cytaria.UI;
-using Cytaria.UI.Common;
-using Cytaria.UI.FrontPanel;
 using ObmeZo;
 using Cytaria.Resource.FrontPanel;
-using Cytaria.UI.GuiCommon.Workstation;
 using Cytaria.UI.Graphics;
 
 namespace Cytaria.UI.Graphics.Workstation 

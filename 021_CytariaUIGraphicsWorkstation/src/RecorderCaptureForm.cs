@@ -1,9 +1,5 @@
-using AfxGetApp.Config;
-using Cytaria.Config.General;
 using Cytaria.UI;
-using Cytaria.UI.Graphics.Workstation.Forms.Dialog.BrowserDialog;
 using Cytaria.UI.Graphics.Workstation.Forms.Tool.Common;
-using Cytaria.UI.ShareFolder;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -14,7 +10,7 @@ using System.Windows.Forms;
 using ObmeZo;
 using Third.Common.Application;
 using Third.Config;
-using Third.Config.General;
+using static Third.Config.General;
 
 namespace Cytaria.UI.Graphics.Workstation
 {

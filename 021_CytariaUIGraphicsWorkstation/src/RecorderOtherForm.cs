@@ -10,8 +10,8 @@ using ObmeZo;
 using static Cytaria.UI.GuiHelper;
 using Third.Common.Application;
 using Third.Config;
-using Third.Config.General;
-using Third.Config.General.IOMode;
+using static Third.Config.General;
+using static Third.Config.General.IOMode;
 
 namespace Cytaria.UI.Graphics.Workstation
 {

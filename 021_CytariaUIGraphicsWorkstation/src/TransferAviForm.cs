@@ -4,12 +4,9 @@ using System.Linq;
 using System.Windows.Forms;
 using Third.Common;
 using Third.Config;
-using Third.Config.Environment;
-using Third.Config.Transfer.Export.Avi;
+using static Third.Config.Transfer.Export.Avi;
 using Cytaria.Config;
 using Cytaria.UI;
-using Third.Util;
-using Third.Util.BasicExtensions;
 using CommonResources = Cytaria.Resource.Common.Resources;
 using WorkstationResources = Cytaria.Resource.Workstation.Resources;
 

@@ -8,7 +8,6 @@ using ObmeZo;
 
 using Cytaria.Config;
 using Cytaria.Resource.Workstation;
-using Cytaria.UI.Graphics.Workstation.NetworkConfig.FtpSetting;
 
 namespace Cytaria.UI.Graphics.Workstation {
 

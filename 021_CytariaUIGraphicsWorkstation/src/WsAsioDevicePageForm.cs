@@ -5,11 +5,9 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Cytaria.UI;
-using Cytaria.UI.AsioSetting;
 using Third.Core;
 using Cytaria.Resource.Common;
 using ObmeZo;
-using Third.Core.Extensions;
 
 namespace Cytaria.UI.Graphics.Workstation
 {

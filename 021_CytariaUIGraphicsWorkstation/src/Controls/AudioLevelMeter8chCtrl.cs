@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using AfxGetApp.Contents.BandInterface;
-using AfxGetApp.Config;
 
 namespace Cytaria.UI.Graphics.Workstation.Controls
 {

@@ -1,15 +1,9 @@
 using System.Windows.Forms;
 
-using Cytaria.UI.Plugin;
-using Cytaria.UI.Plugin.Menu;
-using Cytaria.UI.Plugin.RecorderPlayer;
 
-using Third.Common.Application.Public;
 using Third.Common.Application;
-using Cytaria.UI.PlayerRecorderCtrl;
 using Cytaria.UI.Graphics.Workstation.Lib;
 using Cytaria.Config;
-using Cytaria.UI.Graphics.FrameCtrl;
 using Cytaria.UI.Graphics.Workstation.Forms.Channel;
 using Cytaria.UI.Graphics.Workstation.Forms.Contents;
 

@@ -1,11 +1,7 @@
 namespace Cytaria.UI.Graphics.Workstation.Forms
 {
-    using Cytaria.Outputs;
     using Cytaria.UI;
-    using Cytaria.UI.Graphics.Workstation.Forms.LeftDock;
     using Cytaria.UI.Graphics.Workstation.Lib;
-    using Cytaria.UI.Playlist;
-    using Cytaria.UI.Playlist.Templates;
     using System.Runtime.CompilerServices;
     using Third.Common.Application;
 

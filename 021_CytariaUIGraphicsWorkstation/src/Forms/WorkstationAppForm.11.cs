@@ -1,22 +1,14 @@
 using System.Windows.Forms;
 
-using LibDataCore = Cytaria.UI.Graphics.Workstation.Data;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms
 {
 	using Lib;
 	using Cytaria.Config;
-	using Cytaria.Contents.Filesystem;
-	using Cytaria.Contents.Graphics;
 	using Cytaria.UI;
-	using Cytaria.UI.Graphics.Common;
-	using Cytaria.UI.Graphics.Common.Lib;
-	using Cytaria.UI.Graphics.UserContorols.Lib;
-	using Cytaria.UI.Graphics.Workstation.DataControls;
 	using Cytaria.UI.Graphics.Workstation.Lib;
 
 	using Third.Common.Application;
-	using Third.Util;
 
 	/// <summary>
 	/// Workstation 아키텍쳐 구조에서 메인이 되는 Form

@@ -1,32 +1,14 @@
 using Cytaria.Config;
 using Cytaria.Log;
-using Cytaria.UI.Dialogs;
-using Cytaria.UI.FrontPanel.Controller;
-using Cytaria.UI.FrontPanel.Gear;
-using Cytaria.UI.Graphics.Controller;
-using Cytaria.UI.Graphics.Workstation.Controller;
 using Cytaria.UI.Graphics.Workstation.Controls;
 using Cytaria.UI.Graphics.Workstation.Lib;
-using Cytaria.UI.Graphics.Workstation.Logic;
-using Cytaria.UI.Notice.Controller;
-using Cytaria.Utils;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Third.Common.Core.Application.util;
-using CoreLibShared.Log;
-using Third.Common.Core.Application;
 using static Cytaria.UI.Graphics.Workstation.Logic.FrontPanelLock;
-using Cytaria.UI.Graphics.Workstation.Gear;
 using static Cytaria.UI.Graphics.Workstation.Logic.MainDipLed;
-using Cytaria.ShareFolder.Controller;
-using ObmeZo.Controls;
-using Cytaria.UI.Graphics.Workstation.Logic.Command;
-using Cytaria.UI.Graphics.Lib;
-using Cytaria.UI.Graphics.Workstation.Logic.Util;
-using Cytaria.MainteTool.Controller;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms
 {

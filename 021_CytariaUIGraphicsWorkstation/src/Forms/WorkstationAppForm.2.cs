@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Third.Util.Extensions;
 using System.Diagnostics;
 using System.Collections.Generic;
 using System.Drawing;
@@ -10,14 +9,8 @@ using static Cytaria.Log.Logger;
 using Cytaria.UI;
 using Cytaria.UI.Graphics.Workstation.Lib;
 using Third.Common;
-using Third.Common.MessageBox;
 using Third.Common.Application;
 using Third.Config;
-using Third.Core.DeviceManager;
-using Third.Core.DeviceManager.Global;
-using Third.Core.Engine;
-using Third.Util;
-using ChannelCommonId = Third.Core.Engine.ChannelCommonId;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms
 {

@@ -18,7 +18,6 @@ using Cytaria.UI.Graphics.Workstation.Controls;
 using Cytaria.Resource.Workstation;
 using Common_Resources = Cytaria.Resource.Common.Resources;
 using Third.Common.Application.Communication;
-using Third.Util;
 using Cytaria.UI.Graphics.Workstation.Forms.Tool.SyncBackup;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms

@@ -11,13 +11,9 @@ using Cytaria.Log;
 using Cytaria.Log.Util;
 using Cytaria.Resource.Common;
 using Cytaria.UI.Graphics.Customize.KeyboardShortcut;
-using Cytaria.UI.Graphics.Shared;
-using Cytaria.UI.Graphics.Workstation.Helper;
 using Cytaria.UI.Graphics.Workstation.Forms.Channel;
 using Cytaria.UI.Graphics.Workstation.Forms.Contents;
 using Cytaria.UI.Graphics.Workstation.Lib;
-using Cytaria.UI.Graphics.Workstation.Forms.Console.ClipCutTimelineConfig;
-using Cytaria.UI.ShareFolder;
 using Third.Common.Application;
 using AppLogger = Third.Common.Logger;
 namespace Cytaria.UI.Graphics.Workstation.Forms

@@ -7,15 +7,9 @@ using Cytaria.Log;
 using Cytaria.UI;
 using Cytaria.UI.Graphics;
 using Cytaria.UI.Graphics.Workstation.Lib;
-using Cytaria.UI.ShareFolder;
-using Cytaria.UI.FrontPanel;
 
-using PX = Cytaria.UI.Graphics.Workstation.Lib.Project;
 
 using Third.Common.Application;
-using Third.Common.Application.Public;
-using Third.Core.DeviceManager;
-using Third.Core.Engine;
 
 using static Cytaria.Config.Constants;
 

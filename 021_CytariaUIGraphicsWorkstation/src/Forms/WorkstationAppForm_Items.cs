@@ -1,18 +1,9 @@
 using System.Windows.Forms;
-using Cytaria.UI.Graphics.Workstation.Config;
-using Cytaria.UI.Graphics.Workstation.Config.Contents;
 using Cytaria.UI.Graphics.Workstation.Lib;
-using Cytaria.UI.Graphics.Workstation.Mgrs;
-using Cytaria.UI.Graphics.Workstation.Utils;
 using Third.Common.Application;
-using Third.Common.Application.Exceptions;
-using Third.Common.Application.Logging;
-using Cytaria.UI.Graphics.Workstation.Log;
 using Cytaria.Config;
-using Third.Common.ParameterMgr.Interface;
 using Cytaria.Contents;
 using Cytaria.UI;
-using Third.Common.RegistryService;
 using Cytaria.UI.Graphics.Workstation;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms

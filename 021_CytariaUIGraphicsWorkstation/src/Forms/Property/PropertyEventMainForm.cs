@@ -10,7 +10,7 @@ using ObmeZo;
 using Third.Common.Application;
 using static Third.Common.Logger;
 using Third.Config;
-using Third.Config.GPI.Output;
+using static Third.Config.GPI.Output;
 
 using Cytaria.Resource.Workstation;
 using Cytaria.Contents.Database;

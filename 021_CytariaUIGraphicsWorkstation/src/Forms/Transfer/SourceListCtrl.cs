@@ -4,18 +4,14 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Third.Util;
 using ObmeZo;
 using Cytaria.UI;
 using Cytaria.UI.Graphics;
-using Cytaria.UI.Graphics.Transfer;
+using static Cytaria.UI.Graphics.Transfer;
 using Cytaria.Resource.Workstation;
 using Cytaria.Contents;
 using Cytaria.Contents.Database;
 using Cytaria.Contents.Transfer;
-using Cytaria.Contents.Operational;
-using Cytaria.Contents.Import;
-using Cytaria.Contents.Export;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Transfer
 {

@@ -10,7 +10,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Transfer
     using System.Linq;
     using System.Windows.Forms;
     using static Third.Common.Logger;
-    using Third.Util;
     using Transfer = Cytaria.UI.Graphics.Transfer;
     using using_RSW = Cytaria.Resource.Workstation.Resources;
     using using_RC = Cytaria.Resource.Common.Resources;

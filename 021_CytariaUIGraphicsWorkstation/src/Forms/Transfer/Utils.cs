@@ -2,14 +2,13 @@ using System;
 using System.Windows.Forms;
 using ObmeZo;
 using Cytaria.Common;
-using Third.IO.LocalFileUtility;
 using Cytaria.Contents;
 using Cytaria.Contents.Database;
 using Cytaria.Contents.Transfer;
 using Cytaria.Resource;
 using Cytaria.Resource.Common;
 using System.Drawing;
-using Cytaria.UI.Graphics.Transfer;
+using static Cytaria.UI.Graphics.Transfer;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Transfer
 {

@@ -1,4 +1,3 @@
-using Cytaria.Contents.ClipLog;
 using Cytaria.Contents.Database;
 using Cytaria.UI;
 
@@ -7,11 +6,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Transfer
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using Third.Common.Generic;
     using Third.Common.Application;
-    using Cytaria.UI.FrontPanel;
     using ObmeZo;
-    using Cytaria.Ftp;
 
     /// <summary>
     /// Borderless host window for the transfer monitor view.

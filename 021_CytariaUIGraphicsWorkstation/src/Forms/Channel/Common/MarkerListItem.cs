@@ -1,7 +1,7 @@
 using System;
 using static ObmeZo.CynodorImageListView;
 
-using Cytaria.UI.Graphics.Workstation.AfxGetApp;
+using static Cytaria.UI.Graphics.Workstation.AfxGetApp;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 {

@@ -1,4 +1,3 @@
-using AfxGetApp;
 using Cytaria.UI;
 using Cytaria.UI.Graphics.Workstation.Annotations;
 using Cytaria.UI.Graphics.Workstation.Controls;
@@ -6,7 +5,7 @@ using Cytaria.UI.Graphics.Workstation.Lib;
 using Third.Common;
 using Third.Common.Application;
 using Third.Config;
-using Third.Config.General;
+using static Third.Config.General;
 using Third.Core;
 using System;
 using System.ComponentModel;

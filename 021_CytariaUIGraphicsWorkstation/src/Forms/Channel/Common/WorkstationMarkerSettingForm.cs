@@ -12,7 +12,6 @@ using Third.Common.Application;
 using Cytaria.UI.Graphics.Workstation.Forms.Property;
 using Cytaria.UI.Graphics.Customize.KeyboardShortcut;
 using Cytaria.UI.Graphics.Customize.Mouse;
-using FoundationClass1;
 using System.Reflection;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common

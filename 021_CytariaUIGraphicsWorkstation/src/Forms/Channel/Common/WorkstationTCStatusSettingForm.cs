@@ -9,29 +9,14 @@ using ObmeZo;
 
 using Cytaria;
 using Cytaria.Config;
-using Cytaria.Ftp;
 using Cytaria.UI;
-using Cytaria.UI.Graphics.Common.Util;
-using Cytaria.UI.Graphics.Workstation.Enums;
-using Cytaria.UI.Graphics.Workstation.Forms.Dialog.Filter;
-using Cytaria.UI.Graphics.Workstation.Forms.Dialog.Player;
-using Cytaria.UI.Graphics.Workstation.Forms.MediaPool;
-using Cytaria.UI.Graphics.Workstation.Forms.MoveObj;
-using Cytaria.UI.Graphics.Workstation.Forms.mrvServicesControl;
-using Cytaria.UI.Graphics.Workstation.Forms.FileList;
-using Cytaria.UI.Graphics.Workstation.Models;
 using UIM = Cytaria.UI;
 
-using Cytaria.UI.Graphics.Workstation.Forms.Confirm;
 using static Third.Common.Logger;
-using Cytaria.UI.Graphics.Workstation.Forms.Monitoring;
-using Cytaria.UI.Graphics.Workstation.Events;
 using Third.Common;
 
 using Third.Common.Application;
-using Third.Common.Application.Public;
 
-using Third.Util;
 using Cytaria.UI.Base;
 using Cytaria.UI.Graphics.Workstation.Controls;
 

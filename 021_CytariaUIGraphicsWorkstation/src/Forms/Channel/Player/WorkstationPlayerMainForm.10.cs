@@ -2,17 +2,13 @@ using Cytaria.Contents;
 using Cytaria.UI;
 using Cytaria.UI.Base;
 using Cytaria.UI.Graphics;
-using Cytaria.UI.Graphics.PublicForms;
-using Cytaria.UI.Graphics.Utils;
 using Cytaria.UI.Graphics.Workstation.Lib;
-using Cytaria.UI.Utils.DoubleBuffered;
 using System;
 using System.Windows.Forms;
 using Third.Common.Application;
 using Third.Config;
-using Third.Config.General;
+using static Third.Config.General;
 using Third.Core;
-using Timecode = Cytaria.UI.Graphics.Convert.Timecode;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
 {

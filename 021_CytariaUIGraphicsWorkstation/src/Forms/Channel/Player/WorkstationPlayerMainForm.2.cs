@@ -17,7 +17,6 @@ using Third.Common;
 using Logger = Third.Common.Logger;
 using Third.Common.Application;
 using Third.Config;
-using Third.Contents;
 using Third.Core;
 using ObmeZo;
 using Controller = Cytaria.Config.Controller;

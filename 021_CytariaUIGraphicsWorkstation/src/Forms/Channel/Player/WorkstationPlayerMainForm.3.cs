@@ -5,28 +5,12 @@ using Cytaria.Log.Util;
 using Cytaria.Mainte.Utils;
 using Cytaria.NetshUtil;
 using Cytaria.UI.Base;
-using Cytaria.UI.DevParameter;
-using Cytaria.UI.DevStatus;
-using Cytaria.UI.Graphics.Player.Forms.Build.Channel.Mainte;
-using Cytaria.UI.Graphics.Player.Forms.Build.Common;
 using Cytaria.UI.Graphics.Workstation.Forms.Channel.Common;
-using Cytaria.UI.Graphics.Workstation.Forms.Channel.Mainte.Common;
 using Cytaria.UI.Graphics.Workstation.Lib;
-using Cytaria.UI.Graphics.Workstation.Lib.Config;
-using Cytaria.UI.Graphics.Workstation.Ninnovation;
-using Cytaria.UI.Graphics.Workstation.Forms.Channel.Mainte.Common.Builder;
-using Cytaria.UI.Lib;
-using Cytaria.UI.Lib.Common;
-using Cytaria.UI.Lib.Global;
-using Cytaria.UI.Parameter;
-using Cytaria.UI.Tandberg.DataCollector;
-using Cytaria.UI.Tandberg.DataCollector.Ver2.Lib;
 using System;
 using System.Windows.Forms;
 using Third.Common;
 using Third.Common.Application;
-using Third.Common.Application.Public;
-using Third.Core.DeviceManager;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
 {

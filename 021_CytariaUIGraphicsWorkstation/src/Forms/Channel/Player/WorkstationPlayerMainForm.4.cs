@@ -3,7 +3,6 @@
 using System;
 using System.Windows.Forms;
 
-using Third.Util.SchedulerUtility;
 
 using Cytaria.Log;
 using Cytaria.Contents;
@@ -13,62 +12,15 @@ using Cytaria.NetshUtil;
 
 using Cytaria.UI;
 using Cytaria.UI.Base;
-using Cytaria.UI.Playout;
-using Cytaria.UI.Graphics.Lib;
-using Cytaria.UI.Graphics.Ctrl;
+using static Cytaria.UI.Playout;
 
-using DLL = Cytaria.Log.DLL;
-using HRC = Cytaria.Ftp.HttpRequestCode;
-using RESOURCE = Cytaria.Resource.Channel.Player;
-using Cytaria.Resource.Channel.Player;
 using Cytaria.Resource.Common;
-using Cytaria.UI.Graphics.Workstation.Forms.Channel.Monitor;
 using System.Threading;
-using Third.Util;
 
-using Third.Core.Engine;
-using Cytaria.UI.Graphics.Common.Ctrl;
-using Cytaria.UI.Graphics.Workstation.Forms.FrontPanel;
 using Cytaria.UI.Graphics.Workstation.Lib;
 using Third.Common;
 using Third.Common.Application;
-using Third.Common.Application.Categories.Stop;
-using Third.Common.Application.Config;
-using Third.Common.Application.Conformance.FrameRateConvert;
-using Third.Common.Application.Event;
-using Third.Common.Application.Exchange;
-using Third.Common.Application.Exchange.Event;
-using Third.Common.Application.Exchange.FrameRateConvert;
-using Third.Common.Application.Exchange.Playout;
-using Third.Common.Application.Exchange.Stop;
-using Third.Common.Application.Exchange.Trimmer;
-using Third.Common.Application.Graphics.WhipDirection;
-using Third.Common.Application.Graphics.WhipPosition;
-using Third.Common.Application.MaterialRouteInfo;
-using Third.Common.Application.Playout;
-using Third.Common.Application.Resource;
-using Third.Common.Application.Resource.Channel.Monitor;
-using Third.Common.Application.Resource.Common;
-using Third.Common.Application.Resource.Player;
-using Third.Common.Application.Trimmer;
-using Third.Common.Log.CoreEngine;
-using Third.Core.DeviceManager;
-using Third.Core.Engine.Alternative;
-using Third.Core.Engine.ComPath;
-using Third.Core.Engine.Player;
 using Thread = System.Threading.Thread;
-using WhipDirection = Third.Common.Application.Graphics.WhipDirection.WhipDirection;
-using WhipMode = Cytaria.UI.Graphics.Workstation.Forms.Channel.Common.WhipMode;
-using WhipPosition = Third.Common.Application.Graphics.WhipPosition.WhipPosition;
-using WorkstationCgEffect = Cytaria.UI.Graphics.Workstation.Forms.Channel.Common.WorkstationCgEffect;
-using WorkstationRouteHistoryId = Cytaria.UI.Graphics.Workstation.Forms.Common.WorkstationRouteHistoryId;
-using WorkstationRouteHistoryLib = Cytaria.UI.Graphics.Workstation.Forms.Common.WorkstationRouteHistoryLib;
-using WorkstationRouteHistoryPortGroup = Cytaria.UI.Graphics.Workstation.Forms.Common.WorkstationRouteHistoryPortGroup;
-using WorkstationXPointOutputMaterialLib = Cytaria.UI.Graphics.Workstation.Forms.Channel.Common.WorkstationXPointOutputMaterialLib;
-using WorkstationXPointPortGroup = Cytaria.UI.Graphics.Workstation.Forms.Channel.Common.WorkstationXPointPortGroup;
-using WorkstationXPointStatusLib = Cytaria.UI.Graphics.Workstation.Forms.Channel.Common.WorkstationXPointStatusLib;
-using GPIO = Third.Common.Application.Exchange.GPIO;
-using PortGroup = Third.Common.Application.PortGroup;
 using WorkstationEventJumpTransitionSettingForm = Cytaria.UI.Graphics.Workstation.Forms.Channel.Common.WorkstationEventJumpTransitionSettingForm;
 using TimeCode = Cytaria.UI.TimeCode;
 

@@ -5,20 +5,11 @@ using System.Windows.Forms;
 using Cytaria.Contents.Database;
 using Cytaria.Resource;
 using Cytaria.UI;
-using Cytaria.UI.CommonControl;
-using Cytaria.UI.Extension;
-using Cytaria.UI.FrontPanel;
 using Cytaria.UI.Graphics;
 using Cytaria.UI.Graphics.Workstation.Lib;
 using Cytaria.UI.Graphics.Workstation.Properties;
 using Third.Common;
 using Third.Common.Application;
-using Third.Common.Application.MultiLang;
-using Third.Common.Application.MultiLang.Message.Event;
-using Third.Common.Application.MultiLang.Message.Message;
-using Third.Common.Application.Public.SystemClock;
-using Third.Common.Application.Public.SystemClock.Converter;
-using AppProperty = Cytaria.UI.Graphics.Workstation.Lib.Property;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
 {

@@ -14,8 +14,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
     using Cytaria.UI.Graphics.Workstation.Lib;
     using Third.Common.Application;
     using Third.Config;
-    using Third.Core.Engine;
-    using Third.Util;
 
     /// <summary>
     /// appication main form.

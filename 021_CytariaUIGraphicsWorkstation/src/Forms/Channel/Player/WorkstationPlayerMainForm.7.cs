@@ -7,35 +7,25 @@ using System.Windows.Forms;
 using Cytaria.Config;
 using Cytaria.Resource.Workstation;
 using Cytaria.UI.Base;
-using Cytaria.UI.Graphics.Aplus;
-using Cytaria.UI.Graphics.Forms;
 using Cytaria.UI.Graphics.Workstation.Controls;
 using Cytaria.UI.Graphics.Workstation.Forms.Channel.Common;
 using Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable;
 using Cytaria.UI.Graphics.Workstation.Lib;
 using ThirdConfig = Third.Config;
-using ThirdUtil = Third.Util;
 
 using static Third.Common.Logger;
 
-using Cytaria.Common.GPU;
 using Cytaria.Contents;
 using Cytaria.Contents.Database;
 using ObmeZo;
-using Third.Util;
 
-using TRACK_TYPE = Cytaria.UI.TRACK_TYPE;
 
 using Point = System.Drawing.Point;
-using Cytaria.UI.Graphics.Workstation.Forms.Channel.Common.EventJumpTransition;
 using Third.Config;
-using Cytaria.UI.Graphics.Workstation.Forms.Channel.Common.Marker;
 
-using Third.Common.Utime;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
 {
-    using SyncPlayMode = AfxGetAppConfig.SyncPlayMode;
 
     /// <summary>
     /// Playerメインフォーム
@@ -66,7 +56,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             // Sync play takes priority over alpha mode, and alpha mode is only consulted when the
             // channel is not in an active sync relationship. View switching and zoom are always
             // off while synced.
-            if ( AfxGetApp.Config.IsSyncPlayMode( _channel ) && ( PlayerSyncMode != SyncPlayMode.Non ) )
+            if ( AfxGetApp.Config.IsSyncPlayMode( _channel ) && ( PlayerSyncMode != SyncPlayMode.None ) )
             {
                 isViewModeEnabled = false;
                 this.m_isZoomEnabled = false;

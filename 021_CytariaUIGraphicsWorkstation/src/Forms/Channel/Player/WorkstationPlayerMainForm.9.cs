@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Cytaria.UI.Base;
 using Third.Config;
-using Third.Util;
 using Third.Common.Application;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player

@@ -1,23 +1,14 @@
 using Cytaria.UI;
-using Cytaria.UI.FrontPanel;
-using Cytaria.UI.Graphics.Workstation.Common;
 using Cytaria.UI.Graphics.Workstation.Forms.Channel.Common;
 using Cytaria.UI.Graphics.Workstation.Forms.Channel.Player;
 using Cytaria.UI.Graphics.Workstation.Lib;
-using Cytaria.UI.Io;
-using Cytaria.UI.Player;
-using Cytaria.UI.Ui;
-using Cytaria.UI.WorkTransportCtrl;
-using Cytaria.UI.WorkTransportCtrl.WorkTransportOperation;
 using System;
 using System.Windows.Forms;
 using ObmeZo;
 using Third.Common;
 using Third.Common.Application;
-using Third.Common.Application.Public;
 using Third.Config;
 using Third.Core;
-using Third.Util;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
 {

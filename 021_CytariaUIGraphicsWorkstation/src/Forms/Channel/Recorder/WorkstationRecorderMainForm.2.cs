@@ -3,25 +3,13 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Cytaria.Contents.Database;
-using Cytaria.Log.Common;
-using Cytaria.OpUI.GUI.Common;
 using Cytaria.Resource.Common;
 using Cytaria.Resource.Workstation;
 using Cytaria.UI;
 using Cytaria.UI.Base;
-using Cytaria.UI.Graphics.BiBinDragDrop;
-using Cytaria.UI.Graphics.Common.Interface;
-using Cytaria.UI.Graphics.CustomForms;
 using Cytaria.UI.Graphics.Workstation.Forms.Channel.Common;
 using Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable;
-using Cytaria.UI.Graphics.Workstation.GUI.Common;
-using Cytaria.UI.Logger;
-using Cytaria.UI.Utility.TimeCode;
-using Cytaria.UI.ViewModel.MaterialList;
 using Third.Common;
-using Third.Core.DeviceManager;
-using Third.Core.Timer.Agent;
-using Third.Util.FileExt;
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder;
 
 public partial class WorkstationRecorderMainForm : CytariaForm, IWorkTransportControl

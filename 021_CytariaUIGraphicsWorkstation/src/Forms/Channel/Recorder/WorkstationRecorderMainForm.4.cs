@@ -6,33 +6,20 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System.Xml.Schema;
 
-using AfxGetApp.Config;
 
 using Third.Common.Application;
-using Third.Device;
-using Third.UI;
-using Third.UI.Controls;
-using Third.Util;
 
 using Cytaria.Contents.Database;
 using Cytaria.UI;
 using Cytaria.UI.Base;
-using Cytaria.UI.Log;
-using Cytaria.UI.FtpClient;
 
 using Cytaria.Log;
 using Cytaria.Log.Util;
 
-using Cytaria.ShareFolder;
 
 using ObmeZo;
-using Cytaria.WatchFolder;
-using Third.Util.Log;
 using static Third.Common.Logger;
-using Cytaria.UI.FrontPanel.Keypad;
-using Cytaria.Contents.Util;
 using Third.Config;
-using Cytaria.SystemRestart;
 using Third.Common;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
@@ -76,10 +63,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
                 }
             });
 
-            Common.GuiCommonRes.GetInstance().OnChangeGuiSelectMode += new Common.GuiCommonRes.GuiSelectModeEventHandler((s, args) =>
+            GuiCommonRes.GetInstance().OnChangeGuiSelectMode += new GuiCommonRes.GuiSelectModeEventHandler((s, args) =>
             {
                 //Ȃ
-                if (Common.GuiCommonRes.GetInstance().SelectMode == Common.GuiSelectMode.NONE)
+                if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.NONE)
                 {
                     return;
                 }
@@ -114,7 +101,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
             RecorderDev.StatusChanged += new StatusChangedEventHandler((s, args) =>
             {
                 //JØ^sC
-                if (Common.GuiCommonRes.GetInstance().SelectMode == Common.GuiSelectMode.NONE)
+                if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.NONE)
                 {
                     return;
                 }

@@ -2,33 +2,20 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using ObmeZo;
-using Cytaria.UI.Graphics.Controls;
 using Third.Common.Application;
 using Third.Common;
 using Logger = Third.Common.Logger;
 using Third.Config;
 using Cytaria.Config;
-using Third.Config.Display;
+using static Third.Config.Display;
 using System.ComponentModel;
-using DevCon;
-using Cytaria.UI.Instruments;
 using Cytaria.UI.Base;
 using Cytaria.UI.Graphics.Workstation.Forms.Channel;
-using Cytaria.UI.FrontPanel;
 using Cytaria.UI.Graphics.Workstation.Forms.Channel.Common;
 using Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable;
-using Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Remote;
-using Third.Common.Application.Public;
-using Third.Common.Application.Public.Components;
-using Third.Common.Utility;
-using Cytaria.SerialPort.Device.ProPopulsV2;
-using Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Common;
 using Cytaria.UI.Graphics.Workstation.Controls;
 using System.Linq;
-using Cytaria.UI.Graphics.Workstation.Forms.Channel.Common.Component;
-using Third.Util.Toolkit;
 using DevConLib;
-using Cytaria.Contents.V3G;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
 {

@@ -6,38 +6,24 @@ using System.Windows.Forms;
 using System.Drawing;
 
 
-using Third.Windows.Forms;
-using Third.Api.Soap;
-using Third.Api.Soap.Contents;
 
 using Cytaria.Config;
 using Cytaria.Log;
 using Cytaria.Log.Util;
 using Cytaria.UI;
 
-using Cytaria.UI.Graphics.Forms;
 using Cytaria.UI.Graphics.Workstation.Controls;
 using Cytaria.UI.Graphics.Workstation.Forms.Channel.Common;
 using Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable;
 using Cytaria.UI.Graphics.Workstation.Lib;
-using Cytaria.UI.Graphics.Workstation.Tools;
 
 using ObmeZo;
 
 using Third.Common.Application;
 
-using Cytaria.Config.Controls;
-using Cytaria.UI.Graphics.Controls;
-using Cytaria.UI.Common;
 using Cytaria.Contents;
-using Cytaria.Contents.Utils;
+using static Cytaria.Contents.Utils;
 
-using Cytaria.UI.Graphics.Base;
-using Cytaria.UI.Graphics.Forms.Common;
-using Cytaria.UI.FrontPanel.Forms.Common;
-using Cytaria.UI.FrontPanel.Common;
-using Cytaria.AudioChannelLib;
-using Cytaria.UI.Graphics.Lib.AppLib;
 
 using Cytaria.Resource.Workstation;
 using Cytaria.Resource.Common;
@@ -45,11 +31,6 @@ using Cytaria.Resource.FrontPanel;
 
 using Cytaria.UI.Graphics.Workstation;
 
-using Third.Util;
-using Cytaria.UI.Graphics.Common;
-using Third.Common.Application.Exceptions;
-using Third.Common.Application.Attributes;
-using Third.Common.Application.Components;
 #endregion
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder

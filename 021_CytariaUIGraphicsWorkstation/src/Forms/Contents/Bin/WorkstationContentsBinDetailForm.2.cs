@@ -8,16 +8,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
     using System.Windows.Forms;
     using Third.Common;
     using Third.Common.Application;
-    using Third.Common.Utility;
     using Cytaria;
     using Cytaria.Config;
     using Cytaria.Contents.Database;
     using Cytaria.UI;
-    using Cytaria.UI.Controls;
-    using Cytaria.UI.FrontPanel;
-    using Cytaria.UI.Filters;
-    using Cytaria.UI.Main;
-    using Cytaria.UI.Graphics.Database;
     using Cytaria.UI.Graphics;
     using Cytaria.UI.Graphics.Workstation.Controls;
 

@@ -3,26 +3,14 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Cytaria.Ftp;
-using Cytaria.UI.Graphics.Workstation.Core;
 using Cytaria.UI.Graphics.Workstation.Properties;
-using Cytaria.UI.ShareFolder;
-using Cytaria.WatchFolder;
-using Cytaria.WatchFolder.DriveWatch;
-using AfxGetApp;
 using Cytaria.NetshUtil;
 using Cytaria.UI;
-using Cytaria.UI.Dialog;
 using Third.Common;
 using static Third.Common.Logger;
 using Third.Common.Application;
 using Cytaria.Contents.Database;
-using Cytaria.Contents.Database.Util;
-using Cytaria.UI.Graphics.Workstation.Actions;
 using Cytaria.UI.Graphics.Workstation.Controls;
-using Cytaria.UI.Graphics.Workstation.Forms.Dialog.Settings;
-using Cytaria.UI.Graphics.Workstation.Forms.Media;
-using Third.Util.Configuration;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 {

@@ -9,24 +9,16 @@ using Cytaria.Config;
 using Cytaria.Contents;
 using Cytaria.Contents.Database;
 using Cytaria.Contents.Media;
-using Cytaria.Dispatcher;
 using Cytaria.Log;
 using Cytaria.UI;
-using Cytaria.UI.Common.Config;
-using Cytaria.UI.ContentsCustomControl.Bin;
-using Cytaria.UI.PlayerControl;
-using Cytaria.Util.Debug;
-using Cytaria.Util.Exe;
+using static Cytaria.UI.PlayerControl;
 using Third.Common.Application;
 using static Third.Common.Logger;
 using Cytaria.Resource.Common;
 using ObmeZo;
 using Cytaria.UI.Graphics.Workstation.Forms.Contents.ImportExport;
-using Cytaria.UI.Graphics.Common;
-using Cytaria.Contents.Transfer.Import;
+using static Cytaria.Contents.Transfer.Import;
 using Cytaria.Contents.Transfer;
-using Cytaria.Contents.Transfer.Export;
-using Cytaria.UI.Graphics.Common.Forms;
 
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin

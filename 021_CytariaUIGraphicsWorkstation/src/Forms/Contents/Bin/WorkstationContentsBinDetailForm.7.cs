@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
 
-using Cytaria.UI.Graphics.SkinnedComponent;
 using System;
 using Cytaria.Resource.Workstation;
 using Cytaria.UI;

@@ -9,14 +9,10 @@ using Cytaria.Contents.Database;
 using Cytaria.UI;
 using Cytaria.UI.Graphics.Workstation.Controls;
 using Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin.Extend;
-using Cytaria.UI.Graphics.Workstation.Log;
 using ObmeZo;
 using Third.Common.Application;
-using Cytaria.Util;
-using Cytaria.Resource.UI.Graphics.Workstation;
 using Cytaria.Resource.Workstation;
 using Cytaria.UI.Graphics.Workstation.Forms;
-using Cytaria.UI.Graphics.Workstation.Parts.Common;
 using Third.Config;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin

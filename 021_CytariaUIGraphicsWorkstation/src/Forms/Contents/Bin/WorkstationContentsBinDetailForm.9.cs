@@ -9,7 +9,6 @@ using System.Xml.Serialization;
 using Cytaria.Contents;
 using Cytaria.Contents.Database;
 using Cytaria.Resource.Common;
-using Third.Util;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Cytaria.UI.Graphics.Workstation.Controls;
 using Third.Common.Application;
-using Third.Util.Config;
 using ObmeZo;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin

@@ -1,39 +1,9 @@
-using Cytaria.Base;
-using Cytaria.Base.Mainte.Utils;
 using Cytaria.Common;
-using Cytaria.Common.Constants;
-using Cytaria.Common.Controls;
-using Cytaria.Common.Utilities;
-using Cytaria.MetaData;
-using Cytaria.MetaData.DataTransform;
-using Cytaria.MetaData.Entity;
-using Cytaria.MetaData.Entity.Info;
 using Cytaria.Resource.Workstation;
 using Cytaria.UI;
 using Cytaria.UI.Base;
-using Cytaria.UI.Contents.MediaEdit.Dialogs;
-using Cytaria.UI.Contents.Utils.MediaFile;
-using Cytaria.UI.FrontPanel.Control;
-using Cytaria.UI.FrontPanel.Control.ControlPanel.Command;
-using Cytaria.UI.Graphics.Controls;
-using Cytaria.UI.Graphics.Utilities;
-using Cytaria.UI.Graphics.Utilities.Sort;
-using Cytaria.UI.Graphics.Workstation.Common.Functions;
 using Cytaria.UI.Graphics.Workstation.Controls;
-using Cytaria.UI.Graphics.Workstation.Controls.Cells;
-using Cytaria.UI.Graphics.Workstation.Controls.ContextMenus;
-using Cytaria.UI.Graphics.Workstation.Controls.ToolStripCustom;
 using Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin.Extend;
-using Cytaria.UI.Graphics.Workstation.Forms.Contents.CopyMove;
-using Cytaria.UI.Graphics.Workstation.Forms.Contents.Utilities;
-using Cytaria.UI.Graphics.Workstation.Utilities;
-using Cytaria.UI.Graphics.Workstation.Utilities.Controls.Tooltip;
-using Cytaria.UI.Graphics.Workstation.Utilities.DragAndDrop;
-using Cytaria.UI.Graphics.Workstation.Utilities.SDI.Component;
-using Cytaria.UI.Graphics.Workstation.Workflow;
-using Cytaria.Util;
-using Cytaria.Util.Extensions;
-using Cytaria.Util.MessageBox;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -42,7 +12,6 @@ using System.Linq;
 using System.Windows.Forms;
 using ObmeZo;
 using Third.Common.Application;
-using Third.Core.Engine;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 {

@@ -9,9 +9,7 @@ using Third.Common;
 using Logger = Third.Common.Logger;
 
 using Third.Config;
-using Third.Util;
 
-using AfxGetApp = Cytaria.Config.CommonConfigLogic;
 using Cytaria.Config;
 using Cytaria.Contents.Database;
 using Cytaria.Contents.Tools;
@@ -22,8 +20,6 @@ using ObmeZo;
 using Cytaria.UI;
 using Cytaria.UI.Graphics.Workstation.Forms.Tool.Config;
 using System.Linq;
-using Cytaria.UI.Graphics.Workstation.Extensions.Settings;
-using Cytaria.UI.Graphics.Workstation.Extensions.Settings.Plugins;
 using System.IO;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.ImportExport

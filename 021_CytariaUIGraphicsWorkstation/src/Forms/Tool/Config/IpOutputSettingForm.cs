@@ -9,7 +9,6 @@ using ObmeZo;
 
 using Third.Common;
 using Third.Common.Application;
-using GuiCommon = Cytaria.UI.Graphics.Workstation.Forms.Card.GuiCommon;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.Config
 {

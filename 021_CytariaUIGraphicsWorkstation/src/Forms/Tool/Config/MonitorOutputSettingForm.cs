@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using ObmeZo;
 using Third.Common.Application;
-using Third.Common.Application.ProductSpecification;
+using static Third.Common.Application.ProductSpecification;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.Config
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using Cytaria.Contents;
 using Cytaria.Resource.Workstation;
-using Cytaria.UI.Workstation.Classes;
 
 using Logger = Third.Common.Logger;
 

@@ -12,7 +12,6 @@ using Cytaria.UI;
 using Cytaria.UI.Graphics.Workstation.Forms.Property;
 
 using DA = Cytaria.Contents.Database;
-using DataComparator = Cytaria.Contents.Database.Comparator;
 using Cytaria.Resource.Workstation;
 using Cytaria.Contents;
 using CommonResources = Cytaria.Resource.Common.Resources;

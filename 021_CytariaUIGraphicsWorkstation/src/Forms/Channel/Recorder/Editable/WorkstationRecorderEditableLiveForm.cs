@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Cytaria.Contents;
 using Cytaria.Contents.Database;
 using Cytaria.UI;
-using Cytaria.UI.Graphics.Workstation.Forms.Common;
 using ObmeZo;
 using Third.Common.Application;
 

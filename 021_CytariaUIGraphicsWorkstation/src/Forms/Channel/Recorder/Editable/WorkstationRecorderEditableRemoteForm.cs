@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.IO;
 
-using Third.Util;
-using Cytaria.UI.Graphics.Workstation.Resources;
 using Third.Common.Application;
 using static Third.Common.Logger;
 using Cytaria.UI.Base;
@@ -16,7 +14,6 @@ using Cytaria.Config;
 using Cytaria.UI;
 using Cytaria.UI.Graphics.Workstation.Forms.Tool.Common;
 using Cytaria.Resource.Common;
-using Cytaria.Soft;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
 {

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using Cytaria.Resource.Workstation;
 using Cytaria.UI;
 using Cytaria.UI.Graphics.Workstation.Forms.Tool.Common;
-using Cytaria.UI.Record;
+using static Cytaria.UI.Record;
 using ObmeZo;
 using static ObmeZo.CynodorImageListView;
 using Third.Common;

@@ -5,8 +5,6 @@ using Cytaria.UI.Graphics.Workstation.Forms.Property;
 using Cytaria.UI.Graphics.Workstation.Forms.Tool.Common;
 using Cytaria.UI.Graphics.Workstation.Lib;
 using static Cytaria.UI.Record;
-using Cytaria.UI.TimelineController;
-using Cytaria.Util;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
