@@ -3,7 +3,7 @@ namespace Cytaria.UI.Graphics
     /// <summary>
     /// State shared by the front-panel and workstation windows of this process.
     /// </summary>
-    public class GuiCommonRes
+    public partial class GuiCommonRes
     {
         private static readonly GuiCommonRes Instance = new GuiCommonRes();
 
@@ -17,7 +17,22 @@ namespace Cytaria.UI.Graphics
         }
 
         /// <summary>How the windows are worked (mouse or touch), chosen at the start.</summary>
-        public GuiSelectMode SelectMode { get; set; }
+        public GuiSelectMode SelectMode
+        {
+            get { return _selectMode; }
+            set
+            {
+                if (_selectMode != value)
+                {
+                    _selectMode = value;
+                    OnSelectModeChanged();
+                }
+            }
+        }
+        private GuiSelectMode _selectMode;
+
+        /// <summary>Tells the windows (workstation part of this class) that the mode changed.</summary>
+        partial void OnSelectModeChanged();
 
         /// <summary>Started for a remote desktop session.</summary>
         public bool IsRemoteDesktopMode { get; set; }

@@ -13,50 +13,20 @@ namespace Cytaria.UI.Graphics
     /// State the workstation and front panel windows share: the GUI select mode, the front panel
     /// lock, exit and start-up flags, the browsed temporary bins and the backup sync endpoints.
     /// </summary>
-    public class GuiCommonRes
+    public partial class GuiCommonRes
     {
-        private static readonly GuiCommonRes s_instance = new GuiCommonRes();
-
         public delegate void GuiSelectModeEventHandler(object sender, EventArgs e);
 
         /// <summary>Raised after SelectMode changed.</summary>
         public event GuiSelectModeEventHandler OnChangeGuiSelectMode;
 
-        private GuiSelectMode m_selectMode;
-
-        private GuiCommonRes()
+        partial void OnSelectModeChanged()
         {
+            OnChangeGuiSelectMode?.Invoke(this, EventArgs.Empty);
         }
-
-        public static GuiCommonRes GetInstance()
-        {
-            return s_instance;
-        }
-
-        public GuiSelectMode SelectMode
-        {
-            get { return m_selectMode; }
-            set
-            {
-                if (m_selectMode != value)
-                {
-                    m_selectMode = value;
-                    OnChangeGuiSelectMode?.Invoke(this, EventArgs.Empty);
-                }
-            }
-        }
-
-        /// <summary>The program runs in a remote desktop session (from the command line).</summary>
-        public bool IsRemoteDesktopMode { get; set; }
 
         /// <summary>True until the start-up has created the windows.</summary>
         public bool IsInitializing { get; set; } = true;
-
-        /// <summary>The program is being closed (application exit or session end).</summary>
-        public bool IsExiting { get; set; }
-
-        /// <summary>0 while running; set by the exit sequence.</summary>
-        public int ExitFlag { get; set; }
 
         /// <summary>The front panel screen ignores touches while locked.</summary>
         public bool LockFrontPanelGUI { get; set; }
