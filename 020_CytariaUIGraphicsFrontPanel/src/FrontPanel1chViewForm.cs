@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Cytaria.UI.Graphics.FrontPanel.Popup;
-using Third.BaseForm;
 using Third.Common.Application;
 using Third.Config;
 using Third.Core;

@@ -3,13 +3,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using Cytaria.Contents.Database;
-using Cytaria.ExObject;
 using static Third.Common.Logger;
 using ObmeZo;
 using Cytaria.Contents;
 using Third.Common.Application;
-using Third.Common.Workstation;
-using Cytaria.Contents.Lang;
 using Cytaria.Resource.FrontPanel;
 
 namespace Cytaria.UI.Graphics.FrontPanel

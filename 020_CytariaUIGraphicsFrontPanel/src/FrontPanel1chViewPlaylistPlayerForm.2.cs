@@ -3,18 +3,11 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Reflection;
-using Third.Common.Core.SpCommon;
-using Third.Common.Core.SpCore;
-using Third.Util;
 using Cytaria.UI;
 using Cytaria.Contents.Database;
-using Cytaria.Contents.Core;
 using Third.Common.Application;
-using Third.Common.Application.Management;
 using ObmeZo;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
-using Third.Core.Engine.CIF;
-using Cytaria.UI.Log.Util;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {

@@ -8,11 +8,9 @@ using Cytaria.UI;
 
 using Third.Common;
 using Cytaria.Contents.Database;
-using Cytaria.UI.Commands;
 using Cytaria.UI.Graphics.Workstation;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 
-using Cytaria.UI.Graphics.FrontPanel.FrontPanel1chStyle;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {

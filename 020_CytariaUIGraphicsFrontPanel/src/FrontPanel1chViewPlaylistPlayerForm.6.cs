@@ -3,20 +3,12 @@ using System.Linq;
 using System.Windows.Forms;
 using Third.Common;
 using Third.Common.Application;
-using Third.Common.Application.Shortcut;
-using Third.Common.Script;
 using Cytaria.Config;
-using Cytaria.ComponentModel;
-using Third.Core.Event;
-using Cytaria.UI.Graphics.Controls;
-using Cytaria.UI.Graphics.Dialogs;
 using Cytaria.UI.Graphics.Workstation;
 using Cytaria.UI.FrontPanel;
-using Cytaria.UI.Graphics.FrontPanel.Controls;
 using Cytaria.Contents;
 using Cytaria.Contents.Database;
-using Cytaria.Contents.Database.Media;
-using Cytaria.Contents.Database.Media.Metadata;
+using static Cytaria.Contents.Database.Media;
 using Cytaria.Resource;
 
 namespace Cytaria.UI.Graphics.FrontPanel

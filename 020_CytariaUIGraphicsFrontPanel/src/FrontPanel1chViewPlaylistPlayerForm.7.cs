@@ -2,11 +2,8 @@ using System.Windows.Forms;
 using Cytaria.Contents;
 using Cytaria.Contents.Database;
 using Cytaria.UI.Base;
-using Cytaria.UI.Parser;
 using Cytaria.UI.Graphics.Workstation;
 using Third.Common.Application;
-using Third.Common.Application.Public;
-using Third.Common.Log;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {

@@ -8,7 +8,6 @@ using ObmeZo;
 using Third.Common;
 using Third.Common.Application;
 using static Third.Common.Logger;
-using Third.Util;
 
 using Cytaria.Contents;
 using Cytaria.Contents.Database;
@@ -17,15 +16,10 @@ using Cytaria.Resource.Workstation;
 using Cytaria.UI;
 using Cytaria.UI.FrontPanel;
 using Cytaria.UI.Graphics;
-using Cytaria.UI.Graphics.FtpForm;
-using Cytaria.UI.Graphics.MediaFolder;
 using Cytaria.UI.Graphics.Workstation;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
-using Cytaria.UI.Graphics.FrontPanel.Util;
-using Cytaria.UI.Graphics.Workstation.Addressing;
 using System.Diagnostics.CodeAnalysis;
 using static Cytaria.UI.Record;
-using Cytaria.WatchFolder;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {

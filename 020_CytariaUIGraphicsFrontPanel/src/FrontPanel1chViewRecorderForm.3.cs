@@ -15,7 +15,6 @@ using RecordSaveSettingInfo = Cytaria.UI.Graphics.Workstation.AfxGetApp.Config.R
 using static Cytaria.UI.Record;
 using Third.Common.Application;
 using Third.Config;
-using Cytaria.WatchFolder;
 using ObmeZo;
 
 namespace Cytaria.UI.Graphics.FrontPanel

@@ -10,7 +10,6 @@ using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using UI_CommonItem = Third.Common.Application.UICommonDefinition;
 using UI_RecorderItem = Third.Common.Application.UIRecorderDefinition;
 using Third.Config;
-using Third.Util;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {

@@ -1,7 +1,6 @@
 using static Third.Common.Logger;
 using Third.Common;
 using Third.Common.Application;
-using Third.Core.DeviceManager;
 using Cytaria.Config;
 using Cytaria.Contents.Database;
 using Cytaria.UI.Base;
@@ -10,9 +9,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Third.Common.Extention;
 using Third.Config;
-using Third.Dal;
 using ObmeZo;
 using Cytaria.UI.FrontPanel;
 

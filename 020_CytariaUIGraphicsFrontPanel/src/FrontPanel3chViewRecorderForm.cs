@@ -9,10 +9,7 @@ using Cytaria.UI;
 using Cytaria.UI.Graphics.Workstation;
 using Cytaria.Contents;
 using static Cytaria.UI.Record;
-using Cytaria.UI.Graphics.Workstation.Commons;
-using Cytaria.UI.PanelGraphics;
 using Cytaria.Config;
-using Cytaria.Config.Common.PlayoutDevice.Structure;
 using Cytaria.Contents.Database;
 
 namespace Cytaria.UI.Graphics.FrontPanel

@@ -2,21 +2,11 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Cytaria.Common;
-using Cytaria.Global;
 using Cytaria.Log;
-using Cytaria.UI.Common;
-using Cytaria.UI.FrontPanel.Common.Ftp;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using Cytaria.UI.Graphics.Workstation;
-using Cytaria.UI.Resource;
-using Cytaria.UI.Utility;
-using Third.Application;
-using Third.Broker;
+using static Cytaria.UI.Utility;
 using Third.Core;
-using Third.Infra.ExceptionHandling;
-using Third.Log.Util;
-using Third.Util;
-using Third.Util.Utility;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {

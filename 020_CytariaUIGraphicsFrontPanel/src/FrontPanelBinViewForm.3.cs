@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Windows.Forms;
 
 using Third.Common.Application;
-using Third.Util;
 
 using Cytaria.Contents;
 using Cytaria.Contents.Database;

@@ -7,38 +7,20 @@ using System.Security.Principal;
 using System.Security.AccessControl;
 using System.Windows.Forms;
 using Third.Common;
-using Third.Common.Data;
-using Third.Util;
 using Cytaria.Contents;
 using Cytaria.Contents.Database;
-using Cytaria.Contents.Output;
 using Cytaria.Contents.Tools;
 using Cytaria.Contents.Transfer;
 using CytariaTransfer = Cytaria.Contents.Transfer;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
-using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl.ListViewCtrl;
-using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl.ListViewCtrl.ListViewContent;
-using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl.ListViewCtrl.ListViewOverlay;
 using Cytaria.UI.Graphics.FrontPanel.Popup;
-using Cytaria.UI.Graphics.Popup.BatonTouch;
-using Cytaria.UI.Graphics.Popup.ConvertOption;
-using Cytaria.UI.Graphics.Popup.Export;
-using Cytaria.UI.Graphics.Popup.FileBrowser;
-using Cytaria.UI.Graphics.Popup.Import;
-using Cytaria.UI.Graphics.Popup.Import.ChapterMark;
-using Cytaria.UI.Graphics.Popup.Import.Metadata;
 using Cytaria.UI.Graphics.Workstation;
-using Cytaria.UI.Graphics.Workstation.TimelineCtrl;
 using CytariaListView = Cytaria.UI.Graphics.Workstation.ListViewCtrl;
 using CytariaTreeView = Cytaria.UI.Graphics.Workstation.TreeViewCtrl;
 using CytariaWatchFolder = Cytaria.WatchFolder;
 using System.Threading;
-using Third.Common.Data.Ioc;
-using Third.Common.Data.ZipArchive;
 using Cytaria.UI.FrontPanel;
-using Cytaria.UI.Graphics.Work;
 
-using Cytaria.UI.Graphics.Player;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {

@@ -1,18 +1,12 @@
 using Cytaria.Config;
-using Cytaria.Contents.DataServices;
 using Cytaria.Contents.Database;
-using Cytaria.Contents.Devices;
-using Cytaria.Contents.Devices.Argus;
-using Cytaria.Contents.Proxy;
 using Cytaria.Contents.Transfer;
-using Cytaria.Ftp;
 using Cytaria.Log.Util;
 using Cytaria.Resource.Common;
 using Cytaria.Resource.Workstation;
 using Cytaria.UI;
 using Cytaria.UI.Graphics;
 using Cytaria.UI.Graphics.Workstation;
-using Cytaria.WatchFolder;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -20,7 +14,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Third.Common;
 using Third.Common.Application;
-using Third.Network;
 using static Third.Common.Logger;
 
 namespace Cytaria.UI.Graphics.FrontPanel

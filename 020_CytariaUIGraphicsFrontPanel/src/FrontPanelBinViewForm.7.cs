@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using Cytaria.Contents;
 using Cytaria.Contents.Database;
-using Cytaria.ExtensionMethod;
 using Third.Common;
 
 namespace Cytaria.UI.Graphics.FrontPanel

@@ -6,7 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 using Third.Config;
-using Third.Config.General;
+using static Third.Config.General;
 using Third.Common.Application;
 
 namespace Cytaria.UI.Graphics.FrontPanel

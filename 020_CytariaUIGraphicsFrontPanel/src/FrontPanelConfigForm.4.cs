@@ -1,26 +1,17 @@
 using Third.Common;
 using Third.Common.Application;
-using Third.Config.Common;
-using Third.Config.General;
-using Third.Config.IO;
-using Third.Config.R1;
-using Third.Config.SignalGenerator;
-using Third.Config.Video;
-using Third.Util;
+using static Third.Config.General;
+using static Third.Config.R1;
 using Cytaria.UI.FrontPanel;
 using Cytaria.Config;
 using Cytaria.NetshUtil;
 using Cytaria.UI;
-using Cytaria.UI.ShareFolder;
-using Cytaria.WatchFolder;
-using Cytaria.WatchFolder.Data;
 using System;
 using System.Drawing;
 using System.Linq;
 using System.Media;
 using System.Windows.Forms;
 using Cytaria.Log;
-using Third.Common.Helper;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {

@@ -1,6 +1,5 @@
 using Third.Common;
 using Cytaria.UI;
-using Cytaria.UI.CommonControl;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {

@@ -6,7 +6,7 @@ using System.Linq;
 
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using static Third.Common.Logger;
-using Cytaria.UI.Config;
+using static Cytaria.UI.Config;
 using Cytaria.Resource.Common;
 using Cytaria.Resource.Workstation;
 using Third.Common.Application;
@@ -14,7 +14,6 @@ using Cytaria.Resource.FrontPanel;
 using Cytaria.UI.Graphics.FrontPanel.Popup;
 using Third.Config;
 using Cytaria.UI.Graphics.Workstation;
-using Cytaria.UI.Graphics.Workstation.Config;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {

@@ -7,7 +7,6 @@ using Cytaria.NetshUtil;
 using Cytaria.UI.Graphics.FrontPanel.Popup;
 using Third.Common;
 using System.Net.NetworkInformation;
-using Third.Util;
 using ObmeZo;
 using static Third.Common.Logger;
 

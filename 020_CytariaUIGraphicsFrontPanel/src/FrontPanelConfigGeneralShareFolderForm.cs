@@ -1,7 +1,5 @@
-using Cytaria.Config.Util;
 using Cytaria.Contents.Database;
 using Cytaria.UI;
-using Cytaria.UI.ConfigForm;
 using Cytaria.UI.Graphics.FrontPanel;
 using Cytaria.UI.Graphics.FrontPanel.Popup;
 using Cytaria.UI.Graphics.Workstation;
@@ -11,7 +9,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Third.Common;
 using Third.Common.Application;
-using Third.Config.Bin.WatchFolder.External;
+using static Third.Config.Bin.WatchFolder.External;
 using ObmeZo;
 using CommonResources = Cytaria.Resource.Common.Resources;
 using FrontPanelResources = Cytaria.Resource.FrontPanel.Resources;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
 using ObmeZo;
-using Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
+using static Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
 using Third.Common;
 using Logger = Third.Common.Logger;
 using ERR = Cytaria.Resource.FrontPanel.Resources;

@@ -11,7 +11,7 @@ using Cytaria.Resource.FrontPanel;
 using Cytaria.UI.Graphics.FrontPanel;
 using Cytaria.UI.Graphics.FrontPanel.Popup;
 using Cytaria.UI.Graphics.Workstation;
-using Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
+using static Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
 using Third.Common;
 using Third.Common.Application;
 using static Third.Common.Logger;

@@ -5,7 +5,6 @@ using WorkstationR1ConfigResources = Cytaria.Resource.Workstation.Resources;
 using Cytaria.UI;
 using Cytaria.UI.Graphics.FrontPanel;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
-using Cytaria.UI.Graphics.FrontPanel.Modals;
 using Cytaria.UI.Graphics.FrontPanel.Popup;
 using Cytaria.UI.Graphics.Workstation;
 using System;
@@ -16,7 +15,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ObmeZo;
-using Cytaria.UI.ShareFolder;
 using Third.Common;
 using Third.Common.Application;
 

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using ObmeZo;
 using Cytaria.Config;
 using Third.Config;
-using Third.Config.Transfer.Export.Avi;
+using static Third.Config.Transfer.Export.Avi;
 using Third.Common;
 using FrontPanelResources = Cytaria.Resource.FrontPanel.Resources;
 

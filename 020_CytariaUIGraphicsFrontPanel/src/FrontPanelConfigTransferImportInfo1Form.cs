@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 using Cytaria.UI;
-using Cytaria.UI.Controls;
 using static Third.Common.Logger;
 
 namespace Cytaria.UI.Graphics.FrontPanel

@@ -2,8 +2,6 @@ namespace Cytaria.UI.Graphics.FrontPanel
 {
     using System.Windows.Forms;
 
-    using Cytaria.UI.Graphics.FrontPanel.PanelBin;
-    using Cytaria.UI.Graphics.FrontPanel.PanelChannel;
 
     using Third.Common;
     using Third.Common.Application;

@@ -8,7 +8,7 @@ using System.Threading;
 using System.Windows.Forms;
 
 using Cytaria.Contents.Database;
-using Cytaria.Contents.Temporary;
+using static Cytaria.Contents.Temporary;
 using Cytaria.UI.Graphics.FrontPanel.Properties;
 
 using static Third.Common.Logger;

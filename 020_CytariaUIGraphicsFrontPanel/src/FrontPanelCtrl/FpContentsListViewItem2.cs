@@ -12,7 +12,6 @@ using Cytaria.UI.FrontPanel;
 using ObmeZo;
 using Third.Common;
 using Third.Common.Application;
-using Third.Util;
 
 namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
 {

@@ -1,7 +1,5 @@
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using Cytaria.UI.Graphics.FrontPanel.Properties;
-using GuiCommon;
-using GuiCommon.AsioAudioDevice;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Cytaria.Resource.Common;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using Third.Common.Application;
-using Third.Config.Variables;
 
 namespace Cytaria.UI.Graphics.FrontPanel.Popup
 {

@@ -10,7 +10,6 @@ using Cytaria.Contents;
 using Cytaria.Resource.Workstation;
 using Cytaria.UI.Graphics.Workstation;
 using System.Drawing;
-using Cytaria.UI.Graphics.Property;
 using Cytaria.Contents.Database;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 

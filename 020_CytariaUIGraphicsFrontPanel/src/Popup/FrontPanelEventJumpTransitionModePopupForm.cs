@@ -1,7 +1,6 @@
 using Cytaria.Log.Util;
 using Cytaria.Resource.Common;
 using Cytaria.UI.Graphics.Workstation;
-using Cytaria.UI.Graphics.Workstation.Model;
 using System;
 using System.Windows.Forms;
 

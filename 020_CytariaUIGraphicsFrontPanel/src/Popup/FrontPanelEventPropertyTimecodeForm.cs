@@ -1,7 +1,6 @@
 using Cytaria.Contents;
 using Cytaria.Contents.Database;
 using Cytaria.UI;
-using Cytaria.UI.Device;
 using Cytaria.UI.Graphics.Workstation;
 using System;
 using System.Linq;

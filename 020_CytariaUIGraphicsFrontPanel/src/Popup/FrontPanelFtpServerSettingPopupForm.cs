@@ -11,7 +11,6 @@ using Third.Common;
 using Cytaria.Config;
 using Cytaria.Contents;
 using Cytaria.Contents.Database;
-using Cytaria.UI.Graphics.FrontPanel.ProcessCtrl;
 
 #endregion
 

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Cytaria.Config;
 using Cytaria.Contents.Database;
 using Cytaria.Contents.Transfer;
-using Cytaria.Contents.Transfer.Import;
+using static Cytaria.Contents.Transfer.Import;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using Cytaria.UI.Graphics.Workstation;
 using Third.Common;

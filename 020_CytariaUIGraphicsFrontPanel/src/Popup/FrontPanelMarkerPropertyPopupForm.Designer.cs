@@ -5,11 +5,9 @@ using System.Windows.Forms;
 
 using Third.Common;
 using Third.Common.Application;
-using Third.Core.Engine;
-using Third.Core.DeviceManager;
 
 using Cytaria.UI.Graphics.Workstation;
-using Cytaria.UI.Graphics.Workstation.AfxGetApp;
+using static Cytaria.UI.Graphics.Workstation.AfxGetApp;
 
 using Cytaria.Resource.Common;
 using Cytaria.Resource.FrontPanel;

@@ -1,6 +1,6 @@
 namespace Cytaria.UI.Graphics.FrontPanel.Popup
 {
-    using Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
+    using static Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
     using System;
     using System.Drawing;
     using System.Windows.Forms;

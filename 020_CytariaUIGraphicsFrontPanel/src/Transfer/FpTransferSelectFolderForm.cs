@@ -10,9 +10,7 @@ using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using ObmeZo;
 using Cytaria.Contents.Database;
 using Cytaria.Log;
-using Cytaria.UI.Graphics.FrontPanel.Common.Forms;
 using Cytaria.UI.Graphics.Workstation;
-using Cytaria.UI.Common;
 
 namespace Cytaria.UI.Graphics.FrontPanel.Transfer
 {

@@ -12,7 +12,7 @@ using Cytaria.License;
 using Cytaria.Resource.Common;
 using Cytaria.Resource.Workstation;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
-using Cytaria.UI.Graphics.Transfer;
+using static Cytaria.UI.Graphics.Transfer;
 using Cytaria.UI.Graphics.Workstation;
 using Cytaria.Log;
 

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using Cytaria.Log;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
-using Cytaria.UI.Workstation;
 
 namespace Cytaria.UI.Graphics.FrontPanel.Transfer
 {
