@@ -266,7 +266,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
             this.modeIndicator.HideLoopIndicator = !ch.IsPlayerChannel();
             // The sync indicator shows only for VS1, and only while the IO terminal is not C.
-            this.modeIndicator.HideSyncIndicator = ch != ChannelType.VS1 || Third.Config.General.IOMode.IOTerminal.TypeValue == Third.Config.IoTerminal.C;
+            this.modeIndicator.HideSyncIndicator = ch != ChannelType.P1 || Third.Config.General.IOMode.IOTerminal.TypeValue == Third.Config.IoTerminal.C;
 
             this.btnLock.Visible = true;
         }

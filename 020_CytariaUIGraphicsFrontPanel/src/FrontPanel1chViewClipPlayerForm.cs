@@ -403,17 +403,17 @@ namespace Cytaria.UI.Graphics.FrontPanel
             NodeEventArgs args = e as NodeEventArgs;
             if (args != null) {
                 if (args.Path == Third.Config.P1.Remote.LocalOperation.Key) {
-                    if (Channel == ChannelType.First) {
+                    if (Channel == ChannelType.P1) {
                         UpdateInfo();
                     }
                 }
                 else if (args.Path == Third.Config.P2.Remote.LocalOperation.Key) {
-                    if (Channel == ChannelType.Second) {
+                    if (Channel == ChannelType.P2) {
                         UpdateInfo();
                     }
                 }
                 else if (args.Path == Third.Config.P3.Remote.LocalOperation.Key) {
-                    if (Channel == ChannelType.Third) {
+                    if (Channel == ChannelType.P3) {
                         UpdateInfo();
                     }
                 }
@@ -907,10 +907,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
                 
                 // The Second channel counts as the monitor channel for the sync-play rules below.
-                bool bMonitorChannel                = Channel == ChannelType.Second;
+                bool bMonitorChannel                = Channel == ChannelType.P2;
 
                 Material playerCurrentMaterial      = Playout?.Status?.CurrentMaterial;
-                Material recordCurrentMaterial      = RecorderControl.GetStatus(ChannelType.Record)?.CurrentMaterial;
+                Material recordCurrentMaterial      = RecorderControl.GetStatus(ChannelType.R1)?.CurrentMaterial;
                 // "Now Recording" needs recorder material that has some length and is not already
                 // loaded on this player.
                 bool canLoadNowRecording            = recordCurrentMaterial != null && playerCurrentMaterial != recordCurrentMaterial && recordCurrentMaterial.PlayLength > 0;
@@ -1470,7 +1470,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void menuItemNowRecording_ItemSelected(object sender, EventArgs e) {
             Operation.Info("FrontPanel1chViewClipPlayerForm::menuItemNowRecording_ItemSelected()");
-            Material mat = RecorderControl.GetStatus(ChannelType.Record)?.CurrentMaterial;
+            Material mat = RecorderControl.GetStatus(ChannelType.R1)?.CurrentMaterial;
             if (mat != null) {
                 FrontPanelAppForm.AppForm.LoadContentToPlayer(Playout, mat);
             }
@@ -2043,8 +2043,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
                 btnDeleteMark.Enabled       = !SyncPlay;
                 // In sync play the cue buttons stay on every channel except Second.
-                btnGotoMarkIn.Enabled       = (!SyncPlay || Channel != ChannelType.Second);
-                btnGotoMarkOut.Enabled      = (!SyncPlay || Channel != ChannelType.Second);
+                btnGotoMarkIn.Enabled       = (!SyncPlay || Channel != ChannelType.P2);
+                btnGotoMarkOut.Enabled      = (!SyncPlay || Channel != ChannelType.P2);
                 btnMarkIn.Enabled           = !SyncPlay;
                 btnMarkOut.Enabled          = !SyncPlay;
                 btnZoom.Enabled             = !SyncPlay;

@@ -69,15 +69,15 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // are ignored.
                 if (args.Path == P1.DisplayMode.Key)
                 {
-                    this.UpdateInfo(ChannelType.PLAYER_PRV);
+                    this.UpdateInfo(ChannelType.P1);
                 }
                 else if (args.Path == P2.DisplayMode.Key)
                 {
-                    this.UpdateInfo(ChannelType.PLAYER_AUX);
+                    this.UpdateInfo(ChannelType.P2);
                 }
                 else if (args.Path == P3.DisplayMode.Key)
                 {
-                    this.UpdateInfo(ChannelType.PLAYER_PGM);
+                    this.UpdateInfo(ChannelType.P3);
                 }
             }
         }

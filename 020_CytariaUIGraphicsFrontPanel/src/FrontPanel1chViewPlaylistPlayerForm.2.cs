@@ -13,16 +13,6 @@ namespace Cytaria.UI.Graphics.FrontPanel
 {
     public partial class FrontPanel1chViewPlaylistPlayerForm : CytariaForm, IPlayerShortcut, IChannelCommonShortcut, IShortcut, IListShortcut
     {
-        /// <summary>
-        /// Picks whether In, Out and Duration are shown as read-only labels or as editable text
-        /// boxes.
-        /// </summary>
-        public enum TimecodeControl
-        {
-            Label,
-            TextBox,
-        }
-
         private void InitializeMenu()
         {
             // Builds the menu only once; later calls return here, so the items, handlers and fonts

@@ -612,8 +612,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     btnMarkIn.Enabled = btnTrim.Checked;
                     btnMarkOut.Enabled = btnTrim.Checked;
                     // Go-to-mark is allowed unless sync play is active on the VIDEO_E channel.
-                    btnGotoMarkIn.Enabled = !SyncPlay || Channel != Third.Common.Application.ChannelType.VIDEO_E;
-                    btnGotoMarkOut.Enabled = !SyncPlay || Channel != Third.Common.Application.ChannelType.VIDEO_E;
+                    btnGotoMarkIn.Enabled = !SyncPlay || Channel != Third.Common.Application.ChannelType.P2;
+                    btnGotoMarkOut.Enabled = !SyncPlay || Channel != Third.Common.Application.ChannelType.P2;
                     btnShuffleUp.Enabled = canEdit;
                     btnShuffleDown.Enabled = canEdit;
                     btnAddEvent.Enabled = canEdit;

@@ -138,7 +138,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         public void ExecuteSelectedItem()
         {
             // During sync play, channel 5 does not take seek commands from this panel.
-            if (SyncPlay && Channel == ChannelType._5)
+            if (SyncPlay && Channel == ChannelType.P2)
             {
                 return;
             }
@@ -189,12 +189,12 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     bool locked = materialStatus.Locked;
                     // Every menu entry needs local control, meaning not remote unless local
                     // operation is allowed, and none are offered on an alpha channel.
-                    menuItemUnload.Enabled = (!Remote || LocalOperation) && (!SyncPlay || Channel != ChannelType._5) && !alphaChannel;
+                    menuItemUnload.Enabled = (!Remote || LocalOperation) && (!SyncPlay || Channel != ChannelType.P2) && !alphaChannel;
                     menuItemProperties.Enabled = (!Remote || LocalOperation) && !alphaChannel;
 
                     menuItemRename.Enabled = !locked && (!Remote || LocalOperation) && !alphaChannel;
                     menuItemCreateStillClip.Enabled = (!Remote || LocalOperation) && !alphaChannel;
-                    menuItemMarkerList.Enabled = (!Remote || LocalOperation) && (!SyncPlay || Channel != ChannelType._5) && !alphaChannel;
+                    menuItemMarkerList.Enabled = (!Remote || LocalOperation) && (!SyncPlay || Channel != ChannelType.P2) && !alphaChannel;
                     menuItemEventJumpTransition.Enabled = (!Remote || LocalOperation) && !alphaChannel;
                     if (listView.SelectedEvent != null)
                     {
@@ -216,7 +216,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     if (SyncPlay && !isSyncPairedOnly)
                     {
                         bool flag = true;
-                        if (Channel == ChannelType._5 || (Remote && !LocalOperation))
+                        if (Channel == ChannelType.P2 || (Remote && !LocalOperation))
                         {
                             flag = false;
                         }
@@ -249,7 +249,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 }
 
                 menuItemMarkerList.Checked = FrontPanelAppForm.AppForm.MarkerList.IsVisible[Channel];
-                menuItemRemote.Enabled = (!SyncPlay || Channel != ChannelType._5) && !alphaChannel;
+                menuItemRemote.Enabled = (!SyncPlay || Channel != ChannelType.P2) && !alphaChannel;
                 menuItemRemote.Checked = Remote;
                 menuOsd.Enabled = Cytaria.UI.Graphics.Workstation.AfxGetApp.Channel.CanUseOsdMenu(Playout);
                                

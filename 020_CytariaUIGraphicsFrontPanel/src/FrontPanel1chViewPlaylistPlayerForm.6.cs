@@ -41,7 +41,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 return;
             // Adds only sub-clips created on Recorder2, and only when auto-add is enabled for this
             // playout; they go into the bin currently selected in the app form.
-            if (AutoPlaylistEvent.IsConfigEnabled(Playout) && AutoPlaylistEvent.IsCreatedSubClipOnRecorder(clip, ChannelType.Recorder2))
+            if (AutoPlaylistEvent.IsConfigEnabled(Playout) && AutoPlaylistEvent.IsCreatedSubClipOnRecorder(clip, ChannelType.R2))
                 AutoPlaylistEvent.Add(Playout, clip, FrontPanelAppForm.AppForm.SelectedBin);
         }
 
@@ -94,7 +94,6 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 UpdateListView();
         }
 
-        enum EventEditType { None, Delete, Trim, StartTrimming, ShuffleUp, ShuffleDown };
         /// <summary>
         /// Decides whether an edit must wait for playback to stop; false when this channel has no
         /// status, and every rule below applies only to players in the Playing state.

@@ -7,8 +7,6 @@ using Third.Common.Application;
 using Cytaria.Config;
 using Cytaria.UI.Graphics.Workstation;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
-using UI_CommonItem = Third.Common.Application.UICommonDefinition;
-using UI_RecorderItem = Third.Common.Application.UIRecorderDefinition;
 using Third.Config;
 
 namespace Cytaria.UI.Graphics.FrontPanel
@@ -209,7 +207,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             this.TopLevel = false;
             // Only channel A keeps VTR control mode and schedule recording; on every other channel
             // the VTR button is marked inactive and disabled, and the schedule toggle is hidden.
-            if (Channel != ChannelType.A)
+            if (Channel != ChannelType.R1)
             {
                 // channel B/C/D
                 btnControlMode.InactiveButtons.Add(FpRecorderControlModeButtonCtrl.RecorderControlMode.VTR);

@@ -199,21 +199,21 @@ namespace Cytaria.UI.Graphics.FrontPanel
             {
                 if (nodeArgs.Path == P1.Remote.LocalOperation.Key)
                 {
-                    if (Channel == ChannelType.Local1)
+                    if (Channel == ChannelType.P1)
                     {
                         UpdateInfo();
                     }
                 }
                 else if (nodeArgs.Path == P2.Remote.LocalOperation.Key)
                 {
-                    if (Channel == ChannelType.Local2)
+                    if (Channel == ChannelType.P2)
                     {
                         UpdateInfo();
                     }
                 }
                 else if (nodeArgs.Path == P3.Remote.LocalOperation.Key)
                 {
-                    if (Channel == ChannelType.Local3)
+                    if (Channel == ChannelType.P3)
                     {
                         UpdateInfo();
                     }

@@ -1173,7 +1173,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             {
                 // Only PST_1 to PST_3 are loaded here. A null material has already caused an
                 // unload above, so nothing more is done for it.
-                if (playerChannel >= ChannelType.PST_1 && playerChannel <= ChannelType.PST_3 && material != null)
+                if (playerChannel >= ChannelType.P1 && playerChannel <= ChannelType.P3 && material != null)
                 {
                     playout.Load(material);
 
@@ -1183,9 +1183,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     // Auto-play is read from each player's own config entry. The first condition
                     // has no parentheses, but && binds tighter than ||, so it is grouped the same
                     // way as the others.
-                    if (playerChannel == ChannelType.PST_1 && Third.Config.P1.Video.AutoPlay.Item.ToBool() ||
-                        (playerChannel == ChannelType.PST_2 && Third.Config.P2.Video.AutoPlay.Item.ToBool()) ||
-                        (playerChannel == ChannelType.PST_3 && Third.Config.P3.Video.AutoPlay.Item.ToBool()))
+                    if (playerChannel == ChannelType.P1 && Third.Config.P1.Video.AutoPlay.Item.ToBool() ||
+                        (playerChannel == ChannelType.P2 && Third.Config.P2.Video.AutoPlay.Item.ToBool()) ||
+                        (playerChannel == ChannelType.P3 && Third.Config.P3.Video.AutoPlay.Item.ToBool()))
                     {
                         playout.Play();
                     }
@@ -1248,8 +1248,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
 
             // チャンネルが遠隔操作中か
-            if (primaryChannel == ChannelType.PST_1 && playout.RemoteControl && localPrimary == false ||
-                (pairedPlayer.Channel == ChannelType.PST_1 && pairedPlayer.RemoteControl && localSecondary == false))
+            if (primaryChannel == ChannelType.P1 && playout.RemoteControl && localPrimary == false ||
+                (pairedPlayer.Channel == ChannelType.P1 && pairedPlayer.RemoteControl && localSecondary == false))
             {
                 if (material != null)
                 {
@@ -1304,9 +1304,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
                 // For a pair starting on PST_1 or PST_2, auto-play uses the P1 setting and always
                 // plays PST_1. This method leaves the paired channel to follow the primary.
-                if (primaryChannel >= ChannelType.PST_1 && primaryChannel <= ChannelType.PST_2 && Third.Config.P1.Video.AutoPlay.Item.ToBool())
+                if (primaryChannel >= ChannelType.P1 && primaryChannel <= ChannelType.P2 && Third.Config.P1.Video.AutoPlay.Item.ToBool())
                 {
-                    uiManager.GetPlayer(ChannelType.PST_1)?.Play();
+                    uiManager.GetPlayer(ChannelType.P1)?.Play();
                 }
             }
 

@@ -15,9 +15,6 @@ using CytariaTransfer = Cytaria.Contents.Transfer;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using Cytaria.UI.Graphics.FrontPanel.Popup;
 using Cytaria.UI.Graphics.Workstation;
-using CytariaListView = Cytaria.UI.Graphics.Workstation.ListViewCtrl;
-using CytariaTreeView = Cytaria.UI.Graphics.Workstation.TreeViewCtrl;
-using CytariaWatchFolder = Cytaria.WatchFolder;
 using System.Threading;
 using Cytaria.UI.FrontPanel;
 

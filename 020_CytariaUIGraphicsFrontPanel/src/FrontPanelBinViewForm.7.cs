@@ -12,7 +12,7 @@ using Third.Common;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {
-  public partial class FrontPanelBinViewForm : CytariaForm, Cytaria.UI.IListShortcut
+  public partial class FrontPanelBinViewForm : CytariaForm, IListShortcut
   {
     #region イベント処理
     #region exportMenuItem イベント

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 using Cytaria.Contents.Database;
 using Cytaria.UI.Graphics.Workstation;
 using Linq = System.Linq;
-using Logger = Cytaria.Log.Util.Logger;
+using Logger = Cytaria.Log.Logger;
 using ObmeZo;
 using Third.Common.Application;
 using Cytaria.UI.FrontPanel;

@@ -42,25 +42,25 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     BtnKind.EnumBtnKindR1,
                     new System.Windows.Forms.Form[]
                     {
-                        _dicFormRecorderInputInfo[ChannelType.RecorderR1],
-                        _dicFormRecorderCompressionInfo[ChannelType.RecorderR1],
-                        _dicFormRecorderCaptureInfo[ChannelType.RecorderR1],
+                        _dicFormRecorderInputInfo[ChannelType.R1],
+                        _dicFormRecorderCompressionInfo[ChannelType.R1],
+                        _dicFormRecorderCaptureInfo[ChannelType.R1],
                     }
                 },
                 {
                     BtnKind.EnumBtnKindP1,
                     new System.Windows.Forms.Form[]
                     {
-                        _dicFormPlayerVideo[ChannelType.PlayerP1],
-                        _dicFormPlayerMonitor[ChannelType.PlayerP1],
+                        _dicFormPlayerVideo[ChannelType.P1],
+                        _dicFormPlayerMonitor[ChannelType.P1],
                     }
                 },
                 {
                     BtnKind.EnumBtnKindP2,
                     new System.Windows.Forms.Form[]
                     {
-                        _dicFormPlayerVideo[ChannelType.PlayerP2],
-                        _dicFormPlayerMonitor[ChannelType.PlayerP2],
+                        _dicFormPlayerVideo[ChannelType.P2],
+                        _dicFormPlayerMonitor[ChannelType.P2],
                     }
                 },
                 {
@@ -153,24 +153,24 @@ namespace Cytaria.UI.Graphics.FrontPanel
                                 BtnKind.EnumBtnKindR1,
                                 new System.Windows.Forms.Form[]
                                 {
-                                    _dicFormPlayerVideo[ChannelType.PlayerP1],
-                                    _dicFormPlayerMonitor[ChannelType.PlayerP1],
+                                    _dicFormPlayerVideo[ChannelType.P1],
+                                    _dicFormPlayerMonitor[ChannelType.P1],
                                 }
                             },
                             {
                                 BtnKind.EnumBtnKindP1,
                                 new System.Windows.Forms.Form[]
                                 {
-                                    _dicFormPlayerVideo[ChannelType.PlayerP2],
-                                    _dicFormPlayerMonitor[ChannelType.PlayerP2],
+                                    _dicFormPlayerVideo[ChannelType.P2],
+                                    _dicFormPlayerMonitor[ChannelType.P2],
                                 }
                             },
                             {
                                 BtnKind.EnumBtnKindP2,
                                 new System.Windows.Forms.Form[]
                                 {
-                                    _dicFormPlayerVideo[ChannelType.PlayerP3],
-                                    _dicFormPlayerMonitor[ChannelType.PlayerP3],
+                                    _dicFormPlayerVideo[ChannelType.P3],
+                                    _dicFormPlayerMonitor[ChannelType.P3],
                                 }
                             },
                             {
@@ -229,24 +229,24 @@ namespace Cytaria.UI.Graphics.FrontPanel
                                 BtnKind.EnumBtnKindR1,
                                 new System.Windows.Forms.Form[]
                                 {
-                                    _dicFormPlayerVideo[ChannelType.PlayerP1],
-                                    _dicFormPlayerMonitor[ChannelType.PlayerP1],
+                                    _dicFormPlayerVideo[ChannelType.P1],
+                                    _dicFormPlayerMonitor[ChannelType.P1],
                                 }
                             },
                             {
                                 BtnKind.EnumBtnKindP1,
                                 new System.Windows.Forms.Form[]
                                 {
-                                    _dicFormPlayerVideo[ChannelType.PlayerP2],
-                                    _dicFormPlayerMonitor[ChannelType.PlayerP2],
+                                    _dicFormPlayerVideo[ChannelType.P2],
+                                    _dicFormPlayerMonitor[ChannelType.P2],
                                 }
                             },
                             {
                                 BtnKind.EnumBtnKindP2,
                                 new System.Windows.Forms.Form[]
                                 {
-                                    _dicFormPlayerVideo[ChannelType.PlayerP3],
-                                    _dicFormPlayerMonitor[ChannelType.PlayerP3],
+                                    _dicFormPlayerVideo[ChannelType.P3],
+                                    _dicFormPlayerMonitor[ChannelType.P3],
                                 }
                             },
                             {
@@ -304,26 +304,26 @@ namespace Cytaria.UI.Graphics.FrontPanel
                                 BtnKind.EnumBtnKindR1,
                                 new System.Windows.Forms.Form[]
                                 {
-                                    _dicFormRecorderInputInfo[ChannelType.RecorderR1],
-                                    _dicFormRecorderCompressionInfo[ChannelType.RecorderR1],
-                                    _dicFormRecorderCaptureInfo[ChannelType.RecorderR1],
+                                    _dicFormRecorderInputInfo[ChannelType.R1],
+                                    _dicFormRecorderCompressionInfo[ChannelType.R1],
+                                    _dicFormRecorderCaptureInfo[ChannelType.R1],
                                 }
                             },
                             {
                                 BtnKind.EnumBtnKindP1,
                                 new System.Windows.Forms.Form[]
                                 {
-                                    _dicFormRecorderInputInfo[ChannelType.RecorderR2],
-                                    _dicFormRecorderCompressionInfo[ChannelType.RecorderR2],
-                                    _dicFormRecorderCaptureInfo[ChannelType.RecorderR2],
+                                    _dicFormRecorderInputInfo[ChannelType.R2],
+                                    _dicFormRecorderCompressionInfo[ChannelType.R2],
+                                    _dicFormRecorderCaptureInfo[ChannelType.R2],
                                 }
                             },
                             {
                                 BtnKind.EnumBtnKindP2,
                                 new System.Windows.Forms.Form[]
                                 {
-                                    _dicFormPlayerVideo[ChannelType.PlayerP1],
-                                    _dicFormPlayerMonitor[ChannelType.PlayerP1],
+                                    _dicFormPlayerVideo[ChannelType.P1],
+                                    _dicFormPlayerMonitor[ChannelType.P1],
                                 }
                             },
                             {
@@ -381,27 +381,27 @@ namespace Cytaria.UI.Graphics.FrontPanel
                                 BtnKind.EnumBtnKindR1,
                                 new System.Windows.Forms.Form[]
                                 {
-                                    _dicFormRecorderInputInfo[ChannelType.RecorderR1],
-                                    _dicFormRecorderCompressionInfo[ChannelType.RecorderR1],
-                                    _dicFormRecorderCaptureInfo[ChannelType.RecorderR1],
+                                    _dicFormRecorderInputInfo[ChannelType.R1],
+                                    _dicFormRecorderCompressionInfo[ChannelType.R1],
+                                    _dicFormRecorderCaptureInfo[ChannelType.R1],
                                 }
                             },
                             {
                                 BtnKind.EnumBtnKindP1,
                                 new System.Windows.Forms.Form[]
                                 {
-                                    _dicFormRecorderInputInfo[ChannelType.RecorderR2],
-                                    _dicFormRecorderCompressionInfo[ChannelType.RecorderR2],
-                                    _dicFormRecorderCaptureInfo[ChannelType.RecorderR2],
+                                    _dicFormRecorderInputInfo[ChannelType.R2],
+                                    _dicFormRecorderCompressionInfo[ChannelType.R2],
+                                    _dicFormRecorderCaptureInfo[ChannelType.R2],
                                 }
                             },
                             {
                                 BtnKind.EnumBtnKindP2,
                                 new System.Windows.Forms.Form[]
                                 {
-                                    _dicFormRecorderInputInfo[ChannelType.RecorderR3],
-                                    _dicFormRecorderCompressionInfo[ChannelType.RecorderR3],
-                                    _dicFormRecorderCaptureInfo[ChannelType.RecorderR3],
+                                    _dicFormRecorderInputInfo[ChannelType.R3],
+                                    _dicFormRecorderCompressionInfo[ChannelType.R3],
+                                    _dicFormRecorderCaptureInfo[ChannelType.R3],
                                 }
                             },
                             {

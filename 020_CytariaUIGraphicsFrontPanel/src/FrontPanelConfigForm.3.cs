@@ -286,12 +286,12 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 });
 
                 // 12. Player/AutoLoad
-                Third.Config.R1.AutoLoad.SetValue(GuiStringHelper.MakeAutoLoadCandidateValue(_dicFormPlayerVideo[ChannelType.Playout1].IsAutoLoad(), _dicFormPlayerVideo[ChannelType.Playout2].IsAutoLoad(), _dicFormPlayerVideo[ChannelType.Playout3].IsAutoLoad()));
+                Third.Config.R1.AutoLoad.SetValue(GuiStringHelper.MakeAutoLoadCandidateValue(_dicFormPlayerVideo[ChannelType.P1].IsAutoLoad(), _dicFormPlayerVideo[ChannelType.P2].IsAutoLoad(), _dicFormPlayerVideo[ChannelType.P3].IsAutoLoad()));
                 // Both the auto-load and auto-playlist-event lines use the dictionary indexer, not
                 // TryGetValue. If any of Playout1 to Playout3 has no video form, a
                 // KeyNotFoundException aborts every section from here on. Each line combines the
                 // three per-playout flags into one stored value.
-                Third.Config.R1.AutoPlaylistEvent.SetValue(GuiStringHelper.MakeAutoLoadCandidateValue(_dicFormPlayerVideo[ChannelType.Playout1].IsAutoPlaylistEvent(), _dicFormPlayerVideo[ChannelType.Playout2].IsAutoPlaylistEvent(), _dicFormPlayerVideo[ChannelType.Playout3].IsAutoPlaylistEvent()));
+                Third.Config.R1.AutoPlaylistEvent.SetValue(GuiStringHelper.MakeAutoLoadCandidateValue(_dicFormPlayerVideo[ChannelType.P1].IsAutoPlaylistEvent(), _dicFormPlayerVideo[ChannelType.P2].IsAutoPlaylistEvent(), _dicFormPlayerVideo[ChannelType.P3].IsAutoPlaylistEvent()));
 
                 // 13. Transfer/Import/Export Limit
                 Third.Config.Transfer.Common.LimitOnRecPlay.Mode.SetValue(_transferImportInfo.GetImportExportTransferLimit());

@@ -62,33 +62,33 @@ namespace Cytaria.UI.Graphics.FrontPanel
         /// so these exist before InitializeComponent.
         /// </summary>
         private readonly IReadOnlyDictionary<Third.Common.Application.ChannelType, FrontPanelConfigR1InputInfoForm> _dicFormRecorderInputInfo = new Dictionary<Third.Common.Application.ChannelType, FrontPanelConfigR1InputInfoForm>() {
-            { Third.Common.Application.ChannelType.Recorder1, new FrontPanelConfigR1InputInfoForm(Cytaria.Resource.FrontPanel.Resources.Str_Config_ConfigNodeR1Input, Third.Common.Application.ChannelType.Recorder1) },
-            { Third.Common.Application.ChannelType.Recorder2, new FrontPanelConfigR1InputInfoForm(Cytaria.Resource.FrontPanel.Resources.Str_Config_ConfigNodeR1Input, Third.Common.Application.ChannelType.Recorder2) },
-            { Third.Common.Application.ChannelType.Recorder3, new FrontPanelConfigR1InputInfoForm(Cytaria.Resource.FrontPanel.Resources.Str_Config_ConfigNodeR1Input, Third.Common.Application.ChannelType.Recorder3) }
+            { Third.Common.Application.ChannelType.R1, new FrontPanelConfigR1InputInfoForm(Cytaria.Resource.FrontPanel.Resources.Str_Config_ConfigNodeR1Input, Third.Common.Application.ChannelType.R1) },
+            { Third.Common.Application.ChannelType.R2, new FrontPanelConfigR1InputInfoForm(Cytaria.Resource.FrontPanel.Resources.Str_Config_ConfigNodeR1Input, Third.Common.Application.ChannelType.R2) },
+            { Third.Common.Application.ChannelType.R3, new FrontPanelConfigR1InputInfoForm(Cytaria.Resource.FrontPanel.Resources.Str_Config_ConfigNodeR1Input, Third.Common.Application.ChannelType.R3) }
         };
 
         private readonly IReadOnlyDictionary<Third.Common.Application.ChannelType, FrontPanelConfigR1CompressionInfoForm> _dicFormRecorderCompressionInfo = new Dictionary<Third.Common.Application.ChannelType, FrontPanelConfigR1CompressionInfoForm>() {
-            { Third.Common.Application.ChannelType.Recorder1, new FrontPanelConfigR1CompressionInfoForm(Cytaria.Resource.Common.Resources.Str_Tc_Remote, Third.Common.Application.ChannelType.Recorder1) },
-            { Third.Common.Application.ChannelType.Recorder2, new FrontPanelConfigR1CompressionInfoForm(Cytaria.Resource.Common.Resources.Str_Tc_Remote, Third.Common.Application.ChannelType.Recorder2) },
-            { Third.Common.Application.ChannelType.Recorder3, new FrontPanelConfigR1CompressionInfoForm(Cytaria.Resource.Common.Resources.Str_Tc_Remote, Third.Common.Application.ChannelType.Recorder3) }
+            { Third.Common.Application.ChannelType.R1, new FrontPanelConfigR1CompressionInfoForm(Cytaria.Resource.Common.Resources.Str_Tc_Remote, Third.Common.Application.ChannelType.R1) },
+            { Third.Common.Application.ChannelType.R2, new FrontPanelConfigR1CompressionInfoForm(Cytaria.Resource.Common.Resources.Str_Tc_Remote, Third.Common.Application.ChannelType.R2) },
+            { Third.Common.Application.ChannelType.R3, new FrontPanelConfigR1CompressionInfoForm(Cytaria.Resource.Common.Resources.Str_Tc_Remote, Third.Common.Application.ChannelType.R3) }
         };
 
         private readonly IReadOnlyDictionary<Third.Common.Application.ChannelType, FrontPanelConfigR1CaptureForm> _dicFormRecorderCaptureInfo = new Dictionary<Third.Common.Application.ChannelType, FrontPanelConfigR1CaptureForm>() {
-            { Third.Common.Application.ChannelType.Recorder1, new FrontPanelConfigR1CaptureForm(Cytaria.Resource.Workstation.Resources.Str_Config_ConfigNodeR1Capture, Third.Common.Application.ChannelType.Recorder1) },
-            { Third.Common.Application.ChannelType.Recorder2, new FrontPanelConfigR1CaptureForm(Cytaria.Resource.Workstation.Resources.Str_Config_ConfigNodeR1Capture, Third.Common.Application.ChannelType.Recorder2) },
-            { Third.Common.Application.ChannelType.Recorder3, new FrontPanelConfigR1CaptureForm(Cytaria.Resource.Workstation.Resources.Str_Config_ConfigNodeR1Capture, Third.Common.Application.ChannelType.Recorder3) }
+            { Third.Common.Application.ChannelType.R1, new FrontPanelConfigR1CaptureForm(Cytaria.Resource.Workstation.Resources.Str_Config_ConfigNodeR1Capture, Third.Common.Application.ChannelType.R1) },
+            { Third.Common.Application.ChannelType.R2, new FrontPanelConfigR1CaptureForm(Cytaria.Resource.Workstation.Resources.Str_Config_ConfigNodeR1Capture, Third.Common.Application.ChannelType.R2) },
+            { Third.Common.Application.ChannelType.R3, new FrontPanelConfigR1CaptureForm(Cytaria.Resource.Workstation.Resources.Str_Config_ConfigNodeR1Capture, Third.Common.Application.ChannelType.R3) }
         };
 
         private readonly IReadOnlyDictionary<Third.Common.Application.ChannelType, FrontPanelConfigPlayVideoInfoForm> _dicFormPlayerVideo = new Dictionary<Third.Common.Application.ChannelType, FrontPanelConfigPlayVideoInfoForm>() {
-            { Third.Common.Application.ChannelType.Player1, new FrontPanelConfigPlayVideoInfoForm(Cytaria.Resource.Common.Resources.Str_Config_Node_PlayerVideo, Third.Common.Application.ChannelType.Player1) },
-            { Third.Common.Application.ChannelType.Player2, new FrontPanelConfigPlayVideoInfoForm(Cytaria.Resource.Common.Resources.Str_Config_Node_PlayerVideo, Third.Common.Application.ChannelType.Player2) },
-            { Third.Common.Application.ChannelType.Player3, new FrontPanelConfigPlayVideoInfoForm(Cytaria.Resource.Common.Resources.Str_Config_Node_PlayerVideo, Third.Common.Application.ChannelType.Player3) }
+            { Third.Common.Application.ChannelType.P1, new FrontPanelConfigPlayVideoInfoForm(Cytaria.Resource.Common.Resources.Str_Config_Node_PlayerVideo, Third.Common.Application.ChannelType.P1) },
+            { Third.Common.Application.ChannelType.P2, new FrontPanelConfigPlayVideoInfoForm(Cytaria.Resource.Common.Resources.Str_Config_Node_PlayerVideo, Third.Common.Application.ChannelType.P2) },
+            { Third.Common.Application.ChannelType.P3, new FrontPanelConfigPlayVideoInfoForm(Cytaria.Resource.Common.Resources.Str_Config_Node_PlayerVideo, Third.Common.Application.ChannelType.P3) }
         };
 
         private readonly IReadOnlyDictionary<Third.Common.Application.ChannelType, FrontPanelConfigPlayMonitorInfoForm> _dicFormPlayerMonitor = new Dictionary<Third.Common.Application.ChannelType, FrontPanelConfigPlayMonitorInfoForm>() {
-            { Third.Common.Application.ChannelType.Player1, new FrontPanelConfigPlayMonitorInfoForm(Cytaria.Resource.Common.Resources.Str_Tc_Remote, Third.Common.Application.ChannelType.Player1) },
-            { Third.Common.Application.ChannelType.Player2, new FrontPanelConfigPlayMonitorInfoForm(Cytaria.Resource.Common.Resources.Str_Tc_Remote, Third.Common.Application.ChannelType.Player2) },
-            { Third.Common.Application.ChannelType.Player3, new FrontPanelConfigPlayMonitorInfoForm(Cytaria.Resource.Common.Resources.Str_Tc_Remote, Third.Common.Application.ChannelType.Player3) }
+            { Third.Common.Application.ChannelType.P1, new FrontPanelConfigPlayMonitorInfoForm(Cytaria.Resource.Common.Resources.Str_Tc_Remote, Third.Common.Application.ChannelType.P1) },
+            { Third.Common.Application.ChannelType.P2, new FrontPanelConfigPlayMonitorInfoForm(Cytaria.Resource.Common.Resources.Str_Tc_Remote, Third.Common.Application.ChannelType.P2) },
+            { Third.Common.Application.ChannelType.P3, new FrontPanelConfigPlayMonitorInfoForm(Cytaria.Resource.Common.Resources.Str_Tc_Remote, Third.Common.Application.ChannelType.P3) }
         };
 
         private readonly FrontPanelConfigTransferImportInfo1Form _transferImportInfo;
@@ -436,19 +436,19 @@ namespace Cytaria.UI.Graphics.FrontPanel
             {
                 case Third.Config.IoTerminal.Sdi4P1:
                 case Third.Config.IoTerminal.SdiP1:
-                    btnR1.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.Player1);
-                    btnP1.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.Player2);
-                    btnP2.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.Player3);
+                    btnR1.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.P1);
+                    btnP1.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.P2);
+                    btnP2.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.P3);
                     break;
                 case Third.Config.IoTerminal.Sdi6R1P1:
-                    btnR1.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.Recorder1);
-                    btnP1.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.Recorder2);
-                    btnP2.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.Player1);
+                    btnR1.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.R1);
+                    btnP1.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.R2);
+                    btnP2.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.P1);
                     break;
                 case Third.Config.IoTerminal.Sdi6R1R2:
-                    btnR1.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.Recorder1);
-                    btnP1.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.Recorder2);
-                    btnP2.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.Recorder3);
+                    btnR1.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.R1);
+                    btnP1.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.R2);
+                    btnP2.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.R3);
                     break;
                 case Third.Config.IoTerminal.Sdi:
                 case Third.Config.IoTerminal.Hdmi:
@@ -456,9 +456,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 case Third.Config.IoTerminal.Sdi4:
                 case Third.Config.IoTerminal.Hdmi4:
                 case Third.Config.IoTerminal.Sdi6:
-                    btnR1.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.Recorder1);
-                    btnP1.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.Player1);
-                    btnP2.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.Player2);
+                    btnR1.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.R1);
+                    btnP1.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.P1);
+                    btnP2.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.P2);
                     break;
             }
 

@@ -191,7 +191,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             this.lbRefLock1.Name = "lbRefLock1";
             this.lbRefLock1.Size = new System.Drawing.Size(136, 18);
             this.lbRefLock1.TabIndex = 3;
-            this.lbRefLock1.Tag = Third.Common.Application.ChannelType.CH3;
+            this.lbRefLock1.Tag = Third.Common.Application.ChannelType.P1;
             this.lbRefLock1.Text = "Ref Lock 1";
             this.lbRefLock1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -202,7 +202,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             this.lbRefLock2.Name = "lbRefLock2";
             this.lbRefLock2.Size = new System.Drawing.Size(136, 18);
             this.lbRefLock2.TabIndex = 5;
-            this.lbRefLock2.Tag = Third.Common.Application.ChannelType.CH4;
+            this.lbRefLock2.Tag = Third.Common.Application.ChannelType.P2;
             this.lbRefLock2.Text = "Ref Lock 2";
             this.lbRefLock2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -305,7 +305,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             this.lbRefLock3.Name = "lbRefLock3";
             this.lbRefLock3.Size = new System.Drawing.Size(136, 18);
             this.lbRefLock3.TabIndex = 7;
-            this.lbRefLock3.Tag = Third.Common.Application.ChannelType.CH5;
+            this.lbRefLock3.Tag = Third.Common.Application.ChannelType.P3;
             this.lbRefLock3.Text = "Ref Lock 3";
             this.lbRefLock3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 

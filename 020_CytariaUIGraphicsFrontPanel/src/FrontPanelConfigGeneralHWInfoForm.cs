@@ -300,8 +300,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
             strText = ResourceCommon.Str_Config_lbSignalPresentNG;
             // The signal counts as present if either the HDSDI recorder or the Ref player detects
             // it; null anywhere in the chain counts as not detected.
-            if (Manager.Instance?.RecorderCtrl?.GetStatus(ChannelType.HDSDI)?.RefSignalDetected == true
-                || Manager.Instance?.GetPlayer(ChannelType.Ref)?.Status.RefSignalDetected == true)
+            if (Manager.Instance?.RecorderCtrl?.GetStatus(ChannelType.R1)?.RefSignalDetected == true
+                || Manager.Instance?.GetPlayer(ChannelType.P1)?.Status.RefSignalDetected == true)
             {
                 colLabel = _colGreenLabel;
                 strText = ResourceCommon.Str_Config_lbSignalPresentOK;
@@ -321,7 +321,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             // A label with no ChannelType tag falls back to NONE, which is expected to fail the
             // ValidChannels check and so shows grey.
-            var channelType = ChannelType.NONE;
+            var channelType = ChannelType.None;
             if (lb.Tag is ChannelType ch)
             {
                 channelType = ch;
@@ -360,8 +360,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // NeedUnload is set as a side effect of IsDirty. It is true only when the sync source
             // changed while CH3 is in sync-play or alpha mode, so callers must call IsDirty before
             // reading NeedUnload.
-            NeedUnload = (AfxGetApp.Config.IsSyncPlayMode(ChannelType.CH3)
-                            || AfxGetApp.Channel.IsAlphaMode(ChannelType.CH3))
+            NeedUnload = (AfxGetApp.Config.IsSyncPlayMode(ChannelType.P1)
+                            || AfxGetApp.Channel.IsAlphaMode(ChannelType.P1))
                             && this.GetSyncSource() != _iniSyncSource;  // Syncモードが変更された場合
 
             string curHShift, curVShift;

@@ -80,11 +80,11 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
 		private string curVideoOutputLevel = "";
 
-		private Config.Controller config;
+		private Cytaria.Config.Controller config;
 
 		private int P1P2No;
 
-		private Config.Group grp_p1p2Video;
+		private Cytaria.Config.Group grp_p1p2Video;
 
 		protected override void Dispose(bool disposing)
 		{
@@ -346,7 +346,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 			// Runs after InitializeComponent so these ranges win over the designer values. The
 			// output-level tick spacing becomes 8 here, not the designer's 16.
 			this.InitRange();
-			this.config = Config.Controller.Instance;
+			this.config = Cytaria.Config.Controller.Instance;
 			this.P1P2No = no;
 			// The value of no must be 0 (P1) or 1 (P2). Any other value leaves grp_p1p2Video null,
 			// and every Update method and RestoreToInit depends on it.

@@ -27,7 +27,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // Only Channel1 has the first remote protocol and the AMP connection settings. On
             // other channels the second protocol takes the first one's place and local operation
             // is moved to sit 10 pixels below it.
-            if (ch != Third.Common.Application.ChannelType.Channel1)
+            if (ch != Third.Common.Application.ChannelType.R1)
             {
                 // hide ch1 specific items
                 lbRemote.Visible = false;

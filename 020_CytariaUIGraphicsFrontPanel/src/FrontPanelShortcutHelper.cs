@@ -138,7 +138,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         var cast = s as IChannelCommonShortcut;
                         if (cast == null)
                             return;
-                        var channelType = ChannelType.Main;
+                        var channelType = ChannelType.R1;
                         switch(General.IOMode.IOTerminal.TypeValue)
                         {
                             case IoTerminal.ONEIO:
@@ -150,11 +150,11 @@ namespace Cytaria.UI.Graphics.FrontPanel
                             case IoTerminal.FH8KPIO:
                             case IoTerminal.AnimakerIO:
                             default:
-                                channelType = ChannelType.Main;
+                                channelType = ChannelType.R1;
                                 break;
                             case IoTerminal.SNIOOUT:
                             case IoTerminal.SNIOOUT150SETUP:
-                                channelType = ChannelType.RemoteProgram;
+                                channelType = ChannelType.P1;
                                 break;
                         }
                         cast.SelectChannel(channelType);
@@ -173,7 +173,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                             return;
                         // This switch has no default, so unlisted terminal types keep
                         // RemoteProgram from this initializer.
-                        var channelType = ChannelType.RemoteProgram;
+                        var channelType = ChannelType.P1;
                         switch(General.IOMode.IOTerminal.TypeValue)
                         {
                             case IoTerminal.ONEIO:
@@ -182,15 +182,15 @@ namespace Cytaria.UI.Graphics.FrontPanel
                             case IoTerminal.YOIO:
                             case IoTerminal.KRIO:
                             case IoTerminal.SHDB_ONEIO:
-                                channelType = ChannelType.RemoteProgram;
+                                channelType = ChannelType.P1;
                                 break;
                             case IoTerminal.SNIOOUT:
                             case IoTerminal.SNIOOUT150SETUP:
-                                channelType = ChannelType.MonitoringPreview;
+                                channelType = ChannelType.P2;
                                 break;
                             case IoTerminal.FH8KPIO:
                             case IoTerminal.AnimakerIO:
-                                channelType = ChannelType.AnimakerChannel;
+                                channelType = ChannelType.R2;
                                 break;
                         }
 
@@ -213,7 +213,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         // ProgramPreview. On AnimakerIO they select Main, AnimakerChannel and
                         // AnimakerPreview. The terminal type is read at each key press, so a
                         // change of IO mode applies on the next press.
-                        var channelType = ChannelType.MonitoringPreview;
+                        var channelType = ChannelType.P2;
                         switch(General.IOMode.IOTerminal.TypeValue)
                         {
                             case IoTerminal.ONEIO:
@@ -222,17 +222,17 @@ namespace Cytaria.UI.Graphics.FrontPanel
                             case IoTerminal.YOIO:
                             case IoTerminal.KRIO:
                             case IoTerminal.SHDB_ONEIO:
-                                channelType = ChannelType.MonitoringPreview;
+                                channelType = ChannelType.P2;
                                 break;
                             case IoTerminal.SNIOOUT:
                             case IoTerminal.SNIOOUT150SETUP:
-                                channelType = ChannelType.ProgramPreview;
+                                channelType = ChannelType.P3;
                                 break;
                             case IoTerminal.FH8KPIO:
-                                channelType = ChannelType.RemoteProgram;
+                                channelType = ChannelType.P1;
                                 break;
                             case IoTerminal.AnimakerIO:
-                                channelType = ChannelType.AnimakerPreview;
+                                channelType = ChannelType.R3;
                                 break;
                         }
                         cast.SelectChannel(channelType);

@@ -163,7 +163,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             {
                 // SelectedChannel falls back to ChannelNone when the combo holds the "---"
                 // placeholder.
-                is_assigned_same_to_out = (SelectedChannel == ChannelType.ChannelNone);
+                is_assigned_same_to_out = (SelectedChannel == ChannelType.None);
                 //割り当てチャンネル
                 info.assigned_channel = SelectedChannel;
 
@@ -234,7 +234,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             // Holds the terminal type suffix, e.g. " [SDI]", later prefixed with the terminal name
             // for the group title.
             string _geo = string.Empty;
-            var _ch = ChannelType.ChannelNone;
+            var _ch = ChannelType.None;
             // Default candidate list used only when the terminal has no entry; a MultiPlayer
             // product also offers PlayerCh2.
             var _availableChannels = new HashSet<ChannelType>()
@@ -242,7 +242,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                 _ch
             };
             if(Third.Common.Application.ProductSpecification.GetAccessor().Features.HasFlag(Third.Common.Application.ProductFeatureIdentifier.MultiPlayer))
-                _availableChannels.Add(ChannelType.PlayerCh2);
+                _availableChannels.Add(ChannelType.P2);
             // Handlers are detached while the combos are refilled; otherwise every programmatic
             // selection would run UpdateTerminalInfo and write half-built values back.
             RegisterEventHandler(false);
@@ -410,7 +410,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                 // terminals only with a channel assigned.
                 iconIpOutput.Visible = ((GetCurrentAvailableIpOutputCount() == 0 && !cmbIpOutput.Enabled)
                                        || (!lbIpOutputStatus.IsBackColor(_green) && !lbIpOutputStatus.IsBackColor(_gray)))
-                                      && (terminal.IsInputTerminal() || terminal.IsOutputTerminal() || (terminal.IsMonitorOutputTerminal() && terminalInfo.assigned_channel != ChannelType.ChannelNone));
+                                      && (terminal.IsInputTerminal() || terminal.IsOutputTerminal() || (terminal.IsMonitorOutputTerminal() && terminalInfo.assigned_channel != ChannelType.None));
             }
         }
 
@@ -588,7 +588,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
         }
 
         private ListView DetailView => this.listViewDetail.ListView;
-        private ChannelType SelectedChannel => cmbChannel.SelectedValue is ChannelType ? (ChannelType)cmbChannel.SelectedValue : ChannelType.ChannelNone;
+        private ChannelType SelectedChannel => cmbChannel.SelectedValue is ChannelType ? (ChannelType)cmbChannel.SelectedValue : ChannelType.None;
         /// <summary>
         /// Terminal_INVALID when no row is selected or the tag is not a Terminal.
         /// </summary>
@@ -730,7 +730,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             return cmbIpOutput.Items.Count > 1
                 && (GetCurrentAvailableIpOutputCount() > 0
                     || (GetCurrentAvailableIpOutputCount() <= 0 && (ToggleState)cmbIpOutput.SelectedValue == ToggleState.ToggleState_On))
-                && (ChannelType)cmbChannel.SelectedValue != ChannelType.ChannelNone;
+                && (ChannelType)cmbChannel.SelectedValue != ChannelType.None;
         }
 
         /// <summary>

@@ -176,7 +176,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                 // Frame rate and drop-frame come from the current start timecode. High-rate mode
                 // is taken from Channel0.
                 if (FrontPanelAppForm.AppForm.Keypad.ShowTimecodeMode((string)startTc, (uint)startTc.FrameRate.N, (uint)startTc.FrameRate.D,
-                                                         startTc.IsDropFrame, Manager.Instance.IsHighRateMode(ChannelType.Channel0)) == DialogResult.OK)
+                                                         startTc.IsDropFrame, Manager.Instance.IsHighRateMode(ChannelType.R1)) == DialogResult.OK)
                 {
                     // By the time this runs, the OK handler has already stored the parsed value
                     // and updated the text.

@@ -335,7 +335,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             // closes.
             FrontPanelAppForm.AppForm.Keypad.OkButtonClicked += tbxStartPlus_Keypad_OkButtonClicked;
 
-            bool isHighRateMode = Cytaria.UI.Manager.Instance.IsHighRateMode(Third.Common.Application.ChannelType.PVW);
+            bool isHighRateMode = Cytaria.UI.Manager.Instance.IsHighRateMode(Third.Common.Application.ChannelType.P1);
             var result = FrontPanelAppForm.AppForm.Keypad.ShowTimecodeMode(tbxStartPlus.TextBox.Text, num, den, df, isHighRateMode);
             if (result == DialogResult.OK)
             {
@@ -383,7 +383,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             // result.
             FrontPanelAppForm.AppForm.Keypad.OkButtonClicked += tbxEndMinus_Keypad_OkButtonClicked;
 
-            bool isHighRateMode = Cytaria.UI.Manager.Instance.IsHighRateMode(Third.Common.Application.ChannelType.PVW);
+            bool isHighRateMode = Cytaria.UI.Manager.Instance.IsHighRateMode(Third.Common.Application.ChannelType.P1);
             var result = FrontPanelAppForm.AppForm.Keypad.ShowTimecodeMode(tbxEndMinus.TextBox.Text, num, den, df, isHighRateMode);
             if (result == DialogResult.OK)
             {

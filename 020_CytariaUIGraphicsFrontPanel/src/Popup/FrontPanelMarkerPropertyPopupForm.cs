@@ -203,7 +203,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             // The current text, rate, scale and drop-frame flag are passed so the keypad opens on
             // the existing timecode in the same format.
             FrontPanelAppForm.AppForm.Keypad.ShowTimecodeMode(lastTimcode, lastVideoRate, lastVideoScale, this.cynodorTimeCodeCtrl.DropFrame, 
-                Cytaria.UI.Manager.Instance.IsHighRateMode(ChannelType.MainNormal));
+                Cytaria.UI.Manager.Instance.IsHighRateMode(ChannelType.R1));
 
             FrontPanelAppForm.AppForm.Keypad.OkButtonClicked -= new FrontPanelKeypadForm.OkButtonClickedEventHander(this.cynodorTimeCodeCtrl_Keypad_OkButtonClicked);
         }
