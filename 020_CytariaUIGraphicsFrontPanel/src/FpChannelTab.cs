@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using ObmeZo;
 using Third.Common.Application;
 using Cytaria.UI;
+using ChannelType = Third.Common.Application.ChannelType;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {

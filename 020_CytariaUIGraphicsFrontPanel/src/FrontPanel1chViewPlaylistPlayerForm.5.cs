@@ -12,6 +12,7 @@ using Third.Common.Application;
 using ExpandMethod = Cytaria.Contents.Database.PlaylistExpandMethod;
 using CytariaResources = Cytaria.Resource.FrontPanel.Resources;
 using Resources = Cytaria.Resource.Workstation.Resources;
+using ChannelType = Third.Common.Application.ChannelType;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {

@@ -13,6 +13,7 @@ using Cytaria.Contents.Database;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using Cytaria.UI.Graphics.Workstation;
 using ObmeZo;
+using ChannelType = Third.Common.Application.ChannelType;
 namespace Cytaria.UI.Graphics.FrontPanel
 {
     public partial class FrontPanel1chViewPlaylistPlayerForm : CytariaForm, IPlayerShortcut, IChannelCommonShortcut, IShortcut, IListShortcut

@@ -16,6 +16,7 @@ using static Cytaria.UI.Record;
 using Third.Common.Application;
 using Third.Config;
 using ObmeZo;
+using ChannelType = Third.Common.Application.ChannelType;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {

@@ -8,6 +8,7 @@ using Cytaria.Config;
 using Cytaria.UI.Graphics.Workstation;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using Third.Config;
+using ChannelType = Third.Common.Application.ChannelType;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {

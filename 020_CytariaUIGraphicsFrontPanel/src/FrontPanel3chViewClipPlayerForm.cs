@@ -11,6 +11,7 @@ using Third.Common;
 using Logger = Third.Common.Logger;
 using Third.Common.Application;
 using Third.Config;
+using ChannelType = Third.Common.Application.ChannelType;
 
 namespace Cytaria.UI.Graphics.FrontPanel {
     public partial class FrontPanel3chViewClipPlayerForm : CytariaForm, IPlayerShortcut, IChannelCommonShortcut, IShortcut {

@@ -12,6 +12,8 @@ using System.Windows.Forms;
 using Third.Config;
 using ObmeZo;
 using Cytaria.UI.FrontPanel;
+using ChannelType = Third.Common.Application.ChannelType;
+using Playlist = Cytaria.Contents.Database.Playlist;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {

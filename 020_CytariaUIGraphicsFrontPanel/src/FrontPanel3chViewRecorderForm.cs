@@ -11,6 +11,7 @@ using Cytaria.Contents;
 using static Cytaria.UI.Record;
 using Cytaria.Config;
 using Cytaria.Contents.Database;
+using ChannelType = Third.Common.Application.ChannelType;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {

@@ -23,6 +23,8 @@ using Cytaria.UI.Graphics.Workstation;
 using Cytaria.UI.Graphics.Workstation.Forms.Tool.SyncBackup;
 using ObmeZo;
 using Resources = Cytaria.Resource.FrontPanel.Resources;
+using ChannelType = Third.Common.Application.ChannelType;
+using Bin = Cytaria.Contents.Database.Bin;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {

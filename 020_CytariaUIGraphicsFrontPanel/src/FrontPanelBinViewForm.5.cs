@@ -21,6 +21,7 @@ using DevConLib;
 using Cytaria.UI;
 using Cytaria.UI.FrontPanel;
 using ObmeZo;
+using ChannelType = Third.Common.Application.ChannelType;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {

@@ -10,6 +10,7 @@ using Cytaria.UI;
 using Cytaria.UI.Graphics.Workstation;
 using Third.Common;
 using Third.Common.Application;
+using ChannelType = Third.Common.Application.ChannelType;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {

@@ -19,6 +19,7 @@ using Third.Config;
 using ObmeZo;
 using Resources = Cytaria.Resource.FrontPanel.Resources;
 using Resources_Common = Cytaria.Resource.Common.Resources;
+using ChannelType = Third.Common.Application.ChannelType;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {

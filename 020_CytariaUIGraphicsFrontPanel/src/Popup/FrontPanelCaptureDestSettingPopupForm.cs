@@ -12,6 +12,8 @@ using Cytaria.UI.Graphics.Workstation;
 using System.Drawing;
 using Cytaria.Contents.Database;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
+using ChannelType = Third.Common.Application.ChannelType;
+using Bin = Cytaria.Contents.Database.Bin;
 
 namespace Cytaria.UI.Graphics.FrontPanel.Popup
 {

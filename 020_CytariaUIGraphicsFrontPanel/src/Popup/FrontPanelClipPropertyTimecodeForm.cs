@@ -7,6 +7,7 @@ using Cytaria.Resource.FrontPanel;
 using Cytaria.UI.Graphics.Workstation;
 using Third.Common;
 using Third.Common.Application;
+using ChannelType = Third.Common.Application.ChannelType;
 
 namespace Cytaria.UI.Graphics.FrontPanel.Popup
 {
