@@ -10,6 +10,7 @@ using Third.Common;
 using Cytaria.Contents.Database;
 using Cytaria.UI.Graphics.Workstation;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
+using static Cytaria.Contents.Database.Media;
 
 
 namespace Cytaria.UI.Graphics.FrontPanel

@@ -11,7 +11,7 @@ using System.Threading.Tasks;
 using static Third.Config.General;
 using Third.Common;
 using static Third.Common.Logger;
-using static Cytaria.UI.GuiLayoutHelper;
+using static Cytaria.UI.Graphics.GuiLayoutHelper;
 using Third.Common.Application;
 
 using ResourceCommon = Cytaria.Resource.Common.Resources;

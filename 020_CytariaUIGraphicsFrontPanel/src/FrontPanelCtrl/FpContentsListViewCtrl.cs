@@ -225,7 +225,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
         /// The list is filled asynchronously. This scroll bar update reflects the list as it stands
         /// now, and the worker updates it again after it publishes.
         /// </summary>
-        public void Update(Bin bin, bool recycle, bool recreate, BrowseBinTemporary temporary = null, RootFolderType folderType = RootFolderType.None, bool refresh = false)
+        public void Update(Bin bin, bool recycle, bool recreate, BrowseBinTemporary temporary = null, RootFolderType folderType = RootFolderType.Unknown, bool refresh = false)
         {
             _listViewBase.Update(bin, recycle, recreate, temporary, folderType, refresh);
             RecalcScrollBar();

@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using Cytaria.UI.FrontPanel;
+using ObmeZo;
 
 namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
 {

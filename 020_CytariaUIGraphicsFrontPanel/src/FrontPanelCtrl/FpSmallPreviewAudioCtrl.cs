@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using ObmeZo;
 
 namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
 {

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using DeviceInfo = Cytaria.UI.Graphics.GuiCommon.AsioAudioDevice.DeviceInfo;
 
 namespace Cytaria.UI.Graphics.FrontPanel.Popup
 {

@@ -4,6 +4,7 @@ using Cytaria.UI;
 using Cytaria.UI.Graphics.Workstation;
 using System;
 using System.Linq;
+using Database = Cytaria.Contents.Database;
 
 namespace Cytaria.UI.Graphics.FrontPanel.Popup
 {

@@ -9,7 +9,7 @@ using static Cytaria.UI.IpSetting;
 using Cytaria.Resource.Common;
 using Third.Common;
 using Third.Common.Application;
-using GuiCommon = Cytaria.UI.Graphics.Workstation.GuiCommon;
+using GuiCommon = Cytaria.UI.Graphics.GuiCommon;
 using System.Net;
 using System.Net.Sockets;
 
