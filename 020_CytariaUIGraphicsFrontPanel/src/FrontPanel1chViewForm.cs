@@ -194,7 +194,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         FrontPanelAppForm.AppForm.MarkerList.IsVisible[ch] = false;
 
                     // Any mode other than clip player falls through to the playlist view.
-                    if (ParentForm.GetPlayerMode(ch) == PlayerViewMode.VIEW_CLIP_PLAYER)
+                    if (ParentForm.GetPlayerMode(ch) == FrontPanelChannelViewForm.PlayerMode.Clip)
                     {
                         this.dicClipPlayer[ch].UpdateInfo();
 
@@ -229,7 +229,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 }
                 else if (ch.IsPlayerChannel())
                 {
-                    if (ParentForm.GetPlayerMode(ch) == PlayerViewMode.VIEW_CLIP_PLAYER)
+                    if (ParentForm.GetPlayerMode(ch) == FrontPanelChannelViewForm.PlayerMode.Clip)
                     {
                         this.dicClipPlayer[ch].UpdateAudioLevels(levels);
                     }
@@ -282,7 +282,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 }
                 else if (ch.IsPlayerChannel())
                 {
-                    if (FrontPanelAppForm.AppForm.ChannelViewForm.GetPlayerMode(ch) == PlayerViewMode.VIEW_CLIP_PLAYER)
+                    if (FrontPanelAppForm.AppForm.ChannelViewForm.GetPlayerMode(ch) == FrontPanelChannelViewForm.PlayerMode.Clip)
                     {
                         shortcut = this.dicClipPlayer[ch];
                     }

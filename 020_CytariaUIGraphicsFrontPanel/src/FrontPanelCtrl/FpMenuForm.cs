@@ -55,6 +55,9 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
         /// <summary>The items, in menu order.</summary>
         public List<FpMenuItem> Items => items;
 
+        /// <summary>The number of items.</summary>
+        public int Count => items.Count;
+
         protected override bool ShowWithoutActivation => false;
 
         /// <summary>The root menu of the tree this menu belongs to.</summary>
