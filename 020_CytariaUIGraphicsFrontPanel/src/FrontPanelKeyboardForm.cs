@@ -69,7 +69,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 for (int col = 0; col < 11; col++)
                 {
                     int r = row, c = col;
-                    var key = NewButton(GuiCommonResources.fp_text_button, new Rectangle(MARGIN + col * (KEY_WIDTH + KEY_GAP), top + row * (KEY_HEIGHT + KEY_GAP), KEY_WIDTH, KEY_HEIGHT));
+                    var key = NewTextButton("", new Rectangle(MARGIN + col * (KEY_WIDTH + KEY_GAP), top + row * (KEY_HEIGHT + KEY_GAP), KEY_WIDTH, KEY_HEIGHT));
                     key.ButtonClicked += (s, e) => InsertChar((shift ? UpperRows : LowerRows)[r][c]);
                     charKeys[row, col] = key;
                     Controls.Add(key);
@@ -205,34 +205,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void AddKey(Bitmap image, string caption, ref int x, int y, int width, Action action)
         {
-            var key = NewButton(image, new Rectangle(x, y, width, KEY_HEIGHT));
-            key.Texts = new[] { caption };
+            var key = NewTextButton(caption, new Rectangle(x, y, width, KEY_HEIGHT), image);
             key.ButtonClicked += (s, e) => action();
             Controls.Add(key);
             x += width + KEY_GAP;
-        }
-
-        private static FpImageButtonCtrl NewButton(Bitmap image, Rectangle bounds)
-        {
-            return new FpImageButtonCtrl
-            {
-                AutoResize = false,
-                BackColor = Color.Transparent,
-                ButtonImage = image,
-                ButtonImageCount = 2,
-                ButtonSize = bounds.Size,
-                DisabledButtonImageIndex = 0,
-                DisabledTextColor = Color.FromArgb(110, 110, 110),
-                FixedImageEdgeBottom = 11,
-                FixedImageEdgeLeft = 7,
-                FixedImageEdgeRight = 7,
-                FixedImageEdgeTop = 8,
-                Font = FrontPanelFontManager.ButtonFont,
-                Location = bounds.Location,
-                NormalButtonImageIndex = 0,
-                PushedButtonImageIndex = 1,
-                Size = bounds.Size,
-            };
         }
     }
 }

@@ -87,7 +87,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         continue;
                     }
                     string text = key == "OK" ? Resources.Str_Button_Ok : key == "Cancel" ? Resources.Str_Button_Cancel : key;
-                    var button = NewButton(text, new Point(MARGIN + col * (BUTTON_WIDTH + 6), top + row * (BUTTON_HEIGHT + 6)));
+                    var button = NewTextButton(text, new Rectangle(MARGIN + col * (BUTTON_WIDTH + 6), top + row * (BUTTON_HEIGHT + 6), BUTTON_WIDTH, BUTTON_HEIGHT));
                     button.Name = "btn" + key;
                     button.ButtonClicked += (s, e) => PressKey(key);
                     Controls.Add(button);
@@ -245,30 +245,6 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 return base.ProcessCmdKey(ref msg, keyData);
             }
             return true;
-        }
-
-        private static FpImageButtonCtrl NewButton(string text, Point location)
-        {
-            return new FpImageButtonCtrl
-            {
-                AutoResize = false,
-                BackColor = Color.Transparent,
-                ButtonImage = GuiCommonResources.fp_text_button,
-                ButtonImageCount = 2,
-                ButtonSize = new Size(BUTTON_WIDTH, BUTTON_HEIGHT),
-                DisabledButtonImageIndex = 0,
-                DisabledTextColor = Color.FromArgb(110, 110, 110),
-                FixedImageEdgeBottom = 11,
-                FixedImageEdgeLeft = 7,
-                FixedImageEdgeRight = 7,
-                FixedImageEdgeTop = 8,
-                Font = FrontPanelFontManager.ButtonFont,
-                Location = location,
-                NormalButtonImageIndex = 0,
-                PushedButtonImageIndex = 1,
-                Size = new Size(BUTTON_WIDTH, BUTTON_HEIGHT),
-                Texts = new[] { text },
-            };
         }
     }
 }
