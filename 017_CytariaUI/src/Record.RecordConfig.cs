@@ -1,7 +1,5 @@
 using System;
 using Cytaria.Contents.Transfer;
-using Cytaria.Contents.Video;
-using Cytaria.UI.Contents;
 using Third.Common;
 using Third.Common.Application;
 using Third.Config;
@@ -56,7 +54,7 @@ namespace Cytaria.UI
 					// Create produced.
 					switch (compressionFormat)
 					{
-						case RecordContainerCodec.HQX_MOV:
+						case RecordContainerCodec.AviHqx:
 							// HQX reads its bitrate class and depth from its own typed section
 							// rather than by path.
 							settings.BitrateClass = loadChannelSettings.Compression.HQX.Video.BitrateClass.TypeValue;
@@ -88,9 +86,9 @@ namespace Cytaria.UI
 							}
 							// For these codecs, Quality always ends as the HQX name, replacing the
 							// value read from the group above.
-							settings.Quality = Mpeg2Quality.HQX.ToString();
+							settings.Quality = "HQX";
 							break;
-						case RecordContainerCodec.MXF_HQX:
+						case RecordContainerCodec.MxfHqx:
 							settings.BitrateClass = loadChannelSettings.Compression.MXF_HQX_.Video.BitrateClass.TypeValue;
 							settings.YuvDepth     = loadChannelSettings.Compression.MXF_HQX_.Video.YUVDepth.Item.ToInt32();
 							break;

@@ -5,8 +5,7 @@ using System.Linq;
 
 using Cytaria.Config;
 using Cytaria.Log;
-using Third.Core.DeviceManager;
-using Third.Util;
+using Third.Common;
 
 namespace Cytaria.UI.Internal
 {
