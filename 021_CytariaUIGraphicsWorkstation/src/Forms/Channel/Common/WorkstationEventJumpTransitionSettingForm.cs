@@ -1,5 +1,5 @@
 using Cytaria.UI;
-using Cytaria.UI.Graphics.Workstation.Annotations;
+using JetBrains.Annotations;
 using Cytaria.UI.Graphics.Workstation.Controls;
 using Cytaria.UI.Graphics.Workstation.Lib;
 using Third.Common;
