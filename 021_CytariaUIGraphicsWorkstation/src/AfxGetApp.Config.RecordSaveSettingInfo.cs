@@ -9,20 +9,6 @@ namespace Cytaria.UI.Graphics.Workstation
         {
             public partial class RecordSaveSettingInfo
             {
-                private static bool _isValidated = false;
-                
-                private readonly Third.Common.Application.ChannelType _channel;
-                
-                public Third.Config.RecordDestinationMode DestinationMode { get; set; }
-                
-                public Bin InternalBin { get; set; }
-                
-                public bool IsWorkstationCurrentBinSelectLink { get; set; }
-                
-                public Bin ExternalBin { get; set; }
-                
-                public string NewClipNamingRule { get; set; }
-                
                 public bool LoadConfig()
                 {
                     try

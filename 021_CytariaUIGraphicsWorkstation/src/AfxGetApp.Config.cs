@@ -9,8 +9,6 @@ namespace Cytaria.UI.Graphics.Workstation
 	{
 		public partial class Config
 		{
-			public const string CONFIG_General_AudioReference = "General/AudioReference";
-
 			/// <summary>
 			/// Returns null when any of the four settings fails to load, so callers get either a
 			/// complete item or nothing. Input type and format are read only for recorder channels.

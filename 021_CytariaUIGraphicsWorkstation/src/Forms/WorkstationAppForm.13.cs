@@ -16,6 +16,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
 			/// </summary>
 			None,
 			Warn,
+			Warning = Warn,
 			Error,
 			Fatal
 		}

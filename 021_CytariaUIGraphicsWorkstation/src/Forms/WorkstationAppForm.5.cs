@@ -31,13 +31,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
         /// Severity of the warning currently shown on the log icon. None means no icon is shown,
         /// and the click handler uses the value to pick the viewer's filter.
         /// </summary>
-        private enum LogErrorIconLevel
-        {
-            None,
-            Warning,
-            Error
-        }
-
         /// <summary>
         /// The hand cursor appears only while an icon image is set, because clicks do nothing when
         /// there is no image.

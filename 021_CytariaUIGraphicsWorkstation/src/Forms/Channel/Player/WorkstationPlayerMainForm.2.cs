@@ -27,7 +27,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
 {
     public partial class WorkstationPlayerMainForm : CytariaForm, INotifyAppControl, IWorkTransportControl
     {
-        private const int IMAGE_SPEED_INDICATOR_PART_WIDTH = 17;
 
         /// <summary>
         /// プレイアウト デバイスを返します。
@@ -60,14 +59,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
         /// </summary>
         public SyncPlayMode PlayerSyncMode { get; private set; }
 
-        private ImageList m_speedFfRwIndicatorImageList;
-        private ImageList m_speedIndicatorImageList;
-        private CynodorLabelCtrl m_labelStartAudioChannel;
-        private WorkstationAudioSettingForm m_audioSettingForm;
-        private WorkstationTCStatusSettingForm m_tcStatusSettingForm;
         private WorkstationEventJumpTransitionSettingForm _eventJumpTransitionSettingForm;
-        private bool m_isLockMode; // MainFormからロック変更を受け取るまではfalse
-        private AudioLevelMeter8chCtrl audioLevelMeterSmall;
 
         /// <summary>
         /// OSD設定状態から決まるチャンネルの先頭値。
@@ -122,9 +114,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 }
             }
         }
-
-        private ToolStripMenuItem menuOsd;
-        private ToolStripMenuItem contextMenuPlayerPreview_CreateStillClip;
 
         private void InitOsdMenu()
         {

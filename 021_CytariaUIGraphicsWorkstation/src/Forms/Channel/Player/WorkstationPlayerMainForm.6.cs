@@ -21,142 +21,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
     public partial class WorkstationPlayerMainForm : CytariaForm, INotifyAppControl, IWorkTransportControl
     {
         /// <summary>
-        /// 클립 편집 폼 객체.
-        /// </summary>
-        private WorkstationPlayerEditableClipForm m_editClipForm = null;
-
-        /// <summary>
-        /// 플레이리스트 편집 폼 객체.
-        /// </summary>
-        private WorkstationPlayerEditablePlaylistForm m_editPlaylistForm = null;
-
-        /// <summary>
-        /// 현재 이벤트 편집 폼 객체.
-        /// </summary>
-        private WorkstationPlayerEditableCurrentEventForm m_editCurrentEventForm = null;
-
-        /// <summary>
-        /// 리모트 편집 폼 객체.
-        /// </summary>
-        private WorkstationPlayerEditableClipForm m_editRemoteForm = null;
-
-        // 부모 채널 메인 폼.
-        private readonly WorkstationMainForm m_parentMainForm;
-
-        // 채널 백그라운드 로고 폼.
-        private WorkstationChannelBackLogoForm m_formLogo = null;
-
-        // FfRw 상태 인디케이터 이미지 리스트.
-        private ImageList m_speedFfRwIndicatorImageList;
-
-        // Speed.. 상태 인디케이터 이미지 리스트.
-        private ImageList m_speedIndicatorImageList;
-
-        // 오디오 세팅 폼.
-        private WorkstationAudioSettingForm m_audioSettingForm = null;
-
-        // 배리어블 세팅 폼.
-        private WorkstationVarSettingForm m_varSettingForm = null;
-
-        // TC status setting form.
-        private WorkstationTCStatusSettingForm m_tcStatusSettingForm = null;
-
-        /// <summary>
-        /// Markers 설정 폼 객체.
-        /// </summary>
-        private WorkstationMarkerSettingForm m_markerSettingForm = null;
-
-        /// <summary>
-        /// 이벤트 조인트 트랜지션 설정 폼 객체.
-        /// </summary>
-        private WorkstationEventJumpTransitionSettingForm _eventJumpTransitionSettingForm = null;
-
-        private PlayerEditMode m_curEditView = PlayerEditMode.ClipView;
-
-        /// <summary>
-        /// 프레임 레이트 컨버터.
-        /// </summary>
-        private readonly FrameRateConv m_convProf;
-
-        // 폼 로드 됐을 때 포커스 설정 여부.
-
-        private bool m_setFocusAtLoaded;
-
-        // 스크럽바 줌 버튼 Enable 여부.
-        private bool m_isZoomEnabled;
-
-        // 채널 타입.
-        private readonly ChannelType _channel;
-
-        // 현재 타임코드.
-        private TimeCode tcLastCurrent = null;
-
-        // 남은 타임코드.
-        private TimeCode tcLastRemain = null;
-
-        private SplitContainer splitPanelHor;
-
-        private ObmeZo.CynodorLabelCtrl labelLeftTimecode;
-
-        private ObmeZo.CynodorLabelCtrl labelSpeed;
-
-        private PictureBox imageSpeedIndicator;
-        private ObmeZo.CynodorImageButtonCtrl btnSubclip;
-
-        private ObmeZo.CynodorImageButtonCtrl btnDeleteMarks;
-        private ObmeZo.CynodorImageButtonCtrl btnMarkIn;
-
-        private ObmeZo.CynodorImageButtonCtrl btnMarkOut;
-
-        private ObmeZo.CynodorImageButtonCtrl btnGotoMarkIn;
-
-        private ObmeZo.CynodorImageButtonCtrl btnGotoMarkOut;
-
-        private ObmeZo.CynodorScrubberBarCtrl scrubberBarCtrl;
-
-        private ObmeZo.CynodorImageButtonCtrl btnSkipForward;
-
-        private ObmeZo.CynodorImageButtonCtrl btnSkipBack;
-
-        private ObmeZo.CynodorImageButtonCtrl btnFastForward;
-
-        private ObmeZo.CynodorImageButtonCtrl btnRewind;
-
-        private ObmeZo.CynodorImageButtonCtrl btnStepForward;
-
-        private ObmeZo.CynodorImageButtonCtrl btnStepBack;
-
-        private ObmeZo.CynodorImageButtonCtrl btnPlay;
-
-        private ObmeZo.CynodorImageButtonCtrl btnStop;
-
-        private ObmeZo.CynodorImageToggleCheckButtonCtrl checkAudioAreaExpand;
-        private ContextMenuStrip contextMenuPreview;
-
-        private ObmeZo.CynodorImageToggleCheckButtonCtrl toggleToRemoteMode;
-
-        private Panel panelPlayoutPreview;
-
-        private ObmeZo.CynodorLabelCtrl labelRightTimecode;
-        private ObmeZo.CynodorImageButtonCtrl btnEventJumpTransition;
-        private ObmeZo.CynodorImageToggleCheckButtonCtrl checkScrubberBarZoom;
-
-        private bool m_lastPreviwIsVisible;
-
-        /// <summary>
-        /// 고속 재생 여부.
-        /// </summary>
-        private bool HighRateMode
-        {
-            get { return false; }
-        }
-
-        /// <summary>
-        /// GraphicsClip 재생 모듈
-        /// </summary>
-        public Cytaria.UI.Playout PlayoutDev { get; }
-
-        /// <summary>
         /// 자식 폼들의 컨트롤 활성 여부를 설정한다.
         /// </summary>
         /// <param name="isEnabled"></param>
@@ -328,7 +192,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             }
 
         }
-
 
         /// <summary>
         /// Frame 셋업될때 포커스 설정.
@@ -536,7 +399,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             labelRightTimecode.Text = AfxGetApp.Database.GetTimeCodeString(tcLastRemain);
         }
 
-
         /// <summary>
         /// 스크럽바 포지션 업데이트.
         /// </summary>
@@ -661,7 +523,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             {
                 this.DataManager = new PlaylistDataManager(matID, m_convProf);
             }
-
 
             if ((DataManager == null))
             {
@@ -829,7 +690,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             }
         }
 
-
         /// <summary>
         /// 폼 언로드 됐을 때 처리.
         /// </summary>
@@ -864,7 +724,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
         }
         #endregion UI 데이터 보여주기 관련
 
-
         /// <summary>
         /// 재생 모드 여부 반환 (미디어 플레이 용)
         /// </summary>
@@ -887,7 +746,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             {
                 bReturn = true;
             }
-
 
             if (null != PlayoutDev.Status.CurrentEvent)
             {
@@ -944,7 +802,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                     speedString = AfxUtility.GetSpeedString(speed);
                 }
             }
-
 
             // 스피드 인디케이션 설정.
             imageSpeedIndicator.Image = image;
@@ -1120,7 +977,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 }
             }
 
-
             // 030.015
             scrubberBarCtrl.Enabled = isEnabled;
             btnSkipBack.Enabled = isEnabled;
@@ -1269,7 +1125,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             {
                 btnSubclip.Enabled = isTopAllowEnable & isSubclip & isPlaylistChildEditable;
             }
-
 
             bool isEnabled_GotoMarkIn = true;
             bool isEnabled_GotoMarkOut = true;

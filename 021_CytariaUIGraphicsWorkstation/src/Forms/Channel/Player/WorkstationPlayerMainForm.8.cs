@@ -27,15 +27,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
 {
     public partial class WorkstationPlayerMainForm : CytariaForm, INotifyAppControl, IWorkTransportControl
     {
-        enum SettingFormType
-        {
-            Audio,
-            VAR,
-            TCStatus,
-            Marker,
-            EventJumpTransition,
-        }
-
         private void toggleToRemoteMode_CheckedChanged(object sender, EventArgs e)
         {
             if( PlayoutDev != null )
@@ -439,7 +430,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
         #region[ Window Event ]
 
         //WindowEvent
-        delegate void SafeOnPlayoutPanelWindow_StatusChangedDelegate(Object sender, StatusChangedEventArgs e);
         void SafeOnPlayoutPanelWindow_StatusChanged(object sender, StatusChangedEventArgs e)
         {
             try
@@ -528,7 +518,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             SafeOnPlayoutPanelWindow_StatusChanged(sender, e);
         }
 
-        delegate void SafeOnPlayoutPanelWindow_VideoUpdatedDelegate(Object sender, VideoUpdatedEventArgs e);
         void SafeOnPlayoutPanelWindow_VideoUpdated(object sender, VideoUpdatedEventArgs e)
         {
             try
@@ -569,7 +558,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             SafeOnPlayoutPanelWindow_VideoUpdated(sender, e);
         }
 
-        delegate void SafeOnPlayoutPanelWindow_AudioUpdatedDelegate(Object sender, AudioUpdatedEventArgs e);
         void SafeOnPlayoutPanelWindow_AudioUpdated(object sender, AudioUpdatedEventArgs e)
         {
             // The small meter always updates; the setting forms update only while visible.

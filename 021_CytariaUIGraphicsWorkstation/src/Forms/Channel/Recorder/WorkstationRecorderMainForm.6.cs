@@ -47,31 +47,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
             Marker = 3,
         }
 
-        #region OnRecorderPanelWindow_AudioUpdated
-
-        /// <summary>
-        /// Matches the AudioUpdated handler's signature so the event can be re-invoked on the
-        /// form's UI thread.
-        /// </summary>
-        delegate void SafeOnRecorderPanelWindow_AudioUpdatedDelegate(object sender, AudioUpdatedEventArgs e);
-
-        #endregion //OnRecorderPanelWindow_AudioUpdated
-
-        #region OnRecorderPanelWindow_StatusChanged
-
-        delegate void OnRecorderPanelWindow_StatusChangedDelegate(object sender, StatusChangedEventArgs e);
-
-        #endregion //OnRecorderPanelWindow_StatusChanged
-
-        #region OnRecorderPanelWindow_VideoUpdated
-
-        /// <summary>
-        /// Same pattern as the audio delegate, for VideoUpdated events arriving off the UI thread.
-        /// </summary>
-        delegate void SafeOnRecorderPanelWindow_VideoUpdatedDelegate(object sender, VideoUpdatedEventArgs e);
-
-        #endregion //OnRecorderPanelWindow_VideoUpdated
-
         /// <summary>
         /// Sets where the audio meters start for this recorder's channel, both on screen and on the
         /// front panel, so the two show the same channel group. With no recorder device bound,
