@@ -5,6 +5,7 @@ namespace Cytaria.UI.Graphics.Workstation
    using Cytaria.Contents;
    using Cytaria.Contents.Database;
    using static Third.Common.Logger;
+   using Event = Cytaria.Contents.Database.Event;
 
    public sealed partial class AfxGetApp
    {

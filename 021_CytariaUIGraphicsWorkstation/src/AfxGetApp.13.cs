@@ -11,6 +11,7 @@ using ObmeZo;
 using Cytaria.Contents.Database;
 using Cytaria.UI;
 using Cytaria.UI.Base;
+using Event = Cytaria.Contents.Database.Event;
 
 
 namespace Cytaria.UI.Graphics.Workstation

@@ -5,6 +5,7 @@ using Third.Common;
 using Logger = Third.Common.Logger;
 using Third.Common.Application;
 using Third.Config;
+using Bin = Cytaria.Contents.Database.Bin;
 
 namespace Cytaria.UI.Graphics.Workstation
 {

@@ -9,6 +9,8 @@ using Cytaria.UI.Base;
 using Third.Common.Application;
 using Third.Config;
 using ObmeZo;
+using PlaylistType = Cytaria.Contents.Database.PlaylistType;
+using Playlist = Cytaria.Contents.Database.Playlist;
 namespace Cytaria.UI.Graphics.Workstation
 {
 	public sealed partial class AfxGetApp

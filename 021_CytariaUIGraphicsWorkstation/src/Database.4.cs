@@ -14,6 +14,8 @@ using Cytaria.Resource.Workstation;
 using Third.Common;
 using Third.Common.Application;
 using Third.Config;
+using Playlist = Cytaria.Contents.Database.Playlist;
+using Bin = Cytaria.Contents.Database.Bin;
 
 namespace Cytaria.UI.Graphics.Workstation
 {

@@ -10,6 +10,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Third.Common.Application;
 using static Third.Common.Logger;
+using Trace = System.Diagnostics.Trace;
 
 namespace Cytaria.UI.Graphics.Workstation
 {

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Cytaria.UI;
 using Cytaria.Resource.Workstation;
 using Cytaria.Log;
+using Trace = System.Diagnostics.Trace;
 
 
 namespace Cytaria.UI.Graphics.Workstation

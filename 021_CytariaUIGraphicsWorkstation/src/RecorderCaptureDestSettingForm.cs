@@ -14,6 +14,7 @@ using Cytaria.UI.Graphics.Workstation.Forms.Tool.Common;
 using Third.Common.Application;
 using Third.Config;
 using ObmeZo;
+using Bin = Cytaria.Contents.Database.Bin;
 
 namespace Cytaria.UI.Graphics.Workstation
 {
@@ -70,56 +71,56 @@ namespace Cytaria.UI.Graphics.Workstation
             
 
             // ウィンドウタイトル
-            this.Text = Resources.Str_Config_R1CaptureDestSettingForm_WindowTitle;
+            this.Text = Cytaria.Resource.Workstation.Resources.Str_Config_R1CaptureDestSettingForm_WindowTitle;
             // 保存先
-            this.groupCaptureSaveLocation.Text = Resources.Str_Config_R1CaptureDestSettingForm_groupCaptureSaveLocation;
+            this.groupCaptureSaveLocation.Text = Cytaria.Resource.Workstation.Resources.Str_Config_R1CaptureDestSettingForm_groupCaptureSaveLocation;
             // 本機（内部）のストレージに保存する
-            this.radioOutputDeviceInternal.Text = Resources.Str_Config_R1CaptureDestSettingForm_radioOutputDeviceInternal;
+            this.radioOutputDeviceInternal.Text = Cytaria.Resource.Workstation.Resources.Str_Config_R1CaptureDestSettingForm_radioOutputDeviceInternal;
             // カレントビンの選択に連動して保存先を変更する
-            this.checkWSBinSelectLink.Text = Resources.Str_Config_R1CaptureDestSettingForm_checkWSBinSelectLink;
+            this.checkWSBinSelectLink.Text = Cytaria.Resource.Workstation.Resources.Str_Config_R1CaptureDestSettingForm_checkWSBinSelectLink;
             // * Workstationモード時のみ
-            this.lbNoticeWSBinSelectLink.Text = Resources.Str_Config_R1CaptureDestSettingForm_lbNoticeWSBinSelectLink;
+            this.lbNoticeWSBinSelectLink.Text = Cytaria.Resource.Workstation.Resources.Str_Config_R1CaptureDestSettingForm_lbNoticeWSBinSelectLink;
             // 外部のストレージに保存する   
-            this.radioOutputDeviceExternal.Text = Resources.Str_Config_R1CaptureDestSettingForm_radioOutputDeviceExternal;
+            this.radioOutputDeviceExternal.Text = Cytaria.Resource.Workstation.Resources.Str_Config_R1CaptureDestSettingForm_radioOutputDeviceExternal;
             // * 外部へのキャプチャー中にレコード停止した場合、...
-            this.lbExternalSaveLocationNoticeA.Text = Resources.Str_Config_R1CaptureDestSettingForm_lbExternalSaveLocationNoticeA;
+            this.lbExternalSaveLocationNoticeA.Text = Cytaria.Resource.Workstation.Resources.Str_Config_R1CaptureDestSettingForm_lbExternalSaveLocationNoticeA;
             // * 書き込みが間に合わない場合、キャプチャーを停止することがあります。
-            this.lbExternalSaveLocationNoticeB.Text = Resources.Str_Config_R1CaptureDestSettingForm_lbExternalSaveLocationNoticeB;
+            this.lbExternalSaveLocationNoticeB.Text = Cytaria.Resource.Workstation.Resources.Str_Config_R1CaptureDestSettingForm_lbExternalSaveLocationNoticeB;
             // クリップ命名規則
-            this.groupCaptureNamingRule.Text = Resources.Str_Config_R1CaptureDestSettingForm_groupCaptureNamingRule;
+            this.groupCaptureNamingRule.Text = Cytaria.Resource.Workstation.Resources.Str_Config_R1CaptureDestSettingForm_groupCaptureNamingRule;
             // キャプチャークリップの命名規則を設定します。
-            this.lbCaptureNamingRuleDescription.Text = Resources.Str_Config_R1CaptureDestSettingForm_lbCaptureNamingRuleDescription;
+            this.lbCaptureNamingRuleDescription.Text = Cytaria.Resource.Workstation.Resources.Str_Config_R1CaptureDestSettingForm_lbCaptureNamingRuleDescription;
 
             // *** ContextMenu
             // Date
-            this.contextMenuClipName_Date.Text = Resources.Str_ClipNameInputSupport_Date;
+            this.contextMenuClipName_Date.Text = Cytaria.Resource.Workstation.Resources.Str_ClipNameInputSupport_Date;
             // All
-            this.contextMenuClipName_Date_All.Text = Resources.Str_ClipNameInputSupport_Date_PatternAll;
+            this.contextMenuClipName_Date_All.Text = Cytaria.Resource.Workstation.Resources.Str_ClipNameInputSupport_Date_PatternAll;
             // Year
-            this.contextMenuClipName_Date_Year.Text = Resources.Str_ClipNameInputSupport_Date_PatternYear;
+            this.contextMenuClipName_Date_Year.Text = Cytaria.Resource.Workstation.Resources.Str_ClipNameInputSupport_Date_PatternYear;
             // Month
-            this.contextMenuClipName_Date_Month.Text = Resources.Str_ClipNameInputSupport_Date_PatternMonth;
+            this.contextMenuClipName_Date_Month.Text = Cytaria.Resource.Workstation.Resources.Str_ClipNameInputSupport_Date_PatternMonth;
             // Day
-            this.contextMenuClipName_Date_Day.Text = Resources.Str_ClipNameInputSupport_Date_PatternDay;
+            this.contextMenuClipName_Date_Day.Text = Cytaria.Resource.Workstation.Resources.Str_ClipNameInputSupport_Date_PatternDay;
 
             // Time
-            this.contextMenuClipName_Time.Text = Resources.Str_ClipNameInputSupport_Time;
+            this.contextMenuClipName_Time.Text = Cytaria.Resource.Workstation.Resources.Str_ClipNameInputSupport_Time;
             // All
-            this.contextMenuClipName_Time_All.Text = Resources.Str_ClipNameInputSupport_Time_PatternAll;
+            this.contextMenuClipName_Time_All.Text = Cytaria.Resource.Workstation.Resources.Str_ClipNameInputSupport_Time_PatternAll;
             // Hour
-            this.contextMenuClipName_Time_Hour.Text = Resources.Str_ClipNameInputSupport_Time_PatternHour;
+            this.contextMenuClipName_Time_Hour.Text = Cytaria.Resource.Workstation.Resources.Str_ClipNameInputSupport_Time_PatternHour;
             // Minute
-            this.contextMenuClipName_Time_Minute.Text = Resources.Str_ClipNameInputSupport_Time_PatternMinute;
+            this.contextMenuClipName_Time_Minute.Text = Cytaria.Resource.Workstation.Resources.Str_ClipNameInputSupport_Time_PatternMinute;
             // Second
-            this.contextMenuClipName_Time_Second.Text = Resources.Str_ClipNameInputSupport_Time_PatternSecond;
+            this.contextMenuClipName_Time_Second.Text = Cytaria.Resource.Workstation.Resources.Str_ClipNameInputSupport_Time_PatternSecond;
 
             // OK[&O]
-            this.buttonOK.Text = Resources.Str_Common_BtnOK;
+            this.buttonOK.Text = Cytaria.Resource.Common.Resources.Str_Common_BtnOK;
 
             // Cancel[&C]
-            this.buttonCancel.Text = Resources.Str_Common_BtnCancel;
+            this.buttonCancel.Text = Cytaria.Resource.Common.Resources.Str_Common_BtnCancel;
 
-            this.buttonApply.Text = Resources.Str_Common_BtnApply;
+            this.buttonApply.Text = Cytaria.Resource.Common.Resources.Str_Common_BtnApply;
 
             // 初期化
             this.InitControls();
@@ -170,7 +171,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 if(!Naming.IsValidNamingRule(this.textWrapClipNameRule.TextBox.Text))
                 {
                     CynodorMessageDialogWindow msg = new CynodorMessageDialogWindow();
-                    msg.Show(Resources.Str_Message_InvalidName, "",
+                    msg.Show(Cytaria.Resource.Workstation.Resources.Str_Message_InvalidName, "",
                         MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                     return;
@@ -203,7 +204,7 @@ namespace Cytaria.UI.Graphics.Workstation
             if (!Naming.IsValidNamingRule(this.textWrapClipNameRule.TextBox.Text))
             {
                 CynodorMessageDialogWindow msg = new CynodorMessageDialogWindow();
-                msg.Show(Resources.Str_Message_InvalidName, "",
+                msg.Show(Cytaria.Resource.Workstation.Resources.Str_Message_InvalidName, "",
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                 return;
@@ -393,7 +394,7 @@ namespace Cytaria.UI.Graphics.Workstation
             if (this.comboExternalOutputBin.Items.Count <= 0)
             {
                 // <>
-                string special = "<" + Resources.Str_Config_R1CaptureDestSettingForm_NotEntry + ">";
+                string special = "<" + Cytaria.Resource.Workstation.Resources.Str_Config_R1CaptureDestSettingForm_NotEntry + ">";
                 this.comboExternalOutputBin.Items.Add(new OutputBinInfo(special));
             }
         }

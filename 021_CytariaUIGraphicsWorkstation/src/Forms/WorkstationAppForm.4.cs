@@ -16,6 +16,7 @@ using Cytaria.UI.Graphics.Workstation.Forms.Contents;
 using Cytaria.UI.Graphics.Workstation.Lib;
 using Third.Common.Application;
 using AppLogger = Third.Common.Logger;
+using Message = System.Windows.Forms.Message;
 namespace Cytaria.UI.Graphics.Workstation.Forms
 {
     /// <summary>

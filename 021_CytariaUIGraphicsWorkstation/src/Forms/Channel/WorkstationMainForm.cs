@@ -14,6 +14,7 @@ using Third.Common.Application;
 using Third.Common;
 using Logger = Third.Common.Logger;
 using Third.Config;
+using Playlist = Cytaria.Contents.Database.Playlist;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
 {

@@ -15,6 +15,8 @@ using static Third.Config.GPI.Output;
 using Cytaria.Resource.Workstation;
 using Cytaria.Contents.Database;
 using Cytaria.UI;
+using Playlist = Cytaria.Contents.Database.Playlist;
+using Event = Cytaria.Contents.Database.Event;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Property
 {

@@ -59,7 +59,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
         /// </summary>
         public SyncPlayMode PlayerSyncMode { get; private set; }
 
-        private WorkstationEventJumpTransitionSettingForm _eventJumpTransitionSettingForm;
 
         /// <summary>
         /// OSD設定状態から決まるチャンネルの先頭値。

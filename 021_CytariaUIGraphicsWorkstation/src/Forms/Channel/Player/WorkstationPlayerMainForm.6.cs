@@ -14,6 +14,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
     using Cytaria.UI.Graphics.Workstation.Lib;
     using Third.Common.Application;
     using Third.Config;
+    using Playlist = Cytaria.Contents.Database.Playlist;
 
     /// <summary>
     /// appication main form.

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using Cytaria.Contents.Transfer;
 using Third.Common;
+using Item = Cytaria.Contents.Transfer.Item;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.ImportExport
 {
