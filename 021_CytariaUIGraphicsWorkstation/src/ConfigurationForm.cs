@@ -88,9 +88,9 @@ namespace Cytaria.UI.Graphics.Workstation
 
                 _genGuiForm.SetLangLists(Third.Config.General.Language.Candidates);
                 _genGuiForm.SetLanguage(Third.Config.General.Language.Value);
-                // The timecode display mode comes from the UI manager's current state for the
-                // internal channel, not from a stored config item.
-                _genGuiForm.SetTimecodeDisplayMode(Cytaria.UI.Manager.Instance.GetHighRateMode(ChannelType.Internal));
+                // The timecode display mode comes from the UI manager's current state for
+                // R1 (where it is saved), not from a stored config item.
+                _genGuiForm.SetTimecodeDisplayMode(Cytaria.UI.Manager.Instance.GetHighRateMode(ChannelType.R1));
                 _genGuiForm.SetDfMode(Third.Config.General.DFMode.Value);
                 _genGuiForm.SetAutoScroll(Third.Config.General.AutoScroll.Value);
                 _genGuiForm.SetBrowseTabKeepConnectMode(Third.Config.Bin.Browse.KeepConnectMode.Value);
@@ -193,7 +193,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 _transferAviForm.SetCheckDoAviTranscode(Third.Config.Transfer.Export.Avi.Transcode.Value);
                 // One codec item per export category. The page chooses which one to show from the
                 // selected category.
-                _transferAviForm.InitTranscodeTypeCodecList(new[]
+                _transferAviForm.InitTranscodeTypeCodecList(_aviCodecItems = new[]
                 {
                     Tuple.Create(ConvertFormatCategory.MXF_XAVC, Third.Config.Transfer.Export.Avi.ConvertSetting.MXF_XAVC_.Codec.Item),
                     Tuple.Create(ConvertFormatCategory.MXF_XDCAM, Third.Config.Transfer.Export.Avi.ConvertSetting.MXF_XDCAM_.Codec.Item),
@@ -258,7 +258,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 // The XAVC entries go after the fixed ones. Keep the fixed order in step with the
                 // other tables, because the page receives them as a single array.
                 videoFormatTuple.AddRange(allVideoFormat.Select(t => new Tuple<ConvertVideoFormat, Item>(t, t.GetConfigAccessor().Video.Format.Item)));
-                _transferAviForm.InitTranscodeFormatList(videoFormatTuple.ToArray());
+                _transferAviForm.InitTranscodeFormatList(_aviFormatItems = videoFormatTuple.ToArray());
 
                 videoFormatTuple = new List<Tuple<ConvertVideoFormat, Item>>
                 {
@@ -292,7 +292,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     Tuple.Create(ConvertVideoFormat.MovProres422Proxy, Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_Proxy_.Video.ScalingMethod.Item)
                 };
                 videoFormatTuple.AddRange(allVideoFormat.Select(t => new Tuple<ConvertVideoFormat, Item>(t, t.GetConfigAccessor().Video.ScalingMethod.Item)));
-                _transferAviForm.InitTranscodeScalingList(videoFormatTuple.ToArray());
+                _transferAviForm.InitTranscodeScalingList(_aviScalingItems = videoFormatTuple.ToArray());
 
                 // The audio table also carries MxfHQX, which has no video format or scaling entry.
                 // HQX exposes only an audio format setting here.
@@ -330,7 +330,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     Tuple.Create(ConvertVideoFormat.MovProres422Proxy, Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_Proxy_.Audio.Format.Item)
                 };
                 videoFormatTuple.AddRange(allVideoFormat.Select(t => new Tuple<ConvertVideoFormat, Item>(t, t.GetConfigAccessor().Audio.Format.Item)));
-                _transferAviForm.InitTranscodeAudioFormatList(videoFormatTuple.ToArray());
+                _transferAviForm.InitTranscodeAudioFormatList(_aviAudioFormatItems = videoFormatTuple.ToArray());
 
                 // Quality exists only for XDCAM HD422, XDCAM HD and the XAVC formats. Other
                 // formats get no quality entry.
@@ -340,10 +340,10 @@ namespace Cytaria.UI.Graphics.Workstation
                     Tuple.Create(ConvertVideoFormat.MxfXdcamHd, Third.Config.Transfer.Export.Avi.MXF_XDCAM_HD_.Video.Quality.Item)
                 };
                 videoFormatTuple.AddRange(allVideoFormat.Select(t => new Tuple<ConvertVideoFormat, Item>(t, t.GetConfigAccessor().Video.Quality.Item)));
-                _transferAviForm.InitTranscodeQualityList(videoFormatTuple.ToArray());
+                _transferAviForm.InitTranscodeQualityList(_aviQualityItems = videoFormatTuple.ToArray());
 
                 // Bitrate is offered only for XDCAM IMX.
-                _transferAviForm.InitTranscodeBitrateList(new[]
+                _transferAviForm.InitTranscodeBitrateList(_aviBitrateItems = new[]
                 {
                     Tuple.Create(ConvertVideoFormat.MxfXdcamIMX, Third.Config.Transfer.Export.Avi.MXF_XDCAM_IMX_.Video.Bitrate.Item)
                 });
@@ -358,7 +358,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 videoFormatTuple.AddRange(
                     allVideoFormat.Where(x => x.IsLongGop())
                         .Select(t => new Tuple<ConvertVideoFormat, Item>(t, t.GetConfigAccessor().Video.ClosedGOP.Item)));
-                _transferAviForm.InitTranscodeClosedGOPList(videoFormatTuple.ToArray());
+                _transferAviForm.InitTranscodeClosedGOPList(_aviClosedGopItems = videoFormatTuple.ToArray());
 
                 _transferMxfForm.InitImportMxfCodecList(Third.Config.Transfer.Import.MXF.Transcode.Candidates, Third.Config.Transfer.Import.MXF.Transcode.Value);
                 _transferXdcamForm.InitImportXdcamCodecList(Third.Config.Transfer.Import.Xdcam.Transcode.Candidates, Third.Config.Transfer.Import.Xdcam.Transcode.Value);

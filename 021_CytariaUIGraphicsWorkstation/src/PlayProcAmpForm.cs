@@ -133,7 +133,7 @@ namespace Cytaria.UI.Graphics.Workstation
 		/// <param name="s">string value</param>
 		public void SetVideoGain(string s)
 		{
-			// Setting both ini and cur to the same text means CheckDirty reports false right after
+			// Setting both ini and cur to the same text means IsDirty reports false right after
 			// loading. Later scrolls change only cur.
 			int i = Text2Int(s, trackVideoGain.Minimum, trackVideoGain.Maximum, 128);
 			trackVideoGain.Value = i;
@@ -317,7 +317,7 @@ namespace Cytaria.UI.Graphics.Workstation
 			return true;
 		}
 
-		public override bool CheckDirty()
+		public override bool IsDirty()
 		{
 			// These are string comparisons. They work because both sides always come from
 			// int.ToString, so equal numbers give equal text.

@@ -115,9 +115,9 @@ namespace Cytaria.UI.Graphics.Workstation
             }
             return true;
         }
-        public override bool CheckDirty()
+        public override bool IsDirty()
         {
-            // CheckDirty compares against curImportGfCodec, which only GetImportGfCodec sets, so
+            // IsDirty compares against curImportGfCodec, which only GetImportGfCodec sets, so
             // ValidateConfig must run first or a pending change is reported as clean.
             return (this.curImportGfCodec != this.iniImportGfCodec);
         }
