@@ -426,8 +426,8 @@ namespace Cytaria.UI.Graphics.Workstation
             {
                 return false;
             }
-            if(eventObj.EventType == Event.Type.clipEvent
-                || eventObj.EventType == Event.Type.placeholderEvent)
+            if(eventObj.EventType == Event.Type.ClipEvent
+                || eventObj.EventType == Event.Type.PlaceHolderEvent)
             {
                 return true;
             }

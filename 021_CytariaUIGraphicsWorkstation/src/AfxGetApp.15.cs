@@ -516,7 +516,7 @@ namespace Cytaria.UI.Graphics.Workstation
         else
         {
           var ph = new PlaylistItem();
-          ph.Type = PlaylistItemType.Placeholder;
+          ph.Type = PlaylistItemType.PlaceHolder;
           AfxGetApp.Config.SetPlaylistEventTemplate(ph);
           copyPlaylistItemList.Add(ph);
         }

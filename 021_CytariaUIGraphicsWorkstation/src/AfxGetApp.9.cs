@@ -42,11 +42,11 @@ namespace Cytaria.UI.Graphics.Workstation
                     }
                     if (result == STATUS_PLACEHOLDER_REPLACE_DURATIONALIGNMARKIN)
                     {
-                        return Cytaria.Contents.Database.Event.ReplaceMethod.DURATIONALIGNMARKIN;
+                        return Cytaria.Contents.Database.Event.ReplaceMethod.DurationAlignMarkIn;
                     }
                     if (result == STATUS_PLACEHOLDER_REPLACE_DURATIONALIGNMARKOUT)
                     {
-                        return Cytaria.Contents.Database.Event.ReplaceMethod.DURATIONALIGNMARKOUT;
+                        return Cytaria.Contents.Database.Event.ReplaceMethod.DurationAlignMarkOut;
                     }
                     // Any stored value that matches none of the three statuses falls back to using
                     // the material duration.
@@ -63,11 +63,11 @@ namespace Cytaria.UI.Graphics.Workstation
                     {
                         GetItem(CONFIG_Playlist_PlaceholderUser_Replace_InLongerThanTarget).Value = STATUS_PLACEHOLDER_REPLACE_USERMATERIALDURATION;
                     }
-                    else if (replaceMode == Cytaria.Contents.Database.Event.ReplaceMethod.DURATIONALIGNMARKIN)
+                    else if (replaceMode == Cytaria.Contents.Database.Event.ReplaceMethod.DurationAlignMarkIn)
                     {
                         GetItem(CONFIG_Playlist_PlaceholderUser_Replace_InLongerThanTarget).Value = STATUS_PLACEHOLDER_REPLACE_DURATIONALIGNMARKIN;
                     }
-                    else if (replaceMode == Cytaria.Contents.Database.Event.ReplaceMethod.DURATIONALIGNMARKOUT)
+                    else if (replaceMode == Cytaria.Contents.Database.Event.ReplaceMethod.DurationAlignMarkOut)
                     {
                         GetItem(CONFIG_Playlist_PlaceholderUser_Replace_InLongerThanTarget).Value = STATUS_PLACEHOLDER_REPLACE_DURATIONALIGNMARKOUT;
                     }

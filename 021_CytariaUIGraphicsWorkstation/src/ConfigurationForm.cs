@@ -195,14 +195,14 @@ namespace Cytaria.UI.Graphics.Workstation
                 // selected category.
                 _transferAviForm.InitTranscodeTypeCodecList(_aviCodecItems = new[]
                 {
-                    Tuple.Create(ConvertFormatCategory.MXF_XAVC, Third.Config.Transfer.Export.Avi.ConvertSetting.MXF_XAVC_.Codec.Item),
-                    Tuple.Create(ConvertFormatCategory.MXF_XDCAM, Third.Config.Transfer.Export.Avi.ConvertSetting.MXF_XDCAM_.Codec.Item),
-                    Tuple.Create(ConvertFormatCategory.MXF_ProRes, Third.Config.Transfer.Export.Avi.ConvertSetting.MXF_ProRes_.Codec.Item),
-                    Tuple.Create(ConvertFormatCategory.MOV_ProRes, Third.Config.Transfer.Export.Avi.ConvertSetting.MOV_ProRes_.Codec.Item),
-                    Tuple.Create(ConvertFormatCategory.MXF_DNxHD, Third.Config.Transfer.Export.Avi.ConvertSetting.MXF_DNxHD_.Codec.Item),
-                    Tuple.Create(ConvertFormatCategory.MXF_DNxHR, Third.Config.Transfer.Export.Avi.ConvertSetting.MXF_DNxHR_.Codec.Item),
-                    Tuple.Create(ConvertFormatCategory.MOV_DNxHD, Third.Config.Transfer.Export.Avi.ConvertSetting.MOV_DNxHD_.Codec.Item),
-                    Tuple.Create(ConvertFormatCategory.MOV_DNxHR, Third.Config.Transfer.Export.Avi.ConvertSetting.MOV_DNxHR_.Codec.Item)
+                    Tuple.Create(ConvertFormatCategory.MxfXavc, Third.Config.Transfer.Export.Avi.ConvertSetting.MXF_XAVC_.Codec.Item),
+                    Tuple.Create(ConvertFormatCategory.MxfXdcam, Third.Config.Transfer.Export.Avi.ConvertSetting.MXF_XDCAM_.Codec.Item),
+                    Tuple.Create(ConvertFormatCategory.MxfProRes, Third.Config.Transfer.Export.Avi.ConvertSetting.MXF_ProRes_.Codec.Item),
+                    Tuple.Create(ConvertFormatCategory.MovProRes, Third.Config.Transfer.Export.Avi.ConvertSetting.MOV_ProRes_.Codec.Item),
+                    Tuple.Create(ConvertFormatCategory.MxfDnxhd, Third.Config.Transfer.Export.Avi.ConvertSetting.MXF_DNxHD_.Codec.Item),
+                    Tuple.Create(ConvertFormatCategory.MxfDnxhr, Third.Config.Transfer.Export.Avi.ConvertSetting.MXF_DNxHR_.Codec.Item),
+                    Tuple.Create(ConvertFormatCategory.MovDnxhd, Third.Config.Transfer.Export.Avi.ConvertSetting.MOV_DNxHD_.Codec.Item),
+                    Tuple.Create(ConvertFormatCategory.MovDnxhr, Third.Config.Transfer.Export.Avi.ConvertSetting.MOV_DNxHR_.Codec.Item)
                 });
 
                 // The category list and codec string are both derived from the single stored
@@ -222,38 +222,38 @@ namespace Cytaria.UI.Graphics.Workstation
                 // These are the formats of the MXF_XAVC category. They are appended after the
                 // fixed entries of each per-format table below. Each format reads its own config
                 // accessor rather than a hand-written item.
-                var allVideoFormat = ConvertFormatCategory.MXF_XAVC.GetConvertVideoFormats().ToArray();
+                var allVideoFormat = ConvertFormatCategory.MxfXavc.GetConvertVideoFormats().ToArray();
 
                 var videoFormatTuple = new List<Tuple<ConvertVideoFormat, Item>>
                 {
                     Tuple.Create(ConvertVideoFormat.MxfXdcamHd422, Third.Config.Transfer.Export.Avi.MXF_XDCAM_HD422_.Video.Format.Item),
                     Tuple.Create(ConvertVideoFormat.MxfXdcamHd, Third.Config.Transfer.Export.Avi.MXF_XDCAM_HD_.Video.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfXdcamIMX, Third.Config.Transfer.Export.Avi.MXF_XDCAM_IMX_.Video.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfXdcamDV, Third.Config.Transfer.Export.Avi.MXF_XDCAM_DV_.Video.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfDNxHD_220x, Third.Config.Transfer.Export.Avi.MXF_DNxHD_220x_.Video.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfDNxHD_220, Third.Config.Transfer.Export.Avi.MXF_DNxHD_220_.Video.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfDNxHD_145, Third.Config.Transfer.Export.Avi.MXF_DNxHD_145_.Video.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfDNxHD_100, Third.Config.Transfer.Export.Avi.MXF_DNxHD_100_.Video.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfDNxHD_36, Third.Config.Transfer.Export.Avi.MXF_DNxHD_36_.Video.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfDNxHR_HQ, Third.Config.Transfer.Export.Avi.MXF_DNxHR_HQ_.Video.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfDNxHR_SQ, Third.Config.Transfer.Export.Avi.MXF_DNxHR_SQ_.Video.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfDNxHR_LB, Third.Config.Transfer.Export.Avi.MXF_DNxHR_LB_.Video.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MovDNxHD_220x, Third.Config.Transfer.Export.Avi.MOV_DNxHD_220x_.Video.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MovDNxHD_220, Third.Config.Transfer.Export.Avi.MOV_DNxHD_220_.Video.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MovDNxHD_145, Third.Config.Transfer.Export.Avi.MOV_DNxHD_145_.Video.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MovDNxHD_100, Third.Config.Transfer.Export.Avi.MOV_DNxHD_100_.Video.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MovDNxHD_36, Third.Config.Transfer.Export.Avi.MOV_DNxHD_36_.Video.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MovDNxHR_HQ, Third.Config.Transfer.Export.Avi.MOV_DNxHR_HQ_.Video.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MovDNxHR_SQ, Third.Config.Transfer.Export.Avi.MOV_DNxHR_SQ_.Video.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MovDNxHR_LB, Third.Config.Transfer.Export.Avi.MOV_DNxHR_LB_.Video.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfProres422HQ, Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_HQ_.Video.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfProres422, Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_.Video.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfProres422LT, Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_LT_.Video.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfProres422Proxy, Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_Proxy_.Video.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MovProres422HQ, Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_HQ_.Video.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MovProres422, Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_.Video.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MovProres422LT, Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_LT_.Video.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MovProres422Proxy, Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_Proxy_.Video.Format.Item)
+                    Tuple.Create(ConvertVideoFormat.MxfXdcamImx, Third.Config.Transfer.Export.Avi.MXF_XDCAM_IMX_.Video.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfXdcamDv, Third.Config.Transfer.Export.Avi.MXF_XDCAM_DV_.Video.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfDnxhd220x, Third.Config.Transfer.Export.Avi.MXF_DNxHD_220x_.Video.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfDnxhd220, Third.Config.Transfer.Export.Avi.MXF_DNxHD_220_.Video.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfDnxhd145, Third.Config.Transfer.Export.Avi.MXF_DNxHD_145_.Video.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfDnxhd100, Third.Config.Transfer.Export.Avi.MXF_DNxHD_100_.Video.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfDnxhd36, Third.Config.Transfer.Export.Avi.MXF_DNxHD_36_.Video.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfDnxhrHq, Third.Config.Transfer.Export.Avi.MXF_DNxHR_HQ_.Video.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfDnxhrSq, Third.Config.Transfer.Export.Avi.MXF_DNxHR_SQ_.Video.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfDnxhrLb, Third.Config.Transfer.Export.Avi.MXF_DNxHR_LB_.Video.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MovDnxhd220x, Third.Config.Transfer.Export.Avi.MOV_DNxHD_220x_.Video.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MovDnxhd220, Third.Config.Transfer.Export.Avi.MOV_DNxHD_220_.Video.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MovDnxhd145, Third.Config.Transfer.Export.Avi.MOV_DNxHD_145_.Video.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MovDnxhd100, Third.Config.Transfer.Export.Avi.MOV_DNxHD_100_.Video.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MovDnxhd36, Third.Config.Transfer.Export.Avi.MOV_DNxHD_36_.Video.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MovDnxhrHq, Third.Config.Transfer.Export.Avi.MOV_DNxHR_HQ_.Video.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MovDnxhrSq, Third.Config.Transfer.Export.Avi.MOV_DNxHR_SQ_.Video.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MovDnxhrLb, Third.Config.Transfer.Export.Avi.MOV_DNxHR_LB_.Video.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfProRes422Hq, Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_HQ_.Video.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfProRes422, Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_.Video.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfProRes422Lt, Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_LT_.Video.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfProRes422Proxy, Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_Proxy_.Video.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MovProRes422Hq, Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_HQ_.Video.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MovProRes422, Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_.Video.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MovProRes422Lt, Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_LT_.Video.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MovProRes422Proxy, Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_Proxy_.Video.Format.Item)
                 };
                 // The XAVC entries go after the fixed ones. Keep the fixed order in step with the
                 // other tables, because the page receives them as a single array.
@@ -264,32 +264,32 @@ namespace Cytaria.UI.Graphics.Workstation
                 {
                     Tuple.Create(ConvertVideoFormat.MxfXdcamHd422, Third.Config.Transfer.Export.Avi.MXF_XDCAM_HD422_.Video.ScalingMethod.Item),
                     Tuple.Create(ConvertVideoFormat.MxfXdcamHd, Third.Config.Transfer.Export.Avi.MXF_XDCAM_HD_.Video.ScalingMethod.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfXdcamIMX, Third.Config.Transfer.Export.Avi.MXF_XDCAM_IMX_.Video.ScalingMethod.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfXdcamDV, Third.Config.Transfer.Export.Avi.MXF_XDCAM_DV_.Video.ScalingMethod.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfDNxHD_220x, Third.Config.Transfer.Export.Avi.MXF_DNxHD_220x_.Video.ScalingMethod.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfDNxHD_220, Third.Config.Transfer.Export.Avi.MXF_DNxHD_220_.Video.ScalingMethod.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfDNxHD_145, Third.Config.Transfer.Export.Avi.MXF_DNxHD_145_.Video.ScalingMethod.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfDNxHD_100, Third.Config.Transfer.Export.Avi.MXF_DNxHD_100_.Video.ScalingMethod.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfDNxHD_36, Third.Config.Transfer.Export.Avi.MXF_DNxHD_36_.Video.ScalingMethod.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfDNxHR_HQ, Third.Config.Transfer.Export.Avi.MXF_DNxHR_HQ_.Video.ScalingMethod.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfDNxHR_SQ, Third.Config.Transfer.Export.Avi.MXF_DNxHR_SQ_.Video.ScalingMethod.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfDNxHR_LB, Third.Config.Transfer.Export.Avi.MXF_DNxHR_LB_.Video.ScalingMethod.Item),
-                    Tuple.Create(ConvertVideoFormat.MovDNxHD_220x, Third.Config.Transfer.Export.Avi.MOV_DNxHD_220x_.Video.ScalingMethod.Item),
-                    Tuple.Create(ConvertVideoFormat.MovDNxHD_220, Third.Config.Transfer.Export.Avi.MOV_DNxHD_220_.Video.ScalingMethod.Item),
-                    Tuple.Create(ConvertVideoFormat.MovDNxHD_145, Third.Config.Transfer.Export.Avi.MOV_DNxHD_145_.Video.ScalingMethod.Item),
-                    Tuple.Create(ConvertVideoFormat.MovDNxHD_100, Third.Config.Transfer.Export.Avi.MOV_DNxHD_100_.Video.ScalingMethod.Item),
-                    Tuple.Create(ConvertVideoFormat.MovDNxHD_36, Third.Config.Transfer.Export.Avi.MOV_DNxHD_36_.Video.ScalingMethod.Item),
-                    Tuple.Create(ConvertVideoFormat.MovDNxHR_HQ, Third.Config.Transfer.Export.Avi.MOV_DNxHR_HQ_.Video.ScalingMethod.Item),
-                    Tuple.Create(ConvertVideoFormat.MovDNxHR_SQ, Third.Config.Transfer.Export.Avi.MOV_DNxHR_SQ_.Video.ScalingMethod.Item),
-                    Tuple.Create(ConvertVideoFormat.MovDNxHR_LB, Third.Config.Transfer.Export.Avi.MOV_DNxHR_LB_.Video.ScalingMethod.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfProres422HQ, Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_HQ_.Video.ScalingMethod.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfProres422, Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_.Video.ScalingMethod.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfProres422LT, Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_LT_.Video.ScalingMethod.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfProres422Proxy, Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_Proxy_.Video.ScalingMethod.Item),
-                    Tuple.Create(ConvertVideoFormat.MovProres422HQ, Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_HQ_.Video.ScalingMethod.Item),
-                    Tuple.Create(ConvertVideoFormat.MovProres422, Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_.Video.ScalingMethod.Item),
-                    Tuple.Create(ConvertVideoFormat.MovProres422LT, Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_LT_.Video.ScalingMethod.Item),
-                    Tuple.Create(ConvertVideoFormat.MovProres422Proxy, Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_Proxy_.Video.ScalingMethod.Item)
+                    Tuple.Create(ConvertVideoFormat.MxfXdcamImx, Third.Config.Transfer.Export.Avi.MXF_XDCAM_IMX_.Video.ScalingMethod.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfXdcamDv, Third.Config.Transfer.Export.Avi.MXF_XDCAM_DV_.Video.ScalingMethod.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfDnxhd220x, Third.Config.Transfer.Export.Avi.MXF_DNxHD_220x_.Video.ScalingMethod.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfDnxhd220, Third.Config.Transfer.Export.Avi.MXF_DNxHD_220_.Video.ScalingMethod.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfDnxhd145, Third.Config.Transfer.Export.Avi.MXF_DNxHD_145_.Video.ScalingMethod.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfDnxhd100, Third.Config.Transfer.Export.Avi.MXF_DNxHD_100_.Video.ScalingMethod.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfDnxhd36, Third.Config.Transfer.Export.Avi.MXF_DNxHD_36_.Video.ScalingMethod.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfDnxhrHq, Third.Config.Transfer.Export.Avi.MXF_DNxHR_HQ_.Video.ScalingMethod.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfDnxhrSq, Third.Config.Transfer.Export.Avi.MXF_DNxHR_SQ_.Video.ScalingMethod.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfDnxhrLb, Third.Config.Transfer.Export.Avi.MXF_DNxHR_LB_.Video.ScalingMethod.Item),
+                    Tuple.Create(ConvertVideoFormat.MovDnxhd220x, Third.Config.Transfer.Export.Avi.MOV_DNxHD_220x_.Video.ScalingMethod.Item),
+                    Tuple.Create(ConvertVideoFormat.MovDnxhd220, Third.Config.Transfer.Export.Avi.MOV_DNxHD_220_.Video.ScalingMethod.Item),
+                    Tuple.Create(ConvertVideoFormat.MovDnxhd145, Third.Config.Transfer.Export.Avi.MOV_DNxHD_145_.Video.ScalingMethod.Item),
+                    Tuple.Create(ConvertVideoFormat.MovDnxhd100, Third.Config.Transfer.Export.Avi.MOV_DNxHD_100_.Video.ScalingMethod.Item),
+                    Tuple.Create(ConvertVideoFormat.MovDnxhd36, Third.Config.Transfer.Export.Avi.MOV_DNxHD_36_.Video.ScalingMethod.Item),
+                    Tuple.Create(ConvertVideoFormat.MovDnxhrHq, Third.Config.Transfer.Export.Avi.MOV_DNxHR_HQ_.Video.ScalingMethod.Item),
+                    Tuple.Create(ConvertVideoFormat.MovDnxhrSq, Third.Config.Transfer.Export.Avi.MOV_DNxHR_SQ_.Video.ScalingMethod.Item),
+                    Tuple.Create(ConvertVideoFormat.MovDnxhrLb, Third.Config.Transfer.Export.Avi.MOV_DNxHR_LB_.Video.ScalingMethod.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfProRes422Hq, Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_HQ_.Video.ScalingMethod.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfProRes422, Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_.Video.ScalingMethod.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfProRes422Lt, Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_LT_.Video.ScalingMethod.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfProRes422Proxy, Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_Proxy_.Video.ScalingMethod.Item),
+                    Tuple.Create(ConvertVideoFormat.MovProRes422Hq, Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_HQ_.Video.ScalingMethod.Item),
+                    Tuple.Create(ConvertVideoFormat.MovProRes422, Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_.Video.ScalingMethod.Item),
+                    Tuple.Create(ConvertVideoFormat.MovProRes422Lt, Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_LT_.Video.ScalingMethod.Item),
+                    Tuple.Create(ConvertVideoFormat.MovProRes422Proxy, Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_Proxy_.Video.ScalingMethod.Item)
                 };
                 videoFormatTuple.AddRange(allVideoFormat.Select(t => new Tuple<ConvertVideoFormat, Item>(t, t.GetConfigAccessor().Video.ScalingMethod.Item)));
                 _transferAviForm.InitTranscodeScalingList(_aviScalingItems = videoFormatTuple.ToArray());
@@ -300,34 +300,34 @@ namespace Cytaria.UI.Graphics.Workstation
                 {
                     Tuple.Create(ConvertVideoFormat.MxfXdcamHd422, Third.Config.Transfer.Export.Avi.MXF_XDCAM_HD422_.Audio.Format.Item),
                     Tuple.Create(ConvertVideoFormat.MxfXdcamHd, Third.Config.Transfer.Export.Avi.MXF_XDCAM_HD_.Audio.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfXdcamIMX, Third.Config.Transfer.Export.Avi.MXF_XDCAM_IMX_.Audio.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfXdcamDV, Third.Config.Transfer.Export.Avi.MXF_XDCAM_DV_.Audio.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfDNxHD_220x, Third.Config.Transfer.Export.Avi.MXF_DNxHD_220x_.Audio.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfDNxHD_220, Third.Config.Transfer.Export.Avi.MXF_DNxHD_220_.Audio.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfDNxHD_145, Third.Config.Transfer.Export.Avi.MXF_DNxHD_145_.Audio.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfDNxHD_100, Third.Config.Transfer.Export.Avi.MXF_DNxHD_100_.Audio.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfDNxHD_36, Third.Config.Transfer.Export.Avi.MXF_DNxHD_36_.Audio.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfDNxHR_HQ, Third.Config.Transfer.Export.Avi.MXF_DNxHR_HQ_.Audio.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfDNxHR_SQ, Third.Config.Transfer.Export.Avi.MXF_DNxHR_SQ_.Audio.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfDNxHR_LB, Third.Config.Transfer.Export.Avi.MXF_DNxHR_LB_.Audio.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MovDNxHD_220x, Third.Config.Transfer.Export.Avi.MOV_DNxHD_220x_.Audio.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MovDNxHD_220, Third.Config.Transfer.Export.Avi.MOV_DNxHD_220_.Audio.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MovDNxHD_145, Third.Config.Transfer.Export.Avi.MOV_DNxHD_145_.Audio.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MovDNxHD_100, Third.Config.Transfer.Export.Avi.MOV_DNxHD_100_.Audio.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MovDNxHD_36, Third.Config.Transfer.Export.Avi.MOV_DNxHD_36_.Audio.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MovDNxHR_HQ, Third.Config.Transfer.Export.Avi.MOV_DNxHR_HQ_.Audio.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MovDNxHR_SQ, Third.Config.Transfer.Export.Avi.MOV_DNxHR_SQ_.Audio.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MovDNxHR_LB, Third.Config.Transfer.Export.Avi.MOV_DNxHR_LB_.Audio.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfHQX, Third.Config.Transfer.Export.Avi.MXF_HQX_.Audio.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfXdcamImx, Third.Config.Transfer.Export.Avi.MXF_XDCAM_IMX_.Audio.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfXdcamDv, Third.Config.Transfer.Export.Avi.MXF_XDCAM_DV_.Audio.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfDnxhd220x, Third.Config.Transfer.Export.Avi.MXF_DNxHD_220x_.Audio.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfDnxhd220, Third.Config.Transfer.Export.Avi.MXF_DNxHD_220_.Audio.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfDnxhd145, Third.Config.Transfer.Export.Avi.MXF_DNxHD_145_.Audio.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfDnxhd100, Third.Config.Transfer.Export.Avi.MXF_DNxHD_100_.Audio.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfDnxhd36, Third.Config.Transfer.Export.Avi.MXF_DNxHD_36_.Audio.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfDnxhrHq, Third.Config.Transfer.Export.Avi.MXF_DNxHR_HQ_.Audio.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfDnxhrSq, Third.Config.Transfer.Export.Avi.MXF_DNxHR_SQ_.Audio.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfDnxhrLb, Third.Config.Transfer.Export.Avi.MXF_DNxHR_LB_.Audio.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MovDnxhd220x, Third.Config.Transfer.Export.Avi.MOV_DNxHD_220x_.Audio.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MovDnxhd220, Third.Config.Transfer.Export.Avi.MOV_DNxHD_220_.Audio.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MovDnxhd145, Third.Config.Transfer.Export.Avi.MOV_DNxHD_145_.Audio.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MovDnxhd100, Third.Config.Transfer.Export.Avi.MOV_DNxHD_100_.Audio.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MovDnxhd36, Third.Config.Transfer.Export.Avi.MOV_DNxHD_36_.Audio.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MovDnxhrHq, Third.Config.Transfer.Export.Avi.MOV_DNxHR_HQ_.Audio.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MovDnxhrSq, Third.Config.Transfer.Export.Avi.MOV_DNxHR_SQ_.Audio.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MovDnxhrLb, Third.Config.Transfer.Export.Avi.MOV_DNxHR_LB_.Audio.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfHqx, Third.Config.Transfer.Export.Avi.MXF_HQX_.Audio.Format.Item),
 
-                    Tuple.Create(ConvertVideoFormat.MxfProres422HQ, Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_HQ_.Audio.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfProres422, Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_.Audio.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfProres422LT, Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_LT_.Audio.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MxfProres422Proxy, Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_Proxy_.Audio.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MovProres422HQ, Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_HQ_.Audio.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MovProres422, Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_.Audio.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MovProres422LT, Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_LT_.Audio.Format.Item),
-                    Tuple.Create(ConvertVideoFormat.MovProres422Proxy, Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_Proxy_.Audio.Format.Item)
+                    Tuple.Create(ConvertVideoFormat.MxfProRes422Hq, Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_HQ_.Audio.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfProRes422, Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_.Audio.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfProRes422Lt, Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_LT_.Audio.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MxfProRes422Proxy, Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_Proxy_.Audio.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MovProRes422Hq, Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_HQ_.Audio.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MovProRes422, Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_.Audio.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MovProRes422Lt, Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_LT_.Audio.Format.Item),
+                    Tuple.Create(ConvertVideoFormat.MovProRes422Proxy, Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_Proxy_.Audio.Format.Item)
                 };
                 videoFormatTuple.AddRange(allVideoFormat.Select(t => new Tuple<ConvertVideoFormat, Item>(t, t.GetConfigAccessor().Audio.Format.Item)));
                 _transferAviForm.InitTranscodeAudioFormatList(_aviAudioFormatItems = videoFormatTuple.ToArray());
@@ -345,7 +345,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 // Bitrate is offered only for XDCAM IMX.
                 _transferAviForm.InitTranscodeBitrateList(_aviBitrateItems = new[]
                 {
-                    Tuple.Create(ConvertVideoFormat.MxfXdcamIMX, Third.Config.Transfer.Export.Avi.MXF_XDCAM_IMX_.Video.Bitrate.Item)
+                    Tuple.Create(ConvertVideoFormat.MxfXdcamImx, Third.Config.Transfer.Export.Avi.MXF_XDCAM_IMX_.Video.Bitrate.Item)
                 });
 
                 videoFormatTuple = new List<Tuple<ConvertVideoFormat, Item>>

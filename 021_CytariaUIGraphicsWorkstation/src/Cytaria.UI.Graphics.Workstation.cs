@@ -133,8 +133,8 @@ namespace Cytaria.UI.Graphics.Workstation
 			/// チャンネルのロック状態を変更します。
 			/// </summary>
 			static public void SetLock(ChannelType ch, bool isLock) {
-				if (ch == ChannelType.NONE) return;
-				ToggleState s = isLock ? ToggleState.ON : ToggleState.OFF;
+				if (ch == ChannelType.None) return;
+				ToggleState s = isLock ? ToggleState.On : ToggleState.Off;
 				// Any failure while writing the lock is swallowed, so the caller gets no sign that
 				// the lock was not applied.
 				try {
@@ -158,7 +158,7 @@ namespace Cytaria.UI.Graphics.Workstation
 
 			static public bool IsRemoteOn(DeviceBase device) {
 				// A null device maps to NONE rather than throwing.
-				return AfxGetApp.Player.IsRemoteControl(device?.Channel ?? ChannelType.NONE);
+				return AfxGetApp.Player.IsRemoteControl(device?.Channel ?? ChannelType.None);
 			}
 
 
@@ -173,11 +173,11 @@ namespace Cytaria.UI.Graphics.Workstation
 				if (AfxGetApp.Instance.UI.ValidEtoEChannels.Contains(ch)) {
 						switch (ch) {
 						case ChannelType.PLAYER1:
-							return Third.Config.P1.EtoE.TypeValue == ToggleState.ON;
+							return Third.Config.P1.EtoE.TypeValue == ToggleState.On;
 						case ChannelType.PLAYER2:
-							return Third.Config.P2.EtoE.TypeValue == ToggleState.ON;
+							return Third.Config.P2.EtoE.TypeValue == ToggleState.On;
 						case ChannelType.PLAYER3:
-							return Third.Config.P3.EtoE.TypeValue == ToggleState.ON;
+							return Third.Config.P3.EtoE.TypeValue == ToggleState.On;
                         }
 				}
 				return false;
@@ -190,7 +190,7 @@ namespace Cytaria.UI.Graphics.Workstation
 			/// <param name="enable"></param>
 			static public void EnableEtoE(ChannelType ch, bool enable) {
 				if (AfxGetApp.Instance.UI.ValidEtoEChannels.Contains(ch)) {
-					ToggleState t = enable ? ToggleState.ON : ToggleState.OFF;
+					ToggleState t = enable ? ToggleState.On : ToggleState.Off;
 					switch (ch) {
 						case ChannelType.PLAYER1:
 							Third.Config.P1.EtoE.SetValue(t);
@@ -214,11 +214,11 @@ namespace Cytaria.UI.Graphics.Workstation
 				if (ch.IsPlayerChannel()) {
 					switch (ch) {
 						case ChannelType.PLAYER1:
-							return Third.Config.P1.LoopPlay.TypeValue == ToggleState.ON;
+							return Third.Config.P1.LoopPlay.TypeValue == ToggleState.On;
 						case ChannelType.PLAYER2:
-							return Third.Config.P2.LoopPlay.TypeValue == ToggleState.ON;
+							return Third.Config.P2.LoopPlay.TypeValue == ToggleState.On;
 						case ChannelType.PLAYER3:
-							return Third.Config.P3.LoopPlay.TypeValue == ToggleState.ON;
+							return Third.Config.P3.LoopPlay.TypeValue == ToggleState.On;
 					}
 				}
 				return false;
@@ -231,7 +231,7 @@ namespace Cytaria.UI.Graphics.Workstation
 			/// <param name="enable"></param>
 			static public void EnableLoop(ChannelType ch, bool enable) {
 				if (ch.IsPlayerChannel()) {
-					ToggleState t = enable ? ToggleState.ON : ToggleState.OFF;
+					ToggleState t = enable ? ToggleState.On : ToggleState.Off;
 					switch (ch) {
 						case ChannelType.PLAYER1:
 							Third.Config.P1.LoopPlay.SetValue(t);
@@ -305,7 +305,7 @@ namespace Cytaria.UI.Graphics.Workstation
 				// Only PLAYER2 can change sync, and only when it has a paired channel.
 				if (ch == ChannelType.PLAYER2) {
 					ChannelType paired = ch.GetSyncChannel();
-					if (paired == ChannelType.NONE) {
+					if (paired == ChannelType.None) {
 						return false;
 					}
 
@@ -437,7 +437,7 @@ namespace Cytaria.UI.Graphics.Workstation
 			static public Rectangle GetPanelPreviewRectangleByAspectRatio(ChannelType ch, Rectangle basePanelArea) {
 				// NONE has no video settings, so it returns an empty rectangle. Callers must
 				// handle zero size.
-				if (ch == ChannelType.NONE)
+				if (ch == ChannelType.None)
 					return Rectangle.Empty;
 
 				// The channel is passed by ref, so GetVideoAspect can replace it. The profile
@@ -490,7 +490,7 @@ namespace Cytaria.UI.Graphics.Workstation
 				// ControlLocked keeps its previous value.
 				if (ChannelTypeExtension.GetChannels().Contains(CurrentChannel)) {
 					fpMgr.ControlLocked = CurrentChannel.IsLocked() | bFrontPanelLocked;
-				} else if (CurrentChannel == ChannelType.NONE) {
+				} else if (CurrentChannel == ChannelType.None) {
 					fpMgr.ControlLocked = false;
 				}
 			}

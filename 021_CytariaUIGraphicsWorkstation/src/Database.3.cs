@@ -527,7 +527,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 // cleared and the end effect is reset to NONE, and the result is true only if both
                 // succeed.
                 Boolean flag1 = AddAllEndEffectOfEvent(materialID, fadeProp);
-                Boolean flag2 = AddAllEndEffectOfEvent(materialID, EventEffect.NONE);
+                Boolean flag2 = AddAllEndEffectOfEvent(materialID, EventEffect.None);
                 return flag1 && flag2;
             }
             public static Boolean AddAllStartEffectOfEvent(Int32 materialID, Contents.Database.EventFadeProperty fadeProp)
@@ -606,7 +606,7 @@ namespace Cytaria.UI.Graphics.Workstation
                         }
                         else//enClip.Event and EnPlaceholder.Event, other(Subtitle,Square,...) only remove effect.
                         {
-                            eventObj.EndEffect(Contents.Database.EventEffect.NONE);
+                            eventObj.EndEffect(Contents.Database.EventEffect.None);
                         }
                     }
                 }

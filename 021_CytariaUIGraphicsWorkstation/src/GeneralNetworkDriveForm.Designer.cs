@@ -89,7 +89,7 @@ namespace Cytaria.UI.Graphics.Workstation
 
             listNetworkDriveWrapCtrl.ListView.Items.Clear();
             // get a list of network drives on your computer
-            List<NetworkDriveItem> drives = NetworkDriveFunc.GetNetworkDriveList(NETDRIVE_GETTYPE.ALL);
+            List<NetworkDriveItem> drives = NetworkDriveFunc.GetNetworkDriveList(NETDRIVE_GETTYPE.All);
             foreach (NetworkDriveItem drive in drives)
             {
                 if (drive.RemotePath == "") continue;

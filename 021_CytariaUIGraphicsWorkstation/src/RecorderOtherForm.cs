@@ -97,7 +97,7 @@ namespace Cytaria.UI.Graphics.Workstation
 				int rate = profile.Any() ? profile.First().FrameRate.N : 0;
 				int scale = profile.Any() ? profile.First().FrameRate.D : 0;
 				// ドロップの設定を現在の値にする
-				bool drop = DFMode.TypeValue == ToggleState.ON;
+				bool drop = DFMode.TypeValue == ToggleState.On;
 				// The format is set first so that rewriting the current text below is checked
 				// against the new rate and drop mode.
 				SetStartTcFormat(drop, rate, scale);

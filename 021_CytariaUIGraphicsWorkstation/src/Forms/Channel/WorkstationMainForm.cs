@@ -1253,7 +1253,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
                         {
                             InitRecorderStatusDome(e.RecordLength, e.Channel);
                         }
-                        else if (e.State == Cytaria.UI.DeviceState.Stop)
+                        else if (e.State == Cytaria.UI.DeviceState.STOP)
                         {
                             // If this channel has no tab, the exception is caught and logged
                             // below, and the indicator refresh is skipped.

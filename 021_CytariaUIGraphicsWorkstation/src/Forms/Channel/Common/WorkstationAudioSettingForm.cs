@@ -393,10 +393,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
                 if (item.AudioInputType == RecordAudioInputType.SDI.ToAlias()) {
                     sourceType = "SDI";
                 }
-                else if (item.AudioInputType == RecordAudioInputType.Asio.ToAlias()) {
+                else if (item.AudioInputType == RecordAudioInputType.ASIO.ToAlias()) {
                     sourceType = "ASIO";
                 }
-                else if (item.AudioInputType == RecordAudioInputType.NDI.ToAlias()) {
+                else if (item.AudioInputType == RecordAudioInputType.Ndi.ToAlias()) {
                     sourceType = "NDI";
                 }
 

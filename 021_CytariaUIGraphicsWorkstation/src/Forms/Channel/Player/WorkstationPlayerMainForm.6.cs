@@ -970,7 +970,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                         // Before a sync role is chosen, a player in KEY alpha mode keeps its
                         // transport disabled.
                         AlphaMode alphaMode = AfxGetApp.Player.GetAlphaMode(PlayoutDev);
-                        if (alphaMode == AlphaMode.KEY)
+                        if (alphaMode == AlphaMode.Key)
                         {
                             isEnabled = false;
                         }
@@ -1008,7 +1008,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 isTopAllowEnable = false;
             }
 
-            if (AfxGetApp.Player.GetAlphaMode(PlayoutDev) == AlphaMode.KEY)
+            if (AfxGetApp.Player.GetAlphaMode(PlayoutDev) == AlphaMode.Key)
             {
                 isTopAllowEnable = false;
             }

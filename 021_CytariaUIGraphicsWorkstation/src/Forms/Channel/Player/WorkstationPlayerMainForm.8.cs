@@ -209,7 +209,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             }
             // The device is stopped before seeking, so dragging the scrubber always halts
             // playback.
-            if (PlayoutDev.Status.PlayerState != DeviceState.Stop)
+            if (PlayoutDev.Status.PlayerState != DeviceState.STOP)
             {
                 PlayoutDev.Stop();
             }
@@ -372,7 +372,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 if (!this.PlayoutDev.Status.CurrentEvent.IsPlaylist()
                     && !checkScrubberBarZoom.Checked
                     && AfxGetApp.General.IsWorkstationMode()
-                    && PlayoutDev.Status.PlayerState == DeviceState.Play)
+                    && PlayoutDev.Status.PlayerState == DeviceState.PLAY)
                 {
                     var msgWindow = new ObmeZo.CynodorMessageDialogWindow();
 

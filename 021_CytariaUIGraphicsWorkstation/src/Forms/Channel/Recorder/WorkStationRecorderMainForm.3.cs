@@ -115,7 +115,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
             {
                 // In live schedule view, only Stop is offered, and only while recording. Starting
                 // a recording is left to the schedule.
-                if (RecorderDev.Status.RecorderState == DeviceState.Record)
+                if (RecorderDev.Status.RecorderState == DeviceState.RECORD)
                 {
                     isStopEnabled = true;
                 }
@@ -124,7 +124,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
             {
                 // While a VTR view is recording, only Stop is available. The tape transport
                 // buttons become active only when the device is not recording.
-                if (RecorderDev.Status.RecorderState == DeviceState.Record)
+                if (RecorderDev.Status.RecorderState == DeviceState.RECORD)
                 {
                     isStopEnabled = true;
                 }
@@ -143,7 +143,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
             }
             else if (m_curEditView == RecorderEditMode.VTRBatchView)
             {
-                if (RecorderDev.Status.RecorderState == DeviceState.Record)
+                if (RecorderDev.Status.RecorderState == DeviceState.RECORD)
                 {
                     isStopEnabled = true;
                 }
@@ -235,7 +235,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
 
                     // When the device is recording in any view other than live, every mark button
                     // stays disabled.
-                    if (RecorderDev.Status.RecorderState == DeviceState.Record)
+                    if (RecorderDev.Status.RecorderState == DeviceState.RECORD)
                     {
                         if (m_curEditView == RecorderEditMode.LiveView)
                         {
@@ -363,7 +363,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
             {
                 // Recording takes precedence over the view, so a VTR view that is recording
                 // reports subclip marks rather than VTR marks.
-                if (RecorderDev.Status.RecorderState == DeviceState.Record)
+                if (RecorderDev.Status.RecorderState == DeviceState.RECORD)
                 {
                     inoutType = MarkInOutType.MarkForSubclip;
                 }
@@ -568,7 +568,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
                 nextEditForm = m_editVTRBatchForm;
                 toggleToVTRView.Checked = true;
                 visibleVtrBatchView = true;
-                controlMode = Cytaria.UI.Record.Mode.VTR_BATCH;
+                controlMode = Cytaria.UI.Record.Mode.VTRBatch;
             }
             else if (m_curEditView == RecorderEditMode.RemoteView)
             {

@@ -82,7 +82,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
                     {
                         if (material.Bin != null)
                         {
-                            btnDestSetting.BackgroundImage = material.Bin.FolderType == Third.Common.Application.BinFolderType.INTERNAL ?
+                            btnDestSetting.BackgroundImage = material.Bin.FolderType == Third.Common.Application.BinFolderType.Internal ?
                                                                           null : Resource.Common.Resources.AlloyRecorder_DestSettingExternalBackground;
                         }
                     }
@@ -131,7 +131,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
                         {
                             if (material.Bin != null)
                             {
-                                btnDestSetting.BackgroundImage = material.Bin.FolderType == Third.Common.Application.BinFolderType.INTERNAL ?
+                                btnDestSetting.BackgroundImage = material.Bin.FolderType == Third.Common.Application.BinFolderType.Internal ?
                                                                               null : Resource.Common.Resources.AlloyRecorder_DestSettingExternalBackground;
                             }
                         }

@@ -434,11 +434,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 
                     string videoSize = (!isPlaylist) ? item.DetailItem.VideoItem.Video_Size : item.DetailItem.PlaylistItem.VideoSize;
                     string frameRate = (!isPlaylist) ? item.DetailItem.VideoItem.Video_FrameRate : item.DetailItem.PlaylistItem.VideoFrameRate;
-                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.VideoSize, videoSize);
-                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.VideoFrameRate, frameRate);
+                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Video_Size, videoSize);
+                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Video_FrameRate, frameRate);
 
                     SetTextBoxCell(targetRow, (int)ContentsColumnIndex.AudioCh, item.DetailItem.AudioItem.Audio_Channel);
-                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.AudioSample, item.DetailItem.AudioItem.Audio_Sample);
+                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Audio_Sample, item.DetailItem.AudioItem.Audio_Sample);
                     SetTextBoxCell(targetRow, (int)ContentsColumnIndex.AudioCodec, item.DetailItem.AudioItem.Audio_QuantumBits);
 
                     SetTextBoxCell(targetRow, (int)ContentsColumnIndex.InPoint, textTcIn);

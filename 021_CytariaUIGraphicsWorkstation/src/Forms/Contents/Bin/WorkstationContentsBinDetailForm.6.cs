@@ -605,7 +605,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                         var importItem = new MaterialImportItem();
                         importItem.SrcMaterialHelper = material;
                         importItem.BinHelper = AfxGetApp.Database.GetBin(AfxGetApp.BinContents.CurrentBinID);
-                        importItem.TransferMode = Cytaria.Contents.Transfer.TransferMode.Avi_HQX;
+                        importItem.TransferMode = Cytaria.Contents.Transfer.TransferMode.AviHqx;
                         importItem.ClipName = material.MaterialName;
                         AfxGetApp.Transfer.SetImportItemByConfig(importItem);
 
@@ -623,7 +623,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                     // inside the media folder.
                     string guid = Guid.NewGuid().ToString() + ".avi";
 
-                    Cytaria.Contents.Transfer.ExportItem item = material.ExportMediaFile(System.IO.Path.Combine(AfxGetApp.Config.GetMediaFolder(), "_conv_" + guid), Cytaria.Contents.Transfer.TransferMode.Avi_HQX);
+                    Cytaria.Contents.Transfer.ExportItem item = material.ExportMediaFile(System.IO.Path.Combine(AfxGetApp.Config.GetMediaFolder(), "_conv_" + guid), Cytaria.Contents.Transfer.TransferMode.AviHqx);
 
                     if (item != null)
                     {
@@ -750,7 +750,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                     var importItem = new MaterialImportItem();
                     importItem.SrcMaterialHelper = clip;
                     importItem.BinHelper = AfxGetApp.Database.GetBin(AfxGetApp.BinContents.CurrentBinID);
-                    importItem.TransferMode = Cytaria.Contents.Transfer.TransferMode.Mxf_OP1a;
+                    importItem.TransferMode = Cytaria.Contents.Transfer.TransferMode.MxfOp1a;
                     importItem.ClipName = clip.MaterialName;
 
                     // The conversion runs synchronously per clip, and a failure is only logged.

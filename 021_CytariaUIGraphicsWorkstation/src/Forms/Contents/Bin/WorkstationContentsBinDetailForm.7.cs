@@ -210,7 +210,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                                 case BrowseFolderType.Common:
                                     form.ConfigPathType = ConfigurationForm.ConfigPathType.TransferCommon;
                                     break;
-                                case BrowseFolderType.Xdcam:
+                                case BrowseFolderType.XDCAM:
                                 case BrowseFolderType.XdcamOneBin:
                                     form.ConfigPathType = ConfigurationForm.ConfigPathType.TransferXdcam;
                                     break;

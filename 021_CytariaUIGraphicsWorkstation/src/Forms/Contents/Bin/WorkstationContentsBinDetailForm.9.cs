@@ -781,7 +781,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                     // クリップが不完全ならサムネイルを壊れたデータ扱いにする
                     ThumbImage = Resources.AlloyBin_ThumbBroken;
                 }
-                else if (clip != null && clip.State == ClipState.RECORDING)
+                else if (clip != null && clip.State == ClipState.Recording)
                 {
                     // クリップ記録中はDBに登録してあるサムネイルを使う
                     ThumbImage = material.Thumbnail();

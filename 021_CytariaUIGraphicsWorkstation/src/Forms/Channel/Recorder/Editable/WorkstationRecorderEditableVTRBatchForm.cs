@@ -1127,7 +1127,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
                         newStatus = newStatus + "(" + stopState + ")";
                     }
                 }
-                else if (status == DeviceState.Cueup)
+                else if (status == DeviceState.CUEUP)
                 {
                     newStatus = "CUEUP...";
                 }

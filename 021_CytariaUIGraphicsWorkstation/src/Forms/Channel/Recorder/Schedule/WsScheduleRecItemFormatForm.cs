@@ -192,10 +192,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
 
                 _CodecData.InitItemList(new Dictionary<RecordFormatCategory, Item>
                 {
-                    { RecordFormatCategory.MXF_XDCAM, R1.Compression.RecordSetting.MXF_XDCAM_.Codec.Item },
-                    { RecordFormatCategory.MXF_DNxHD, R1.Compression.RecordSetting.MXF_DNxHD_.Codec.Item },
-                    { RecordFormatCategory.MXF_XAVC, R1.Compression.RecordSetting.MXF_XAVC_.Codec.Item },
-                    { RecordFormatCategory.MXF_ProRes, R1.Compression.RecordSetting.MXF_ProRes_.Codec.Item },
+                    { RecordFormatCategory.MxfXdcam, R1.Compression.RecordSetting.MXF_XDCAM_.Codec.Item },
+                    { RecordFormatCategory.MxfDnxhd, R1.Compression.RecordSetting.MXF_DNxHD_.Codec.Item },
+                    { RecordFormatCategory.MxfXavc, R1.Compression.RecordSetting.MXF_XAVC_.Codec.Item },
+                    { RecordFormatCategory.MxfProRes, R1.Compression.RecordSetting.MXF_ProRes_.Codec.Item },
                 }, RecordFormatCategory.MXF_IxmeZo_HQ);
 
                 var defCodec = RecordContainerCodec.IxmeZo_HQ;
@@ -203,25 +203,25 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
                 {
                     { RecordContainerCodec.IxmeZo_HQ, R1.Compression.HQX.Video.BitrateClass.Item },
                     { RecordContainerCodec.MXF_IxmeZo_HQ, R1.Compression.MXF_HQX_.Video.BitrateClass.Item },
-                    { RecordContainerCodec.MXF_XDCAM_HD422, R1.Compression.MXF_XDCAM_HD422_.Video.Bitrate.Item },
-                    { RecordContainerCodec.MXF_XDCAM_HD, R1.Compression.MXF_XDCAM_HD_.Video.Bitrate.Item },
-                    { RecordContainerCodec.MXF_XDCAM_IMX, R1.Compression.MXF_XDCAM_IMX_.Video.Bitrate.Item },
-                    { RecordContainerCodec.MXF_XDCAM_DV, R1.Compression.MXF_XDCAM_DV_.Video.Bitrate.Item },
+                    { RecordContainerCodec.MxfXdcamHd422, R1.Compression.MXF_XDCAM_HD422_.Video.Bitrate.Item },
+                    { RecordContainerCodec.MxfXdcamHd, R1.Compression.MXF_XDCAM_HD_.Video.Bitrate.Item },
+                    { RecordContainerCodec.MxfXdcamImx, R1.Compression.MXF_XDCAM_IMX_.Video.Bitrate.Item },
+                    { RecordContainerCodec.MxfXdcamDv, R1.Compression.MXF_XDCAM_DV_.Video.Bitrate.Item },
                 }, defCodec);
 
-                var mxfCodecList = DefaultConfigExtensions.GetRecordContainerCodecs(RecordFormatCategory.MXF_XAVC).ToArray();
+                var mxfCodecList = DefaultConfigExtensions.GetRecordContainerCodecs(RecordFormatCategory.MxfXavc).ToArray();
                 var dic_audio = new Dictionary<RecordContainerCodec, Item>
                 {
                     { RecordContainerCodec.IxmeZo_HQ, R1.Compression.HQX.Audio.Format.Item },
                     { RecordContainerCodec.MXF_IxmeZo_HQ, R1.Compression.MXF_HQX_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_XDCAM_HD422, R1.Compression.MXF_XDCAM_HD422_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_XDCAM_HD, R1.Compression.MXF_XDCAM_HD_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_XDCAM_IMX, R1.Compression.MXF_XDCAM_IMX_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_XDCAM_DV, R1.Compression.MXF_XDCAM_DV_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_DNxHD_220_, R1.Compression.MXF_DNxHD_220_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_DNxHD_145_, R1.Compression.MXF_DNxHD_145_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_DNxHD_100_, R1.Compression.MXF_DNxHD_100_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_DNxHD_36_, R1.Compression.MXF_DNxHD_36_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfXdcamHd422, R1.Compression.MXF_XDCAM_HD422_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfXdcamHd, R1.Compression.MXF_XDCAM_HD_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfXdcamImx, R1.Compression.MXF_XDCAM_IMX_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfXdcamDv, R1.Compression.MXF_XDCAM_DV_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfDnxhd220, R1.Compression.MXF_DNxHD_220_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfDnxhd145, R1.Compression.MXF_DNxHD_145_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfDnxhd100, R1.Compression.MXF_DNxHD_100_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfDnxhd36, R1.Compression.MXF_DNxHD_36_.Audio.Format.Item },
                     { RecordContainerCodec.MXF_Apple_ProRes_422_HQ_, R1.Compression.MXF_Apple_ProRes_422_HQ_.Audio.Format.Item },
                     { RecordContainerCodec.MXF_Apple_ProRes_422_         , R1.Compression.MXF_Apple_ProRes_422_.Audio.Format.Item },
                     { RecordContainerCodec.MXF_Apple_ProRes_422_LT_      , R1.Compression.MXF_Apple_ProRes_422_LT_.Audio.Format.Item },
@@ -235,8 +235,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
 
                 var dic_ClosedGop = new Dictionary<RecordContainerCodec, Item>()
                 {
-                    { RecordContainerCodec.MXF_XDCAM_HD422, R1.Compression.MXF_XDCAM_HD422_.Video.ClosedGOP.Item },
-                    { RecordContainerCodec.MXF_XDCAM_HD   , R1.Compression.MXF_XDCAM_HD_.Video.ClosedGOP.Item },
+                    { RecordContainerCodec.MxfXdcamHd422, R1.Compression.MXF_XDCAM_HD422_.Video.ClosedGOP.Item },
+                    { RecordContainerCodec.MxfXdcamHd   , R1.Compression.MXF_XDCAM_HD_.Video.ClosedGOP.Item },
                 };
                 // Only the long-GOP XAVC codecs get a closed-GOP entry. Dictionary.Add throws on a
                 // duplicate key, as it does above.
@@ -345,7 +345,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
         /// </summary>
         public string GetVideoInputType() => ((KeyValuePair<string, string>)comboVideoInputType.SelectedItem).Value;
 
-        private bool IsVideoInputTypeNdi => GetVideoInputType() == RecordStream.NDI.ToAlias();
+        private bool IsVideoInputTypeNdi => GetVideoInputType() == RecordStream.Ndi.ToAlias();
 
         /// <summary>
         /// The UpdateVideoInputType
