@@ -19,7 +19,7 @@ namespace Cytaria.UI.Graphics.Workstation
             {
                 try
                 {
-                    if( ch == Third.Common.Application.ChannelType.Unknown )
+                    if( ch == Third.Common.Application.ChannelType.None )
                         return false;
 
                     dynamic cfg = ch.GetConfigAccessor();

@@ -101,9 +101,9 @@ namespace Cytaria.UI.Graphics.Workstation
                     string modeKey = "";
                     switch (play.Channel)
                     {
-                        case Third.Common.Application.ChannelType.PLAYOUT1: modeKey = Third.Config.P1.Playlist.View.Mode.Key; break;
-                        case Third.Common.Application.ChannelType.PLAYOUT2: modeKey = Third.Config.P2.Playlist.View.Mode.Key; break;
-                        case Third.Common.Application.ChannelType.PLAYOUT3: modeKey = Third.Config.P3.Playlist.View.Mode.Key; break;
+                        case Third.Common.Application.ChannelType.P1: modeKey = Third.Config.P1.Playlist.View.Mode.Key; break;
+                        case Third.Common.Application.ChannelType.P2: modeKey = Third.Config.P2.Playlist.View.Mode.Key; break;
+                        case Third.Common.Application.ChannelType.P3: modeKey = Third.Config.P3.Playlist.View.Mode.Key; break;
                     }
                     // The stored strings must match those tested in GetPlaylistViewMode; List is
                     // written as the literal "List", so both methods must keep that spelling. A
@@ -132,9 +132,9 @@ namespace Cytaria.UI.Graphics.Workstation
                     string modeKey = "";
                     switch (play.Channel)
                     {
-                        case Third.Common.Application.ChannelType.PLAYOUT1: modeKey = Third.Config.P1.Playlist.View.Mode.Key; break;
-                        case Third.Common.Application.ChannelType.PLAYOUT2: modeKey = Third.Config.P2.Playlist.View.Mode.Key; break;
-                        case Third.Common.Application.ChannelType.PLAYOUT3: modeKey = Third.Config.P3.Playlist.View.Mode.Key; break;
+                        case Third.Common.Application.ChannelType.P1: modeKey = Third.Config.P1.Playlist.View.Mode.Key; break;
+                        case Third.Common.Application.ChannelType.P2: modeKey = Third.Config.P2.Playlist.View.Mode.Key; break;
+                        case Third.Common.Application.ChannelType.P3: modeKey = Third.Config.P3.Playlist.View.Mode.Key; break;
                     }
 
                     string modeValue = GetValue(modeKey);
@@ -164,9 +164,9 @@ namespace Cytaria.UI.Graphics.Workstation
                     string modeKey = "";
                     switch (play.Channel)
                     {
-                        case Third.Common.Application.ChannelType.PLAYOUT1: modeKey = Third.Config.P1.Playlist.View.ThumbnailSize.Key; break;
-                        case Third.Common.Application.ChannelType.PLAYOUT2: modeKey = Third.Config.P2.Playlist.View.ThumbnailSize.Key; break;
-                        case Third.Common.Application.ChannelType.PLAYOUT3: modeKey = Third.Config.P3.Playlist.View.ThumbnailSize.Key; break;
+                        case Third.Common.Application.ChannelType.P1: modeKey = Third.Config.P1.Playlist.View.ThumbnailSize.Key; break;
+                        case Third.Common.Application.ChannelType.P2: modeKey = Third.Config.P2.Playlist.View.ThumbnailSize.Key; break;
+                        case Third.Common.Application.ChannelType.P3: modeKey = Third.Config.P3.Playlist.View.ThumbnailSize.Key; break;
                     }
 
                     // Each value written here must match a value tested in
@@ -201,9 +201,9 @@ namespace Cytaria.UI.Graphics.Workstation
                     string modeKey = "";
                     switch (play.Channel)
                     {
-                        case Third.Common.Application.ChannelType.PLAYOUT1: modeKey = Third.Config.P1.Playlist.View.ThumbnailSize.Key; break;
-                        case Third.Common.Application.ChannelType.PLAYOUT2: modeKey = Third.Config.P2.Playlist.View.ThumbnailSize.Key; break;
-                        case Third.Common.Application.ChannelType.PLAYOUT3: modeKey = Third.Config.P3.Playlist.View.ThumbnailSize.Key; break;
+                        case Third.Common.Application.ChannelType.P1: modeKey = Third.Config.P1.Playlist.View.ThumbnailSize.Key; break;
+                        case Third.Common.Application.ChannelType.P2: modeKey = Third.Config.P2.Playlist.View.ThumbnailSize.Key; break;
+                        case Third.Common.Application.ChannelType.P3: modeKey = Third.Config.P3.Playlist.View.ThumbnailSize.Key; break;
                     }
 
                     string modeValue = GetValue(modeKey);
@@ -234,9 +234,9 @@ namespace Cytaria.UI.Graphics.Workstation
                     string heightModeKey = "";
                     switch (play.Channel)
                     {
-                        case Third.Common.Application.ChannelType.PLAYOUT1: widthModeKey = Third.Config.P1.Playlist.View.CustomThumbnailSize.Width.Key; heightModeKey = Third.Config.P1.Playlist.View.CustomThumbnailSize.Height.Key; break;
-                        case Third.Common.Application.ChannelType.PLAYOUT2: widthModeKey = Third.Config.P2.Playlist.View.CustomThumbnailSize.Width.Key; heightModeKey = Third.Config.P2.Playlist.View.CustomThumbnailSize.Height.Key; break;
-                        case Third.Common.Application.ChannelType.PLAYOUT3: widthModeKey = Third.Config.P3.Playlist.View.CustomThumbnailSize.Width.Key; heightModeKey = Third.Config.P3.Playlist.View.CustomThumbnailSize.Height.Key; break;
+                        case Third.Common.Application.ChannelType.P1: widthModeKey = Third.Config.P1.Playlist.View.CustomThumbnailSize.Width.Key; heightModeKey = Third.Config.P1.Playlist.View.CustomThumbnailSize.Height.Key; break;
+                        case Third.Common.Application.ChannelType.P2: widthModeKey = Third.Config.P2.Playlist.View.CustomThumbnailSize.Width.Key; heightModeKey = Third.Config.P2.Playlist.View.CustomThumbnailSize.Height.Key; break;
+                        case Third.Common.Application.ChannelType.P3: widthModeKey = Third.Config.P3.Playlist.View.CustomThumbnailSize.Width.Key; heightModeKey = Third.Config.P3.Playlist.View.CustomThumbnailSize.Height.Key; break;
                         // An unmatched channel returns before any write, unlike the view mode and
                         // thumbnail type setters, which go on with an empty key.
                         default: return;
@@ -262,9 +262,9 @@ namespace Cytaria.UI.Graphics.Workstation
                     string heightModeKey = "";
                     switch (play.Channel)
                     {
-                        case Third.Common.Application.ChannelType.PLAYOUT1: widthModeKey = Third.Config.P1.Playlist.View.CustomThumbnailSize.Width.Key; heightModeKey = Third.Config.P1.Playlist.View.CustomThumbnailSize.Height.Key; break;
-                        case Third.Common.Application.ChannelType.PLAYOUT2: widthModeKey = Third.Config.P2.Playlist.View.CustomThumbnailSize.Width.Key; heightModeKey = Third.Config.P2.Playlist.View.CustomThumbnailSize.Height.Key; break;
-                        case Third.Common.Application.ChannelType.PLAYOUT3: widthModeKey = Third.Config.P3.Playlist.View.CustomThumbnailSize.Width.Key; heightModeKey = Third.Config.P3.Playlist.View.CustomThumbnailSize.Height.Key; break;
+                        case Third.Common.Application.ChannelType.P1: widthModeKey = Third.Config.P1.Playlist.View.CustomThumbnailSize.Width.Key; heightModeKey = Third.Config.P1.Playlist.View.CustomThumbnailSize.Height.Key; break;
+                        case Third.Common.Application.ChannelType.P2: widthModeKey = Third.Config.P2.Playlist.View.CustomThumbnailSize.Width.Key; heightModeKey = Third.Config.P2.Playlist.View.CustomThumbnailSize.Height.Key; break;
+                        case Third.Common.Application.ChannelType.P3: widthModeKey = Third.Config.P3.Playlist.View.CustomThumbnailSize.Width.Key; heightModeKey = Third.Config.P3.Playlist.View.CustomThumbnailSize.Height.Key; break;
                         default: return size;
                     }
 

@@ -155,7 +155,7 @@ namespace Cytaria.UI.Graphics.Workstation
 				if (audioItem == null)
 					return false;
 				var type = audioItem.ChannelType;
-				if (type == ChannelType.Unknown)
+				if (type == ChannelType.None)
 					return false;
 				var key = GetAudioGainBaseKey(type);
 				if (key == "")
@@ -191,7 +191,7 @@ namespace Cytaria.UI.Graphics.Workstation
 				if (audioItem == null)
 					return false;
 				var type = audioItem.ChannelType;
-				if (type == ChannelType.Unknown)
+				if (type == ChannelType.None)
 					return false;
 				var key = GetAudioMonitorOutBaseKey(type);
 				if (key == "")
@@ -212,7 +212,7 @@ namespace Cytaria.UI.Graphics.Workstation
 				if (audioItem == null)
 					return false;
 				var type = audioItem.ChannelType;
-				if (type == ChannelType.Unknown)
+				if (type == ChannelType.None)
 					return false;
 				var key = GetAudioDisplayScaleBaseKey(type);
 				if (key == "")

@@ -172,11 +172,11 @@ namespace Cytaria.UI.Graphics.Workstation
 				// even if a setting exists.
 				if (AfxGetApp.Instance.UI.ValidEtoEChannels.Contains(ch)) {
 						switch (ch) {
-						case ChannelType.PLAYER1:
+						case ChannelType.P1:
 							return Third.Config.P1.EtoE.TypeValue == ToggleState.On;
-						case ChannelType.PLAYER2:
+						case ChannelType.P2:
 							return Third.Config.P2.EtoE.TypeValue == ToggleState.On;
-						case ChannelType.PLAYER3:
+						case ChannelType.P3:
 							return Third.Config.P3.EtoE.TypeValue == ToggleState.On;
                         }
 				}
@@ -192,13 +192,13 @@ namespace Cytaria.UI.Graphics.Workstation
 				if (AfxGetApp.Instance.UI.ValidEtoEChannels.Contains(ch)) {
 					ToggleState t = enable ? ToggleState.On : ToggleState.Off;
 					switch (ch) {
-						case ChannelType.PLAYER1:
+						case ChannelType.P1:
 							Third.Config.P1.EtoE.SetValue(t);
 							break;
-						case ChannelType.PLAYER2:
+						case ChannelType.P2:
 							Third.Config.P2.EtoE.SetValue(t);
 							break;
-						case ChannelType.PLAYER3:
+						case ChannelType.P3:
 							Third.Config.P3.EtoE.SetValue(t);
 						break;
 					}
@@ -213,11 +213,11 @@ namespace Cytaria.UI.Graphics.Workstation
 			static public bool IsLoop(ChannelType ch) {
 				if (ch.IsPlayerChannel()) {
 					switch (ch) {
-						case ChannelType.PLAYER1:
+						case ChannelType.P1:
 							return Third.Config.P1.LoopPlay.TypeValue == ToggleState.On;
-						case ChannelType.PLAYER2:
+						case ChannelType.P2:
 							return Third.Config.P2.LoopPlay.TypeValue == ToggleState.On;
-						case ChannelType.PLAYER3:
+						case ChannelType.P3:
 							return Third.Config.P3.LoopPlay.TypeValue == ToggleState.On;
 					}
 				}
@@ -233,13 +233,13 @@ namespace Cytaria.UI.Graphics.Workstation
 				if (ch.IsPlayerChannel()) {
 					ToggleState t = enable ? ToggleState.On : ToggleState.Off;
 					switch (ch) {
-						case ChannelType.PLAYER1:
+						case ChannelType.P1:
 							Third.Config.P1.LoopPlay.SetValue(t);
 							break;
-						case ChannelType.PLAYER2:
+						case ChannelType.P2:
 							Third.Config.P2.LoopPlay.SetValue(t);
 							break;
-						case ChannelType.PLAYER3:
+						case ChannelType.P3:
 							Third.Config.P3.LoopPlay.SetValue(t);
 							break;
 					}
@@ -303,7 +303,7 @@ namespace Cytaria.UI.Graphics.Workstation
 					return false;
 				}
 				// Only PLAYER2 can change sync, and only when it has a paired channel.
-				if (ch == ChannelType.PLAYER2) {
+				if (ch == ChannelType.P2) {
 					ChannelType paired = ch.GetSyncChannel();
 					if (paired == ChannelType.None) {
 						return false;
@@ -348,14 +348,14 @@ namespace Cytaria.UI.Graphics.Workstation
 				bool local = AfxGetApp.Config.IsLocalOperationEnabled(ch);
 				var alphaMode = AfxGetApp.Player.GetAlphaMode(ch);
 				switch (ch) {
-					case ChannelType.PLAYER1:
+					case ChannelType.P1:
 						// PLAYER1 keeps loop control in alpha key mode only while sync playing,
 						// since it then drives the pair.
 						return (!rc || local) && ((alphaMode != AlphaMode.Key) || AfxGetApp.Config.IsSyncPlayMode(ch));
-					case ChannelType.PLAYER2:
+					case ChannelType.P2:
 						// PLAYER2 cannot change loop while synced or while outputting key.
 						return (!AfxGetApp.Config.IsSyncPlayMode(ch) && (!rc || local)) && !(alphaMode == AlphaMode.Key);
-					case ChannelType.PLAYER3:
+					case ChannelType.P3:
 						// PLAYER3 has no sync or alpha restriction, only remote versus local.
 						return rc ? local : true;
 				}

@@ -410,7 +410,7 @@ namespace Cytaria.UI.Graphics.Workstation
         {
             // Playlist EventTemplate編集ダイアログ(Property＝GUIから取得)
             using (var form = new Cytaria.UI.Graphics.Workstation.Forms.Property.PropertyEventMainForm(
-                    -1, ChannelType.Undefined, null, false, -1, 0))
+                    -1, ChannelType.None, null, false, -1, 0))
             {
                 form.ShowDialog();
             }

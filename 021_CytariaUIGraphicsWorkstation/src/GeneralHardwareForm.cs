@@ -284,7 +284,7 @@ namespace Cytaria.UI.Graphics.Workstation
         {
             // A sync-source change only forces a reload of the config screen when CHANNEL4 is in
             // sync-play or alpha mode. IsDirty still reports the change in every mode.
-            var type = ChannelType.CHANNEL4;
+            var type = ChannelType.P1;
             if (AfxGetApp.Config.IsSyncPlayMode(type) || AfxGetApp.Channel.IsAlphaMode(type))
             {
                 if (this.GetSyncSource() != this._iniSyncSource)
@@ -316,8 +316,8 @@ namespace Cytaria.UI.Graphics.Workstation
 
             // Reference presence counts as detected if either the CHANNEL1 recorder or the
             // CHANNEL4 player reports it. Any null along the chain counts as not detected.
-            if (Manager.Instance?.GetRecorder(Third.Common.Application.ChannelType.CHANNEL1)?.Status.RefSignalDetected == true ||
-                Manager.Instance?.GetPlayer(Third.Common.Application.ChannelType.CHANNEL4)?.Status.RefSignalDetected == true)
+            if (Manager.Instance?.GetRecorder(Third.Common.Application.ChannelType.R1)?.Status.RefSignalDetected == true ||
+                Manager.Instance?.GetPlayer(Third.Common.Application.ChannelType.P1)?.Status.RefSignalDetected == true)
             {
                 lbSignalPresent.BackColor = this._colGreenLabel;
                 lbSignalPresent.Text = Cytaria.Resource.Workstation.Resources.Str_Config_lbSignalPresentOK;
@@ -343,7 +343,7 @@ namespace Cytaria.UI.Graphics.Workstation
 
             // Each lock label's Tag carries its player channel (CHANNEL4/5/6 from the designer). A
             // label without a ChannelType tag falls back to CHANNEL0.
-            var type = ChannelType.CHANNEL0;
+            var type = ChannelType.None;
             if (tagInfo.Tag is ChannelType)
             {
                 var t = tagInfo.Tag;
@@ -568,7 +568,7 @@ namespace Cytaria.UI.Graphics.Workstation
             this.lbRefLock1.Name = "lbRefLock1";
             this.lbRefLock1.Size = new System.Drawing.Size(120, 20);
             this.lbRefLock1.TabIndex = 3;
-            this.lbRefLock1.Tag = Third.Common.Application.ChannelType.CHANNEL4;
+            this.lbRefLock1.Tag = Third.Common.Application.ChannelType.P1;
             this.lbRefLock1.Text = "Ref Lock 1";
             this.lbRefLock1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -579,7 +579,7 @@ namespace Cytaria.UI.Graphics.Workstation
             this.lbRefLock2.Name = "lbRefLock2";
             this.lbRefLock2.Size = new System.Drawing.Size(120, 20);
             this.lbRefLock2.TabIndex = 5;
-            this.lbRefLock2.Tag = Third.Common.Application.ChannelType.CHANNEL5;
+            this.lbRefLock2.Tag = Third.Common.Application.ChannelType.P2;
             this.lbRefLock2.Text = "Ref Lock 2";
             this.lbRefLock2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -686,7 +686,7 @@ namespace Cytaria.UI.Graphics.Workstation
             this.lbRefLock3.Name = "lbRefLock3";
             this.lbRefLock3.Size = new System.Drawing.Size(120, 20);
             this.lbRefLock3.TabIndex = 7;
-            this.lbRefLock3.Tag = Third.Common.Application.ChannelType.CHANNEL6;
+            this.lbRefLock3.Tag = Third.Common.Application.ChannelType.P3;
             this.lbRefLock3.Text = "Ref Lock 3";
             this.lbRefLock3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 

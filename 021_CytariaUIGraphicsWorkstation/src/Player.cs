@@ -523,19 +523,17 @@ namespace Cytaria.UI.Graphics.Workstation
             public static bool IsRemoteControl(ChannelType ch)
             {
                 switch (ch) {
-                    case ChannelType.CHV1:
-                    case ChannelType.CHV2:
-                    case ChannelType.CHV3:
-                    case ChannelType.CHV4: {
-                        // Video channels count as remote when the recorder's control mode is Dclc;
-                        // audio channels use the player's RemoteControl flag. Other channel types
+                    case ChannelType.R1:
+                    case ChannelType.R2:
+                    case ChannelType.R3: {
+                        // Recorder channels count as remote when the recorder's control mode is Dclc;
+                        // player channels use the player's RemoteControl flag. Other channel types
                         // are never remote.
                         return Manager.Instance?.GetRecorder(ch)?.ControlMode == Cytaria.UI.Record.Mode.Dclc;
                     }
-                    case ChannelType.CHA1:
-                    case ChannelType.CHA2:
-                    case ChannelType.CHA3:
-                    case ChannelType.CHA4: {
+                    case ChannelType.P1:
+                    case ChannelType.P2:
+                    case ChannelType.P3: {
                         return Manager.Instance?.GetPlayer(ch)?.RemoteControl == true;
                     }
                 }

@@ -129,7 +129,7 @@ namespace Cytaria.UI.Graphics.Workstation
 			this.checkLocalOperation.Text = RemoveLabelChar(Cytaria.Resource.Common.Resources.Str_Config_Recorder_Remote_CheckLocalOperation);
 			// The VTR-mode protocol and AMP connection apply only to CIU; on other channels they
 			// are hidden and the second protocol row and the checkbox move up into their space.
-			if (Channel != ChannelType.CIU)
+			if (Channel != ChannelType.R1)
 			{
 				this.lbRemote.Visible = false;
 				this.comboRemote.Visible = false;

@@ -21,9 +21,9 @@ namespace Cytaria.UI.Graphics.Workstation
             this.RecDurationTimeSpan = TimeSpan.FromHours(1);
             this.RecToEndTermDate = null;
             this.Days = null;
-            this.OutputBin = AfxGetApp.Config.RecordInputInfo.GetDefaultOutputBin(ChannelType.Video);
-            this.ClipName = AfxGetApp.Config.RecordInputInfo.GetNewClipName(ChannelType.Video);
-            this.Format = new AfxGetApp.Config.RecordInputInfo(ChannelType.Video);
+            this.OutputBin = AfxGetApp.Config.RecordInputInfo.GetDefaultOutputBin(ChannelType.R1);
+            this.ClipName = AfxGetApp.Config.RecordInputInfo.GetNewClipName(ChannelType.R1);
+            this.Format = new AfxGetApp.Config.RecordInputInfo(ChannelType.R1);
             this.Enabled = true;
         }
 
@@ -164,7 +164,7 @@ namespace Cytaria.UI.Graphics.Workstation
             this.OutputBin = schedule.RecordBin;
             this.ClipName = schedule.ClipName;
             // The stored format is wrapped in a new video input object, not kept as given.
-            this.Format = new AfxGetApp.Config.RecordInputInfo(ChannelType.Video, schedule.Format);
+            this.Format = new AfxGetApp.Config.RecordInputInfo(ChannelType.R1, schedule.Format);
             this.Enabled = schedule.Enabled;
         }
 
@@ -181,7 +181,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 Days = this.Days,
                 OutputBin = this.OutputBin,
                 ClipName = this.ClipName,
-                Format = new AfxGetApp.Config.RecordInputInfo(ChannelType.Video, this.Format.Settings),
+                Format = new AfxGetApp.Config.RecordInputInfo(ChannelType.R1, this.Format.Settings),
                 Enabled = this.Enabled,
             };
         }

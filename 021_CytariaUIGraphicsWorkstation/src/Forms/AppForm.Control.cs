@@ -22,458 +22,458 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
         {
             // Each pause key is bound to one fixed list number, and the number in the method name
             // equals the argument. Pause 024 passes 24, and Pause 100 passes 100. All of these
-            // handlers target ChannelType.Cueup only.
-            _CueupEvent_Pause(ChannelType.Cueup, 24);
+            // handlers target ChannelType.P3 only.
+            _CueupEvent_Pause(ChannelType.P3, 24);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_025Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 25);
+            _CueupEvent_Pause(ChannelType.P3, 25);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_026Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 26);
+            _CueupEvent_Pause(ChannelType.P3, 26);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_027Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 27);
+            _CueupEvent_Pause(ChannelType.P3, 27);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_028Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 28);
+            _CueupEvent_Pause(ChannelType.P3, 28);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_029Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 29);
+            _CueupEvent_Pause(ChannelType.P3, 29);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_030Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 30);
+            _CueupEvent_Pause(ChannelType.P3, 30);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_031Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 31);
+            _CueupEvent_Pause(ChannelType.P3, 31);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_032Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 32);
+            _CueupEvent_Pause(ChannelType.P3, 32);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_033Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 33);
+            _CueupEvent_Pause(ChannelType.P3, 33);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_034Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 34);
+            _CueupEvent_Pause(ChannelType.P3, 34);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_035Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 35);
+            _CueupEvent_Pause(ChannelType.P3, 35);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_036Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 36);
+            _CueupEvent_Pause(ChannelType.P3, 36);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_037Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 37);
+            _CueupEvent_Pause(ChannelType.P3, 37);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_038Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 38);
+            _CueupEvent_Pause(ChannelType.P3, 38);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_039Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 39);
+            _CueupEvent_Pause(ChannelType.P3, 39);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_040Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 40);
+            _CueupEvent_Pause(ChannelType.P3, 40);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_041Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 41);
+            _CueupEvent_Pause(ChannelType.P3, 41);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_042Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 42);
+            _CueupEvent_Pause(ChannelType.P3, 42);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_043Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 43);
+            _CueupEvent_Pause(ChannelType.P3, 43);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_044Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 44);
+            _CueupEvent_Pause(ChannelType.P3, 44);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_045Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 45);
+            _CueupEvent_Pause(ChannelType.P3, 45);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_046Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 46);
+            _CueupEvent_Pause(ChannelType.P3, 46);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_047Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 47);
+            _CueupEvent_Pause(ChannelType.P3, 47);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_048Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 48);
+            _CueupEvent_Pause(ChannelType.P3, 48);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_049Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 49);
+            _CueupEvent_Pause(ChannelType.P3, 49);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_050Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 50);
+            _CueupEvent_Pause(ChannelType.P3, 50);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_051Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 51);
+            _CueupEvent_Pause(ChannelType.P3, 51);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_052Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 52);
+            _CueupEvent_Pause(ChannelType.P3, 52);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_053Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 53);
+            _CueupEvent_Pause(ChannelType.P3, 53);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_054Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 54);
+            _CueupEvent_Pause(ChannelType.P3, 54);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_055Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 55);
+            _CueupEvent_Pause(ChannelType.P3, 55);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_056Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 56);
+            _CueupEvent_Pause(ChannelType.P3, 56);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_057Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 57);
+            _CueupEvent_Pause(ChannelType.P3, 57);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_058Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 58);
+            _CueupEvent_Pause(ChannelType.P3, 58);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_059Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 59);
+            _CueupEvent_Pause(ChannelType.P3, 59);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_060Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 60);
+            _CueupEvent_Pause(ChannelType.P3, 60);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_061Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 61);
+            _CueupEvent_Pause(ChannelType.P3, 61);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_062Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 62);
+            _CueupEvent_Pause(ChannelType.P3, 62);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_063Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 63);
+            _CueupEvent_Pause(ChannelType.P3, 63);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_064Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 64);
+            _CueupEvent_Pause(ChannelType.P3, 64);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_065Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 65);
+            _CueupEvent_Pause(ChannelType.P3, 65);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_066Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 66);
+            _CueupEvent_Pause(ChannelType.P3, 66);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_067Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 67);
+            _CueupEvent_Pause(ChannelType.P3, 67);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_068Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 68);
+            _CueupEvent_Pause(ChannelType.P3, 68);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_069Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 69);
+            _CueupEvent_Pause(ChannelType.P3, 69);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_070Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 70);
+            _CueupEvent_Pause(ChannelType.P3, 70);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_071Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 71);
+            _CueupEvent_Pause(ChannelType.P3, 71);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_072Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 72);
+            _CueupEvent_Pause(ChannelType.P3, 72);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_073Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 73);
+            _CueupEvent_Pause(ChannelType.P3, 73);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_074Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 74);
+            _CueupEvent_Pause(ChannelType.P3, 74);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_075Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 75);
+            _CueupEvent_Pause(ChannelType.P3, 75);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_076Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 76);
+            _CueupEvent_Pause(ChannelType.P3, 76);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_077Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 77);
+            _CueupEvent_Pause(ChannelType.P3, 77);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_078Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 78);
+            _CueupEvent_Pause(ChannelType.P3, 78);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_079Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 79);
+            _CueupEvent_Pause(ChannelType.P3, 79);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_080Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 80);
+            _CueupEvent_Pause(ChannelType.P3, 80);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_081Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 81);
+            _CueupEvent_Pause(ChannelType.P3, 81);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_082Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 82);
+            _CueupEvent_Pause(ChannelType.P3, 82);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_083Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 83);
+            _CueupEvent_Pause(ChannelType.P3, 83);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_084Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 84);
+            _CueupEvent_Pause(ChannelType.P3, 84);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_085Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 85);
+            _CueupEvent_Pause(ChannelType.P3, 85);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_086Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 86);
+            _CueupEvent_Pause(ChannelType.P3, 86);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_087Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 87);
+            _CueupEvent_Pause(ChannelType.P3, 87);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_088Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 88);
+            _CueupEvent_Pause(ChannelType.P3, 88);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_089Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 89);
+            _CueupEvent_Pause(ChannelType.P3, 89);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_090Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 90);
+            _CueupEvent_Pause(ChannelType.P3, 90);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_091Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 91);
+            _CueupEvent_Pause(ChannelType.P3, 91);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_092Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 92);
+            _CueupEvent_Pause(ChannelType.P3, 92);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_093Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 93);
+            _CueupEvent_Pause(ChannelType.P3, 93);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_094Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 94);
+            _CueupEvent_Pause(ChannelType.P3, 94);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_095Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 95);
+            _CueupEvent_Pause(ChannelType.P3, 95);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_096Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 96);
+            _CueupEvent_Pause(ChannelType.P3, 96);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_097Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 97);
+            _CueupEvent_Pause(ChannelType.P3, 97);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_098Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 98);
+            _CueupEvent_Pause(ChannelType.P3, 98);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPause_099Item()
         {
-            _CueupEvent_Pause(ChannelType.Cueup, 99);
+            _CueupEvent_Pause(ChannelType.P3, 99);
         }
 
         /// <summary>CUE連続再生編集の再生停止実行キー押下時</summary>
@@ -481,7 +481,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
         {
             // The highest list number a pause key can address is 100. Raising it needs another
             // handler here, and the play handlers end at the same number.
-            _CueupEvent_Pause(ChannelType.Cueup, 100);
+            _CueupEvent_Pause(ChannelType.P3, 100);
         }
 
 
@@ -495,602 +495,602 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
         {
             // Play keys use the same numbering as pause keys, starting at 1. Play 001 passes 1,
             // and Play 100 passes 100.
-            _CueupEvent_Play(ChannelType.Cueup, 1);
+            _CueupEvent_Play(ChannelType.P3, 1);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_002Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 2);
+            _CueupEvent_Play(ChannelType.P3, 2);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_003Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 3);
+            _CueupEvent_Play(ChannelType.P3, 3);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_004Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 4);
+            _CueupEvent_Play(ChannelType.P3, 4);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_005Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 5);
+            _CueupEvent_Play(ChannelType.P3, 5);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_006Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 6);
+            _CueupEvent_Play(ChannelType.P3, 6);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_007Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 7);
+            _CueupEvent_Play(ChannelType.P3, 7);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_008Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 8);
+            _CueupEvent_Play(ChannelType.P3, 8);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_009Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 9);
+            _CueupEvent_Play(ChannelType.P3, 9);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_010Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 10);
+            _CueupEvent_Play(ChannelType.P3, 10);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_011Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 11);
+            _CueupEvent_Play(ChannelType.P3, 11);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_012Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 12);
+            _CueupEvent_Play(ChannelType.P3, 12);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_013Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 13);
+            _CueupEvent_Play(ChannelType.P3, 13);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_014Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 14);
+            _CueupEvent_Play(ChannelType.P3, 14);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_015Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 15);
+            _CueupEvent_Play(ChannelType.P3, 15);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_016Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 16);
+            _CueupEvent_Play(ChannelType.P3, 16);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_017Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 17);
+            _CueupEvent_Play(ChannelType.P3, 17);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_018Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 18);
+            _CueupEvent_Play(ChannelType.P3, 18);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_019Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 19);
+            _CueupEvent_Play(ChannelType.P3, 19);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_020Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 20);
+            _CueupEvent_Play(ChannelType.P3, 20);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_021Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 21);
+            _CueupEvent_Play(ChannelType.P3, 21);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_022Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 22);
+            _CueupEvent_Play(ChannelType.P3, 22);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_023Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 23);
+            _CueupEvent_Play(ChannelType.P3, 23);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_024Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 24);
+            _CueupEvent_Play(ChannelType.P3, 24);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_025Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 25);
+            _CueupEvent_Play(ChannelType.P3, 25);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_026Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 26);
+            _CueupEvent_Play(ChannelType.P3, 26);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_027Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 27);
+            _CueupEvent_Play(ChannelType.P3, 27);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_028Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 28);
+            _CueupEvent_Play(ChannelType.P3, 28);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_029Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 29);
+            _CueupEvent_Play(ChannelType.P3, 29);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_030Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 30);
+            _CueupEvent_Play(ChannelType.P3, 30);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_031Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 31);
+            _CueupEvent_Play(ChannelType.P3, 31);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_032Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 32);
+            _CueupEvent_Play(ChannelType.P3, 32);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_033Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 33);
+            _CueupEvent_Play(ChannelType.P3, 33);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_034Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 34);
+            _CueupEvent_Play(ChannelType.P3, 34);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_035Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 35);
+            _CueupEvent_Play(ChannelType.P3, 35);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_036Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 36);
+            _CueupEvent_Play(ChannelType.P3, 36);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_037Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 37);
+            _CueupEvent_Play(ChannelType.P3, 37);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_038Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 38);
+            _CueupEvent_Play(ChannelType.P3, 38);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_039Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 39);
+            _CueupEvent_Play(ChannelType.P3, 39);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_040Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 40);
+            _CueupEvent_Play(ChannelType.P3, 40);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_041Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 41);
+            _CueupEvent_Play(ChannelType.P3, 41);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_042Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 42);
+            _CueupEvent_Play(ChannelType.P3, 42);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_043Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 43);
+            _CueupEvent_Play(ChannelType.P3, 43);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_044Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 44);
+            _CueupEvent_Play(ChannelType.P3, 44);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_045Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 45);
+            _CueupEvent_Play(ChannelType.P3, 45);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_046Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 46);
+            _CueupEvent_Play(ChannelType.P3, 46);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_047Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 47);
+            _CueupEvent_Play(ChannelType.P3, 47);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_048Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 48);
+            _CueupEvent_Play(ChannelType.P3, 48);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_049Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 49);
+            _CueupEvent_Play(ChannelType.P3, 49);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_050Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 50);
+            _CueupEvent_Play(ChannelType.P3, 50);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_051Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 51);
+            _CueupEvent_Play(ChannelType.P3, 51);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_052Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 52);
+            _CueupEvent_Play(ChannelType.P3, 52);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_053Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 53);
+            _CueupEvent_Play(ChannelType.P3, 53);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_054Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 54);
+            _CueupEvent_Play(ChannelType.P3, 54);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_055Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 55);
+            _CueupEvent_Play(ChannelType.P3, 55);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_056Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 56);
+            _CueupEvent_Play(ChannelType.P3, 56);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_057Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 57);
+            _CueupEvent_Play(ChannelType.P3, 57);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_058Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 58);
+            _CueupEvent_Play(ChannelType.P3, 58);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_059Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 59);
+            _CueupEvent_Play(ChannelType.P3, 59);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_060Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 60);
+            _CueupEvent_Play(ChannelType.P3, 60);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_061Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 61);
+            _CueupEvent_Play(ChannelType.P3, 61);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_062Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 62);
+            _CueupEvent_Play(ChannelType.P3, 62);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_063Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 63);
+            _CueupEvent_Play(ChannelType.P3, 63);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_064Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 64);
+            _CueupEvent_Play(ChannelType.P3, 64);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_065Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 65);
+            _CueupEvent_Play(ChannelType.P3, 65);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_066Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 66);
+            _CueupEvent_Play(ChannelType.P3, 66);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_067Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 67);
+            _CueupEvent_Play(ChannelType.P3, 67);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_068Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 68);
+            _CueupEvent_Play(ChannelType.P3, 68);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_069Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 69);
+            _CueupEvent_Play(ChannelType.P3, 69);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_070Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 70);
+            _CueupEvent_Play(ChannelType.P3, 70);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_071Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 71);
+            _CueupEvent_Play(ChannelType.P3, 71);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_072Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 72);
+            _CueupEvent_Play(ChannelType.P3, 72);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_073Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 73);
+            _CueupEvent_Play(ChannelType.P3, 73);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_074Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 74);
+            _CueupEvent_Play(ChannelType.P3, 74);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_075Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 75);
+            _CueupEvent_Play(ChannelType.P3, 75);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_076Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 76);
+            _CueupEvent_Play(ChannelType.P3, 76);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_077Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 77);
+            _CueupEvent_Play(ChannelType.P3, 77);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_078Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 78);
+            _CueupEvent_Play(ChannelType.P3, 78);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_079Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 79);
+            _CueupEvent_Play(ChannelType.P3, 79);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_080Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 80);
+            _CueupEvent_Play(ChannelType.P3, 80);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_081Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 81);
+            _CueupEvent_Play(ChannelType.P3, 81);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_082Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 82);
+            _CueupEvent_Play(ChannelType.P3, 82);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_083Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 83);
+            _CueupEvent_Play(ChannelType.P3, 83);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_084Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 84);
+            _CueupEvent_Play(ChannelType.P3, 84);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_085Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 85);
+            _CueupEvent_Play(ChannelType.P3, 85);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_086Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 86);
+            _CueupEvent_Play(ChannelType.P3, 86);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_087Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 87);
+            _CueupEvent_Play(ChannelType.P3, 87);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_088Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 88);
+            _CueupEvent_Play(ChannelType.P3, 88);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_089Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 89);
+            _CueupEvent_Play(ChannelType.P3, 89);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_090Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 90);
+            _CueupEvent_Play(ChannelType.P3, 90);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_091Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 91);
+            _CueupEvent_Play(ChannelType.P3, 91);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_092Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 92);
+            _CueupEvent_Play(ChannelType.P3, 92);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_093Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 93);
+            _CueupEvent_Play(ChannelType.P3, 93);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_094Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 94);
+            _CueupEvent_Play(ChannelType.P3, 94);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_095Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 95);
+            _CueupEvent_Play(ChannelType.P3, 95);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_096Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 96);
+            _CueupEvent_Play(ChannelType.P3, 96);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_097Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 97);
+            _CueupEvent_Play(ChannelType.P3, 97);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_098Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 98);
+            _CueupEvent_Play(ChannelType.P3, 98);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_099Item()
         {
-            _CueupEvent_Play(ChannelType.Cueup, 99);
+            _CueupEvent_Play(ChannelType.P3, 99);
         }
 
         /// <summary>CUE連続編集の1Listの再生開始キー押下時</summary>
         public void KS_Gen_P3Ch_EventCueupPlay_100Item()
         {
             // The last play key addresses list 100, the same upper bound as the pause keys.
-            _CueupEvent_Play(ChannelType.Cueup, 100);
+            _CueupEvent_Play(ChannelType.P3, 100);
         }
 
         #endregion
@@ -1223,17 +1223,17 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
             // channel leaves the key press without effect.
             switch (AfxGetApp.Channel.CurrentChannel)
             {
-                case Third.Common.Application.ChannelType.Ch1:
-                case Third.Common.Application.ChannelType.Ch2:
-                case Third.Common.Application.ChannelType.Ch3:
+                case Third.Common.Application.ChannelType.R1:
+                case Third.Common.Application.ChannelType.R2:
+                case Third.Common.Application.ChannelType.R3:
                     // The channel is read again here rather than cached, so the form looked up is
                     // the one for the channel current at this moment. If the main form is absent,
                     // or it returns no recorder form for the channel, nothing happens.
                     this.m_frmMain?.GetRecorderForm(AfxGetApp.Channel.CurrentChannel)?.SetFocus_MarkerList();
                     break;
-                case Third.Common.Application.ChannelType.Cueup:
-                case Third.Common.Application.ChannelType.P1Ch:
-                case Third.Common.Application.ChannelType.P4Ch:
+                case Third.Common.Application.ChannelType.P1:
+                case Third.Common.Application.ChannelType.P2:
+                case Third.Common.Application.ChannelType.P3:
                     // The same lookup goes to the player form for Cueup, P1Ch and P4Ch. A missing
                     // main form or player form makes this a no-op.
                     this.m_frmMain?.GetPlayerForm(AfxGetApp.Channel.CurrentChannel)?.SetFocus_MarkerList();
@@ -1255,14 +1255,14 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
             // toggle their own setting area.
             switch (AfxGetApp.Channel.CurrentChannel)
             {
-                case Third.Common.Application.ChannelType.Ch1:
-                case Third.Common.Application.ChannelType.Ch2:
-                case Third.Common.Application.ChannelType.Ch3:
+                case Third.Common.Application.ChannelType.R1:
+                case Third.Common.Application.ChannelType.R2:
+                case Third.Common.Application.ChannelType.R3:
                     this.m_frmMain?.GetRecorderForm(AfxGetApp.Channel.CurrentChannel)?.SwitchSettingArea();
                     break;
-                case Third.Common.Application.ChannelType.Cueup:
-                case Third.Common.Application.ChannelType.P1Ch:
-                case Third.Common.Application.ChannelType.P4Ch:
+                case Third.Common.Application.ChannelType.P1:
+                case Third.Common.Application.ChannelType.P2:
+                case Third.Common.Application.ChannelType.P3:
                     this.m_frmMain?.GetPlayerForm(AfxGetApp.Channel.CurrentChannel)?.SwitchSettingArea();
                     break;
                 // Other channel values do nothing, so the setting area toggle only reaches the six
@@ -1283,14 +1283,14 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
             // channel type means updating all three switches together.
             switch (AfxGetApp.Channel.CurrentChannel)
             {
-                case Third.Common.Application.ChannelType.Ch1:
-                case Third.Common.Application.ChannelType.Ch2:
-                case Third.Common.Application.ChannelType.Ch3:
+                case Third.Common.Application.ChannelType.R1:
+                case Third.Common.Application.ChannelType.R2:
+                case Third.Common.Application.ChannelType.R3:
                     this.m_frmMain?.GetRecorderForm(AfxGetApp.Channel.CurrentChannel)?.ShowSettingArea(type);
                     break;
-                case Third.Common.Application.ChannelType.Cueup:
-                case Third.Common.Application.ChannelType.P1Ch:
-                case Third.Common.Application.ChannelType.P4Ch:
+                case Third.Common.Application.ChannelType.P1:
+                case Third.Common.Application.ChannelType.P2:
+                case Third.Common.Application.ChannelType.P3:
                     this.m_frmMain?.GetPlayerForm(AfxGetApp.Channel.CurrentChannel)?.ShowSettingArea(type);
                     break;
                 // An unlisted channel drops the request, and the type argument is never used.

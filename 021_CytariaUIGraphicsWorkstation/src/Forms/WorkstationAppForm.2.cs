@@ -296,7 +296,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
             new Customize.FuncDescriptionItem("KS_Gen_SelCh_EventJumpTransition_Duration_MinusOne", Cytaria.Resource.Workstation.Resources.Str_KS_Gen_SelCh_EventJumpTransition_Duration_MinusOne, section));
 
             // レコーダとプレイヤ両方
-            List<ChannelType> existingChannels = new List<ChannelType>() { ChannelType.Unknown };
+            List<ChannelType> existingChannels = new List<ChannelType>() { ChannelType.SelectedChannel };
             // Recorder channels are added before player channels, which fixes the order the groups
             // are registered in.
             existingChannels.AddRange(Manager.Instance.ExistingRecorderChannels);
@@ -315,7 +315,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
                 // and registers nothing.
                 switch (ch)
                 {
-                    case ChannelType.Unknown:
+                    case ChannelType.SelectedChannel:
                         groupName = "KS_Gen_SelCh_AddMarker";
                         groupBaseDesc = Cytaria.Resource.Workstation.Resources.Str_KS_Gen_SelCh_AddMarker_GroupDescription;
                         funcBaseName = "KS_Gen_SelCh_AddMarker_Comment_{0}";
@@ -373,7 +373,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
             }
 
             //キューリスト用
-            List<ChannelType> existingPlayerChannels = new List<ChannelType>() { ChannelType.Unknown };
+            List<ChannelType> existingPlayerChannels = new List<ChannelType>() { ChannelType.SelectedChannel };
             // Only player channels get the load shortcuts; Unknown again stands for the selected
             // channel.
             existingPlayerChannels.AddRange(Manager.Instance.ExistingPlayerChannels);
@@ -388,7 +388,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
 
                 switch (ch)
                 {
-                    case ChannelType.Unknown:
+                    case ChannelType.SelectedChannel:
                         // {0:d2} pads to two digits, so the names run "KS_Gen_SelCh_Load_00"
                         // through "KS_Gen_SelCh_Load_99".
                         funcName_Format = "KS_Gen_SelCh_Load_{0:d2}";
@@ -451,7 +451,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
                     string funcGroupName = string.Empty;
                     switch (ch)
                     {
-                        case ChannelType.Unknown:
+                        case ChannelType.SelectedChannel:
                             funcName = $"KS_Gen_SelCh_EventCueup_{i:d3}Item";
                             funcDesc = string.Format(Cytaria.Resource.Workstation.Resources.Str_KS_Gen_SelCh_EventCueup_Item, i);
                             funcGroupName = "KS_Gen_SelCh_EventCueup";
@@ -492,7 +492,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
                     string funcGroupName = string.Empty;
                     switch (ch)
                     {
-                        case ChannelType.Unknown:
+                        case ChannelType.SelectedChannel:
                             funcName = $"KS_Gen_SelCh_EventCueupPause_{i:d3}Item";
                             funcDesc = string.Format(
                                 Cytaria.Resource.Workstation.Resources.Str_KS_Gen_SelCh_EventCueupPause_Item, i);
@@ -534,7 +534,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
 
                     switch (ch)
                     {
-                        case ChannelType.Unknown:
+                        case ChannelType.SelectedChannel:
                             funcName = $"KS_Gen_SelCh_EventCueupPlay_{i:d3}Item";
                             funcDesc =
                                 string.Format(Cytaria.Resource.Workstation.Resources.Str_KS_Gen_SelCh_EventCueupPlay_Item, i);
@@ -567,7 +567,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
             {
                 new
                 {
-                    Channel = ChannelType.Unknown,
+                    Channel = ChannelType.SelectedChannel,
                     funcBaseName = "KS_Gen_SelCh_MarkerCueup_{0:d3}",
                     groupName = "KS_Gen_SelCh_MarkerCueup",
                     descBase = Cytaria.Resource.Workstation.Resources.Str_KS_Gen_SelCh_MarkerCueup,
@@ -575,7 +575,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
                 },
                 new
                 {
-                    Channel = ChannelType.Unknown,
+                    Channel = ChannelType.SelectedChannel,
                     funcBaseName = "KS_Gen_SelCh_MarkerCueup_{0:d3}Pause",
                     groupName = "KS_Gen_SelCh_MarkerCueup_Pause",
                     descBase = Cytaria.Resource.Workstation.Resources.Str_KS_Gen_SelCh_MarkerCueupPause,
@@ -583,7 +583,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
                 },
                 new
                 {
-                    Channel = ChannelType.Unknown,
+                    Channel = ChannelType.SelectedChannel,
                     funcBaseName = "KS_Gen_SelCh_MarkerCueup_{0:d3}Play",
                     groupName = "KS_Gen_SelCh_MarkerCueup_Play",
                     descBase = Cytaria.Resource.Workstation.Resources.Str_KS_Gen_SelCh_MarkerCueupPlay,
@@ -668,7 +668,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
             foreach (var item in markerCommands)
             {
                 // チャンネルが存在するか確認
-                if (item.Channel != ChannelType.Unknown && !Manager.Instance.ExistingPlayerChannels.Contains(item.Channel))
+                if (item.Channel != ChannelType.SelectedChannel && !Manager.Instance.ExistingPlayerChannels.Contains(item.Channel))
                     continue;
 
                 // For Unknown rows this is "Unknown". The selected-channel formats are used there,

@@ -263,8 +263,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
         /// <returns>The result as <c>true</c> if cancelled.</returns>
         private bool CancelForUnload()
         {
-            // Stopping happens once for each recording channel. Every iteration stops through the
-            // Replay1st recorder form, the same way the GUI stop button does.
+            // Stopping happens once for each recording channel. Each channel stops through its own
+            // recorder form, the same way the GUI stop button does.
             if (this.m_frmMain != null)
             {
                 var channels = Manager.Instance.GetCurrentRecorderChannels()
@@ -275,7 +275,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
                     ////GUIのストップボタンと同じ処理にする(トリガーモードはわからない)
                     Logger.Process.Debug("===> Stop Recording");
                     Logger.Event.Debug("===> Stop Recording");
-                    this.m_frmMain.GetRecorderForm(ChannelType.Replay1st).TransportStop();
+                    this.m_frmMain.GetRecorderForm(channel).TransportStop();
                     Logger.Process.Debug("<=== Stop Recording");
                     Logger.Event.Debug("<=== Stop Recording");
                 }

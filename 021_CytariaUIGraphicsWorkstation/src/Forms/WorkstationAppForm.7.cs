@@ -284,17 +284,17 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
 		/// Every m_frmMain call is null-conditional. While the main form is not set, channel
 		/// selection and transport commands are dropped without an error.
 		/// </summary>
-		public void KS_Gen_Com_SelectR1Channel() => m_frmMain?.SelectChannel(Application.ChannelType.RecorderCh1);
+		public void KS_Gen_Com_SelectR1Channel() => m_frmMain?.SelectChannel(Application.ChannelType.R1);
 
-		public void KS_Gen_Com_SelectR2Channel() => m_frmMain?.SelectChannel(Application.ChannelType.RecorderCh2);
+		public void KS_Gen_Com_SelectR2Channel() => m_frmMain?.SelectChannel(Application.ChannelType.R2);
 
-		public void KS_Gen_Com_SelectR3Channel() => m_frmMain?.SelectChannel(Application.ChannelType.RecorderCh3);
+		public void KS_Gen_Com_SelectR3Channel() => m_frmMain?.SelectChannel(Application.ChannelType.R3);
 
-		public void KS_Gen_Com_SelectP1Channel() => m_frmMain?.SelectChannel(Application.ChannelType.PlayerCh1);
+		public void KS_Gen_Com_SelectP1Channel() => m_frmMain?.SelectChannel(Application.ChannelType.P1);
 
-		public void KS_Gen_Com_SelectP2Channel() => m_frmMain?.SelectChannel(Application.ChannelType.PlayerCh2);
+		public void KS_Gen_Com_SelectP2Channel() => m_frmMain?.SelectChannel(Application.ChannelType.P2);
 
-		public void KS_Gen_Com_SelectP3Channel() => m_frmMain?.SelectChannel(Application.ChannelType.PlayerCh3);
+		public void KS_Gen_Com_SelectP3Channel() => m_frmMain?.SelectChannel(Application.ChannelType.P3);
 
 		#endregion
 
@@ -522,17 +522,17 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
 		/// </summary>
 		public void KS_Gen_SelCh_AddMarker() => KS_Gen_xxCh_AddMarker(AfxGetApp.Channel.CurrentChannel);
 
-		public void KS_Gen_R1Ch_AddMarker() => KS_Gen_xxCh_AddMarker(Application.ChannelType.RecorderCh1);
+		public void KS_Gen_R1Ch_AddMarker() => KS_Gen_xxCh_AddMarker(Application.ChannelType.R1);
 
-		public void KS_Gen_R2Ch_AddMarker() => KS_Gen_xxCh_AddMarker(Application.ChannelType.RecorderCh2);
+		public void KS_Gen_R2Ch_AddMarker() => KS_Gen_xxCh_AddMarker(Application.ChannelType.R2);
 
-		public void KS_Gen_R3Ch_AddMarker() => KS_Gen_xxCh_AddMarker(Application.ChannelType.RecorderCh3);
+		public void KS_Gen_R3Ch_AddMarker() => KS_Gen_xxCh_AddMarker(Application.ChannelType.R3);
 
-		public void KS_Gen_P1Ch_AddMarker() => KS_Gen_xxCh_AddMarker(Application.ChannelType.PlayerCh1);
+		public void KS_Gen_P1Ch_AddMarker() => KS_Gen_xxCh_AddMarker(Application.ChannelType.P1);
 
-		public void KS_Gen_P2Ch_AddMarker() => KS_Gen_xxCh_AddMarker(Application.ChannelType.PlayerCh2);
+		public void KS_Gen_P2Ch_AddMarker() => KS_Gen_xxCh_AddMarker(Application.ChannelType.P2);
 
-		public void KS_Gen_P3Ch_AddMarker() => KS_Gen_xxCh_AddMarker(Application.ChannelType.PlayerCh3);
+		public void KS_Gen_P3Ch_AddMarker() => KS_Gen_xxCh_AddMarker(Application.ChannelType.P3);
 
 		/// <summary>
 		/// no must parse as an int, or int.Parse throws FormatException. The parsed value indexes
@@ -540,17 +540,17 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
 		/// </summary>
 		public void KS_Gen_SelCh_AddMarker_Comment_(string no) => KS_Gen_xxCh_AddMarker(AfxGetApp.Channel.CurrentChannel, int.Parse(no));
 
-		public void KS_Gen_R1Ch_AddMarker_Comment_(string no) => KS_Gen_xxCh_AddMarker(Application.ChannelType.RecorderCh1, int.Parse(no));
+		public void KS_Gen_R1Ch_AddMarker_Comment_(string no) => KS_Gen_xxCh_AddMarker(Application.ChannelType.R1, int.Parse(no));
 
-		public void KS_Gen_R2Ch_AddMarker_Comment_(string no) => KS_Gen_xxCh_AddMarker(Application.ChannelType.RecorderCh2, int.Parse(no));
+		public void KS_Gen_R2Ch_AddMarker_Comment_(string no) => KS_Gen_xxCh_AddMarker(Application.ChannelType.R2, int.Parse(no));
 
-		public void KS_Gen_R3Ch_AddMarker_Comment_(string no) => KS_Gen_xxCh_AddMarker(Application.ChannelType.RecorderCh3, int.Parse(no));
+		public void KS_Gen_R3Ch_AddMarker_Comment_(string no) => KS_Gen_xxCh_AddMarker(Application.ChannelType.R3, int.Parse(no));
 
-		public void KS_Gen_P1Ch_AddMarker_Comment_(string no) => KS_Gen_xxCh_AddMarker(Application.ChannelType.PlayerCh1, int.Parse(no));
+		public void KS_Gen_P1Ch_AddMarker_Comment_(string no) => KS_Gen_xxCh_AddMarker(Application.ChannelType.P1, int.Parse(no));
 
-		public void KS_Gen_P2Ch_AddMarker_Comment_(string no) => KS_Gen_xxCh_AddMarker(Application.ChannelType.PlayerCh2, int.Parse(no));
+		public void KS_Gen_P2Ch_AddMarker_Comment_(string no) => KS_Gen_xxCh_AddMarker(Application.ChannelType.P2, int.Parse(no));
 
-		public void KS_Gen_P3Ch_AddMarker_Comment_(string no) => KS_Gen_xxCh_AddMarker(Application.ChannelType.PlayerCh3, int.Parse(no));
+		public void KS_Gen_P3Ch_AddMarker_Comment_(string no) => KS_Gen_xxCh_AddMarker(Application.ChannelType.P3, int.Parse(no));
 
 		/// <summary>
 		/// Recorder channels resolve to the recorder device and all other channels to the player. A
@@ -582,11 +582,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
 		/// Only player channels have fixed-channel cue commands. A recorder can be cued only while
 		/// it is the selected channel.
 		/// </summary>
-		public void KS_Gen_P1Ch_MarkerCueup_(string param) => KS_Gen_xxCh_MarkerCueup(Application.ChannelType.PlayerCh1, param);
+		public void KS_Gen_P1Ch_MarkerCueup_(string param) => KS_Gen_xxCh_MarkerCueup(Application.ChannelType.P1, param);
 
-		public void KS_Gen_P2Ch_MarkerCueup_(string param) => KS_Gen_xxCh_MarkerCueup(Application.ChannelType.PlayerCh2, param);
+		public void KS_Gen_P2Ch_MarkerCueup_(string param) => KS_Gen_xxCh_MarkerCueup(Application.ChannelType.P2, param);
 
-		public void KS_Gen_P3Ch_MarkerCueup_(string param) => KS_Gen_xxCh_MarkerCueup(Application.ChannelType.PlayerCh3, param);
+		public void KS_Gen_P3Ch_MarkerCueup_(string param) => KS_Gen_xxCh_MarkerCueup(Application.ChannelType.P3, param);
 
 		private void KS_Gen_xxCh_MarkerCueup(Application.ChannelType channel, string param)
 		{

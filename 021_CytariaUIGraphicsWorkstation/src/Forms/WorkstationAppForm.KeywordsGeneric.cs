@@ -146,20 +146,20 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
             _CueupEvent(ch, id, PlayoutSpeeds.Pause);
 
         /// <summary>
-        /// Handlers 001 to 009 always target ChannelType.PRE1, independent of the selected channel,
+        /// Handlers 001 to 009 always target ChannelType.P1, independent of the selected channel,
         /// and pass no speed, so speed reaches CueupEvent as null. The number in each method name
         /// equals the event number passed, for example KS_Gen_P1Ch_EventCueup_007Item cues event 7
-        /// on PRE1.
+        /// on P1.
         /// </summary>
-        public void KS_Gen_P1Ch_EventCueup_001Item() { _CueupEvent(ChannelType.PRE1, 1); }
-        public void KS_Gen_P1Ch_EventCueup_002Item() { _CueupEvent(ChannelType.PRE1, 2); }
-        public void KS_Gen_P1Ch_EventCueup_003Item() { _CueupEvent(ChannelType.PRE1, 3); }
-        public void KS_Gen_P1Ch_EventCueup_004Item() { _CueupEvent(ChannelType.PRE1, 4); }
-        public void KS_Gen_P1Ch_EventCueup_005Item() { _CueupEvent(ChannelType.PRE1, 5); }
-        public void KS_Gen_P1Ch_EventCueup_006Item() { _CueupEvent(ChannelType.PRE1, 6); }
-        public void KS_Gen_P1Ch_EventCueup_007Item() { _CueupEvent(ChannelType.PRE1, 7); }
-        public void KS_Gen_P1Ch_EventCueup_008Item() { _CueupEvent(ChannelType.PRE1, 8); }
-        public void KS_Gen_P1Ch_EventCueup_009Item() { _CueupEvent(ChannelType.PRE1, 9); }
+        public void KS_Gen_P1Ch_EventCueup_001Item() { _CueupEvent(ChannelType.P1, 1); }
+        public void KS_Gen_P1Ch_EventCueup_002Item() { _CueupEvent(ChannelType.P1, 2); }
+        public void KS_Gen_P1Ch_EventCueup_003Item() { _CueupEvent(ChannelType.P1, 3); }
+        public void KS_Gen_P1Ch_EventCueup_004Item() { _CueupEvent(ChannelType.P1, 4); }
+        public void KS_Gen_P1Ch_EventCueup_005Item() { _CueupEvent(ChannelType.P1, 5); }
+        public void KS_Gen_P1Ch_EventCueup_006Item() { _CueupEvent(ChannelType.P1, 6); }
+        public void KS_Gen_P1Ch_EventCueup_007Item() { _CueupEvent(ChannelType.P1, 7); }
+        public void KS_Gen_P1Ch_EventCueup_008Item() { _CueupEvent(ChannelType.P1, 8); }
+        public void KS_Gen_P1Ch_EventCueup_009Item() { _CueupEvent(ChannelType.P1, 9); }
 
         #endregion
     }

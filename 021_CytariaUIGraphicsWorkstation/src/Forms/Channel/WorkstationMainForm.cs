@@ -932,7 +932,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
         {
             var channel = GetRelatedChannelType(ctrl);
             // A click outside any channel tab maps to UNKNOWN and is ignored.
-            if (channel == ChannelType.UNKNOWN)
+            if (channel == ChannelType.None)
             {
                 return;
             }
@@ -949,7 +949,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
         private ChannelType GetRelatedChannelType(Control ctrl)
         {
             var parent = Cytaria.UI.GuiHelper.FindParent(ctrl, typeof(WsChannelTab)) as WsChannelTab;
-            return (parent != null)? parent.Channel : ChannelType.UNKNOWN;
+            return (parent != null)? parent.Channel : ChannelType.None;
         }
 
         protected override void OnLoad(EventArgs e)
@@ -1139,7 +1139,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
             var message = "";
             var caption = "";
             ChannelType sync = ch.GetSyncChannel();
-            if (sync == ChannelType.UNKNOWN)
+            if (sync == ChannelType.None)
             {
                 return false;
             }

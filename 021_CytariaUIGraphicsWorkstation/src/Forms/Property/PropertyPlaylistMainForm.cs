@@ -249,7 +249,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
 
             #endregion
 
-            bool highRate = Manager.Instance.IsHighRateMode(Third.Common.Application.ChannelType.A);
+            bool highRate = Manager.Instance.IsHighRateMode(Third.Common.Application.ChannelType.R1);
 
             #region プレイリストインフォメーションタグ
 
@@ -917,7 +917,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
             Playlist target = AfxGetApp.Database.GetPlaylist( this.m_targetMaterialID );
             AfxGetApp.General.SetTimeCodeCtrl( this.timeTimelinePlaylistDurTC, target );
             AfxGetApp.General.SetTimeCodeCtrl( this.timeTCStart, target );
-            this.timeTimelinePlaylistDurTC.HighRateMode = Manager.Instance.IsHighRateMode( Third.Common.Application.ChannelType.A );
+            this.timeTimelinePlaylistDurTC.HighRateMode = Manager.Instance.IsHighRateMode( Third.Common.Application.ChannelType.R1 );
             TimeCode defaultDuration = AfxGetApp.Database.GetPlaylistTimeCodeDuration( target );
             // The duration follows the channel A high-rate mode, like the info pane, so that the
             // frame count and the text agree.

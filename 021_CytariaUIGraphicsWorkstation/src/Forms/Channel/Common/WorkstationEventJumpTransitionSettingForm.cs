@@ -190,7 +190,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 				GuiStringHelper.MakeChannelsString(Manager.Instance.GetCurrentPlayerChannels(), "/");
 			// Unknown marks the bulk page. ChangeSelectedTab passes this tag on, and in bulk mode
 			// no channel selection is written for it.
-			tabPageBulk.Tag = ChannelType.Unknown;
+			tabPageBulk.Tag = ChannelType.None;
 			tabPageBulk.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			GuiHelper.EnableDoubleBuffering(tabEventJumpTransition);
 			GuiHelper.EnableDoubleBuffering(tblEventJumpTransition);
@@ -477,7 +477,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 						// current I/O mode.
 						selectedTabChannel = Manager.Instance.ValidChannels.Contains(selectedTabChannel)
 							? selectedTabChannel
-							: ChannelType.A;
+							: ChannelType.P1;
 
 						try
 						{
@@ -651,17 +651,17 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 				var channelAccessor = GetConfigApparentChannelAccessor();
 				if (channelAccessor == null)
 				{
-					return ChannelType.A;
+					return ChannelType.P1;
 				}
 
 				return Enum.TryParse<ChannelType>(channelAccessor.SelectedChannel.Value, out ChannelType x)
-					? (x != ChannelType.Unknown ? x : ChannelType.A)
-					: ChannelType.A;
+					? (x != ChannelType.None ? x : ChannelType.P1)
+					: ChannelType.P1;
 			}
 			catch (Exception error)
 			{
 				AfxUtility.TraceCaller(this, error.ToString());
-				return ChannelType.A;
+				return ChannelType.P1;
 			}
 		}
 
@@ -745,7 +745,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 		{
 			var tag = tabEventJumpTransition.SelectedTab?.Tag as ChannelType?;
 
-			ReplaceTabPageContents(tag ?? ChannelType.A);
+			ReplaceTabPageContents(tag ?? ChannelType.P1);
 		}
 
 		public void ReplaceTabPageContents(ChannelType channel)

@@ -33,7 +33,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 				if (this.m_device != null)
 					return m_device.Channel;
 				else
-					return ChannelType.MasterCtrl;
+					return ChannelType.None;
 			}
 		}
 

@@ -637,21 +637,21 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 }
                 else if (arg.Path == Third.Config.P1.Remote.LocalOperation.Key)
                 {
-                    if (PlayoutDev.Channel == Third.Common.Application.ChannelType.Player1)
+                    if (PlayoutDev.Channel == Third.Common.Application.ChannelType.P1)
                     {
                         OnRemoteModeChanged(null, null);
                     }
                 }
                 else if (arg.Path == Third.Config.P2.Remote.LocalOperation.Key)
                 {
-                    if (PlayoutDev.Channel == Third.Common.Application.ChannelType.Player2)
+                    if (PlayoutDev.Channel == Third.Common.Application.ChannelType.P2)
                     {
                         OnRemoteModeChanged(null, null);
                     }
                 }
                 else if (arg.Path == Third.Config.P3.Remote.LocalOperation.Key)
                 {
-                    if (PlayoutDev.Channel == Third.Common.Application.ChannelType.Player3)
+                    if (PlayoutDev.Channel == Third.Common.Application.ChannelType.P3)
                     {
                         OnRemoteModeChanged(null, null);
                     }

@@ -585,7 +585,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
 
             // The extra mode toggles (VTR, live schedule, VTR batch) are shown only on CH1. A null
             // device also counts as not CH1 here, so it hides them as well.
-            if (RecorderDev?.Channel != ChannelType.CH1)
+            if (RecorderDev?.Channel != ChannelType.R1)
             {
                 visibleLiveView = false;
                 visibleLiveScheduleView = false;

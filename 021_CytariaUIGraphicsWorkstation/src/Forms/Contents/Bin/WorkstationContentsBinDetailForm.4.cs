@@ -107,7 +107,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         private void OnChannelLockChanged(object sender, AfxGetApp.Channel.ChannelLockChangedEventArgs e)
         {
             // Lock changes for the Whole channel do not change the hatching, so they are ignored.
-            if (e.Channel == ChannelType.Whole)
+            if (e.Channel == ChannelType.None)
                 return;
 
             // 表示更新
@@ -387,7 +387,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                 if (updateDetail)
                 {
                     // ハイレート再生か
-                    bool isHighRateMode = Manager.Instance.IsHighRateMode(ChannelType.Current);
+                    bool isHighRateMode = Manager.Instance.IsHighRateMode(AfxGetApp.Channel.CurrentChannel);
 
                     // TC
                     TimeCode tcIn = (!isPlaylist) ? item.DetailItem.ClipItem.TcIn : item.DetailItem.PlaylistItem.TcIn;

@@ -58,10 +58,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
             // sequence.
             this.contextMenuBrowseDetail_Import_Sequence.Enabled = this.IsBrowseSequenceImportCommandEnable();
 
-            contextMenuBrowseDetail_LoadtoP1.Font = new System.Drawing.Font(contextMenuBrowseDetail_LoadtoP1.Font, AfxGetApp.Channel.CurrentChannel == ChannelType.Channel_P1 ? System.Drawing.FontStyle.Bold : System.Drawing.FontStyle.Regular);
-            contextMenuBrowseDetail_LoadtoP2.Font = new System.Drawing.Font(contextMenuBrowseDetail_LoadtoP2.Font, AfxGetApp.Channel.CurrentChannel == ChannelType.Channel_P2 ? System.Drawing.FontStyle.Bold : System.Drawing.FontStyle.Regular);
+            contextMenuBrowseDetail_LoadtoP1.Font = new System.Drawing.Font(contextMenuBrowseDetail_LoadtoP1.Font, AfxGetApp.Channel.CurrentChannel == ChannelType.P1 ? System.Drawing.FontStyle.Bold : System.Drawing.FontStyle.Regular);
+            contextMenuBrowseDetail_LoadtoP2.Font = new System.Drawing.Font(contextMenuBrowseDetail_LoadtoP2.Font, AfxGetApp.Channel.CurrentChannel == ChannelType.P2 ? System.Drawing.FontStyle.Bold : System.Drawing.FontStyle.Regular);
             //NXEIGER-2999 対応
-            contextMenuBrowseDetail_LoadtoP3.Font = new System.Drawing.Font(contextMenuBrowseDetail_LoadtoP2.Font, AfxGetApp.Channel.CurrentChannel == ChannelType.Channel_P3 ? System.Drawing.FontStyle.Bold : System.Drawing.FontStyle.Regular);
+            contextMenuBrowseDetail_LoadtoP3.Font = new System.Drawing.Font(contextMenuBrowseDetail_LoadtoP2.Font, AfxGetApp.Channel.CurrentChannel == ChannelType.P3 ? System.Drawing.FontStyle.Bold : System.Drawing.FontStyle.Regular);
 
 
             bool isTextView = false;

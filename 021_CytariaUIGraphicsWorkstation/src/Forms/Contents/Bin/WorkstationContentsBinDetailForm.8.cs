@@ -844,28 +844,28 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                 // because the hatch marks clips that do not fit the current channel's format.
                 if (args.Path == R1.Video.InputFormat.Key)
                 {
-                    if (AfxGetApp.Channel.CurrentChannel == ChannelType.RecorderCh1)
+                    if (AfxGetApp.Channel.CurrentChannel == ChannelType.R1)
                     {
                         isUpdateThumbnailHatchDraw = true;
                     }
                 }
                 else if (args.Path == P1.Video.Format.Key || args.Path == P1.Video.FormatUHD.Key)
                 {
-                    if (AfxGetApp.Channel.CurrentChannel == ChannelType.PlayerCh1)
+                    if (AfxGetApp.Channel.CurrentChannel == ChannelType.P1)
                     {
                         isUpdateThumbnailHatchDraw = true;
                     }
                 }
                 else if (args.Path == P2.Video.Format.Key || args.Path == P2.Video.FormatUHD.Key)
                 {
-                    if (AfxGetApp.Channel.CurrentChannel == ChannelType.PlayerCh2)
+                    if (AfxGetApp.Channel.CurrentChannel == ChannelType.P2)
                     {
                         isUpdateThumbnailHatchDraw = true;
                     }
                 }
                 else if (args.Path == P3.Video.Format.Key || args.Path == P3.Video.FormatUHD.Key)
                 {
-                    if (AfxGetApp.Channel.CurrentChannel == ChannelType.PlayerCh3)
+                    if (AfxGetApp.Channel.CurrentChannel == ChannelType.P3)
                     {
                         isUpdateThumbnailHatchDraw = true;
                     }
@@ -882,8 +882,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                 {
                     // A sync-source change affects only player channels 1 and 2, not channel 3 or
                     // the recorder.
-                    if (AfxGetApp.Channel.CurrentChannel == ChannelType.PlayerCh1 ||
-                        AfxGetApp.Channel.CurrentChannel == ChannelType.PlayerCh2)
+                    if (AfxGetApp.Channel.CurrentChannel == ChannelType.P1 ||
+                        AfxGetApp.Channel.CurrentChannel == ChannelType.P2)
                     {
                         isUpdateThumbnailHatchDraw = true;
                     }
@@ -895,9 +895,9 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                     var ch = AfxGetApp.Channel.CurrentChannel;
                     switch (ch)
                     {
-                        case ChannelType.PlayerCh1:
-                        case ChannelType.PlayerCh2:
-                        case ChannelType.PlayerCh3:
+                        case ChannelType.P1:
+                        case ChannelType.P2:
+                        case ChannelType.P3:
                             isUpdateAllDataList = true;
                             break;
                     }
@@ -1141,7 +1141,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         /// </summary>
         public void KS_CL_P1Ch_Load_SelItem()
         {
-            LoadToSelectedMaterial(ChannelType.PlayerCh1, false);
+            LoadToSelectedMaterial(ChannelType.P1, false);
         }
 
         /// <summary>
@@ -1149,7 +1149,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         /// </summary>
         public void KS_CL_P1Ch_Load_SelItem_With_FocusShift()
         {
-            LoadToSelectedMaterial(ChannelType.PlayerCh1, true);
+            LoadToSelectedMaterial(ChannelType.P1, true);
         }
 
         /// <summary>
@@ -1157,7 +1157,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         /// </summary>
         public void KS_CL_P1Ch_LoadPause_SelItem()
         {
-            LoadPauseToSelectedMaterial(ChannelType.PlayerCh1, false);
+            LoadPauseToSelectedMaterial(ChannelType.P1, false);
         }
 
         /// <summary>
@@ -1165,7 +1165,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         /// </summary>
         public void KS_CL_P1Ch_LoadPause_SelItem_With_FocusShift()
         {
-            LoadPauseToSelectedMaterial(ChannelType.PlayerCh1, true);
+            LoadPauseToSelectedMaterial(ChannelType.P1, true);
         }
 
         /// <summary>
@@ -1173,7 +1173,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         /// </summary>
         public void KS_CL_P1Ch_LoadPlay_SelItem()
         {
-            LoadPlayToSelectedMaterial(ChannelType.PlayerCh1, false);
+            LoadPlayToSelectedMaterial(ChannelType.P1, false);
         }
 
         /// <summary>
@@ -1181,7 +1181,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         /// </summary>
         public void KS_CL_P1Ch_LoadPlay_SelItem_With_FocusShift()
         {
-            LoadPlayToSelectedMaterial(ChannelType.PlayerCh1, true);
+            LoadPlayToSelectedMaterial(ChannelType.P1, true);
         }
 
         /// <summary>
@@ -1189,7 +1189,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         /// </summary>
         public void KS_CL_P2Ch_Load_SelItem()
         {
-            LoadToSelectedMaterial(ChannelType.PlayerCh2, false);
+            LoadToSelectedMaterial(ChannelType.P2, false);
         }
 
         /// <summary>
@@ -1197,7 +1197,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         /// </summary>
         public void KS_CL_P2Ch_Load_SelItem_With_FocusShift()
         {
-            LoadToSelectedMaterial(ChannelType.PlayerCh2, true);
+            LoadToSelectedMaterial(ChannelType.P2, true);
         }
 
         /// <summary>
@@ -1205,7 +1205,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         /// </summary>
         public void KS_CL_P2Ch_LoadPause_SelItem()
         {
-            LoadPauseToSelectedMaterial(ChannelType.PlayerCh2, false);
+            LoadPauseToSelectedMaterial(ChannelType.P2, false);
         }
 
         /// <summary>
@@ -1213,7 +1213,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         /// </summary>
         public void KS_CL_P2Ch_LoadPause_SelItem_With_FocusShift()
         {
-            LoadPauseToSelectedMaterial(ChannelType.PlayerCh2, true);
+            LoadPauseToSelectedMaterial(ChannelType.P2, true);
         }
 
         /// <summary>
@@ -1221,7 +1221,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         /// </summary>
         public void KS_CL_P2Ch_LoadPlay_SelItem()
         {
-            LoadPlayToSelectedMaterial(ChannelType.PlayerCh2, false);
+            LoadPlayToSelectedMaterial(ChannelType.P2, false);
         }
 
         /// <summary>
@@ -1229,7 +1229,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         /// </summary>
         public void KS_CL_P2Ch_LoadPlay_SelItem_With_FocusShift()
         {
-            LoadPlayToSelectedMaterial(ChannelType.PlayerCh2, true);
+            LoadPlayToSelectedMaterial(ChannelType.P2, true);
         }
 
         /// <summary>
@@ -1237,7 +1237,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         /// </summary>
         public void KS_CL_P3Ch_Load_SelItem()
         {
-            LoadToSelectedMaterial(ChannelType.PlayerCh3, false);
+            LoadToSelectedMaterial(ChannelType.P3, false);
         }
 
         /// <summary>
@@ -1245,7 +1245,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         /// </summary>
         public void KS_CL_P3Ch_Load_SelItem_With_FocusShift()
         {
-            LoadToSelectedMaterial(ChannelType.PlayerCh3, true);
+            LoadToSelectedMaterial(ChannelType.P3, true);
         }
 
         /// <summary>
@@ -1253,7 +1253,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         /// </summary>
         public void KS_CL_P3Ch_LoadPause_SelItem()
         {
-            LoadPauseToSelectedMaterial(ChannelType.PlayerCh3, false);
+            LoadPauseToSelectedMaterial(ChannelType.P3, false);
         }
 
         /// <summary>
@@ -1261,7 +1261,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         /// </summary>
         public void KS_CL_P3Ch_LoadPause_SelItem_With_FocusShift()
         {
-            LoadPauseToSelectedMaterial(ChannelType.PlayerCh3, true);
+            LoadPauseToSelectedMaterial(ChannelType.P3, true);
         }
 
         /// <summary>
@@ -1269,7 +1269,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         /// </summary>
         public void KS_CL_P3Ch_LoadPlay_SelItem()
         {
-            LoadPlayToSelectedMaterial(ChannelType.PlayerCh3, false);
+            LoadPlayToSelectedMaterial(ChannelType.P3, false);
         }
 
         /// <summary>
@@ -1277,7 +1277,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         /// </summary>
         public void KS_CL_P3Ch_LoadPlay_SelItem_With_FocusShift()
         {
-            LoadPlayToSelectedMaterial(ChannelType.PlayerCh3, true);
+            LoadPlayToSelectedMaterial(ChannelType.P3, true);
         }
 
         /// <summary>

@@ -1066,7 +1066,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 			// enabled for this playout device.
 			if (AutoPlaylistEvent.IsConfigEnabled(m_parentPlayerMainForm.PlayoutDev))
 			{
-				if (AutoPlaylistEvent.IsCreatedSubClipOnRecorder(subCreatedClip, Third.Common.Application.ChannelType.Recorder))
+				if (AutoPlaylistEvent.IsCreatedSubClipOnRecorder(subCreatedClip, Third.Common.Application.ChannelType.R1))
 				{
 					AutoPlaylistEvent.Add(m_parentPlayerMainForm.PlayoutDev, subCreatedClip, AfxGetApp.Database.GetBin(AfxGetApp.BinContents.CurrentBinID));
 				}

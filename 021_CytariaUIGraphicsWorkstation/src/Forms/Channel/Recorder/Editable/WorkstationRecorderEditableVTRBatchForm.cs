@@ -991,7 +991,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
                 return false;
             }
 
-            RecordControlInOut recConInOut = new RecordControlInOut(ChannelType.First, markInTC, markOutTC);
+            RecordControlInOut recConInOut = new RecordControlInOut(Recorder.Channel, markInTC, markOutTC);
             if (recConInOut == null)
             {
                 return false;
@@ -1001,7 +1001,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
             {
                 List<RecordControl> recCtrlList = new List<RecordControl>();
                 recCtrlList.Add(recConInOut);
-                m_batchCaptureManager = new RecordControlBatchCapture(ChannelType.First, recCtrlList);
+                m_batchCaptureManager = new RecordControlBatchCapture(Recorder.Channel, recCtrlList);
             }
             else
             {
@@ -1295,7 +1295,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
             ClearBatchListViewData();
             try
             {
-                m_batchCaptureManager = new RecordControlBatchCapture(ChannelType.First, targetFilePath);
+                m_batchCaptureManager = new RecordControlBatchCapture(Recorder.Channel, targetFilePath);
                 foreach (RecordControl item in m_batchCaptureManager.ControlList)
                 {
                     AddBatchItemToGUIList(item);

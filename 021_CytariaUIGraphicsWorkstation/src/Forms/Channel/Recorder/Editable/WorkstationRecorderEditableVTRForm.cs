@@ -513,11 +513,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
                     markVTR_InTimeCode = GetVTRRecMarkInTime();
                     if (markVTR_InTimeCode != null)
                     {
-                        record.RecControl = new RecordControlInLength(ChannelType.VTR, clipName, markVTR_InTimeCode, GetRecDuration());
+                        record.RecControl = new RecordControlInLength(record.Channel, clipName, markVTR_InTimeCode, GetRecDuration());
                     }
                     else
                     {
-                        record.RecControl = new RecordControlLength(ChannelType.VTR, clipName, GetRecDuration());
+                        record.RecControl = new RecordControlLength(record.Channel, clipName, GetRecDuration());
                     }
                 }
                 else
@@ -529,13 +529,13 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
                     // point stays null.
                     if (markVTR_InTimeCode != null || markVTR_OutTimeCode != null)
                     {
-                        record.RecControl = new RecordControlInOut(ChannelType.VTR, clipName, markVTR_InTimeCode, markVTR_OutTimeCode);
+                        record.RecControl = new RecordControlInOut(record.Channel, clipName, markVTR_InTimeCode, markVTR_OutTimeCode);
                     }
                     else
                     {
                         //暫定処理.
                         //Manual等による録画操作の可用性を保持する為のForce操作.
-                        record.RecControl = clipName == null ? null : new RecordControlLength(ChannelType.VTR, clipName, null);
+                        record.RecControl = clipName == null ? null : new RecordControlLength(record.Channel, clipName, null);
                     }
                 }
             }

@@ -33,7 +33,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
         /// <summary>
         /// Gets or sets the Config
         /// </summary>
-        public RecordInputInfo Config { get; set; } = new RecordInputInfo(ChannelType.Ch1);
+        public RecordInputInfo Config { get; set; } = new RecordInputInfo(ChannelType.R1);
 
         /// <summary>
         /// Defines the tableLayoutPanelHelper
@@ -144,7 +144,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
             var videoFormat = this.GetVideoFormat();
             // Capturable formats are always looked up for Ch1, whatever channel the form was built
             // for.
-            var formats = RecordInputInfo.GetCapturableFileFormats(ChannelType.Ch1, videoFormat);
+            var formats = RecordInputInfo.GetCapturableFileFormats(ChannelType.R1, videoFormat);
 
             bool bnd<T>() where T : struct
             {
@@ -167,7 +167,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
         {
             try
             {
-                RecordInputInfo.LoadCandidateListConfig(ChannelType.Ch1);
+                RecordInputInfo.LoadCandidateListConfig(ChannelType.R1);
 
                 var terminals = new List<IoTerminal>();
                 foreach (var term in General.IOMode.IOTerminal.Candidates)
@@ -230,7 +230,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
                 // The XAVC codecs are added to the fixed map. A codec that is already a key makes
                 // Add throw, and the empty catch then skips the rest of the setup, including
                 // loading the saved settings.
-                mxfCodecList.ToList().ForEach(p => dic_audio.Add(p, ChannelType.Ch1.GetConfigAccessor(p).Audio.Format.Item));
+                mxfCodecList.ToList().ForEach(p => dic_audio.Add(p, ChannelType.R1.GetConfigAccessor(p).Audio.Format.Item));
                 _AudioFormatData.InitItemList(dic_audio, defCodec);
 
                 var dic_ClosedGop = new Dictionary<RecordContainerCodec, Item>()
@@ -240,11 +240,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
                 };
                 // Only the long-GOP XAVC codecs get a closed-GOP entry. Dictionary.Add throws on a
                 // duplicate key, as it does above.
-                mxfCodecList.Where(x => x.IsLongGop()).ToList().ForEach(p => dic_ClosedGop.Add(p, ChannelType.Ch1.GetConfigAccessor(p).Audio.Format.Item));
+                mxfCodecList.Where(x => x.IsLongGop()).ToList().ForEach(p => dic_ClosedGop.Add(p, ChannelType.R1.GetConfigAccessor(p).Audio.Format.Item));
                 _ClosedGopData.InitItemList(dic_ClosedGop, defCodec);
 
                 // Load設定
-                var info = new RecordInputInfo(ChannelType.Ch1);
+                var info = new RecordInputInfo(ChannelType.R1);
                 info.UpdateByConfigValue();
                 // Saved values can be applied only after every item list above is set up, or the
                 // combos would have nothing to select.
@@ -408,7 +408,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
             var oldItem = this.comboCaptureFormatCategory.SelectedItem;
             var accessor = terminalCapabilityIndicator.Channel.GetConfigAccessor();
             // Categories are kept only if the indicator's channel lists them as candidates.
-            var captableList = RecordInputInfo.GetCaptureFormatCategories(ChannelType.Ch1, videoFormat)
+            var captableList = RecordInputInfo.GetCaptureFormatCategories(ChannelType.R1, videoFormat)
                 .Where(x => accessor.Compression.RecordSetting.Category.TypedCandidates.Contains(x.Key))   // is capable
                 .Select(x => x).ToList();
             // With no capable category, the old data source is kept as it is rather than cleared.

@@ -21,7 +21,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
         // Members
 
         // Format's Dialog.
-        private WsScheduleRecItemFormatForm m_formatDialog = new WsScheduleRecItemFormatForm(Third.Common.Application.ChannelType.Record);
+        private WsScheduleRecItemFormatForm m_formatDialog = new WsScheduleRecItemFormatForm(Third.Common.Application.ChannelType.R1);
         public ScheduleRecInfo DefaultScheduleRecInfo { private get; set; }
         private RecSchedule m_targetSchedule;
 

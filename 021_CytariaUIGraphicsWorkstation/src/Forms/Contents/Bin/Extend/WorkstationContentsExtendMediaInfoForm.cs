@@ -208,7 +208,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin.Extend
                 }
 
                 bool isPlayList = material.IsPlaylist();
-                bool isHighRateMode = Manager.Instance.IsHighRateMode(ChannelType.PVW);
+                bool isHighRateMode = Manager.Instance.IsHighRateMode(ChannelType.R1);
                 string itemName = null;
                 string itemValue = null;
 
