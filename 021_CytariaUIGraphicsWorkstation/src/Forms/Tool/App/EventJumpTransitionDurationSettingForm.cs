@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using Cytaria.UI.Graphics.Workstation.Model;
 using CommonResources = Cytaria.Resource.Common.Resources;
 using WorkstationResources = Cytaria.Resource.Workstation.Resources;
 using Third.Config;
