@@ -98,7 +98,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms {
         }
 
         private async void labelIOMode_Click(object sender , EventArgs e) {
-            var config = new Config.IoModeSetting(null);
+            var config = new IoModeSetting(null);
             await config.Load();
             using (var form = new IoModeSettingForm(config, true, false)) {
                 if (form.ShowDialog() == DialogResult.OK) {
