@@ -1,6 +1,6 @@
+using DateTime = System.DateTime;
 using Cytaria.Contents.Common;
 using Cytaria.Contents.Tools;
-using FtpSrvLib;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -881,7 +881,7 @@ namespace Cytaria.Contents.Database
             get
             {
                 // Evaluated on every read and not cached; CanPlayOnEngine caches its own result.
-                return Third.Common.Application.Feature.Instance.GetCapabilities(ContentProperty, (IConcreteInfo)ProductSpecification.GetAccessor());
+                return Third.Common.Application.Feature.Instance.GetCapabilities(ContentProperty, (Third.Common.Application.IConcreteInfo)ProductSpecification.GetAccessor());
             }
         }
 
@@ -889,7 +889,7 @@ namespace Cytaria.Contents.Database
         {
             get
             {
-                return Third.Common.Application.Feature.Instance.GetCompatibilities(ContentProperty, (IConcreteInfo)ProductSpecification.GetAccessor());
+                return Third.Common.Application.Feature.Instance.GetCompatibilities(ContentProperty, (Third.Common.Application.IConcreteInfo)ProductSpecification.GetAccessor());
             }
         }
 
