@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -736,6 +736,34 @@ namespace Cytaria.UI.Graphics.Workstation
                 schedule.ClipName = info.ClipName;
                 schedule.Format = info.Format.Settings;
                 schedule.Enabled = info.Enabled;
+            }
+
+            /// <summary>
+            /// Writes RecSchedule.ScheduleList to the schedule file (R1/ScheduleRec/FilePath), in the
+            /// form RecSchedule reads it back. Returns false when no file is set or it cannot be written.
+            /// </summary>
+            public static bool SaveRecScheduleList()
+            {
+                var path = Third.Config.R1.ScheduleRec.FilePath.Value;
+                if (string.IsNullOrEmpty(path))
+                    return false;
+                try
+                {
+                    var dir = System.IO.Path.GetDirectoryName(path);
+                    if (!string.IsNullOrEmpty(dir))
+                        System.IO.Directory.CreateDirectory(dir);
+                    var serializer = new System.Xml.Serialization.XmlSerializer(typeof(Cytaria.UI.Schedules));
+                    using (var writer = System.Xml.XmlWriter.Create(path, new System.Xml.XmlWriterSettings { Indent = true }))
+                    {
+                        serializer.Serialize(writer, new Cytaria.UI.Schedules { List = new List<RecSchedule>(RecSchedule.ScheduleList) });
+                    }
+                    return true;
+                }
+                catch (Exception ex)
+                {
+                    Third.Common.Logger.Operation.Error(ex);
+                    return false;
+                }
             }
         }
 

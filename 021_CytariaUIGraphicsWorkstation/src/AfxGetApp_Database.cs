@@ -24,11 +24,11 @@ namespace Cytaria.UI.Graphics.Workstation
             /// <param name="sortCondition">排序條件。</param>
             /// <param name="targetMaterialID">素材 ID (預設為 -1 表示不使用)。</param>
             /// <returns>List (類型為 Database.Material) 清單。</returns>
-            private static List<Contents.Database.Material> GetMaterialList(ContentsSearchCondition condition, ContentsSortCondition sortCondition, int targetMaterialID)
+            private static List<Cytaria.Contents.Database.Material> GetMaterialList(ContentsSearchCondition condition, ContentsSortCondition sortCondition, int targetMaterialID)
             {
-                IEnumerable<Contents.Database.Material> materialList = null;
+                IEnumerable<Cytaria.Contents.Database.Material> materialList = null;
 
-                IEnumerable<Contents.Database.Material> repairList = null;
+                IEnumerable<Cytaria.Contents.Database.Material> repairList = null;
                 repairList = null;
 
                 // 素材清單。
@@ -43,12 +43,12 @@ namespace Cytaria.UI.Graphics.Workstation
                     // Zero-length materials are candidates only. Below, they are admitted only if
                     // they are placeholder playlists whose events are all materials or placeholder
                     // playlists.
-                    IEnumerable<Contents.Database.Material> playlistList = Contents.Manager.Instance.Context.Material.Cast<Contents.KT_Material>().Where(material => (material.RecycleFlag == 0) && material.PlayLength == 0).Select(material => MaterialBuilder.Instance.Get(material));
+                    IEnumerable<Cytaria.Contents.Database.Material> playlistList = Contents.Manager.Instance.Context.Material.Cast<Contents.KT_Material>().Where(material => (material.RecycleFlag == 0) && material.PlayLength == 0).Select(material => MaterialBuilder.Instance.Get(material));
 
                     // 是否有無素材時間線清單素材
                     if (playlistList.Any())
                     {
-                        List<Contents.Database.Material> playlistMaterList = repairList.ToList();
+                        List<Cytaria.Contents.Database.Material> playlistMaterList = repairList.ToList();
 
                         // Same rule as in GetPlaylistList. A zero-length playlist qualifies only
                         // with a placeholder, and every event must be a material or a placeholder
@@ -56,15 +56,15 @@ namespace Cytaria.UI.Graphics.Workstation
                         var materials = from materialHelper in playlistList.OfType<Playlist>()
                                                                         let playlistHelper = materialHelper
                                                                         where playlistHelper.HasPlaceHolder
-                                                                        where playlistHelper.EventList.All(obj => obj.EventType == Contents.Database.Event.Type.Material ||
-                                                                                                            (obj.EventType == Contents.Database.Event.Type.Playlist && obj.PlaylistHelper.HasPlaceHolder))
+                                                                        where playlistHelper.EventList.All(obj => obj.EventType == Cytaria.Contents.Database.Event.Type.Material ||
+                                                                                                            (obj.EventType == Cytaria.Contents.Database.Event.Type.Playlist && obj.PlaylistHelper.HasPlaceHolder))
                                         select materialHelper;
 
                         playlistMaterList.AddRange(materials);
 
                         // Merging breaks the original order, so the combined list is sorted by
                         // MaterialID before the later filters run.
-                        playlistMaterList.Sort(delegate (Contents.Database.Material obj1, Contents.Database.Material obj2)
+                        playlistMaterList.Sort(delegate (Cytaria.Contents.Database.Material obj1, Cytaria.Contents.Database.Material obj2)
                         {
                             return obj1.MaterialID.CompareTo(obj2.MaterialID);
                         });
@@ -86,7 +86,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 }
 
                 // 素材清單：不搜尋暫存箱。
-                repairList = materialList.Cast<Contents.Database.Material>().Where(material => material.Bin.IsTemporary == false);
+                repairList = materialList.Cast<Cytaria.Contents.Database.Material>().Where(material => material.Bin.IsTemporary == false);
                 if (repairList != null)
                 {
                     materialList = repairList;
@@ -96,7 +96,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 if (targetMaterialID > 0)
                 {
                     repairList = null;
-                    repairList = materialList.Cast<Contents.Database.Material>().Where(material => (material.MaterialObject.MaterialID == targetMaterialID));
+                    repairList = materialList.Cast<Cytaria.Contents.Database.Material>().Where(material => (material.MaterialObject.MaterialID == targetMaterialID));
                     if (repairList != null)
                     {
                         materialList = repairList;
@@ -109,7 +109,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 // substring: "cam" matches "Camera_01".
                 if (condition.Name != "")
                 {
-                    repairList = materialList.Cast<Contents.Database.Material>().Where(material => material.MaterialObject.MaterialName.ToLower().IndexOf(condition.Name.ToLower()) >= 0);
+                    repairList = materialList.Cast<Cytaria.Contents.Database.Material>().Where(material => material.MaterialObject.MaterialName.ToLower().IndexOf(condition.Name.ToLower()) >= 0);
                 }
                 if (repairList != null)
                 {
@@ -126,30 +126,30 @@ namespace Cytaria.UI.Graphics.Workstation
                     {
                         // Both bounds are inclusive. A material created exactly at DateTimeFrom or
                         // DateTimeTo is kept.
-                        repairList = materialList.Cast<Contents.Database.Material>().Where(material => ((material as Contents.Database.Material).MaterialObject.CreateDate >= condition.DateTimeFrom) && ((material as Contents.Database.Material).MaterialObject.CreateDate <= condition.DateTimeTo));
+                        repairList = materialList.Cast<Cytaria.Contents.Database.Material>().Where(material => ((material as Cytaria.Contents.Database.Material).MaterialObject.CreateDate >= condition.DateTimeFrom) && ((material as Cytaria.Contents.Database.Material).MaterialObject.CreateDate <= condition.DateTimeTo));
                     }
                     else if (condition.DateTimeFrom != null)
                     {
-                        repairList = materialList.Cast<Contents.Database.Material>().Where(material => (material as Contents.Database.Material).MaterialObject.CreateDate >= condition.DateTimeFrom);
+                        repairList = materialList.Cast<Cytaria.Contents.Database.Material>().Where(material => (material as Cytaria.Contents.Database.Material).MaterialObject.CreateDate >= condition.DateTimeFrom);
                     }
                     else if (condition.DateTimeTo != null)
                     {
-                        repairList = materialList.Cast<Contents.Database.Material>().Where(material => (material as Contents.Database.Material).MaterialObject.CreateDate <= condition.DateTimeTo);
+                        repairList = materialList.Cast<Cytaria.Contents.Database.Material>().Where(material => (material as Cytaria.Contents.Database.Material).MaterialObject.CreateDate <= condition.DateTimeTo);
                     }
                 }
                 else if (condition.DateTypeValue == ContentsSearchCondition.DateType.Updated)
                 {
                     if (condition.DateTimeFrom != null && condition.DateTimeTo != null)
                     {
-                        repairList = materialList.Cast<Contents.Database.Material>().Where(material => ((material as Contents.Database.Material).MaterialObject.UpdateDate >= condition.DateTimeFrom) && ((material as Contents.Database.Material).MaterialObject.UpdateDate <= condition.DateTimeTo));
+                        repairList = materialList.Cast<Cytaria.Contents.Database.Material>().Where(material => ((material as Cytaria.Contents.Database.Material).MaterialObject.UpdateDate >= condition.DateTimeFrom) && ((material as Cytaria.Contents.Database.Material).MaterialObject.UpdateDate <= condition.DateTimeTo));
                     }
                     else if (condition.DateTimeFrom != null)
                     {
-                        repairList = materialList.Cast<Contents.Database.Material>().Where(material => (material as Contents.Database.Material).MaterialObject.UpdateDate >= condition.DateTimeFrom);
+                        repairList = materialList.Cast<Cytaria.Contents.Database.Material>().Where(material => (material as Cytaria.Contents.Database.Material).MaterialObject.UpdateDate >= condition.DateTimeFrom);
                     }
                     else if (condition.DateTimeTo != null)
                     {
-                        repairList = materialList.Cast<Contents.Database.Material>().Where(material => (material as Contents.Database.Material).MaterialObject.UpdateDate <= condition.DateTimeTo);
+                        repairList = materialList.Cast<Cytaria.Contents.Database.Material>().Where(material => (material as Cytaria.Contents.Database.Material).MaterialObject.UpdateDate <= condition.DateTimeTo);
                     }
                 }
                 if (repairList != null)
@@ -163,7 +163,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 // is set.
                 if (condition.VideoTypeValue != null)
                 {
-                    repairList = materialList.Cast<Contents.Database.Material>().Where(material => condition.IsVideoStandard(material));
+                    repairList = materialList.Cast<Cytaria.Contents.Database.Material>().Where(material => condition.IsVideoStandard(material));
                 }
                 if (repairList != null)
                 {
@@ -179,7 +179,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     String tagSeparator;// 取得TAG分隔符號
                     Cytaria.Config.Item item;
                     AfxGetApp.Config.GetValue("Static/TagSeparator", out tagSeparator, out item);
-                    repairList = materialList.Cast<Contents.Database.Material>().Where(material => condition.IsTagInclude(material.Tag(), tagSeparator));
+                    repairList = materialList.Cast<Cytaria.Contents.Database.Material>().Where(material => condition.IsTagInclude(material.Tag(), tagSeparator));
                 }
                 if (repairList != null)
                 {
@@ -187,7 +187,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 }
 
                 // 排序。
-                List<Contents.Database.Material> list = materialList.ToList<Contents.Database.Material>();
+                List<Cytaria.Contents.Database.Material> list = materialList.ToList<Cytaria.Contents.Database.Material>();
                 // A null sortCondition keeps the current order: MaterialID order when placeholder
                 // playlists were merged, otherwise the source order.
                 if (sortCondition != null)
@@ -204,7 +204,7 @@ namespace Cytaria.UI.Graphics.Workstation
             /// <param name="binID">暫存箱 ID。</param>
             /// <param name="recycleFlag">是否搜尋垃圾桶。</param>
             /// <returns>素材清單(不包含Timeline)。</returns>
-            public static List<Contents.Database.Clip> GetClipList(int binID, bool recycleFlag)
+            public static List<Cytaria.Contents.Database.Clip> GetClipList(int binID, bool recycleFlag)
             {
                 // The XOR selects by recycle state. With recycleFlag false, only rows whose
                 // RecycleFlag is not 1 pass; with true, only rows whose RecycleFlag is exactly 1
@@ -219,7 +219,7 @@ namespace Cytaria.UI.Graphics.Workstation
             /// <param name="binID">暫存箱 ID。</param>
             /// <param name="recycleFlag">是否搜尋垃圾桶。</param>
             /// <returns>Playlist素材清單。</returns>
-            public static List<Contents.Database.Playlist> GetPlaylistList(int binID, bool recycleFlag)
+            public static List<Cytaria.Contents.Database.Playlist> GetPlaylistList(int binID, bool recycleFlag)
             {
                 // Playlists with a non-zero play length are always kept. The query below gathers
                 // the zero-length ones, which are admitted only if they pass the placeholder test.
@@ -230,7 +230,7 @@ namespace Cytaria.UI.Graphics.Workstation
 
                 if (materialList.Any())
                 {
-                    List<Contents.Database.Playlist> playlistMaterList = playlistList.ToList();
+                    List<Cytaria.Contents.Database.Playlist> playlistMaterList = playlistList.ToList();
 
                     // A zero-length playlist is kept only if it has a placeholder and every event
                     // is either a plain material or a nested playlist that also has a placeholder.
@@ -238,15 +238,15 @@ namespace Cytaria.UI.Graphics.Workstation
                     var materials = from materialHelper in materialList.OfType<Playlist>()
                                     let playlistHelper = materialHelper
                                     where playlistHelper.HasPlaceHolder
-                                    where playlistHelper.EventList.All(obj => obj.EventType == Contents.Database.Event.Type.Material ||
-                                                                        (obj.EventType == Contents.Database.Event.Type.Playlist && obj.PlaylistHelper.HasPlaceHolder))
+                                    where playlistHelper.EventList.All(obj => obj.EventType == Cytaria.Contents.Database.Event.Type.Material ||
+                                                                        (obj.EventType == Cytaria.Contents.Database.Event.Type.Playlist && obj.PlaylistHelper.HasPlaceHolder))
                                     select materialHelper;
 
                     playlistMaterList.AddRange(materials);
 
                     // The result is re-sorted by MaterialID so appended placeholder playlists
                     // interleave with the others. It is not left in PlaylistID order.
-                    playlistMaterList.Sort(delegate (Contents.Database.Playlist obj1, Contents.Database.Playlist obj2)
+                    playlistMaterList.Sort(delegate (Cytaria.Contents.Database.Playlist obj1, Cytaria.Contents.Database.Playlist obj2)
                     {
                         return obj1.MaterialID.CompareTo(obj2.MaterialID);
                     });
@@ -511,14 +511,14 @@ namespace Cytaria.UI.Graphics.Workstation
             /// </summary>
             /// <param name="material">Material</param>
             /// <returns></returns>
-            public static bool IsTwfPlaylist(Contents.Database.Material material)
+            public static bool IsTwfPlaylist(Cytaria.Contents.Database.Material material)
             {
                 // Returns true only for a Clip whose media type is Twf and whose temporary origin
                 // is Register. Any other material, including a Playlist, gives false.
-                Contents.Database.Clip clip = material as Contents.Database.Clip;
+                Cytaria.Contents.Database.Clip clip = material as Cytaria.Contents.Database.Clip;
                 if (clip != null && clip.Media != null &&
-                    clip.Media.MediaType == Contents.Database.MediaType.Twf &&
-                    clip.TemporaryOrigin == Contents.Database.TemporaryOriginType.Register)
+                    clip.Media.MediaType == Cytaria.Contents.Database.MediaType.Twf &&
+                    clip.TemporaryOrigin == Cytaria.Contents.Database.TemporaryOriginType.Register)
                 {
                     return true;
                 }
@@ -621,7 +621,7 @@ namespace Cytaria.UI.Graphics.Workstation
             /// <param name="material">素材</param>
             /// <param name="length">播放長度</param>
             /// <returns>true：Invalid；false：Valid</returns>
-            public static bool IsInvalidTimelinePlayLength(Contents.Database.Material material, long length)
+            public static bool IsInvalidTimelinePlayLength(Cytaria.Contents.Database.Material material, long length)
             {
                 return IsInvalidTimelinePlayLength(material, length, out string outErrMessage);
             }
@@ -633,11 +633,11 @@ namespace Cytaria.UI.Graphics.Workstation
             /// <param name="length">播放長度</param>
             /// <param name="errMessage">無效原因</param>
             /// <returns>true：Invalid；false：Valid</returns>
-            public static bool IsInvalidTimelinePlayLength(Contents.Database.Material material, long length, out string errMessage)
+            public static bool IsInvalidTimelinePlayLength(Cytaria.Contents.Database.Material material, long length, out string errMessage)
             {
                 errMessage = null;
 
-                if (material is Contents.Database.TimelinePlaylist)
+                if (material is Cytaria.Contents.Database.TimelinePlaylist)
                 {
                     // Zero is checked first, so a zero length gets its own message even when the
                     // minimum is larger. Any material that is not a TimelinePlaylist is always
@@ -646,7 +646,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     {
                         errMessage = Resources.Str_Property_TimelineDurationZero_Message;
                     }
-                    else if (length < (material as Contents.Database.TimelinePlaylist).MinimumPlayLength)
+                    else if (length < (material as Cytaria.Contents.Database.TimelinePlaylist).MinimumPlayLength)
                     {
                         errMessage = Resources.Str_Property_TimelineDuration_Message;
                     }

@@ -11,6 +11,7 @@ using Cytaria.Contents;
 using Cytaria.Contents.Database;
 using Third.Common.Application;
 using Cytaria.UI.Graphics.Workstation.Forms.Tool;
+using ObmeZo;
 using DateTime = System.DateTime;
 using Bin = Cytaria.Contents.Database.Bin;
 

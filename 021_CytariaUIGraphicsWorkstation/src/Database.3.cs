@@ -247,7 +247,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     {
                         if (x != null && x.Status.RecorderState == DeviceState.Run)
                         {
-                            Contents.Database.Clip clip2 = x.Status.CurrentMaterial as Contents.Database.Clip;
+                            Cytaria.Contents.Database.Clip clip2 = x.Status.CurrentMaterial as Cytaria.Contents.Database.Clip;
                             if (clip2 != null)
                             {
                                 return clip2.MaterialID == clip.MaterialID;
@@ -259,12 +259,12 @@ namespace Cytaria.UI.Graphics.Workstation
             }
             public static Boolean IsRecordingSubclip(Int32 materialID)
             {
-                Contents.Database.Clip clip = GetClip(materialID);
+                Cytaria.Contents.Database.Clip clip = GetClip(materialID);
                 if (clip == null)
                 {
                     return false;
                 }
-                Contents.Database.Clip sourceClip = clip.SourceClip;
+                Cytaria.Contents.Database.Clip sourceClip = clip.SourceClip;
                 if (sourceClip == null)
                 {
                     return false;
@@ -277,10 +277,10 @@ namespace Cytaria.UI.Graphics.Workstation
             }
             public static Boolean IsCanShowListMaterial(Int32 materialID)
             {
-                Contents.Database.Clip clip = GetClip(materialID);
+                Cytaria.Contents.Database.Clip clip = GetClip(materialID);
                 if (clip != null)
                 {
-                    Contents.Database.Clip sourceClip = clip.SourceClip;
+                    Cytaria.Contents.Database.Clip sourceClip = clip.SourceClip;
                     if (sourceClip != null)
                     {
                         clip = sourceClip;
@@ -307,7 +307,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     return false;
                 }
 
-                Contents.Database.Event editableEvent = (checkMark as PlaylistDataManager).GetCurrentEvent();
+                Cytaria.Contents.Database.Event editableEvent = (checkMark as PlaylistDataManager).GetCurrentEvent();
 
                 if (editableEvent == null)
                 {
@@ -365,7 +365,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 return AfxGetApp.Instance.PlaylistBuilder.Get(playlistID);
             }
 
-            public static Contents.Database.Event GetEvent(Int32 eventID)
+            public static Cytaria.Contents.Database.Event GetEvent(Int32 eventID)
             {
                 if (eventID < 0)
                 {
@@ -376,7 +376,7 @@ namespace Cytaria.UI.Graphics.Workstation
             /// <summary>
             /// -1 for null matches GetEvent, which rejects negative IDs.
             /// </summary>
-            public static Int32 GetEventID(Contents.Database.Event eventObj)
+            public static Int32 GetEventID(Cytaria.Contents.Database.Event eventObj)
             {
                 if (eventObj == null)
                 {
@@ -384,7 +384,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 }
                 return eventObj.EventID;
             }
-            public static Contents.Database.Event GetEvent(EventList eventList, Int32 index)
+            public static Cytaria.Contents.Database.Event GetEvent(EventList eventList, Int32 index)
             {
                 if (eventList == null)
                 {
@@ -399,7 +399,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 }
                 return eventList[index - 1];
             }
-            public static Contents.Database.Event GetEventByMaterial(Int32 materialID, Int32 sourceMaterialID)
+            public static Cytaria.Contents.Database.Event GetEventByMaterial(Int32 materialID, Int32 sourceMaterialID)
             {
                 if (materialID < 0 || sourceMaterialID < 0)
                 {
@@ -451,7 +451,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 }
                 if (IsClip(sourceMaterial))//Playlist내의 SourceMaterial이 클립일 경우는 전역적으로 체크하면 된다.
                 {
-                    foreach (Contents.Database.Clip clip in playlist.ContentList)
+                    foreach (Cytaria.Contents.Database.Clip clip in playlist.ContentList)
                     {
                         if (clip != null && clip.ClipObject != null)
                         {
@@ -464,7 +464,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 }
                 if (IsPlaylist(sourceMaterial))//Playlist내의 SourceMaterial이 Playlist일 경우는 Event.Material은 Copy되서 따로 관리되기 때문에 EventList에서 MaterialObject를 가진 개체를 찾아 체크한다.
                 {
-                    foreach (Contents.Database.Event eventObject in playlist.EventList)
+                    foreach (Cytaria.Contents.Database.Event eventObject in playlist.EventList)
                     {
                         if (IsPlaylist(eventObject.Material))
                         {
@@ -496,7 +496,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 {
                     // Playlists are reached through the events derived from the material. Events
                     // without a playlist are skipped.
-                    foreach (Contents.Database.Event eventObj in material.DerivedEventList)
+                    foreach (Cytaria.Contents.Database.Event eventObj in material.DerivedEventList)
                     {
                         if (eventObj != null)
                         {
@@ -522,7 +522,7 @@ namespace Cytaria.UI.Graphics.Workstation
             }
             public static Boolean RemoveAllEndEffectOfEvent(Int32 materialID)
             {
-                Contents.Database.EventFadeProperty fadeProp = null;
+                Cytaria.Contents.Database.EventFadeProperty fadeProp = null;
                 // Both calls always run, because each result is stored before the &&. The fade is
                 // cleared and the end effect is reset to NONE, and the result is true only if both
                 // succeed.
@@ -530,15 +530,15 @@ namespace Cytaria.UI.Graphics.Workstation
                 Boolean flag2 = AddAllEndEffectOfEvent(materialID, EventEffect.None);
                 return flag1 && flag2;
             }
-            public static Boolean AddAllStartEffectOfEvent(Int32 materialID, Contents.Database.EventFadeProperty fadeProp)
+            public static Boolean AddAllStartEffectOfEvent(Int32 materialID, Cytaria.Contents.Database.EventFadeProperty fadeProp)
             {
-                Contents.Database.EventList eventList = GetEventList(materialID);
+                Cytaria.Contents.Database.EventList eventList = GetEventList(materialID);
                 if (eventList == null)
                 {
                     return false;
                 }
 
-                foreach (Contents.Database.Event eventObj in eventList)
+                foreach (Cytaria.Contents.Database.Event eventObj in eventList)
                 {
                     if (eventObj != null)
                     {
@@ -559,15 +559,15 @@ namespace Cytaria.UI.Graphics.Workstation
                 // Individual fade calls are not checked.
                 return true;
             }
-            public static Boolean AddAllEndEffectOfEvent(Int32 materialID, Contents.Database.EventFadeProperty fadeProp)
+            public static Boolean AddAllEndEffectOfEvent(Int32 materialID, Cytaria.Contents.Database.EventFadeProperty fadeProp)
             {
-                Contents.Database.EventList eventList = GetEventList(materialID);
+                Cytaria.Contents.Database.EventList eventList = GetEventList(materialID);
                 if (eventList == null)
                 {
                     return false;
                 }
 
-                foreach (Contents.Database.Event eventObj in eventList)
+                foreach (Cytaria.Contents.Database.Event eventObj in eventList)
                 {
                     if (eventObj != null)
                     {
@@ -586,15 +586,15 @@ namespace Cytaria.UI.Graphics.Workstation
 
                 return true;
             }
-            public static Boolean AddAllEndEffectOfEvent(Int32 materialID, Contents.Database.EventEffect eventEffect)
+            public static Boolean AddAllEndEffectOfEvent(Int32 materialID, Cytaria.Contents.Database.EventEffect eventEffect)
             {
-                Contents.Database.EventList eventList = GetEventList(materialID);
+                Cytaria.Contents.Database.EventList eventList = GetEventList(materialID);
                 if (eventList == null)
                 {
                     return false;
                 }
 
-                foreach (Contents.Database.Event eventObj in eventList)
+                foreach (Cytaria.Contents.Database.Event eventObj in eventList)
                 {
                     if (eventObj != null)
                     {
@@ -606,7 +606,7 @@ namespace Cytaria.UI.Graphics.Workstation
                         }
                         else//enClip.Event and EnPlaceholder.Event, other(Subtitle,Square,...) only remove effect.
                         {
-                            eventObj.EndEffect(Contents.Database.EventEffect.None);
+                            eventObj.EndEffect(Cytaria.Contents.Database.EventEffect.None);
                         }
                     }
                 }

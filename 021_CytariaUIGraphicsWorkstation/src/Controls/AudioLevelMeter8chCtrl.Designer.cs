@@ -1,3 +1,4 @@
+using ObmeZo;
 namespace Cytaria.UI.Graphics.Workstation.Controls
 {
     partial class AudioLevelMeter8chCtrl

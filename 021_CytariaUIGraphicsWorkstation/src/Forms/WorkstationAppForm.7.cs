@@ -259,7 +259,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
 			// The trailing "_" keeps prefix "51" from matching a name such as "510_x"; only names
 			// that start with exactly "51_" qualify. When several names match, the first one in
 			// the list returned for the current bin wins. A null list or no match loads nothing.
-			Contents.Database.Material material = AfxGetApp.Database.GetMaterialList(AfxGetApp.BinContents.CurrentBinID, false)?.FirstOrDefault(m => m.MaterialName.StartsWith(x + "_"));
+			Cytaria.Contents.Database.Material material = AfxGetApp.Database.GetMaterialList(AfxGetApp.BinContents.CurrentBinID, false)?.FirstOrDefault(m => m.MaterialName.StartsWith(x + "_"));
 
 			if (material != null)
 			{

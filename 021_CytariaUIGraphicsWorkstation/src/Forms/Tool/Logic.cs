@@ -11,7 +11,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool
     /// </summary>
     static class Logic
     {
-        internal static void CheckBinFolderPath(Contents.Database.Bin bin)
+        internal static void CheckBinFolderPath(Cytaria.Contents.Database.Bin bin)
         {
             // A missing bin or a blank path is ignored, so there is nothing to check.
             if (bin == null || String.IsNullOrWhiteSpace(bin.FolderPath))

@@ -1,4 +1,5 @@
 using Cytaria.UI.Graphics.Workstation.Controls;
+using ObmeZo;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 {

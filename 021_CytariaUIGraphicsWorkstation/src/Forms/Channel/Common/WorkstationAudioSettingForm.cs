@@ -14,6 +14,7 @@ using Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder;
 using Third.Common;
 using Third.Common.Application;
 using Third.Config;
+using ObmeZo;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 {

@@ -17,6 +17,7 @@ using System.Collections.Generic;
 using Cytaria.Config;
 using Cytaria.Resource.Common;
 using Cytaria.Resource.Workstation;
+using ObmeZo;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 {

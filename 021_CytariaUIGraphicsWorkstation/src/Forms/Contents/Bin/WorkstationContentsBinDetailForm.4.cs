@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -11,6 +11,7 @@ using static Third.Common.Logger;
 using Third.Common.Application;
 using Cytaria.Contents.Database;
 using Cytaria.UI.Graphics.Workstation.Controls;
+using Database = Cytaria.UI.Graphics.Workstation.AfxGetApp.Database;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 {

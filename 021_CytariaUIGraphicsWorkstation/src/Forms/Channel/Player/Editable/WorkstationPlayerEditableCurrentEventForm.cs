@@ -94,7 +94,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 				{
 					// Event names are checked one character at a time, unlike the playlist name,
 					// which is checked as a whole.
-					if( Contents.Naming.CheckContainInhibitChar( e.KeyChar.ToString() ) )
+					if( Cytaria.Contents.Naming.CheckContainInhibitChar( e.KeyChar.ToString() ) )
 					{//禁止文字列チェック
 						var wnd = new ObmeZo.CynodorMessageDialogWindow();
 						wnd.Show(
@@ -745,7 +745,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 						string text;
 						var wnd = new ObmeZo.CynodorMessageDialogWindow();
 						string name = this.textWrapPlaylist.TextBox.Text;
-						if( playlist.CanRename( name ) == Contents.Database.CmResult.rsDBInValidName )
+						if( playlist.CanRename( name ) == Cytaria.Contents.Database.CmResult.rsDBInValidName )
 						{//禁止文字列チェックに変更
 							text = Resource.Workstation.Resources.Str_Message_InvalidName;
 							wnd.Show( text, caption, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning );
@@ -817,7 +817,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 				{
 					try
 					{
-						if( Contents.Naming.CheckContainInhibitChar( this.textEventWrapClip.TextBox.Text ) )
+						if( Cytaria.Contents.Naming.CheckContainInhibitChar( this.textEventWrapClip.TextBox.Text ) )
 						{//禁止文字列チェック
 							var wnd = new ObmeZo.CynodorMessageDialogWindow();
 							string text = Resource.Workstation.Resources.Str_Message_InvalidName;

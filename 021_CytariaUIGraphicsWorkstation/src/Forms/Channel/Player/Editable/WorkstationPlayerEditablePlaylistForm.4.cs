@@ -40,7 +40,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 			// when every replace path fails.
 			if (eventPlaceholderObj.CanReplace(replaceMaterial, type, out var replaceReturnCode)) {
 				switch (type) {
-					case Contents.Database.Event.ReplaceMethod.ReplaceKeepLength: {
+					case Cytaria.Contents.Database.Event.ReplaceMethod.ReplaceKeepLength: {
 						// キープ変更で映像長変更あり
 						if (eventPlaceholderObj.PlayLength > 0 && eventPlaceholderObj.GetPlayLength(frameRate) != replaceMaterial.GetPlayLength(frameRate)) {
 							var message = Cytaria.Resource.Workstation.Resources.Str_Playlist_Placeholder_ReplaceEventDurationChange_Message;
@@ -54,8 +54,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 					}
 					// Long-size modes only confirm when the placeholder is longer than the clip; a
 					// longer clip passes without asking.
-					case Contents.Database.Event.ReplaceMethod.ReplaceLongSize:
-					case Contents.Database.Event.ReplaceMethod.ReplaceLongSizeLongOrKeep: {
+					case Cytaria.Contents.Database.Event.ReplaceMethod.ReplaceLongSize:
+					case Cytaria.Contents.Database.Event.ReplaceMethod.ReplaceLongSizeLongOrKeep: {
 						// ロングサイズ→ロングサイズ置き換え
 						if (eventPlaceholderObj.GetPlayLength(frameRate) > replaceMaterial.GetPlayLength(frameRate)) {
 							// プレースホルダの方が長い場合
@@ -65,10 +65,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 							if (dlg.Show(message, caption, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) != DialogResult.OK) {
 							    return false;
 							}
-						} else if (eventPlaceholderObj.PlayLength == 0 && eventPlaceholderObj.CanReplace(replaceMaterial, Contents.Database.Event.ReplaceMethod.ReplaceKeepLength, out replaceReturnCode)) {
+						} else if (eventPlaceholderObj.PlayLength == 0 && eventPlaceholderObj.CanReplace(replaceMaterial, Cytaria.Contents.Database.Event.ReplaceMethod.ReplaceKeepLength, out replaceReturnCode)) {
 							// 未登録のロングサイズイベントにキープ変更で置き換え可能
 							// 保持LMをキープ変更に変更
-							var replaceCode = Contents.Database.Event.ReplaceMethod.ReplaceKeepLength;
+							var replaceCode = Cytaria.Contents.Database.Event.ReplaceMethod.ReplaceKeepLength;
 							// A true result means the stop-play check cancelled the update; it is
 							// reported as handled, not as a failure.
 							if (IsReplaceCancelConfirmStopPlay(replaceCode, eventPlaceholderObj, replaceMaterial)) {
@@ -103,11 +103,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 			}
 
 			// ロングサイズの可能性があるなら、プレースホルダを必要に応じてキープ変更で更新も行う
-			if (type == Contents.Database.Event.ReplaceMethod.ReplaceLongSize || type == Contents.Database.Event.ReplaceMethod.ReplaceLongSizeLongOrKeep) {
+			if (type == Cytaria.Contents.Database.Event.ReplaceMethod.ReplaceLongSize || type == Cytaria.Contents.Database.Event.ReplaceMethod.ReplaceLongSizeLongOrKeep) {
 				// Fallback when the long-size replace is refused: try keep-length instead. This
 				// call overwrites replaceReturnCode, so the message below reflects the keep-length
 				// refusal.
-				if (eventPlaceholderObj.CanReplace(replaceMaterial, Contents.Database.Event.ReplaceMethod.ReplaceKeepLength, out replaceReturnCode)) {
+				if (eventPlaceholderObj.CanReplace(replaceMaterial, Cytaria.Contents.Database.Event.ReplaceMethod.ReplaceKeepLength, out replaceReturnCode)) {
 					// ロングサイズのプレースホルダから再生長素材へのキープ変更で置き換え可能
 					if (eventPlaceholderObj.PlayLength > 0 && eventPlaceholderObj.GetPlayLength(frameRate) != replaceMaterial.GetPlayLength(frameRate)) {
 						var message = Cytaria.Resource.Workstation.Resources.Str_Playlist_Placeholder_ReplaceEventDurationChange_Message;
@@ -118,7 +118,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 						}
 					}
 					// 保持LMをキープ変更に変更
-					var replaceCode = Contents.Database.Event.ReplaceMethod.ReplaceKeepLength;
+					var replaceCode = Cytaria.Contents.Database.Event.ReplaceMethod.ReplaceKeepLength;
 					if (IsReplaceCancelConfirmStopPlay(replaceCode, eventPlaceholderObj, replaceMaterial)) {
 					    return true;
 					}
@@ -138,11 +138,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 			var cap = Cytaria.Resource.Workstation.Resources.Str_Playlist_Placeholder_CanNotReplace_General_Caption;
 			// Unlisted codes keep the general message.
 			switch (replaceReturnCode) {
-				case Contents.Database.Event.PlaceHolderReplaceCode.ErrorExistReplaceSource: {
+				case Cytaria.Contents.Database.Event.PlaceHolderReplaceCode.ErrorExistReplaceSource: {
 					mes = Cytaria.Resource.Workstation.Resources.Str_Playlist_Placeholder_CanNotReplace_InUsingMaterial_Message;
 					break;
 				}
-				case Contents.Database.Event.PlaceHolderReplaceCode.ErrorReplaceSourceNotClip: {
+				case Cytaria.Contents.Database.Event.PlaceHolderReplaceCode.ErrorReplaceSourceNotClip: {
 					mes = Cytaria.Resource.Workstation.Resources.Str_Playlist_Placeholder_CanNotReplace_IsNotClip;
 					break;
 				}
@@ -164,8 +164,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 			}
 
 			// Long-size modes are never checked here.
-			if (type == Contents.Database.Event.ReplaceMethod.ReplaceLongSize ||
-			    type == Contents.Database.Event.ReplaceMethod.ReplaceLongSizeLongOrKeep) {
+			if (type == Cytaria.Contents.Database.Event.ReplaceMethod.ReplaceLongSize ||
+			    type == Cytaria.Contents.Database.Event.ReplaceMethod.ReplaceLongSizeLongOrKeep) {
 			    return false;
 			}
 
@@ -215,7 +215,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 			// Dragging a playlist onto a Normal playlist turns off drops on the list view, so it
 			// can't be nested as an event; the form itself may still accept it.
 			bool isCurrentPlaylistNormal = m_loadedMaterialID >= 0 && AfxGetApp.Database.GetPlaylist(m_loadedMaterialID).PlaylistType ==
-			                               Contents.Database.PlaylistType.Normal;
+			                               Cytaria.Contents.Database.PlaylistType.Normal;
 			bool drawEditableOver = true;
 			if (AfxGetApp.BinContents.IsDragDropFromContents(drgevent) && drgevent.Data.GetDataPresent(typeof(ObmeZo.DragDropDataGridView))) {
 				// DataGridViewからのドラッグであったら
@@ -280,7 +280,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                 int duration = tags;
 
                 // プレイリスト作成中断
-                Contents.Database.PlaylistBuilder.Instance.Suspend();
+                Cytaria.Contents.Database.PlaylistBuilder.Instance.Suspend();
 
                 try {
                     if (ddTable.DragCount > 0 && duration > 0) {
@@ -350,7 +350,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                 }
                 finally {
                     // プレイリスト作成再開
-                    Contents.Database.PlaylistBuilder.Instance.Resume();
+                    Cytaria.Contents.Database.PlaylistBuilder.Instance.Resume();
                 }
 			}
 		}
@@ -397,67 +397,67 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 
 		public void KS_PL_SetFadeIn_None_SelItem()
 		{
-			UpdateEventFadeIn(Contents.Database.EventFadeColor.None);
+			UpdateEventFadeIn(Cytaria.Contents.Database.EventFadeColor.None);
 		}
 
 		public void KS_PL_SetFadeIn_FromBlack_SelItem()
 		{
-			UpdateEventFadeIn(Contents.Database.EventFadeColor.Black);
+			UpdateEventFadeIn(Cytaria.Contents.Database.EventFadeColor.Black);
 		}
 
 		public void KS_PL_SetFadeIn_FromWhite_SelItem()
 		{
-			UpdateEventFadeIn(Contents.Database.EventFadeColor.White);
+			UpdateEventFadeIn(Cytaria.Contents.Database.EventFadeColor.White);
 		}
 
 		public void KS_PL_SetFadeOut_None_SelItem()
 		{
-			UpdateEventFadeOut(Contents.Database.EventFadeColor.None);
+			UpdateEventFadeOut(Cytaria.Contents.Database.EventFadeColor.None);
 		}
 
 		public void KS_PL_SetFadeOut_ToBlack_SelItem()
 		{
-			UpdateEventFadeOut(Contents.Database.EventFadeColor.Black);
+			UpdateEventFadeOut(Cytaria.Contents.Database.EventFadeColor.Black);
 		}
 
 		public void KS_PL_SetFadeOut_ToWhite_SelItem()
 		{
-			UpdateEventFadeOut(Contents.Database.EventFadeColor.White);
+			UpdateEventFadeOut(Cytaria.Contents.Database.EventFadeColor.White);
 		}
 
 		public void KS_PL_SetEndAction_None_SelItem()
 		{
-			UpdateEventEndAction(Contents.Database.EventEffect.None);
+			UpdateEventEndAction(Cytaria.Contents.Database.EventEffect.None);
 		}
 
 		public void KS_PL_SetEndAction_PauseShowBlack_SelItem()
 		{
-			UpdateEventEndAction(Contents.Database.EventEffect.PauseShowBlack);
+			UpdateEventEndAction(Cytaria.Contents.Database.EventEffect.PauseShowBlack);
 		}
 
 		public void KS_PL_SetEndAction_PauseShowWhite_SelItem()
 		{
-			UpdateEventEndAction(Contents.Database.EventEffect.PauseShowWhite);
+			UpdateEventEndAction(Cytaria.Contents.Database.EventEffect.PauseShowWhite);
 		}
 
 		public void KS_PL_SetEndAction_PauseShowLastFrame_SelItem()
 		{
-			UpdateEventEndAction(Contents.Database.EventEffect.PauseShowLastFrame);
+			UpdateEventEndAction(Cytaria.Contents.Database.EventEffect.PauseShowLastFrame);
 		}
 
 		public void KS_PL_SetEndAction_PauseShowNextEventFrame_SelItem()
 		{
-			UpdateEventEndAction(Contents.Database.EventEffect.PauseShowNextEventFrame);
+			UpdateEventEndAction(Cytaria.Contents.Database.EventEffect.PauseShowNextEventFrame);
 		}
 
 		public void KS_PL_SetEndAction_PauseShowEtoE_SelItem()
 		{
-			UpdateEventEndAction(Contents.Database.EventEffect.PauseShowEtoEVideoFrame);
+			UpdateEventEndAction(Cytaria.Contents.Database.EventEffect.PauseShowEtoEVideoFrame);
 		}
 
 		public void KS_PL_SetEndAction_Loop_SelItem()
 		{
-			UpdateEventEndAction(Contents.Database.EventEffect.Loop);
+			UpdateEventEndAction(Cytaria.Contents.Database.EventEffect.Loop);
 		}
 
 		public void KS_PL_ShowPropertyDialog_SelItem()

@@ -175,7 +175,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                 {
                     var newName = this.textWrapPlaylist.TextBox.Text + e.KeyChar.ToString();
 
-                    if (playlist.CanRename(newName) == Contents.Database.CmResult.InvalidName)
+                    if (playlist.CanRename(newName) == Cytaria.Contents.Database.CmResult.InvalidName)
                     {
                         var dialog = new ObmeZo.CynodorMessageDialogWindow();
 
@@ -303,11 +303,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
             // hooks the live database.
             if (!this.DesignMode)
             {
-                Contents.Database.PlaylistBuilder.Instance.Changed += this.OnPlaylistBuilder_Changed;
-                Contents.Database.EventBuilder.Instance.ThumbnailCreated += this.OnEventBuilder_ThumbnailCreated;
-                Contents.Database.EventBuilder.Instance.ThumbnailUpdated += this.OnEventBuilder_ThumbnailUpdated;
+                Cytaria.Contents.Database.PlaylistBuilder.Instance.Changed += this.OnPlaylistBuilder_Changed;
+                Cytaria.Contents.Database.EventBuilder.Instance.ThumbnailCreated += this.OnEventBuilder_ThumbnailCreated;
+                Cytaria.Contents.Database.EventBuilder.Instance.ThumbnailUpdated += this.OnEventBuilder_ThumbnailUpdated;
 
-                Contents.Database.ClipBuilder.Instance.Created += this.OnClipBuilder_Created;
+                Cytaria.Contents.Database.ClipBuilder.Instance.Created += this.OnClipBuilder_Created;
             }
 
             // The changed-event target is turned off before the view settings below are applied.
@@ -498,7 +498,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                     // Builder change notifications are held back while several events are removed,
                     // and Resume in the finally block always releases them, even when Remove
                     // throws.
-                    Contents.Database.PlaylistBuilder.Instance.Suspend();
+                    Cytaria.Contents.Database.PlaylistBuilder.Instance.Suspend();
 
                     bool isSuccess = true;
                     try
@@ -545,7 +545,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                     }
                     finally
                     {
-                        Contents.Database.PlaylistBuilder.Instance.Resume();
+                        Cytaria.Contents.Database.PlaylistBuilder.Instance.Resume();
                     }
 
                     if (!isSuccess)
@@ -587,7 +587,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                 // name.
                 dialog.Validating += (s, e) =>
                     {
-                        if (Contents.Naming.CheckContainInhibitChar(dialog.InputText))
+                        if (Cytaria.Contents.Naming.CheckContainInhibitChar(dialog.InputText))
                         {
                             var msg_caption = Resource.Workstation.Resources.Str_Bin_RenameTypeError_Caption;
                             var msg_reason = Resource.Workstation.Resources.Str_Message_InvalidName;
@@ -617,7 +617,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                     {
                         // Suspend is called inside the try block, so Resume in the finally block
                         // also runs if Suspend itself throws.
-                        Contents.Database.PlaylistBuilder.Instance.Suspend();
+                        Cytaria.Contents.Database.PlaylistBuilder.Instance.Suspend();
                         var eventName = dialog.InputText;
                         var baseEventName = eventName;
                         var numbering = 1;
@@ -658,7 +658,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                     }
                     finally
                     {
-                        Contents.Database.PlaylistBuilder.Instance.Resume();
+                        Cytaria.Contents.Database.PlaylistBuilder.Instance.Resume();
                     }
                 }
             }
@@ -686,7 +686,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 
             // Confirm whether it can be pasted in the buffer
             var material = AfxGetApp.Database.GetPlaylist(this.m_loadedMaterialID);
-            var isTimelinePlaylist = material != null && material.PlaylistType == Contents.Database.PlaylistType.Timeline;
+            var isTimelinePlaylist = material != null && material.PlaylistType == Cytaria.Contents.Database.PlaylistType.Timeline;
 
             foreach (var item in this.listViewPlaylist.SelectedItems)
             {
@@ -698,7 +698,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                         var ev = AfxGetApp.Database.GetEvent(eventID);
                         // Gap events in a timeline playlist are left out of the buffer, and so are
                         // events that no longer resolve.
-                        if (ev == null || ev.EventType == Contents.Database.Event.Type.GapEvent)
+                        if (ev == null || ev.EventType == Cytaria.Contents.Database.Event.Type.GapEvent)
                         {
                             continue;
                         }

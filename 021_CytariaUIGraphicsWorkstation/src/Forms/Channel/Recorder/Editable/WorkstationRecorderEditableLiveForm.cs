@@ -920,7 +920,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
 			dialog.AllowInputTextEmpty = false;
 			dialog.Validating += delegate (object s, System.ComponentModel.CancelEventArgs ev)
 			{
-				if (!Contents.Naming.IsValidNamingRule(dialog.InputText))
+				if (!Cytaria.Contents.Naming.IsValidNamingRule(dialog.InputText))
 				{
 					string msg = Resource.Workstation.Resources.Str_Message_InvalidName;
 					CynodorMessageDialogWindow msgBox = new CynodorMessageDialogWindow();

@@ -1233,7 +1233,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
 
             fileSelectForm.FolderBrowseCtrl.SetShowAllFlags(false);
             fileSelectForm.FolderBrowseCtrl.ShowMyComputer = true;
-            fileSelectForm.FolderBrowseCtrl.MyComputerIgnoreDrives = Cytaria.UI.Media.Util.ImportExport.GetIgnoreDrives(";", true);
+            fileSelectForm.FolderBrowseCtrl.MyComputerIgnoreDrives = Cytaria.UI.Graphics.ImportExport.GetIgnoreDrives(";", true);
 
             fileSelectForm.SetSelectedFolderPath(m_lastOpenedBatchCaptureFoderPath);
 

@@ -1276,7 +1276,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
             dialog.Validating += (s, ev) =>
             {
                 // 有効な文字列かどうか.
-                if (!Contents.Naming.IsValidNamingRule(dialog.InputText))
+                if (!Cytaria.Contents.Naming.IsValidNamingRule(dialog.InputText))
                 {
                     // [正しくない]ダイアログを表示する
                     string TITLE = Resource.Workstation.Resources.Str_Message_InvalidName;
