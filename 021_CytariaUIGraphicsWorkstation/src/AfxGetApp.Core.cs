@@ -586,7 +586,7 @@ namespace Cytaria.UI.Graphics.Workstation
             /// <summary>Recording into a bin of this workstation (not to an external destination).</summary>
             public static bool IsRecordingAtInternalBin(ChannelType ch)
             {
-                return IsRecording(ch) && !new AfxGetApp.Config.RecordSaveSettingInfo(ch).DestinationMode.IsExternal();
+                return IsRecording(ch) && new AfxGetApp.Config.RecordSaveSettingInfo(ch).DestinationMode != Third.Config.RecordDestinationMode.External;
             }
 
             /// <summary>The clip being recorded on ch, or null.</summary>
@@ -704,7 +704,7 @@ namespace Cytaria.UI.Graphics.Workstation
                         }
                         foreach (var ch in loaded)
                         {
-                            Instance.UI.Unload(ch);
+                            Instance.UI.GetPlayer(ch)?.Unload();
                         }
                     }
 
@@ -730,7 +730,8 @@ namespace Cytaria.UI.Graphics.Workstation
                 schedule.Name = info.Name;
                 schedule.StartDateTime = info.RecStartDateTime;
                 schedule.Duration = info.RecDurationTimeSpan;
-                schedule.EndDate = info.RecToEndTermDate;
+                // No end date (a one-time schedule, or a repeat without a term) is kept as the largest date.
+                schedule.EndDate = info.RecToEndTermDate ?? DateTime.MaxValue;
                 schedule.Days = info.Days;
                 schedule.RecordBin = info.OutputBin;
                 schedule.ClipName = info.ClipName;
