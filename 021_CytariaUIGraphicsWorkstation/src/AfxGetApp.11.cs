@@ -5,6 +5,7 @@ namespace Cytaria.UI.Graphics.Workstation
    using Cytaria.Contents;
    using Cytaria.Contents.Database;
    using static Third.Common.Logger;
+   using Event = Cytaria.Contents.Database.Event;
 
    public sealed partial class AfxGetApp
    {
@@ -425,8 +426,8 @@ namespace Cytaria.UI.Graphics.Workstation
             {
                 return false;
             }
-            if(eventObj.EventType == Event.Type.clipEvent
-                || eventObj.EventType == Event.Type.placeholderEvent)
+            if(eventObj.EventType == Event.Type.ClipEvent
+                || eventObj.EventType == Event.Type.PlaceHolderEvent)
             {
                 return true;
             }

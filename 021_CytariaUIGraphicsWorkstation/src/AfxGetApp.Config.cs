@@ -9,8 +9,6 @@ namespace Cytaria.UI.Graphics.Workstation
 	{
 		public partial class Config
 		{
-			public const string CONFIG_General_AudioReference = "General/AudioReference";
-
 			/// <summary>
 			/// Returns null when any of the four settings fails to load, so callers get either a
 			/// complete item or nothing. Input type and format are read only for recorder channels.
@@ -157,7 +155,7 @@ namespace Cytaria.UI.Graphics.Workstation
 				if (audioItem == null)
 					return false;
 				var type = audioItem.ChannelType;
-				if (type == ChannelType.Unknown)
+				if (type == ChannelType.None)
 					return false;
 				var key = GetAudioGainBaseKey(type);
 				if (key == "")
@@ -193,7 +191,7 @@ namespace Cytaria.UI.Graphics.Workstation
 				if (audioItem == null)
 					return false;
 				var type = audioItem.ChannelType;
-				if (type == ChannelType.Unknown)
+				if (type == ChannelType.None)
 					return false;
 				var key = GetAudioMonitorOutBaseKey(type);
 				if (key == "")
@@ -214,7 +212,7 @@ namespace Cytaria.UI.Graphics.Workstation
 				if (audioItem == null)
 					return false;
 				var type = audioItem.ChannelType;
-				if (type == ChannelType.Unknown)
+				if (type == ChannelType.None)
 					return false;
 				var key = GetAudioDisplayScaleBaseKey(type);
 				if (key == "")

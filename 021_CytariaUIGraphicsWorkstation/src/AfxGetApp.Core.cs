@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -586,7 +586,7 @@ namespace Cytaria.UI.Graphics.Workstation
             /// <summary>Recording into a bin of this workstation (not to an external destination).</summary>
             public static bool IsRecordingAtInternalBin(ChannelType ch)
             {
-                return IsRecording(ch) && !new AfxGetApp.Config.RecordSaveSettingInfo(ch).DestinationMode.IsExternal();
+                return IsRecording(ch) && new AfxGetApp.Config.RecordSaveSettingInfo(ch).DestinationMode != Third.Config.RecordDestinationMode.External;
             }
 
             /// <summary>The clip being recorded on ch, or null.</summary>
@@ -704,7 +704,7 @@ namespace Cytaria.UI.Graphics.Workstation
                         }
                         foreach (var ch in loaded)
                         {
-                            Instance.UI.Unload(ch);
+                            Instance.UI.GetPlayer(ch)?.Unload();
                         }
                     }
 
@@ -730,12 +730,41 @@ namespace Cytaria.UI.Graphics.Workstation
                 schedule.Name = info.Name;
                 schedule.StartDateTime = info.RecStartDateTime;
                 schedule.Duration = info.RecDurationTimeSpan;
-                schedule.EndDate = info.RecToEndTermDate;
+                // No end date (a one-time schedule, or a repeat without a term) is kept as the largest date.
+                schedule.EndDate = info.RecToEndTermDate ?? DateTime.MaxValue;
                 schedule.Days = info.Days;
                 schedule.RecordBin = info.OutputBin;
                 schedule.ClipName = info.ClipName;
                 schedule.Format = info.Format.Settings;
                 schedule.Enabled = info.Enabled;
+            }
+
+            /// <summary>
+            /// Writes RecSchedule.ScheduleList to the schedule file (R1/ScheduleRec/FilePath), in the
+            /// form RecSchedule reads it back. Returns false when no file is set or it cannot be written.
+            /// </summary>
+            public static bool SaveRecScheduleList()
+            {
+                var path = Third.Config.R1.ScheduleRec.FilePath.Value;
+                if (string.IsNullOrEmpty(path))
+                    return false;
+                try
+                {
+                    var dir = System.IO.Path.GetDirectoryName(path);
+                    if (!string.IsNullOrEmpty(dir))
+                        System.IO.Directory.CreateDirectory(dir);
+                    var serializer = new System.Xml.Serialization.XmlSerializer(typeof(Cytaria.UI.Schedules));
+                    using (var writer = System.Xml.XmlWriter.Create(path, new System.Xml.XmlWriterSettings { Indent = true }))
+                    {
+                        serializer.Serialize(writer, new Cytaria.UI.Schedules { List = new List<RecSchedule>(RecSchedule.ScheduleList) });
+                    }
+                    return true;
+                }
+                catch (Exception ex)
+                {
+                    Third.Common.Logger.Operation.Error(ex);
+                    return false;
+                }
             }
         }
 

@@ -97,7 +97,7 @@ namespace Cytaria.UI.Graphics.Workstation
 				int rate = profile.Any() ? profile.First().FrameRate.N : 0;
 				int scale = profile.Any() ? profile.First().FrameRate.D : 0;
 				// ドロップの設定を現在の値にする
-				bool drop = DFMode.TypeValue == ToggleState.ON;
+				bool drop = DFMode.TypeValue == ToggleState.On;
 				// The format is set first so that rewriting the current text below is checked
 				// against the new rate and drop mode.
 				SetStartTcFormat(drop, rate, scale);
@@ -129,7 +129,7 @@ namespace Cytaria.UI.Graphics.Workstation
 			this.checkLocalOperation.Text = RemoveLabelChar(Cytaria.Resource.Common.Resources.Str_Config_Recorder_Remote_CheckLocalOperation);
 			// The VTR-mode protocol and AMP connection apply only to CIU; on other channels they
 			// are hidden and the second protocol row and the checkbox move up into their space.
-			if (Channel != ChannelType.CIU)
+			if (Channel != ChannelType.R1)
 			{
 				this.lbRemote.Visible = false;
 				this.comboRemote.Visible = false;

@@ -14,6 +14,7 @@ using Third.Common.Application;
 using Third.Common;
 using Logger = Third.Common.Logger;
 using Third.Config;
+using Playlist = Cytaria.Contents.Database.Playlist;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
 {
@@ -931,7 +932,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
         {
             var channel = GetRelatedChannelType(ctrl);
             // A click outside any channel tab maps to UNKNOWN and is ignored.
-            if (channel == ChannelType.UNKNOWN)
+            if (channel == ChannelType.None)
             {
                 return;
             }
@@ -948,7 +949,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
         private ChannelType GetRelatedChannelType(Control ctrl)
         {
             var parent = Cytaria.UI.GuiHelper.FindParent(ctrl, typeof(WsChannelTab)) as WsChannelTab;
-            return (parent != null)? parent.Channel : ChannelType.UNKNOWN;
+            return (parent != null)? parent.Channel : ChannelType.None;
         }
 
         protected override void OnLoad(EventArgs e)
@@ -1138,7 +1139,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
             var message = "";
             var caption = "";
             ChannelType sync = ch.GetSyncChannel();
-            if (sync == ChannelType.UNKNOWN)
+            if (sync == ChannelType.None)
             {
                 return false;
             }
@@ -1252,7 +1253,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
                         {
                             InitRecorderStatusDome(e.RecordLength, e.Channel);
                         }
-                        else if (e.State == Cytaria.UI.DeviceState.Stop)
+                        else if (e.State == Cytaria.UI.DeviceState.STOP)
                         {
                             // If this channel has no tab, the exception is caught and logged
                             // below, and the indicator refresh is skipped.

@@ -14,6 +14,7 @@ using Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder;
 using Third.Common;
 using Third.Common.Application;
 using Third.Config;
+using ObmeZo;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 {
@@ -393,10 +394,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
                 if (item.AudioInputType == RecordAudioInputType.SDI.ToAlias()) {
                     sourceType = "SDI";
                 }
-                else if (item.AudioInputType == RecordAudioInputType.Asio.ToAlias()) {
+                else if (item.AudioInputType == RecordAudioInputType.ASIO.ToAlias()) {
                     sourceType = "ASIO";
                 }
-                else if (item.AudioInputType == RecordAudioInputType.NDI.ToAlias()) {
+                else if (item.AudioInputType == RecordAudioInputType.Ndi.ToAlias()) {
                     sourceType = "NDI";
                 }
 

@@ -27,15 +27,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
 {
     public partial class WorkstationPlayerMainForm : CytariaForm, INotifyAppControl, IWorkTransportControl
     {
-        enum SettingFormType
-        {
-            Audio,
-            VAR,
-            TCStatus,
-            Marker,
-            EventJumpTransition,
-        }
-
         private void toggleToRemoteMode_CheckedChanged(object sender, EventArgs e)
         {
             if( PlayoutDev != null )
@@ -218,7 +209,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             }
             // The device is stopped before seeking, so dragging the scrubber always halts
             // playback.
-            if (PlayoutDev.Status.PlayerState != DeviceState.Stop)
+            if (PlayoutDev.Status.PlayerState != DeviceState.STOP)
             {
                 PlayoutDev.Stop();
             }
@@ -381,7 +372,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 if (!this.PlayoutDev.Status.CurrentEvent.IsPlaylist()
                     && !checkScrubberBarZoom.Checked
                     && AfxGetApp.General.IsWorkstationMode()
-                    && PlayoutDev.Status.PlayerState == DeviceState.Play)
+                    && PlayoutDev.Status.PlayerState == DeviceState.PLAY)
                 {
                     var msgWindow = new ObmeZo.CynodorMessageDialogWindow();
 
@@ -439,7 +430,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
         #region[ Window Event ]
 
         //WindowEvent
-        delegate void SafeOnPlayoutPanelWindow_StatusChangedDelegate(Object sender, StatusChangedEventArgs e);
         void SafeOnPlayoutPanelWindow_StatusChanged(object sender, StatusChangedEventArgs e)
         {
             try
@@ -528,7 +518,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             SafeOnPlayoutPanelWindow_StatusChanged(sender, e);
         }
 
-        delegate void SafeOnPlayoutPanelWindow_VideoUpdatedDelegate(Object sender, VideoUpdatedEventArgs e);
         void SafeOnPlayoutPanelWindow_VideoUpdated(object sender, VideoUpdatedEventArgs e)
         {
             try
@@ -569,7 +558,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             SafeOnPlayoutPanelWindow_VideoUpdated(sender, e);
         }
 
-        delegate void SafeOnPlayoutPanelWindow_AudioUpdatedDelegate(Object sender, AudioUpdatedEventArgs e);
         void SafeOnPlayoutPanelWindow_AudioUpdated(object sender, AudioUpdatedEventArgs e)
         {
             // The small meter always updates; the setting forms update only while visible.
@@ -649,21 +637,21 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 }
                 else if (arg.Path == Third.Config.P1.Remote.LocalOperation.Key)
                 {
-                    if (PlayoutDev.Channel == Third.Common.Application.ChannelType.Player1)
+                    if (PlayoutDev.Channel == Third.Common.Application.ChannelType.P1)
                     {
                         OnRemoteModeChanged(null, null);
                     }
                 }
                 else if (arg.Path == Third.Config.P2.Remote.LocalOperation.Key)
                 {
-                    if (PlayoutDev.Channel == Third.Common.Application.ChannelType.Player2)
+                    if (PlayoutDev.Channel == Third.Common.Application.ChannelType.P2)
                     {
                         OnRemoteModeChanged(null, null);
                     }
                 }
                 else if (arg.Path == Third.Config.P3.Remote.LocalOperation.Key)
                 {
-                    if (PlayoutDev.Channel == Third.Common.Application.ChannelType.Player3)
+                    if (PlayoutDev.Channel == Third.Common.Application.ChannelType.P3)
                     {
                         OnRemoteModeChanged(null, null);
                     }

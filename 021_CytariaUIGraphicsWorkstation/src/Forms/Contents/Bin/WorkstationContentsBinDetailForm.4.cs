@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -11,6 +11,7 @@ using static Third.Common.Logger;
 using Third.Common.Application;
 using Cytaria.Contents.Database;
 using Cytaria.UI.Graphics.Workstation.Controls;
+using Database = Cytaria.UI.Graphics.Workstation.AfxGetApp.Database;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 {
@@ -107,7 +108,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         private void OnChannelLockChanged(object sender, AfxGetApp.Channel.ChannelLockChangedEventArgs e)
         {
             // Lock changes for the Whole channel do not change the hatching, so they are ignored.
-            if (e.Channel == ChannelType.Whole)
+            if (e.Channel == ChannelType.None)
                 return;
 
             // 表示更新
@@ -387,7 +388,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                 if (updateDetail)
                 {
                     // ハイレート再生か
-                    bool isHighRateMode = Manager.Instance.IsHighRateMode(ChannelType.Current);
+                    bool isHighRateMode = Manager.Instance.IsHighRateMode(AfxGetApp.Channel.CurrentChannel);
 
                     // TC
                     TimeCode tcIn = (!isPlaylist) ? item.DetailItem.ClipItem.TcIn : item.DetailItem.PlaylistItem.TcIn;
@@ -434,11 +435,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 
                     string videoSize = (!isPlaylist) ? item.DetailItem.VideoItem.Video_Size : item.DetailItem.PlaylistItem.VideoSize;
                     string frameRate = (!isPlaylist) ? item.DetailItem.VideoItem.Video_FrameRate : item.DetailItem.PlaylistItem.VideoFrameRate;
-                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.VideoSize, videoSize);
-                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.VideoFrameRate, frameRate);
+                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Video_Size, videoSize);
+                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Video_FrameRate, frameRate);
 
                     SetTextBoxCell(targetRow, (int)ContentsColumnIndex.AudioCh, item.DetailItem.AudioItem.Audio_Channel);
-                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.AudioSample, item.DetailItem.AudioItem.Audio_Sample);
+                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Audio_Sample, item.DetailItem.AudioItem.Audio_Sample);
                     SetTextBoxCell(targetRow, (int)ContentsColumnIndex.AudioCodec, item.DetailItem.AudioItem.Audio_QuantumBits);
 
                     SetTextBoxCell(targetRow, (int)ContentsColumnIndex.InPoint, textTcIn);

@@ -33,7 +33,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
         /// <summary>
         /// Gets or sets the Config
         /// </summary>
-        public RecordInputInfo Config { get; set; } = new RecordInputInfo(ChannelType.Ch1);
+        public RecordInputInfo Config { get; set; } = new RecordInputInfo(ChannelType.R1);
 
         /// <summary>
         /// Defines the tableLayoutPanelHelper
@@ -144,7 +144,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
             var videoFormat = this.GetVideoFormat();
             // Capturable formats are always looked up for Ch1, whatever channel the form was built
             // for.
-            var formats = RecordInputInfo.GetCapturableFileFormats(ChannelType.Ch1, videoFormat);
+            var formats = RecordInputInfo.GetCapturableFileFormats(ChannelType.R1, videoFormat);
 
             bool bnd<T>() where T : struct
             {
@@ -167,7 +167,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
         {
             try
             {
-                RecordInputInfo.LoadCandidateListConfig(ChannelType.Ch1);
+                RecordInputInfo.LoadCandidateListConfig(ChannelType.R1);
 
                 var terminals = new List<IoTerminal>();
                 foreach (var term in General.IOMode.IOTerminal.Candidates)
@@ -192,10 +192,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
 
                 _CodecData.InitItemList(new Dictionary<RecordFormatCategory, Item>
                 {
-                    { RecordFormatCategory.MXF_XDCAM, R1.Compression.RecordSetting.MXF_XDCAM_.Codec.Item },
-                    { RecordFormatCategory.MXF_DNxHD, R1.Compression.RecordSetting.MXF_DNxHD_.Codec.Item },
-                    { RecordFormatCategory.MXF_XAVC, R1.Compression.RecordSetting.MXF_XAVC_.Codec.Item },
-                    { RecordFormatCategory.MXF_ProRes, R1.Compression.RecordSetting.MXF_ProRes_.Codec.Item },
+                    { RecordFormatCategory.MxfXdcam, R1.Compression.RecordSetting.MXF_XDCAM_.Codec.Item },
+                    { RecordFormatCategory.MxfDnxhd, R1.Compression.RecordSetting.MXF_DNxHD_.Codec.Item },
+                    { RecordFormatCategory.MxfXavc, R1.Compression.RecordSetting.MXF_XAVC_.Codec.Item },
+                    { RecordFormatCategory.MxfProRes, R1.Compression.RecordSetting.MXF_ProRes_.Codec.Item },
                 }, RecordFormatCategory.MXF_IxmeZo_HQ);
 
                 var defCodec = RecordContainerCodec.IxmeZo_HQ;
@@ -203,25 +203,25 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
                 {
                     { RecordContainerCodec.IxmeZo_HQ, R1.Compression.HQX.Video.BitrateClass.Item },
                     { RecordContainerCodec.MXF_IxmeZo_HQ, R1.Compression.MXF_HQX_.Video.BitrateClass.Item },
-                    { RecordContainerCodec.MXF_XDCAM_HD422, R1.Compression.MXF_XDCAM_HD422_.Video.Bitrate.Item },
-                    { RecordContainerCodec.MXF_XDCAM_HD, R1.Compression.MXF_XDCAM_HD_.Video.Bitrate.Item },
-                    { RecordContainerCodec.MXF_XDCAM_IMX, R1.Compression.MXF_XDCAM_IMX_.Video.Bitrate.Item },
-                    { RecordContainerCodec.MXF_XDCAM_DV, R1.Compression.MXF_XDCAM_DV_.Video.Bitrate.Item },
+                    { RecordContainerCodec.MxfXdcamHd422, R1.Compression.MXF_XDCAM_HD422_.Video.Bitrate.Item },
+                    { RecordContainerCodec.MxfXdcamHd, R1.Compression.MXF_XDCAM_HD_.Video.Bitrate.Item },
+                    { RecordContainerCodec.MxfXdcamImx, R1.Compression.MXF_XDCAM_IMX_.Video.Bitrate.Item },
+                    { RecordContainerCodec.MxfXdcamDv, R1.Compression.MXF_XDCAM_DV_.Video.Bitrate.Item },
                 }, defCodec);
 
-                var mxfCodecList = DefaultConfigExtensions.GetRecordContainerCodecs(RecordFormatCategory.MXF_XAVC).ToArray();
+                var mxfCodecList = DefaultConfigExtensions.GetRecordContainerCodecs(RecordFormatCategory.MxfXavc).ToArray();
                 var dic_audio = new Dictionary<RecordContainerCodec, Item>
                 {
                     { RecordContainerCodec.IxmeZo_HQ, R1.Compression.HQX.Audio.Format.Item },
                     { RecordContainerCodec.MXF_IxmeZo_HQ, R1.Compression.MXF_HQX_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_XDCAM_HD422, R1.Compression.MXF_XDCAM_HD422_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_XDCAM_HD, R1.Compression.MXF_XDCAM_HD_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_XDCAM_IMX, R1.Compression.MXF_XDCAM_IMX_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_XDCAM_DV, R1.Compression.MXF_XDCAM_DV_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_DNxHD_220_, R1.Compression.MXF_DNxHD_220_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_DNxHD_145_, R1.Compression.MXF_DNxHD_145_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_DNxHD_100_, R1.Compression.MXF_DNxHD_100_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_DNxHD_36_, R1.Compression.MXF_DNxHD_36_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfXdcamHd422, R1.Compression.MXF_XDCAM_HD422_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfXdcamHd, R1.Compression.MXF_XDCAM_HD_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfXdcamImx, R1.Compression.MXF_XDCAM_IMX_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfXdcamDv, R1.Compression.MXF_XDCAM_DV_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfDnxhd220, R1.Compression.MXF_DNxHD_220_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfDnxhd145, R1.Compression.MXF_DNxHD_145_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfDnxhd100, R1.Compression.MXF_DNxHD_100_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfDnxhd36, R1.Compression.MXF_DNxHD_36_.Audio.Format.Item },
                     { RecordContainerCodec.MXF_Apple_ProRes_422_HQ_, R1.Compression.MXF_Apple_ProRes_422_HQ_.Audio.Format.Item },
                     { RecordContainerCodec.MXF_Apple_ProRes_422_         , R1.Compression.MXF_Apple_ProRes_422_.Audio.Format.Item },
                     { RecordContainerCodec.MXF_Apple_ProRes_422_LT_      , R1.Compression.MXF_Apple_ProRes_422_LT_.Audio.Format.Item },
@@ -230,21 +230,21 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
                 // The XAVC codecs are added to the fixed map. A codec that is already a key makes
                 // Add throw, and the empty catch then skips the rest of the setup, including
                 // loading the saved settings.
-                mxfCodecList.ToList().ForEach(p => dic_audio.Add(p, ChannelType.Ch1.GetConfigAccessor(p).Audio.Format.Item));
+                mxfCodecList.ToList().ForEach(p => dic_audio.Add(p, ChannelType.R1.GetConfigAccessor(p).Audio.Format.Item));
                 _AudioFormatData.InitItemList(dic_audio, defCodec);
 
                 var dic_ClosedGop = new Dictionary<RecordContainerCodec, Item>()
                 {
-                    { RecordContainerCodec.MXF_XDCAM_HD422, R1.Compression.MXF_XDCAM_HD422_.Video.ClosedGOP.Item },
-                    { RecordContainerCodec.MXF_XDCAM_HD   , R1.Compression.MXF_XDCAM_HD_.Video.ClosedGOP.Item },
+                    { RecordContainerCodec.MxfXdcamHd422, R1.Compression.MXF_XDCAM_HD422_.Video.ClosedGOP.Item },
+                    { RecordContainerCodec.MxfXdcamHd   , R1.Compression.MXF_XDCAM_HD_.Video.ClosedGOP.Item },
                 };
                 // Only the long-GOP XAVC codecs get a closed-GOP entry. Dictionary.Add throws on a
                 // duplicate key, as it does above.
-                mxfCodecList.Where(x => x.IsLongGop()).ToList().ForEach(p => dic_ClosedGop.Add(p, ChannelType.Ch1.GetConfigAccessor(p).Audio.Format.Item));
+                mxfCodecList.Where(x => x.IsLongGop()).ToList().ForEach(p => dic_ClosedGop.Add(p, ChannelType.R1.GetConfigAccessor(p).Audio.Format.Item));
                 _ClosedGopData.InitItemList(dic_ClosedGop, defCodec);
 
                 // Load設定
-                var info = new RecordInputInfo(ChannelType.Ch1);
+                var info = new RecordInputInfo(ChannelType.R1);
                 info.UpdateByConfigValue();
                 // Saved values can be applied only after every item list above is set up, or the
                 // combos would have nothing to select.
@@ -345,7 +345,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
         /// </summary>
         public string GetVideoInputType() => ((KeyValuePair<string, string>)comboVideoInputType.SelectedItem).Value;
 
-        private bool IsVideoInputTypeNdi => GetVideoInputType() == RecordStream.NDI.ToAlias();
+        private bool IsVideoInputTypeNdi => GetVideoInputType() == RecordStream.Ndi.ToAlias();
 
         /// <summary>
         /// The UpdateVideoInputType
@@ -408,7 +408,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
             var oldItem = this.comboCaptureFormatCategory.SelectedItem;
             var accessor = terminalCapabilityIndicator.Channel.GetConfigAccessor();
             // Categories are kept only if the indicator's channel lists them as candidates.
-            var captableList = RecordInputInfo.GetCaptureFormatCategories(ChannelType.Ch1, videoFormat)
+            var captableList = RecordInputInfo.GetCaptureFormatCategories(ChannelType.R1, videoFormat)
                 .Where(x => accessor.Compression.RecordSetting.Category.TypedCandidates.Contains(x.Key))   // is capable
                 .Select(x => x).ToList();
             // With no capable category, the old data source is kept as it is rather than cleared.
