@@ -647,9 +647,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 listView.CurrentIndex = -1;
             }
 
-            // The list's enabled state is managed here only in LOCK select mode. In alpha mode the
+            // The list's enabled state is managed here only in front panel mode. In alpha mode the
             // list stays usable if sync play is active.
-            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.LOCK)
+            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.FrontPanelMode)
             {
                 listView.Enabled = !Locked && (!Remote || LocalOperation) && (this.AlphaMode != AlphaMode.Alpha || SyncPlay);
             }

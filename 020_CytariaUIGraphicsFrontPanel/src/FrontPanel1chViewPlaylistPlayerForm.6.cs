@@ -17,8 +17,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
     {
         private void Playlist_EventThumbnailUpdated(object sender, EventArgs e)
         {
-            // Thumbnail refreshes are ignored outside Normal select mode.
-            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Normal)
+            // Thumbnail refreshes are ignored while the workstation is the active GUI.
+            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode)
                 return;
             if (InvokeRequired)
             {
@@ -34,7 +34,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void Clip_Created(object sender, EventArgs e)
         {
-            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Normal)
+            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode)
                 return;
             Clip clip = e is SenderEventArgs seArgs ? ClipBuilder.Instance.Get(seArgs.Id) : null;
             if (clip is null)

@@ -239,8 +239,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
         private delegate void DbUpdadtedDelegate(object sender, EventArgs e);
         private void Bin_Updated_ThreadSafe(object sender, EventArgs e)
         {
-            // Database events are dropped entirely unless the panel is in single-select mode.
-            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.SingleSelect)
+            // Database events are dropped entirely unless the front panel is the active GUI.
+            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.FrontPanelMode)
             {
                 // Invoke is synchronous: the database thread raising the event blocks until the
                 // list update finishes on the form's thread.
@@ -259,7 +259,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void Clip_Created_ThreadSafe(object sender, EventArgs e)
         {
-            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.SingleSelect)
+            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.FrontPanelMode)
             {
                 if (this.InvokeRequired)
                 {
@@ -276,7 +276,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void Clip_Deleted_ThreadSafe(object sender, EventArgs e)
         {
-            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.SingleSelect)
+            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.FrontPanelMode)
             {
                 if (this.InvokeRequired)
                 {
@@ -293,7 +293,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void Clip_Updated_ThreadSafe(object sender, EventArgs e)
         {
-            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.SingleSelect)
+            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.FrontPanelMode)
             {
                 if (this.InvokeRequired)
                 {
@@ -310,7 +310,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void Clip_ThumbnailUpdated_ThreadSafe(object sender, EventArgs e)
         {
-            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.SingleSelect)
+            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.FrontPanelMode)
             {
                 if (this.InvokeRequired)
                 {
@@ -327,7 +327,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void Playlist_Created_ThreadSafe(object sender, EventArgs e)
         {
-            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.SingleSelect)
+            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.FrontPanelMode)
             {
                 if (this.InvokeRequired)
                 {
@@ -344,7 +344,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void Playlist_Deleted_ThreadSafe(object sender, EventArgs e)
         {
-            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.SingleSelect)
+            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.FrontPanelMode)
             {
                 if (this.InvokeRequired)
                 {
@@ -362,7 +362,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void Playlist_Updated_ThreadSafe(object sender, EventArgs e)
         {
-            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.SingleSelect)
+            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.FrontPanelMode)
             {
                 if (this.InvokeRequired)
                 {
@@ -379,7 +379,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void Playlist_ThumbnailUpdated_ThreadSafe(object sender, EventArgs e)
         {
-            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.SingleSelect)
+            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.FrontPanelMode)
             {
                 if (this.InvokeRequired)
                 {

@@ -845,7 +845,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         /// </summary>
         private void BinUpdated_ThreadSafe(object sender, EventArgs e)
         {
-            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Normal)
+            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode)
             {
                 return;
             }
@@ -907,7 +907,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         /// </summary>
         private void OnStatusChanged_ThreadSafe(object sender, StatusChangedEventArgs e)
         {
-            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Normal)
+            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode)
             {
                 return;
             }

@@ -88,12 +88,12 @@ namespace Cytaria.UI.Graphics.FrontPanel
         }
 
         /// <summary>
-        /// Only reacts when channel 1 becomes the selected view; the whole display is refreshed
-        /// because updates may have been missed while another channel was shown.
+        /// Only reacts when the front panel becomes the active GUI; the whole display is refreshed
+        /// because updates may have been missed while the workstation was shown.
         /// </summary>
         private void OnGuiSelectModeChange(object sender, EventArgs e)
         {
-            if (common.SelectMode == GuiSelectMode.Ch1)
+            if (common.SelectMode == GuiSelectMode.FrontPanelMode)
             {
                 UpdateByRecordSettings();
                 UpdateScrubberBar();

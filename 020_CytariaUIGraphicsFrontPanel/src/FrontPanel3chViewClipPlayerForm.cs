@@ -446,8 +446,8 @@ namespace Cytaria.UI.Graphics.FrontPanel {
         private void tbxClipName_Click(object sender, EventArgs e) {
             Logger.Operation.Info(tag: "FrontPanel3chViewClipPlayerForm::tbxClipName_Click()");
 
-            // Ignore unless the workstation is in the general select mode.
-            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.General) {
+            // Ignore unless the front panel is the active GUI.
+            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode) {
                 return;
             }
 

@@ -781,8 +781,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
         private void tbxPlaylistName_Click(object sender, EventArgs e)
         {
             Operation.Info("FrontPanel3chViewPlaylistPlayerForm::tbxPlaylistName_Click()");
-            // The keyboard opens only in common select mode.
-            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.COMMON_SELECT)
+            // The keyboard opens only while the front panel is the active GUI.
+            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode)
                 return;
 
             // The handler is attached only while the dialog is open, so the OK event from another

@@ -302,7 +302,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 		{
 			Logger.Operation.Info("FrontPanel3chViewRecorderForm::tbxClipName_Click()");
 
-			if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.GUI_MODE)
+			if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode)
 			{
 				return;
 			}

@@ -681,10 +681,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 }
                 var channel = UI.Manager.Instance.ValidChannels.First();
 
-                var isControlMode = (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.Control);
+                var isControlMode = (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.FrontPanelMode);
                 if (isControlMode)
                 {
-                    // In Control mode, while a channel view is already shown, the channel is only
+                    // In front panel mode, while a channel view is already shown, the channel is only
                     // selected. Calling SwitchToChannelView internally skips the popup and config
                     // guards.
                     if (CurrentViewType == ViewType.Ch1 || CurrentViewType == ViewType.Ch3)
@@ -1774,7 +1774,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             set
             {
                 // フロントパネルモードのときのみ反応する
-                if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Control)
+                if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode)
                 {
                     return;
                 }
@@ -2240,7 +2240,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             UI.FrontPanel.Manager.Instance.PanelStateChanged += FrontPanel_PanelStateChanged;
 
-            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.Control)
+            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.FrontPanelMode)
             {
                 this.controlCenterModeIndicator.Hide();
                 this.ButtonsEnabled = true;
@@ -2343,7 +2343,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             if (this.deviceDetected)
             {
                 // 新規デバイスが接続されたらBinViewタブを作成
-                if (this.deviceAdded == false && GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.Control)
+                if (this.deviceAdded == false && GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.FrontPanelMode)
                 {
                     BrowseFolderType drivetype;
                     switch (Temporary.GetRootFolderType(detectedDrive.Name))
@@ -2387,7 +2387,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 this.deviceAdded = true;
 
                 // フロントパネルモードでなければ、ポップアップは抑止
-                if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Control)
+                if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode)
                 {
                     this.deviceDetected = false;
                 }
@@ -2409,7 +2409,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 }
             }
 
-            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Control)
+            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode)
             {
                 this.removeDriveIcon.Hide();
             }
@@ -2724,7 +2724,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void FrontPanelAppForm_onChangeGuiSelectMode(object sender, EventArgs e)
         {
-            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.Control)
+            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.FrontPanelMode)
             {
                 if (this.WatchFolder == null)
                 {
@@ -2774,7 +2774,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             if (GuiCommonRes.GetInstance().LockFrontPanelGUI)
             {
-                if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.WorkStation)
+                if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.WorkstationMode)
                 {
                     if (AfxGetApp.Instance.AppForm != null)
                     {
@@ -2793,7 +2793,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
             tempActivated = true;
 
-            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.Control)
+            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.FrontPanelMode)
             {
                 tempActivated = false;
                 return;
@@ -2812,7 +2812,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             {
                 if (MessagePopup.ShowInModeChanging(strConfirmChangeToFrontPanelMode, MessageBoxButtons.YesNo, isWorkstationExist) == DialogResult.Yes)
                 {
-                    GuiCommonRes.GetInstance().SelectMode = GuiSelectMode.Control;
+                    GuiCommonRes.GetInstance().SelectMode = GuiSelectMode.FrontPanelMode;
                 }
             }
             else
@@ -2848,13 +2848,13 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
                     if (!isCancelChangeFrontPanelMode)
                     {
-                        GuiCommonRes.GetInstance().SelectMode = GuiSelectMode.Control;
+                        GuiCommonRes.GetInstance().SelectMode = GuiSelectMode.FrontPanelMode;
                     }
                 }
             }
 
             // If the user declined, focus returns to the workstation form.
-            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.WorkStation)
+            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.WorkstationMode)
             {
                 AfxGetApp.Instance.AppForm?.Activate();
             }
@@ -2971,7 +2971,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void FrontPanel_PanelStateChanged(object sender, EventArgs e)
         {
-            if (GuiCommonRes.GetInstance().LockFrontPanelGUI || GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Control)
+            if (GuiCommonRes.GetInstance().LockFrontPanelGUI || GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode)
             {
                 return;
             }
@@ -3050,7 +3050,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
                 this.ChannelViewForm.LoadConfig(key);
 
-                if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.Control)
+                if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.FrontPanelMode)
                 {
                     this.BinViewForm.LoadConfig(key);
                 }

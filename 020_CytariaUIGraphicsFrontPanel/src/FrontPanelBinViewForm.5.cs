@@ -226,9 +226,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
         //----------------------------------------------------------------------
         public void LoadConfig(FrontPanelConfigHelper.ConfigKey key) {
 
-            // 選択モードの場合は、このメソッドは無視する
-            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.None) {
-                // While a selection mode is active, the view belongs to that mode and stored
+            // フロントパネルモードでない場合は、このメソッドは無視する
+            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode) {
+                // While the workstation is the active GUI, the view belongs to it and stored
                 // settings are neither applied nor written.
                 return;
             }
@@ -320,8 +320,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
         //----------------------------------------------------------------------
         public void SaveConfig(FrontPanelConfigHelper.ConfigKey key) {
 
-            // 選択モードの場合は、このメソッドは無視する
-            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.None) {
+            // フロントパネルモードでない場合は、このメソッドは無視する
+            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode) {
                 // This uses the same selection-mode rule as LoadConfig, so a temporary selection
                 // view never overwrites saved settings.
                 return;

@@ -283,8 +283,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
     void BinUpdatedThreadSafe(object sender, EventArgs e)
     {
       // Database events can arrive on worker threads; every handler below returns early outside
-      // normal mode, because the lists are cleared in that mode and must not be refilled.
-      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Normal) { return; } // 稼動中モデルでなければ、何もせず抜ける
+      // front panel mode, because the lists are cleared then and must not be refilled.
+      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode) { return; } // フロントパネルモードでなければ、何もせず抜ける
       // 削除中のフォルダがある場合は、何もしない
       if (_isNowDeletingFolder) { return; }
 
@@ -305,7 +305,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
     /// <param name="e">e</param>
     void WatchFolderUpdatedThreadSafe(object sender, EventArgs e)
     {
-      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Normal) { return; } // 稼動中モデルでなければ、何もせず抜ける
+      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode) { return; } // フロントパネルモードでなければ、何もせず抜ける
 
       if (InvokeRequired)
       {
@@ -322,7 +322,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
     /// <param name="e">e</param>
     void ClipCreatedThreadSafe(object sender, EventArgs e)
     {
-      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Normal) { return; } // 稼動中モデルでなければ、何もせず抜ける
+      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode) { return; } // フロントパネルモードでなければ、何もせず抜ける
 
       if (InvokeRequired)
       {
@@ -339,7 +339,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
     /// <param name="e">e</param>
     void ClipDeletedThreadSafe(object sender, EventArgs e)
     {
-      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Normal) { return; } // 稼動中モデルでなければ、何もせず抜ける
+      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode) { return; } // フロントパネルモードでなければ、何もせず抜ける
       // 削除中のフォルダがある場合は、何もしない
       if (_isNowDeletingFolder) { return; }
 
@@ -358,7 +358,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
     /// <param name="e">e</param>
     void ClipUpdatedThreadSafe(object sender, EventArgs e)
     {
-      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Normal) { return; } // 稼動中モデルでなければ、何もせず抜ける
+      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode) { return; } // フロントパネルモードでなければ、何もせず抜ける
 
       if (InvokeRequired)
       {
@@ -375,7 +375,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
     /// <param name="e">e</param>
     void ClipThumbnailUpdatedThreadSafe(object sender, EventArgs e)
     {
-      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Normal) { return; } // 稼動中モデルでなければ、何もせず抜ける
+      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode) { return; } // フロントパネルモードでなければ、何もせず抜ける
 
       if (InvokeRequired)
       {
@@ -392,7 +392,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
     /// <param name="e">e</param>
     void PlaylistCreatedThreadSafe(object sender, EventArgs e)
     {
-      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Normal) { return; } // 稼動中モデルでなければ、何もせず抜ける
+      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode) { return; } // フロントパネルモードでなければ、何もせず抜ける
 
       if (InvokeRequired)
       {
@@ -409,7 +409,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
     /// <param name="e">e</param>
     void PlaylistDeletedThreadSafe(object sender, EventArgs e)
     {
-      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Normal) { return; } // 稼動中モデルでなければ、何もせず抜ける
+      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode) { return; } // フロントパネルモードでなければ、何もせず抜ける
       // 削除中のフォルダがある場合は、何もしない
       if (_isNowDeletingFolder) { return; }
 
@@ -428,7 +428,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
     /// <param name="e">e</param>
     void PlaylistUpdatedThreadSafe(object sender, EventArgs e)
     {
-      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Normal) { return; } // 稼動中モデルでなければ、何もせず抜ける
+      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode) { return; } // フロントパネルモードでなければ、何もせず抜ける
 
       if (InvokeRequired)
       {
@@ -445,7 +445,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
     /// <param name="e">e</param>
     void PlaylistThumbnailUpdatedThreadSafe(object sender, EventArgs e)
     {
-      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Normal) { return; } // 稼動中モデルでなければ、何もせず抜ける
+      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode) { return; } // フロントパネルモードでなければ、何もせず抜ける
 
       if (InvokeRequired)
       {
@@ -682,7 +682,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
     /// <param name="e">e</param>
     void TabFolderSelectedIndexChanged(object sender, EventArgs e)
     {
-      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Normal) { return; } // 稼動中モデルでなければ、何もせず抜ける
+      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode) { return; } // フロントパネルモードでなければ、何もせず抜ける
 
       UpdateContentsListView(true, false, false);
       UpdateButtons();
@@ -695,7 +695,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
     /// <param name="e">e</param>
     void BinFolderListViewSelectedIndexChanged(object sender, Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl.FpListBoxCtrl.SelectedIndexChangedEventArgs e)
     {
-      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Normal) { return; } // 稼動中モデルでなければ、何もせず抜ける
+      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode) { return; } // フロントパネルモードでなければ、何もせず抜ける
       // Set while the bin list is being rebuilt, so selection changes made by the rebuild do not
       // trigger a contents refresh for each step.
       if (_isNowUpdatingBinFolderListView) { return; }
@@ -711,7 +711,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
     /// <param name="e">e</param>
     void RecycleBinFolderListViewSelectedIndexChanged(object sender, Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl.FpListBoxCtrl.SelectedIndexChangedEventArgs e)
     {
-      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Normal) { return; } // 稼動中モデルでなければ、何もせず抜ける
+      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode) { return; } // フロントパネルモードでなければ、何もせず抜ける
       if (_isNowUpdatingRecycleBinFolderListView) { return; }
 
       // Recycle bin selection only drives the contents list when tab 2, the recycle bin tab, is
@@ -730,7 +730,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
     /// <param name="e">e</param>
     void BrowseFolderListViewSelectedNodeChanged(object sender, Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl.FpTreeViewCtrl.NodeEventArgs e)
     {
-      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Normal) { return; } // 稼動中モデルでなければ、何もせず抜ける
+      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode) { return; } // フロントパネルモードでなければ、何もせず抜ける
 
       if (tabFolder.SelectedTabIndex == 1)
       {
@@ -749,7 +749,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
     /// <param name="e">e</param>
     void ContentsListViewSelectedItemChanged(object sender, EventArgs e)
     {
-      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Normal) { return; } // 稼動中モデルでなければ、何もせず抜ける
+      if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode) { return; } // フロントパネルモードでなければ、何もせず抜ける
 
       UpdateButtons();
       UpdateFilmstripPreview();
@@ -821,7 +821,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
     #region パブリックメソッド
     public void OnChangeGuiSelectMode(object sender, EventArgs e)
     {
-      if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.Normal)
+      if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.FrontPanelMode)
       {
         UpdateBinFolderListView();
         UpdateRecycleBinFolderListView();

@@ -459,8 +459,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // detached, so each recorder keeps a reference to this form.
                 recorder.StatusChanged += (s, e) =>
                 {
-                    // P1解放状態でない場合は更新しない
-                    if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.P1Released)
+                    // フロントパネルモードでない場合は更新しない
+                    if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode)
                     {
                         return;
                     }

@@ -124,7 +124,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 				this.labelInternalWatchFolder_SharedName,
 				this.labelDirectAccess_SharedName
 			});
-			FontManager.SetupFonts(GuiSelectMode.Font, base.Controls, new Control[]
+			FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, base.Controls, new Control[]
 			{
 				this.buttonUserAccounts,
 				this.buttonExternalFolderBrowse

@@ -31,7 +31,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void FrontPanelConfigJogShuttleInfoForm_Load(object sender, EventArgs e)
         {
-            FontManager.SetupFonts(GuiSelectMode.GuiSmall, this.Controls);
+            FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, this.Controls);
             lbShuttleSpeed.Text = GuiHelper.AddLabelChar(Resources.Str_Config_lbShuttleSpeed);
             lbVarSetting.Text = GuiHelper.AddLabelChar(Resources.Str_Config_lbVarSetting);
         }

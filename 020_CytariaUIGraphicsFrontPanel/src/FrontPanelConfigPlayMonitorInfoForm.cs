@@ -59,7 +59,7 @@ namespace Cytaria.UI.Graphics.FrontPanel {
 
        private void FrontPanelConfigPlayMonitorInfoForm_Load(object sender, EventArgs e) {
           FontManager.SetupFonts(
-             GuiSelectMode.FrontPanelApp,
+             GuiSelectMode.FrontPanelMode,
              Controls,
              btnTCChaseSettings
              );

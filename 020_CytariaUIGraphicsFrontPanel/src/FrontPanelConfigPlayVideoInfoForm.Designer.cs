@@ -281,7 +281,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             this.terminalAssignmentIndicator.IoTerminal = "";
             this.terminalAssignmentIndicator.Location = new System.Drawing.Point(12, 12);
             this.terminalAssignmentIndicator.Margin = new System.Windows.Forms.Padding(0);
-            this.terminalAssignmentIndicator.Mode = GuiSelectMode.ControlEnabled;
+            this.terminalAssignmentIndicator.Mode = GuiSelectMode.FrontPanelMode;
             this.terminalAssignmentIndicator.Name = "terminalAssignmentIndicator";
             this.terminalAssignmentIndicator.Size = new System.Drawing.Size(536, 95);
             this.terminalAssignmentIndicator.TabIndex = 17;

@@ -40,7 +40,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             InitializeComponent();
             TopLevel = false;
             Text = text;
-            terminalAssignmentIndicator.Mode = GuiSelectMode.All;
+            terminalAssignmentIndicator.Mode = GuiSelectMode.FrontPanelMode;
             terminalAssignmentIndicator.Channel = ch;
 
             // Without the quad link feature both the quad link and the 3G-SDI level rows are
@@ -167,7 +167,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void FrontPanelConfigPlayVideoInfoForm_Load( object sender, EventArgs e )
         {
-            FontManager.SetupFonts( GuiSelectMode.All, this.Controls, terminalAssignmentIndicator );
+            FontManager.SetupFonts( GuiSelectMode.FrontPanelMode, this.Controls, terminalAssignmentIndicator );
 
             lbVideoFomat.Text = GuiHelper.AddLabelChar( Resources.Str_Format );
             lbSDIQuadLink.Text = GuiHelper.AddLabelChar( Is12G ? Resources.Str_4K_Transport : Resources.Str_SDIQuadLink );

@@ -64,7 +64,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 		private void FrontPanelConfigR1CaptureForm_Load(object sender, EventArgs e)
 		{
 			// Setup fonts
-			FontManager.SetupFonts(GuiSelectMode.Middle, Controls, new Control[] { buttonCaptureSaveSettings, btnAutoExportFolderBrowse });
+			FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, Controls, new Control[] { buttonCaptureSaveSettings, btnAutoExportFolderBrowse });
 			this.buttonCaptureSaveSettings.Font = FrontPanelFontManager.SettingButtonFont;
 
 			// Texts

@@ -95,7 +95,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             TopLevel = false;
             Text = text;
 
-            terminalAssignmentIndicator.Mode = GuiSelectMode.Read;
+            terminalAssignmentIndicator.Mode = GuiSelectMode.FrontPanelMode;
             terminalAssignmentIndicator.Channel = ch;
 
             // Without HDSDI the 4K link row is removed for good at construction.
@@ -288,7 +288,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void FrontPanelConfigR1InputInfoForm_Load(object sender, EventArgs e)
         {
-            FontManager.SetupFonts(GuiSelectMode.Read, Controls, terminalAssignmentIndicator, btnAudioInputTypeSetting);
+            FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, Controls, terminalAssignmentIndicator, btnAudioInputTypeSetting);
             btnAudioInputTypeSetting.Font = FrontPanelFontManager.SettingButtonFont;
 
             grpVideo.Text = GuiHelper.RemoveLabelChar(FrontPanelR1ConfigResources.Str_Config_grpR1Video);
@@ -1369,7 +1369,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             terminalAssignmentIndicator.IoTerminal = "";
             terminalAssignmentIndicator.Location = new System.Drawing.Point(12, 12);
             terminalAssignmentIndicator.Margin = new Padding(0);
-            terminalAssignmentIndicator.Mode = GuiSelectMode.Write;
+            terminalAssignmentIndicator.Mode = GuiSelectMode.FrontPanelMode;
             terminalAssignmentIndicator.Name = "terminalAssignmentIndicator";
             terminalAssignmentIndicator.Size = new System.Drawing.Size(536, 95);
             terminalAssignmentIndicator.TabIndex = 4;

@@ -44,7 +44,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
 		private void FrontPanelConfigRemoteControlForm_Load(object sender, System.EventArgs e)
 		{
-			FontManager.SetupFonts(GuiSelectMode.PanelFontMode, base.Controls);
+			FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, base.Controls);
 			groupRemoteControl.Text = GuiHelper.RemoveLabelChar(WorkstationResources.Str_Config_Remote_groupRemoteControl);
 			labelRemoteDelay.Text = GuiHelper.AddLabelChar(WorkstationResources.Str_Config_Remote_labelRemoteDelay);
 			labelStartDelay.Text = GuiHelper.AddLabelChar(WorkstationResources.Str_Config_Remote_labelStartDelay);

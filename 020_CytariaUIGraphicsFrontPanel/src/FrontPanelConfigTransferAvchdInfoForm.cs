@@ -26,7 +26,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
 		private void FrontPanelConfigTransferAvchdInfoForm_Load(object sender, System.EventArgs e)
 		{
-			FontManager.SetupFonts(GuiSelectMode.PanelFontMode, base.Controls);
+			FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, base.Controls);
 			grpAvchdImport.Text = GuiHelper.RemoveLabelChar(Resources.Str_Config_Transfer_Avchd_GroupImportSettings);
 			lbAvchdImportFileType.Text = GuiHelper.AddLabelChar(Resources.Str_Config_Transfer_Avchd_LabelImportFileFormat);
 		}

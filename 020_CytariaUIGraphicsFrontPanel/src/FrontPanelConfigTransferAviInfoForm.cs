@@ -116,7 +116,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void FrontPanelConfigTransferAviInfoForm_Load(object sender, EventArgs e)
         {
-            FontManager.SetupFonts(GuiSelectMode.DEFAULT_FONT, this.Controls);
+            FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, this.Controls);
 
             grpAviExport.Text = GuiHelper.RemoveLabelChar(FrontPanelResources.Str_Config_grpAviExport);
             chkAviExportTranscode.Text = GuiHelper.RemoveLabelChar(FrontPanelResources.Str_Config_chkAviExportTranscode);

@@ -126,7 +126,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         {
             // Fonts are set up before the group font below, so that explicit font is not
             // overwritten by the shared setup.
-            FontManager.SetupFonts(GuiSelectMode.ChangeHeight, Controls);
+            FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, Controls);
 
             grpStillImageClipImport.Font = FrontPanelFontManager.ConfigTransferImportStillImageGroupFont;
             chkImportExportTransferLimit.Text = GuiHelper.RemoveLabelChar(FrontPanel.Str_Config_chkImportExportTransferLimit);

@@ -34,7 +34,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         private void FrontPanelConfigTransferXdcamInfoForm_Load(object sender, System.EventArgs e)
         {
             // フォントを適用する
-            FontManager.SetupFonts(GuiSelectMode.GuiAll, Controls);
+            FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, Controls);
 
             // Group titles have the label character removed while field labels get it added, so
             // captions and labels read differently.

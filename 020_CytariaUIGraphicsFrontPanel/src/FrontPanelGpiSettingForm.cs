@@ -168,7 +168,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         private void FrontPanelGpiSettingForm_Load(object sender, EventArgs e)
         {
             //言語ロード
-            FontManager.SetupFonts(GuiSelectMode.FrontPanelGui, this.Controls, null);
+            FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, this.Controls, null);
 
             //言語切り替えによる文言設定
             this.groupGpiOutput                     .Text = Cytaria.UI.GuiHelper.RemoveLabelChar(Resource.Workstation.Resources.Str_Config_groupGpiOutput                      );

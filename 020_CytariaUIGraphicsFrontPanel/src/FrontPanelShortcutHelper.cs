@@ -496,10 +496,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
         /// <param name="alt">if alt is pressed</param>
         public static void OnKeyDown(Keys keycode, bool shift, bool control, bool alt)
         {
-            // Keys are dropped while a selection mode is active, while the config form is shown,
+            // Keys are dropped while the workstation is the active GUI, while the config form is shown,
             // or while the panel GUI is locked. The bin view takes precedence over the channel
             // view when both are visible. If neither is visible, the key is dropped.
-            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.None)
+            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode)
                 return;
             if (FrontPanelAppForm.AppForm.ConfigForm.Visible)
                 return;

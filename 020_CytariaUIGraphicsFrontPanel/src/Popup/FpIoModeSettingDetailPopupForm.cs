@@ -51,7 +51,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             IoTerminal = ioTerminal;
 
             //フォントの設定
-            FontManager.SetupFonts(GuiSelectMode.Manual, Controls,
+            FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, Controls,
                         btnOk, btnCancel, btnApply, btnIpOutputDetail, listViewDetail);
             btnOk.Font = FrontPanelFontManager.ButtonFont;
             btnCancel.Font = FrontPanelFontManager.CancelButtonFont;
