@@ -1,0 +1,158 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Net;
+using System.Windows.Forms;
+using Cytaria.Resource.Workstation;
+using ObmeZo;
+using static Third.Common.Logger;
+
+namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.SyncBackup
+{
+    /// <summary>
+    /// Auto search of the backup target list: on opening it asks the network for backup machines
+    /// (the multicast inquiry of Cytaria.Contents.Synchronize.SearchServer) and lists the ones
+    /// answering that are not in the list yet; Add takes the selected ones, Add all every one.
+    /// The dialog closes with OK when it added an address.
+    /// </summary>
+    public partial class WsSyncBackupAutoSearchResultForm : CynodorDialogWindow
+    {
+        private readonly WsSyncBackupMainForm m_mainForm;
+        private readonly BackgroundWorker m_worker = new BackgroundWorker();
+        private bool m_added;
+
+        /// <summary>
+        /// Finds the machines: by default the multicast inquiry; tests put their own here.
+        /// </summary>
+        public static Func<IEnumerable<IPAddress>> SearchFunc { get; set; } = DefaultSearch;
+
+        public WsSyncBackupAutoSearchResultForm(WsSyncBackupMainForm mainForm)
+        {
+            InitializeComponent();
+            m_mainForm = mainForm;
+            TopMost = true;
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = Resources.Str_SyncBackup_WsSyncBackupAutoSearchResultForm_WindowTitle;
+            labelMainInfo.Text = Resources.Str_SyncBackup_WsSyncBackupAutoSearchResultForm_LabelMainInfo;
+            labelProgressInfo.Text = Resources.Str_SyncBackup_WsSyncBackupAutoSearchResultForm_LabelProgressInfo;
+            columnIPAddress.Text = Resources.Str_SyncBackup_WsSyncBackupAutoSearchResultForm_ColumnIPAddress;
+            buttonAdd.Text = Resources.Str_SyncBackup_WsSyncBackupAutoSearchResultForm_ButtonAdd;
+            buttonAddAll.Text = Resources.Str_SyncBackup_WsSyncBackupAutoSearchResultForm_ButtonAddAll;
+            buttonClose.Text = Cytaria.Resource.Common.Resources.Str_Common_BtnClose;
+            buttonAdd.Enabled = buttonAddAll.Enabled = false;
+
+            m_worker.DoWork += (s, e) => e.Result = SearchFunc?.Invoke()?.ToList() ?? new List<IPAddress>();
+            m_worker.RunWorkerCompleted += OnSearchCompleted;
+        }
+
+        private static IEnumerable<IPAddress> DefaultSearch()
+        {
+            using (var search = new Cytaria.Contents.Synchronize.SearchServer())
+            {
+                return search.Start().ToList();
+            }
+        }
+
+        /// <summary>
+        /// The addresses of a search result to offer: each once, in address order, without those
+        /// already in the list.
+        /// </summary>
+        public static List<IPAddress> FilterResults(IEnumerable<IPAddress> found, Func<IPAddress, bool> isRegistered)
+        {
+            return (found ?? Enumerable.Empty<IPAddress>())
+                .Where(ip => ip != null && (isRegistered == null || !isRegistered(ip)))
+                .GroupBy(ip => ip.ToString())
+                .Select(g => g.First())
+                .OrderBy(ip => ip.GetAddressBytes(), Comparer<byte[]>.Create((a, b) =>
+                {
+                    for (int i = 0; i < Math.Min(a.Length, b.Length); i++)
+                    {
+                        int c = a[i].CompareTo(b[i]);
+                        if (c != 0)
+                            return c;
+                    }
+                    return a.Length.CompareTo(b.Length);
+                }))
+                .ToList();
+        }
+
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            progressSearch.Visible = labelProgressInfo.Visible = true;
+            m_worker.RunWorkerAsync();
+        }
+
+        private void OnSearchCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            progressSearch.Visible = labelProgressInfo.Visible = false;
+            if (IsDisposed)
+                return;
+            var found = e.Error == null ? e.Result as List<IPAddress> : null;
+            if (e.Error != null)
+                Operation.Error(e.Error.Message);
+            listViewResult.BeginUpdate();
+            try
+            {
+                listViewResult.Items.Clear();
+                foreach (var ip in FilterResults(found, ip => m_mainForm?.ContainsIPAddress(ip) ?? false))
+                    listViewResult.Items.Add(new ListViewItem(ip.ToString()) { Tag = ip });
+            }
+            finally
+            {
+                listViewResult.EndUpdate();
+            }
+            UpdateButtons();
+        }
+
+        private void UpdateButtons()
+        {
+            buttonAdd.Enabled = listViewResult.SelectedItems.Count > 0 && m_mainForm != null;
+            buttonAddAll.Enabled = listViewResult.Items.Count > 0 && m_mainForm != null;
+        }
+
+        private void AddItems(IEnumerable<ListViewItem> items)
+        {
+            foreach (var item in items.ToList())
+            {
+                if (item.Tag is IPAddress ip && m_mainForm != null && m_mainForm.AddIPAddress(ip))
+                {
+                    m_added = true;
+                    listViewResult.Items.Remove(item);
+                }
+            }
+            UpdateButtons();
+        }
+
+        private void listViewResult_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            UpdateButtons();
+        }
+
+        private void buttonAdd_Click(object sender, EventArgs e)
+        {
+            Operation.Info("WsSyncBackupAutoSearchResultForm::buttonAdd_Click()");
+            AddItems(listViewResult.SelectedItems.Cast<ListViewItem>());
+        }
+
+        private void buttonAddAll_Click(object sender, EventArgs e)
+        {
+            Operation.Info("WsSyncBackupAutoSearchResultForm::buttonAddAll_Click()");
+            AddItems(listViewResult.Items.Cast<ListViewItem>());
+        }
+
+        private void buttonClose_Click(object sender, EventArgs e)
+        {
+            DialogResult = m_added ? DialogResult.OK : DialogResult.Cancel;
+        }
+
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (e.CloseReason == CloseReason.UserClosing && DialogResult != DialogResult.OK && m_added)
+                DialogResult = DialogResult.OK;
+            base.OnFormClosing(e);
+        }
+    }
+}
