@@ -1,4 +1,4 @@
-using Cytaria.UI.Graphics.Workstation.Forms;
+﻿using Cytaria.UI.Graphics.Workstation.Forms;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -454,6 +454,12 @@ namespace Cytaria.UI.Graphics.Workstation
                 /// <summary>
                 /// 폴더 conditionList에서 검색 조건(ContentsSearchCondition)을 가져온다.
                 /// </summary>
+                /// <summary>The IDs of the saved conditions, oldest first.</summary>
+                public static List<int> GetConditionIDs()
+                {
+                    return m_condition.Keys.OrderBy(id => id).ToList();
+                }
+
                 public static ContentsSearchCondition GetCondition(int id)
                 {
                     if (!m_condition.ContainsKey(id)) return null;

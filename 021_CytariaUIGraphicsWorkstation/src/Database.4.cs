@@ -151,7 +151,7 @@ namespace Cytaria.UI.Graphics.Workstation
 
 				// The result is never null. A missing temporary list gives an empty list, and
 				// entries may hold a null Bin, which GetBrowseRemovableBin skips.
-				var browseBinTemporaryList = GuiCommonRes.GetInstance().GetBrowseBinTemporaryList(BrowseFolderType.Browse);
+				var browseBinTemporaryList = GuiCommonRes.GetInstance().GetBrowseBinTemporaryList(BrowseFolderType.Removable);
 				if (browseBinTemporaryList != null)
 				{
 					foreach (var browseBinTemporary in browseBinTemporaryList)

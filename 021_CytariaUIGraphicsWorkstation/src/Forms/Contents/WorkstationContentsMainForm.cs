@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 
 using System.Drawing;
@@ -42,13 +42,13 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents
         public WorkstationContentsBinDetailForm FormBinDetail { get; private set; }
 
         // 現在選択してるBrowseFolderのタイプ
-        public BrowseFolderType CurrentBrowseFolderType
+        public BrowseFolderType? CurrentBrowseFolderType
         {
             get
             {
-                // Stays None until the folder view has been created, which first happens in
+                // Stays null until the folder view has been created, which first happens in
                 // OnLoad.
-                BrowseFolderType type = BrowseFolderType.None;
+                BrowseFolderType? type = null;
                 if (m_formBinTop != null)
                 {
                     type = m_formBinTop.GetCurrentBrowseFolderType();
@@ -613,7 +613,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents
 
             switch (tabType)
             {
-                case TabBinIndex.None:
+                case TabBinIndex.Unknown:
                     break;
 
                 case TabBinIndex.Bin:

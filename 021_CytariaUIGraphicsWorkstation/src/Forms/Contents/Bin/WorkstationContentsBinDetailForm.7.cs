@@ -1,4 +1,4 @@
-using System.Collections.Generic;
+﻿using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
 
@@ -207,11 +207,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                             // type; other types leave the dialog's default.
                             switch (appForm.FormBinMain.CurrentBrowseFolderType)
                             {
-                                case BrowseFolderType.Common:
+                                case BrowseFolderType.Removable:
                                     form.ConfigPathType = ConfigurationForm.ConfigPathType.TransferCommon;
                                     break;
                                 case BrowseFolderType.XDCAM:
-                                case BrowseFolderType.XdcamOneBin:
                                     form.ConfigPathType = ConfigurationForm.ConfigPathType.TransferXdcam;
                                     break;
                                 case BrowseFolderType.P2:

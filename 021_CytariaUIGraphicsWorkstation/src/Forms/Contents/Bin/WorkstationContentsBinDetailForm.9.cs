@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
@@ -1196,12 +1196,12 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                         // contents asks for a refresh.
                         if (!temporarySearchResultGetList.Refresh && !temporarySearchResultGetList.Temporary.NeedsToRefresh)
                         {
-                            MaterialList = AfxGetApp.Database.SortMaterialList(m_temporaryContents.GetClipHelperList(ConvertFolderType(temporarySearchResultGetList.FolderType)).ToList(), sortCondition);
+                            MaterialList = AfxGetApp.Database.SortMaterialList(m_temporaryContents.GetClipHelperList(ConvertFolderType(temporarySearchResultGetList.FolderType, m_temporaryContents)).ToList(), sortCondition);
                         }
                         else
                         {
                             MaterialList =
-                                AfxGetApp.Database.SortMaterialList(m_temporaryContents.Refresh(ConvertFolderType(temporarySearchResultGetList.FolderType)).ToList(), sortCondition);
+                                AfxGetApp.Database.SortMaterialList(m_temporaryContents.Refresh(ConvertFolderType(temporarySearchResultGetList.FolderType, m_temporaryContents)).ToList(), sortCondition);
                             // Both refresh flags are cleared only after a successful reload, so
                             // the next change of folder uses the cache.
                             temporarySearchResultGetList.Temporary.NeedsToRefresh = false;
@@ -1218,25 +1218,21 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 
         /// <summary>ブラウザ表示フォルダタイプをデータベース層のテンポラリフォルダクラスのフォルダタイプに変換する</summary>
         /// <param name="folderType">ブラウザ表示フォルダタイプ</param>
-        /// <returns>テンポラリフォルダタイプ(変換に失敗した場合、CRAWL_CLIPを返す)</returns>
-        public static Temporary.RootFolderType ConvertFolderType(BrowseFolderType folderType)
+        /// <returns>テンポラリフォルダタイプ</returns>
+        public static Temporary.RootFolderType ConvertFolderType(BrowseFolderType folderType, Temporary temporary)
         {
-            // Any unmapped folder type falls back to CRAWL_CLIP.
+            // XDCAM connections can be of either XDCAM layout (FAM or SAM), and a removable
+            // medium can hold any of them: for those the temporary folder tells what it holds.
             switch (folderType)
             {
-                case BrowseFolderType.CRAWL:
-                    return Temporary.RootFolderType.CRAWL_CLIP;
+                case BrowseFolderType.XDCAMEX:
+                    return Temporary.RootFolderType.XdcamEx;
 
-                case BrowseFolderType.HOME:
-                    return Temporary.RootFolderType.HOME_CLIP;
+                case BrowseFolderType.P2:
+                    return Temporary.RootFolderType.P2;
 
-                case BrowseFolderType.LOCAL:
-                    return Temporary.RootFolderType.LOCAL_CLIP;
-
-                case BrowseFolderType.SERVER:
-                    return Temporary.RootFolderType.SERVER_CLIP;
                 default:
-                    return Temporary.RootFolderType.CRAWL_CLIP;
+                    return temporary?.GetRootFolderType() ?? Temporary.RootFolderType.Unknown;
             }
         }
     }
