@@ -175,7 +175,7 @@ namespace Cytaria.UI.Graphics.Workstation
             }
             // Only marks that report Valid are applied. Any other result leaves the clip untouched
             // and returns false.
-            if (checkMark.ValidMarkInOut.IsValid() != IsValidVGTcResult.Valid)
+            if (checkMark.ValidMarkInOut.IsValid() != Cytaria.UI.Graphics.Workstation.Lib.ValidMarkInOut.ValidStatus.Valid)
             {
                 return false;
             }
@@ -248,7 +248,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 Process.Warn("Bin is not selected.");
                 return false;
             }
-            if (checkMark.IsValid() != IsValidVGTcResult.Valid)
+            if (checkMark.IsValid() != Cytaria.UI.Graphics.Workstation.Lib.ValidMarkInOut.ValidStatus.Valid)
             {
                 Process.Warn("In point or Out point is invalid.");
                 return false;

@@ -314,9 +314,9 @@ namespace Cytaria.UI.Graphics.Workstation
                     return false;
                 }
 
-                // Only a mark pair whose overlap check returns New is applied. Any other result
+                // Only a mark pair that is valid is applied. Any other result
                 // leaves the event untouched.
-                if (checkMark.ValidMarkInOut.IsValid() != OverlapType.New)
+                if (checkMark.ValidMarkInOut.IsValid() != Cytaria.UI.Graphics.Workstation.Lib.ValidMarkInOut.ValidStatus.Valid)
                 {
                     Logger.Process.Warn("In point or Out point is invalid.");
                     return false;

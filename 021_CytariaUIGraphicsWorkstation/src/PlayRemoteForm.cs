@@ -10,6 +10,7 @@ using Cytaria.UI;
 using Third.Common;
 using Third.Common.Application;
 using Third.Config;
+using static Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
 
 namespace Cytaria.UI.Graphics.Workstation
 {

@@ -8,7 +8,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Cytaria.Config;
 using Cytaria.UI;
-using Common = Cytaria.Resource.Common.Resources;
+using CommonResources = Cytaria.Resource.Common.Resources;
 using static Cytaria.Resource.Workstation.Resources;
 
 
@@ -360,16 +360,16 @@ namespace Cytaria.UI.Graphics.Workstation
 
 		private void PlayVideoForm_Load( object sender, EventArgs e )
 		{
-			lbVideoFomat.Text			= GuiHelper.AddLabelChar( Common.Str_Format );
-			lbSDIQuadLink.Text = GuiHelper.AddLabelChar(Is12G ? Common.Str_4K_Transport : Common.Str_SDIQuadLink);
-			lbSDILevel.Text = GuiHelper.AddLabelChar( Common.Str_3GSDILevel );
+			lbVideoFomat.Text			= GuiHelper.AddLabelChar( CommonResources.Str_Format );
+			lbSDIQuadLink.Text = GuiHelper.AddLabelChar(Is12G ? CommonResources.Str_4K_Transport : CommonResources.Str_SDIQuadLink);
+			lbSDILevel.Text = GuiHelper.AddLabelChar( CommonResources.Str_3GSDILevel );
             lbAspect.Text				= GuiHelper.AddLabelChar( Str_Config_lbPlayAspect );
 			lbStillImage.Text			= GuiHelper.AddLabelChar( Str_Config_lbPlayStillImage );
 			lbScalingMethod.Text		= GuiHelper.AddLabelChar( Str_Config_lbPlayScalingMethod );
 			lbAutoPlayMode.Text			= GuiHelper.AddLabelChar( Str_Config_lbAutoPlayMode );
 			checkAutoPlay.Text			= GuiHelper.RemoveLabelChar( Str_Config_checkAutoPlay );
-            checkAutoLoad.Text          = GuiHelper.RemoveLabelChar( Common.Str_Config_Player_Video_CheckAutoLoad);
-			checkAutoPlaylistEvent.Text = GuiHelper.RemoveLabelChar( Common.Str_Config_Player_Video_CheckAutoPlaylistEvent);
+            checkAutoLoad.Text          = GuiHelper.RemoveLabelChar( CommonResources.Str_Config_Player_Video_CheckAutoLoad);
+			checkAutoPlaylistEvent.Text = GuiHelper.RemoveLabelChar( CommonResources.Str_Config_Player_Video_CheckAutoPlaylistEvent);
 
 			UpdateLayout( true );
 		}

@@ -11,6 +11,7 @@ using ObmeZo;
 using Third.Common.Application;
 using Third.Config;
 using static Third.Config.General;
+using static Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
 
 namespace Cytaria.UI.Graphics.Workstation
 {

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -406,7 +406,7 @@ namespace Cytaria.UI.Graphics.Workstation
 
         public void InitSDIQuadLink(Item item)
         {
-            var data = comboVideoFormat.Items.Cast<string>().MakeItemData(item);
+            var data = SDIQuadLink_ComboBoxHelper.MakeItemData(comboVideoFormat.Items.Cast<string>(), item);
             // On 12G channels the key is empty rather than the format, so one quad-link value
             // serves all formats.
             this._SDIQuadLink.InitItemList(data, Is12G ? string.Empty : this.GetVideoFormat());

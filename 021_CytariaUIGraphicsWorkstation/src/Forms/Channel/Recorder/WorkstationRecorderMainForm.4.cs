@@ -21,6 +21,7 @@ using ObmeZo;
 using static Third.Common.Logger;
 using Third.Config;
 using Third.Common;
+using static Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
 {

@@ -12,6 +12,7 @@ using Cytaria.UI.Graphics.Workstation.Controls;
 using Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin.Extend;
 using Third.Common;
 using ObmeZo;
+using static Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 {

@@ -11,6 +11,7 @@ using static Third.Common.Logger;
 using Third.Common.Application;
 using Cytaria.Contents.Database;
 using Cytaria.UI.Graphics.Workstation.Controls;
+using static Cytaria.UI.Graphics.Workstation.AfxGetApp;
 using Database = Cytaria.UI.Graphics.Workstation.AfxGetApp.Database;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin

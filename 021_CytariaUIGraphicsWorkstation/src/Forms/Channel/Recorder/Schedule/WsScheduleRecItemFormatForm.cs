@@ -14,10 +14,11 @@ using Third.Common.Application;
 using Third.Config;
 using static AfxGetApp.Config;
 using Cytaria.UI.Graphics.Workstation.Forms.Tool.Config;
+using static Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
 {
-    using Common = Cytaria.Resource.Common.Resources;
+    using CommonResources = Cytaria.Resource.Common.Resources;
     using Workstation = Cytaria.Resource.Workstation.Resources;
 
     /// <summary>
@@ -84,19 +85,19 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
             this.StartPosition = FormStartPosition.CenterParent;
 
             this.Text = Workstation.Str_WsScheduleRecItemFormatForm_WindowTitle.RemoveLabelChar();
-            grpIOMode.Text = Common.Str_Config_lbIoMode.RemoveLabelChar();
-            btnIOModeSetting.Text = Common.Str_Config_General_buttonSettings.RemoveLabelChar();
+            grpIOMode.Text = CommonResources.Str_Config_lbIoMode.RemoveLabelChar();
+            btnIOModeSetting.Text = CommonResources.Str_Config_General_buttonSettings.RemoveLabelChar();
             grpVideo.Text = Workstation.Str_Config_grpR1Video.RemoveLabelChar();
             lbVideoInputType.Text = Workstation.Str_Config_lbR1VInput.AddLabelChar();
             lbVideoInputFormat.Text = Workstation.Str_Config_lbR1VFormat.AddLabelChar();
             lbAspect.Text = Workstation.Str_Config_lbR1Aspect.AddLabelChar();
             grpCaptureFileCompression.Text = Workstation.Str_Config_grpCaptureFileCompression.RemoveLabelChar();
             labelCaptureFileFormat.Text = Workstation.Str_Config_labelAviTranscodeType.AddLabelChar();
-            labelCaptureBitrate.Text = Common.Str_Bitrate.AddLabelChar();
+            labelCaptureBitrate.Text = CommonResources.Str_Bitrate.AddLabelChar();
             labelCaptureFileAudioFormat.Text = Workstation.Str_Config_labelAviTranscodeAudioFormat.AddLabelChar();
             checkCaptureFileClosedGOP.Text = Workstation.Str_Config_checkAviTranscodeClosedGOP.RemoveLabelChar();
-            buttonOK.Text = Common.Str_Common_BtnOK.RemoveLabelChar();
-            buttonCancel.Text = Common.Str_Common_BtnCancel.RemoveLabelChar();
+            buttonOK.Text = CommonResources.Str_Common_BtnOK.RemoveLabelChar();
+            buttonCancel.Text = CommonResources.Str_Common_BtnCancel.RemoveLabelChar();
 
             // "---" is shown as the empty choice in the codec and audio combos.
             this._CodecData = new ItemDataHelper<RecordFormatCategory>(this.comboCaptureFormatCodec, "---");
