@@ -4,11 +4,8 @@ using Cytaria.Contents.Common;
 using Cytaria.Contents.Database;
 using Cytaria.Log.Util;
 using Cytaria.UI.Base;
-using Cytaria.UI.Communication;
-using Cytaria.UI.Entity;
-using Cytaria.UI.File;
 using Cytaria.UI.Internal;
-using Cytaria.UI.Util;
+using ItemEx = Cytaria.UI.Config.ItemEx;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Design;
@@ -25,12 +22,6 @@ using Third.Common.Application;
 using Third.Config;
 using Third.Core;
 using Third.Core.MiddleWare;
-using Third.Core.MiddleWare.GPI;
-using Third.Request;
-using Third.Util;
-using Third.Util.InterTimecode;
-using YVXR;
-using WIN32_Constants = Third.Common.WIN32_Constants;
 
 namespace Cytaria.UI
 {
@@ -134,27 +125,26 @@ namespace Cytaria.UI
                             loopRange    = ee.LoopRange;
                             break;
 
-                        case EventEffect.Freeze:
+                        // The content database's end effects: freeze on the event's last
+                        // frame, freeze on the next event's first frame (play on into it), black
+                        // (white is not put out and is shown black), or E to E.
+                        case EventEffect.FreezeOnLastFrame:
                             eventEffect  = false;
                             endFrame     = EndFrame.Freeze;
                             break;
 
-                        case EventEffect.PlayToEnd:
+                        case EventEffect.FreezeOnNextEventFirstFrame:
                             eventEffect  = false;
                             endFrame     = EndFrame.PlayNext;
                             break;
 
-                        case EventEffect.PlayToStart:
-                            eventEffect  = false;
-                            endFrame     = EndFrame.PlayToTail;
-                            break;
-
-                        case EventEffect.None:
+                        case EventEffect.ShowBlack:
+                        case EventEffect.ShowWhite:
                             eventEffect  = false;
                             endFrame     = EndFrame.Black;
                             break;
 
-                        case EventEffect.Cancel:
+                        case EventEffect.ShowEtoE:
                             eventEffect  = true;
                             endFrame     = EndFrame.Freeze;
                             break;
@@ -277,13 +267,8 @@ namespace Cytaria.UI
                     endFrame = EndFrame.Freeze;
                 }
 
-                // When the end effect lands on an Interval-type playlist event, PlayNext is turned
-                // into Freeze. Playback then stops on the frame just before the event.
-                if (endFrame == EndFrame.PlayNext && ee != null && clipData.GetPlaylistEvent(ee.Position, out Range _).EventType == Event.Type.Interval)
-                {
-                    // Timeline event でタスクを設定している場合は、Event 直前の場面で Freeze となる。
-                    endFrame = EndFrame.Freeze;
-                }
+                // (The other version turned PlayNext into Freeze before an Interval-type playlist
+                // event; the content database has no such event type.)
 
                 _playout.LoopRange          = loopRange;
                 _playout._etoe              = eventEffect;
@@ -292,7 +277,7 @@ namespace Cytaria.UI
                 wrapper.EndFrame            = endFrame;
                 if ((wrapper.ContentPlayer != null) && (wrapper is PlayoutPlayer player))
                 {
-                    if ((player.CurrentState   == PlayerState.Playing)
+                    if ((player.CurrentState   == PlayerState.Play)
                      && (player.RestartAfterSeek == false))
                     {
                         //
@@ -899,14 +884,14 @@ namespace Cytaria.UI
                         AddItem("Audio/Gain/" + i, OnAudioGain);
                     }
 
-                    if (parent.Channel == ChannelType.Channel4)
+                    if (parent.Channel == ChannelType.P1)
                     {
                         AddItem("GPIOutMode"       , OnAncillaryGpiOutMode);
                     }
                 }
                 // This is subscribed even when groupBase is null. It reapplies the video format
                 // when the IO terminal changes and at least one output stream exists.
-                if (Channel == ChannelType.Channel4)
+                if (Channel == ChannelType.P1)
                 {
                     Third.Config.General.IOMode.IOTerminal.Item.ValueChanged += OnIOTerminalValueChanged;
                 }
@@ -979,13 +964,13 @@ namespace Cytaria.UI
 
             private void OnSDIQuadLinkChanged(Item item)
             {
-                if (item.Value == SdiQuadLinkType.Single.ToAlias())
+                if (item.Value == SdiQuadLinkType.SQD.ToAlias())
                 {
-                    PlayerConfig.SDIQuadLink = SDIQuadLink.Off;
+                    PlayerConfig.SDIQuadLink = Third.Core.SDIQuadLink.SquareDivision;
                 }
-                else if (item.Value == SdiQuadLinkType.SquareDivision.ToAlias())
+                else if (item.Value == SdiQuadLinkType._2SI.ToAlias())
                 {
-                    PlayerConfig.SDIQuadLink = SDIQuadLink.SquareDivision;
+                    PlayerConfig.SDIQuadLink = Third.Core.SDIQuadLink.TwoSampleInterleave;
                 }
             }
 
@@ -1041,7 +1026,7 @@ namespace Cytaria.UI
                     ContentPlayer.ScalingMethod = VideoScalingMethod.Fit;
                     break;
                 case "Crop":
-                    ContentPlayer.ScalingMethod = VideoScalingMethod.Fill;
+                    ContentPlayer.ScalingMethod = VideoScalingMethod.Cropping;
                     break;
                 case "Stretch":
                     ContentPlayer.ScalingMethod = VideoScalingMethod.Stretch;
@@ -1069,7 +1054,7 @@ namespace Cytaria.UI
                     parent._mute    = false;
                     // A Channel5 sync master in Fill mode also copies the gain to the slave. This
                     // keeps key and fill audio the same.
-                    if (parent.IsSyncPlay && parent.IsSyncMaster && parent.SyncMode == Sync.Fill  && Channel == ChannelType.Channel5)
+                    if (parent.IsSyncPlay && parent.IsSyncMaster && parent.SyncMode == Sync.Fill  && Channel == ChannelType.P2)
                     {
                         parent.SlavePlayout._audioVolumes[n] = g;
                         parent.SlavePlayout.ContentPlayerWrapper.ContentPlayer.AudioVolume = parent.SlavePlayout._audioVolumes;

@@ -6,6 +6,7 @@ using System;
 using System.ComponentModel;
 using Third.Common;
 using Logger = Third.Common.Logger;
+using AudioType = Third.Core.AudioType;
 using Third.Common.Application;
 using Third.Config;
 
@@ -64,7 +65,7 @@ namespace Cytaria.UI
 						// only for "MXF(XDCAM DV)" and top field first for every other codec, e.g.
 						// "1080i" with HQX gives Top. The test is case-sensitive, so a name ending
 						// in "P" counts as interlaced.
-						FieldOrder fieldOrder = (settings.VideoInputFormat.EndsWith("p") || settings.VideoInputFormat.EndsWith("PsF")) ? FieldOrder.None : ((settings.CompressionFormat == "MXF(XDCAM DV)") ? FieldOrder.Bottom : FieldOrder.Top);
+						FieldOrder fieldOrder = (settings.VideoInputFormat.EndsWith("p") || settings.VideoInputFormat.EndsWith("PsF")) ? FieldOrder.Progressive : ((settings.CompressionFormat == "MXF(XDCAM DV)") ? FieldOrder.Lower : FieldOrder.Upper);
 						this.SetVideoInputTypeFormat(settings.VideoInputType, settings.VideoInputFormat, settings.Aspect, fieldOrder, settings.YuvDepth);
 						formatChanged = true;
 					}
@@ -81,13 +82,13 @@ namespace Cytaria.UI
 					// current.
 					if (inputSettings.SDIQuadLink != settings.SDIQuadLink)
 					{
-						if (settings.SDIQuadLink == SdiQuadLinkType.SquareDivision.ToAlias())
+						if (settings.SDIQuadLink == SdiQuadLinkType.SQD.ToAlias())
 						{
-							this.RecorderConfig.SDIQuadLink = SDIQuadLink.SquareDivision;
+							this.RecorderConfig.SDIQuadLink = Third.Core.SDIQuadLink.SquareDivision;
 						}
-						else if (settings.SDIQuadLink == SdiQuadLinkType.TwoSampleInterleave.ToAlias())
+						else if (settings.SDIQuadLink == SdiQuadLinkType._2SI.ToAlias())
 						{
-							this.RecorderConfig.SDIQuadLink = SDIQuadLink.TwoSampleInterleave;
+							this.RecorderConfig.SDIQuadLink = Third.Core.SDIQuadLink.TwoSampleInterleave;
 						}
 					}
 					dynamic configAccessor = this.Channel.GetConfigAccessor();
@@ -102,10 +103,9 @@ namespace Cytaria.UI
 						Logger.Process.Debug("Unknown compression format " + settings.CompressionFormat);
 						throw new InvalidOperationException("CompressionFormat=" + settings.CompressionFormat);
 					}
-					// Quality is matched by Mpeg2Quality member name. An empty or unknown name
-					// gives 0, and the XDCAM HD and HD422 quality switches then keep High unless 0
-					// is itself one of the listed members.
-					uint mpeg2Quality = (string.IsNullOrEmpty(settings.Quality) || !Enum.TryParse<Mpeg2Quality>(settings.Quality, out Mpeg2Quality parsedQuality)) ? 0u : (uint)parsedQuality;
+					// Quality is matched by the name of the exporter's MPEG-2 quality (VeryHigh,
+					// High, Medium, TwoPass, OnePassAbr). An empty or unknown name keeps High.
+					Third.Core.Export.MxfXdcamHd.VideoQuality mpeg2Quality = (string.IsNullOrEmpty(settings.Quality) || !Enum.TryParse<Third.Core.Export.MxfXdcamHd.VideoQuality>(settings.Quality, out Third.Core.Export.MxfXdcamHd.VideoQuality parsedQuality)) ? Third.Core.Export.MxfXdcamHd.VideoQuality.High : parsedQuality;
 					// The bitrate string is in megabits per second, e.g. "50" becomes 50 * 1000000
 					// = 50000000. The double is cast to uint before the multiply, so "17.5" gives
 					// 17000000. An empty or unparsable string gives 0, which matches none of the
@@ -119,7 +119,7 @@ namespace Cytaria.UI
 					int audioChannels = ToAudioFormat(settings.AudioInputFormat).Item2;
 					switch (recordContainerCodec)
 					{
-					case RecordContainerCodec.AVIHQX:
+					case RecordContainerCodec.AviHqx:
 					{
 						// Q and the maximum size percent come from the bitrate class together with
 						// the input format, so the same class can give different values per
@@ -136,7 +136,7 @@ namespace Cytaria.UI
 						exportChanged = (inputSettings.CompressionFormat != settings.CompressionFormat);
 						break;
 					}
-					case RecordContainerCodec.MXFXDCAMDV:
+					case RecordContainerCodec.MxfXdcamDv:
 					{
 						// DV takes a default-initialised parameter, so every field is left at its
 						// zero value.
@@ -145,7 +145,7 @@ namespace Cytaria.UI
 						exportChanged = (inputSettings.CompressionFormat != settings.CompressionFormat);
 						break;
 					}
-					case RecordContainerCodec.MXFXDCAMIMX:
+					case RecordContainerCodec.MxfXdcamImx:
 					{
 						// Each bitrate other than 30, 40 or 50 Mb/s, including the 0 from an empty
 						// string, falls back to 50 Mb/s.
@@ -178,7 +178,7 @@ namespace Cytaria.UI
 						exportChanged = (inputSettings.CompressionFormat != settings.CompressionFormat || inputSettings.Bitrate != settings.Bitrate);
 						break;
 					}
-					case RecordContainerCodec.MXFXDCAMHD:
+					case RecordContainerCodec.MxfXdcamHd:
 					{
 						// Each bitrate other than 17, 25 or 35 Mb/s falls back to 35 Mb/s.
 						Third.Core.Export.MxfXdcamHd.VideoBitrate hdBitrate = Third.Core.Export.MxfXdcamHd.VideoBitrate.Bitrate35M;
@@ -200,25 +200,7 @@ namespace Cytaria.UI
 						{
 							hdBitrate = Third.Core.Export.MxfXdcamHd.VideoBitrate.Bitrate17M;
 						}
-						Third.Core.Export.MxfXdcamHd.VideoQuality hdQuality = Third.Core.Export.MxfXdcamHd.VideoQuality.High;
-						switch ((Mpeg2Quality)mpeg2Quality)
-						{
-						case Mpeg2Quality.VeryHigh:
-							hdQuality = Third.Core.Export.MxfXdcamHd.VideoQuality.VeryHigh;
-							break;
-						case Mpeg2Quality.High:
-							hdQuality = Third.Core.Export.MxfXdcamHd.VideoQuality.High;
-							break;
-						case Mpeg2Quality.Medium:
-							hdQuality = Third.Core.Export.MxfXdcamHd.VideoQuality.Medium;
-							break;
-						case Mpeg2Quality.TwoPass:
-							hdQuality = Third.Core.Export.MxfXdcamHd.VideoQuality.TwoPass;
-							break;
-						case Mpeg2Quality.OnePassAbr:
-							hdQuality = Third.Core.Export.MxfXdcamHd.VideoQuality.OnePassAbr;
-							break;
-						}
+						Third.Core.Export.MxfXdcamHd.VideoQuality hdQuality = mpeg2Quality;
 						Third.Core.Export.MxfXdcamHd.Param hdParam = new Third.Core.Export.MxfXdcamHd.Param
 						{
 							Quality = (uint)hdQuality,
@@ -233,27 +215,9 @@ namespace Cytaria.UI
 						exportChanged = true;
 						break;
 					}
-					case RecordContainerCodec.MXFXDCAMHD422:
+					case RecordContainerCodec.MxfXdcamHd422:
 					{
-						Third.Core.Export.MxfXdcamHd422.VideoQuality hd422Quality = Third.Core.Export.MxfXdcamHd422.VideoQuality.High;
-						switch ((Mpeg2Quality)mpeg2Quality)
-						{
-						case Mpeg2Quality.VeryHigh:
-							hd422Quality = Third.Core.Export.MxfXdcamHd422.VideoQuality.VeryHigh;
-							break;
-						case Mpeg2Quality.High:
-							hd422Quality = Third.Core.Export.MxfXdcamHd422.VideoQuality.High;
-							break;
-						case Mpeg2Quality.Medium:
-							hd422Quality = Third.Core.Export.MxfXdcamHd422.VideoQuality.Medium;
-							break;
-						case Mpeg2Quality.TwoPass:
-							hd422Quality = Third.Core.Export.MxfXdcamHd422.VideoQuality.TwoPass;
-							break;
-						case Mpeg2Quality.OnePassAbr:
-							hd422Quality = Third.Core.Export.MxfXdcamHd422.VideoQuality.OnePassAbr;
-							break;
-						}
+						Third.Core.Export.MxfXdcamHd422.VideoQuality hd422Quality = (Third.Core.Export.MxfXdcamHd422.VideoQuality)mpeg2Quality;
 						Third.Core.Export.MxfXdcamHd422.Param hd422Param = new Third.Core.Export.MxfXdcamHd422.Param
 						{
 							Quality = (uint)hd422Quality,
@@ -266,7 +230,7 @@ namespace Cytaria.UI
 						exportChanged = true;
 						break;
 					}
-					case RecordContainerCodec.MXFHQX:
+					case RecordContainerCodec.MxfHqx:
 					{
 						ValueTuple<uint, uint> encodeParameters = HqxParameters.GetEncodeParameters(settings.BitrateClass, settings.VideoInputFormat);
 						uint q = encodeParameters.Item1;
@@ -634,7 +598,7 @@ namespace Cytaria.UI
 					{
 						// NDI audio uses the 16-channel embedded layout. Any other unlisted type
 						// leaves the audio type as it was, but it still counts as a format change.
-						if (audioInputType == RecordAudioInputType.Embedded16Ch.ToAlias() || audioInputType == RecordAudioInputType.Ndi.ToAlias())
+						if (audioInputType == RecordAudioInputType.SdiEmbedded.ToAlias() || audioInputType == RecordAudioInputType.Ndi.ToAlias())
 						{
 							this.RecorderConfig.AudioType = AudioType.Embedded16;
 							this._contentRecorder.Device.AudioType = AudioType.Embedded16;
@@ -714,13 +678,13 @@ namespace Cytaria.UI
 						CurrentFormatChangedEventArgs eventArgs = new CurrentFormatChangedEventArgs(this._contentRecorder.Device, this.MaterialDuration.IsDropFrame, this.Channel);
 						// The event and the property notification are run through the GUI
 						// transaction so that they happen on the interface's side.
-						this.GuiTransaction.Exec(delegate
+						GuiTransaction.Exec(delegate
 						{
 							this.OnCurrentFormatChanged(eventArgs);
 						});
-						this.GuiTransaction.Exec(delegate
+						GuiTransaction.Exec(delegate
 						{
-							this.PropertyChanged(this, new PropertyChangedEventArgs("IsMode1080iOr720p"));
+							this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("IsMode1080iOr720p"));
 						});
 						Logger.Process.Info("{0} Format {1}", new object[]
 						{

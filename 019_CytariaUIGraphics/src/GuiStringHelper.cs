@@ -6,9 +6,6 @@ using Third.Common.Application;
 
 namespace Cytaria.UI.Graphics
 {
-    // The channel numbering of Third.Common.Application (R1..R3, P1..P3), not the short Cytaria.UI copy.
-    using ChannelType = Third.Common.Application.ChannelType;
-
     public class GuiStringHelper
     {
         /// <summary>

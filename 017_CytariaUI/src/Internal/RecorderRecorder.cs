@@ -19,7 +19,23 @@ namespace Cytaria.UI.Internal
             // Registering this object as the remote source is what makes SendTransportCommand
             // receive deck-control commands; with a null device no remote commands arrive.
             if (Device != null)
+            {
                 Device.RemoteConfiguration.Source = this;
+                Device.Error += OnDeviceError;
+            }
+        }
+
+        public event ErrorEventHandler ErrorEvent;
+
+        private void OnDeviceError(object sender, Cytaria.Engine.ErrorEventArgs e)
+        {
+            ErrorEvent?.Invoke(this, new ErrorEventArgs(ErrorCode.EngineError, $"0x{e.Code:x}"));
+        }
+
+        public void Dispose()
+        {
+            if (Device != null)
+                Device.Error -= OnDeviceError;
         }
         public Third.Common.Application.ChannelType Channel
         {
@@ -69,7 +85,7 @@ namespace Cytaria.UI.Internal
         {
             // The transport state is echoed to the remote target only when the RS-422 port is in
             // Recorder mode; a null configuration sends nothing.
-            if (Device.RecorderConfiguration != null && Device.RecorderConfiguration.RS422Mode == RS422Mode.Recorder)
+            if (Device.RecorderConfiguration != null && Device.RecorderConfiguration.RS422Mode == Third.Core.RS422Mode.Recorder)
                Device.RemoteConfiguration.Target.SendTransportCommand(cmdId);                
         }
         public PreviewPane CreatePreview(System.Windows.Forms.Control control)
@@ -123,12 +139,12 @@ namespace Cytaria.UI.Internal
         {
 
         }
-        public void CueUp(TimeCode timeCode, TransportId id)
+        public void CueUp(Third.Common.TimeCode timeCode, TransportId id)
         {
 
         }
 
-        public void GetCurrentTC(Fraction frameRate, ref TimeCode timeCode)
+        public void GetCurrentTC(Third.Common.Fraction frameRate, ref Third.Common.TimeCode timeCode)
         {
 
         }
@@ -138,7 +154,7 @@ namespace Cytaria.UI.Internal
 
         }
 
-        public void GetSpeed(ref Fraction speed, ref SpeedMode mode)
+        public void GetSpeed(ref Third.Common.Fraction speed, ref Cytaria.Engine.SpeedMode mode)
         {
 
         }
@@ -159,7 +175,7 @@ namespace Cytaria.UI.Internal
             }
         }
 
-        public void SetSpeed(Third.Common.Fraction speed, SpeedMode mode)
+        public void SetSpeed(Third.Common.Fraction speed, Cytaria.Engine.SpeedMode mode)
         {
       
         }
