@@ -16,7 +16,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
     {
         public EventHandler LockedValueChanged;
         ChannelType _channel;
-        AlphaMode _alphaMode = AlphaMode.None;
+        AlphaMode _alphaMode = AlphaMode.Off;
         bool _hide_control = false;
         bool _enable_control = true;
 
@@ -112,7 +112,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     // Values other than these three leave the previous image in place.
                     switch (_alphaMode)
                     {
-                        case AlphaMode.None:
+                        case AlphaMode.Off:
                             picBox.Image = null;
                             break;
                         case AlphaMode.Fill:

@@ -769,7 +769,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         /// presses step the speed while the controller is visible.
         /// </summary>
         private void VariableSpeedIncrementDecrement(bool bIncrement) {
-            FrontPanelAppForm.TransportControl kind = bIncrement ? FrontPanelAppForm.TransportControl.VariableSpeedIncrement : FrontPanelAppForm.TransportControl.VariableSpeedDecrement;
+            FrontPanelAppForm.TransportControl kind = bIncrement ? FrontPanelAppForm.TransportControl.VariableIncrement : FrontPanelAppForm.TransportControl.VariableDecrement;
 
             if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(kind, Channel)) {
                 // The marker list is hidden before the controller is shown and shown again after
@@ -1216,7 +1216,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // Base source: the base timecode is rescaled from the media rate to the player
                 // rate, then the mark offset is added. A base of 1000 frames at 30 with a player
                 // rate of 60 and a mark of 150 shows frame 2150.
-                if (clip.TimeCodeSource == TimeCodeSource.Base) {
+                if (clip.TimeCodeSource == TimeCodeSource.Derived) {
                     TimeCode baseTimecode = clip.GetBaseTimecode();
                     if (baseTimecode != null && !baseTimecode.IsNoinfo) {
                         // The rate ratio converts base-timecode frames counted at the media rate
@@ -1274,7 +1274,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
 
             long markIn = 0;
-            if (clip.TimeCodeSource == TimeCodeSource.Base) {
+            if (clip.TimeCodeSource == TimeCodeSource.Derived) {
                 TimeCode baseTimecode = clip.GetBaseTimecode();
                 if (baseTimecode != null && !baseTimecode.IsNoinfo) {
                     markIn = timecode.FrameCount - baseTimecode.FrameCount * (frameRateConv.FrameRateTo / frameRateConv.FrameRateFrom);
@@ -1332,7 +1332,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // clip in 100 shows 1050.
             if (scrubberBar.ShowMarkOut) {
                 long markOut = 0;
-                if (clip.TimeCodeSource == TimeCodeSource.Base) {
+                if (clip.TimeCodeSource == TimeCodeSource.Derived) {
                     TimeCode baseTimecode = clip.GetBaseTimecode();
                     if (baseTimecode != null && !baseTimecode.IsNoinfo) {
                         // Same base-timecode rescaling as for the in mark, plus one for the
@@ -1387,7 +1387,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
 
             long markOut = 0;
-            if (clip.TimeCodeSource == TimeCodeSource.Base) {
+            if (clip.TimeCodeSource == TimeCodeSource.Derived) {
                 TimeCode baseTimecode = clip.GetBaseTimecode();
                 if (baseTimecode != null && !baseTimecode.IsNoinfo) {
                     // The base timecode is rescaled to the player rate before it is subtracted.
@@ -1662,7 +1662,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         // Same conversion as tbxMarkInTc_Click, so the displayed and entered
                         // values match.
                         long markIn = 0;
-                        if (clip.TimeCodeSource == TimeCodeSource.Base) {
+                        if (clip.TimeCodeSource == TimeCodeSource.Derived) {
                             TimeCode baseTimecode = clip.GetBaseTimecode();
                             if (baseTimecode != null && !baseTimecode.IsNoinfo) {
                                 markIn = baseTimecode.FrameCount * (frameRateConv.FrameRateTo / frameRateConv.FrameRateFrom) + scrubberBar.MarkInValue;
@@ -1700,7 +1700,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     // MarkOut TC
                     if (scrubberBar.ShowMarkOut) {
                         long markOut = 0;
-                        if (clip.TimeCodeSource == TimeCodeSource.Base) {
+                        if (clip.TimeCodeSource == TimeCodeSource.Derived) {
                             TimeCode baseTimecode = clip.GetBaseTimecode();
                             if (baseTimecode != null && !baseTimecode.IsNoinfo) {
                                 markOut = baseTimecode.FrameCount * (frameRateConv.FrameRateTo / frameRateConv.FrameRateFrom) + scrubberBar.MarkOutValue + 1;
@@ -1865,14 +1865,14 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             // A magnitude of exactly one shows "x1" whatever the sign.
             if(numerator == denominator) {
-                PlaybackSpeedIndicator.Direction = forward ? FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.Forward : FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.Reverse;
+                PlaybackSpeedIndicator.Direction = forward ? FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.SlowForwarding : FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.SlowRewinding;
                 PlaybackSpeed = $"x1";
                 return;
             }
 
             if (numerator < denominator)
             {
-                PlaybackSpeedIndicator.Direction = forward ? FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.Forward : FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.Reverse;
+                PlaybackSpeedIndicator.Direction = forward ? FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.SlowForwarding : FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.SlowRewinding;
 
                 // Below 1x: truncated, not rounded, to two decimals, with trailing zeros dropped.
                 // 1/3 gives "x0.33" and 1/2 gives "x0.5".
@@ -1882,7 +1882,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
 
             // Above 1x the direction uses the SlowForwarding and SlowReversing values.
-            PlaybackSpeedIndicator.Direction = forward ? FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.SlowForwarding : FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.SlowReversing;
+            PlaybackSpeedIndicator.Direction = forward ? FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.SlowForwarding : FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.SlowRewinding;
 
             // Whole multiples print as integers, so 4/1 gives "x4".
             if(numerator % denominator == 0) {
@@ -1955,7 +1955,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         private void UpdateButtons() {
             // Set is hidden while the clip is grabbing, and Subclip is hidden for temporary clips.
             // Enabling follows below.
-            btnSet.Visible      = clip == null || clip.State != ClipState.Grabbing;
+            btnSet.Visible      = clip == null || clip.State != ClipState.Recording;
             btnSubclip.Visible  = clip == null || !clip.IsTemporary;
 
             // The branches are checked in order, and the first match decides: no status, then
@@ -2051,7 +2051,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 btnZoom.Enabled             = !SyncPlay;
 
                 bool matLocked              = clip.Locked;
-                bool clipStatusNotGrab      = clip.State != ClipState.Grabbing;
+                bool clipStatusNotGrab      = clip.State != ClipState.Recording;
                 // Subclip and Set need both marks inside [0, media duration) with in ≤ out. Still
                 // clips never allow either.
                 if (scrubberBar.ShowMarkIn && scrubberBar.ShowMarkOut && scrubberBar.MarkInValue >= 0 && scrubberBar.MarkInValue < Playout.Status.MediaDuration.FrameCount && scrubberBar.MarkOutValue >= 0 && scrubberBar.MarkOutValue < Playout.Status.MediaDuration.FrameCount && scrubberBar.MarkInValue <= scrubberBar.MarkOutValue) {

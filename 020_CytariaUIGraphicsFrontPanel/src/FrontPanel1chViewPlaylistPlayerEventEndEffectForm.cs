@@ -84,10 +84,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 if (cbxFadeOut.Checked)
                 {
                     // Any index but 0, including no selection (-1), gives WHITE.
-                    if (cmbFadeOut.SelectedIndex != 0) return EventFadeColor.WHITE;
-                    return EventFadeColor.BLACK;
+                    if (cmbFadeOut.SelectedIndex != 0) return EventFadeColor.White;
+                    return EventFadeColor.Black;
                 }
-                return EventFadeColor.NONE;
+                return EventFadeColor.None;
             }
         }
 
@@ -120,7 +120,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         {
             get
             {
-                EventEffect effect = EventEffect.NONE;
+                EventEffect effect = EventEffect.None;
                 if (cbxAction.Checked)
                 {
                     // A null or non-EventEffect SelectedValue leaves the result NONE.
@@ -157,9 +157,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // setting-changed events fire during loading whenever a value differs.
                 switch (fadeProperty.Color)
                 {
-                    case EventFadeColor.NONE: cbxFadeOut.Checked = false; cmbFadeOut.SelectedIndex = 0; break;
-                    case EventFadeColor.BLACK: cbxFadeOut.Checked = true; cmbFadeOut.SelectedIndex = 0; break;
-                    case EventFadeColor.WHITE: cbxFadeOut.Checked = true; cmbFadeOut.SelectedIndex = 1; break;
+                    case EventFadeColor.None: cbxFadeOut.Checked = false; cmbFadeOut.SelectedIndex = 0; break;
+                    case EventFadeColor.Black: cbxFadeOut.Checked = true; cmbFadeOut.SelectedIndex = 0; break;
+                    case EventFadeColor.White: cbxFadeOut.Checked = true; cmbFadeOut.SelectedIndex = 1; break;
                     // An unknown color loads as fade off with black selected.
                     default: cbxFadeOut.Checked = false; cmbFadeOut.SelectedIndex = 0; break;
                 }
@@ -183,7 +183,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             EventEffect endEffect = dbevent.EndEffect();
             // AsRun is shown like NONE, so reading Effect afterwards returns NONE.
-            cbxAction.Checked = (endEffect != EventEffect.NONE && endEffect != EventEffect.AsRun);
+            cbxAction.Checked = (endEffect != EventEffect.None && endEffect != EventEffect.AsRun);
             if (cbxAction.Checked)
             {
                 cmbAction.SelectedValue = endEffect;

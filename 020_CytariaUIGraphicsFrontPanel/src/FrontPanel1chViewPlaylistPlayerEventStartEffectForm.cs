@@ -71,10 +71,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
             {
                 if (cbxFadeIn.Checked)
                 {
-                    if (cmbFadeIn.SelectedIndex != 0) return EventFadeColor.WHITE;
-                    return EventFadeColor.BLACK;
+                    if (cmbFadeIn.SelectedIndex != 0) return EventFadeColor.White;
+                    return EventFadeColor.Black;
                 }
-                return EventFadeColor.NONE;
+                return EventFadeColor.None;
             }
         }
 
@@ -105,8 +105,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
             {
                 switch (fadeProperty.Color)
                 {
-                    case EventFadeColor.BLACK: cbxFadeIn.Checked = true; cmbFadeIn.SelectedIndex = 0; break;
-                    case EventFadeColor.WHITE: cbxFadeIn.Checked = true; cmbFadeIn.SelectedIndex = 1; break;
+                    case EventFadeColor.Black: cbxFadeIn.Checked = true; cmbFadeIn.SelectedIndex = 0; break;
+                    case EventFadeColor.White: cbxFadeIn.Checked = true; cmbFadeIn.SelectedIndex = 1; break;
                     default: cbxFadeIn.Checked = false; cmbFadeIn.SelectedIndex = 0; break;
                 }
 

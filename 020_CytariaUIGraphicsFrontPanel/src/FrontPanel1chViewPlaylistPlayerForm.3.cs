@@ -22,7 +22,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             string defaultTC = AfxGetApp.Database.GetTimeCodeString(null);
             if (Playout?.Status != null && playlist != null)
             {
-                this.lblPlaylistNameTitle.Text = (playlist.PlaylistType == PlaylistType.TIMELINE) ? strTimelinePlaylistNameTitle : strNormalPlaylistNameTitle;
+                this.lblPlaylistNameTitle.Text = (playlist.PlaylistType == PlaylistType.Timeline) ? strTimelinePlaylistNameTitle : strNormalPlaylistNameTitle;
                 PlaylistName = playlist.MaterialName;
 
                 Event currentEvent = Playout.Status.CurrentEvent;
@@ -206,7 +206,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     // resolution is still shown.
                     if (div != 0)
                     {
-                        bool isInterlace = (currentProperty.VideoInterlace != FieldOrder.NONE);
+                        bool isInterlace = (currentProperty.VideoInterlace != FieldOrder.Unknown);
                         // An interlaced source reports a frame rate, but the label shows the field
                         // rate, so the numerator is doubled. For example, 30000/1001 interlaced
                         // becomes 60000/1001 and shows "59.94i".
@@ -299,7 +299,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         {
                             // Gap and loop-play events have no single media format to show, so the
                             // format fields are cleared.
-                            if (e.EventType == Event.Type.GAP)
+                            if (e.EventType == Event.Type.GapEvent)
                             {
                                 return null;
                             }
@@ -350,12 +350,12 @@ namespace Cytaria.UI.Graphics.FrontPanel
             int playSpeedD = Math.Abs(playSpeed.Value.D);
             if (playSpeedN == playSpeedD)
             {
-                PlaybackSpeedIndicator.Direction = (forward) ? FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.Forward : FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.Reverse;
+                PlaybackSpeedIndicator.Direction = (forward) ? FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.SlowForwarding : FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.SlowRewinding;
                 PlaybackSpeed = "x1";
             }
             else if (playSpeedN < playSpeedD)
             {
-                PlaybackSpeedIndicator.Direction = (forward) ? FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.Forward : FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.Reverse;
+                PlaybackSpeedIndicator.Direction = (forward) ? FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.SlowForwarding : FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.SlowRewinding;
                 // Slow speeds are truncated, not rounded, to two decimals. For example, 1/3 shows
                 // "x0.33" and 1/2 shows "x0.5".
                 var speed = Math.Truncate((double)playSpeedN / playSpeedD * 100) / 100;
@@ -363,7 +363,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
             else
             {
-                PlaybackSpeedIndicator.Direction = (forward) ? FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.FastForward : FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.FastRewind;
+                PlaybackSpeedIndicator.Direction = (forward) ? FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.FastForwarding : FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.FastRewinding;
                 if ((playSpeedN % playSpeedD) == 0)
                 {
                     PlaybackSpeed = $"x{playSpeedN / playSpeedD}";
@@ -781,7 +781,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void VariableSpeedIncrementDecrement(bool bIncrement)
         {
-            FrontPanelAppForm.TransportControl transCtrl = (bIncrement) ? FrontPanelAppForm.TransportControl.VariableSpeedIncrement : FrontPanelAppForm.TransportControl.VariableSpeedDecrement;
+            FrontPanelAppForm.TransportControl transCtrl = (bIncrement) ? FrontPanelAppForm.TransportControl.VariableIncrement : FrontPanelAppForm.TransportControl.VariableDecrement;
             if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(transCtrl, this.Channel))
             {
                 // The first press only opens the controller and does not change speed. Later
@@ -833,7 +833,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         // one is set and the event's stored mark-in otherwise. Outside edit mode
                         // it goes to the event's first frame.
                         long markIn = (scrubberBar.ShowMarkIn) ? scrubberBar.MarkInValue : currentEvent.GetMarkInFrame(frameRateConv.FrameRateTo.CommonFraction);
-                        Playout.Seek(eventTimeCode.New(markIn), SeekOrigin.BEGIN);
+                        Playout.Seek(eventTimeCode.New(markIn), SeekOrigin.Begin);
                     }
                     else
                     {
@@ -856,7 +856,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         // Without a scrubber mark, the last trimmed frame is markIn + playLength -
                         // 1. The result is clamped to 0 so an empty event does not seek negative.
                         long markOut = (scrubberBar.ShowMarkOut) ? scrubberBar.MarkOutValue : (currentEvent.GetMarkInFrame(frameRateConv.FrameRateTo.CommonFraction) + currentEvent.GetPlayLength(frameRateConv.FrameRateTo.CommonFraction)) - 1;
-                        Playout.Seek(eventTimeCode.New((markOut >= 0) ? markOut : 0), SeekOrigin.BEGIN);
+                        Playout.Seek(eventTimeCode.New((markOut >= 0) ? markOut : 0), SeekOrigin.Begin);
                     }
                     else
                     {
@@ -964,7 +964,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                             seek = duration - 1;
                         }
 
-                        Playout.Seek(eventTc.New(seek), SeekOrigin.BEGIN);
+                        Playout.Seek(eventTc.New(seek), SeekOrigin.Begin);
                     }
                     else
                     {
@@ -1009,7 +1009,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         }
 
                         TimeCode eventTc = new TimeCode(currentEvent, frameRateConv.FrameRateTo);
-                        Playout.Seek(eventTc.New(seek), SeekOrigin.BEGIN);
+                        Playout.Seek(eventTc.New(seek), SeekOrigin.Begin);
                     }
                     else
                     {

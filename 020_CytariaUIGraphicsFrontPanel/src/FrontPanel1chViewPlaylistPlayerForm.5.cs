@@ -205,7 +205,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 			// as current material is in the START state.
 			if (srcMaterial.UsableInputDeviceCount == 0 &&
 				uiManager.GetCurrentRecorderChannels().Select(RecorderControl.GetStatus).Any(
-				status => status != null && status.RecorderState == DeviceState.START && status.CurrentMaterial == srcMaterial))
+				status => status != null && status.RecorderState == DeviceState.RECORD && status.CurrentMaterial == srcMaterial))
 			{
 				FrontPanelAppForm.AppForm.MessagePopup.Show(Resources.Str_PlayerLoad_NoLoadAtRecording_Message, MessageBoxButtons.OK);
 				return;
@@ -414,7 +414,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 			}
 
 			var evt = new PlaylistItem();
-			evt.Type = PlaylistItemType.Video;
+			evt.Type = PlaylistItemType.Clip;
 			evt.Id = srcMaterial.MaterialID;
 			evt.ExpandMethod = ExpandMethod.EXPAND_EVENT_STEP2;
 			AfxGetApp.Config.SetPlaylistEventTemplate(evt);

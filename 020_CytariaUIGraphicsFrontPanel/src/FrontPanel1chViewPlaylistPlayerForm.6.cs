@@ -106,12 +106,12 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // Starting a trim blocks whenever this channel is playing, whatever event is on air.
             if (editType == EventEditType.StartTrimming)
             {
-                if (Playout.Status.PlayerState == DeviceState.Playing)
+                if (Playout.Status.PlayerState == DeviceState.PLAY)
                     return true;
             }
             else
             {
-                if (Playout.Status.PlayerState == DeviceState.Playing)
+                if (Playout.Status.PlayerState == DeviceState.PLAY)
                 {
                     var PlayingEventIndex = Playout.Status.CurrentEventIndex;
                     if (editType == EventEditType.ShuffleUp)
@@ -144,7 +144,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 {
                     // Skips this channel, which was handled above, and channels outside
                     // ValidChannels.
-                    if (player.Channel != Channel && uiManager.ValidChannels.Contains(player.Channel) && player.Status.PlayerState == DeviceState.Playing)
+                    if (player.Channel != Channel && uiManager.ValidChannels.Contains(player.Channel) && player.Status.PlayerState == DeviceState.PLAY)
                     {
                         var crMaterial = player.Status.CurrentMaterial;
                         if (crMaterial is not null && crMaterial == playlist)

@@ -20,6 +20,7 @@ using Cytaria.UI.Graphics.Workstation;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using System.Diagnostics.CodeAnalysis;
 using static Cytaria.UI.Record;
+using static Cytaria.UI.Graphics.Workstation.Lib.ValidMarkInOut;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {
@@ -34,7 +35,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             // Nothing is changed while the recorder is busy, so a recording that is running keeps
             // the control it started with.
-            if (uiRecorder.Status.RecorderState == Cytaria.UI.DeviceState.Busy)
+            if (uiRecorder.Status.RecorderState == Cytaria.UI.DeviceState.RECORD)
             {
                 return;
             }
@@ -47,13 +48,13 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // keep their current RecControl.
             if (this.btnFixedLength.Checked == true)
             {
-                if (uiRecorder.ControlMode == Record.Mode.RecordLength)
+                if (uiRecorder.ControlMode == Record.Mode.Live)
                 {
                     uiRecorder.RecControl = new RecordControlLength(
                                                 Channel,
                                                 this.FixedLengthTimecode);
                 }
-                else if (uiRecorder.ControlMode == Record.Mode.RecordIn)
+                else if (uiRecorder.ControlMode == Record.Mode.VTR)
                 {
                     Cytaria.UI.TimeCode markIn = this.GetMarkInTC();
 
@@ -76,7 +77,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
             else
             {
-                if (uiRecorder.ControlMode == Record.Mode.RecordIn)
+                if (uiRecorder.ControlMode == Record.Mode.VTR)
                 {
                     Cytaria.UI.TimeCode markIn = GetMarkInTC();
                     Cytaria.UI.TimeCode markOut = GetMarkOutTC();
@@ -95,14 +96,14 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         uiRecorder.RecControl = null;
                     }
                 }
-                else if (uiRecorder.ControlMode != Record.Mode.ArchivingOneShot)
+                else if (uiRecorder.ControlMode != Record.Mode.VTRBatch)
                 {
                     uiRecorder.RecControl = null;
                 }
             }
 
             // If the Clip is loaded, the ClipName which RecControl has is updated.
-            if (uiRecorder.ControlMode != Record.Mode.ArchivingOneShot)
+            if (uiRecorder.ControlMode != Record.Mode.VTRBatch)
             {
                 if (clipName != null)
                 {
@@ -128,14 +129,14 @@ namespace Cytaria.UI.Graphics.FrontPanel
         /// </summary>
         public void UpdateByRecordSettings()
         {
-            if ((uiRecorder.ControlMode == Record.Mode.RecordLength) ||
-                (uiRecorder.ControlMode == Record.Mode.ScheduledRecord))
+            if ((uiRecorder.ControlMode == Record.Mode.Live) ||
+                (uiRecorder.ControlMode == Record.Mode.LiveSchedule))
             {
                 this.btnControlMode.ControlMode = FpRecorderControlModeButtonCtrl.RecorderControlMode.Live;
-                this.btnTglScheduleRec.Checked = (uiRecorder.ControlMode == Record.Mode.ScheduledRecord);
+                this.btnTglScheduleRec.Checked = (uiRecorder.ControlMode == Record.Mode.LiveSchedule);
             }
-            else if ((uiRecorder.ControlMode == Record.Mode.RecordIn) ||
-                     (uiRecorder.ControlMode == Record.Mode.ArchivingOneShot))
+            else if ((uiRecorder.ControlMode == Record.Mode.VTR) ||
+                     (uiRecorder.ControlMode == Record.Mode.VTRBatch))
             {
                 this.btnControlMode.ControlMode = FpRecorderControlModeButtonCtrl.RecorderControlMode.VTR;
             }
@@ -161,7 +162,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 fixedLengthTime.HighRateMode = isHighRateMode;
             }
 
-            if (uiRecorder.ControlMode == Record.Mode.RecordLength)
+            if (uiRecorder.ControlMode == Record.Mode.Live)
             {
                 RecordControl recCtrl = uiRecorder.RecControl;
 
@@ -191,7 +192,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 this.btnFixedLength.Visible = true;
             }
 
-            else if (uiRecorder.ControlMode == Record.Mode.ScheduledRecord)
+            else if (uiRecorder.ControlMode == Record.Mode.LiveSchedule)
             {
                 this.btnFixedLength.Checked = false;
                 // Scheduled recording hides the fixed-length option and unchecks it.
@@ -202,8 +203,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 this.FixedLengthTimecode      = fixedLengthTime;
             }
 
-            else if ((uiRecorder.ControlMode == Record.Mode.RecordIn) ||
-                     (uiRecorder.ControlMode == Record.Mode.ArchivingOneShot))
+            else if ((uiRecorder.ControlMode == Record.Mode.VTR) ||
+                     (uiRecorder.ControlMode == Record.Mode.VTRBatch))
             {
                 RecordControl recCtrl = uiRecorder.RecControl;
 
@@ -448,7 +449,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
                 // ArchivingOneShot never takes a next-clip name. Its control is left alone.
                 if ((isOK == true) &&
-                    (uiRecorder.ControlMode != Record.Mode.ArchivingOneShot))
+                    (uiRecorder.ControlMode != Record.Mode.VTRBatch))
                 {
                     if (uiRecorder.RecControl == null)
                     {

@@ -17,6 +17,7 @@ using Third.Common.Application;
 using Third.Config;
 using ObmeZo;
 using ChannelType = Third.Common.Application.ChannelType;
+using static Cytaria.UI.Graphics.Workstation.Lib.ValidMarkInOut;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {
@@ -28,14 +29,14 @@ namespace Cytaria.UI.Graphics.FrontPanel
             {
                 // While recording, the icon follows the bin of the clip being written, not the
                 // saved setting, since the setting may change mid-recording.
-                if (uiRecorder.Status.RecorderState == DeviceState.Rec)
+                if (uiRecorder.Status.RecorderState == DeviceState.RECORD)
                 {
                     if (clip != null && clip.Bin != null)
                     {
                         btnSelectBin.ButtonImage = clip.Bin.FolderType == BinFolderType.Internal ? Resources.fp_folder_select_button : Resources.fp_folder_select_button_external;
                     }
                 }
-                else if (uiRecorder.Status.RecorderState == DeviceState.Stop)
+                else if (uiRecorder.Status.RecorderState == DeviceState.STOP)
                 {
                     var recordInfo = new RecordSaveSettingInfo(Channel);
                     var destinationMode = recordInfo.DestinationMode;
@@ -206,7 +207,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // the channel, then refuses to move while recording so the recording is not disturbed.
             if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(FrontPanelAppForm.TransportControl.Play, Channel))
             {
-                if (uiRecorder.Status.RecorderState != DeviceState.Rec)
+                if (uiRecorder.Status.RecorderState != DeviceState.RECORD)
                 {
                     if (reverse == true)
                     {
@@ -234,7 +235,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
             // Toggling does nothing while recording; otherwise a stopped deck plays and any other
             // state stops.
-            if (uiRecorder.Status.RecorderState != DeviceState.Rec)
+            if (uiRecorder.Status.RecorderState != DeviceState.RECORD)
             {
                 if (uiRecorder.Status.VtrState == VtrState.Stop)
                 {
@@ -255,7 +256,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
             if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(FrontPanelAppForm.TransportControl.NextFrame, Channel))
             {
-                if (uiRecorder.Status.RecorderState != DeviceState.Rec)
+                if (uiRecorder.Status.RecorderState != DeviceState.RECORD)
                 {
                     uiRecorder.NextFrame();
                 }
@@ -270,7 +271,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
             if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(FrontPanelAppForm.TransportControl.PreviousFrame, Channel))
             {
-                if (uiRecorder.Status.RecorderState != DeviceState.Rec)
+                if (uiRecorder.Status.RecorderState != DeviceState.RECORD)
                 {
                     uiRecorder.PrevFrame();
                 }
@@ -284,7 +285,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
             if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(FrontPanelAppForm.TransportControl.FastForward, Channel))
             {
-                if (uiRecorder.Status.RecorderState != DeviceState.Rec)
+                if (uiRecorder.Status.RecorderState != DeviceState.RECORD)
                 {
                     uiRecorder.FastForward();
                 }
@@ -298,7 +299,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
             if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(FrontPanelAppForm.TransportControl.Rewind, Channel))
             {
-                if (uiRecorder.Status.RecorderState != DeviceState.Rec)
+                if (uiRecorder.Status.RecorderState != DeviceState.RECORD)
                 {
                     uiRecorder.Rewind();
                 }
@@ -324,7 +325,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 {
                     return;
                 }
-                if (uiRecorder.Status.RecorderState != DeviceState.Rec)
+                if (uiRecorder.Status.RecorderState != DeviceState.RECORD)
                 {
                     TimeCode markIn = GetVtrInTc();
                     if (markIn != null)
@@ -346,7 +347,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 {
                     return;
                 }
-                if (uiRecorder.Status.RecorderState != DeviceState.Rec)
+                if (uiRecorder.Status.RecorderState != DeviceState.RECORD)
                 {
                     TimeCode markOut = GetVtrOutTc();
                     if (markOut != null)
@@ -372,7 +373,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // In Clip mode marks are taken from the timecode and pushed into the record
                 // control; in Elapsed mode they come from the elapsed position and stay on the bar
                 // only.
-                if (uiRecorder.ControlMode == Record.Mode.Clip)
+                if (uiRecorder.ControlMode == Record.Mode.VTR)
                 {
                     TimeCode timeCode = uiRecorder.Status.CurrentTimecode.New();
                     // An invalid timecode stores MarkEmpty rather than a bogus frame count.
@@ -380,7 +381,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
                     UpdateRecordControl();
                 }
-                else if (uiRecorder.ControlMode == Record.Mode.Elapsed)
+                else if (uiRecorder.ControlMode == Record.Mode.Live)
                 {
                     TimeCode timeCode = uiRecorder.Status.CurrentPosition.New();
                     scrubberBar.MarkInValue = timeCode != timeCode.InvalidValue ? (int)timeCode.FrameCount : MarkEmpty;
@@ -402,14 +403,14 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     return;
                 }
 
-                if (uiRecorder.ControlMode == Record.Mode.Clip)
+                if (uiRecorder.ControlMode == Record.Mode.VTR)
                 {
                     TimeCode timeCode = uiRecorder.Status.CurrentTimecode.New();
                     scrubberBar.MarkOutValue = timeCode != timeCode.InvalidValue ? (int)timeCode.FrameCount : MarkEmpty;
 
                     UpdateRecordControl();
                 }
-                else if (uiRecorder.ControlMode == Record.Mode.Elapsed)
+                else if (uiRecorder.ControlMode == Record.Mode.Live)
                 {
                     TimeCode timeCode = uiRecorder.Status.CurrentPosition.New();
                     scrubberBar.MarkOutValue = timeCode != timeCode.InvalidValue ? (int)timeCode.FrameCount : MarkEmpty;
@@ -438,7 +439,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 scrubberBar.MarkInValue = MarkEmpty;
                 scrubberBar.MarkOutValue = MarkEmpty;
 
-                if (uiRecorder.ControlMode == Record.Mode.Clip)
+                if (uiRecorder.ControlMode == Record.Mode.VTR)
                 {
                     UpdateRecordControl();
                 }
@@ -553,7 +554,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 {
                     scrubberBar.ViewMode = CynodorScrubberBarCtrl.BarViewType.NoMaxDurationView;
                     scrubberBar.Value = scrubberBar.Minimum;
-                    scrubberBar.LoopAnimationStart = uiRecorder.Status.RecorderState == DeviceState.Rec;
+                    scrubberBar.LoopAnimationStart = uiRecorder.Status.RecorderState == DeviceState.RECORD;
                 }
                 else
                 {

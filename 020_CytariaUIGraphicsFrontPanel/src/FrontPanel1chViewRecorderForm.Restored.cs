@@ -12,6 +12,7 @@ using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using Cytaria.UI.Graphics.Workstation;
 using static Cytaria.UI.Record;
 using ChannelType = Third.Common.Application.ChannelType;
+using static Cytaria.UI.Graphics.Workstation.Lib.ValidMarkInOut;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {
@@ -344,10 +345,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
             switch (this.btnControlMode.ControlMode)
             {
                 case FpRecorderControlModeButtonCtrl.RecorderControlMode.Live:
-                    uiRecorder.ControlMode = this.btnTglScheduleRec.Checked ? Record.Mode.ScheduledRecord : Record.Mode.RecordLength;
+                    uiRecorder.ControlMode = this.btnTglScheduleRec.Checked ? Record.Mode.LiveSchedule : Record.Mode.Live;
                     break;
                 case FpRecorderControlModeButtonCtrl.RecorderControlMode.VTR:
-                    uiRecorder.ControlMode = Record.Mode.RecordIn;
+                    uiRecorder.ControlMode = Record.Mode.VTR;
                     break;
                 default:
                     uiRecorder.ControlMode = Record.Mode.Remote;
@@ -369,7 +370,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             Operation.Info("FrontPanel1chViewRecorderForm::btnTglScheduleRec_ButtonClicked()");
             if (uiRecorder != null && this.btnControlMode.ControlMode == FpRecorderControlModeButtonCtrl.RecorderControlMode.Live)
             {
-                uiRecorder.ControlMode = this.btnTglScheduleRec.Checked ? Record.Mode.ScheduledRecord : Record.Mode.RecordLength;
+                uiRecorder.ControlMode = this.btnTglScheduleRec.Checked ? Record.Mode.LiveSchedule : Record.Mode.Live;
                 this.UpdateByRecordSettings();
                 this.UpdateRecordControl();
             }

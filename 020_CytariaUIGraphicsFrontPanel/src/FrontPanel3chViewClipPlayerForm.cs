@@ -349,7 +349,7 @@ namespace Cytaria.UI.Graphics.FrontPanel {
         }
 
         private void VariableSpeedIncrementDecrement(bool bIncrement) {
-            var type = bIncrement ? FrontPanelAppForm.TransportControl.VariableSpeedUp : FrontPanelAppForm.TransportControl.VariableSpeedDn;
+            var type = bIncrement ? FrontPanelAppForm.TransportControl.VariableIncrement : FrontPanelAppForm.TransportControl.VariableDecrement;
             if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(tctrl: type, ch: Channel)) {
                 // Variable speed switches the view to player mode first. The controller and marker
                 // list are shown only when the controller is not already visible, so repeated
@@ -378,7 +378,7 @@ namespace Cytaria.UI.Graphics.FrontPanel {
                 var fps = this.frameRateConv.FrameRateTo.CommonFraction;
                 var pos = this.clip.GetMarkInFrame(fps);
 
-                this.Playout?.Seek(tc.New(count: pos), SeekOrigin.Positive);
+                this.Playout?.Seek(tc.New(count: pos), SeekOrigin.Current);
             }
         }
 
@@ -391,7 +391,7 @@ namespace Cytaria.UI.Graphics.FrontPanel {
                 // mark-in 100 and duration 300, the cue lands on frame 399, not 400.
                 var pos = this.clip.GetMarkInFrame(fps) + (long)this.Playout.Status.ClipDuration - 1;
 
-                this.Playout?.Seek(tc.New(count: pos), SeekOrigin.Positive);
+                this.Playout?.Seek(tc.New(count: pos), SeekOrigin.Current);
             }
         }
 
@@ -431,7 +431,7 @@ namespace Cytaria.UI.Graphics.FrontPanel {
                     pos = markIn;
                 }
 
-                this.Playout.Seek(tc.New(count: pos), SeekOrigin.Positive);
+                this.Playout.Seek(tc.New(count: pos), SeekOrigin.Current);
             }
         }
 

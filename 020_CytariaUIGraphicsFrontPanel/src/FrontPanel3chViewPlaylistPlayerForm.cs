@@ -547,7 +547,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void VariableSpeedIncrementDecrement(bool bIncrement)
         {
-            var tc = bIncrement ? FrontPanelAppForm.TransportControl.VariableSpeedIncrement : FrontPanelAppForm.TransportControl.VariableSpeedDecrement;
+            var tc = bIncrement ? FrontPanelAppForm.TransportControl.VariableIncrement : FrontPanelAppForm.TransportControl.VariableDecrement;
             if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(tc, Channel) == false)
                 return;
 

@@ -121,7 +121,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 		/// <summary>
 		/// 録画中状態か
 		/// </summary>
-		private bool IsRecording { get { return Recorder?.Status?.RecorderState == DeviceState.Recording; } }
+		private bool IsRecording { get { return Recorder?.Status?.RecorderState == DeviceState.RECORD; } }
 		#endregion
 
 		/// <summary>
@@ -344,7 +344,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 					isOk = ((!string.IsNullOrEmpty(e.Text.Trim()))
 						&& (!Naming.CheckContainInhibitChar(e.Text)));
 					// In VDCP remote mode the name is accepted but not stored locally.
-					if (isOk && (Recorder.ControlMode != Record.Mode.VdcpRemote))
+					if (isOk && (Recorder.ControlMode != Record.Mode.Remote))
 					{
 						if (Recorder.RecControl == null)
 						{

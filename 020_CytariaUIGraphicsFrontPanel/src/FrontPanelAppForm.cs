@@ -1042,7 +1042,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 {
                     // While any recorder is in Preroll, material with no usable input device is
                     // refused.
-                    if (uiManager.GetAllRecorders().Any(x => x?.Status?.RecorderState == DeviceState.Preroll))
+                    if (uiManager.GetAllRecorders().Any(x => x?.Status?.RecorderState == DeviceState.CUEUP))
                     {
                         if (material.UsableInputDeviceCount == 0)
                         {
@@ -1330,13 +1330,13 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     {
                         switch (p.ControlMode)
                         {
-                            case UI.Record.Mode.PlayControl:
-                            case UI.Record.Mode.BatchCaptureStandbyRecord:
+                            case UI.Record.Mode.VTR:
+                            case UI.Record.Mode.VTRBatch:
                                 p.Stop();
-                                p.ControlMode = UI.Record.Mode.Normal;
+                                p.ControlMode = UI.Record.Mode.Live;
                                 break;
                             case UI.Record.Mode.BlackDiskRecord:
-                                p.ControlMode = UI.Record.Mode.Normal;
+                                p.ControlMode = UI.Record.Mode.Live;
                                 p.Stop();
                                 break;
                             default:
@@ -1615,13 +1615,13 @@ namespace Cytaria.UI.Graphics.FrontPanel
             {
                 var result = material.CanRename(materialName);
 
-                if (result == CmResult.Invalid_Shared)
+                if (result == CmResult.FailSharedFileUsed)
                 {
                     var msg = string.Format(Resources.Str_Message_SharedFileUsed, material.MaterialName);
 
                     AppForm.MessagePopup.Show(msg, MessageBoxButtons.OK);
                 }
-                else if (result == CmResult.Invalid_Name)
+                else if (result == CmResult.FailInvalidName)
                 {
                     AppForm.MessagePopup.Show(Cytaria.Resource.Workstation.Resources.Str_Message_InvalidName, MessageBoxButtons.OK);
                 }
@@ -1748,7 +1748,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // A channel that is recording keeps the LED state set by the blinking timer.
                 // Others get 2 when selected and unlocked, 1 when selected and locked, and 0 when
                 // not selected.
-                if ((record?.Status.RecorderState == DeviceState.Preroll) == false)
+                if ((record?.Status.RecorderState == DeviceState.CUEUP) == false)
                 {
                     fpManager.SetLED(key, (ChannelViewForm.SelectedChannel == channel) ? ((channel.IsLocked()) ? 1 : 2) : 0);
                 }
@@ -1830,11 +1830,11 @@ namespace Cytaria.UI.Graphics.FrontPanel
             switch (exitType)
             {
                 case FrontPanelExitPopupForm.ExitType.Restart:
-                    exitCode = SystemExitCode.Restart;
+                    exitCode = SystemExitCode.SystemReboot;
                     break;
 
                 case FrontPanelExitPopupForm.ExitType.Shutdown:
-                    exitCode = SystemExitCode.Shutdown;
+                    exitCode = SystemExitCode.SystemShutdown;
                     break;
 
                 case FrontPanelExitPopupForm.ExitType.ExitApp:
@@ -1851,10 +1851,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 case SystemExitCode.Normal:
                     closeProcessMessage = "T2 is closing the application...";
                     break;
-                case SystemExitCode.Shutdown:
+                case SystemExitCode.SystemShutdown:
                     closeProcessMessage = "T2 is shutting down...";
                     break;
-                case SystemExitCode.Restart:
+                case SystemExitCode.SystemReboot:
                     closeProcessMessage = "T2 is restarting...";
                     break;
                 // Any exit code other than the three above returns here, before logging, unloading
@@ -1959,12 +1959,12 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     // Boot mode is switched before the close sequence so the restart that follows
                     // comes up in the requested mode; no switch is made when the current mode
                     // already matches.
-                    if (mode == BootMode.Maintenance && currentBootMode != SwitchBootMode.BootMode.BootForMaintenanceMode)
+                    if (mode == BootMode.MaintenanceMode && currentBootMode != SwitchBootMode.BootMode.MaintenanceMode)
                     {
                         Logger.Process.Info("Switch to maintenance executing...");
                         SwitchBootMode.ToMaintenance();
                     }
-                    else if (mode == BootMode.CommandCenter && currentBootMode != SwitchBootMode.BootMode.BootForCommandCenter)
+                    else if (mode == BootMode.CommandCenter && currentBootMode != SwitchBootMode.BootMode.CommandCenter)
                     {
                         Logger.Process.Info("Switch to command center executing...");
                         bool isWFEnable = Third.Config.DefaultConfigExtensions.IsOn(Third.Config.System.WriteFilter.Enable.TypeValue);
@@ -1983,10 +1983,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         // other command not listed here also falls back to ExitApp.
                         switch (command)
                         {
-                            case ControlCommand.Shutdown:
+                            case ControlCommand.SystemShutdown:
                                 exitType = FrontPanelExitPopupForm.ExitType.Shutdown;
                                 break;
-                            case ControlCommand.Reboot:
+                            case ControlCommand.SystemReboot:
                                 exitType = FrontPanelExitPopupForm.ExitType.Restart;
                                 break;
                             case ControlCommand.None:
@@ -2026,7 +2026,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // bin transfers wait. The FTP check comes before the transfer check, so a user who
             // confirms disconnecting FTP clients has already stopped the server even if the
             // transfer check then refuses the exit.
-            if (uiManager.GetAllRecorders().Any(p => p?.Status?.RecorderState == DeviceState.Preroll))
+            if (uiManager.GetAllRecorders().Any(p => p?.Status?.RecorderState == DeviceState.CUEUP))
             {
                 this.MessagePopupForExitProcess.Show(strErrorFailedToExitBecauseOfRecording, MessageBoxButtons.OK);
                 return false;
@@ -2064,7 +2064,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             {
                 // Any recorder still in Preroll, for example one started by remote control, is
                 // stopped so that shutdown does not leave a recording open.
-                if (p != null && p.Status?.RecorderState == DeviceState.Preroll)
+                if (p != null && p.Status?.RecorderState == DeviceState.CUEUP)
                 {
                     Logger.Process.Debug($"===> Stop Recording ({p.Channel.ToAlias()})");
                     Logger.Event.Debug($" ===> Stop Recording ({p.Channel.ToAlias()})");
@@ -2162,7 +2162,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         /// <param name="e"></param>
         private void SyncBackupPopup_onShowKeyboardPadEventHander(object sender, ShowKeyboradPadEventArgs e)
         {
-            if (e.KeyboardPadType == KeyboardPadType.Keyboard)
+            if (e.KeyboardPadType == KeyboardPadType.Full)
             {
                 var dialogResut = this.Keyboard.Show(e.InputText ?? "");
                 if (dialogResut == DialogResult.OK)
@@ -2351,10 +2351,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         case Temporary.RootFolderType.P2:
                             drivetype = BrowseFolderType.P2;
                             break;
-                        case Temporary.RootFolderType.Xdcam:
-                            drivetype = BrowseFolderType.Xdcam;
+                        case Temporary.RootFolderType.XdcamFam:
+                            drivetype = BrowseFolderType.XDCAM;
                             break;
-                        case Temporary.RootFolderType.Drive:
+                        case Temporary.RootFolderType.File:
                             drivetype = BrowseFolderType.Drive;
                             break;
                         default:
@@ -2462,7 +2462,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // Only Preroll channels toggle: with 1000 ms ticks the LED alternates between 1
                 // and 0, one state per second. A missing dictionary entry reads as false, so the
                 // first tick turns the LED off.
-                if (record?.Status.RecorderState == DeviceState.Preroll)
+                if (record?.Status.RecorderState == DeviceState.CUEUP)
                 {
                     bool blink;
                     dicLedBlink.TryGetValue(channel, out blink);
@@ -2826,7 +2826,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     // cannot be cleared.
                     foreach (var p in UI.Manager.Instance.GetAllRecorders())
                     {
-                        if (p.ControlMode == UI.Record.Mode.BatchCaptureStandbyRecord)
+                        if (p.ControlMode == UI.Record.Mode.VTRBatch)
                         {
                             if (MessagePopup.ShowInModeChanging(Cytaria.Resource.Common.Resources.Str_ChangeToFrontPanelMode_ClearBatchCapture_Message, MessageBoxButtons.OKCancel) == DialogResult.Cancel)
                             {
@@ -2944,7 +2944,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     if (channel.IsRecorderChannel())
                     {
                         UI.Record record = uiManager.GetRecorder(channel);
-                        if (record?.ControlMode == UI.Record.Mode.PlayControl)
+                        if (record?.ControlMode == UI.Record.Mode.VTR)
                         {
                             canOpenVariableController = true;
                         }

@@ -364,7 +364,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
 		public void UpdateBrowseFolderListView()
 		{
-			foreach (BrowseFolderType type in new BrowseFolderType[] { BrowseFolderType.RemovableMedia, BrowseFolderType.Xdcam, BrowseFolderType.XdcamEx, BrowseFolderType.P2 })
+			foreach (BrowseFolderType type in new BrowseFolderType[] { BrowseFolderType.Removable, BrowseFolderType.XDCAM, BrowseFolderType.XDCAMEX, BrowseFolderType.P2 })
 			{
 				List<BrowseBinTemporary> temproaries = GuiCommonRes.GetInstance().GetBrowseBinTemporaryList(type);
 				FrontPanelCtrl.FpTreeViewCtrl.FpTreeViewNode topNode = GetBrowseFolderTopNode(type);

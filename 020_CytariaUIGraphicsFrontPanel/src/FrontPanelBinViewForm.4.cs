@@ -77,9 +77,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         // Browse types other than Xdcam, XdcamEx and P2 are all treated as a
                         // read-only file-system root.
                         Temporary.RootFolderType rootFolderType =
-                            browseBinTemporary.FolderType == BrowseFolderType.Xdcam ? Temporary.RootFolderType.FsXdcam
-                            : browseBinTemporary.FolderType == BrowseFolderType.XdcamEx ? Temporary.RootFolderType.FsXdcamEx
-                            : browseBinTemporary.FolderType == BrowseFolderType.P2 ? Temporary.RootFolderType.FsP2
+                            browseBinTemporary.FolderType == BrowseFolderType.XDCAM ? Temporary.RootFolderType.XdcamFam
+                            : browseBinTemporary.FolderType == BrowseFolderType.XDCAMEX ? Temporary.RootFolderType.XdcamEx
+                            : browseBinTemporary.FolderType == BrowseFolderType.P2 ? Temporary.RootFolderType.P2
                             : Temporary.RootFolderType.FsIsReadOnly;
                         // When isSilent is set, an invalid connection leaves the view untouched.
                         // If the user cancels the disconnect prompt, the code falls through and
@@ -318,7 +318,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 }
 
                 // ファイルが使用中の場合はネットワーク共有できない旨のエラーメッセージを表示
-                if (material.CanDelete() == CmResult.FILE_USED)
+                if (material.CanDelete() == CmResult.FailSharedFileUsed)
                 {
                     string message =
                         string.Format(Resource.FrontPanel.Resources.Str_Message_SharedFileUsed,
@@ -486,7 +486,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
 
             // ファイルが使用中の場合はネットワーク共有できない旨のエラーメッセージを表示
-            if (material.CanDelete() == CmResult.FILE_USED)
+            if (material.CanDelete() == CmResult.FailSharedFileUsed)
             {
                 string message =
                     string.Format(Resource.FrontPanel.Resources.Str_Message_SharedFileUsed,
@@ -545,9 +545,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
         {
             switch (folderType)
             {
-                case BrowseFolderType.Xdcam:
+                case BrowseFolderType.XDCAM:
                     return _browseFolderListViewNodeXdcam;
-                case BrowseFolderType.XdcamEx:
+                case BrowseFolderType.XDCAMEX:
                     return _browseFolderListViewNodeXdcamEx;
                 case BrowseFolderType.P2:
                     return _browseFolderListViewNodeP2;
@@ -613,11 +613,11 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // work.
             switch (folderType)
             {
-                case BrowseFolderType.Xdcam:
+                case BrowseFolderType.XDCAM:
                     GuiCommonRes.GetInstance().BrowseBinTemporaryList_XDCAM.Add(browseBinTemporary);
                     _browseFolderListViewNodeXdcam.AddChild(node);
                     break;
-                case BrowseFolderType.XdcamEx:
+                case BrowseFolderType.XDCAMEX:
                     GuiCommonRes.GetInstance().BrowseBinTemporaryList_XDCAMEX.Add(browseBinTemporary);
                     _browseFolderListViewNodeXdcamEx.AddChild(node);
                     break;
@@ -685,10 +685,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
             FpTreeViewCtrl.FpTreeViewNode topNode;
             switch (folderType)
             {
-                case BrowseFolderType.Xdcam:
+                case BrowseFolderType.XDCAM:
                     topNode = _browseFolderListViewNodeXdcam;
                     break;
-                case BrowseFolderType.XdcamEx:
+                case BrowseFolderType.XDCAMEX:
                     topNode = _browseFolderListViewNodeXdcamEx;
                     break;
                 case BrowseFolderType.P2:
@@ -719,7 +719,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
                 // For removable media the folder path serves as both the display name and the
                 // connection path.
-                this.CreateBrowseConnection(folderPath, folderPath, BrowseFolderType.RemovableMedia);
+                this.CreateBrowseConnection(folderPath, folderPath, BrowseFolderType.Removable);
             }
         }
 
@@ -737,7 +737,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // "Clip/"表記に正規化
                 folderPath = XdcamUtils.GetRootFolder(folderPath);
 
-                this.CreateBrowseConnection(folderPath, folderPath, BrowseFolderType.Xdcam);
+                this.CreateBrowseConnection(folderPath, folderPath, BrowseFolderType.XDCAM);
             }
         }
 
@@ -752,7 +752,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             {
                 string folderPath = FrontPanelAppForm.AppForm.FolderSelectionPopup.CurrentFolderPath;
 
-                this.CreateBrowseConnection(folderPath, folderPath, BrowseFolderType.XdcamEx);
+                this.CreateBrowseConnection(folderPath, folderPath, BrowseFolderType.XDCAMEX);
             }
         }
 

@@ -46,7 +46,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
                 // The chosen folder path serves as both the connection's display name and its
                 // target path.
-                CreateBrowseConnection(strPath, strPath, BrowseFolderType.NetworkP2);
+                CreateBrowseConnection(strPath, strPath, BrowseFolderType.P2);
             }
         }
 
@@ -856,9 +856,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 _browseTabMenuItemDeleteConnection.Enabled = _browseTabMenuItemRefreshConnection.Enabled =
                     (temporary != null) &&
                     (temporary.FolderType == BrowseFolderType.MyComputer ||
-                        temporary.FolderType == BrowseFolderType.NetworkP2 ||
-                        temporary.FolderType == BrowseFolderType.NetworkXDCAM ||
-                        temporary.FolderType == BrowseFolderType.NetworkXDCAM_EX);
+                        temporary.FolderType == BrowseFolderType.P2 ||
+                        temporary.FolderType == BrowseFolderType.XDCAM ||
+                        temporary.FolderType == BrowseFolderType.XDCAMEX);
 
                 // 処理
                 FpContentsListViewItem item = contentsListView.GetItem(contentsListView.SelectedIndex);

@@ -77,14 +77,14 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // each get their own message. Clearing selectedBin then skips the rename below.
                 switch (selectedBin.CanRename(e.Text))
                 {
-                    case CmResult.eSHARED:
+                    case CmResult.FailSharedFileUsed:
                         {
                             string message = Cytaria.Resource.Workstation.Resources.Str_Message_SharedFileUsed;
                             FrontPanelAppForm.AppForm.MessagePopup.Show(message, MessageBoxButtons.OK);
                             selectedBin = null;
                             break;
                         }
-                    case CmResult.eWRONG_NAME:
+                    case CmResult.FailInvalidName:
                         {
                             string message = Cytaria.Resource.Workstation.Resources.Str_Message_InvalidName;
                             FrontPanelAppForm.AppForm.MessagePopup.Show(message, MessageBoxButtons.OK);
@@ -212,7 +212,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                                 {
                                     // A shared material gets its own message before Move is tried.
                                     // Any other CanMove result still goes on to attempt the move.
-                                    if (material.CanMove(dstBin) == CmResult.eSHARED)
+                                    if (material.CanMove(dstBin) == CmResult.FailSharedFileUsed)
                                     {
                                         string message = string.Format(Cytaria.Resource.FrontPanel.Resources.Str_Message_SharedFileUsed, material.MaterialName);
                                         FrontPanelAppForm.AppForm.MessagePopup.Show(message, MessageBoxButtons.OK);
@@ -326,7 +326,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     };
                     AfxGetApp.Transfer.SetImportItemByConfig(item);
 
-                    if (Import.Engine.Execute(item) != Cytaria.Contents.Transfer.Item.Status.Success)
+                    if (Import.Engine.Execute(item) != Cytaria.Contents.Transfer.Item.Status.Done)
                     {
                         Cytaria.Log.Manager.Warn(string.Format("Failed to convert {0}. {1}", material.MaterialName, item.ResultDetail ?? ""));
                     }
@@ -346,7 +346,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         {
                             SrcFilePath = item.DstFilePath,
                             BinHelper = SelectedBin,
-                            SourceType = Cytaria.Contents.Transfer.Item.Source.Local,
+                            SourceType = Cytaria.Contents.Transfer.Item.Source.Import,
                             TransferMode = Cytaria.Contents.Transfer.TransferMode.HD,
                             ClipName = material.MaterialName
                         };
@@ -389,7 +389,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 var tempFileName = Guid.NewGuid() + ".mxf";
                 // The MXF transfer mode comes from the export config, not a fixed value, so the
                 // intermediate file follows the configured MXF export settings.
-                var transferMode = AfxGetApp.Config.GetExportTransferMode(MediaType.MXF, false);
+                var transferMode = AfxGetApp.Config.GetExportTransferMode(MediaType.Mxf, false);
                 var item = DatabaseExtension.ExportMediaFile(material, System.IO.Path.Combine(AfxGetApp.Config.GetMediaFolder(), "_conv_" + tempFileName), transferMode);
                 if (item != null)
                 {
@@ -397,7 +397,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     {
                         SrcFilePath = item.DstFilePath,
                         BinHelper = SelectedBin,
-                        SourceType = Cytaria.Contents.Transfer.Item.Source.Local,
+                        SourceType = Cytaria.Contents.Transfer.Item.Source.Import,
                         TransferMode = Cytaria.Contents.Transfer.TransferMode.HD,
                         ClipName = material.MaterialName
                     };
@@ -444,7 +444,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 };
                 // A failed conversion is logged with the item's result detail, or an empty string
                 // when there is none, and the loop continues.
-                if (Import.Engine.Execute(item) != Cytaria.Contents.Transfer.Item.Status.Success)
+                if (Import.Engine.Execute(item) != Cytaria.Contents.Transfer.Item.Status.Done)
                 {
                     Cytaria.Log.Manager.Warn(string.Format("Failed to convert {0}. {1}", material.MaterialName, item.ResultDetail ?? ""));
                 }
@@ -632,7 +632,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         {
             Operation.Info("FrontPanelBinViewForm::exportMenuItemExportMediaFile_ItemSelected()");
 
-            DoExportMenuItemExportMediaFiles(true, ExportType.MEDIA_FILE);
+            DoExportMenuItemExportMediaFiles(true, ExportType.Media);
         }
     }
 }

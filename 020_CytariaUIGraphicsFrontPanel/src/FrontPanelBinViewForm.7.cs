@@ -65,7 +65,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
       Logger.Operation.Info("FrontPanelBinViewForm::exportMenuItemExportMediaFileToXDCAMDrive_ItemSelected()");
 
       // Exports to an XDCAM drive never show the confirmation message.
-      DoExportMenuItemExportMediaFiles(false, Cytaria.UI.Graphics.Workstation.ExportType.XdcamDrive);
+      DoExportMenuItemExportMediaFiles(false, Cytaria.UI.Graphics.Workstation.ExportType.MediaToXDCAMDrive);
     }
 
     /// <summary>TWFファイルを出力メニューを決定しました。</summary>

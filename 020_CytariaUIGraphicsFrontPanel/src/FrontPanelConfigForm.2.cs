@@ -97,119 +97,42 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 },
             };
 
-            // Chooses the page set by the configured input/output terminal. HDD, DISK, Network,
-            // UsbMemory, CdDvd and NoDevice all share the default table. AVC and VTR show players
-            // P1 to P3 under the R1, P1 and P2 buttons. VTR2 shows recorders R1 and R2 and then
-            // player P1. VTR3 shows recorders R1 to R3. The button kinds stay the same and only
+            // Chooses the page set by the configured input/output terminal. The modes with at
+            // most one recorder share the default table. The three-player modes (0in3out) show
+            // players P1 to P3 under the R1, P1 and P2 buttons. 2in1out shows recorders R1 and R2
+            // and then player P1. 3in0out shows recorders R1 to R3. The button kinds stay the same and only
             // the pages behind them change, so each inner table must hold every BtnKind that can
             // be selected, or the lookup of kind throws KeyNotFoundException.
             System.Collections.Generic.Dictionary<IoTerminal, System.Collections.Generic.Dictionary<BtnKind, System.Windows.Forms.Form[]>> tableIoTerminalForms
                 = new System.Collections.Generic.Dictionary<IoTerminal, System.Collections.Generic.Dictionary<BtnKind, System.Windows.Forms.Form[]>>()
                 {
-                    // HDD
                     {
-                        IoTerminal.HDD,
+                        IoTerminal.IoTerminal_1in0outQL,
                         tableCategoryForms
                     },
                     {
-                        IoTerminal.DISK,
+                        IoTerminal.IoTerminal_0in1outQL,
                         tableCategoryForms
                     },
                     {
-                        IoTerminal.Network,
+                        IoTerminal.IoTerminal_1in1outQL,
                         tableCategoryForms
                     },
                     {
-                        IoTerminal.UsbMemory,
+                        IoTerminal.IoTerminal_0in2outQL,
                         tableCategoryForms
                     },
                     {
-                        IoTerminal.CdDvd,
+                        IoTerminal.IoTerminal_1in2outQL,
                         tableCategoryForms
                     },
                     {
-                        IoTerminal.NoDevice,
+                        IoTerminal.IoTerminal_1in2outSDI,
                         tableCategoryForms
                     },
-                    // AVC
+                    // three players
                     {
-                        IoTerminal.AvcCart,
-                        new System.Collections.Generic.Dictionary<BtnKind, System.Windows.Forms.Form[]>()
-                        {
-                            {
-                                BtnKind.EnumBtnKindGeneral,
-                                new System.Windows.Forms.Form[]
-                                {
-                                    _generalHwInfo,
-                                    _generalNetwork1Info,
-                                    _generalNetwork2Info,
-                                    _generalNetwork3Info,
-                                    _generalFtp,
-                                    _generalShareFolder,
-                                    _generalLangInfo,
-                                }
-                            },
-                            {
-                                BtnKind.EnumBtnKindR1,
-                                new System.Windows.Forms.Form[]
-                                {
-                                    _dicFormPlayerVideo[ChannelType.P1],
-                                    _dicFormPlayerMonitor[ChannelType.P1],
-                                }
-                            },
-                            {
-                                BtnKind.EnumBtnKindP1,
-                                new System.Windows.Forms.Form[]
-                                {
-                                    _dicFormPlayerVideo[ChannelType.P2],
-                                    _dicFormPlayerMonitor[ChannelType.P2],
-                                }
-                            },
-                            {
-                                BtnKind.EnumBtnKindP2,
-                                new System.Windows.Forms.Form[]
-                                {
-                                    _dicFormPlayerVideo[ChannelType.P3],
-                                    _dicFormPlayerMonitor[ChannelType.P3],
-                                }
-                            },
-                            {
-                                BtnKind.EnumBtnKindTransfer,
-                                new System.Windows.Forms.Form[]
-                                {
-                                    _transferImportInfo,
-                                    _transferAvchdInfo,
-                                    _transferAviInfo,
-                                    _transferMxfInfo,
-                                    _transferXdcamInfo,
-                                    _transferP2Info,
-                                    _transferQuickTimeInfo,
-                                    _transferPlaylistInfo,
-                                }
-                            },
-                            {
-                                BtnKind.EnumBtnKindGpi,
-                                new System.Windows.Forms.Form[]
-                                {
-                                    _gpiInputInfo,
-                                    _gpiOutputInfo,
-                                    _gpiSettingForm
-                                }
-                            },
-                            {
-                                BtnKind.EnumBtnKindMisc,
-                                new System.Windows.Forms.Form[]
-                                {
-                                    _jogShuttleInfo,
-                                    _miscAmpVdcpInfo,
-                                    _remoteControlForm,
-                                }
-                            },
-                        }
-                    },
-                    // VTR
-                    {
-                        IoTerminal.VTR,
+                        IoTerminal.IoTerminal_0in3outQL,
                         new System.Collections.Generic.Dictionary<BtnKind, System.Windows.Forms.Form[]>()
                         {
                             {
@@ -284,7 +207,82 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         }
                     },
                     {
-                        IoTerminal.VTR2,
+                        IoTerminal.IoTerminal_0in3outSDI,
+                        new System.Collections.Generic.Dictionary<BtnKind, System.Windows.Forms.Form[]>()
+                        {
+                            {
+                                BtnKind.EnumBtnKindGeneral,
+                                new System.Windows.Forms.Form[]
+                                {
+                                    _generalHwInfo,
+                                    _generalNetwork1Info,
+                                    _generalNetwork2Info,
+                                    _generalNetwork3Info,
+                                    _generalFtp,
+                                    _generalShareFolder,
+                                    _generalLangInfo,
+                                }
+                            },
+                            {
+                                BtnKind.EnumBtnKindR1,
+                                new System.Windows.Forms.Form[]
+                                {
+                                    _dicFormPlayerVideo[ChannelType.P1],
+                                    _dicFormPlayerMonitor[ChannelType.P1],
+                                }
+                            },
+                            {
+                                BtnKind.EnumBtnKindP1,
+                                new System.Windows.Forms.Form[]
+                                {
+                                    _dicFormPlayerVideo[ChannelType.P2],
+                                    _dicFormPlayerMonitor[ChannelType.P2],
+                                }
+                            },
+                            {
+                                BtnKind.EnumBtnKindP2,
+                                new System.Windows.Forms.Form[]
+                                {
+                                    _dicFormPlayerVideo[ChannelType.P3],
+                                    _dicFormPlayerMonitor[ChannelType.P3],
+                                }
+                            },
+                            {
+                                BtnKind.EnumBtnKindTransfer,
+                                new System.Windows.Forms.Form[]
+                                {
+                                    _transferImportInfo,
+                                    _transferAvchdInfo,
+                                    _transferAviInfo,
+                                    _transferMxfInfo,
+                                    _transferXdcamInfo,
+                                    _transferP2Info,
+                                    _transferQuickTimeInfo,
+                                    _transferPlaylistInfo,
+                                }
+                            },
+                            {
+                                BtnKind.EnumBtnKindGpi,
+                                new System.Windows.Forms.Form[]
+                                {
+                                    _gpiInputInfo,
+                                    _gpiOutputInfo,
+                                    _gpiSettingForm
+                                }
+                            },
+                            {
+                                BtnKind.EnumBtnKindMisc,
+                                new System.Windows.Forms.Form[]
+                                {
+                                    _jogShuttleInfo,
+                                    _miscAmpVdcpInfo,
+                                    _remoteControlForm,
+                                }
+                            },
+                        }
+                    },
+                    {
+                        IoTerminal.IoTerminal_2in1outQL,
                         new System.Collections.Generic.Dictionary<BtnKind, System.Windows.Forms.Form[]>()
                         {
                             {
@@ -361,7 +359,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         }
                     },
                     {
-                        IoTerminal.VTR3,
+                        IoTerminal.IoTerminal_3in0outQL,
                         new System.Collections.Generic.Dictionary<BtnKind, System.Windows.Forms.Form[]>()
                         {
                             {
@@ -439,6 +437,11 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         }
                     }
                 };
+
+            // The SDI variants of the two- and three-recorder modes show the pages of their
+            // quad-link ones.
+            tableIoTerminalForms[IoTerminal.IoTerminal_2in1outSDI] = tableIoTerminalForms[IoTerminal.IoTerminal_2in1outQL];
+            tableIoTerminalForms[IoTerminal.IoTerminal_3in0outSDI] = tableIoTerminalForms[IoTerminal.IoTerminal_3in0outQL];
 
             // Only one category button stays checked: the one for kind. Entries that are not
             // FpImageToggleButtonCtrl are left unchanged.

@@ -166,17 +166,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
                             // their stored values.
                             var config = type.GetConfigAccessor(format);
 
-                            // For None and DPX no video format is written to the container node.
-                            // The audio format below is still written for every format.
-                            switch (format)
-                            {
-                                case RecordContainerCodec.None:
-                                case RecordContainerCodec.DPX:
-                                    break;
-                                default:
-                                    config.Video.Format.SetValue(frontPanelConfigR1InputInfoForm.GetVideoFormat());
-                                    break;
-                            }
+                            // A container node without a video format gets none written. The
+                            // audio format below is still written for every format.
+                            if (FindItem((object)config, "Video", "Format") != null)
+                                config.Video.Format.SetValue(frontPanelConfigR1InputInfoForm.GetVideoFormat());
 
                             config.Audio.Format.SetValue(frontPanelConfigR1InputInfoForm.GetAudioFormat(format));
 
@@ -185,13 +178,13 @@ namespace Cytaria.UI.Graphics.FrontPanel
                             // exception, which would abandon the rest of this channel, including
                             // the compression and capture tabs. Bitrate and BitrateClass both take
                             // the same GetCaptureBitrate value, whichever of them exists.
-                            if (DynamicExtensions.HasProperty(config.Video, "BitrateClass"))
+                            if (FindItem((object)config, "Video", "BitrateClass") != null)
                                 config.Video.BitrateClass.SetValue(frontPanelConfigR1InputInfoForm.GetCaptureBitrate(format));
 
-                            if (DynamicExtensions.HasProperty(config.Video, "Bitrate"))
+                            if (FindItem((object)config, "Video", "Bitrate") != null)
                                 config.Video.Bitrate.SetValue(frontPanelConfigR1InputInfoForm.GetCaptureBitrate(format));
 
-                            if (DynamicExtensions.HasProperty(config.Video, "ClosedGOP"))
+                            if (FindItem((object)config, "Video", "ClosedGOP") != null)
                                 config.Video.ClosedGOP.SetValue(frontPanelConfigR1InputInfoForm.GetClosedGOP(format));
                         }
 
@@ -318,28 +311,28 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // Each category enum value must match the config node named on the next line. When
                 // adding a category, change both together, or one category's codec ends up in
                 // another category's node.
-                var convertFormatCategory = ConvertFormatCategory.MXF_XDCAM_;
+                var convertFormatCategory = ConvertFormatCategory.MxfXdcam;
                 Third.Config.Transfer.Export.Avi.ConvertSetting.MXF_XDCAM_.Codec.SetValue(_transferAviInfo.GetTranscodeTypeCodec(convertFormatCategory));
 
-                convertFormatCategory = ConvertFormatCategory.MXF_DNxHD_;
+                convertFormatCategory = ConvertFormatCategory.MxfDnxhd;
                 Third.Config.Transfer.Export.Avi.ConvertSetting.MXF_DNxHD_.Codec.SetValue(_transferAviInfo.GetTranscodeTypeCodec(convertFormatCategory));
 
-                convertFormatCategory = ConvertFormatCategory.MXF_DNxHR_;
+                convertFormatCategory = ConvertFormatCategory.MxfDnxhr;
                 Third.Config.Transfer.Export.Avi.ConvertSetting.MXF_DNxHR_.Codec.SetValue(_transferAviInfo.GetTranscodeTypeCodec(convertFormatCategory));
 
-                convertFormatCategory = ConvertFormatCategory.MOV_DNxHD_;
+                convertFormatCategory = ConvertFormatCategory.MovDnxhd;
                 Third.Config.Transfer.Export.Avi.ConvertSetting.MOV_DNxHD_.Codec.SetValue(_transferAviInfo.GetTranscodeTypeCodec(convertFormatCategory));
 
-                convertFormatCategory = ConvertFormatCategory.MOV_DNxHR_;
+                convertFormatCategory = ConvertFormatCategory.MovDnxhr;
                 Third.Config.Transfer.Export.Avi.ConvertSetting.MOV_DNxHR_.Codec.SetValue(_transferAviInfo.GetTranscodeTypeCodec(convertFormatCategory));
 
-                convertFormatCategory = ConvertFormatCategory.MXF_XAVC_;
+                convertFormatCategory = ConvertFormatCategory.MxfXavc;
                 Third.Config.Transfer.Export.Avi.ConvertSetting.MXF_XAVC_.Codec.SetValue(_transferAviInfo.GetTranscodeTypeCodec(convertFormatCategory));
 
-                convertFormatCategory = ConvertFormatCategory.MXF_ProRes_;
+                convertFormatCategory = ConvertFormatCategory.MxfProRes;
                 Third.Config.Transfer.Export.Avi.ConvertSetting.MXF_ProRes_.Codec.SetValue(_transferAviInfo.GetTranscodeTypeCodec(convertFormatCategory));
 
-                convertFormatCategory = ConvertFormatCategory.MOV_ProRes_;
+                convertFormatCategory = ConvertFormatCategory.MovProRes;
                 Third.Config.Transfer.Export.Avi.ConvertSetting.MOV_ProRes_.Codec.SetValue(_transferAviInfo.GetTranscodeTypeCodec(convertFormatCategory));
 
                 Third.Config.Transfer.Export.Avi.TranscodeType.SetValue(_transferAviInfo.GetTranscodeType());
@@ -348,119 +341,119 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // ClosedGOP. IMX stores Bitrate. DV, DNxHD, DNxHR and ProRes store only format,
                 // scaling and audio. Writing a member that a node does not have would throw and
                 // end the whole save at this point.
-                var convertVideoFormat = ConvertVideoFormat.XDCAM50_422_HD_;
+                var convertVideoFormat = ConvertVideoFormat.MxfXdcamHd422;
                 Third.Config.Transfer.Export.Avi.MXF_XDCAM_HD422_.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_XDCAM_HD422_.Video.ScalingMethod.SetValue(_transferAviInfo.GetTranscodeScaling(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_XDCAM_HD422_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_XDCAM_HD422_.Video.Quality.SetValue(_transferAviInfo.GetTranscodeQuality(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_XDCAM_HD422_.Video.ClosedGOP.SetValue(_transferAviInfo.GetTranscodeClosedGOP(convertVideoFormat));
 
-                convertVideoFormat = ConvertVideoFormat.XDCAM_HD_;
+                convertVideoFormat = ConvertVideoFormat.MxfXdcamHd;
                 Third.Config.Transfer.Export.Avi.MXF_XDCAM_HD_.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_XDCAM_HD_.Video.ScalingMethod.SetValue(_transferAviInfo.GetTranscodeScaling(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_XDCAM_HD_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_XDCAM_HD_.Video.Quality.SetValue(_transferAviInfo.GetTranscodeQuality(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_XDCAM_HD_.Video.ClosedGOP.SetValue(_transferAviInfo.GetTranscodeClosedGOP(convertVideoFormat));
 
-                convertVideoFormat = ConvertVideoFormat.XDCAM_IMX_;
+                convertVideoFormat = ConvertVideoFormat.MxfXdcamImx;
                 Third.Config.Transfer.Export.Avi.MXF_XDCAM_IMX_.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_XDCAM_IMX_.Video.ScalingMethod.SetValue(_transferAviInfo.GetTranscodeScaling(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_XDCAM_IMX_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_XDCAM_IMX_.Video.Bitrate.SetValue(_transferAviInfo.GetTranscodeBitrate(convertVideoFormat));
 
-                convertVideoFormat = ConvertVideoFormat.XDCAM_DV_;
+                convertVideoFormat = ConvertVideoFormat.MxfXdcamDv;
                 Third.Config.Transfer.Export.Avi.MXF_XDCAM_DV_.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_XDCAM_DV_.Video.ScalingMethod.SetValue(_transferAviInfo.GetTranscodeScaling(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_XDCAM_DV_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));
 
-                convertVideoFormat = ConvertVideoFormat.DNxHD_220x_;
+                convertVideoFormat = ConvertVideoFormat.MxfDnxhd220x;
                 Third.Config.Transfer.Export.Avi.MXF_DNxHD_220x_.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_DNxHD_220x_.Video.ScalingMethod.SetValue(_transferAviInfo.GetTranscodeScaling(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_DNxHD_220x_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));
 
-                convertVideoFormat = ConvertVideoFormat.DNxHD_220_;
+                convertVideoFormat = ConvertVideoFormat.MxfDnxhd220;
                 Third.Config.Transfer.Export.Avi.MXF_DNxHD_220_.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_DNxHD_220_.Video.ScalingMethod.SetValue(_transferAviInfo.GetTranscodeScaling(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_DNxHD_220_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));
 
-                convertVideoFormat = ConvertVideoFormat.DNxHD_145_;
+                convertVideoFormat = ConvertVideoFormat.MxfDnxhd145;
                 Third.Config.Transfer.Export.Avi.MXF_DNxHD_145_.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_DNxHD_145_.Video.ScalingMethod.SetValue(_transferAviInfo.GetTranscodeScaling(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_DNxHD_145_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));
 
-                convertVideoFormat = ConvertVideoFormat.DNxHD_100_;
+                convertVideoFormat = ConvertVideoFormat.MxfDnxhd100;
                 Third.Config.Transfer.Export.Avi.MXF_DNxHD_100_.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_DNxHD_100_.Video.ScalingMethod.SetValue(_transferAviInfo.GetTranscodeScaling(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_DNxHD_100_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));
 
-                convertVideoFormat = ConvertVideoFormat.DNxHD_36_;
+                convertVideoFormat = ConvertVideoFormat.MxfDnxhd36;
                 Third.Config.Transfer.Export.Avi.MXF_DNxHD_36_.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_DNxHD_36_.Video.ScalingMethod.SetValue(_transferAviInfo.GetTranscodeScaling(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_DNxHD_36_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));
 
-                convertVideoFormat = ConvertVideoFormat.DNxHR_HQ_;
+                convertVideoFormat = ConvertVideoFormat.MxfDnxhrHq;
                 Third.Config.Transfer.Export.Avi.MXF_DNxHR_HQ_.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_DNxHR_HQ_.Video.ScalingMethod.SetValue(_transferAviInfo.GetTranscodeScaling(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_DNxHR_HQ_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));
 
-                convertVideoFormat = ConvertVideoFormat.DNxHR_SQ_;
+                convertVideoFormat = ConvertVideoFormat.MxfDnxhrSq;
                 Third.Config.Transfer.Export.Avi.MXF_DNxHR_SQ_.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_DNxHR_SQ_.Video.ScalingMethod.SetValue(_transferAviInfo.GetTranscodeScaling(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_DNxHR_SQ_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));
 
-                convertVideoFormat = ConvertVideoFormat.DNxHR_LB_;
+                convertVideoFormat = ConvertVideoFormat.MxfDnxhrLb;
                 Third.Config.Transfer.Export.Avi.MXF_DNxHR_LB_.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_DNxHR_LB_.Video.ScalingMethod.SetValue(_transferAviInfo.GetTranscodeScaling(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_DNxHR_LB_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));
 
-                convertVideoFormat = ConvertVideoFormat.MOV_DNxHD_220x_;
+                convertVideoFormat = ConvertVideoFormat.MovDnxhd220x;
                 Third.Config.Transfer.Export.Avi.MOV_DNxHD_220x_.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MOV_DNxHD_220x_.Video.ScalingMethod.SetValue(_transferAviInfo.GetTranscodeScaling(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MOV_DNxHD_220x_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));
 
-                convertVideoFormat = ConvertVideoFormat.MOV_DNxHD_220_;
+                convertVideoFormat = ConvertVideoFormat.MovDnxhd220;
                 Third.Config.Transfer.Export.Avi.MOV_DNxHD_220_.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MOV_DNxHD_220_.Video.ScalingMethod.SetValue(_transferAviInfo.GetTranscodeScaling(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MOV_DNxHD_220_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));
 
-                convertVideoFormat = ConvertVideoFormat.MOV_DNxHD_145_;
+                convertVideoFormat = ConvertVideoFormat.MovDnxhd145;
                 Third.Config.Transfer.Export.Avi.MOV_DNxHD_145_.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MOV_DNxHD_145_.Video.ScalingMethod.SetValue(_transferAviInfo.GetTranscodeScaling(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MOV_DNxHD_145_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));
 
-                convertVideoFormat = ConvertVideoFormat.MOV_DNxHD_100_;
+                convertVideoFormat = ConvertVideoFormat.MovDnxhd100;
                 Third.Config.Transfer.Export.Avi.MOV_DNxHD_100_.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MOV_DNxHD_100_.Video.ScalingMethod.SetValue(_transferAviInfo.GetTranscodeScaling(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MOV_DNxHD_100_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));
 
-                convertVideoFormat = ConvertVideoFormat.MOV_DNxHD_36_;
+                convertVideoFormat = ConvertVideoFormat.MovDnxhd36;
                 Third.Config.Transfer.Export.Avi.MOV_DNxHD_36_.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MOV_DNxHD_36_.Video.ScalingMethod.SetValue(_transferAviInfo.GetTranscodeScaling(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MOV_DNxHD_36_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));
 
-                convertVideoFormat = ConvertVideoFormat.MOV_DNxHR_HQ_;
+                convertVideoFormat = ConvertVideoFormat.MovDnxhrHq;
                 Third.Config.Transfer.Export.Avi.MOV_DNxHR_HQ_.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MOV_DNxHR_HQ_.Video.ScalingMethod.SetValue(_transferAviInfo.GetTranscodeScaling(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MOV_DNxHR_HQ_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));
 
-                convertVideoFormat = ConvertVideoFormat.MOV_DNxHR_SQ_;
+                convertVideoFormat = ConvertVideoFormat.MovDnxhrSq;
                 Third.Config.Transfer.Export.Avi.MOV_DNxHR_SQ_.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MOV_DNxHR_SQ_.Video.ScalingMethod.SetValue(_transferAviInfo.GetTranscodeScaling(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MOV_DNxHR_SQ_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));
 
-                convertVideoFormat = ConvertVideoFormat.MOV_DNxHR_LB_;
+                convertVideoFormat = ConvertVideoFormat.MovDnxhrLb;
                 Third.Config.Transfer.Export.Avi.MOV_DNxHR_LB_.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MOV_DNxHR_LB_.Video.ScalingMethod.SetValue(_transferAviInfo.GetTranscodeScaling(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MOV_DNxHR_LB_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));
 
                 // For HQX only the audio format is stored.
-                convertVideoFormat = ConvertVideoFormat.HQX_;
+                convertVideoFormat = ConvertVideoFormat.MxfHqx;
                 Third.Config.Transfer.Export.Avi.MXF_HQX_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));
 
                 // XAVC formats are not written through fixed nodes. Each format in the XAVC
                 // category is written through its own accessor, so adding a format to that
                 // category needs no change here.
-                foreach (ConvertVideoFormat convertVideoFormat2 in ConvertFormatCategory.MXF_XAVC_.GetConvertVideoFormats())
+                foreach (ConvertVideoFormat convertVideoFormat2 in ConvertFormatCategory.MxfXavc.GetConvertVideoFormats())
                 {
                     var configAccessor = convertVideoFormat2.GetConfigAccessor();
                     configAccessor.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat2));
@@ -469,42 +462,42 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     configAccessor.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat2));
                 }
 
-                convertVideoFormat = ConvertVideoFormat.Apple_ProRes_422_HQ_;
+                convertVideoFormat = ConvertVideoFormat.MxfProRes422Hq;
                 Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_HQ_.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_HQ_.Video.ScalingMethod.SetValue(_transferAviInfo.GetTranscodeScaling(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_HQ_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));
 
-                convertVideoFormat = ConvertVideoFormat.Apple_ProRes_422_;
+                convertVideoFormat = ConvertVideoFormat.MxfProRes422;
                 Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_.Video.ScalingMethod.SetValue(_transferAviInfo.GetTranscodeScaling(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));
 
-                convertVideoFormat = ConvertVideoFormat.Apple_ProRes_422_LT_;
+                convertVideoFormat = ConvertVideoFormat.MxfProRes422Lt;
                 Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_LT_.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_LT_.Video.ScalingMethod.SetValue(_transferAviInfo.GetTranscodeScaling(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_LT_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));
 
-                convertVideoFormat = ConvertVideoFormat.Apple_ProRes_422_Proxy_;
+                convertVideoFormat = ConvertVideoFormat.MxfProRes422Proxy;
                 Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_Proxy_.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_Proxy_.Video.ScalingMethod.SetValue(_transferAviInfo.GetTranscodeScaling(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MXF_Apple_ProRes_422_Proxy_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));
 
-                convertVideoFormat = ConvertVideoFormat.MOV_Apple_ProRes_422_HQ_;
+                convertVideoFormat = ConvertVideoFormat.MovProRes422Hq;
                 Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_HQ_.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_HQ_.Video.ScalingMethod.SetValue(_transferAviInfo.GetTranscodeScaling(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_HQ_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));
 
-                convertVideoFormat = ConvertVideoFormat.MOV_Apple_ProRes_422_;
+                convertVideoFormat = ConvertVideoFormat.MovProRes422;
                 Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_.Video.ScalingMethod.SetValue(_transferAviInfo.GetTranscodeScaling(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));
 
-                convertVideoFormat = ConvertVideoFormat.MOV_Apple_ProRes_422_LT_;
+                convertVideoFormat = ConvertVideoFormat.MovProRes422Lt;
                 Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_LT_.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_LT_.Video.ScalingMethod.SetValue(_transferAviInfo.GetTranscodeScaling(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_LT_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));
 
-                convertVideoFormat = ConvertVideoFormat.MOV_Apple_ProRes_422_Proxy_;
+                convertVideoFormat = ConvertVideoFormat.MovProRes422Proxy;
                 Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_Proxy_.Video.Format.SetValue(_transferAviInfo.GetTranscodeFormat(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_Proxy_.Video.ScalingMethod.SetValue(_transferAviInfo.GetTranscodeScaling(convertVideoFormat));
                 Third.Config.Transfer.Export.Avi.MOV_Apple_ProRes_422_Proxy_.Audio.Format.SetValue(_transferAviInfo.GetTranscodeAudioFormat(convertVideoFormat));

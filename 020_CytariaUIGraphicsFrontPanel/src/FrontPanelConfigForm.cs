@@ -386,32 +386,35 @@ namespace Cytaria.UI.Graphics.FrontPanel
         private void UpdateChannelButtons()
         {
             // The button names are fixed slots, not channels. The labels are remapped per terminal
-            // mode: Sdi4P1 shows P1/P2/P3, Sdi6R1P1 shows R1/R2/P1, and Sdi6R1R2 shows R1/R2/R3. A
+            // mode: 0in3out shows P1/P2/P3, 2in1out shows R1/R2/P1, and 3in0out shows R1/R2/R3. A
             // mode not listed here keeps whatever labels were set last.
             switch (Third.Config.General.IOMode.IOTerminal.TypeValue)
             {
-                case Third.Config.IoTerminal.Sdi4P1:
-                case Third.Config.IoTerminal.SdiP1:
+                case Third.Config.IoTerminal.IoTerminal_0in3outQL:
+                case Third.Config.IoTerminal.IoTerminal_0in3outSDI:
                     btnR1.Text = Cytaria.Resource.Common.Resources.Str_Channel_P1;
                     btnP1.Text = Cytaria.Resource.Common.Resources.Str_Channel_P2;
                     btnP2.Text = Cytaria.Resource.Common.Resources.Str_Channel_P3;
                     break;
-                case Third.Config.IoTerminal.Sdi6R1P1:
+                case Third.Config.IoTerminal.IoTerminal_2in1outQL:
+                case Third.Config.IoTerminal.IoTerminal_2in1outSDI:
                     btnR1.Text = Cytaria.Resource.Common.Resources.Str_Channel_R1;
                     btnP1.Text = Cytaria.Resource.Common.Resources.Str_Channel_R2;
                     btnP2.Text = Cytaria.Resource.Common.Resources.Str_Channel_P1;
                     break;
-                case Third.Config.IoTerminal.Sdi6R1R2:
+                case Third.Config.IoTerminal.IoTerminal_3in0outQL:
+                case Third.Config.IoTerminal.IoTerminal_3in0outSDI:
                     btnR1.Text = Cytaria.Resource.Common.Resources.Str_Channel_R1;
                     btnP1.Text = Cytaria.Resource.Common.Resources.Str_Channel_R2;
                     btnP2.Text = Cytaria.Resource.Common.Resources.Str_Channel_R3;
                     break;
-                case Third.Config.IoTerminal.Sdi:
-                case Third.Config.IoTerminal.Hdmi:
-                case Third.Config.IoTerminal.Analog:
-                case Third.Config.IoTerminal.Sdi4:
-                case Third.Config.IoTerminal.Hdmi4:
-                case Third.Config.IoTerminal.Sdi6:
+                case Third.Config.IoTerminal.IoTerminal_1in0outQL:
+                case Third.Config.IoTerminal.IoTerminal_0in1outQL:
+                case Third.Config.IoTerminal.IoTerminal_1in1outQL:
+                case Third.Config.IoTerminal.IoTerminal_0in2outQL:
+                case Third.Config.IoTerminal.IoTerminal_0in2outQL_Alpha:
+                case Third.Config.IoTerminal.IoTerminal_1in2outQL:
+                case Third.Config.IoTerminal.IoTerminal_1in2outSDI:
                     btnR1.Text = Cytaria.Resource.Common.Resources.Str_Channel_R1;
                     btnP1.Text = Cytaria.Resource.Common.Resources.Str_Channel_P1;
                     btnP2.Text = Cytaria.Resource.Common.Resources.Str_Channel_P2;
@@ -430,32 +433,35 @@ namespace Cytaria.UI.Graphics.FrontPanel
             UpdateChannelButtons();
 
             // Each button's availability must follow the channel its label names in
-            // UpdateChannelButtons. In Sdi6R1P1, btnP2 shows P1, so it is enabled by Player1. Any
+            // UpdateChannelButtons. In 2in1out, btnP2 shows P1, so it is enabled by Player1. Any
             // change to one switch must be mirrored in the other.
             switch (Third.Config.General.IOMode.IOTerminal.TypeValue)
             {
-                case Third.Config.IoTerminal.Sdi4P1:
-                case Third.Config.IoTerminal.SdiP1:
+                case Third.Config.IoTerminal.IoTerminal_0in3outQL:
+                case Third.Config.IoTerminal.IoTerminal_0in3outSDI:
                     btnR1.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.P1);
                     btnP1.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.P2);
                     btnP2.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.P3);
                     break;
-                case Third.Config.IoTerminal.Sdi6R1P1:
+                case Third.Config.IoTerminal.IoTerminal_2in1outQL:
+                case Third.Config.IoTerminal.IoTerminal_2in1outSDI:
                     btnR1.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.R1);
                     btnP1.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.R2);
                     btnP2.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.P1);
                     break;
-                case Third.Config.IoTerminal.Sdi6R1R2:
+                case Third.Config.IoTerminal.IoTerminal_3in0outQL:
+                case Third.Config.IoTerminal.IoTerminal_3in0outSDI:
                     btnR1.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.R1);
                     btnP1.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.R2);
                     btnP2.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.R3);
                     break;
-                case Third.Config.IoTerminal.Sdi:
-                case Third.Config.IoTerminal.Hdmi:
-                case Third.Config.IoTerminal.Analog:
-                case Third.Config.IoTerminal.Sdi4:
-                case Third.Config.IoTerminal.Hdmi4:
-                case Third.Config.IoTerminal.Sdi6:
+                case Third.Config.IoTerminal.IoTerminal_1in0outQL:
+                case Third.Config.IoTerminal.IoTerminal_0in1outQL:
+                case Third.Config.IoTerminal.IoTerminal_1in1outQL:
+                case Third.Config.IoTerminal.IoTerminal_0in2outQL:
+                case Third.Config.IoTerminal.IoTerminal_0in2outQL_Alpha:
+                case Third.Config.IoTerminal.IoTerminal_1in2outQL:
+                case Third.Config.IoTerminal.IoTerminal_1in2outSDI:
                     btnR1.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.R1);
                     btnP1.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.P1);
                     btnP2.Enabled = mgr.ValidChannels.Contains(Third.Common.Application.ChannelType.P2);

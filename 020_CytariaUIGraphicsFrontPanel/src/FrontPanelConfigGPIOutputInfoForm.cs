@@ -128,7 +128,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 curParam[currentPin].name = tbTriggerName.TextBox.Text;
             }
 
-            if (param == GpiParameter.Params.All || param == GpiParameter.Params.ActiveLevel)
+            if (param == GpiParameter.Params.All || param == GpiParameter.Params.Active)
             {
                 curParam[currentPin].active = GpiParameter.MakeActiveHighLowString(radioActiveHigh.Checked);
             }
@@ -141,7 +141,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         public void SetTallyLists(IEnumerable<string> ls)
         {
-            ComboBoxHelper.InitComboBox(comboTally, ls, null, ComboBoxHelper.ConvertType.interger);
+            ComboBoxHelper.InitComboBox(comboTally, ls, null, ComboBoxHelper.ConvertType.None);
         }
 
         public void SetTriggerName(int pin, string s)
@@ -217,7 +217,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         void radioActiveHighLow_CheckedChanged(object sender, EventArgs e)
         {
-            UpdateCurrentParams(GpiParameter.Params.ActiveLevel);
+            UpdateCurrentParams(GpiParameter.Params.Active);
             SetApplybtn();
         }
 

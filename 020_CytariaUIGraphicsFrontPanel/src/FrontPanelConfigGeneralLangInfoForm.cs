@@ -94,7 +94,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         {
             // Any mode other than NormalRate is shown as the high-rate button, so
             // GetTimecodeDisplayMode returns HighRate for it even if a different mode was loaded.
-            bool b = (mode != TimecodeDisplayMode.NormalRate);
+            bool b = (mode != TimecodeDisplayMode.Normal);
             radioTcDispMode_High.Checked = b;
             radioTcDispMode_Normal.Checked = !b;
             this.iniTcDispMode = mode;
@@ -103,7 +103,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         public TimecodeDisplayMode GetTimecodeDisplayMode()
         {
             if (radioTcDispMode_High.Checked) return TimecodeDisplayMode.HighRate;
-            else if (radioTcDispMode_Normal.Checked) return TimecodeDisplayMode.NormalRate;
+            else if (radioTcDispMode_Normal.Checked) return TimecodeDisplayMode.Normal;
 
             // This is reached only when neither radio button is checked, and then the loaded mode
             // is reported so the page does not look dirty.

@@ -82,7 +82,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         {
             string selected = SelectedDrive;
             listNetworkDrive.ClearItems();
-            var drives = NetworkDriveFunc.GetNetworkDriveList(NETDRIVE_GETTYPE.ALL).Where(d => d.RemotePath != "").ToList();
+            var drives = NetworkDriveFunc.GetNetworkDriveList(NETDRIVE_GETTYPE.All).Where(d => d.RemotePath != "").ToList();
             listNetworkDrive.AddItems(drives.Select(d => new FpListViewItem(new FpListViewSubItem[]
             {
                 new FpListViewTextSubItem(d.Drive),

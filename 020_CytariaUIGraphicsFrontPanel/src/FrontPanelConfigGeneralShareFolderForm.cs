@@ -93,7 +93,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 			this.InitControls();
 			// m_isElite is set after InitializeText and InitControls, so neither of them may
 			// depend on it; UpdateEnableDirectAccessCtrls runs later, from OnLoad.
-			this.m_isElite = (ProductSpecification.GetAccessor().HardwareModel == ProductModelIdentifier.Elite);
+			this.m_isElite = (ProductSpecification.GetAccessor().HardwareModel == ProductModelIdentifier.T24KElite);
 		}
 
 		protected override void OnLoad(EventArgs e)

@@ -93,7 +93,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 int frameRateD = (profiles.Any()) ? profiles.First().FrameRate.D : 0;
 
                 // When Drop Frame, display drop frame TC.
-                bool isDrop = Third.Config.General.DFMode.TypeValue == Third.Config.ToggleState.TypeOn;
+                bool isDrop = Third.Config.General.DFMode.TypeValue == Third.Config.ToggleState.On;
                 SetStartTcFormat(isDrop, frameRateN, frameRateD);
 
                 // The displayed text is written back so it is redrawn in the new rate and

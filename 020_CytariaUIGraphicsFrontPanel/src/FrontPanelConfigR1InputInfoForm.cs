@@ -126,7 +126,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             {
                 cmbAudioInputType.SelectedValueChanged += (s, e) =>
                 {
-                    btnAudioInputTypeSetting.Enabled = GetAudioInputType() == Third.Config.RecordAudioInputType.asio;
+                    btnAudioInputTypeSetting.Enabled = GetAudioInputType() == Third.Config.RecordAudioInputType.ASIO;
                 };
 
                 comboSDIQuadLink.SelectedValueChanged += (s, e) =>
@@ -557,9 +557,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 .Cast<Third.Config.RecordAudioInputType>()
                 .Where(x => IsVideoInputTypeNdi ? x != Third.Config.RecordAudioInputType.nonpcm : x != Third.Config.RecordAudioInputType.asiontsc)
                 .ToList();
-            if(items.Remove(Third.Config.RecordAudioInputType.asio))
+            if(items.Remove(Third.Config.RecordAudioInputType.ASIO))
             {
-                items.Add(Third.Config.RecordAudioInputType.asio);
+                items.Add(Third.Config.RecordAudioInputType.ASIO);
             }
             if (items.Any() && !items.Contains(type))
             {
@@ -617,7 +617,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             var v = comboCaptureFormatCategory.SelectedValue;
 
             // DnxHD is returned while nothing is selected, so callers always get a category.
-            return v is Third.Config.RecordFormatCategory ? (Third.Config.RecordFormatCategory)v : Third.Config.RecordFormatCategory.DnxHD;
+            return v is Third.Config.RecordFormatCategory ? (Third.Config.RecordFormatCategory)v : Third.Config.RecordFormatCategory.MxfDnxhd;
         }
 
         public void InitCaptureFormatCodecs(Tuple<Third.Config.RecordFormatCategory, Item>[] items)
@@ -671,8 +671,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             var d = Enum.GetValues(typeof(Third.Config.RecordStream))
                 .Cast<Third.Config.RecordStream>()
-                .Where(x => ipConfigAccessor.Enable.TypeValue == Third.Config.ToggleState.on ||
-                            (ipConfigAccessor.Enable.TypeValue == Third.Config.ToggleState.off && x != Third.Config.RecordStream.ndi))
+                .Where(x => ipConfigAccessor.Enable.TypeValue == Third.Config.ToggleState.On ||
+                            (ipConfigAccessor.Enable.TypeValue == Third.Config.ToggleState.Off && x != Third.Config.RecordStream.Ndi))
                 .Select(x => RemoveAliasSuffix(x.ToAlias()))
                 .Distinct()
                 .ToDictionary(p => p);
@@ -696,7 +696,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         /// </summary>
         private bool IsVideoInputTypeNdi
         {
-            get { return GetVideoInputType() == Third.Config.RecordStream.ndi; }
+            get { return GetVideoInputType() == Third.Config.RecordStream.Ndi; }
         }
 
         /// <summary>

@@ -58,7 +58,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // The baseline takes the value returned by InitComboBox, not init itself. If filling
             // the combo changes the selection, the change handler runs before this field is
             // updated.
-            iniP2ImportFileType = ComboBoxHelper.InitComboBox(this.comboP2ImportFileType, ls, init, ComboBoxHelper.ConvertType.Default);
+            iniP2ImportFileType = ComboBoxHelper.InitComboBox(this.comboP2ImportFileType, ls, init, ComboBoxHelper.ConvertType.None);
         }
         #endregion
 

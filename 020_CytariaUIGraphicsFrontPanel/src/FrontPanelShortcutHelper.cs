@@ -133,27 +133,25 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     alt = false,
                     sf = delegate(IShortcut s)
                     {
-                        // Every terminal type except the two SNIOOUT variants selects Main,
-                        // including types not listed, through default.
+                        // Every terminal mode except the three-player ones (0in3out) selects R1,
+                        // including modes not listed, through default.
                         var cast = s as IChannelCommonShortcut;
                         if (cast == null)
                             return;
                         var channelType = ChannelType.R1;
                         switch(General.IOMode.IOTerminal.TypeValue)
                         {
-                            case IoTerminal.ONEIO:
-                            case IoTerminal.LCIO:
-                            case IoTerminal.KPIO:
-                            case IoTerminal.YOIO:
-                            case IoTerminal.KRIO:
-                            case IoTerminal.SHDB_ONEIO:
-                            case IoTerminal.FH8KPIO:
-                            case IoTerminal.AnimakerIO:
+                            case IoTerminal.IoTerminal_1in2outQL:
+                            case IoTerminal.IoTerminal_1in2outSDI:
+                            case IoTerminal.IoTerminal_2in1outQL:
+                            case IoTerminal.IoTerminal_2in1outSDI:
+                            case IoTerminal.IoTerminal_3in0outQL:
+                            case IoTerminal.IoTerminal_3in0outSDI:
                             default:
                                 channelType = ChannelType.R1;
                                 break;
-                            case IoTerminal.SNIOOUT:
-                            case IoTerminal.SNIOOUT150SETUP:
+                            case IoTerminal.IoTerminal_0in3outQL:
+                            case IoTerminal.IoTerminal_0in3outSDI:
                                 channelType = ChannelType.P1;
                                 break;
                         }
@@ -171,25 +169,23 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         var cast = s as IChannelCommonShortcut;
                         if (cast == null)
                             return;
-                        // This switch has no default, so unlisted terminal types keep
-                        // RemoteProgram from this initializer.
+                        // This switch has no default, so unlisted terminal modes keep P1 from
+                        // this initializer.
                         var channelType = ChannelType.P1;
                         switch(General.IOMode.IOTerminal.TypeValue)
                         {
-                            case IoTerminal.ONEIO:
-                            case IoTerminal.LCIO:
-                            case IoTerminal.KPIO:
-                            case IoTerminal.YOIO:
-                            case IoTerminal.KRIO:
-                            case IoTerminal.SHDB_ONEIO:
+                            case IoTerminal.IoTerminal_1in2outQL:
+                            case IoTerminal.IoTerminal_1in2outSDI:
                                 channelType = ChannelType.P1;
                                 break;
-                            case IoTerminal.SNIOOUT:
-                            case IoTerminal.SNIOOUT150SETUP:
+                            case IoTerminal.IoTerminal_0in3outQL:
+                            case IoTerminal.IoTerminal_0in3outSDI:
                                 channelType = ChannelType.P2;
                                 break;
-                            case IoTerminal.FH8KPIO:
-                            case IoTerminal.AnimakerIO:
+                            case IoTerminal.IoTerminal_2in1outQL:
+                            case IoTerminal.IoTerminal_2in1outSDI:
+                            case IoTerminal.IoTerminal_3in0outQL:
+                            case IoTerminal.IoTerminal_3in0outSDI:
                                 channelType = ChannelType.R2;
                                 break;
                         }
@@ -208,30 +204,27 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         var cast = s as IChannelCommonShortcut;
                         if (cast == null)
                             return;
-                        // Unlisted terminal types keep MonitoringPreview. For example, on SNIOOUT
-                        // keys 1, 2 and 3 select RemoteProgram, MonitoringPreview and
-                        // ProgramPreview. On AnimakerIO they select Main, AnimakerChannel and
-                        // AnimakerPreview. The terminal type is read at each key press, so a
-                        // change of IO mode applies on the next press.
+                        // Unlisted terminal modes keep P2. For example, on 0in3out keys 1, 2 and
+                        // 3 select P1, P2 and P3. On 3in0out they select R1, R2 and R3. The
+                        // terminal mode is read at each key press, so a change of IO mode
+                        // applies on the next press.
                         var channelType = ChannelType.P2;
                         switch(General.IOMode.IOTerminal.TypeValue)
                         {
-                            case IoTerminal.ONEIO:
-                            case IoTerminal.LCIO:
-                            case IoTerminal.KPIO:
-                            case IoTerminal.YOIO:
-                            case IoTerminal.KRIO:
-                            case IoTerminal.SHDB_ONEIO:
+                            case IoTerminal.IoTerminal_1in2outQL:
+                            case IoTerminal.IoTerminal_1in2outSDI:
                                 channelType = ChannelType.P2;
                                 break;
-                            case IoTerminal.SNIOOUT:
-                            case IoTerminal.SNIOOUT150SETUP:
+                            case IoTerminal.IoTerminal_0in3outQL:
+                            case IoTerminal.IoTerminal_0in3outSDI:
                                 channelType = ChannelType.P3;
                                 break;
-                            case IoTerminal.FH8KPIO:
+                            case IoTerminal.IoTerminal_2in1outQL:
+                            case IoTerminal.IoTerminal_2in1outSDI:
                                 channelType = ChannelType.P1;
                                 break;
-                            case IoTerminal.AnimakerIO:
+                            case IoTerminal.IoTerminal_3in0outQL:
+                            case IoTerminal.IoTerminal_3in0outSDI:
                                 channelType = ChannelType.R3;
                                 break;
                         }

@@ -404,9 +404,9 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
                 if (IsClip)
                 {
                     IsStill = (material as Clip).IsStill;
-                    this.IsBroken = (material as Clip).State == ClipState.BROKEN;
+                    this.IsBroken = (material as Clip).State == ClipState.Broken;
                 }
-                this.IsOffline = (!IsClip || (material as Clip).State != ClipState.OFFLINE) && material.Condition == MaterialCondition.OFFLINE;
+                this.IsOffline = (!IsClip || (material as Clip).State != ClipState.OFFLINE) && material.Condition == MaterialCondition.Offline;
 
                 HasAlpha = material.HasAlpha();
 
@@ -551,12 +551,12 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
                 clip = material as Clip;
 
                 // isBroken is written only for clips. For a playlist it keeps its previous value.
-                isBroken = clip != null && (clip as Clip).State == ClipState.BROKEN;
+                isBroken = clip != null && (clip as Clip).State == ClipState.Broken;
             }
 
             // An item counts as offline when the material condition is OFFLINE, except for a clip
             // whose own state is already OFFLINE.
-            isOffline = (!IsClip || (material as Clip).State != ClipState.OFFLINE) && material.Condition == MaterialCondition.OFFLINE;
+            isOffline = (!IsClip || (material as Clip).State != ClipState.OFFLINE) && material.Condition == MaterialCondition.Offline;
             hasAlpha = material.HasAlpha();
             inputCount = material.UsableInputDeviceCount;
             outputCount = material.UsableOutputDeviceCount;

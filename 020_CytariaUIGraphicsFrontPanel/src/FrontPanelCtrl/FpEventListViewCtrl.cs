@@ -1192,7 +1192,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
                     TimeCode tcst = new TimeCode(playlist, frameRateTo);
                     if (tcst != null)
                     {
-                        if (playlist.TimeCodeSource == TimeCodeSource.Time)
+                        if (playlist.TimeCodeSource == TimeCodeSource.Direct)
                         {
                             TimeCode tc = playlist.GetStartTimeCode(frameRateTo);
 

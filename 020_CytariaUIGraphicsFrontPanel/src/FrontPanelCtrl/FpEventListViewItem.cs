@@ -338,10 +338,10 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
 
 				isClip = AfxGetApp.Database.IsClipEventOrPlacehoderEvent(evt);
 
-				isPlaylist = (evt.EventType == Event.Type.Playlist);
+				isPlaylist = (evt.EventType == Event.Type.PlaylistEvent);
 
 				EventFadeProperty fadeIn = evt.FadeIn();
-				if ((fadeIn != null) && (fadeIn.Color != EventFadeColor.Undefined))
+				if ((fadeIn != null) && (fadeIn.Color != EventFadeColor.Unknown))
 				{
 					fadeInEnabled = true;
 				}
@@ -351,7 +351,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
 				}
 
 				EventFadeProperty fadeOut = evt.FadeOut();
-				if ((fadeOut != null) && (fadeOut.Color != EventFadeColor.Undefined))
+				if ((fadeOut != null) && (fadeOut.Color != EventFadeColor.Unknown))
 				{
 					fadeOutEnabled = true;
 				}
@@ -363,7 +363,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
 				EventEffect endEffect = evt.EndEffect();
 				// Repeat shows the loop mark; any end effect other than Repeat or Continue shows
 				// the pause mark; Continue shows neither.
-				if (endEffect == EventEffect.Repeat)
+				if (endEffect == EventEffect.Loop)
 				{
 					loopEnabled = true;
 					pauseEnabled = false;
@@ -423,7 +423,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
 			if (evt != null)
 			{
 				renderer.ImageMarkCenterTop
-					= (evt.EventType == Event.Type.Placeholder) 
+					= (evt.EventType == Event.Type.PlaceHolderEvent) 
 					? Cytaria.UI.Graphics.FrontPanel.Properties.Resources.fp_thumbnail_placeholder_icon
 					: null;
 			}

@@ -182,7 +182,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                 // Fit.
                 info.DisplayMode = cmbDisplayMode.SelectedValue is OutputDisplayMode
                                             ? (OutputDisplayMode)cmbDisplayMode.SelectedValue
-                                            : OutputDisplayMode.DisplayMode_Fit;
+                                            : OutputDisplayMode.Rescale;
                 // Written back through the indexer, so the stored entry holds the edited values.
                 CurrentTerminalInfo[terminal] = info;
             }
@@ -202,7 +202,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             if(_currentIpOutputSettings.TryGetValue(terminal, out var outputSetting))
             {
                 // With no channel assigned, the stored output is Off whatever the combo shows.
-                outputSetting.Enable = is_assigned_same_to_out ? ToggleState.ToggleState_Off : (ToggleState)cmbIpOutput.SelectedValue;
+                outputSetting.Enable = is_assigned_same_to_out ? ToggleState.Off : (ToggleState)cmbIpOutput.SelectedValue;
                 _currentIpOutputSettings[terminal] = outputSetting;
             }
 
@@ -247,7 +247,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             // selection would run UpdateTerminalInfo and write half-built values back.
             RegisterEventHandler(false);
 
-            OutputDisplayMode displayMode = OutputDisplayMode.DisplayMode_Fit;
+            OutputDisplayMode displayMode = OutputDisplayMode.Rescale;
             // Cleared so that a null DataSource below shows whether an OSD list was filled for
             // this terminal.
             cmbOSD.DataSource = null;
@@ -297,7 +297,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             else if(_ch.IsPlayerChannel())
             {
                 // メインIOのPLAYER出力はFitのみ
-                var dic = new[] { OutputDisplayMode.DisplayMode_Fit }.ToDictionary(
+                var dic = new[] { OutputDisplayMode.Rescale }.ToDictionary(
                     x => x, x => $"{GuiHelper.AddLabelChar(Cytaria.Resource.ResourceLocalizer.GetLocalizedString($"Str_DisplayMode_{x}_Short"))} {Cytaria.Resource.ResourceLocalizer.GetLocalizedString($"Str_DisplayMode_{x}_Long")}");
                 // A player channel on any other terminal offers Fit only.
                 ComboBoxHelper.InitComboBox(cmbDisplayMode, dic, displayMode);
@@ -310,7 +310,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             }
 
             //IP入力設定
-            var ipInputSelected = ToggleState.ToggleState_Off;
+            var ipInputSelected = ToggleState.Off;
             // The IP combos get a real On/Off list only for available terminals that have an IP
             // setting; otherwise a single "---" item and the lamp is hidden.
             if(terminal.IsAvailableTerminal()
@@ -318,7 +318,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             {
                 ipInputSelected = inputSetting1.Enable;
                 var itemSource = Enum.GetValues(typeof(ToggleState)).Cast<ToggleState>()
-                    .ToDictionary(x => x, x => x == ToggleState.ToggleState_On ? Str_On : Str_Off);
+                    .ToDictionary(x => x, x => x == ToggleState.On ? Str_On : Str_Off);
                 ComboBoxHelper.InitComboBox(cmbIpInput, itemSource, inputSetting1.Enable);
                 lbIpInputStatus.Visible = true;
             }
@@ -331,14 +331,14 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             }
 
             //IP出力設定
-            var ipOutputSelected = ToggleState.ToggleState_Off;
+            var ipOutputSelected = ToggleState.Off;
             if(terminal.IsAvailableTerminal()
                 && _currentIpOutputSettings.TryGetValue(terminal, out var outputSetting))
             {
                 ipOutputSelected = outputSetting.Enable;
                 // Fixed order On then Off, unlike the input list which follows the enum order.
-                var itemSource = new[] { ToggleState.ToggleState_On, ToggleState.ToggleState_Off }
-                    .ToDictionary(p => p, p => p == ToggleState.ToggleState_On ? Str_On : Str_Off);
+                var itemSource = new[] { ToggleState.On, ToggleState.Off }
+                    .ToDictionary(p => p, p => p == ToggleState.On ? Str_On : Str_Off);
                 ComboBoxHelper.InitComboBox(cmbIpOutput, itemSource, outputSetting.Enable);
                 lbIpOutputStatus.Visible = true;
             }
@@ -352,7 +352,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 
             // The name depends on the channel and both IP toggles, so it is built after they are
             // known.
-            _geo = GuiCommon.MonitorOutput.GetTerminalName(IoTerminal, terminal, _ch, ipInputSelected == ToggleState.ToggleState_On, ipOutputSelected == ToggleState.ToggleState_On) + _geo;
+            _geo = GuiCommon.MonitorOutput.GetTerminalName(IoTerminal, terminal, _ch, ipInputSelected == ToggleState.On, ipOutputSelected == ToggleState.On) + _geo;
 
             // 下段パネルのタイトル表示
             grpDetail.Text = _geo + " ";
@@ -592,7 +592,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
         /// <summary>
         /// Terminal_INVALID when no row is selected or the tag is not a Terminal.
         /// </summary>
-        private Terminal SelectedTerminal => DetailView.SelectedItems.Count > 0 && DetailView.SelectedItems[0].Tag is Terminal ? (Terminal)DetailView.SelectedItems[0].Tag : Terminal.Terminal_INVALID;
+        private Terminal SelectedTerminal => DetailView.SelectedItems.Count > 0 && DetailView.SelectedItems[0].Tag is Terminal ? (Terminal)DetailView.SelectedItems[0].Tag : Terminal.None;
 
         /// <summary>
         /// IP toggles change the available slot count, so both tooltips are rebuilt after storing
@@ -718,7 +718,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                 && DefaultConfigExtensions.Parse(IoTerminal).In > 0
                 && terminal.IsInputTerminal()
                 && (GetCurrentAvailableIpInputCount() > 0
-                    || (GetCurrentAvailableIpInputCount() <= 0 && (ToggleState)cmbIpInput.SelectedValue == ToggleState.ToggleState_On));
+                    || (GetCurrentAvailableIpInputCount() <= 0 && (ToggleState)cmbIpInput.SelectedValue == ToggleState.On));
         }
 
         /// <summary>
@@ -729,7 +729,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
         {
             return cmbIpOutput.Items.Count > 1
                 && (GetCurrentAvailableIpOutputCount() > 0
-                    || (GetCurrentAvailableIpOutputCount() <= 0 && (ToggleState)cmbIpOutput.SelectedValue == ToggleState.ToggleState_On))
+                    || (GetCurrentAvailableIpOutputCount() <= 0 && (ToggleState)cmbIpOutput.SelectedValue == ToggleState.On))
                 && (ChannelType)cmbChannel.SelectedValue != ChannelType.None;
         }
 
@@ -739,7 +739,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
         private bool IsIpOutputDetailEnabled()
         {
             return cmbIpOutput.SelectedValue is ToggleState t
-                && t == ToggleState.ToggleState_On;
+                && t == ToggleState.On;
         }
 
         private void iconChannelSelect_Click(object sender, EventArgs e)

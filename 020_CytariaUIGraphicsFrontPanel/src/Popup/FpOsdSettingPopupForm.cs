@@ -146,12 +146,12 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
         {
             Core.OsdSetting osd = OsdSetting;
             // option
-            chkCurrentTc.Checked = osd.Option.HasFlag(Core.OsdOption.CurrentTc);
-            chkRemainTc.Checked = osd.Option.HasFlag(Core.OsdOption.RemainTc);
-            chkAudioLevel.Checked = osd.Option.HasFlag(Core.OsdOption.AudioLevel);
+            chkCurrentTc.Checked = osd.Option.HasFlag(Core.OsdOption.CurrentTimeCode);
+            chkRemainTc.Checked = osd.Option.HasFlag(Core.OsdOption.RemainTimeCode);
+            chkAudioLevel.Checked = osd.Option.HasFlag(Core.OsdOption.AudioLevelMeter);
             chkContentName.Checked = osd.Option.HasFlag(Core.OsdOption.ContentName);
             chkChannelIndicator.Checked = osd.Option.HasFlag(Core.OsdOption.ChannelIndicator);
-            chkPreview.Checked = osd.Option.HasFlag(Core.OsdOption.NextPreview);
+            chkPreview.Checked = osd.Option.HasFlag(Core.OsdOption.Preview);
 
             // size, position
             GuiCommon.Osd.InitOsdFontSizeComboBox(
@@ -161,7 +161,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             // margin
             chkMargin.Checked = !osd.Option.HasFlag(Core.OsdOption.NoMargin);
             // background
-            chkBackground.Checked = osd.Option.HasFlag(Core.OsdOption.BackGround);
+            chkBackground.Checked = osd.Option.HasFlag(Core.OsdOption.Background);
 
             // Must run last, after every control is loaded; a snapshot taken earlier would record
             // the designer defaults and leave Apply enabled with nothing changed.
@@ -173,19 +173,19 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             // Starts from the setting currently stored on the player, so any option bits this
             // dialog has no checkbox for keep their stored values.
             var osd = OsdSetting;
-            SetOption(chkCurrentTc.Checked, Core.OsdOption.CurrentTc, ref osd);
-            SetOption(chkRemainTc.Checked, Core.OsdOption.RemainTc, ref osd);
-            SetOption(chkAudioLevel.Checked, Core.OsdOption.AudioLevel, ref osd);
+            SetOption(chkCurrentTc.Checked, Core.OsdOption.CurrentTimeCode, ref osd);
+            SetOption(chkRemainTc.Checked, Core.OsdOption.RemainTimeCode, ref osd);
+            SetOption(chkAudioLevel.Checked, Core.OsdOption.AudioLevelMeter, ref osd);
             SetOption(chkContentName.Checked, Core.OsdOption.ContentName, ref osd);
             SetOption(chkChannelIndicator.Checked, Core.OsdOption.ChannelIndicator, ref osd);
-            SetOption(chkPreview.Checked, Core.OsdOption.NextPreview, ref osd);
+            SetOption(chkPreview.Checked, Core.OsdOption.Preview, ref osd);
 
             osd.Size = GuiCommon.Osd.SelectedOsdFontSize(cmbFontSize);
             osd.Position = GuiCommon.Osd.SelectedOsdPosition(cmbPosHorz, cmbPosVert);
             // The Margin checkbox is inverted against the NoMargin flag: checked clears NoMargin,
             // unchecked sets it, mirroring how InitControls loads it.
             SetOption(!chkMargin.Checked, Core.OsdOption.NoMargin, ref osd);
-            SetOption(chkBackground.Checked, Core.OsdOption.BackGround, ref osd);
+            SetOption(chkBackground.Checked, Core.OsdOption.Background, ref osd);
             #endregion /* gather */
 
             // apply

@@ -266,7 +266,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 
                 if (retResult != CmResult.AlreadyExistName)
                 {
-                    if (retResult == CmResult.InvalidName)
+                    if (retResult == CmResult.FailInvalidName)
                         FrontPanelAppForm.AppForm.MessagePopup.Show(Cytaria.Resource.Workstation.Resources.Str_Message_InvalidName, MessageBoxButtons.OK);
                     else
                         ret = true;

@@ -599,49 +599,49 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 		private void contextMenuClipName_Date_All_Click( object sender, EventArgs e )
 		{
 			Logger.Operation.Info( "FrontPanelCaptureDestSettingPopupForm::contextMenuClipName_Date_All_Click()" );
-			SetTextInputSupport( TextInputType.Date );
+			SetTextInputSupport( TextInputType.AllDate );
 		}
 
 		private void contextMenuClipName_Date_Year_Click( object sender, EventArgs e )
 		{
 			Logger.Operation.Info( "FrontPanelCaptureDestSettingPopupForm::contextMenuClipName_Date_Year_Click()" );
-			SetTextInputSupport( TextInputType.DateYear );
+			SetTextInputSupport( TextInputType.Year );
 		}
 
 		private void contextMenuClipName_Date_Month_Click( object sender, EventArgs e )
 		{
 			Logger.Operation.Info( "FrontPanelCaptureDestSettingPopupForm::contextMenuClipName_Date_Month_Click()" );
-			SetTextInputSupport( TextInputType.DateMonth );
+			SetTextInputSupport( TextInputType.Month );
 		}
 
 		private void contextMenuClipName_Date_Day_Click( object sender, EventArgs e )
 		{
 			Logger.Operation.Info( "FrontPanelCaptureDestSettingPopupForm::contextMenuClipName_Date_Day_Click()" );
-			SetTextInputSupport( TextInputType.DateDay );
+			SetTextInputSupport( TextInputType.Day );
 		}
 
 		private void contextMenuClipName_Time_All_Click( object sender, EventArgs e )
 		{
 			Logger.Operation.Info( "FrontPanelCaptureDestSettingPopupForm::contextMenuClipName_Time_All_Click()" );
-			SetTextInputSupport( TextInputType.Time );
+			SetTextInputSupport( TextInputType.AllTime );
 		}
 
 		private void contextMenuClipName_Time_Hour_Click( object sender, EventArgs e )
 		{
 			Logger.Operation.Info( "FrontPanelCaptureDestSettingPopupForm::contextMenuClipName_Time_Hour_Click()" );
-			SetTextInputSupport( TextInputType.TimeHour );
+			SetTextInputSupport( TextInputType.Hour );
 		}
 
 		private void contextMenuClipName_Time_Minute_Click( object sender, EventArgs e )
 		{
 			Logger.Operation.Info( "FrontPanelCaptureDestSettingPopupForm::contextMenuClipName_Time_Minute_Click()" );
-			SetTextInputSupport( TextInputType.TimeMinute );
+			SetTextInputSupport( TextInputType.Minute );
 		}
 
 		private void contextMenuClipName_Time_Second_Click( object sender, EventArgs e )
 		{
 			Logger.Operation.Info( "FrontPanelCaptureDestSettingPopupForm::contextMenuClipName_Time_Second_Click()" );
-			SetTextInputSupport( TextInputType.TimeSecond );
+			SetTextInputSupport( TextInputType.Second );
 		}
 
 		private void contextMenuClipName_Channel_Click( object sender, EventArgs e )

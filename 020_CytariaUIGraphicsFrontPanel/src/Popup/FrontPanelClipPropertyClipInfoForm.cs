@@ -227,7 +227,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                     long rsNewIn = 0;
                     long rsNewOut = 0;
 
-                    if (_clip.TimeCodeSource == Contents.TimeCodeSource.Base)
+                    if (_clip.TimeCodeSource == Contents.TimeCodeSource.Derived)
                     {
                         var info = _clip.GetBaseTimecode();
                         if (info != null && !info.IsNoinfo)

@@ -228,7 +228,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                     // The start frame is written only for Specify. With File as the source, the
                     // stored TimecodeFrame is left as it was.
                     _clip.SetTimeCodeSource(timecodeTabPage.TimecodeSource);
-                    if (timecodeTabPage.TimecodeSource == Contents.Database.TimeCodeSource.Specify)
+                    if (timecodeTabPage.TimecodeSource == Contents.Database.TimeCodeSource.Direct)
                         _clip.TimecodeFrame = timecodeTabPage.StartTimecodeFrame;
                 }
 

@@ -73,7 +73,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
         {
             // Any state other than Source checked, including neither button checked, counts as
             // Specify.
-            get { return this.rbnSource.Checked ? TimeCodeSource.File : TimeCodeSource.Specify; }
+            get { return this.rbnSource.Checked ? TimeCodeSource.Source : TimeCodeSource.Direct; }
         }
 
         public long StartTimecodeFrame
@@ -102,7 +102,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             {
                 try
                 {
-                    if (clip.TimeCodeSource == TimeCodeSource.File)
+                    if (clip.TimeCodeSource == TimeCodeSource.Source)
                     {
                         var tc = AfxGetApp.Database.GetClipTimeCodeMarkIn(clip);
                         if (tc != null)
@@ -126,7 +126,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                     startTc = null;
                 }
 
-                this.rbnSource.Checked = clip.TimeCodeSource == TimeCodeSource.File;
+                this.rbnSource.Checked = clip.TimeCodeSource == TimeCodeSource.Source;
                 this.rbnSpecify.Checked = !this.rbnSource.Checked;
                 this.tbxStartTc.TextBox.Text = startTc != null ? startTc.ToString() : defaultTc;
             }

@@ -531,10 +531,10 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                     // 同期に失敗した場合 文言を変更
                     switch (e.Result)
                     {
-                        case ResyncResult.ERROR_NONE_RECEIVED:
+                        case ResyncResult.NoTimeData:
                             resultMessage = Cytaria.Resource.Workstation.Resources.Str_Config_GeneralDateTimeSettingForm_ReSyncResultNoTimeDataMessage;
                             break;
-                        case ResyncResult.ERROR_TIME_CHANGE_TOO_BIG:
+                        case ResyncResult.TimeChangeTooBig:
                             resultMessage = Cytaria.Resource.Workstation.Resources.Str_Config_GeneralDateTimeSettingForm_ReSyncResultTimeChangeTooBigMessage;
                             break;
                         default:

@@ -101,9 +101,9 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             {
                 if (this.cbxFadeOut.Checked)
                 {
-                    // Index 0 of the fade list maps to Transparent, and any other index maps to
+                    // Index 0 of the fade list maps to Black, and any other index maps to
                     // White. The list order in the resource string must match this mapping.
-                    return this.cmbFadeOut.SelectedIndex == 0 ? Cytaria.Contents.Database.EventFadeColor.Transparent : Cytaria.Contents.Database.EventFadeColor.White;
+                    return this.cmbFadeOut.SelectedIndex == 0 ? Cytaria.Contents.Database.EventFadeColor.Black : Cytaria.Contents.Database.EventFadeColor.White;
                 }
                 else
                 {
@@ -230,7 +230,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                             this.cbxFadeOut.Checked = false;
                             this.cmbFadeOut.SelectedIndex = 0;
                             break;
-                        case Cytaria.Contents.Database.EventFadeColor.Transparent:
+                        case Cytaria.Contents.Database.EventFadeColor.Black:
                             this.cbxFadeOut.Checked = true;
                             this.cmbFadeOut.SelectedIndex = 0;
                             break;

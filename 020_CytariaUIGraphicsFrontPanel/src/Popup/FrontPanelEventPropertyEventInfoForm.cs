@@ -231,8 +231,8 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             // Event info area 
             this.tbxEventName.TextBox.Text = dbevent.EventName;
             // Any type other than Clip or Placeholder is shown as Playlist.
-            this.lblType.Text = dbevent.EventType == Event.Type.Clip ? strTypeClip
-                    : dbevent.EventType == Event.Type.Placeholder ? strTypePlaceholder
+            this.lblType.Text = dbevent.EventType == Event.Type.ClipEvent ? strTypeClip
+                    : dbevent.EventType == Event.Type.PlaceHolderEvent ? strTypePlaceholder
                     : strTypePlaylist;
             this.lblSourceName.Text = material.MaterialName;
             this.lblAlphaChannel.Text = material.HasAlpha() ? this.strAlphaChannelYes : this.strAlphaChannelNo;

@@ -482,7 +482,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 						_dbevent.SetTimeCodeSource(this.timecodeTabPage.TimecodeSource);
 						// The start frame is written only for a Manual source. Other sources keep
 						// whatever frame the event already had.
-						if (timecodeTabPage.TimecodeSource == TimeCodeSource.Manual)
+						if (timecodeTabPage.TimecodeSource == TimeCodeSource.Direct)
 						{
 							_dbevent.TimeCodeFrame = timecodeTabPage.StartTimecodeFrame;
 						}

@@ -99,7 +99,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                 }
                 else
                 {
-                    return EventFadeColor.Off;
+                    return EventFadeColor.None;
                 }
             }
         }
@@ -191,7 +191,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                 {
                     switch (eventFadeIn.Color)
                     {
-                        case EventFadeColor.Off:
+                        case EventFadeColor.None:
                             this.cbxFadeIn.Checked = false;
                             this.cmbFadeIn.SelectedIndex = 0;
                             break;

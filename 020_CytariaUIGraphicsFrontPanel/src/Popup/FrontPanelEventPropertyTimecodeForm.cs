@@ -65,11 +65,11 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             {
                 if (rbnSpecify.Checked)
                 {
-                    return Database.TimeCodeSource.Specify;
+                    return Database.TimeCodeSource.Direct;
                 }
                 else if (rbnEventSetting.Checked)
                 {
-                    return Database.TimeCodeSource.EventSetting;               // 이벤트 설정 값.
+                    return Database.TimeCodeSource.Source;               // 이벤트 설정 값.
                 }
                 
                 return Database.TimeCodeSource.Source;
@@ -142,8 +142,8 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             // Setting Checked raises rbnSource_CheckedChanged, so loading an event also fires
             // TimecodeSettingChanged.
             rbnSource.Checked = dbevent.TimeCodeSource == Database.TimeCodeSource.Source;
-            rbnSpecify.Checked = dbevent.TimeCodeSource == Database.TimeCodeSource.Specify;
-            rbnEventSetting.Checked = dbevent.TimeCodeSource == Database.TimeCodeSource.EventSetting;
+            rbnSpecify.Checked = dbevent.TimeCodeSource == Database.TimeCodeSource.Direct;
+            rbnEventSetting.Checked = dbevent.TimeCodeSource == Database.TimeCodeSource.Source;
             rbnEventSetting.Visible = dbevent.EventType == Database.Event.Type.Timeline;
             tbxStartTc.TextBox.Text = startTc != null ? startTc.ToString() : strInvalidText;
             // This must run after startTc and the radio buttons are set, because the text box's

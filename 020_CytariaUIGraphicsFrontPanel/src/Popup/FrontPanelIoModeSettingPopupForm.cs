@@ -161,7 +161,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             {
                 // The 8-bit depth is included only when the product reports the HwXBDepth8
                 // feature. Every other depth is always included.
-                if (target == YUVDepth.YUV422_8)
+                if (target == YUVDepth._8)
                 {
                     if (!productSpecification.Features.HasFlag(ProductFeatureIdentifier.HwXBDepth8))
                         continue;

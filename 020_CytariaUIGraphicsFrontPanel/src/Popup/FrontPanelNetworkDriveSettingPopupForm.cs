@@ -38,7 +38,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 		{
 			// Pre-fills the drive box with the first entry returned for ALL_AVAILABLE. An empty
 			// list leaves the box empty.
-			NetworkDriveItem networkFolderItem = NetworkDriveFunc.GetNetworkDriveList(NETDRIVE_GETTYPE.ALL_AVAILABLE).FirstOrDefault();
+			NetworkDriveItem networkFolderItem = NetworkDriveFunc.GetNetworkDriveList(NETDRIVE_GETTYPE.AvailableDriveOnly).FirstOrDefault();
 			this.tbxDrive.TextBox.Text = networkFolderItem != null ? networkFolderItem.Drive : string.Empty;
 			// The folder path is cleared on every Show, so a previous choice never carries over.
 			this.tbxFolderPath.TextBox.Text = string.Empty;

@@ -178,7 +178,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                 // shows.
                 if (this.rbnAddStartEffect.Checked == false)
                 {
-                    return EventFadeColor.NONE;
+                    return EventFadeColor.None;
                 }
                 else
                 {
@@ -187,11 +187,11 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                     // string matters.
                     if (this.cmbFadeIn.SelectedIndex != 0)
                     {
-                        return EventFadeColor.DECREASE;
+                        return EventFadeColor.White;
                     }
                     else
                     {
-                        return EventFadeColor.INCREASE;
+                        return EventFadeColor.Black;
                     }
                 }
             }
@@ -242,18 +242,18 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             {
                 if (this.rbnAddEndEffect.Checked == false)
                 {
-                   return EventFadeColor.NONE;
+                   return EventFadeColor.None;
                 }
                 else
                 {
                     // Index 0 gives INCREASE. Every other index, including -1, gives DECREASE.
                     if (this.cmbFadeOut.SelectedIndex != 0)
                     {
-                        return EventFadeColor.DECREASE;
+                        return EventFadeColor.White;
                     }
                     else
                     {
-                        return EventFadeColor.INCREASE;
+                        return EventFadeColor.Black;
                     }
                 }
             }
@@ -304,7 +304,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
         {
             get
             {
-                EventEffect eventEffect = EventEffect.NONE;
+                EventEffect eventEffect = EventEffect.None;
 
                 // The action checkbox is not consulted here; EndEffectActionChangingEnabled
                 // decides whether this value is used. Anything other than an EventEffect in

@@ -228,7 +228,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 						// The name is validated before Rename so an invalid name shows a message
 						// and stops the remaining steps. Steps already applied, such as the lock,
 						// are not undone.
-						if (_playlist.CanRename(newPlaylistName) == Cytaria.Contents.Database.CmResult.eINVALID)
+						if (_playlist.CanRename(newPlaylistName) == Cytaria.Contents.Database.CmResult.Fail)
 						{
 							FrontPanelAppForm.AppForm.MessagePopup.Show(Cytaria.Resource.Workstation.Resources.Str_Message_InvalidName, MessageBoxButtons.OK);
 							return false;
@@ -242,7 +242,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 						_playlist.SetTimeCodeSource(timecodeTabPage.TimecodeSource);
 						// A start frame is written only for an LTC source; other sources keep
 						// their current TimecodeFrame.
-						if (timecodeTabPage.TimecodeSource == Contents.Database.TimeCodeSource.TC_LTC)
+						if (timecodeTabPage.TimecodeSource == Contents.Database.TimeCodeSource.Direct)
 						{
 							_playlist.TimecodeFrame = timecodeTabPage.StartTimecodeFrame;
 						}

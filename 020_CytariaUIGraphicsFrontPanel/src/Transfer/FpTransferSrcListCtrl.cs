@@ -156,7 +156,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Transfer
 
             if ((this.Type == TransferType.Import && this.importView == null) ||
                 (this.Type == TransferType.Export && this.exportView == null) ||
-                (this.Type == TransferType.None))
+                (this.Type == TransferType.Unknown))
                 return;
 
 
@@ -176,7 +176,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Transfer
 
                 Clip tmp = material as Clip;
 
-                if (tmp.State.Equals(ClipState.VALID) == false)
+                if (tmp.State.Equals(ClipState.Normal) == false)
                     continue;
 
                 AddMaterialRow(tmp as Clip);
@@ -242,7 +242,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Transfer
 
             // A SourceFolder result is not shown itself; the list moves straight into its first
             // subfolder.
-            if (listItem.Type == FolderListType.SourceFolder)
+            if (listItem.Type == FolderListType.Directories)
             {
                 UpdateSourceList(listItem.Dirs.First(), null);
                 return;
@@ -263,7 +263,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Transfer
             {
                 // The file in the history item that is currently transferring is left out of the
                 // list, so it cannot be picked again while it is being written.
-                Item lastHistoryitem = Export.Engine.History.Find(obj => obj.CurrentStatus == Item.Status.Transferring);
+                Item lastHistoryitem = Export.Engine.History.Find(obj => obj.CurrentStatus == Item.Status.Processing);
                 if ((null != lastHistoryitem) && ( file == Path.GetFileName(lastHistoryitem.FileName)))
                     continue;
 
