@@ -108,12 +108,12 @@ namespace Cytaria.UI {
           Thread.CurrentThread.IsBackground = true;
           // Created signalled, so the first sync runs at once instead of after UpdateInterval.
           var update = new AutoResetEvent(true);
-          Manager.Instance.Clip.Created += (s, e) => { update.Set(); };
-          Manager.Instance.Clip.Updated += (s, e) => { update.Set(); };
-          Manager.Instance.Clip.Deleted += (s, e) => { update.Set(); };
-          Manager.Instance.Bin.Created += (s, e) => { update.Set(); };
-          Manager.Instance.Bin.Updated += (s, e) => { update.Set(); };
-          Manager.Instance.Bin.Deleted += (s, e) => { update.Set(); };
+          Contents.Manager.Instance.Clip.Created += (s, e) => { update.Set(); };
+          Contents.Manager.Instance.Clip.Updated += (s, e) => { update.Set(); };
+          Contents.Manager.Instance.Clip.Deleted += (s, e) => { update.Set(); };
+          Contents.Manager.Instance.Bin.Created += (s, e) => { update.Set(); };
+          Contents.Manager.Instance.Bin.Updated += (s, e) => { update.Set(); };
+          Contents.Manager.Instance.Bin.Deleted += (s, e) => { update.Set(); };
           while (true) {
             update.WaitOne(UpdateInterval);
             // Debounce: keeps waiting while events arrive within UpdateDelay, so a burst of
@@ -158,11 +158,9 @@ namespace Cytaria.UI {
               clip.IsInvalidFileName() == false &&
               clip.PlayLength != 0
             ) {
-              // Only MPEG-2 PES and TS media get links; other media types are left out of the
-              // share.
+              // Only MPEG media get links; other media types are left out of the share.
               switch (clip.Media.MediaType) {
-                case MediaType.MPEG2_PES:
-                case MediaType.MPEG2_TS: {
+                case MediaType.Mpeg: {
                     var file = clip.GetLinkPath(pathRoot);
                     // Whatever remains in curfiles after this pass is treated as stale and
                     // deleted.
@@ -190,8 +188,9 @@ namespace Cytaria.UI {
               Thread.Sleep(WaitTime);
               elapsed = sw.Elapsed + LimitTime;
             }
+            // The hidden bin (of the placeholder clips) gets no folder.
             if (
-              bin.FolderType != BinFolderType.NasArchive &&
+              bin.FolderType != BinFolderType.Invisible &&
               bin.IsInvalidFileName() == false) {
               var dir = bin.GetLinkPath(pathRoot);
               if (curdirs.Contains(dir)) {
@@ -292,7 +291,7 @@ namespace Cytaria.UI {
     }
 
     public static string GetLinkPath(this Material m, string pathRoot) {
-      var media = m.GetExportFilePath();
+      var media = (m as Clip)?.Media.MediaPath;
       var dir = m.Bin.GetLinkPath(pathRoot);
       var file = regInvalidChars.Replace(m.MaterialName, "_").Trim();
       // The link keeps the media file's extension, e.g. name "Take1" with media "x.ts" gives
@@ -314,7 +313,7 @@ namespace Cytaria.UI {
     }
 
     public static bool CreateLink(this Material m, string basePath) {
-      var media = m.GetExportFilePath();
+      var media = (m as Clip)?.Media.MediaPath;
       var link = m.GetLinkPath(basePath);
       // Cache of link to source path; an unchanged mapping means the link already exists and false
       // is returned.
