@@ -663,7 +663,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             this.levelMeters.LevelRef0MindB = -40;
             this.levelMeters.Location = new System.Drawing.Point(370, 16);
             this.levelMeters.Name = "levelMeters";
-            this.levelMeters.ScaleMode = AudioLevelMeterScaleMode.Peak0;
+            this.levelMeters.ScaleMode = ObmeZo.AudioLevelMeterScaleMode.Peak0;
             this.levelMeters.Size = new System.Drawing.Size(159, 201);
             this.levelMeters.TabIndex = 1;
             // 

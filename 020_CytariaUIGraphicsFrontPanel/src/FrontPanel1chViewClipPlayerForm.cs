@@ -1136,10 +1136,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // invalid text.
             if (scrubberBar.ShowMarkIn && scrubberBar.ShowMarkOut) {
                 long duration = scrubberBar.MarkOutValue + 1 - scrubberBar.MarkInValue;
-                text = duration >= 0 ? tc.New(duration) : tc.InvalidValue;
+                text = (string)(duration >= 0 ? tc.New(duration) : tc.InvalidValue);
             }
             else if (scrubberBar.ShowMarkIn || scrubberBar.ShowMarkOut) {
-                text = tc.InvalidValue;
+                text = (string)tc.InvalidValue;
             }
             else {
                 // With no marks there is nothing to anchor a duration to, so the keypad is not
@@ -1241,7 +1241,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 text = tcMarkIn.ToString();
             }
             else {
-                text = tc.InvalidValue;
+                text = (string)tc.InvalidValue;
             }
 
             uint num = (uint)tc.FrameRate.N;
@@ -1353,7 +1353,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 text = tcMarkOut.ToString();
             }
             else {
-                text = tc.InvalidValue;
+                text = (string)tc.InvalidValue;
             }
 
             uint num = (uint)tc.FrameRate.N;

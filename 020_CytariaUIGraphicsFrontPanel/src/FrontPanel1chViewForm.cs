@@ -8,6 +8,7 @@ using Cytaria.UI.Graphics.FrontPanel.Popup;
 using Third.Common.Application;
 using Third.Config;
 using Third.Core;
+using OsdTarget = Third.Core.OsdTarget;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {
@@ -313,10 +314,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
         public FpMenuNormalItem GetOsdMenu(UI.Playout playout)
         {
             var menuRoot = new FpMenuNormalItem { Text = Resources.Str_OnScreenDisplay, Font = FrontPanelFontManager.MenuFont };
-            var menuOff = new FpMenuNormalItem { Text = Resources.Str_Off,  Tag = OsdTarget.NO_OUTPUT, Font = FrontPanelFontManager.MenuFont};
+            var menuOff = new FpMenuNormalItem { Text = Resources.Str_Off,  Tag = OsdTarget.None, Font = FrontPanelFontManager.MenuFont};
             // Both flags combined mean the operation output and the preview output.
-            var menuBoth = new FpMenuNormalItem { Text = Resources.Str_OSD_SdiAndPreview, Tag = OsdTarget.OPERATION_OUTPUT | OsdTarget.PREVIEW_OUTPUT, Font = FrontPanelFontManager.MenuFont };
-            var menuPreview = new FpMenuNormalItem { Text = Resources.Str_OSD_Preview, Tag = OsdTarget.PREVIEW_OUTPUT, Font = FrontPanelFontManager.MenuFont };
+            var menuBoth = new FpMenuNormalItem { Text = Resources.Str_OSD_SdiAndPreview, Tag = OsdTarget.Output | OsdTarget.Preview, Font = FrontPanelFontManager.MenuFont };
+            var menuPreview = new FpMenuNormalItem { Text = Resources.Str_OSD_Preview, Tag = OsdTarget.Preview, Font = FrontPanelFontManager.MenuFont };
             var menuOsdSetting = new FpMenuNormalItem { Text = Resources.Str_Config_General_buttonSettings, Font = FrontPanelFontManager.MenuFont };
             var menuForm = new FpMenuForm(menuRoot);
 
@@ -358,7 +359,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
 
             // Check marks are recomputed from the playout's current OSD target each time the
-            // menu's visibility changes. A target with only OPERATION_OUTPUT set leaves all three
+            // menu's visibility changes. A target with only Output set leaves all three
             // items unchecked.
             menuForm.VisibleChanged += (s, e) =>
             {
@@ -369,9 +370,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     return;
 
                 var setting = playout.OsdSetting;
-                menuOff.Checked = !setting.Target.HasFlag(OsdTarget.OPERATION_OUTPUT) && !setting.Target.HasFlag(OsdTarget.PREVIEW_OUTPUT);
-                menuBoth.Checked = setting.Target.HasFlag(OsdTarget.OPERATION_OUTPUT) && setting.Target.HasFlag(OsdTarget.PREVIEW_OUTPUT);
-                menuPreview.Checked = setting.Target.HasFlag(OsdTarget.PREVIEW_OUTPUT) && !setting.Target.HasFlag(OsdTarget.OPERATION_OUTPUT);
+                menuOff.Checked = !setting.Target.HasFlag(OsdTarget.Output) && !setting.Target.HasFlag(OsdTarget.Preview);
+                menuBoth.Checked = setting.Target.HasFlag(OsdTarget.Output) && setting.Target.HasFlag(OsdTarget.Preview);
+                menuPreview.Checked = setting.Target.HasFlag(OsdTarget.Preview) && !setting.Target.HasFlag(OsdTarget.Output);
             };
 
             return menuRoot;

@@ -66,7 +66,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                             {
                                 timeCodeMarkIn.HighRateMode = highRateMode;
                             }
-                            InTimecode = timeCodeMarkIn;
+                            InTimecode = (string)timeCodeMarkIn;
                             // The mark-in is out of range if it lies outside the media, that is
                             // below 0 or at or past the media frame count.
                             if (scrubberBar.MarkInValue < 0 || scrubberBar.MarkInValue >= Playout.Status.MediaDuration.FrameCount)
@@ -84,7 +84,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         }
                         else
                         {
-                            InTimecode = eventTimeCode.InvalidValue;
+                            InTimecode = (string)eventTimeCode.InvalidValue;
                             InTimecodeError = false;
                         }
 
@@ -97,7 +97,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                             {
                                 timeCodeMarkOut.HighRateMode = highRateMode;
                             }
-                            OutTimecode = timeCodeMarkOut;
+                            OutTimecode = (string)timeCodeMarkOut;
                             if (scrubberBar.MarkOutValue < 0 || scrubberBar.MarkOutValue >= Playout.Status.MediaDuration.FrameCount)
                             {
                                 OutTimecodeError = true;
@@ -113,7 +113,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         }
                         else
                         {
-                            OutTimecode = eventTimeCode.InvalidValue;
+                            OutTimecode = (string)eventTimeCode.InvalidValue;
                             OutTimecodeError = false;
                         }
 
@@ -129,18 +129,18 @@ namespace Cytaria.UI.Graphics.FrontPanel
                                 {
                                     timeCodeLength.HighRateMode = highRateMode;
                                 }
-                                DurationTimecode = timeCodeLength;
+                                DurationTimecode = (string)timeCodeLength;
                                 DurationTimecodeError = false;
                             }
                             else
                             {
-                                DurationTimecode = eventTimeCode.InvalidValue;
+                                DurationTimecode = (string)eventTimeCode.InvalidValue;
                                 DurationTimecodeError = true;
                             }
                         }
                         else
                         {
-                            DurationTimecode = eventTimeCode.InvalidValue;
+                            DurationTimecode = (string)eventTimeCode.InvalidValue;
                             DurationTimecodeError = false;
                         }
 
@@ -183,9 +183,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
                             duration.HighRateMode = highRateMode;
                         }
 
-                        InTimecode = in_;
-                        OutTimecode = out_;
-                        DurationTimecode = duration;
+                        InTimecode = (string)in_;
+                        OutTimecode = (string)out_;
+                        DurationTimecode = (string)duration;
                     }
                     else
                     {

@@ -286,7 +286,7 @@ namespace Cytaria.UI.Graphics.FrontPanel {
         }
 
         public void Play(bool reverse) {
-            if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(tctrl: FrontPanelAppForm.TransportControl.Play, ch: Channel)) {
+            if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(control: FrontPanelAppForm.TransportControl.Play, ch: Channel)) {
                 if (reverse) {
                     this.Playout?.Review();
                 } else {
@@ -296,7 +296,7 @@ namespace Cytaria.UI.Graphics.FrontPanel {
         }
 
         public void Stop() {
-            if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(tctrl: FrontPanelAppForm.TransportControl.Stop, ch: Channel)) {
+            if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(control: FrontPanelAppForm.TransportControl.Stop, ch: Channel)) {
                 this.Playout?.Stop();
             }
         }
@@ -311,19 +311,19 @@ namespace Cytaria.UI.Graphics.FrontPanel {
         }
 
         public void NextFrame() {
-            if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(tctrl: FrontPanelAppForm.TransportControl.NextFrame, ch: Channel)) {
+            if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(control: FrontPanelAppForm.TransportControl.NextFrame, ch: Channel)) {
                 this.Playout?.NextFrame();
             }
         }
 
         public void PreviousFrame() {
-            if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(tctrl: FrontPanelAppForm.TransportControl.PreviousFrame, ch: Channel)) {
+            if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(control: FrontPanelAppForm.TransportControl.PreviousFrame, ch: Channel)) {
                 this.Playout?.PrevFrame();
             }
         }
 
         public void FastForward() {
-            if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(tctrl: FrontPanelAppForm.TransportControl.FastForward, ch: Channel)) {
+            if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(control: FrontPanelAppForm.TransportControl.FastForward, ch: Channel)) {
                 // A speed not in the list, such as Stop, gives -1 and starts at Forward1.
                 // Otherwise the index moves one step toward Forward5 and is clamped at 0. For
                 // example, at Reverse1 (index 5) it goes to Forward1 (index 4), so easing off
@@ -337,7 +337,7 @@ namespace Cytaria.UI.Graphics.FrontPanel {
         }
 
         public void Rewind() {
-            if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(tctrl: FrontPanelAppForm.TransportControl.Rewind, ch: Channel)) {
+            if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(control: FrontPanelAppForm.TransportControl.Rewind, ch: Channel)) {
                 // This mirrors FastForward. A speed not in the list starts at Reverse1. Otherwise
                 // the index moves one step toward Reverse5 and is clamped at Count - 1 (9). At
                 // Forward1 (index 4) it goes to Reverse1 (index 5).
@@ -350,7 +350,7 @@ namespace Cytaria.UI.Graphics.FrontPanel {
 
         private void VariableSpeedIncrementDecrement(bool bIncrement) {
             var type = bIncrement ? FrontPanelAppForm.TransportControl.VariableIncrement : FrontPanelAppForm.TransportControl.VariableDecrement;
-            if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(tctrl: type, ch: Channel)) {
+            if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(control: type, ch: Channel)) {
                 // Variable speed switches the view to player mode first. The controller and marker
                 // list are shown only when the controller is not already visible, so repeated
                 // presses do not reopen them.
@@ -372,7 +372,7 @@ namespace Cytaria.UI.Graphics.FrontPanel {
         }
 
         public void CueToMarkIn() {
-            if ((FrontPanelAppForm.AppForm.IsTransportControlEnabled(tctrl: FrontPanelAppForm.TransportControl.CueToMarkIn, ch: Channel))
+            if ((FrontPanelAppForm.AppForm.IsTransportControlEnabled(control: FrontPanelAppForm.TransportControl.CueToMarkIn, ch: Channel))
                 && (this.clip != null)) {
                 var tc = new TimeCode(this.clip, this.frameRateConv.FrameRateTo);
                 var fps = this.frameRateConv.FrameRateTo.CommonFraction;
@@ -383,7 +383,7 @@ namespace Cytaria.UI.Graphics.FrontPanel {
         }
 
         public void CueToMarkOut() {
-            if ((FrontPanelAppForm.AppForm.IsTransportControlEnabled(tctrl: FrontPanelAppForm.TransportControl.CueToMarkOut, ch: Channel))
+            if ((FrontPanelAppForm.AppForm.IsTransportControlEnabled(control: FrontPanelAppForm.TransportControl.CueToMarkOut, ch: Channel))
                 && (this.clip != null)) {
                 var tc = new TimeCode(this.clip, this.frameRateConv.FrameRateTo);
                 var fps = this.frameRateConv.FrameRateTo.CommonFraction;
@@ -405,13 +405,13 @@ namespace Cytaria.UI.Graphics.FrontPanel {
         }
 
         public void Next() {
-            if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(tctrl: FrontPanelAppForm.TransportControl.CueToNext, ch: Channel)) {
+            if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(control: FrontPanelAppForm.TransportControl.CueToNext, ch: Channel)) {
                 this.Playout?.CueNextEvent();
             }
         }
 
         public void Previous() {
-            if ((FrontPanelAppForm.AppForm.IsTransportControlEnabled(tctrl: FrontPanelAppForm.TransportControl.CueToPrevious, ch: Channel))
+            if ((FrontPanelAppForm.AppForm.IsTransportControlEnabled(control: FrontPanelAppForm.TransportControl.CueToPrevious, ch: Channel))
                 && (this.clip != null)) {
                 var current = this.Playout.Status.MediaPosition.FrameCount;
                 var markIn = this.clip.GetMarkInFrame(fps: this.frameRateConv.FrameRateTo.CommonFraction);

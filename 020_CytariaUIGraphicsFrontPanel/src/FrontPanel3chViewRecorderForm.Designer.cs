@@ -61,11 +61,11 @@ namespace Cytaria.UI.Graphics.FrontPanel
 			this.levelMeters.LevelRef0MindB = -40;
 			this.levelMeters.Location = new System.Drawing.Point(248, 9);
 			this.levelMeters.Name = "levelMeters";
-			this.levelMeters.ReferenceLevel = Cytaria.UI.PanelGraphics.AudioLevelMeterReferenceLevel.Level0;
-			this.levelMeters.ScaleMode = Cytaria.UI.PanelGraphics.AudioLevelMeterScaleMode.Peak0;
+			this.levelMeters.ReferenceLevel = ObmeZo.AudioLevelMeterReferenceLevel.Level0;
+			this.levelMeters.ScaleMode = ObmeZo.AudioLevelMeterScaleMode.Peak0;
 			this.levelMeters.Size = new System.Drawing.Size(48, 126);
 			this.levelMeters.TabIndex = 0;
-			this.levelMeters.ViewMode = Cytaria.UI.PanelGraphics.AudioLevelMeterViewMode.VU;
+			this.levelMeters.ViewMode = ObmeZo.AudioLevelMeterViewMode.VU;
 			// 
 			// tableLayoutPanel1
 			// 

@@ -263,7 +263,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 				{
 					tc.HighRateMode = highRate;
 				}
-				CurrentTimecode = tc;
+				CurrentTimecode = (string)tc;
 
 				// 経過タイムコード
 				long current = (Recorder?.Status?.CurrentPosition?.FrameCount ?? -1);
@@ -273,7 +273,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 				{
 					etc.HighRateMode = highRate;
 				}
-				ElapsedTimecode = etc;
+				ElapsedTimecode = (string)etc;
 
 				// アクセス権がないマテリアルとロック中チャンネルの場合は名前を変更できない
 				var useLocal = (Recorder.ControlMode == Record.Mode.Local);

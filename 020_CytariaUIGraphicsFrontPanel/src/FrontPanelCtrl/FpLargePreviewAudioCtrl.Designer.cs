@@ -54,12 +54,12 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
             this.levelMeter8.Name = "levelMeter8";
             this.levelMeter8.PeakHold = true;
             this.levelMeter8.Peakms = 1000;
-            this.levelMeter8.ReferenceLevel = Cytaria.UI.FrontPanel.AudioLevelMeterReferenceLevel.Zero;
-            this.levelMeter8.ScaleMode = Cytaria.UI.FrontPanel.AudioLevelMeterScaleMode.Peak0;
+            this.levelMeter8.ReferenceLevel = ObmeZo.AudioLevelMeterReferenceLevel.Zero;
+            this.levelMeter8.ScaleMode = ObmeZo.AudioLevelMeterScaleMode.Peak0;
             this.levelMeter8.Size = new System.Drawing.Size(10, 201);
             this.levelMeter8.TabIndex = 7;
             this.levelMeter8.VerticalBar = true;
-            this.levelMeter8.ViewMode = Cytaria.UI.FrontPanel.AudioLevelMeterViewMode.High;
+            this.levelMeter8.ViewMode = ObmeZo.AudioLevelMeterViewMode.High;
             // 
             // levelMeter7
             // 
@@ -82,12 +82,12 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
             this.levelMeter7.Name = "levelMeter7";
             this.levelMeter7.PeakHold = true;
             this.levelMeter7.Peakms = 1000;
-            this.levelMeter7.ReferenceLevel = Cytaria.UI.FrontPanel.AudioLevelMeterReferenceLevel.Zero;
-            this.levelMeter7.ScaleMode = Cytaria.UI.FrontPanel.AudioLevelMeterScaleMode.Peak0;
+            this.levelMeter7.ReferenceLevel = ObmeZo.AudioLevelMeterReferenceLevel.Zero;
+            this.levelMeter7.ScaleMode = ObmeZo.AudioLevelMeterScaleMode.Peak0;
             this.levelMeter7.Size = new System.Drawing.Size(10, 201);
             this.levelMeter7.TabIndex = 6;
             this.levelMeter7.VerticalBar = true;
-            this.levelMeter7.ViewMode = Cytaria.UI.FrontPanel.AudioLevelMeterViewMode.High;
+            this.levelMeter7.ViewMode = ObmeZo.AudioLevelMeterViewMode.High;
             // 
             // levelMeter6
             // 
@@ -110,12 +110,12 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
             this.levelMeter6.Name = "levelMeter6";
             this.levelMeter6.PeakHold = true;
             this.levelMeter6.Peakms = 1000;
-            this.levelMeter6.ReferenceLevel = Cytaria.UI.FrontPanel.AudioLevelMeterReferenceLevel.Zero;
-            this.levelMeter6.ScaleMode = Cytaria.UI.FrontPanel.AudioLevelMeterScaleMode.Peak0;
+            this.levelMeter6.ReferenceLevel = ObmeZo.AudioLevelMeterReferenceLevel.Zero;
+            this.levelMeter6.ScaleMode = ObmeZo.AudioLevelMeterScaleMode.Peak0;
             this.levelMeter6.Size = new System.Drawing.Size(10, 201);
             this.levelMeter6.TabIndex = 5;
             this.levelMeter6.VerticalBar = true;
-            this.levelMeter6.ViewMode = Cytaria.UI.FrontPanel.AudioLevelMeterViewMode.High;
+            this.levelMeter6.ViewMode = ObmeZo.AudioLevelMeterViewMode.High;
             // 
             // levelMeter5
             // 
@@ -138,12 +138,12 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
             this.levelMeter5.Name = "levelMeter5";
             this.levelMeter5.PeakHold = true;
             this.levelMeter5.Peakms = 1000;
-            this.levelMeter5.ReferenceLevel = Cytaria.UI.FrontPanel.AudioLevelMeterReferenceLevel.Zero;
-            this.levelMeter5.ScaleMode = Cytaria.UI.FrontPanel.AudioLevelMeterScaleMode.Peak0;
+            this.levelMeter5.ReferenceLevel = ObmeZo.AudioLevelMeterReferenceLevel.Zero;
+            this.levelMeter5.ScaleMode = ObmeZo.AudioLevelMeterScaleMode.Peak0;
             this.levelMeter5.Size = new System.Drawing.Size(10, 201);
             this.levelMeter5.TabIndex = 4;
             this.levelMeter5.VerticalBar = true;
-            this.levelMeter5.ViewMode = Cytaria.UI.FrontPanel.AudioLevelMeterViewMode.High;
+            this.levelMeter5.ViewMode = ObmeZo.AudioLevelMeterViewMode.High;
             // 
             // levelMeter4
             // 
@@ -166,12 +166,12 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
             this.levelMeter4.Name = "levelMeter4";
             this.levelMeter4.PeakHold = true;
             this.levelMeter4.Peakms = 1000;
-            this.levelMeter4.ReferenceLevel = Cytaria.UI.FrontPanel.AudioLevelMeterReferenceLevel.Zero;
-            this.levelMeter4.ScaleMode = Cytaria.UI.FrontPanel.AudioLevelMeterScaleMode.Peak0;
+            this.levelMeter4.ReferenceLevel = ObmeZo.AudioLevelMeterReferenceLevel.Zero;
+            this.levelMeter4.ScaleMode = ObmeZo.AudioLevelMeterScaleMode.Peak0;
             this.levelMeter4.Size = new System.Drawing.Size(10, 201);
             this.levelMeter4.TabIndex = 3;
             this.levelMeter4.VerticalBar = true;
-            this.levelMeter4.ViewMode = Cytaria.UI.FrontPanel.AudioLevelMeterViewMode.High;
+            this.levelMeter4.ViewMode = ObmeZo.AudioLevelMeterViewMode.High;
             // 
             // levelMeter3
             // 
@@ -194,12 +194,12 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
             this.levelMeter3.Name = "levelMeter3";
             this.levelMeter3.PeakHold = true;
             this.levelMeter3.Peakms = 1000;
-            this.levelMeter3.ReferenceLevel = Cytaria.UI.FrontPanel.AudioLevelMeterReferenceLevel.Zero;
-            this.levelMeter3.ScaleMode = Cytaria.UI.FrontPanel.AudioLevelMeterScaleMode.Peak0;
+            this.levelMeter3.ReferenceLevel = ObmeZo.AudioLevelMeterReferenceLevel.Zero;
+            this.levelMeter3.ScaleMode = ObmeZo.AudioLevelMeterScaleMode.Peak0;
             this.levelMeter3.Size = new System.Drawing.Size(10, 201);
             this.levelMeter3.TabIndex = 2;
             this.levelMeter3.VerticalBar = true;
-            this.levelMeter3.ViewMode = Cytaria.UI.FrontPanel.AudioLevelMeterViewMode.High;
+            this.levelMeter3.ViewMode = ObmeZo.AudioLevelMeterViewMode.High;
             // 
             // levelMeter2
             // 
@@ -222,12 +222,12 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
             this.levelMeter2.Name = "levelMeter2";
             this.levelMeter2.PeakHold = true;
             this.levelMeter2.Peakms = 1000;
-            this.levelMeter2.ReferenceLevel = Cytaria.UI.FrontPanel.AudioLevelMeterReferenceLevel.Zero;
-            this.levelMeter2.ScaleMode = Cytaria.UI.FrontPanel.AudioLevelMeterScaleMode.Peak0;
+            this.levelMeter2.ReferenceLevel = ObmeZo.AudioLevelMeterReferenceLevel.Zero;
+            this.levelMeter2.ScaleMode = ObmeZo.AudioLevelMeterScaleMode.Peak0;
             this.levelMeter2.Size = new System.Drawing.Size(10, 201);
             this.levelMeter2.TabIndex = 1;
             this.levelMeter2.VerticalBar = true;
-            this.levelMeter2.ViewMode = Cytaria.UI.FrontPanel.AudioLevelMeterViewMode.High;
+            this.levelMeter2.ViewMode = ObmeZo.AudioLevelMeterViewMode.High;
             // 
             // levelMeter1
             // 
@@ -250,12 +250,12 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
             this.levelMeter1.Name = "levelMeter1";
             this.levelMeter1.PeakHold = true;
             this.levelMeter1.Peakms = 1000;
-            this.levelMeter1.ReferenceLevel = Cytaria.UI.FrontPanel.AudioLevelMeterReferenceLevel.Zero;
-            this.levelMeter1.ScaleMode = Cytaria.UI.FrontPanel.AudioLevelMeterScaleMode.Peak0;
+            this.levelMeter1.ReferenceLevel = ObmeZo.AudioLevelMeterReferenceLevel.Zero;
+            this.levelMeter1.ScaleMode = ObmeZo.AudioLevelMeterScaleMode.Peak0;
             this.levelMeter1.Size = new System.Drawing.Size(10, 201);
             this.levelMeter1.TabIndex = 0;
             this.levelMeter1.VerticalBar = true;
-            this.levelMeter1.ViewMode = Cytaria.UI.FrontPanel.AudioLevelMeterViewMode.High;
+            this.levelMeter1.ViewMode = ObmeZo.AudioLevelMeterViewMode.High;
             // 
             // FpLargePreviewAudioCtrl
             // 

@@ -59,12 +59,12 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
             this.levelMeter8.Name = "levelMeter8";
             this.levelMeter8.PeakHold = true;
             this.levelMeter8.Peakms = 1000;
-            this.levelMeter8.ReferenceLevel = AudioLevelMeterReferenceLevel.ReferenceMinus20dB;
-            this.levelMeter8.ScaleMode = AudioLevelMeterScaleMode.ScaleMinus60dBto0dB;
+            this.levelMeter8.ReferenceLevel = ObmeZo.AudioLevelMeterReferenceLevel.ReferenceMinus20dB;
+            this.levelMeter8.ScaleMode = ObmeZo.AudioLevelMeterScaleMode.ScaleMinus60dBto0dB;
             this.levelMeter8.Size = new System.Drawing.Size(7, 126);
             this.levelMeter8.TabIndex = 7;
             this.levelMeter8.VerticalBar = true;
-            this.levelMeter8.ViewMode = AudioLevelMeterViewMode.NormalMode;
+            this.levelMeter8.ViewMode = ObmeZo.AudioLevelMeterViewMode.NormalMode;
             // 
             // levelMeter7
             // 
@@ -87,12 +87,12 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
             this.levelMeter7.Name = "levelMeter7";
             this.levelMeter7.PeakHold = true;
             this.levelMeter7.Peakms = 1000;
-            this.levelMeter7.ReferenceLevel = AudioLevelMeterReferenceLevel.ReferenceMinus20dB;
-            this.levelMeter7.ScaleMode = AudioLevelMeterScaleMode.ScaleMinus60dBto0dB;
+            this.levelMeter7.ReferenceLevel = ObmeZo.AudioLevelMeterReferenceLevel.ReferenceMinus20dB;
+            this.levelMeter7.ScaleMode = ObmeZo.AudioLevelMeterScaleMode.ScaleMinus60dBto0dB;
             this.levelMeter7.Size = new System.Drawing.Size(7, 126);
             this.levelMeter7.TabIndex = 6;
             this.levelMeter7.VerticalBar = true;
-            this.levelMeter7.ViewMode = AudioLevelMeterViewMode.NormalMode;
+            this.levelMeter7.ViewMode = ObmeZo.AudioLevelMeterViewMode.NormalMode;
             // 
             // levelMeter6
             // 
@@ -115,12 +115,12 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
             this.levelMeter6.Name = "levelMeter6";
             this.levelMeter6.PeakHold = true;
             this.levelMeter6.Peakms = 1000;
-            this.levelMeter6.ReferenceLevel = AudioLevelMeterReferenceLevel.ReferenceMinus20dB;
-            this.levelMeter6.ScaleMode = AudioLevelMeterScaleMode.ScaleMinus60dBto0dB;
+            this.levelMeter6.ReferenceLevel = ObmeZo.AudioLevelMeterReferenceLevel.ReferenceMinus20dB;
+            this.levelMeter6.ScaleMode = ObmeZo.AudioLevelMeterScaleMode.ScaleMinus60dBto0dB;
             this.levelMeter6.Size = new System.Drawing.Size(7, 126);
             this.levelMeter6.TabIndex = 5;
             this.levelMeter6.VerticalBar = true;
-            this.levelMeter6.ViewMode = AudioLevelMeterViewMode.NormalMode;
+            this.levelMeter6.ViewMode = ObmeZo.AudioLevelMeterViewMode.NormalMode;
             // 
             // levelMeter5
             // 
@@ -143,12 +143,12 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
             this.levelMeter5.Name = "levelMeter5";
             this.levelMeter5.PeakHold = true;
             this.levelMeter5.Peakms = 1000;
-            this.levelMeter5.ReferenceLevel = AudioLevelMeterReferenceLevel.ReferenceMinus20dB;
-            this.levelMeter5.ScaleMode = AudioLevelMeterScaleMode.ScaleMinus60dBto0dB;
+            this.levelMeter5.ReferenceLevel = ObmeZo.AudioLevelMeterReferenceLevel.ReferenceMinus20dB;
+            this.levelMeter5.ScaleMode = ObmeZo.AudioLevelMeterScaleMode.ScaleMinus60dBto0dB;
             this.levelMeter5.Size = new System.Drawing.Size(7, 126);
             this.levelMeter5.TabIndex = 4;
             this.levelMeter5.VerticalBar = true;
-            this.levelMeter5.ViewMode = AudioLevelMeterViewMode.NormalMode;
+            this.levelMeter5.ViewMode = ObmeZo.AudioLevelMeterViewMode.NormalMode;
             // 
             // levelMeter4
             // 
@@ -171,12 +171,12 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
             this.levelMeter4.Name = "levelMeter4";
             this.levelMeter4.PeakHold = true;
             this.levelMeter4.Peakms = 1000;
-            this.levelMeter4.ReferenceLevel = AudioLevelMeterReferenceLevel.ReferenceMinus20dB;
-            this.levelMeter4.ScaleMode = AudioLevelMeterScaleMode.ScaleMinus60dBto0dB;
+            this.levelMeter4.ReferenceLevel = ObmeZo.AudioLevelMeterReferenceLevel.ReferenceMinus20dB;
+            this.levelMeter4.ScaleMode = ObmeZo.AudioLevelMeterScaleMode.ScaleMinus60dBto0dB;
             this.levelMeter4.Size = new System.Drawing.Size(7, 126);
             this.levelMeter4.TabIndex = 3;
             this.levelMeter4.VerticalBar = true;
-            this.levelMeter4.ViewMode = AudioLevelMeterViewMode.NormalMode;
+            this.levelMeter4.ViewMode = ObmeZo.AudioLevelMeterViewMode.NormalMode;
             // 
             // levelMeter3
             // 
@@ -199,12 +199,12 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
             this.levelMeter3.Name = "levelMeter3";
             this.levelMeter3.PeakHold = true;
             this.levelMeter3.Peakms = 1000;
-            this.levelMeter3.ReferenceLevel = AudioLevelMeterReferenceLevel.ReferenceMinus20dB;
-            this.levelMeter3.ScaleMode = AudioLevelMeterScaleMode.ScaleMinus60dBto0dB;
+            this.levelMeter3.ReferenceLevel = ObmeZo.AudioLevelMeterReferenceLevel.ReferenceMinus20dB;
+            this.levelMeter3.ScaleMode = ObmeZo.AudioLevelMeterScaleMode.ScaleMinus60dBto0dB;
             this.levelMeter3.Size = new System.Drawing.Size(7, 126);
             this.levelMeter3.TabIndex = 2;
             this.levelMeter3.VerticalBar = true;
-            this.levelMeter3.ViewMode = AudioLevelMeterViewMode.NormalMode;
+            this.levelMeter3.ViewMode = ObmeZo.AudioLevelMeterViewMode.NormalMode;
             // 
             // levelMeter2
             // 
@@ -227,12 +227,12 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
             this.levelMeter2.Name = "levelMeter2";
             this.levelMeter2.PeakHold = true;
             this.levelMeter2.Peakms = 1000;
-            this.levelMeter2.ReferenceLevel = AudioLevelMeterReferenceLevel.ReferenceMinus20dB;
-            this.levelMeter2.ScaleMode = AudioLevelMeterScaleMode.ScaleMinus60dBto0dB;
+            this.levelMeter2.ReferenceLevel = ObmeZo.AudioLevelMeterReferenceLevel.ReferenceMinus20dB;
+            this.levelMeter2.ScaleMode = ObmeZo.AudioLevelMeterScaleMode.ScaleMinus60dBto0dB;
             this.levelMeter2.Size = new System.Drawing.Size(7, 126);
             this.levelMeter2.TabIndex = 1;
             this.levelMeter2.VerticalBar = true;
-            this.levelMeter2.ViewMode = AudioLevelMeterViewMode.NormalMode;
+            this.levelMeter2.ViewMode = ObmeZo.AudioLevelMeterViewMode.NormalMode;
             // 
             // levelMeter1
             // 
@@ -255,12 +255,12 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
             this.levelMeter1.Name = "levelMeter1";
             this.levelMeter1.PeakHold = true;
             this.levelMeter1.Peakms = 1000;
-            this.levelMeter1.ReferenceLevel = AudioLevelMeterReferenceLevel.ReferenceMinus20dB;
-            this.levelMeter1.ScaleMode = AudioLevelMeterScaleMode.ScaleMinus60dBto0dB;
+            this.levelMeter1.ReferenceLevel = ObmeZo.AudioLevelMeterReferenceLevel.ReferenceMinus20dB;
+            this.levelMeter1.ScaleMode = ObmeZo.AudioLevelMeterScaleMode.ScaleMinus60dBto0dB;
             this.levelMeter1.Size = new System.Drawing.Size(7, 126);
             this.levelMeter1.TabIndex = 0;
             this.levelMeter1.VerticalBar = true;
-            this.levelMeter1.ViewMode = AudioLevelMeterViewMode.NormalMode;
+            this.levelMeter1.ViewMode = ObmeZo.AudioLevelMeterViewMode.NormalMode;
             // 
             // FpSmallPreviewAudioCtrl
             // 

@@ -173,7 +173,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             try
             {
                 this.tc = new Cytaria.UI.TimeCode(playlist);
-                strInvalidTcValue = this.tc.InvalidValue;
+                strInvalidTcValue = (string)this.tc.InvalidValue;
             }
             catch
             {
@@ -221,8 +221,8 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                     endMinusTc = this.tc.New(dbevent.GPIOutOffset);
                 }
 
-                this.tbxStartPlus.TextBox.Text = (startPlusTc != null) ? startPlusTc : strInvalidTcValue;
-                this.tbxEndMinus.TextBox.Text = (endMinusTc != null) ? endMinusTc : strInvalidTcValue;
+                this.tbxStartPlus.TextBox.Text = (startPlusTc != null) ? (string)startPlusTc : strInvalidTcValue;
+                this.tbxEndMinus.TextBox.Text = (endMinusTc != null) ? (string)endMinusTc : strInvalidTcValue;
             }
             else
             {
@@ -231,8 +231,8 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                 // assignment throws.
                 this.cmbTriggerName.SelectedIndex = 0;
                 this.rbnStartOfEvent.Checked = true;
-                this.tbxStartPlus.TextBox.Text = (this.tc != null) ? this.tc.New(0) : strInvalidTcValue;
-                this.tbxEndMinus.TextBox.Text = (this.tc != null) ? this.tc.New(0) : strInvalidTcValue;
+                this.tbxStartPlus.TextBox.Text = (this.tc != null) ? (string)(this.tc.New(0)) : strInvalidTcValue;
+                this.tbxEndMinus.TextBox.Text = (this.tc != null) ? (string)(this.tc.New(0)) : strInvalidTcValue;
             }
 
             UpdateEnabledSettings();
@@ -363,7 +363,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                 }
 
                 startPlusTc = parseTc;
-                tbxStartPlus.TextBox.Text = startPlusTc;
+                tbxStartPlus.TextBox.Text = (string)startPlusTc;
             }
         }
 
@@ -408,7 +408,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                 }
 
                 endMinusTc = parseTc;
-                tbxEndMinus.TextBox.Text = endMinusTc;
+                tbxEndMinus.TextBox.Text = (string)endMinusTc;
             }
         }
 

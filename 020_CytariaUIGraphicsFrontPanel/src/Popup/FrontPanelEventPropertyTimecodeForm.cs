@@ -128,7 +128,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 
                 // Reading InvalidValue here throws when startTc is still null, which sends control
                 // to the catch block.
-                strInvalidText = startTc.InvalidValue;
+                strInvalidText = (string)startTc.InvalidValue;
             }            
             catch
             {
@@ -241,7 +241,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             else
             {
                 startTc = tc;
-                tbxStartTc.TextBox.Text = startTc;
+                tbxStartTc.TextBox.Text = (string)startTc;
             }
         }
         private void TextBox_GotFocus(object sender, EventArgs e)
