@@ -915,7 +915,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // "Now Recording" needs recorder material that has some length and is not already
                 // loaded on this player.
                 bool canLoadNowRecording            = recordCurrentMaterial != null && playerCurrentMaterial != recordCurrentMaterial && recordCurrentMaterial.PlayLength > 0;
-                bool bSoloMode                      = AlphaMode == AlphaMode.Solo;
+                bool bSoloMode                      = AlphaMode != AlphaMode.Off;
                 bool bKeyMode                       = AlphaMode == AlphaMode.Key;
                 
                 bool bPairedOnly                    = AfxGetApp.Config.IsSyncPairedOnly(Channel);
@@ -2040,7 +2040,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             else {
                 // Playlist view is also blocked in solo alpha mode.
                 btnMenu.Enabled             = true;
-                btnPlaylistView.Enabled     = !SyncPlay && AlphaMode!=AlphaMode.Solo;
+                btnPlaylistView.Enabled     = !SyncPlay && AlphaMode == AlphaMode.Off;
 
                 btnDeleteMark.Enabled       = !SyncPlay;
                 // In sync play the cue buttons stay on every channel except Second.

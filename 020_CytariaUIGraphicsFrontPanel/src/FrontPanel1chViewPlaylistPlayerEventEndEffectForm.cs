@@ -183,7 +183,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             EventEffect endEffect = dbevent.EndEffect();
             // AsRun is shown like NONE, so reading Effect afterwards returns NONE.
-            cbxAction.Checked = (endEffect != EventEffect.None && endEffect != EventEffect.AsRun);
+            cbxAction.Checked = (endEffect != EventEffect.None && endEffect != EventEffect.None);
             if (cbxAction.Checked)
             {
                 cmbAction.SelectedValue = endEffect;
@@ -193,7 +193,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 cmbAction.SelectedIndex = 0;
             }
 
-            lblEndEffectAlphaModeMessage.Visible = (AfxGetApp.Player.GetAlphaMode(Channel) != Third.Common.Application.AlphaMode.Off);
+            lblEndEffectAlphaModeMessage.Visible = (AfxGetApp.Player.GetAlphaMode(Channel) != UI.AlphaMode.Off);
 
             UpdateFadeEnabledSettings();
             UpdateActionEnabledSettings();

@@ -240,7 +240,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // The playlist name can be edited only when neither the panel nor the playlist is
                 // locked, the panel is not under remote control unless local operation is allowed,
                 // and it is not in alpha mode.
-                PlaylistNameChangingEnabled = (!Locked && !playlist.Locked && (!Remote || LocalOperation) && (this.AlphaMode != AlphaMode.Alpha));
+                PlaylistNameChangingEnabled = (!Locked && !playlist.Locked && (!Remote || LocalOperation) && (this.AlphaMode == AlphaMode.Off));
             }
             else
             {
@@ -546,7 +546,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     btnMenu.Enabled = true;
                     btnClipView.Enabled = !SyncPlay;
                 }
-                else if (this.AlphaMode == AlphaMode.Alpha)
+                else if (this.AlphaMode != AlphaMode.Off)
                 {
                     btnDeleteMark.Enabled = false;
                     btnGotoMarkIn.Enabled = false;
@@ -605,7 +605,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     }
 
                     btnMenu.Enabled = true;
-                    btnClipView.Enabled = !SyncPlay && this.AlphaMode != AlphaMode.Alpha;
+                    btnClipView.Enabled = !SyncPlay && this.AlphaMode == AlphaMode.Off;
 
                     // The mark buttons follow the trim toggle, so they must be set after
                     // btnTrim.Checked is final.
@@ -651,7 +651,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // list stays usable if sync play is active.
             if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.FrontPanelMode)
             {
-                listView.Enabled = !Locked && (!Remote || LocalOperation) && (this.AlphaMode != AlphaMode.Alpha || SyncPlay);
+                listView.Enabled = !Locked && (!Remote || LocalOperation) && (this.AlphaMode == AlphaMode.Off || SyncPlay);
             }
         }
 
@@ -662,7 +662,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             // The editors are hidden whenever editing is barred, so no open editor can change a
             // playlist that is not editable.
-            if (this.Locked || plLocked || (Remote && !LocalOperation) || SyncPlay ||this.AlphaMode == AlphaMode.Alpha)
+            if (this.Locked || plLocked || (Remote && !LocalOperation) || SyncPlay ||this.AlphaMode != AlphaMode.Off)
             {
                 this.formPlaylistEditor.Hide();
                 this.formEventEffectEditor.Hide();

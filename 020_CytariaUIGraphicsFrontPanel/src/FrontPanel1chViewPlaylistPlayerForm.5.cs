@@ -147,7 +147,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
 			// In internal two-channel alpha mode, an alpha clip also occupies the sync channel, so
 			// that channel must be neither locked nor remote controlled.
-			if (otherPlayer != null && srcMaterial.HasAlpha() && this.AlphaMode == AlphaMode.INTERNAL_2CH)
+			if (otherPlayer != null && srcMaterial.HasAlpha() && this.AlphaMode != AlphaMode.Off)
 			{
 				if (otherPlayer.Channel.IsLocked())
 				{
@@ -249,8 +249,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
 				}
 			}
 			// αモード(2ch内部)の場合
-			else if (this.AlphaMode == AlphaMode.INTERNAL_2CH &&
-				Playout.CanLoadMaterial(srcMaterial, false) != Playout.PreloadResult.NoChange)
+			else if (this.AlphaMode != AlphaMode.Off &&
+				Playout.CanLoadMaterial(srcMaterial, false) != Playout.PreloadResult.Success)
 			{
 				if (!checkPlayoutsEditable(otherPlayers.ToArray()))
 				{

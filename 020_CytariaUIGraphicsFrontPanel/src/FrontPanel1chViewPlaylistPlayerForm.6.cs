@@ -137,7 +137,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
                 // Other channels are checked only when AlphaMode is On; otherwise only this
                 // channel's playback can block the edit.
-                if (AlphaMode != AlphaMode.On)
+                if (AlphaMode == AlphaMode.Off)
                     return false;
 
                 foreach (var player in uiManager.GetAllPlayers())

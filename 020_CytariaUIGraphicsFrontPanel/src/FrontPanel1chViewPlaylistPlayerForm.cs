@@ -280,7 +280,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // Only a status update whose Updated value equals the LoadedMaterial and
             // UnloadedMaterial flags together, with no current material, resets the timecode
             // labels. Other combinations of flags leave the last shown values in place.
-            if (e.Updated == (UpdatedStatus.LoadedMaterial | UpdatedStatus.UnloadedMaterial) && e.CurrentMaterial == null)
+            if (e.Updated == UpdatedStatus.CurrentMaterial && e.CurrentMaterial == null)
             {
                 this.UpdateTimecodeLabels();
             }

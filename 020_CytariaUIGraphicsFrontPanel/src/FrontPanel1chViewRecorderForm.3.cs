@@ -25,7 +25,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
     {
         public void OnStatusChanged(object sender, StatusChangedEventArgs e)
         {
-            if (e.Updated == UpdatedStatus.Transport)
+            if (e.Updated == UpdatedStatus.DeviceState)
             {
                 // While recording, the icon follows the bin of the clip being written, not the
                 // saved setting, since the setting may change mid-recording.
@@ -45,14 +45,14 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     btnSelectBin.ButtonImage = destinationMode.IsInternal() ? Resources.fp_folder_select_button : Resources.fp_folder_select_button_external;
                 }
             }
-            else if (e.Updated == UpdatedStatus.ConfigFormat)
+            else if (e.Updated == UpdatedStatus.CurrentFormat)
             {
                 GetConfigFormat();
                 InitializeScrubbBarCtrl();
                 SetEject();
                 UpdateTextInfo();
             }
-            else if (e.Updated == UpdatedStatus.Material)
+            else if (e.Updated == UpdatedStatus.CurrentMaterial)
             {
                 // The cached material must be refreshed first; the null test below reads the clip
                 // it sets.
@@ -211,7 +211,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 {
                     if (reverse == true)
                     {
-                        uiRecorder.Play(PlayoutSpeeds.PlayReverse, SpeedMode.SetCount);
+                        uiRecorder.Play(PlayoutSpeeds.PlayReverse, SpeedMode.FrameByFrame);
                     }
                     else
                     {

@@ -84,7 +84,7 @@ namespace Cytaria.UI.Graphics.FrontPanel {
             }
 
             // clear if material was deleted
-            if ((e.Updated == UpdatedStatus.CurrentControl) && (e.CurrentMaterial == null)) {
+            if ((e.Updated == UpdatedStatus.CurrentMaterial) && (e.CurrentMaterial == null)) {
                 this.UpdateTimecodeLabels();
             }
         }
@@ -118,9 +118,9 @@ namespace Cytaria.UI.Graphics.FrontPanel {
                 r.HighRateMode = mode;
             }
 
-            this.CurrentTimecode = AfxGetApp.Database.GetTimeCodeString(current: c);
+            this.CurrentTimecode = AfxGetApp.Database.GetTimeCodeString(c);
             // A negative remaining count is shown as zero rather than as a negative timecode.
-            this.RemainingTimecode = AfxGetApp.Database.GetTimeCodeString(current: r?.FrameCount < 0 ? r.NewZero() : r);
+            this.RemainingTimecode = AfxGetApp.Database.GetTimeCodeString(r?.FrameCount < 0 ? r.NewZero() : r);
         }
 
         /// <summary>
@@ -328,11 +328,11 @@ namespace Cytaria.UI.Graphics.FrontPanel {
                 // Otherwise the index moves one step toward Forward5 and is clamped at 0. For
                 // example, at Reverse1 (index 5) it goes to Forward1 (index 4), so easing off
                 // reverse passes straight into forward play.
-                var idx = this.speeds.IndexOf(value: this.Playout.Status.PlaySpeed);
+                var idx = this.speeds.IndexOf(this.Playout.Status.PlaySpeed);
                 var idx2 = Math.Max(val1: 0, val2: idx - 1);
                 var c = idx != -1 ? this.speeds[idx2] : PlayoutSpeeds.Forward1;
 
-                this.Playout.Play(speed: c);
+                this.Playout.Play(c);
             }
         }
 
@@ -341,10 +341,10 @@ namespace Cytaria.UI.Graphics.FrontPanel {
                 // This mirrors FastForward. A speed not in the list starts at Reverse1. Otherwise
                 // the index moves one step toward Reverse5 and is clamped at Count - 1 (9). At
                 // Forward1 (index 4) it goes to Reverse1 (index 5).
-                var idx = this.speeds.IndexOf(value: this.Playout.Status.PlaySpeed);
+                var idx = this.speeds.IndexOf(this.Playout.Status.PlaySpeed);
                 var idx2 = Math.Min(val1: this.speeds.Count - 1, val2: idx + 1);
                 var c = idx != -1 ? this.speeds[idx2] : PlayoutSpeeds.Reverse1;
-                this.Playout.Play(speed: c);
+                this.Playout.Play(c);
             }
         }
 
@@ -378,7 +378,7 @@ namespace Cytaria.UI.Graphics.FrontPanel {
                 var fps = this.frameRateConv.FrameRateTo.CommonFraction;
                 var pos = this.clip.GetMarkInFrame(fps);
 
-                this.Playout?.Seek(tc.New(count: pos), SeekOrigin.Current);
+                this.Playout?.Seek(tc.New(pos), SeekOrigin.Current);
             }
         }
 
@@ -391,7 +391,7 @@ namespace Cytaria.UI.Graphics.FrontPanel {
                 // mark-in 100 and duration 300, the cue lands on frame 399, not 400.
                 var pos = this.clip.GetMarkInFrame(fps) + (long)this.Playout.Status.ClipDuration - 1;
 
-                this.Playout?.Seek(tc.New(count: pos), SeekOrigin.Current);
+                this.Playout?.Seek(tc.New(pos), SeekOrigin.Current);
             }
         }
 
@@ -414,9 +414,9 @@ namespace Cytaria.UI.Graphics.FrontPanel {
             if ((FrontPanelAppForm.AppForm.IsTransportControlEnabled(control: FrontPanelAppForm.TransportControl.CueToPrevious, ch: Channel))
                 && (this.clip != null)) {
                 var current = this.Playout.Status.MediaPosition.FrameCount;
-                var markIn = this.clip.GetMarkInFrame(fps: this.frameRateConv.FrameRateTo.CommonFraction);
+                var markIn = this.clip.GetMarkInFrame(this.frameRateConv.FrameRateTo.CommonFraction);
                 // Uses the same inclusive end as CueToMarkOut: mark-in + duration - 1.
-                var markOut = this.clip.GetMarkInFrame(fps: this.frameRateConv.FrameRateTo.CommonFraction) + this.Playout.Status.ClipDuration.FrameCount - 1;
+                var markOut = this.clip.GetMarkInFrame(this.frameRateConv.FrameRateTo.CommonFraction) + this.Playout.Status.ClipDuration.FrameCount - 1;
 
                 var tc = new TimeCode(this.clip, this.frameRateConv.FrameRateTo);
                 long pos = 0;
@@ -431,7 +431,7 @@ namespace Cytaria.UI.Graphics.FrontPanel {
                     pos = markIn;
                 }
 
-                this.Playout.Seek(tc.New(count: pos), SeekOrigin.Current);
+                this.Playout.Seek(tc.New(pos), SeekOrigin.Current);
             }
         }
 
@@ -444,7 +444,7 @@ namespace Cytaria.UI.Graphics.FrontPanel {
         /// ignored.
         /// </summary>
         private void tbxClipName_Click(object sender, EventArgs e) {
-            Logger.Operation.Info(tag: "FrontPanel3chViewClipPlayerForm::tbxClipName_Click()");
+            Logger.Operation.Info("FrontPanel3chViewClipPlayerForm::tbxClipName_Click()");
 
             // Ignore unless the front panel is the active GUI.
             if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode) {
@@ -461,12 +461,12 @@ namespace Cytaria.UI.Graphics.FrontPanel {
         }
 
         private void Keyboard_OkButtonClicked(object sender, FrontPanelKeyboardForm.OkButtonClickedEventArgs e) {
-            Logger.Operation.Info(tag: "FrontPanel3chViewClipPlayerForm::Keyboard_OkButtonClicked()");
+            Logger.Operation.Info("FrontPanel3chViewClipPlayerForm::Keyboard_OkButtonClicked()");
 
             var result = false;
 
             if (this.Playout?.Status != null) {
-                result = FrontPanelAppForm.AppForm.RenameMaterial(material: this.Playout.Status.CurrentMaterial, newName: e.Text);
+                result = FrontPanelAppForm.AppForm.RenameMaterial(material: this.Playout.Status.CurrentMaterial, materialName: e.Text);
             }
 
             // A failed rename sets Cancel, so the keyboard is not accepted and UpdateInfo is not
@@ -499,7 +499,7 @@ namespace Cytaria.UI.Graphics.FrontPanel {
         /// Keys typed while the name box has focus are routed to the same shortcut handling.
         /// </summary>
         private void TextBox_KeyDown(object sender, KeyEventArgs e) {
-            FrontPanelShortcutHelper.OnKeyDown(e.KeyCode, shift: e.Shift, ctrl: e.Control, alt: e.Alt);
+            FrontPanelShortcutHelper.OnKeyDown(e.KeyCode, shift: e.Shift, control: e.Control, alt: e.Alt);
         }
 
         /// <summary>

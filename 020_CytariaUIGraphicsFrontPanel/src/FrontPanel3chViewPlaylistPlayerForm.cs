@@ -408,7 +408,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // Renaming is allowed only when the channel and the playlist are both unlocked,
                 // the channel is local or has local operation enabled, and the alpha mode is not
                 // RackAlpha.
-                this.PlaylistNameChangingEnabled = !this.Locked && !playlist.Locked && (!this.Remote || LocalOperation) && this.AlphaMode != AlphaMode.RackAlpha;
+                this.PlaylistNameChangingEnabled = !this.Locked && !playlist.Locked && (!this.Remote || LocalOperation) && this.AlphaMode == AlphaMode.Off;
             }
             else
             {

@@ -934,10 +934,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // upload
                 Func<bool> upload = () =>
                 {
-                    // On Swap, every playout outside the pair is unloaded, so only the paired
+                    // On EmptyPlayout (other channels hold material that leaves no output for this one), every playout outside the pair is unloaded, so only the paired
                     // channels keep material. Despite its name, upload never loads anything
                     // itself; the actual load happens later in the player-control block.
-                    if (ret == Playout.PreloadResult.Swap)
+                    if (ret == Playout.PreloadResult.EmptyPlayout)
                     {
                         uiManager.EvalPlayouts(p =>
                         {
@@ -970,7 +970,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         }
                         upload();
                     }
-                    else if (ret == Playout.PreloadResult.Swap)
+                    else if (ret == Playout.PreloadResult.EmptyPlayout)
                     {
                         if (this.MessagePopup.Show(strConfirmNeedToUnloadToLoad, MessageBoxButtons.YesNo) == DialogResult.No)
                         {
@@ -982,10 +982,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 }
                 else
                 {
-                    // With alpha on, confirmation is needed on Swap, when different material is
+                    // With alpha on, confirmation is needed on EmptyPlayout, when different material is
                     // loaded, or when the same material is loaded in Key mode. The loop then
                     // unloads only the first paired channel whose alpha mode is On.
-                    if (ret == Playout.PreloadResult.Swap || (currentMaterial != null && (currentMaterial != material || playout.Status.AlphaMode == AlphaMode.Key)))
+                    if (ret == Playout.PreloadResult.EmptyPlayout || (currentMaterial != null && (currentMaterial != material || playout.Status.AlphaMode == AlphaMode.Key)))
                     {
                         if (this.MessagePopup.Show(strConfirmNeedToUnloadToLoad, MessageBoxButtons.YesNo) == DialogResult.No)
                         {
@@ -994,7 +994,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
                         foreach (var channel in pairedChannels)
                         {
-                            if (AfxGetApp.Player.GetAlphaMode(channel) == AlphaMode.On)
+                            if (AfxGetApp.Player.GetAlphaMode(channel) != AlphaMode.Off)
                             {
                                 uiManager.GetPlayer(channel).Unload();
                                 break;
@@ -1124,12 +1124,12 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
                         // Leaving alpha mode unloads every player whose alpha mode is On, not only
                         // the target channel.
-                        foreach (var device in uiManager.GetCurrentPlayers().Where(x => AfxGetApp.Player.GetAlphaMode(x.Channel) == AlphaMode.On))
+                        foreach (var device in uiManager.GetCurrentPlayers().Where(x => AfxGetApp.Player.GetAlphaMode(x.Channel) != AlphaMode.Off))
                         {
                             device.Unload();
                         }
                     }
-                    else if (playout.CanLoadMaterial(material, false) != Playout.PreloadResult.OK)
+                    else if (playout.CanLoadMaterial(material, false) != Playout.PreloadResult.Success)
                     {
                         if (!checkNotRemoteControlAndNotLock(availableChannels.ToArray()))
                         {
@@ -1277,7 +1277,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             var ret = playout.CanLoadMaterial(material, false);
             // Swap unloads every playout. Replacing different material unloads only the two
             // channels of the pair.
-            if (ret == Playout.PreloadResult.Swap ||
+            if (ret == Playout.PreloadResult.EmptyPlayout ||
                 (playout.Status.CurrentMaterial != null && playout.Status.CurrentMaterial != material))
             {
                 if (this.MessagePopup.Show(strConfirmNeedToUnloadToLoad, MessageBoxButtons.YesNo) == DialogResult.No)
@@ -1285,7 +1285,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     return false;
                 }
 
-                if (ret == Playout.PreloadResult.Swap)
+                if (ret == Playout.PreloadResult.EmptyPlayout)
                 {
                     uiManager.EvalPlayouts(p => p.Unload());
                 }
@@ -1824,7 +1824,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // this sequence runs.
             isInExitProcess = true;
             var closeSummary = new StringBuilder();
-            SystemExitCode exitCode = SystemExitCode.Normal;
+            SystemExitCode exitCode = SystemExitCode.CloseApplication;
 
             // exitCode調整
             switch (exitType)
@@ -1838,7 +1838,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     break;
 
                 case FrontPanelExitPopupForm.ExitType.ExitApp:
-                    exitCode = SystemExitCode.Normal;
+                    exitCode = SystemExitCode.CloseApplication;
                     break;
             }
 
@@ -1848,7 +1848,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             string closeProcessMessage;
             switch (exitCode)
             {
-                case SystemExitCode.Normal:
+                case SystemExitCode.CloseApplication:
                     closeProcessMessage = "T2 is closing the application...";
                     break;
                 case SystemExitCode.SystemShutdown:
@@ -1959,7 +1959,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     // Boot mode is switched before the close sequence so the restart that follows
                     // comes up in the requested mode; no switch is made when the current mode
                     // already matches.
-                    if (mode == BootMode.MaintenanceMode && currentBootMode != SwitchBootMode.BootMode.MaintenanceMode)
+                    if (mode == BootMode.MaintenanceMode && currentBootMode != SwitchBootMode.BootMode.Maintenance)
                     {
                         Logger.Process.Info("Switch to maintenance executing...");
                         SwitchBootMode.ToMaintenance();
@@ -1990,7 +1990,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                                 exitType = FrontPanelExitPopupForm.ExitType.Restart;
                                 break;
                             case ControlCommand.None:
-                            case ControlCommand.NoneRequiredConfirmation:
+                            case ControlCommand.CloseApplication:
                                 exitType = FrontPanelExitPopupForm.ExitType.ExitApp;
                                 break;
                         }
@@ -2314,7 +2314,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void clockTimer_Tick(object sender, EventArgs e)
         {
-            this.lblCurrentTime.Text = DateTime.Now.ToString("t", Thread.CurrentThread.CurrentUICulture);
+            this.lblCurrentTime.Text = System.DateTime.Now.ToString("t", Thread.CurrentThread.CurrentUICulture);
         }
 
         private void remainingHddTimer_Tick(object sender, EventArgs e)
@@ -2345,7 +2345,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // 新規デバイスが接続されたらBinViewタブを作成
                 if (this.deviceAdded == false && GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.FrontPanelMode)
                 {
-                    BrowseFolderType drivetype;
+                    // Drives of no browse kind get no tab.
+                    BrowseFolderType? drivetype;
                     switch (Temporary.GetRootFolderType(detectedDrive.Name))
                     {
                         case Temporary.RootFolderType.P2:
@@ -2355,16 +2356,16 @@ namespace Cytaria.UI.Graphics.FrontPanel
                             drivetype = BrowseFolderType.XDCAM;
                             break;
                         case Temporary.RootFolderType.File:
-                            drivetype = BrowseFolderType.Drive;
+                            drivetype = BrowseFolderType.Removable;
                             break;
                         default:
-                            drivetype = BrowseFolderType.None;
+                            drivetype = null;
                             break;
                     }
-                    if(drivetype != BrowseFolderType.None)
+                    if(drivetype != null)
                     {
                         var isTabExisted = false;
-                        var binTempList = GuiCommonRes.GetInstance().GetBrowseBinTemporaryList(drivetype);
+                        var binTempList = GuiCommonRes.GetInstance().GetBrowseBinTemporaryList(drivetype.Value);
                         foreach (var item in binTempList)
                         {
                             // A tab that already exists for the drive root is reused, so
@@ -2380,7 +2381,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         {
                             var strBrowesBinName = AfxGetApp.Database.GetDriveBinFolderName(detectedDrive.Name, Temporary.GetUmid(detectedDrive.Name));
                             //新規タブを作成、表示
-                            BinViewForm.CreateBrowseConnection(strBrowesBinName, detectedDrive.Name, drivetype);
+                            BinViewForm.CreateBrowseConnection(strBrowesBinName, detectedDrive.Name, drivetype.Value);
                         }
                     }
                 }
@@ -2397,8 +2398,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     this.deviceDetected = false;
                     var result = DetectDevicePopup.Show(detectedDrive.Name, detectedDrive.DriveType != DriveType.CDRom);
 
-                    // Ok opens bin tab 1 and Export opens tab 0.
-                    if (result == FrontPanelDetectDevicePopupForm.Result.Ok)
+                    // Import opens bin tab 1 and Export opens tab 0.
+                    if (result == FrontPanelDetectDevicePopupForm.Result.Import)
                     {
                         SwitchToBinView(1);
                     }
@@ -3332,10 +3333,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 {
                     if (clip.Media != null && clip.Media.Info != null)
                     {
-                        // Any field order other than X_FD is treated as interlaced, and the rate
+                        // Any field order other than progressive is treated as interlaced, and the rate
                         // is doubled to give fields per second. Example: 30000/1001 interlaced
                         // gives 60000/1001 = 59.94i; 25/1 progressive gives 25p.
-                        bool isInterlaced = (clip.Media.Info.FieldOrder != FieldOrder.X_FD);
+                        bool isInterlaced = (clip.Media.Info.FieldOrder != FieldOrder.Progressive);
                         int rateNum = clip.Media.Info.FrameRateNumerator * (isInterlaced ? 2 : 1);
                         int rateDen = clip.Media.Info.FrameRateDenominator;
                         if (rateDen != 0)
@@ -3388,7 +3389,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
                 if (showFrameRate)
                 {
-                    bool isInterlaced = (playlist.VideoInterlace != FieldOrder.X_FD);
+                    bool isInterlaced = (playlist.VideoInterlace != FieldOrder.Progressive);
                     int rateNum = playlist.VideoRate * (isInterlaced ? 2 : 1);
                     int rateDen = playlist.VideoScale;
 

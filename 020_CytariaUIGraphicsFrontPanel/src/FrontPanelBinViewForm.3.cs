@@ -561,7 +561,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
 			// This runs on every call, after the tab-specific enabling, so it overrides both the
 			// channel check and the branch above for P3.
-			if (!ProductSpecification.GetAccessor().Features.HasFlag(ProductFeatureIdentifier.Hhd))
+			if (!ProductSpecification.GetAccessor().Features.HasFlag(ProductFeatureIdentifier.Output_MultiChannel))
 			{
 				btnLoadToP3.Visible = btnLoadToP3.Enabled = false;
 			}

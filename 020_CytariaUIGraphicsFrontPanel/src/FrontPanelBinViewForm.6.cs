@@ -321,7 +321,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     {
                         SrcMaterialHelper = aviClip,
                         BinHelper = SelectedBin,
-                        TransferMode = Cytaria.Contents.Transfer.TransferMode.HQX,
+                        TransferMode = Cytaria.Contents.Transfer.TransferMode.MxfHqx,
                         ClipName = aviClip.MaterialName
                     };
                     AfxGetApp.Transfer.SetImportItemByConfig(item);
@@ -337,7 +337,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     // folder, such as "_conv_<guid>.avi", so parallel conversions never collide.
                     // The resulting file is then queued for an HD import under the original name.
                     var tempFileName = Guid.NewGuid() + ".avi";
-                    var item = DatabaseExtension.ExportMediaFile(material, System.IO.Path.Combine(AfxGetApp.Config.GetMediaFolder(), "_conv_" + tempFileName), Cytaria.Contents.Transfer.TransferMode.HQX);
+                    var item = DatabaseExtension.ExportMediaFile(material, System.IO.Path.Combine(AfxGetApp.Config.GetMediaFolder(), "_conv_" + tempFileName), Cytaria.Contents.Transfer.TransferMode.MxfHqx);
                     // When the export returns no item, that material is skipped and nothing is
                     // queued for it.
                     if (item != null)
@@ -347,7 +347,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                             SrcFilePath = item.DstFilePath,
                             BinHelper = SelectedBin,
                             SourceType = Cytaria.Contents.Transfer.Item.Source.Import,
-                            TransferMode = Cytaria.Contents.Transfer.TransferMode.HD,
+                            TransferMode = Cytaria.Contents.Transfer.TransferMode.Auto,
                             ClipName = material.MaterialName
                         };
                         AfxGetApp.Transfer.SetImportItemByConfig(newItem);
@@ -398,7 +398,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         SrcFilePath = item.DstFilePath,
                         BinHelper = SelectedBin,
                         SourceType = Cytaria.Contents.Transfer.Item.Source.Import,
-                        TransferMode = Cytaria.Contents.Transfer.TransferMode.HD,
+                        TransferMode = Cytaria.Contents.Transfer.TransferMode.Auto,
                         ClipName = material.MaterialName
                     };
                     AfxGetApp.Transfer.SetImportItemByConfig(newItem);
@@ -439,7 +439,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 {
                     SrcMaterialHelper = material,
                     BinHelper = SelectedBin,
-                    TransferMode = Cytaria.Contents.Transfer.TransferMode.MXF,
+                    TransferMode = Cytaria.Contents.Transfer.TransferMode.MxfOp1a,
                     ClipName = material.MaterialName
                 };
                 // A failed conversion is logged with the item's result detail, or an empty string

@@ -133,7 +133,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 curParam[currentPin].active = GpiParameter.MakeActiveHighLowString(radioActiveHigh.Checked);
             }
 
-            if (param == GpiParameter.Params.All || param == GpiParameter.Params.Mode)
+            if (param == GpiParameter.Params.All || param == GpiParameter.Params.Action)
             {
                 curParam[currentPin].tally = comboTally.SelectedValue as string;
             }
@@ -211,7 +211,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         
         void comboTally_SelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdateCurrentParams(GpiParameter.Params.Mode);
+            UpdateCurrentParams(GpiParameter.Params.Action);
             SetApplybtn();
         }
 

@@ -48,7 +48,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             // Without multi-reference support the third lock row is removed, and its paint handler
             // is then only attached to a detached label.
-            if (ProductSpecification.GetAccessor().Features.HasFlag(ProductFeatureIdentifier.MultiRefSupped) == false)
+            if (ProductSpecification.GetAccessor().Features.HasFlag(ProductFeatureIdentifier.Output_MultiChannel) == false)
             {
                 GuiLayoutHelper.RemoveControls(this, new List<Control>() { lbP3, lbRefLock3 });
             }
@@ -78,7 +78,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         // ダイアログのロード完了イベント
         private void FrontPanelConfigGeneralHWInfoForm_Load(object sender, EventArgs e)
         {
-            FontManager.SetupFonts(GuiSelectMode.FrontPanel, this.Controls, this.btnIoModeSetting, this.btnAudioInputTypeSetting);
+            FontManager.SetupFonts(GuiSelectMode.FrontPanel, this.Controls, new Control[] { this.btnIoModeSetting, this.btnAudioInputTypeSetting });
             btnIoModeSetting.Font = FrontPanelFontManager.SettingButtonFont;
             btnAudioInputTypeSetting.Font = FrontPanelFontManager.SettingButtonFont;
 

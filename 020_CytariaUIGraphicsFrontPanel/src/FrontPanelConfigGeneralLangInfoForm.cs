@@ -40,7 +40,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             this.Text = text;
 
-            FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, Controls, btnPlaylistEventTemplate, btnEventJumpTransition, btnMarker, buttonDateAndTime);
+            FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, Controls, new Control[] { btnPlaylistEventTemplate, btnEventJumpTransition, btnMarker, buttonDateAndTime });
 
             //
             // Widget Setting

@@ -45,9 +45,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             this.TopLevel = false;
             this.Text = text;
 
-            FontManager.SetupFonts(GuiSelectMode.FrontPanel, this.Controls,
-                lbInterfaceName
-                );
+            FontManager.SetupFonts(GuiSelectMode.FrontPanel, this.Controls, new Control[] { lbInterfaceName });
 
             lbInterfaceName.Font = FrontPanelFontManager.HeadlineFont;
 

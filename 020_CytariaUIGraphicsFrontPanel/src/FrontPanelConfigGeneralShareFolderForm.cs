@@ -235,7 +235,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 			this.m_iniExWatchFolder_ImportStartup = this.IsOfflineImport_ExWatchFolder();
 			this.UpdateEnableExternalCtrls();
 			this.labelDirectAccess_SharedName.Text = ShareHardLink.Instance.SharedName;
-			this.checkEnableDirectAccess.Checked = (ShareHardLink.Instance.Mode == ShareFolderMode.Enable);
+			this.checkEnableDirectAccess.Checked = (ShareHardLink.Instance.Mode == ShareFolderMode.On);
 			this.checkEnableLimitOperationInDirectAccess.Checked = ShareHardLink.Instance.LimitOperation;
 			this.m_iniCheckEnableDirectAccess = this.GetDirectAccess_Mode();
 			this.m_iniCheckEnableLimitOperationInDirectAccess = this.GetDirectAccess_LimitOperation();
@@ -467,7 +467,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 			Cytaria.WatchFolder.Instance.ExternalMode = (this.GetEnableWatchFolder_External() ? WatchFolderMode.Enable : WatchFolderMode.Disable);
 			Cytaria.WatchFolder.Instance.ExternalPath = this.GetWatchExternalPath();
 			OfflineImport.SetValue(this.IsOfflineImport_ExWatchFolder() ? Third.Config.ToggleState.On : Third.Config.ToggleState.Off);
-			ShareHardLink.Instance.Mode = (this.GetDirectAccess_Mode() ? ShareFolderMode.Enable : ShareFolderMode.Disable);
+			ShareHardLink.Instance.Mode = (this.GetDirectAccess_Mode() ? ShareFolderMode.On : ShareFolderMode.Off);
 			ShareHardLink.Instance.LimitOperation = this.GetDirectAccess_LimitOperation();
 		}
 

@@ -146,7 +146,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // The port field is usable only for the two ProtocolA transports; any other transport,
             // or a null selection, disables it and its labels.
             var enable = comboVdcpRemoteTransport.SelectedValue is VdcpRemoteTransport v
-             && (v == VdcpRemoteTransport.ProtocolA || v == VdcpRemoteTransport.ProtocolA_Modif);
+             && (v == VdcpRemoteTransport.Rs422 || v == VdcpRemoteTransport.TcpIp);
 
             tbxVdcpPortNumber.Enabled    = enable;
             lbVdcpPortNumber.Enabled     = enable;

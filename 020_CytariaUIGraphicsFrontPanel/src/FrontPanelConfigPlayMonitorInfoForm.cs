@@ -60,9 +60,7 @@ namespace Cytaria.UI.Graphics.FrontPanel {
        private void FrontPanelConfigPlayMonitorInfoForm_Load(object sender, EventArgs e) {
           FontManager.SetupFonts(
              GuiSelectMode.FrontPanelMode,
-             Controls,
-             btnTCChaseSettings
-             );
+             Controls, new Control[] { btnTCChaseSettings });
           btnTCChaseSettings.Font = FrontPanelFontManager.SettingButtonFont;
 
           lbPlaylistRemainTc.Text = Cytaria.UI.GuiHelper.AddLabelChar(Cytaria.Resource.Common.Resources.Str_PlaylistRemainTc);

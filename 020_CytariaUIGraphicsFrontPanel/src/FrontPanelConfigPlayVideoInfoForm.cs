@@ -33,7 +33,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         /// <summary>
         /// The board is asked twice per read; both 12G board types count.
         /// </summary>
-        bool Is12G { get { return Cytaria.UI.Manager.Instance.GetIoBoard(Channel) == Third.Common.Application.ProductSpecification.IoBoard.IO3G_12G || Cytaria.UI.Manager.Instance.GetIoBoard(Channel) == Third.Common.Application.ProductSpecification.IoBoard.IO3G_12G_1CH; } }
+        bool Is12G { get { return Cytaria.UI.Manager.Instance.GetIoBoard(Channel) == Third.Common.Application.ProductSpecification.IoBoard.Corvid44_12G || Cytaria.UI.Manager.Instance.GetIoBoard(Channel) == Third.Common.Application.ProductSpecification.IoBoard.KONA5; } }
 
         public FrontPanelConfigPlayVideoInfoForm(string text, ChannelType ch)
         {
@@ -45,7 +45,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             // Without the quad link feature both the quad link and the 3G-SDI level rows are
             // dropped from the page.
-            if (!Third.Common.Application.ProductSpecification.GetAccessor().Features.HasFlag(Third.Common.Application.ProductFeatureIdentifier.SDI_QuadLink))
+            if (!Third.Common.Application.ProductSpecification.GetAccessor().Features.HasFlag(Third.Common.Application.ProductFeatureIdentifier.MultiChannel_4K3GSdi))
             {
                 GuiLayoutHelper.RemoveControls(this, new List<Control> { lbSDIQuadLink, comboSDIQuadLink, });
                 GuiLayoutHelper.RemoveControls(this, new List<Control> { lbSDILevel, comboSDILevel, });
@@ -62,7 +62,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // there is no data for it.
             if (Is12G)
             {
-                _SDIQuadLink.NoDataString = SDIQuadLink_ComboBoxHelper.Convert_SDIQuadLinkString(Third.Config.SdiQuadLinkType.QuadLinkSdi.ToAlias());
+                _SDIQuadLink.NoDataString = SDIQuadLink_ComboBoxHelper.Convert_SDIQuadLinkString(Third.Config.SdiQuadLinkType.SQD.ToAlias());
             }
             if (!DesignMode)
             {
@@ -167,7 +167,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void FrontPanelConfigPlayVideoInfoForm_Load( object sender, EventArgs e )
         {
-            FontManager.SetupFonts( GuiSelectMode.FrontPanelMode, this.Controls, terminalAssignmentIndicator );
+            FontManager.SetupFonts( GuiSelectMode.FrontPanelMode, this.Controls, new Control[] { terminalAssignmentIndicator });
 
             lbVideoFomat.Text = GuiHelper.AddLabelChar( Resources.Str_Format );
             lbSDIQuadLink.Text = GuiHelper.AddLabelChar( Is12G ? Resources.Str_4K_Transport : Resources.Str_SDIQuadLink );

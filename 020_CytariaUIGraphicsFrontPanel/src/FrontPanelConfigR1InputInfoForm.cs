@@ -75,8 +75,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
         {
             get
             {
-                return Manager.Instance.GetIoBoard(Channel) == Third.Common.Application.ProductSpecification.IoBoard.IO4488 ||
-                       Manager.Instance.GetIoBoard(Channel) == Third.Common.Application.ProductSpecification.IoBoard.IO4478;
+                return Manager.Instance.GetIoBoard(Channel) == Third.Common.Application.ProductSpecification.IoBoard.Corvid44_12G ||
+                       Manager.Instance.GetIoBoard(Channel) == Third.Common.Application.ProductSpecification.IoBoard.KONA5;
             }
         }
         public bool NeedUnload { get; set; }
@@ -99,7 +99,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             terminalAssignmentIndicator.Channel = ch;
 
             // Without HDSDI the 4K link row is removed for good at construction.
-            if (!Third.Common.Application.ProductSpecification.GetAccessor().Features.HasFlag(Third.Common.Application.ProductFeatureIdentifier.HDSDI))
+            if (!Third.Common.Application.ProductSpecification.GetAccessor().Features.HasFlag(Third.Common.Application.ProductFeatureIdentifier.HdSdiRecPlay))
             {
                 GuiLayoutHelper.RemoveControls(this, new List<Control>()
                 {
@@ -115,7 +115,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // On 12G boards, the "no data" text shows the none link type instead of "---".
             if (Is12G)
             {
-                _SDIQuadLink.NoDataString = SDIQuadLink_ComboBoxHelper.Convert_SDIQuadLinkString(Third.Config.SdiQuadLinkType.none.ToAlias());
+                _SDIQuadLink.NoDataString = SDIQuadLink_ComboBoxHelper.Convert_SDIQuadLinkString(Third.Config.SdiQuadLinkType.SQD.ToAlias());
             }
             _BitrateData = new ItemDataHelper_BitrateClassComboBox(comboCaptureFileBitrate, GetVideoFormat);
             _AudioFormatData = new ItemDataHelper<Third.Config.RecordContainerCodec>(comboCaptureFileAudioFormat, "---");
@@ -288,7 +288,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void FrontPanelConfigR1InputInfoForm_Load(object sender, EventArgs e)
         {
-            FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, Controls, terminalAssignmentIndicator, btnAudioInputTypeSetting);
+            FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, Controls, new Control[] { terminalAssignmentIndicator, btnAudioInputTypeSetting });
             btnAudioInputTypeSetting.Font = FrontPanelFontManager.SettingButtonFont;
 
             grpVideo.Text = GuiHelper.RemoveLabelChar(FrontPanelR1ConfigResources.Str_Config_grpR1Video);
@@ -555,7 +555,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         {
             var items = Enum.GetValues(typeof(Third.Config.RecordAudioInputType))
                 .Cast<Third.Config.RecordAudioInputType>()
-                .Where(x => IsVideoInputTypeNdi ? x != Third.Config.RecordAudioInputType.nonpcm : x != Third.Config.RecordAudioInputType.asiontsc)
+                .Where(x => IsVideoInputTypeNdi ? x != Third.Config.RecordAudioInputType.SdiEmbedded : x != Third.Config.RecordAudioInputType.Ndi)
                 .ToList();
             if(items.Remove(Third.Config.RecordAudioInputType.ASIO))
             {
@@ -582,7 +582,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             var value = cmbAudioInputType?.SelectedValue;
             return value is Third.Config.RecordAudioInputType ?
                    (Third.Config.RecordAudioInputType)value :
-                   Third.Config.RecordAudioInputType.nonpcm;
+                   Third.Config.RecordAudioInputType.SdiEmbedded;
         }
 
         /// <summary>
@@ -829,7 +829,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             btnNdiInputSetting.Enabled = IsVideoInputTypeNdi;
 
             //入力が変わるとNDIモードで非対応の入力ソースに切り替わるかもしれないので
-            SetupAudioInputType(IsVideoInputTypeNdi ? Third.Config.RecordAudioInputType.asiontsc : Third.Config.RecordAudioInputType.nonpcm);
+            SetupAudioInputType(IsVideoInputTypeNdi ? Third.Config.RecordAudioInputType.Ndi : Third.Config.RecordAudioInputType.SdiEmbedded);
         }
 
         /// <summary>

@@ -212,7 +212,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         {
             ConvertFormatCategory category;
             if (!ConvertSetting.ConvertFormatCategory.TryParse(GetTranscodeTypeCategory(), out category))
-                return ConvertFormatCategory.DONTCONVERT;
+                return ConvertFormatCategory.CLIP_;
             return category;
         }
 

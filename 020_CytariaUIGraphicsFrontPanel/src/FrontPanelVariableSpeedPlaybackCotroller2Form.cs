@@ -135,13 +135,13 @@ namespace Cytaria.UI.Graphics.FrontPanel
             int index = Array.FindIndex(Speeds, x => x.button == variableButtons.PushedButton);
             if (index < 0)
             {
-                device?.Play(Fraction.Zero, SpeedMode.FAST);
+                device?.Play(Fraction.Zero, SpeedMode.Shuttle);
                 return;
             }
 
             index = Math.Max(0, Math.Min(Speeds.Length - 1, index + step));
             SetPushedButton(Speeds[index].button);
-            device?.Play(Speeds[index].speed, SpeedMode.FAST);
+            device?.Play(Speeds[index].speed, SpeedMode.Shuttle);
         }
 
         private void SetPushedButton(ButtonType button)

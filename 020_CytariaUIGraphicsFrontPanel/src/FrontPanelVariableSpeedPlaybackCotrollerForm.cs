@@ -117,7 +117,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 speed = Fraction.Zero;
             }
 
-            device.Play(speed, SpeedMode.FAST);
+            device.Play(speed, SpeedMode.Shuttle);
         }
 
         public void DecrementSpeed()
@@ -147,7 +147,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 speed = Fraction.Zero;
             }
 
-            device.Play(speed, SpeedMode.FAST);
+            device.Play(speed, SpeedMode.Shuttle);
         }
 
 

@@ -207,7 +207,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 				return;
 			}
 
-			if (e.Updated == UpdatedStatus.InputType || e.Updated == UpdatedStatus.InputState)
+			if (e.Updated == UpdatedStatus.InputSettings)
 			{
 				BeginInvoke(new Action<Playout, bool>(delegate (Playout p, bool s)
 				{

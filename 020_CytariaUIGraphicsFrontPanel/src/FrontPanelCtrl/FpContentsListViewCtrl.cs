@@ -1388,7 +1388,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
                 }
                 // A material that still belongs to the shown bin and view and is not Reserved is
                 // updated, or added when missing. Otherwise it is removed when present.
-                if (material.Bin == _currentBin && material.Recycled == _currentRecycle && material.Condition != MaterialCondition.Reserved)
+                if (material.Bin == _currentBin && material.Recycled == _currentRecycle && material.Condition != MaterialCondition.Invisible)
                 {
                     FpContentsListViewItem item = items.Find(obj => obj.Tag == material);
                     if (item != null)
@@ -1536,7 +1536,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
                     Clip clip = ((Clip)material).SourceClip;
                     if (clip != null)
                     {
-                        if (clip.State == ClipState.Incomplete)
+                        if (clip.State == ClipState.Updating)
                         {
                             if (clip.PlayLength <= 0)
                             {

@@ -1466,7 +1466,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
                         Clip innerClip = outerClip.SourceClip;
                         if (innerClip != null)
                         {
-                            if (innerClip.State == ClipState.Manual && innerClip.PlayLength <= 0)
+                            if (innerClip.State == ClipState.Normal && innerClip.PlayLength <= 0)
                             {
                                 return false;
                             }

@@ -406,7 +406,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
                     IsStill = (material as Clip).IsStill;
                     this.IsBroken = (material as Clip).State == ClipState.Broken;
                 }
-                this.IsOffline = (!IsClip || (material as Clip).State != ClipState.OFFLINE) && material.Condition == MaterialCondition.Offline;
+                this.IsOffline = (!IsClip || (material as Clip).State != ClipState.Broken) && material.Condition == MaterialCondition.Offline;
 
                 HasAlpha = material.HasAlpha();
 
@@ -556,7 +556,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
 
             // An item counts as offline when the material condition is OFFLINE, except for a clip
             // whose own state is already OFFLINE.
-            isOffline = (!IsClip || (material as Clip).State != ClipState.OFFLINE) && material.Condition == MaterialCondition.Offline;
+            isOffline = (!IsClip || (material as Clip).State != ClipState.Broken) && material.Condition == MaterialCondition.Offline;
             hasAlpha = material.HasAlpha();
             inputCount = material.UsableInputDeviceCount;
             outputCount = material.UsableOutputDeviceCount;

@@ -368,7 +368,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
 					loopEnabled = true;
 					pauseEnabled = false;
 				}
-				else if (endEffect != EventEffect.Continue)
+				else if (endEffect != EventEffect.None)
 				{
 					loopEnabled = false;
 					pauseEnabled = true;

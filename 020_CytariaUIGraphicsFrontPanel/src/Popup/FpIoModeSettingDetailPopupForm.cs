@@ -51,8 +51,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             IoTerminal = ioTerminal;
 
             //フォントの設定
-            FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, Controls,
-                        btnOk, btnCancel, btnApply, btnIpOutputDetail, listViewDetail);
+            FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, Controls, new Control[] { btnOk, btnCancel, btnApply, btnIpOutputDetail, listViewDetail });
             btnOk.Font = FrontPanelFontManager.ButtonFont;
             btnCancel.Font = FrontPanelFontManager.CancelButtonFont;
             btnApply.Font = FrontPanelFontManager.ApplyButtonFont;
@@ -241,7 +240,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             {
                 _ch
             };
-            if(Third.Common.Application.ProductSpecification.GetAccessor().Features.HasFlag(Third.Common.Application.ProductFeatureIdentifier.MultiPlayer))
+            if(Third.Common.Application.ProductSpecification.GetAccessor().Features.HasFlag(Third.Common.Application.ProductFeatureIdentifier.Output_MultiChannel))
                 _availableChannels.Add(ChannelType.P2);
             // Handlers are detached while the combos are refilled; otherwise every programmatic
             // selection would run UpdateTerminalInfo and write half-built values back.

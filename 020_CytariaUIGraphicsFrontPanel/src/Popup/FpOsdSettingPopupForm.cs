@@ -83,8 +83,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 
             FontManager.SetupFonts(
                 GuiSelectMode.FrontPanel,
-                this.Controls,
-                btnOk, btnCancel, btnApply);
+                this.Controls, new Control[] { btnOk, btnCancel, btnApply });
             btnOk.Font = FrontPanelFontManager.ButtonFont;
             btnCancel.Font = FrontPanelFontManager.CancelButtonFont;
             btnApply.Font = FrontPanelFontManager.ApplyButtonFont;

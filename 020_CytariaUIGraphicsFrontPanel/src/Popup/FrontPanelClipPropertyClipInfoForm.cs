@@ -213,7 +213,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             if (rsTc != null)
             {
                 // Derived clip 인 경우
-                if (_clip.State == Contents.ClipState.Derived && _clip.IsTemporary)
+                if (_clip.State == Contents.ClipState.Normal && _clip.IsTemporary)
                 {
                     lblIn.Text = strNoinfo;
                     lblOut.Text = strNoinfo;
@@ -332,7 +332,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             lblAlphaChannel.Text = _clip.HasAlpha() ? strAlphaChannelYes : strAlphaChannelNo;
 
             // 오디오 레벨
-            if (_clip.IsStill == false && (_clip.State != Contents.ClipState.Derived || _clip.IsTemporary == false))
+            if (_clip.IsStill == false && (_clip.State != Contents.ClipState.Normal || _clip.IsTemporary == false))
             {
                 tbxAudioGain.TextBox.Text = _clip.DetailedAudioLevel.ToString("F1");
                 lblAudioGainTitle.Show();

@@ -175,7 +175,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             {
                 // Only a clip that is both not completed and temporary hides its timecodes. A
                 // completed temporary clip still shows them.
-                if (this._clip.State == Cytaria.Contents.Database.ClipState.IsNotCompleted && this._clip.IsTemporary)
+                if (this._clip.State == Cytaria.Contents.Database.ClipState.Updating && this._clip.IsTemporary)
                 {
                     //
                     // If editting is not completed.

@@ -92,7 +92,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 
             // A temporary clip that is not on the server always shows the file source with the
             // default text, and every control is disabled.
-            if (clip.State == ClipState.NotInServer && clip.IsTemporary)
+            if (clip.State == ClipState.Broken && clip.IsTemporary)
             {
                 this.rbnSource.Checked = true;
                 this.rbnSpecify.Checked = false;
@@ -139,7 +139,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             if (_clip == null)
                 return;
 
-            if (_clip.State == ClipState.NotInServer && _clip.IsTemporary)
+            if (_clip.State == ClipState.Broken && _clip.IsTemporary)
             {
                 this.rbnSource.Enabled = false;
                 this.rbnSpecify.Enabled = false;

@@ -55,7 +55,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             _initIoTerminal = _setting.IoTerminal;
             _initCommonFrameRate = _setting.CommonFrameRate;
 
-            FontManager.SetupFonts(default(GuiSelectMode), base.Controls, btnOk, btnCancel, btnSetting);
+            FontManager.SetupFonts(default(GuiSelectMode), base.Controls, new Control[] { btnOk, btnCancel, btnSetting });
             btnOk.Font = FrontPanelFontManager.ButtonFont;
             btnCancel.Font = FrontPanelFontManager.CancelButtonFont;
             btnApply.Font = FrontPanelFontManager.ApplyButtonFont;
@@ -163,7 +163,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                 // feature. Every other depth is always included.
                 if (target == YUVDepth._8)
                 {
-                    if (!productSpecification.Features.HasFlag(ProductFeatureIdentifier.HwXBDepth8))
+                    if (!productSpecification.Features.HasFlag(ProductFeatureIdentifier.YuvBitDepth_10))
                         continue;
                 }
                 supportedDepth[target] = target.MakeBitDepthString();

@@ -42,7 +42,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             btnOk.Text = Resources.Str_Common_BtnOK;
             btnCancel.Text = Resources.Str_Common_BtnCancel;
 
-            FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, Controls, btnOk, btnCancel, btnRefresh);
+            FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, Controls, new Control[] { btnOk, btnCancel, btnRefresh });
             btnOk.Font = FrontPanelFontManager.ButtonFont;
             btnCancel.Font = FrontPanelFontManager.CancelButtonFont;
             btnRefresh.Font = FrontPanelFontManager.SettingButtonFont;
