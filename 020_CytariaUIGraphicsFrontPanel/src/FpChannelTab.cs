@@ -267,7 +267,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
             this.modeIndicator.HideLoopIndicator = !ch.IsPlayerChannel();
             // The sync indicator shows only for VS1, and only while the IO terminal is not C.
-            this.modeIndicator.HideSyncIndicator = ch != ChannelType.P1 || Third.Config.General.IOMode.IOTerminal.TypeValue == Third.Config.IoTerminal.C;
+            this.modeIndicator.HideSyncIndicator = ch != ChannelType.P1 || Third.Config.General.IOMode.IOTerminal.TypeValue == Third.Config.IoTerminal.IoTerminal_0in1outQL;
 
             this.btnLock.Visible = true;
         }

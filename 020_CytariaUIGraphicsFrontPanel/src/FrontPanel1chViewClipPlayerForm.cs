@@ -271,7 +271,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             tbxDurationTc.TextBox.GotFocus += TextBox_GotFocus;
 
             // Install event handlers.
-            Config.Controller.Instance.ValueChanged += Config_ValueChanged;
+            Cytaria.Config.Controller.Instance.ValueChanged += Config_ValueChanged;
             // Playout is looked up once here for the subscriptions. Later accesses query the
             // manager again.
             Playout.VideoUpdated += Playout_VideoUpdated;
@@ -388,7 +388,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // player receives the new start channel.
             if (Playout != null) {
                 OsdSetting setting = Playout.OsdSetting;
-                setting.DisplayStartChannel = audioChannel;
+                setting.DisplayStartChannel = (uint)audioChannel;
                 this.Playout.OsdSetting = setting;
             }
         }
@@ -975,8 +975,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
                 menuOsd.Enabled                         = menuOsd.Enabled = AfxGetApp.Channel.CanUseOsdMenu(Playout);
 
-                // The OSD item is hidden when the IO terminal is 3D SDI.
-                bool srcAdded                           = !(Third.Config.General.IOMode.IOTerminal.TypeValue == Third.Config.IoTerminal._3D_SDI);
+                // The OSD item is shown in every I/O mode (none of them is 3D SDI).
+                bool srcAdded                           = true;
                 FpMenuForm parentMenu                   = menuOsd.OwnerMenu;
                 int indexOfOsdMenu                      = parentMenu.Items.IndexOf(menuOsd);
                 // The indices are clamped so an OSD item at either end of the menu still has a

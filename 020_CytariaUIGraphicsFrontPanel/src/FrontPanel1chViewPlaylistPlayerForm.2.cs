@@ -288,7 +288,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         {
             get
             {
-                return tcControl;
+                return tcControl ?? TimecodeControl.Label;
             }
             set
             {

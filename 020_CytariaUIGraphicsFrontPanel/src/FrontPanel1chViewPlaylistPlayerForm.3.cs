@@ -297,13 +297,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         long playLength = e.GetPlayLength(frameRateConv.FrameRateTo.CommonFraction);
                         if (pos < playLength)
                         {
-                            // Gap and loop-play events have no single media format to show, so the
-                            // format fields are cleared.
+                            // Gap events have no media format to show, so the format fields are
+                            // cleared.
                             if (e.EventType == Event.Type.GapEvent)
-                            {
-                                return null;
-                            }
-                            else if (e.EventType == Event.Type.LOOP_PLAY)
                             {
                                 return null;
                             }

@@ -253,7 +253,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 menuItemRemote.Checked = Remote;
                 menuOsd.Enabled = Cytaria.UI.Graphics.Workstation.AfxGetApp.Channel.CanUseOsdMenu(Playout);
                                
-                var isOsdMenuUse = Third.Config.General.IOMode.IOTerminal.TypeValue != Third.Config.IoTerminal.NONE_HD_SDI;
+                // Every I/O mode of this product has SDI outputs to show the OSD on.
+                var isOsdMenuUse = true;
                 menuOsd.Visible = isOsdMenuUse;
 
                 var owner = menuOsd.OwnerMenu;
@@ -433,7 +434,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             if (!formPlaylistEditor.Visible)
             {
                 List<FrontPanelBinSelectionPopupForm.BinInfo> binList = new List<FrontPanelBinSelectionPopupForm.BinInfo>();
-                List<Bin> list = BinBuilder.Instance.Find(ktbin => ktbin.RecycleFlag != 1);
+                List<Bin> list = BinBuilder.Instance.Find(ktbin => ktbin.RecycleFlag != 1).ToList();
                 foreach (Bin bin in list)
                 {
                     binList.Add(new FrontPanelBinSelectionPopupForm.BinInfo() { bin = bin, folderName = bin.FolderName });

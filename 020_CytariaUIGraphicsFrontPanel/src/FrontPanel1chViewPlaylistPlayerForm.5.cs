@@ -416,7 +416,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 			var evt = new PlaylistItem();
 			evt.Type = PlaylistItemType.Clip;
 			evt.Id = srcMaterial.MaterialID;
-			evt.ExpandMethod = ExpandMethod.EXPAND_EVENT_STEP2;
+			evt.ExpandMethod = ExpandMethod.Expand;
 			AfxGetApp.Config.SetPlaylistEventTemplate(evt);
 
 			// Resume runs in the finally block, so the builder is resumed even when Insert fails
@@ -490,7 +490,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 			var evt = new PlaylistItem();
 			evt.Type = PlaylistItemType.Playlist;
 			evt.Id = srcPlaylist.PlaylistID;
-			evt.ExpandMethod = ExpandMethod.EXPAND_PLAYLIST;
+			evt.ExpandMethod = ExpandMethod.Expand;
 			AfxGetApp.Config.SetPlaylistEventTemplate(evt);
 
 			try

@@ -126,7 +126,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         private UI.TimeCode lastTcRemain = null;
         private readonly FrameRateConv frameRateConv = new FrameRateConv();
 
-        private TimecodeControl tcControl = null;
+        private TimecodeControl? tcControl = null;
 
         private IContainer components;
         private Panel editorPanel;
@@ -350,7 +350,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // OsdSetting is read, changed and written back as a whole. Writing the property is
                 // what applies the new start channel, so assigning the field alone is not enough.
                 var param = this.Playout.OsdSetting;
-                param.DisplayStartChannel = audioChannel;
+                param.DisplayStartChannel = (uint)audioChannel;
                 this.Playout.OsdSetting = param;
             }
         }

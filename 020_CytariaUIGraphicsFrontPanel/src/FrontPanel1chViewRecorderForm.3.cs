@@ -33,7 +33,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 {
                     if (clip != null && clip.Bin != null)
                     {
-                        btnSelectBin.ButtonImage = clip.Bin.FolderType == BinFolderType.Internal ? Resources.fp_folder_select_button : Resources.fp_folder_select_button_external;
+                        btnSelectBin.ButtonImage = clip.Bin.FolderType == Third.Common.Application.BinFolderType.Internal ? Resources.fp_folder_select_button : Resources.fp_folder_select_button_external;
                     }
                 }
                 else if (uiRecorder.Status.RecorderState == DeviceState.STOP)
@@ -105,7 +105,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 {
                     if (clip != null && clip.Bin != null)
                     {
-                        btnSelectBin.ButtonImage = clip.Bin.FolderType == BinFolderType.Internal ? Resources.fp_folder_select_button : Resources.fp_folder_select_button_external;
+                        btnSelectBin.ButtonImage = clip.Bin.FolderType == Third.Common.Application.BinFolderType.Internal ? Resources.fp_folder_select_button : Resources.fp_folder_select_button_external;
                     }
                 }
                 else
@@ -237,7 +237,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // state stops.
             if (uiRecorder.Status.RecorderState != DeviceState.RECORD)
             {
-                if (uiRecorder.Status.VtrState == VtrState.Stop)
+                if (uiRecorder.Status.VtrState == DeviceState.STOP)
                 {
                     Play(false);
                 }

@@ -236,11 +236,11 @@ namespace Cytaria.UI.Graphics.FrontPanel
             this.levelMeters.LevelRef0MindB = -40;
             this.levelMeters.Location = new System.Drawing.Point(248, 9);
             this.levelMeters.Name = "levelMeters";
-            this.levelMeters.ReferenceLevel = default(AudioLevelMeterReferenceLevel);
-            this.levelMeters.ScaleMode = default(AudioLevelMeterScaleMode);
+            this.levelMeters.ReferenceLevel = default(ObmeZo.AudioLevelMeterReferenceLevel);
+            this.levelMeters.ScaleMode = default(ObmeZo.AudioLevelMeterScaleMode);
             this.levelMeters.Size = new System.Drawing.Size(48, 126);
             this.levelMeters.TabIndex = 0;
-            this.levelMeters.ViewMode = default(AudioLevelMeterViewMode);
+            this.levelMeters.ViewMode = default(ObmeZo.AudioLevelMeterViewMode);
             // 
             // FrontPanel3chViewPlaylistPlayerForm
             // 

@@ -383,7 +383,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             if (this.Playout?.Status != null && playlist != null)
             {
                 // リストタイプアイコン対応済
-                lblPlaylistNameTitle.Text = playlist.PlaylistType == PlaylistType.Timeline ? strTimelinePlaylistNameTitle : strNormalPlaylistNameTitle;
+                lblPlaylistNameTitle.Text = playlist.PlaylistType == Cytaria.Contents.Database.PlaylistType.Timeline ? strTimelinePlaylistNameTitle : strNormalPlaylistNameTitle;
                 this.PlaylistName = playlist.MaterialName;
                 var e1 = this.Playout.Status.CurrentEvent;
                 Event e2 = null;

@@ -276,7 +276,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 				ElapsedTimecode = (string)etc;
 
 				// アクセス権がないマテリアルとロック中チャンネルの場合は名前を変更できない
-				var useLocal = (Recorder.ControlMode == Record.Mode.Local);
+				var useLocal = (Recorder.ControlMode != Record.Mode.Remote);
 				var isLocalOperationEnabled = AfxGetApp.Config.IsLocalOperationEnabled(this.Channel);
 				var locked = Channel.IsLocked();
 				// Renaming needs a cached clip that is not locked, a channel that is not locked,
@@ -348,7 +348,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 					{
 						if (Recorder.RecControl == null)
 						{
-							Recorder.RecControl = new RecordControlLength(this.Channel, e.Text);
+							Recorder.RecControl = new RecordControlLength(this.Channel, e.Text, null);
 						}
 						else
 						{
@@ -428,7 +428,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 			{
 				// When the recorder already reports Play this calls Play again, and any other
 				// state calls Stop.
-				if (Recorder?.Status?.VtrState == Record.VtrState.Play)
+				if (Recorder?.Status?.VtrState == DeviceState.PLAY)
 				{
 					Play(false);
 				}

@@ -25,6 +25,8 @@ using ObmeZo;
 using Resources = Cytaria.Resource.FrontPanel.Resources;
 using ChannelType = Third.Common.Application.ChannelType;
 using Bin = Cytaria.Contents.Database.Bin;
+using Playlist = Cytaria.Contents.Database.Playlist;
+using SharedFolder = Third.Common.IO.SharedFolder;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {
@@ -1323,9 +1325,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
             UI.Manager.Instance.EvalRecords(
                 p =>
                 {
-                    // Each recorder is stopped and returned to Normal before Eject. For
-                    // BlackDiskRecord the mode is reset before Stop, the reverse of the other
-                    // modes; keep this order.
+                    // Each recorder is stopped and, from VTR control, returned to live before
+                    // Eject.
                     if (p?.Status?.CurrentMaterial != null)
                     {
                         switch (p.ControlMode)
@@ -1334,10 +1335,6 @@ namespace Cytaria.UI.Graphics.FrontPanel
                             case UI.Record.Mode.VTRBatch:
                                 p.Stop();
                                 p.ControlMode = UI.Record.Mode.Live;
-                                break;
-                            case UI.Record.Mode.BlackDiskRecord:
-                                p.ControlMode = UI.Record.Mode.Live;
-                                p.Stop();
                                 break;
                             default:
                                 p.Stop();
@@ -2118,7 +2115,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     Logger.Process.Debug("===> Stop Transfer");
                     Logger.Event.Debug("===> Stop Transfer");
                     // History は転送エンジン停止の前に削除すると、削除中(Running)状態が転送エンジンに反映されず、Stop しない
-                    foreach (var item in Transfer.Monitor.Instance.History.ToList())
+                    foreach (var item in Cytaria.Contents.Transfer.Monitor.Instance.History.ToList())
                     {
                         item.Delete();
                     }
@@ -2262,7 +2259,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             Cytaria.WatchFolder.Instance.Initialize();
             ShareHardLink.Instance.Initialize();
             if (Cytaria.WatchFolder.Instance.InternalMode == WatchFolderMode.Legacy ||
-                ShareHardLink.Instance.Mode == ShareFolderMode.Legacy)
+                ShareHardLink.Instance.Mode == ShareFolderMode.On)
             {
                 foreach (var userinfo in Cytaria.Config.NetworkConfig.Instance.ShareUserInfoList)
                 {
@@ -2490,7 +2487,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // While either engine is paused the text flips between red and white on every tick, so
             // it blinks once a second; otherwise it is red only while an item is Waiting or
             // Running.
-            if (Transfer.Import.Engine.IsPaused || Transfer.Export.Engine.IsPaused)
+            if (Cytaria.Contents.Transfer.Import.Engine.IsPaused || Cytaria.Contents.Transfer.Export.Engine.IsPaused)
             {
                 foreColor = (foreColor == TRANSFER_BUTTON_TEXT_BUSY_COLOR)
                     ? TRANSFER_BUTTON_TEXT_NORMAL_COLOR : TRANSFER_BUTTON_TEXT_BUSY_COLOR;
@@ -2498,11 +2495,11 @@ namespace Cytaria.UI.Graphics.FrontPanel
             else
             {
                 var existActiveItem = false;
-                foreach (var i in Transfer.Monitor.Instance.History)
+                foreach (var i in Cytaria.Contents.Transfer.Monitor.Instance.History)
                 {
                     if (i != null)
                     {
-                        if (i.CurrentStatus == Transfer.Item.Status.Waiting || i.CurrentStatus == Transfer.Item.Status.Running)
+                        if (i.CurrentStatus == Cytaria.Contents.Transfer.Item.Status.Waiting || i.CurrentStatus == Cytaria.Contents.Transfer.Item.Status.Processing)
                         {
                             existActiveItem = true;
                             break;

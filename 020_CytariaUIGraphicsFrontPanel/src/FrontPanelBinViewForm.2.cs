@@ -238,12 +238,12 @@ namespace Cytaria.UI.Graphics.FrontPanel
             btnImport.Font = FrontPanelFontManager.BinViewImportButtonFont;
             btnExport2.Font = FrontPanelFontManager.BinViewExportButtonFont;
 
-            // The tabs are indexed by casting TAB_INDEX, so the enum values must match the order
+            // The tabs are indexed by casting FrontPanelTab, so the enum values must match the order
             // of the tabs in tabFolder.TabInfo. A mismatch puts fonts on the wrong tab or indexes
             // out of range.
-            tabFolder.TabInfo[(int) TAB_INDEX.BIN].Font = FrontPanelFontManager.BinViewBinTabFont;
-            tabFolder.TabInfo[(int) TAB_INDEX.BROWSE].Font = FrontPanelFontManager.BinViewBrowseTabFont;
-            tabFolder.TabInfo[(int) TAB_INDEX.RECYCLE_BIN].Font = FrontPanelFontManager.BinViewRecycleBinTabFont;
+            tabFolder.TabInfo[(int) FrontPanelTab.BinFolder].Font = FrontPanelFontManager.BinViewBinTabFont;
+            tabFolder.TabInfo[(int) FrontPanelTab.BrowseFolder].Font = FrontPanelFontManager.BinViewBrowseTabFont;
+            tabFolder.TabInfo[(int) FrontPanelTab.RecycleBinFolder].Font = FrontPanelFontManager.BinViewRecycleBinTabFont;
 
             _binFolderListView.Font = FrontPanelFontManager.BinViewBinFolderListFont;
             _recycleBinFolderListView.Font = FrontPanelFontManager.BinViewRecycleBinFolderListFont;

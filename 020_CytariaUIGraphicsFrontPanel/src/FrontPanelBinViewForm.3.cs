@@ -550,9 +550,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
 			{
 				var item = contentsListView.GetItem(contentsListView.SelectedIndex);
 				btnImport.Enabled = item != null;
-				// Load buttons need a Clip whose media has both Playback and Edit; a null Media or
+				// Load buttons need a Clip whose media has both Playback and PlayoutInternal; a null Media or
 				// a non-Clip tag leaves them disabled.
-				btnLoadToP1.Enabled = btnLoadToP2.Enabled = btnLoadToP3.Enabled = item?.Tag is Clip clip && clip.Media?.Capabilities.HasFlag(CapabilityFlags.Playback) == true && clip.Media?.Capabilities.HasFlag(CapabilityFlags.Edit) == true;
+				btnLoadToP1.Enabled = btnLoadToP2.Enabled = btnLoadToP3.Enabled = item?.Tag is Clip clip && clip.Media?.Capabilities.HasFlag(CapabilityFlags.Playback) == true && clip.Media?.Capabilities.HasFlag(CapabilityFlags.PlayoutInternal) == true;
 			}
 			else if (tabFolder.SelectedTabIndex == (int)FrontPanelTab.RecycleBinFolder)
 			{

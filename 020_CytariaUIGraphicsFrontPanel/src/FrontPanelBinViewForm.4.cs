@@ -80,7 +80,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                             browseBinTemporary.FolderType == BrowseFolderType.XDCAM ? Temporary.RootFolderType.XdcamFam
                             : browseBinTemporary.FolderType == BrowseFolderType.XDCAMEX ? Temporary.RootFolderType.XdcamEx
                             : browseBinTemporary.FolderType == BrowseFolderType.P2 ? Temporary.RootFolderType.P2
-                            : Temporary.RootFolderType.FsIsReadOnly;
+                            : Temporary.RootFolderType.File;
                         // When isSilent is set, an invalid connection leaves the view untouched.
                         // If the user cancels the disconnect prompt, the code falls through and
                         // still updates from the invalid connection.

@@ -855,7 +855,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // 接続切断／更新メニューの可用制御
                 _browseTabMenuItemDeleteConnection.Enabled = _browseTabMenuItemRefreshConnection.Enabled =
                     (temporary != null) &&
-                    (temporary.FolderType == BrowseFolderType.MyComputer ||
+                    (temporary.FolderType == BrowseFolderType.Removable ||
                         temporary.FolderType == BrowseFolderType.P2 ||
                         temporary.FolderType == BrowseFolderType.XDCAM ||
                         temporary.FolderType == BrowseFolderType.XDCAMEX);

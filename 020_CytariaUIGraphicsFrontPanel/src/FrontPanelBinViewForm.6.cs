@@ -597,25 +597,26 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 return;
             }
 
-            // The source type follows the group the selected browse node belongs to. XDCAM and
-            // XDCAM EX both map to XDCAM, P2 maps to P2 MXF, and anything else, including no
-            // selection, stays a local path.
-            SourceType sourceType = SourceType.LocalPath;
+            // The transfer settings tab the import dialog links to follows the group the selected
+            // browse node belongs to (the tab order of FrontPanelConfigForm's transfer category).
+            // XDCAM and XDCAM EX open the XDCAM tab, P2 the P2 tab, and anything else, including
+            // no selection, the common import tab.
+            int configTransferTabIndex = 0;
             FrontPanelCtrl.FpTreeViewCtrl.FpTreeViewNode selectedNode = _browseFolderListView.SelectedNode;
             if (selectedNode != null)
             {
                 if (_browseFolderListViewNodeXdcam.ChildNodes.Contains(selectedNode) || _browseFolderListViewNodeXdcamEx.ChildNodes.Contains(selectedNode))
                 {
-                    sourceType = SourceType.XDCAM;
+                    configTransferTabIndex = 4;
                 }
                 else if (_browseFolderListViewNodeP2.ChildNodes.Contains(selectedNode))
                 {
-                    sourceType = SourceType.P2MXF;
+                    configTransferTabIndex = 5;
                 }
             }
 
 
-            FrontPanelAppForm.AppForm.ImportPopup.Show(inputMaterials, false, sourceType);
+            FrontPanelAppForm.AppForm.ImportPopup.Show(inputMaterials, false, configTransferTabIndex);
         }
 
         /// <summary>

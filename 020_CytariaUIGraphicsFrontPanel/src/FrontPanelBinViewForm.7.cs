@@ -268,7 +268,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             // Shown only when the selected clip qualifies and its name ends in digits; otherwise
             // the menu choice does nothing beyond releasing the button.
-            FrontPanelAppForm.AppForm.ImportPopup.Show(sources, true, Cytaria.Contents.ImportType.ImageSequenceImport);
+            FrontPanelAppForm.AppForm.ImportPopup.Show(sources, true, 0);
           }
         }
       }

@@ -161,7 +161,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         {
             // Throws if no item is selected, so InitSyncSourceList must have selected a valid item
             // before this runs. Shift entry is disabled when the input video is the sync source.
-            var visible = (comboReference.SelectedItem.ToString() != SyncSource.AVSyncInput.ToString());
+            var visible = (comboReference.SelectedItem.ToString() != Third.Config.SyncSource.Input.ToString());
             lbHShift.Enabled = visible;
             lbVShift.Enabled = visible;
             lbHShiftRange.Enabled = visible;
@@ -172,7 +172,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void UpdateIoModeSetting()
         {
-            this.lbIoModeInfo.Text = IoModeSetting.GetLocalizedInfo();
+            this.lbIoModeInfo.Text = IoModeSetting.GetLocalizedIoTerminal();
         }
 
         /// <summary>
@@ -289,7 +289,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             // With the input video as sync source there is no reference signal to report, so the
             // label is greyed out.
-            if (General.SyncSource.TypeValue == SyncSource.AVSyncInput)
+            if (General.SyncSource.TypeValue == Third.Config.SyncSource.Input)
             {
                 this.lbSignalPresent.BackColor = _colGrayLabel;
                 this.lbSignalPresent.Text = "---";
@@ -329,7 +329,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             // Lock status is meaningful only with external reference and a channel this unit
             // actually has; otherwise the label shows grey.
-            if (General.SyncSource.TypeValue != SyncSource.ExternalReferenceInput
+            if (General.SyncSource.TypeValue != Third.Config.SyncSource.External
                 || Manager.Instance?.ValidChannels.Contains(channelType) != true)
             {
                 lb.BackColor = _colGrayLabel;
@@ -378,7 +378,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private async void btnIoModeSetting_Click(object sender, EventArgs e)
         {
-            var ioModeSetting = new IoModeSetting();
+            var ioModeSetting = new IoModeSetting(null);
             await ioModeSetting.Load();
 
             using (var form = new FrontPanelIoModeSettingPopupForm(ioModeSetting, true))

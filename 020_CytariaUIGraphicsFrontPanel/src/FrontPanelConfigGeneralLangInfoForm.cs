@@ -328,7 +328,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         {
             Operation.Info("FrontPanelConfigGeneralLangInfoForm::btnMarker_ButtonClicked()");
 
-            var dform = new FrontPanelMarkerSettingPopupForm();
+            var dform = new FrontPanelMarkerCommentListPopupForm();
             dform.ShowDialog();
         }
 
@@ -336,7 +336,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         {
             try
             {
-                this.LoggingCaller();
+                AfxUtility.LoggingCaller(this);
 
                 using (var frm = new FrontPanelEventJumpTransitionModePopupForm())
                 {
@@ -355,7 +355,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
             catch (Exception ex)
             {
-                this.TraceCaller(ex.ToString());
+                AfxUtility.TraceCaller(this, ex.ToString());
             }
         }
 

@@ -100,8 +100,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
 
             device = player;
-            Manager.Instance.SetLED(KeySw.HELP, (int)ButtonBlink.OFF);
-            Manager.Instance.SetLED(KeySw.SKIP_PROC, (int)ButtonBlink.FAST);
+            Cytaria.UI.FrontPanel.Manager.Instance.SetLED(KeySw.HELP, (int)ButtonBlink.OFF);
+            Cytaria.UI.FrontPanel.Manager.Instance.SetLED(KeySw.SKIP_PROC, (int)ButtonBlink.FAST);
 
             device.Stop();
             SetPushedButton(ButtonType.Pause);
@@ -114,8 +114,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
             if (Visible)
             {
                 Hide();
-                Manager.Instance.SetLED(KeySw.SKIP_PROC, (int)ButtonBlink.OFF);
-                Manager.Instance.SetLED(KeySw.HELP, (int)ButtonBlink.FAST);
+                Cytaria.UI.FrontPanel.Manager.Instance.SetLED(KeySw.SKIP_PROC, (int)ButtonBlink.OFF);
+                Cytaria.UI.FrontPanel.Manager.Instance.SetLED(KeySw.HELP, (int)ButtonBlink.FAST);
             }
         }
 

@@ -1522,8 +1522,8 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
                         Playlist playlist = material as Playlist;
                         if (playlist == null ||
                             !playlist.HasPlaceHolder ||
-                            !playlist.EventList.All(obj => obj.EventType == Event.Type.Place ||
-                                                          (obj.EventType == Event.Type.Loop && obj.PlaylistHelper.HasPlaceHolder)))
+                            !playlist.EventList.All(obj => obj.EventType == Cytaria.Contents.Database.Event.Type.PlaceHolderEvent ||
+                                                          (obj.EventType == Cytaria.Contents.Database.Event.Type.PlaylistEvent && obj.PlaylistHelper.HasPlaceHolder)))
                         {
                             ret = false;
                         }

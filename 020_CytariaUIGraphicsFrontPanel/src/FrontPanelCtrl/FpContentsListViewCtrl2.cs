@@ -1445,9 +1445,9 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
                         if (pl != null && pl.HasPlaceHolder)
                         {
                             isPlaceHolderOnlyPlaylist = pl.EventList.All(obj =>
-                                obj.EventType == Event.Type.PlaceHolder ||
+                                obj.EventType == Cytaria.Contents.Database.Event.Type.PlaceHolderEvent ||
                                 (
-                                    obj.EventType == Event.Type.Playlist &&
+                                    obj.EventType == Cytaria.Contents.Database.Event.Type.PlaylistEvent &&
                                     obj.PlaylistHelper.HasPlaceHolder
                                 )
                             );

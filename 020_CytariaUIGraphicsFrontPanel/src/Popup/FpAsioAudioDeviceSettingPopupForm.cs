@@ -38,7 +38,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 
             // The button fonts are assigned afterwards, so they replace whatever SetupFonts gave
             // the buttons.
-            FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, this.Controls, new Control[] { this.btnOk, this.btnCancel });
+            FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, this.Controls, new System.Windows.Forms.Control[] { this.btnOk, this.btnCancel });
             this.btnOk.Font = FrontPanelFontManager.ButtonFont;
             this.btnCancel.Font = FrontPanelFontManager.CancelButtonFont;
 

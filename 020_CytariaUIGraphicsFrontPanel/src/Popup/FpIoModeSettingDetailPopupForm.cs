@@ -275,13 +275,13 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 
             // Keys are the channels and values their display text; _ch is preselected.
             var items = _availableChannels.ToDictionary(p => p, p => GuiCommon.MonitorOutput.GetChannelAssignText(p));
-            ComboBoxHelper.InitComboBox<ChannelType, string>(cmbChannel, items, _ch);
+            ComboBoxHelper.InitComboBox<ChannelType>(cmbChannel, items, _ch);
 
             //　OSD表示
             if(cmbOSD.DataSource == null)
             {
                 var _dummy = new[] { TX_NO_ASSIGNED }.ToDictionary(p => p, p => p);
-                ComboBoxHelper.InitComboBox<string, string>(cmbOSD, _dummy, TX_NO_ASSIGNED);
+                ComboBoxHelper.InitComboBox<string>(cmbOSD, _dummy, TX_NO_ASSIGNED);
             }
 
             //DisplayMode
@@ -305,7 +305,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             {
                 // Non-player channels have no display mode, so only "---" is shown.
                 var _dummy = new[] { TX_NO_ASSIGNED }.ToDictionary(p => p, p => p);
-                ComboBoxHelper.InitComboBox<string, string>(cmbDisplayMode, _dummy, TX_NO_ASSIGNED);
+                ComboBoxHelper.InitComboBox<string>(cmbDisplayMode, _dummy, TX_NO_ASSIGNED);
             }
 
             //IP入力設定
@@ -371,10 +371,10 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             // モニタ端子の場合は、除外されている端子カードがあった場合アイコン表示
             if(MonitorOutput.IsMonitorTerminal(terminal))
             {
-                // Only the _12P and _12SQ IO modes check for channels missing from the monitor's
+                // Only the 12G HDMI IO modes check for channels missing from the monitor's
                 // candidates.
-                if(IoTerminal == Third.Config.IoTerminal._12P
-                    || IoTerminal == Third.Config.IoTerminal._12SQ)
+                if(IoTerminal == Third.Config.IoTerminal._4K60Hdmi12G
+                    || IoTerminal == Third.Config.IoTerminal._4K60Hdmi12GCinema)
                 {
                     var validChannels = Manager.Instance.GetValidChannels(IoTerminal);
                     var invalidChannels = validChannels.Except(terminalInfo.channel_candidates);

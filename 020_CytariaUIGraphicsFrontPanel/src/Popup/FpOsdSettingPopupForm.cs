@@ -89,7 +89,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             btnApply.Font = FrontPanelFontManager.ApplyButtonFont;
 
             (Text) = (Resources.Str_OnScreenDisplay);
-            (lbChannel.Text) = (Resources.Str_Channel.AddLabelChar());
+            (lbChannel.Text) = (GuiHelper.AddLabelChar(Resources.Str_Channel));
             (lbSelectChannel.Text) = (Channel.ToString());
             (grpDisplay.Text) = (Resources.Str_OSD_Content);
             (chkCurrentTc.Text) = (Resources.Str_Timecode_Current);
@@ -97,11 +97,11 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             (chkAudioLevel.Text) = (Resources.Str_AudioLevelMeter);
             (chkContentName.Text) = (Resources.Str_DisplayMode_Title);
             (chkChannelIndicator.Text) = (Resources.Str_DisplayMode_ChannelVideoSourceIndicator);
-            (chkPreview.Text) = (Resources.Str_DisplayMode_Preview_Short.AddLabelChar() + " " + Resources.Str_DisplayMode_Preview_Long);
+            (chkPreview.Text) = (GuiHelper.AddLabelChar(Resources.Str_DisplayMode_Preview_Short) + " " + Resources.Str_DisplayMode_Preview_Long);
             (grpPosition.Text) = (Resources.Str_OSD_View);
-            (lbFontSize.Text) = (Resources.Str_FontSize.AddLabelChar());
-            (lbPositionHorz.Text) = (Resources.Str_AlignmentHorizontal.AddLabelChar());
-            (lbPositionVert.Text) = (Resources.Str_AlignmentVertical.AddLabelChar());
+            (lbFontSize.Text) = (GuiHelper.AddLabelChar(Resources.Str_FontSize));
+            (lbPositionHorz.Text) = (GuiHelper.AddLabelChar(Resources.Str_AlignmentHorizontal));
+            (lbPositionVert.Text) = (GuiHelper.AddLabelChar(Resources.Str_AlignmentVertical));
             (chkMargin.Text) = (Resources.Str_Margin);
             (chkBackground.Text) = (Resources.Str_Background);
             (btnOk.Text) = (Resources.Str_Common_BtnOK);
@@ -158,7 +158,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             GuiCommon.Osd.InitOsdPositionComboBox(
                 cmbPosHorz, cmbPosVert, osd.Position);
             // margin
-            chkMargin.Checked = !osd.Option.HasFlag(Core.OsdOption.NoMargin);
+            chkMargin.Checked = osd.Option.HasFlag(Core.OsdOption.UnderScan);
             // background
             chkBackground.Checked = osd.Option.HasFlag(Core.OsdOption.Background);
 
@@ -183,7 +183,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             osd.Position = GuiCommon.Osd.SelectedOsdPosition(cmbPosHorz, cmbPosVert);
             // The Margin checkbox is inverted against the NoMargin flag: checked clears NoMargin,
             // unchecked sets it, mirroring how InitControls loads it.
-            SetOption(!chkMargin.Checked, Core.OsdOption.NoMargin, ref osd);
+            SetOption(chkMargin.Checked, Core.OsdOption.UnderScan, ref osd);
             SetOption(chkBackground.Checked, Core.OsdOption.Background, ref osd);
             #endregion /* gather */
 

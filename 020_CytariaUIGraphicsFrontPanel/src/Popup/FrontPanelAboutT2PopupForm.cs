@@ -88,8 +88,8 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 				ctrl.ItemFont = FrontPanelFontManager.AboutT2PopupVersionListViewItemFont;
 			}
 
-			lvFileInfo.AddColumnHeaders(new FpListViewColumnHeader(Resources.Str_CytariaVersionForm_ListColumnFileName, 200, true) { AutoExtension = true },
-										new FpListViewColumnHeader(Resources.Str_CytariaVersionForm_ListColumnVersion, 100, true) { AutoExtension = true });
+			lvFileInfo.AddColumnHeaders(new FpListViewColumnHeader[] { new FpListViewColumnHeader(Resources.Str_CytariaVersionForm_ListColumnFileName, 200, true) { AutoExtension = true },
+										new FpListViewColumnHeader(Resources.Str_CytariaVersionForm_ListColumnVersion, 100, true) { AutoExtension = true } });
 			// The loading indicator stays over the list until the using block ends, after all
 			// modules are added.
 			using (new LoadingCircle(lvFileInfo))
@@ -103,13 +103,13 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 
 				foreach (var module in modules)
 				{
-					lvFileInfo.AddItem(new FpListViewItem(new FpListViewTextSubItem(module.ModuleTitle),
-														  new FpListViewTextSubItem(module.VersionInfo)));
+					lvFileInfo.AddItem(new FpListViewItem(new FpListViewSubItem[] { new FpListViewTextSubItem(module.ModuleTitle),
+														  new FpListViewTextSubItem(module.VersionInfo) }));
 				}
 			}
 
-			lvSystemInfo.AddColumnHeaders(new FpListViewColumnHeader(Cytaria.Resource.Common.Resources.Str_Item, 200, false) { AutoExtension = true },
-											new FpListViewColumnHeader(Cytaria.Resource.Common.Resources.Str_Value, 100, true) { AutoExtension = true });
+			lvSystemInfo.AddColumnHeaders(new FpListViewColumnHeader[] { new FpListViewColumnHeader(Cytaria.Resource.Common.Resources.Str_Item, 200, false) { AutoExtension = true },
+											new FpListViewColumnHeader(Cytaria.Resource.Common.Resources.Str_Value, 100, true) { AutoExtension = true } });
 			using (new LoadingCircle(lvSystemInfo))
 			{
 				// Information from host.
@@ -121,8 +121,8 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 					var enumerator = property.Value.GetEnumerator();
 					while (enumerator.MoveNext())
 					{
-						lvSystemInfo.AddItem(new FpListViewItem(new FpListViewTextSubItem(property.Key),
-																  new FpListViewTextSubItem(enumerator.Current)));
+						lvSystemInfo.AddItem(new FpListViewItem(new FpListViewSubItem[] { new FpListViewTextSubItem(property.Key),
+																  new FpListViewTextSubItem(enumerator.Current) }));
 					}
 				}
 			}

@@ -29,7 +29,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup {
 			// headers here, and changing the fields later does not update them.
 			var columnHeader1 = new FpListViewColumnHeader(clipNameColumnHeaderText, 200, true);
 			var columnHeader2 = new FpListViewColumnHeader(folderColumnHeaderText, 200, true);
-			this.listView.AddColumnHeaders(columnHeader1, columnHeader2);
+			this.listView.AddColumnHeaders(new FpListViewColumnHeader[] { columnHeader1, columnHeader2 });
 		}
 
 		/// <summary>

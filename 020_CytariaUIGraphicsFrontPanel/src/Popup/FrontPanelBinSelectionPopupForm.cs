@@ -131,7 +131,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             var binInfos = BinBuilder.Instance.Find(ktbin => ktbin.RecycleFlag != 1);            
             foreach (var ktbin in binInfos)
             {
-                var item = new FpListBoxItem(ktbin.FolderName, tag: ktbin);
+                var item = new FpListBoxItem(ktbin.FolderName, -1, ktbin);
                 this.listBox.AddItem(item);
             }
 
@@ -167,7 +167,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             listBox.ClearItems();
             foreach (var binInfo in binList)
             {
-                var item = new FpListBoxItem(binInfo.folderName, tag: binInfo.bin);
+                var item = new FpListBoxItem(binInfo.folderName, -1, binInfo.bin);
                 this.listBox.AddItem(item);
             }
 
@@ -238,7 +238,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                 // The item is added after the keyboard returns so it shows the name from any
                 // successful rename; if the rename was rejected, the bin keeps the name it was
                 // created with.
-                var item = new FpListBoxItem(newBin.FolderName, tag: newBin);
+                var item = new FpListBoxItem(newBin.FolderName, -1, newBin);
                 this.listBox.AddItem(item);
 
                 // The list auto-sorts, so the new item's index is not known and must be found by
@@ -264,7 +264,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             {
                 CmResult retResult = newBin.CanRename(e.Text);
 
-                if (retResult != CmResult.AlreadyExistName)
+                if (retResult != CmResult.Fail)
                 {
                     if (retResult == CmResult.FailInvalidName)
                         FrontPanelAppForm.AppForm.MessagePopup.Show(Cytaria.Resource.Workstation.Resources.Str_Message_InvalidName, MessageBoxButtons.OK);

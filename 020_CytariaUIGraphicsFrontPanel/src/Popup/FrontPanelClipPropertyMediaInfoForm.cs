@@ -58,7 +58,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             //
             // Set font to controls in this form.
             //
-            FontManager.SetFont(FontManager.TAHOMA_11PT_BOLD, this.Controls, this.lblIn, this.lblOut, this.lblDuration, this.btnAllClips);
+            FontManager.SetFont(FontManager.TAHOMA_11PT_BOLD, this.Controls, new System.Windows.Forms.Control[] { this.lblIn, this.lblOut, this.lblDuration, this.btnAllClips });
             // This must follow SetFont, which has just given these labels Tahoma. The fixed-width
             // Lucida Console keeps the timecode digits aligned.
             this.lblIn.Font = this.lblOut.Font = this.lblDuration.Font = FontManager.LUCIDA_CONSOLE_11PT_BOLD;

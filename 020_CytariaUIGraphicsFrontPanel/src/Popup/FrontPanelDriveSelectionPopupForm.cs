@@ -34,7 +34,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             // Clearing first stops a reused instance from listing the drives twice.
             listBox.ClearItems();
 
-            List<NetworkDriveItem> driveList = NetworkDriveFunc.GetNetworkDriveList(NETDRIVE_GETTYPE.NETDRIVE_GETTYPE_COMMON);
+            List<NetworkDriveItem> driveList = NetworkDriveFunc.GetNetworkDriveList(NETDRIVE_GETTYPE.All);
 
             foreach(NetworkDriveItem drive in driveList)
             {

@@ -287,7 +287,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                 }
 
                 // Controller cannot control adjustment of alpha blending on any alpha blending mode except none.
-                this.lblEndEffectAlphaModeMessage.Visible = (Cytaria.UI.Graphics.Workstation.AfxGetApp.Player.GetAlphaMode(this.Channel) != Cytaria.FMH.Layer.AlphaModes.AM_None);
+                this.lblEndEffectAlphaModeMessage.Visible = (Cytaria.UI.Graphics.Workstation.AfxGetApp.Player.GetAlphaMode(this.Channel) != UI.AlphaMode.Off);
             }
             else
             {

@@ -13,6 +13,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
     using Cytaria.Contents.Database;
     using Cytaria.Resource.FrontPanel;
     using Cytaria.UI.Graphics.Workstation;
+    using TimeCode = Cytaria.UI.TimeCode;
 
     public class FrontPanelEventPropertyEventInfoForm : CytariaForm
     {
