@@ -1630,7 +1630,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // Without a clip, the invalid text comes from the database formatter with a null
             // timecode.
             TimeCode tc = clip != null ? new TimeCode(clip, frameRateConv.FrameRateTo) : null;
-            string invalidTimecode = tc?.InvalidValue ?? AfxGetApp.Database.GetTimeCodeString(null, null);
+            string invalidTimecode = tc != null ? (string)tc.InvalidValue : AfxGetApp.Database.GetTimeCodeString(null, null);
 
             if (Playout?.Status != null && clip != null && property != null) {
                 // Despite the name, true here means editing is blocked: the channel or clip is

@@ -224,7 +224,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         private void UpdateVideoFormat( Item item )
         {
             var format = InitVideoFormatList( item );
-            item.SetValue( format, true );
+            item.Value = format;
             Controller.Instance.Save();
         }
 

@@ -8,6 +8,7 @@ using Drawing = System.Drawing;
 using Diagnostics = System.Diagnostics;
 using Resources = Cytaria.Resource.FrontPanel.Resources;
 using Cytaria.UI;
+using Third.Common.Application;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {

@@ -695,9 +695,9 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                     dynamic conf = ConfigAccessorExtensions.GetConfigIpOutputAccessor(IoTerminal, info.assigned_channel, info.MonitorOutputChannel.ToString());
                     conf.Format.SetValue(_currentIpOutputSettings[terminal].Format);
                     conf.SourceName.SetValue(_currentIpOutputSettings[terminal].SourceName);
-                    // For CleanSDI the source name is also copied to the channel's own NDI output
+                    // For the channel's own output (no monitor output channel) the source name is also copied to the channel's own NDI output
                     // setting.
-                    if(info.MonitorOutputChannel == Third.Core.MonitorOutputChannel.CleanSDI)
+                    if(info.MonitorOutputChannel == Third.Core.MonitorOutputChannel.None)
                     {
                         dynamic channelConf = info.assigned_channel.GetConfigAccessor();
                         channelConf.Ndi.Output.SourceName.SetValue(_currentIpOutputSettings[terminal].SourceName);

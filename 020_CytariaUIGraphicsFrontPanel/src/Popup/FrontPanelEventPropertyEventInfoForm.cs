@@ -246,7 +246,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             try
             {
                 material_tc = new TimeCode(material);
-                errormessage = material_tc.InvalidValue;
+                errormessage = (string)material_tc.InvalidValue;
             }
             catch
             {
@@ -422,7 +422,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                 return;
             }
 
-            this.tbxDuration.TextBox.Text = newDuration;
+            this.tbxDuration.TextBox.Text = (string)newDuration;
         }
 
         private void tbxAudioGain_Click(object sender, EventArgs e)

@@ -443,12 +443,12 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 					if (durationChanged)
 					{
 						long duration = eventInfoTabPage.Duration;
-						// A zero or negative length is clamped. A Divider may keep length 0, and
-						// any other event gets at least 1. For example, -5 becomes 1 for a clip
-						// and 0 for a Divider.
+						// A zero or negative length is clamped. A placeholder may keep length 0,
+						// and any other event gets at least 1. For example, -5 becomes 1 for a
+						// clip and 0 for a placeholder.
 						if (duration <= 0)
 						{
-							if (_dbevent.EventType == Event.Type.Divider)
+							if (_dbevent.EventType == Cytaria.Contents.Database.Event.Type.PlaceHolderEvent)
 							{
 								duration = 0;
 							}

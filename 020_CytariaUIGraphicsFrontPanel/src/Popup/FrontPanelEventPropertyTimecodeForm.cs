@@ -144,7 +144,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             rbnSource.Checked = dbevent.TimeCodeSource == Database.TimeCodeSource.Source;
             rbnSpecify.Checked = dbevent.TimeCodeSource == Database.TimeCodeSource.Direct;
             rbnEventSetting.Checked = dbevent.TimeCodeSource == Database.TimeCodeSource.Source;
-            rbnEventSetting.Visible = dbevent.EventType == Database.Event.Type.Timeline;
+            rbnEventSetting.Visible = dbevent.EventType == Database.Event.Type.PlaylistEvent;
             tbxStartTc.TextBox.Text = startTc != null ? startTc.ToString() : strInvalidText;
             // This must run after startTc and the radio buttons are set, because the text box's
             // Enabled state depends on both.
@@ -212,7 +212,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 
                 // The keypad is given the start time's own frame rate and drop-frame flag so typed
                 // values are parsed on the same time base.
-                if (FrontPanelAppForm.AppForm.Keypad.ShowTimecodeMode(startTc, (uint)startTc.FrameRate.N, (uint)startTc.FrameRate.D, startTc.IsDropFrame, Manager.Instance.IsHighRateMode()) == System.Windows.Forms.DialogResult.OK)
+                if (FrontPanelAppForm.AppForm.Keypad.ShowTimecodeMode((string)startTc, (uint)startTc.FrameRate.N, (uint)startTc.FrameRate.D, startTc.IsDropFrame, Manager.Instance.IsHighRateMode()) == System.Windows.Forms.DialogResult.OK)
                 {
                     OnTimecodeSettingChanged();
                 }

@@ -61,7 +61,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup {
             // Both columns auto-extend to fill the list width.
             this.listViewNameColumnHeader = new FpListViewColumnHeader("Name", 200, true) { AutoExtension = true };
             this.listViewFormatColumnHeader = new FpListViewColumnHeader("Format", 200, true) { AutoExtension = true };
-            this.listView.AddColumnHeaders(this.listViewNameColumnHeader, this.listViewFormatColumnHeader);
+            this.listView.AddColumnHeaders(new[] { this.listViewNameColumnHeader, this.listViewFormatColumnHeader });
             this.listView.SelectedItemChanged += new EventHandler(this.listView_SelectedItemChanged);
         }
 
@@ -198,7 +198,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup {
                 if (format != "") {
                     ext = format;
                 }
-                var listItem = new FpListViewItem(new FpListViewTextSubItem(name), new FpListViewTextSubItem(ext)) { Tag = item };
+                var listItem = new FpListViewItem(new FpListViewSubItem[] { new FpListViewTextSubItem(name), new FpListViewTextSubItem(ext) }) { Tag = item };
 
                 this.listView.AddItem(listItem);
             }
@@ -246,7 +246,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup {
                 AfxGetApp.Transfer.SetImportItemByConfig(sequenceImportItem);
                 // Each import runs synchronously. A failure only logs a warning, and the remaining
                 // items still run.
-                if (Engine.Execute(sequenceImportItem) != Item.Status.FINISHED) {
+                if (Cytaria.Contents.Transfer.Import.Engine.Execute(sequenceImportItem) != Cytaria.Contents.Transfer.Item.Status.Done) {
                     Cytaria.Log.Manager.Warn(String.Format("Failed to import {0}. {1}", strSequenceClipName, sequenceImportItem.ResultDetail??""));
                 }
             } else {
@@ -255,8 +255,8 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup {
                     var material = ((ImportInfo)this.listView.GetItem(i).Tag).Material;
                     var importItem = AfxGetApp.Transfer.CreateImportItem(material);
                     importItem.BinHelper = this.destinationBin;
-                    importItem.SourceType = Item.Source.PROVIDED_MEDIA;
-                    if (Engine.Execute(importItem) != Item.Status.FINISHED) {
+                    importItem.SourceType = Cytaria.Contents.Transfer.Item.Source.Import;
+                    if (Cytaria.Contents.Transfer.Import.Engine.Execute(importItem) != Cytaria.Contents.Transfer.Item.Status.Done) {
                         Cytaria.Log.Manager.Warn(String.Format("Failed to import {0}. {1}", material.MaterialName, importItem.ResultDetail??""));
                     }
                 }

@@ -194,11 +194,11 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             //
             // bsIoModeSetting
             //
-            this.bsIoModeSetting.DataSource = typeof(Cytaria.UI.Graphics.FrontPanel.Popup.IoModeSetting);
+            this.bsIoModeSetting.DataSource = typeof(Cytaria.UI.Graphics.IoModeSetting);
             //
             // bsIoTerminalCandidates
             //
-            this.bsIoTerminalCandidates.DataSource = typeof(Cytaria.UI.Graphics.FrontPanel.Popup.IoModeSetting.Candidates);
+            this.bsIoTerminalCandidates.DataSource = typeof(Cytaria.UI.Graphics.IoModeSetting.Candidates);
             //
             // cbxCommonFrameRate
             //
@@ -221,7 +221,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             //
             // bsCommonFrameRateCandidates
             //
-            this.bsCommonFrameRateCandidates.DataSource = typeof(Cytaria.UI.Graphics.FrontPanel.Popup.IoModeSetting.Candidates);
+            this.bsCommonFrameRateCandidates.DataSource = typeof(Cytaria.UI.Graphics.IoModeSetting.Candidates);
             //
             // iconNotifyInfo
             //

@@ -92,8 +92,12 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
         {
             get
             {
-                // Falls back to Unknown when nothing is selected or the value is not a string.
-                return (cbxIoTerminal.SelectedValue as string)?.ToIoTerminal() ?? IoTerminal.Unknown;
+                // Falls back to the mode set now when nothing is selected or the value is not a
+                // mode.
+                IoTerminal ioTerminal;
+                return General.IOMode.IOTerminal.TryParse(cbxIoTerminal.SelectedValue as string, out ioTerminal)
+                    ? ioTerminal
+                    : General.IOMode.IOTerminal.TypeValue;
             }
         }
 
@@ -159,14 +163,14 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             var supportedDepth = new Dictionary<YUVDepth, string>();
             foreach (var target in (YUVDepth[])Enum.GetValues(typeof(YUVDepth)))
             {
-                // The 8-bit depth is included only when the product reports the HwXBDepth8
-                // feature. Every other depth is always included.
+                // The 8-bit depth is included only when the product offers a choice of depths
+                // (YuvBitDepth_10). Every other depth is always included.
                 if (target == YUVDepth._8)
                 {
                     if (!productSpecification.Features.HasFlag(ProductFeatureIdentifier.YuvBitDepth_10))
                         continue;
                 }
-                supportedDepth[target] = target.MakeBitDepthString();
+                supportedDepth[target] = GuiStringHelper.MakeBitDepthString(target);
             }
         }
 
@@ -181,6 +185,12 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
         {
             using var form = new FrontPanelMessagePopupForm();
             form.Show(_notifyInformation, MessageBoxButtons.OK);
+        }
+
+        private void cbxIoTerminal_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // The binding writes the choice into the setting; Apply follows it.
+            UpdateButtonsEnabled();
         }
 
         private void ioModeSetting_PropertyChanged(object sender, PropertyChangedEventArgs e)

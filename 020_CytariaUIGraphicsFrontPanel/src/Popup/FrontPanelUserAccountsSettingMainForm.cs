@@ -27,10 +27,10 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup {
 			var columnHeader2 = new FpListViewColumnHeader(columnHedaerPassword, 200, true) {
 				AutoExtension = true
 			};
-			this.listViewUserAccountList.AddColumnHeaders(
+			this.listViewUserAccountList.AddColumnHeaders(new[] {
 				columnHeader1,
 				columnHeader2
-			);
+			});
 			this.listViewUserAccountList.ClearItems();
 			foreach (var userInfo in Config.NetworkConfig.Instance.ShareUserInfoList) {
 				this.listViewUserAccountList.AddItem(

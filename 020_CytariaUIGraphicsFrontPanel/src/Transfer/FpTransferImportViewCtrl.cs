@@ -97,7 +97,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Transfer
                 .Select(row => Path.Combine(source.GetFolderPath(), (string)row.Tag))
                 .Where(File.Exists)
                 .ToList();
-            Task.Run(() =>
+            System.Threading.Tasks.Task.Run(() =>
             {
                 foreach (var file in files)
                 {

@@ -94,7 +94,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Transfer
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            Manager.Logger("Operation").Info("FpTransferSelectFolderForm::btnOk_Click()");
+            Third.Common.Logger.Operation.Info("FpTransferSelectFolderForm::btnOk_Click()");
             if (Type == SelectFolderType.Bin)
             {
                 if (this.Type == SelectFolderType.Bin)
@@ -124,7 +124,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Transfer
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            Manager.Logger("Operation").Info("FpTransferSelectFolderForm::btnCancel_Click()");
+            Third.Common.Logger.Operation.Info("FpTransferSelectFolderForm::btnCancel_Click()");
             this.DialogResult = DialogResult.Cancel;
             this.Close();
         }

@@ -322,7 +322,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Transfer
         #region Event Overrides
         private void btnSelectFolder_Click(object sender, EventArgs e)
         {
-            Manager.Logger("Operation").Info("FpTransferSrcListCtrl::btnSelectFolder_Click()");
+            Third.Common.Logger.Operation.Info("FpTransferSrcListCtrl::btnSelectFolder_Click()");
             if (Type == TransferType.Import) // up folder
             {
                 if (Directory.Exists(sourceFolderPath))
