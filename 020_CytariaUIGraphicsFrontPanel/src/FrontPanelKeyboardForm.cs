@@ -27,8 +27,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 Text = text;
             }
 
-            /// <summary>The entered text.</summary>
-            public string Text { get; }
+            /// <summary>The entered text; a handler may change it (InputText is then the changed text).</summary>
+            public string Text { get; set; }
 
             /// <summary>Set by a handler that rejects the text; the keyboard then stays open.</summary>
             public bool Cancel { get; set; }
@@ -156,7 +156,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             {
                 return;
             }
-            InputText = text;
+            InputText = args.Text;
             DialogResult = DialogResult.OK;
             Close();
         }
