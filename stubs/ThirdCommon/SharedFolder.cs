@@ -1,25 +1,25 @@
-// Stand-in for Third.Common.IO.SharedFolder (on Windows: network shares through NetShareAdd and
-// local accounts through NetUserAdd). This machine serves no Windows shares: the shares and the
-// share users the programs create are kept for the life of the process, so the programs can list
-// what they made.
+// Stand-in for Third.Common.IO.SharedFolder, which publishes a folder as a Windows network share
+// (NetShareAdd with a DACL of the given accounts). This machine runs no Windows file sharing: a
+// share is a line of the share list (~/.cytaria/shares: name, folder, accounts and their access),
+// and the folder is made when it is missing, so whoever serves the files here can read the list.
+// The share accounts (AddUser) are kept for the life of the process.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 
 namespace Third.Common.IO
 {
     public static class SharedFolder
     {
-        /// <summary>Access a share grants its user (the flags of the Windows share API).</summary>
         [Flags]
-        public enum ShareMode
+        public enum ShareMode : uint
         {
-            FILE_SHARE_READ = 0x1,
-            FILE_SHARE_WRITE = 0x2,
-            SECURITY_BUILTIN_DACL_INCLUDE = 0x4,
+            FILE_SHARE_READ = 0x00000001,
+            FILE_SHARE_WRITE = 0x00000002,
+            SECURITY_BUILTIN_DACL_INCLUDE = 0x00000004,
         }
 
-        /// <summary>An account and the access it has to a share.</summary>
         public class ShareUser
         {
             public string AccountName { get; set; }
@@ -27,56 +27,56 @@ namespace Third.Common.IO
             public ShareMode ShareMode { get; set; }
         }
 
-        private static readonly object sync = new object();
-        private static readonly Dictionary<string, string> shares = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-        private static readonly Dictionary<string, ShareUser[]> shareUsers = new Dictionary<string, ShareUser[]>(StringComparer.OrdinalIgnoreCase);
+        private static string ListPath
+        {
+            get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".cytaria", "shares"); }
+        }
+
+        /// <summary>
+        /// Shares the folder under the name (replacing an earlier share of that name).
+        /// </summary>
+        public static bool Create(string path, string name, string remark, IEnumerable<ShareUser> users)
+        {
+            Directory.CreateDirectory(path);
+            Directory.CreateDirectory(Path.GetDirectoryName(ListPath));
+            var lines = File.Exists(ListPath)
+                ? File.ReadAllLines(ListPath).Where(line => !line.StartsWith(name + "\t", StringComparison.OrdinalIgnoreCase)).ToList()
+                : new List<string>();
+            lines.Add(string.Join("\t", name, Path.GetFullPath(path), remark,
+                string.Join(",", users.Select(user => user.AccountName + ":" + user.ShareMode))));
+            File.WriteAllLines(ListPath, lines);
+            return true;
+        }
+
         private static readonly Dictionary<string, string> users = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
-        /// <summary>Shares <paramref name="path"/> as <paramref name="name"/>; a share of that name is replaced.</summary>
-        public static bool Create(string path, string name, string remark, IEnumerable<ShareUser> shareUserList)
-        {
-            lock (sync)
-            {
-                shares[name] = path;
-                shareUsers[name] = (shareUserList ?? Enumerable.Empty<ShareUser>()).ToArray();
-                return true;
-            }
-        }
-
-        /// <summary>Stops sharing <paramref name="name"/>; false when no such share exists.</summary>
-        public static bool Delete(string name)
-        {
-            lock (sync)
-            {
-                shareUsers.Remove(name);
-                return shares.Remove(name);
-            }
-        }
-
-        /// <summary>Adds (or gives a new password to) the local account share clients log in with.</summary>
+        /// <summary>
+        /// Adds (or gives a new password to) the local account share clients log in with; kept for
+        /// the life of the process.
+        /// </summary>
         public static bool AddUser(string userName, string password, string comment)
         {
-            lock (sync)
+            lock (users)
             {
                 users[userName] = password;
-                return true;
             }
+            return true;
         }
 
         public static string[] GetUserNames()
         {
-            lock (sync)
+            lock (users)
             {
                 return users.Keys.ToArray();
             }
         }
 
+        /// <summary>The names of the shares in the share list.</summary>
         public static string[] GetShareNames()
         {
-            lock (sync)
-            {
-                return shares.Keys.ToArray();
-            }
+            return File.Exists(ListPath)
+                ? File.ReadAllLines(ListPath).Select(line => line.Split('\t')[0]).ToArray()
+                : new string[0];
         }
     }
 }
