@@ -48,7 +48,7 @@ namespace Third.Common.IO
             return true;
         }
 
-        private static readonly Dictionary<string, string> users = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        private static readonly Dictionary<string, string> accounts = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
         /// <summary>
         /// Adds (or gives a new password to) the local account share clients log in with; kept for
@@ -56,18 +56,18 @@ namespace Third.Common.IO
         /// </summary>
         public static bool AddUser(string userName, string password, string comment)
         {
-            lock (users)
+            lock (accounts)
             {
-                users[userName] = password;
+                accounts[userName] = password;
             }
             return true;
         }
 
         public static string[] GetUserNames()
         {
-            lock (users)
+            lock (accounts)
             {
-                return users.Keys.ToArray();
+                return accounts.Keys.ToArray();
             }
         }
 
