@@ -45,7 +45,8 @@ namespace Cytaria.UI
         private bool _recBinChanged;
         private long _markOutMargin;
         private TimeCode _captureMarkOut;
-        private TimeCode _oneFrame = TimeCode.Zero;
+        /// <summary>One frame at the channel's rate (OneFrame); starts invalid so the first call makes it.</summary>
+        private TimeCode _oneFrame = TimeCode.Invalid.New(false, new Fraction(0, 1));
 
         internal Record(Manager mgr, ChannelType ch, Func<Record, IRecorder> recorderCreator, Func<Record, Gpi.Control> gpiCreator) : base(mgr, ch)
         {
@@ -250,7 +251,12 @@ namespace Cytaria.UI
         /// <summary>Makes the clip the recording goes into, and loads it.</summary>
         private Clip CreateRecordClip(Cytaria.Contents.Database.Bin bin, string name, string recTimecode)
         {
-            var clip = ContentsManager.Clip.CreateMxfRecording(name ?? (string)Config.NewClipNamingRule ?? string.Empty, bin, Channel.GetRecordCompressionFormat());
+            // An HQX recording goes into an AVI file, every other codec into MXF.
+            var codec = Channel.GetRecordCompressionFormat();
+            var clipName = name ?? (string)Config.NewClipNamingRule ?? string.Empty;
+            var clip = codec == RecordContainerCodec.AviHqx
+                ? ContentsManager.Clip.CreateRecording(clipName, bin, codec)
+                : ContentsManager.Clip.CreateMxfRecording(clipName, bin, codec);
             if (clip == null)
                 return null;
             if (!string.IsNullOrEmpty(recTimecode))

@@ -1,2 +1,3 @@
-// The tests reach the internal steps of the jobs that the licence checks refuse on this machine.
+// The tests reach internals: the steps of the jobs that the licence checks refuse on this machine,
+// and the channels' GPI control and engine.
 [assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Cytaria.Tests")]
