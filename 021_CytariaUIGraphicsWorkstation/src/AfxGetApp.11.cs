@@ -50,7 +50,7 @@ namespace Cytaria.UI.Graphics.Workstation
             bool ret = false;
             string materialName = "";
             bool proctected = false;
-            Cytaria.Contents.Database.CmResult cmResult = CmResult.ok;
+            Cytaria.Contents.Database.CmResult cmResult = CmResult.Success;
             if (material != null)
             {
                // A locked material is never checked or moved. It is only flagged so the warning
@@ -85,7 +85,7 @@ namespace Cytaria.UI.Graphics.Workstation
                         message = string.Format(Cytaria.Resource.Workstation.Resources.Str_Common_Contents_NotMove_Locked_WithName_Message, materialName);
                      }
                   }
-                   else if (cmResult == CmResult.shareFileUsed)
+                   else if (cmResult == CmResult.FailSharedFileUsed)
                   {
                      message = Cytaria.Resource.Workstation.Resources.Str_Message_SharedFileUsed;
                   }
@@ -126,12 +126,12 @@ namespace Cytaria.UI.Graphics.Workstation
                     // Rename.
                     switch (material.CanRename(clipName))
                     {
-                        case Cytaria.Contents.Database.CmResult.shareFileUsed:
+                        case Cytaria.Contents.Database.CmResult.FailSharedFileUsed:
                             message = Cytaria.Resource.Workstation.Resources.Str_Message_SharedFileUsed;
                             messageDialog.Show(message, title,
                                 System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                             break;
-                        case Cytaria.Contents.Database.CmResult.invalidParam:
+                        case Cytaria.Contents.Database.CmResult.FailArgumentNull:
                             message = Cytaria.Resource.Workstation.Resources.Str_Message_InvalidName;
                             messageDialog.Show(message, title,
                                 System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);

@@ -365,7 +365,7 @@ namespace Cytaria.UI.Graphics.Workstation
                         Event evt = GetCurrentEvent();
                         // Adding is refused only when there is an event and it is not a clip; with
                         // no current event, adding is allowed.
-                        if (evt != null && evt.EventType != Event.Type.Clip)
+                        if (evt != null && evt.EventType != Event.Type.ClipEvent)
                         {
                             return false;
                         }

@@ -40,7 +40,7 @@ namespace Cytaria.UI.Graphics.Workstation
         }
 
         Material.InhibitPairingReason result = material1.CanPairing(material2);
-        if (result == Material.InhibitPairingReason.Lock)
+        if (result == Material.InhibitPairingReason.Locked)
         {
           if (isShowMessage)
           {
@@ -51,7 +51,7 @@ namespace Cytaria.UI.Graphics.Workstation
           }
           return false;
         }
-        else if (result == Cytaria.Contents.Database.Material.InhibitPairingReason.Temp)
+        else if (result == Cytaria.Contents.Database.Material.InhibitPairingReason.Temporary)
         {
           if (isShowMessage)
           {
@@ -62,7 +62,7 @@ namespace Cytaria.UI.Graphics.Workstation
           }
           return false;
         }
-        else if (result == Cytaria.Contents.Database.Material.InhibitPairingReason.Locator9OutMaterial)
+        else if (result == Cytaria.Contents.Database.Material.InhibitPairingReason.OutputDeviceCount)
         {
           if (isShowMessage)
           {
@@ -73,7 +73,7 @@ namespace Cytaria.UI.Graphics.Workstation
           }
           return false;
         }
-        else if (result == Cytaria.Contents.Database.Material.InhibitPairingReason.Play1OutMaterial)
+        else if (result == Cytaria.Contents.Database.Material.InhibitPairingReason.OutputDeviceCount)
         {
           if (isShowMessage)
           {
@@ -84,7 +84,7 @@ namespace Cytaria.UI.Graphics.Workstation
           }
           return false;
         }
-        else if (result == Cytaria.Contents.Database.Material.InhibitPairingReason.NG)
+        else if (result == Cytaria.Contents.Database.Material.InhibitPairingReason.MaterialTypeMismatch)
         {
           if (isShowMessage)
           {
@@ -709,7 +709,7 @@ namespace Cytaria.UI.Graphics.Workstation
             if (phID >= 0 && phID < playlist.EventList.Count)
             {
               var phEvent = playlist.EventList[phID];
-              if (phEvent != null && phEvent.EventType == Event.Type.Placeholder)
+              if (phEvent != null && phEvent.EventType == Event.Type.PlaceHolderEvent)
               {
                 Cytaria.UI.TimeCode tc = new Cytaria.UI.TimeCode(phEvent.PlaylistHelper);
                 ObmeZo.CynodorTimeCodeCtrl ctrl = new ObmeZo.CynodorTimeCodeCtrl();

@@ -112,13 +112,13 @@ namespace Cytaria.UI.Graphics.Workstation
                 switch( playout.Channel )
                 {
                     case Third.Common.Application.ChannelType.P1:
-                        isPlaylist = (Third.Config.P1.DisplayMode.TypeValue == Third.Config.PlayerDisplayMode.PlaylistView);
+                        isPlaylist = (Third.Config.P1.DisplayMode.TypeValue == Third.Config.PlayerDisplayMode.Playlist);
                         break;
                     case Third.Common.Application.ChannelType.P2:
-                        isPlaylist = (Third.Config.P2.DisplayMode.TypeValue == Third.Config.PlayerDisplayMode.PlaylistView);
+                        isPlaylist = (Third.Config.P2.DisplayMode.TypeValue == Third.Config.PlayerDisplayMode.Playlist);
                         break;
                     case Third.Common.Application.ChannelType.P3:
-                        isPlaylist = (Third.Config.P3.DisplayMode.TypeValue == Third.Config.PlayerDisplayMode.PlaylistView);
+                        isPlaylist = (Third.Config.P3.DisplayMode.TypeValue == Third.Config.PlayerDisplayMode.Playlist);
                         break;
                     default:
                         break;
@@ -141,13 +141,13 @@ namespace Cytaria.UI.Graphics.Workstation
                     switch (playout.Channel)
                     {
                         case Third.Common.Application.ChannelType.P1:
-                            Third.Config.P1.DisplayMode.SetValue(mode == Forms.PlayerEditMode.ClipView ? Third.Config.PlayerDisplayMode.ClipView : Third.Config.PlayerDisplayMode.PlaylistView);
+                            Third.Config.P1.DisplayMode.SetValue(mode == Forms.PlayerEditMode.ClipView ? Third.Config.PlayerDisplayMode.Clip : Third.Config.PlayerDisplayMode.Playlist);
                             break;
                         case Third.Common.Application.ChannelType.P2:
-                            Third.Config.P2.DisplayMode.SetValue(mode == Forms.PlayerEditMode.ClipView ? Third.Config.PlayerDisplayMode.ClipView : Third.Config.PlayerDisplayMode.PlaylistView);
+                            Third.Config.P2.DisplayMode.SetValue(mode == Forms.PlayerEditMode.ClipView ? Third.Config.PlayerDisplayMode.Clip : Third.Config.PlayerDisplayMode.Playlist);
                             break;
                         case Third.Common.Application.ChannelType.P3:
-                            Third.Config.P3.DisplayMode.SetValue(mode == Forms.PlayerEditMode.ClipView ? Third.Config.PlayerDisplayMode.ClipView : Third.Config.PlayerDisplayMode.PlaylistView);
+                            Third.Config.P3.DisplayMode.SetValue(mode == Forms.PlayerEditMode.ClipView ? Third.Config.PlayerDisplayMode.Clip : Third.Config.PlayerDisplayMode.Playlist);
                             break;
                     }
                 }
@@ -172,7 +172,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 // The bool is stored as ToggleState, Enabled for true and Disabled for false. The
                 // getter reads it back through ToBool.
                 Third.Config.General.ShowMessage.ExportMediaFiles.SetValue(need ? 
-                            Third.Config.ToggleState.Enabled : Third.Config.ToggleState.Disabled);
+                            Third.Config.ToggleState.On : Third.Config.ToggleState.Off);
             }
 
             public static bool GetNeedToShowTwfFilesExportMessage()
@@ -183,7 +183,7 @@ namespace Cytaria.UI.Graphics.Workstation
             public static void SetNeedToShowTwfFilesExportMessage(bool need)
             {
                 Third.Config.General.ShowMessage.ExportTwfFiles.SetValue(need ? 
-                            Third.Config.ToggleState.Enabled : Third.Config.ToggleState.Disabled);
+                            Third.Config.ToggleState.On : Third.Config.ToggleState.Off);
             }
             #endregion
 

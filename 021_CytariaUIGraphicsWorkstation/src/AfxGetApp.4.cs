@@ -64,7 +64,7 @@ namespace Cytaria.UI.Graphics.Workstation
                                     aspectRatio = new Cytaria.UI.Fraction(3, 4);
                                     break;
 
-                                case Third.Config.DisplayAspect.Aspect16_9:
+                                case Third.Config.DisplayAspect._16_9:
                                     aspectRatio = new Cytaria.UI.Fraction(9, 16);
                                     break;
                             }

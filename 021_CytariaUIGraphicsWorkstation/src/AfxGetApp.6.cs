@@ -294,10 +294,10 @@ namespace Cytaria.UI.Graphics.Workstation
             {
                 switch (Third.Config.Display.DisplayViewMode.TypeValue)
                 {
-                    case Third.Config.DisplayViewMode.Type2_P1P2: return DisplayViewMode.Ch2_P1P2;
-                    case Third.Config.DisplayViewMode.Type2_R1P2: return DisplayViewMode.Ch2_R1P2;
-                    case Third.Config.DisplayViewMode.Type2_R1P1: return DisplayViewMode.Ch2_R1P1;
-                    case Third.Config.DisplayViewMode.Type3: return DisplayViewMode.Ch3;
+                    case Third.Config.DisplayViewMode._2ch_P1_P2: return DisplayViewMode.Ch2_P1P2;
+                    case Third.Config.DisplayViewMode._2ch_R1_P2: return DisplayViewMode.Ch2_R1P2;
+                    case Third.Config.DisplayViewMode._2ch_R1_P1: return DisplayViewMode.Ch2_R1P1;
+                    case Third.Config.DisplayViewMode._3ch: return DisplayViewMode.Ch3;
                     default: break;
                 }
                 // Any stored type not listed above, including an unset one, is treated as the
@@ -312,12 +312,12 @@ namespace Cytaria.UI.Graphics.Workstation
             {
                 switch (viewMode)
                 {
-                    case DisplayViewMode.Ch2_P1P2: Third.Config.Display.DisplayViewMode.SetValue(Third.Config.DisplayViewMode.Type2_P1P2); break;
-                    case DisplayViewMode.Ch2_R1P2: Third.Config.Display.DisplayViewMode.SetValue(Third.Config.DisplayViewMode.Type2_R1P2); break;
-                    case DisplayViewMode.Ch2_R1P1: Third.Config.Display.DisplayViewMode.SetValue(Third.Config.DisplayViewMode.Type2_R1P1); break;
+                    case DisplayViewMode.Ch2_P1P2: Third.Config.Display.DisplayViewMode.SetValue(Third.Config.DisplayViewMode._2ch_P1_P2); break;
+                    case DisplayViewMode.Ch2_R1P2: Third.Config.Display.DisplayViewMode.SetValue(Third.Config.DisplayViewMode._2ch_R1_P2); break;
+                    case DisplayViewMode.Ch2_R1P1: Third.Config.Display.DisplayViewMode.SetValue(Third.Config.DisplayViewMode._2ch_R1_P1); break;
                     // Ch3 and any other value are stored as Type3, so the round trip with
                     // GetDisplayViewMode keeps every mode.
-                    default: Third.Config.Display.DisplayViewMode.SetValue(Third.Config.DisplayViewMode.Type3); break;
+                    default: Third.Config.Display.DisplayViewMode.SetValue(Third.Config.DisplayViewMode._3ch); break;
                 }
             }
             #endregion

@@ -38,7 +38,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     }
                     if (result == STATUS_PLACEHOLDER_REPLACE_USERMATERIALDURATION)
                     {
-                        return Cytaria.Contents.Database.Event.ReplaceMethod.USERMATERIAL;
+                        return Cytaria.Contents.Database.Event.ReplaceMethod.UseMaterialDuration;
                     }
                     if (result == STATUS_PLACEHOLDER_REPLACE_DURATIONALIGNMARKIN)
                     {
@@ -50,7 +50,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     }
                     // Any stored value that matches none of the three statuses falls back to using
                     // the material duration.
-                    return Cytaria.Contents.Database.Event.ReplaceMethod.USERMATERIAL;
+                    return Cytaria.Contents.Database.Event.ReplaceMethod.UseMaterialDuration;
                 }
                 /// <summary>
                 /// Only the three known methods are written. Any other value leaves the stored
@@ -59,7 +59,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 public static void SetReplaceModeInLongerThanTarget(Cytaria.Contents.Database.Event.ReplaceMethod replaceMode)
                 {
                     // 尺オーバー時に素材尺を使用する
-                    if (replaceMode == Cytaria.Contents.Database.Event.ReplaceMethod.USERMATERIAL)
+                    if (replaceMode == Cytaria.Contents.Database.Event.ReplaceMethod.UseMaterialDuration)
                     {
                         GetItem(CONFIG_Playlist_PlaceholderUser_Replace_InLongerThanTarget).Value = STATUS_PLACEHOLDER_REPLACE_USERMATERIALDURATION;
                     }

@@ -22,49 +22,49 @@ namespace Cytaria.UI.Graphics.Workstation
             static Tuple<RecordContainerCodec, string, string>[] Table_CaptureFileFormats =
             {
                 // RecordFormatCategory.GV
-                Tuple.Create(RecordContainerCodec.GvAvi, "IxmeZo HQX (AVI)", "HQX (AVI)"),
-                Tuple.Create(RecordContainerCodec.GvMxf, "IxmeZo HQX (MXF)", "HQX (MXF)"),
+                Tuple.Create(RecordContainerCodec.AviHqx, "IxmeZo HQX (AVI)", "HQX (AVI)"),
+                Tuple.Create(RecordContainerCodec.MxfHqx, "IxmeZo HQX (MXF)", "HQX (MXF)"),
 
                 // RecordFormatCategory.XDCAM
-                Tuple.Create(RecordContainerCodec.MxfXdcam_1, "XDCAM HD422 (MXF)", "XDCAM (MXF)"),
-                Tuple.Create(RecordContainerCodec.MxfXdcam_2, "XDCAM HD (MXF)", "XDCAM (MXF)"),
-                Tuple.Create(RecordContainerCodec.MxfXdcam_3, "XDCAM IMX (MXF)", "XDCAM (MXF)"),
-                Tuple.Create(RecordContainerCodec.MxfXdcam_4, "XDCAM DV (MXF)", "XDCAM (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfXdcamHd422, "XDCAM HD422 (MXF)", "XDCAM (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfXdcamHd, "XDCAM HD (MXF)", "XDCAM (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfXdcamImx, "XDCAM IMX (MXF)", "XDCAM (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfXdcamDv, "XDCAM DV (MXF)", "XDCAM (MXF)"),
 
                 // RecordFormatCategory.ProRes
-                Tuple.Create(RecordContainerCodec.MxfProRes_1, "Apple ProRes 422 HQ (MXF)", "ProRes (MXF)"),
-                Tuple.Create(RecordContainerCodec.MxfProRes_2, "Apple ProRes 422 (MXF)",    "ProRes (MXF)"),
-                Tuple.Create(RecordContainerCodec.MxfProRes_3, "Apple ProRes 422 LT (MXF)", "ProRes (MXF)"),
-                Tuple.Create(RecordContainerCodec.MxfProRes_4, "Apple ProRes 422 Proxy (MXF)", "ProRes (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfProRes422Hq, "Apple ProRes 422 HQ (MXF)", "ProRes (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfProRes422, "Apple ProRes 422 (MXF)",    "ProRes (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfProRes422Lt, "Apple ProRes 422 LT (MXF)", "ProRes (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfProRes422Proxy, "Apple ProRes 422 Proxy (MXF)", "ProRes (MXF)"),
 
                 // RecordFormatCategory.DNxHD
-                Tuple.Create(RecordContainerCodec.MxfDNEG_1, "Avid DNxHD 220 (MXF)", "DNxHD (MXF)"),
-                Tuple.Create(RecordContainerCodec.MxfDNEG_2, "Avid DNxHD 145 (MXF)", "DNxHD (MXF)"),
-                Tuple.Create(RecordContainerCodec.MxfDNEG_3, "Avid DNxHD 100 (MXF)", "DNxHD (MXF)"),
-                Tuple.Create(RecordContainerCodec.MxfDNEG_4, "Avid DNxHD 36 (MXF)", "DNxHD (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfDnxhd220, "Avid DNxHD 220 (MXF)", "DNxHD (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfDnxhd145, "Avid DNxHD 145 (MXF)", "DNxHD (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfDnxhd100, "Avid DNxHD 100 (MXF)", "DNxHD (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfDnxhd36, "Avid DNxHD 36 (MXF)", "DNxHD (MXF)"),
 
                 // RecordFormatCategory.XAVC
-                Tuple.Create(RecordContainerCodec.MxfXAVC_1, "XAVC 4K Intra Class480 CBG (MXF)", "XAVC (MXF)"),
-                Tuple.Create(RecordContainerCodec.MxfXAVC_2, "XAVC 4K Intra Class480 VBR (MXF)", "XAVC (MXF)"),
-                Tuple.Create(RecordContainerCodec.MxfXAVC_3, "XAVC 4K Intra Class300 CBG (MXF)", "XAVC (MXF)"),
-                Tuple.Create(RecordContainerCodec.MxfXAVC_4, "XAVC 4K Intra Class300 VBR (MXF)", "XAVC (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfXavcI4K480C, "XAVC 4K Intra Class480 CBG (MXF)", "XAVC (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfXavcI4K480V, "XAVC 4K Intra Class480 VBR (MXF)", "XAVC (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfXavcI4K300C, "XAVC 4K Intra Class300 CBG (MXF)", "XAVC (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfXavcI4K300V, "XAVC 4K Intra Class300 VBR (MXF)", "XAVC (MXF)"),
 
-                Tuple.Create(RecordContainerCodec.MxfXAVC_5,  "XAVC QFHD Intra Class480 CBG (MXF)", "XAVC (MXF)"),
-                Tuple.Create(RecordContainerCodec.MxfXAVC_6,  "XAVC QFHD Intra Class480 VBR (MXF)", "XAVC (MXF)"),
-                Tuple.Create(RecordContainerCodec.MxfXAVC_7,  "XAVC QFHD Intra Class300 CBG (MXF)", "XAVC (MXF)"),
-                Tuple.Create(RecordContainerCodec.MxfXAVC_8,  "XAVC QFHD Intra Class300 VBR (MXF)", "XAVC (MXF)"),
-                Tuple.Create(RecordContainerCodec.MxfXAVC_9,  "XAVC QFHD Long422 200 (MXF)",        "XAVC (MXF)"),
-                Tuple.Create(RecordContainerCodec.MxfXAVC_10, "XAVC QFHD Long422 140 (MXF)",        "XAVC (MXF)"),
-                Tuple.Create(RecordContainerCodec.MxfXAVC_11, "XAVC QFHD Long422 100 (MXF)",        "XAVC (MXF)"),
-                Tuple.Create(RecordContainerCodec.MxfXAVC_12, "XAVC QFHD Long 150 (MXF)",           "XAVC (MXF)"),
-                Tuple.Create(RecordContainerCodec.MxfXAVC_13, "XAVC QFHD Long 100 (MXF)",           "XAVC (MXF)"),
-                Tuple.Create(RecordContainerCodec.MxfXAVC_14, "XAVC QFHD Long 60 (MXF)",            "XAVC (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfXavcIQfhd480C,  "XAVC QFHD Intra Class480 CBG (MXF)", "XAVC (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfXavcIQfhd480V,  "XAVC QFHD Intra Class480 VBR (MXF)", "XAVC (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfXavcIQfhd300C,  "XAVC QFHD Intra Class300 CBG (MXF)", "XAVC (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfXavcIQfhd300V,  "XAVC QFHD Intra Class300 VBR (MXF)", "XAVC (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfXavcL422Qfhd200,  "XAVC QFHD Long422 200 (MXF)",        "XAVC (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfXavcL422Qfhd140, "XAVC QFHD Long422 140 (MXF)",        "XAVC (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfXavcL422Qfhd100, "XAVC QFHD Long422 100 (MXF)",        "XAVC (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfXavcLQfhd150, "XAVC QFHD Long 150 (MXF)",           "XAVC (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfXavcLQfhd100, "XAVC QFHD Long 100 (MXF)",           "XAVC (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfXavcLQfhd60, "XAVC QFHD Long 60 (MXF)",            "XAVC (MXF)"),
 
-                Tuple.Create(RecordContainerCodec.MxfXAVC_15, "XAVC HD Intra Class100 (MXF)", "XAVC (MXF)"),
-                Tuple.Create(RecordContainerCodec.MxfXAVC_16, "XAVC HD Intra Class50 (MXF)",  "XAVC (MXF)"),
-                Tuple.Create(RecordContainerCodec.MxfXAVC_17, "XAVC HD Long422 50 (MXF)",     "XAVC (MXF)"),
-                Tuple.Create(RecordContainerCodec.MxfXAVC_18, "XAVC HD Long422 35 (MXF)",     "XAVC (MXF)"),
-                Tuple.Create(RecordContainerCodec.MxfXAVC_19, "XAVC HD Long422 25 (MXF)",     "XAVC (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfXavcIHd100, "XAVC HD Intra Class100 (MXF)", "XAVC (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfXavcIHd50, "XAVC HD Intra Class50 (MXF)",  "XAVC (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfXavcL422Hd50, "XAVC HD Long422 50 (MXF)",     "XAVC (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfXavcL422Hd35, "XAVC HD Long422 35 (MXF)",     "XAVC (MXF)"),
+                Tuple.Create(RecordContainerCodec.MxfXavcL422Hd25, "XAVC HD Long422 25 (MXF)",     "XAVC (MXF)"),
             };
 
             /// <summary>

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
@@ -127,9 +127,9 @@ namespace Cytaria.UI.Graphics.Workstation
                 switch (value)
                 {
                     case "4:3":
-                        return DisplayAspectT.AspectFourThird;
+                        return DisplayAspectT.Ratio4To3;
                     case "16:9":
-                        return DisplayAspectT.AspectSixDecimalFour;
+                        return DisplayAspectT.Ratio16To9;
                     default:
                         return DisplayAspectT.AspectFull;
                 }
@@ -146,17 +146,28 @@ namespace Cytaria.UI.Graphics.Workstation
             }
 
             /// <summary>
+            /// Whether an import keeps the file as it is or transcodes it (and for the web
+            /// version of a format, to its web form).
+            /// </summary>
+            public enum ImportTransferKind
+            {
+                None,
+                Transcode,
+                TranscodeWeb,
+            }
+
+            /// <summary>
             /// Decides whether an imported clip is transcoded, based on its media location, its
             /// format flags and the per-format import settings. A null clip or null media gives
             /// None.
             /// </summary>
-            public static TransferMode GetImportTransferMode(Clip clip)
+            public static ImportTransferKind GetImportTransferMode(Clip clip)
             {
                 try
                 {
                     if (clip == null || clip.Media == null)
                     {
-                        return TransferMode.None;
+                        return ImportTransferKind.None;
                     }
 
                     // FTP media carries no capability or compatibility flags here, so the decision
@@ -167,37 +178,37 @@ namespace Cytaria.UI.Graphics.Workstation
                         string extension = System.IO.Path.GetExtension(clip.Media.MediaPath);
                         if (string.IsNullOrEmpty(extension))
                         {
-                            return TransferMode.None;
+                            return ImportTransferKind.None;
                         }
                         else if (extension.Equals(".mxf", StringComparison.InvariantCultureIgnoreCase))
                         {
                             // For an FTP .mxf file, only the Transcode setting transcodes. Whether
                             // a proxy exists is not considered here.
-                            return Third.Config.Transfer.Import.MXF.Transcode.TypeValue == MxfImportFormat.Transcode ?
-                                TransferMode.Transcode : TransferMode.None;
+                            return Third.Config.Transfer.Import.MXF.Transcode.TypeValue == MxfImportFormat.AviHqx ?
+                                ImportTransferKind.Transcode : ImportTransferKind.None;
                         }
                         else if (extension.Equals(".mov", StringComparison.InvariantCultureIgnoreCase))
                         {
                             // For QuickTime the setting that triggers transcoding is H264.
                             return Third.Config.Transfer.Import.QuickTime.Transcode.TypeValue == QuickTimeImportFormat.H264 ?
-                                TransferMode.Transcode : TransferMode.None;
+                                ImportTransferKind.Transcode : ImportTransferKind.None;
                         }
                         else if (new[] { ".m2ts", ".mts" }.Any(x => extension.Equals(x, StringComparison.InvariantCultureIgnoreCase)))
                         {
-                            return Third.Config.Transfer.Import.AVCHD.Transcode.TypeValue == AvchdImportFormat.Transcode ?
-                                TransferMode.Transcode : TransferMode.None;
+                            return Third.Config.Transfer.Import.AVCHD.Transcode.TypeValue == AvchdImportFormat.AviHqx ?
+                                ImportTransferKind.Transcode : ImportTransferKind.None;
                         }
                         else if (extension.Equals(".avi", StringComparison.InvariantCultureIgnoreCase))
                         {
-                            return TransferMode.None;
+                            return ImportTransferKind.None;
                         }
                         else if (extension.Equals(".twf", StringComparison.InvariantCultureIgnoreCase))
                         {
-                            return TransferMode.None;
+                            return ImportTransferKind.None;
                         }
                         else
                         {
-                            return TransferMode.Transcode;
+                            return ImportTransferKind.Transcode;
                         }
                     }
                     else
@@ -207,184 +218,141 @@ namespace Cytaria.UI.Graphics.Workstation
                         // The branches are tested in this order and the first match wins. A clip
                         // with several compatibility flags takes the earliest one: CytariaMxf,
                         // then Xdcam, XdcamEx, P2, AVCHD, QuickTime, Slash and Xavc.
-                        if ((compatibilities & CompatibilityFlags.CytariaMxf) == CompatibilityFlags.CytariaMxf)
+                        if ((compatibilities & CompatibilityFlags.Mxf) == CompatibilityFlags.Mxf)
                         {
                             // Transcoding is skipped only when both conditions hold: the format
                             // setting is not Transcode and the media already has a proxy. For
                             // example, a non-Transcode setting with no proxy still gives
                             // Transcode.
-                            if (Third.Config.Transfer.Import.MXF.Transcode.TypeValue != MxfImportFormat.Transcode && (capabilities & CapabilityFlags.Proxy) != 0)
+                            if (Third.Config.Transfer.Import.MXF.Transcode.TypeValue != MxfImportFormat.AviHqx && (capabilities & CapabilityFlags.Proxy) != 0)
                             {
-                                return TransferMode.None;
+                                return ImportTransferKind.None;
                             }
-                            return TransferMode.Transcode;
+                            return ImportTransferKind.Transcode;
                         }
                         else if ((compatibilities & CompatibilityFlags.Xdcam) == CompatibilityFlags.Xdcam)
                         {
-                            if (Third.Config.Transfer.Import.Xdcam.Transcode.TypeValue != XdcamImportFormat.Transcode && (capabilities & CapabilityFlags.Proxy) != 0)
+                            if (Third.Config.Transfer.Import.Xdcam.Transcode.TypeValue != XdcamImportFormat.AviHqx && (capabilities & CapabilityFlags.Proxy) != 0)
                             {
-                                return TransferMode.None;
+                                return ImportTransferKind.None;
                             }
-                            return TransferMode.Transcode;
+                            return ImportTransferKind.Transcode;
                         }
                         else if ((compatibilities & CompatibilityFlags.XdcamEx) == CompatibilityFlags.XdcamEx)
                         {
-                            if (Third.Config.Transfer.Import.XdcamEx.Transcode.TypeValue != XdcamExImportFormat.Transcode && (capabilities & CapabilityFlags.Proxy) != 0)
+                            if (Third.Config.Transfer.Import.XdcamEx.Transcode.TypeValue != XdcamExImportFormat.AviHqx && (capabilities & CapabilityFlags.Proxy) != 0)
                             {
-                                return TransferMode.None;
+                                return ImportTransferKind.None;
                             }
-                            return TransferMode.Transcode;
+                            return ImportTransferKind.Transcode;
                         }
                         else if ((compatibilities & (CompatibilityFlags.AvcIntra | CompatibilityFlags.DvHd)) != 0 &&
-                                (compatibilities & CompatibilityFlags.CytariaMxf) != CompatibilityFlags.CytariaMxf)
+                                (compatibilities & CompatibilityFlags.Mxf) != CompatibilityFlags.Mxf)
                         {
                             // Under P2 the transcode setting with a Web capability yields
                             // TranscodeWeb. This check comes before the proxy test, so a clip with
                             // both Web and Proxy capabilities gets TranscodeWeb rather than None.
-                            if ((Third.Config.Transfer.Import.P2.Transcode.TypeValue == P2ImportFormat.Transcode && (capabilities & CapabilityFlags.Web) == CapabilityFlags.Web))
+                            if ((Third.Config.Transfer.Import.P2.Transcode.TypeValue == P2ImportFormat.AviHqx && (capabilities & CapabilityFlags.Web) == CapabilityFlags.Web))
                             {
-                                return TransferMode.TranscodeWeb;
+                                return ImportTransferKind.TranscodeWeb;
                             }
                             else if (Third.Config.Transfer.Import.P2.Transcode.TypeValue != P2ImportFormat.GoneProxy && (capabilities & CapabilityFlags.Proxy) != 0)
                             {
-                                return TransferMode.None;
+                                return ImportTransferKind.None;
                             }
-                            return TransferMode.Transcode;
+                            return ImportTransferKind.Transcode;
                         }
                         else if ((compatibilities & CompatibilityFlags.Avchd) == CompatibilityFlags.Avchd)
                         {
-                            if (Third.Config.Transfer.Import.AVCHD.Transcode.TypeValue != AvchdImportFormat.Transcode && (capabilities & CapabilityFlags.Proxy) != 0)
+                            if (Third.Config.Transfer.Import.AVCHD.Transcode.TypeValue != AvchdImportFormat.AviHqx && (capabilities & CapabilityFlags.Proxy) != 0)
                             {
-                                return TransferMode.None;
+                                return ImportTransferKind.None;
                             }
-                            return TransferMode.Transcode;
+                            return ImportTransferKind.Transcode;
                         }
                         else if ((compatibilities & (CompatibilityFlags.QuickTime | CompatibilityFlags.Xavc)) == CompatibilityFlags.QuickTime)
                         {
                             if (Third.Config.Transfer.Import.QuickTime.Transcode.TypeValue != QuickTimeImportFormat.H264 && (capabilities & CapabilityFlags.Proxy) != 0)
                             {
-                                return TransferMode.None;
+                                return ImportTransferKind.None;
                             }
-                            return TransferMode.Transcode;
+                            return ImportTransferKind.Transcode;
                         }
                         else if ((compatibilities & CompatibilityFlags.Slash) == CompatibilityFlags.Slash)
                         {
                             // Slash reads no setting. A proxy alone decides the mode.
                             if (capabilities.HasFlag(CapabilityFlags.Proxy))
                             {
-                                return TransferMode.None;
+                                return ImportTransferKind.None;
                             }
-                            return TransferMode.Transcode;
+                            return ImportTransferKind.Transcode;
                         }
                         else if ((compatibilities & CompatibilityFlags.Xavc) == CompatibilityFlags.Xavc &&
-                            (compatibilities & CompatibilityFlags.CytariaMxf) != CompatibilityFlags.CytariaMxf)
+                            (compatibilities & CompatibilityFlags.Mxf) != CompatibilityFlags.Mxf)
                         {
-                            if (Third.Config.Transfer.Import.Xavc.Transcode.TypeValue != XavcImportFormat.Transcode &&
+                            if (Third.Config.Transfer.Import.Xavc.Transcode.TypeValue != XavcImportFormat.AviHqx &&
                                 (capabilities & CapabilityFlags.Proxy) != 0)
                             {
-                                return TransferMode.None;
+                                return ImportTransferKind.None;
                             }
-                            return TransferMode.Transcode;
+                            return ImportTransferKind.Transcode;
                         }
                         else
                         {
-                            return TransferMode.None;
+                            return ImportTransferKind.None;
                         }
                     }
                 }
                 catch (Exception ex)
                 {
-                    return TransferMode.None;
+                    return ImportTransferKind.None;
                 }
             }
 
             /// <summary>
-            /// Maps the AVI export transcode type to a transfer mode. Only Video media is mapped.
-            /// When isExport is true, the AVI transcode switch must also be on.
+            /// The format a "convert" of material is written in (an export through the AVI export
+            /// settings, Transfer/Export/Avi/ConvertSetting/ConvertFormatCategory): MXF HQX unless
+            /// the settings name another. For an export (<paramref name="isExport"/>) with the
+            /// AVI transcode switch off the file is written as it is (Auto). Only video media is
+            /// converted; other media give Auto.
             /// </summary>
             public static TransferMode GetExportTransferMode(MediaType mediaType, bool isExport)
             {
-                #region ExportToAviTransferOption
-                if (mediaType == MediaType.Video)
+                if (mediaType == MediaType.Playlist || mediaType == MediaType.WindowsMediaAudio || mediaType == MediaType.Unknown)
                 {
-                    // When isExport is false, the transcode type is mapped even if the export
-                    // transcode switch is off.
-                    if (!isExport || Third.Config.Transfer.Export.Avi.Transcode.Item.ToBool() == true)
-                    {
-                        // Any ConvertVideoFormat value not listed below falls out of the switch
-                        // and returns None.
-                        switch (Third.Config.Transfer.Export.Avi.TranscodeType.TypeValue)
-                        {
-                            case ConvertVideoFormat.MpegVideoMpegAudio_LowQuality_Wmv_LowQuality:
-                            case ConvertVideoFormat.MpegVideoMpegAudio_LowQuality_Wmv_HighQuality:
-                            case ConvertVideoFormat.MpegVideoMpegAudio_NormalQuality_Wmv_NormalQuality:
-                            case ConvertVideoFormat.MpegVideoMpegAudio_HighQuality_Wmv_HighQuality:
-                                return TransferMode.TranscodeHi;
-
-                            case ConvertVideoFormat.Ffv1Video_NtscSize_QuicktimeSmall_NtscSize:
-                            case ConvertVideoFormat.Ffv1Video_PalSize_QuicktimeSmall_PalSize:
-                            case ConvertVideoFormat.Ffv1Video_NtscSize_ParSize_QuicktimeSmall_WmvSmall:
-                            case ConvertVideoFormat.Ffv1Video_NtscSize_ParSize_QuicktimeSmall_QuicktimeSmall:
-                            case ConvertVideoFormat.Ffv1Video_PalSize_ParSize_QuicktimeSmall_WmvSmall:
-                                return TransferMode.TranscodeSD;
-
-                            case ConvertVideoFormat.Ffv1Video_NtscSize_QuicktimeLarge_NtscSize:
-                            case ConvertVideoFormat.Ffv1Video_PalSize_QuicktimeLarge_PalSize:
-                            case ConvertVideoFormat.Ffv1Video_PalSize_ParSize_QuicktimeLarge_PalSize:
-                                return TransferMode.TranscodeHD;
-
-                            case ConvertVideoFormat.Ffv1Video_NtscSize_QuicktimeSmall_ParSize:
-                            case ConvertVideoFormat.Ffv1Video_PalSize_QuicktimeSmall_ParSize:
-                            case ConvertVideoFormat.MpegVideoMpegAudio_NormalQuality_Wmv_NormalQuality_Smaller:
-                            case ConvertVideoFormat.MpegVideoMpegAudio_NormalQuality_MpegAudio_128k_Smaller:
-                            case ConvertVideoFormat.MpegVideoMpegAudio_HighQuality_MpegAudio_192k_Smaller:
-                                return TransferMode.TranscodeLow;
-
-                            case ConvertVideoFormat.Ffv1Video_NtscSize_ParSize_QuicktimeLarge_WmvSmall:
-                            case ConvertVideoFormat.Ffv1Video_NtscSize_ParSize_QuicktimeLarge_QuicktimeSmall:
-                            case ConvertVideoFormat.Ffv1Video_NtscSize_ParSize_QuicktimeLarge_QuicktimeLarge:
-                                return TransferMode.TranscodeProxy;
-
-                            case ConvertVideoFormat.Ffv1Video_PalSize_ParSize_QuicktimeLarge_WmvSmall:
-                                return TransferMode.TranscodeRemainingFiles;
-
-                            case ConvertVideoFormat.Ffv1Video_NtscSize_ParSize_Flc_QuicktimeSmall_PalSize:
-                            case ConvertVideoFormat.Ffv1Video_NtscSize_PalCode_ParSize_Flc_QuicktimeSmall_PalSize:
-                            case ConvertVideoFormat.Ffv1Video_NtscSize_ParSize_Flc_QuicktimeSmall_QuicktimeSmall_PalSize:
-                            case ConvertVideoFormat.Ffv1Video_NtscSize_ParSize_Flc_QuicktimeLarge_PalSize:
-                            case ConvertVideoFormat.Ffv1Video_NtscSize_PalCode_ParSize_Flc_QuicktimeLarge_PalSize:
-                            case ConvertVideoFormat.Ffv1Video_NtscSize_ParSize_Flc_QuicktimeLarge_QuicktimeLarge_PalSize:
-                            case ConvertVideoFormat.Ffv1Video_PalSize_ParSize_Flc_QuicktimeSmall_NtscSize:
-                            case ConvertVideoFormat.Ffv1Video_PalSize_NtscCode_ParSize_Flc_QuicktimeSmall_NtscSize:
-                            case ConvertVideoFormat.Ffv1Video_PalSize_ParSize_Flc_QuicktimeSmall_QuicktimeSmall_NtscSize:
-                            case ConvertVideoFormat.Ffv1Video_PalSize_ParSize_Flc_QuicktimeLarge_NtscSize:
-                            case ConvertVideoFormat.Ffv1Video_PalSize_NtscCode_ParSize_Flc_QuicktimeLarge_NtscSize:
-                            case ConvertVideoFormat.Ffv1Video_PalSize_ParSize_Flc_QuicktimeLarge_QuicktimeLarge_NtscSize:
-                            case ConvertVideoFormat.Ffv1Video_NtscSize_ParSize_Flc_WmvSmall_PalSize:
-                            case ConvertVideoFormat.Ffv1Video_NtscSize_ParSize_Flc_WmvLarge_PalSize:
-                            case ConvertVideoFormat.Ffv1Video_PalSize_ParSize_Flc_WmvSmall_NtscSize:
-                            case ConvertVideoFormat.Ffv1Video_PalSize_ParSize_Flc_WmvLarge_NtscSize:
-                            case ConvertVideoFormat.Ffv1Video_NtscSize_Flc_QuicktimeSmall_NtscSize:
-                            case ConvertVideoFormat.Ffv1Video_NtscSize_Flc_QuicktimeLarge_NtscSize:
-                            case ConvertVideoFormat.Ffv1Video_PalSize_Flc_QuicktimeSmall_PalSize:
-                                return TransferMode.TranscodeMicro;
-
-                            case ConvertVideoFormat.MpegVideoMpegAudio_LowQuality_MpegAudio_64k:
-                            case ConvertVideoFormat.MpegVideoMpegAudio_NormalQuality_MpegAudio_128k:
-                            case ConvertVideoFormat.MpegVideoMpegAudio_HighQuality_MpegAudio_192k:
-                            case ConvertVideoFormat.MpegVideoMpegAudio_HighQuality_MpegAudio_256k:
-                                return TransferMode.TranscodeMpeg;
-
-                            case ConvertVideoFormat.WmvVideoWmaAudio_LowQuality:
-                            case ConvertVideoFormat.WmvVideoWmaAudio_NormalQuality:
-                            case ConvertVideoFormat.WmvVideoWmaAudio_HighQuality:
-                            case ConvertVideoFormat.WmvVideoWmaAudio_HighQuality_Smaller:
-                                return TransferMode.TranscodeWmv;
-                        }
-                    }
+                    return TransferMode.Auto;
                 }
-                #endregion
-                return TransferMode.None;
+                if (isExport && !Third.Config.Transfer.Export.Avi.Transcode.Item.ToBool())
+                {
+                    return TransferMode.Auto;
+                }
+                ConvertFormatCategory category;
+                try
+                {
+                    category = Third.Config.Transfer.Export.Avi.ConvertSetting.ConvertFormatCategory.TypeValue;
+                }
+                catch (Exception)
+                {
+                    return TransferMode.MxfHqx;
+                }
+                return ToTransferMode(category);
+            }
+
+            /// <summary>The transfer mode writing a convert format category.</summary>
+            public static TransferMode ToTransferMode(ConvertFormatCategory category)
+            {
+                switch (category)
+                {
+                    case ConvertFormatCategory.MxfXavc: return TransferMode.MxfXavc;
+                    case ConvertFormatCategory.MxfXdcam: return TransferMode.MxfXdcam;
+                    case ConvertFormatCategory.MxfProRes: return TransferMode.MxfProRes;
+                    case ConvertFormatCategory.MovProRes: return TransferMode.MovProRes;
+                    case ConvertFormatCategory.MxfDnxhr: return TransferMode.MxfDnxhr;
+                    case ConvertFormatCategory.MovDnxhr: return TransferMode.MovDnxhr;
+                    case ConvertFormatCategory.MxfDnxhd: return TransferMode.MxfDnxhd;
+                    case ConvertFormatCategory.MovDnxhd: return TransferMode.MovDnxhd;
+                    default: return TransferMode.MxfHqx;
+                }
             }
 
             public static string GetPlaylistEventTemplateFadeInMode()
@@ -538,20 +506,20 @@ namespace Cytaria.UI.Graphics.Workstation
                 // value, including a Next setting, yields EventEffect.Next.
                 switch (GetPlaylistEventTemplateEndAction())
                 {
-                    case EventEndAction.Stop:
-                        item.Action = EventEffect.Stop;
+                    case EventEndAction.None:
+                        item.Action = EventEffect.None;
                         break;
-                    case EventEndAction.FadeToBlack:
-                        item.Action = EventEffect.FadeToBlack;
+                    case EventEndAction.ShowBlack:
+                        item.Action = EventEffect.ShowBlack;
                         break;
-                    case EventEndAction.Jump:
-                        item.Action = EventEffect.Jump;
+                    case EventEndAction.Loop:
+                        item.Action = EventEffect.Loop;
                         break;
-                    case EventEndAction.Previous:
-                        item.Action = EventEffect.Previous;
+                    case EventEndAction.Loop:
+                        item.Action = EventEffect.Loop;
                         break;
-                    case EventEndAction.Hold:
-                        item.Action = EventEffect.Hold;
+                    case EventEndAction.FreezeOnLastFrame:
+                        item.Action = EventEffect.FreezeOnLastFrame;
                         break;
                     case EventEndAction.Loop:
                         item.Action = EventEffect.Loop;

@@ -541,7 +541,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 {
                     return "";
                 }
-                if (AfxGetApp.Config.GetImportTransferMode(clip) == TransferMode.None)
+                if (AfxGetApp.Config.GetImportTransferMode(clip) == AfxGetApp.Config.ImportTransferKind.None)
                 {
                     return AfxGetApp.Database.GetClipCodecString(clip);
                 }

@@ -241,7 +241,7 @@ namespace Cytaria.UI.Graphics.Workstation
 
                     // Only the DEVICE_NOT_EMBEDDED_STORAGE result blocks deletion here; every
                     // other CanDelete result lets it go ahead.
-                    if (bin != null && bin.CanDelete() == CmResult.DEVICE_NOT_EMBEDDED_STORAGE)
+                    if (bin != null && bin.CanDelete() == CmResult.Fail)
                     {
                         if (isShowConfirm)
                         {
@@ -267,7 +267,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     {
                         eDragDropType = (DragDropDataType)dragdrop.Type;
                     }
-                    if (eDragDropType == DragDropDataType.Contents)
+                    if (eDragDropType == DragDropDataType.ContentsData)
                     {
                         return true;
                     }

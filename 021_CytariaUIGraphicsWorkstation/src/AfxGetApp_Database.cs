@@ -56,8 +56,8 @@ namespace Cytaria.UI.Graphics.Workstation
                         var materials = from materialHelper in playlistList.OfType<Playlist>()
                                                                         let playlistHelper = materialHelper
                                                                         where playlistHelper.HasPlaceHolder
-                                                                        where playlistHelper.EventList.All(obj => obj.EventType == Cytaria.Contents.Database.Event.Type.Material ||
-                                                                                                            (obj.EventType == Cytaria.Contents.Database.Event.Type.Playlist && obj.PlaylistHelper.HasPlaceHolder))
+                                                                        where playlistHelper.EventList.All(obj => obj.EventType == Cytaria.Contents.Database.Event.Type.ClipEvent ||
+                                                                                                            (obj.EventType == Cytaria.Contents.Database.Event.Type.PlaylistEvent && obj.PlaylistHelper.HasPlaceHolder))
                                         select materialHelper;
 
                         playlistMaterList.AddRange(materials);
@@ -238,8 +238,8 @@ namespace Cytaria.UI.Graphics.Workstation
                     var materials = from materialHelper in materialList.OfType<Playlist>()
                                     let playlistHelper = materialHelper
                                     where playlistHelper.HasPlaceHolder
-                                    where playlistHelper.EventList.All(obj => obj.EventType == Cytaria.Contents.Database.Event.Type.Material ||
-                                                                        (obj.EventType == Cytaria.Contents.Database.Event.Type.Playlist && obj.PlaylistHelper.HasPlaceHolder))
+                                    where playlistHelper.EventList.All(obj => obj.EventType == Cytaria.Contents.Database.Event.Type.ClipEvent ||
+                                                                        (obj.EventType == Cytaria.Contents.Database.Event.Type.PlaylistEvent && obj.PlaylistHelper.HasPlaceHolder))
                                     select materialHelper;
 
                     playlistMaterList.AddRange(materials);

@@ -63,7 +63,7 @@ namespace Cytaria.UI.Graphics.Workstation
             int result = 0;
             // Columns with no branch here leave the result at 0, so those rows are ordered by the
             // creation-date tie-break alone.
-            if (tagetColumn == ContentsColumnIndex.Material_Color)
+            if (tagetColumn == ContentsColumnIndex.Material_Marker)
             {
                 result = Compare<int>(material1.Color(), material2.Color());
             }

@@ -44,11 +44,11 @@ namespace Cytaria.UI.Graphics.Workstation
 				// Outside workstation mode no confirmation is asked and the edit always proceeds.
 				if (AfxGetApp.General.IsWorkstationMode()) {
 					// 単一再生でメッセージ確認
-					if (targetPlayoutDev.Status.PlayerState == Cytaria.UI.DeviceState.PlaySingle) {
+					if (targetPlayoutDev.Status.PlayerState == Cytaria.UI.DeviceState.PLAY) {
 						var checkPlaylist2 = targetPlayoutDev.Status.CurrentMaterial as Playlist;
 						// CurrentMaterialがPlaylistで、かつPlaylist再生だった場合は完全に再生を抜けていると解釈する
 						if (checkPlaylist2 != null
-							&& checkPlaylist2.PlaylistType == PlaylistType.Playlist) {
+							&& checkPlaylist2.PlaylistType == PlaylistType.Normal) {
 							return false;
 						}
 						// 再生中に事件が置き換わる場合
@@ -84,7 +84,7 @@ namespace Cytaria.UI.Graphics.Workstation
 						if (player == null)
 							continue;
 						// 編集中の素材が再生中のプレイリストならば
-						if (player.Status.PlayerState == Cytaria.UI.DeviceState.PlaySingle) {
+						if (player.Status.PlayerState == Cytaria.UI.DeviceState.PLAY) {
 							var playingEventIndex = player.Status.CurrentEventIndex;
 							var playingPlaylist = player.Status.CurrentMaterial as Playlist;
 							if (playingPlaylist != null) {
@@ -319,7 +319,7 @@ namespace Cytaria.UI.Graphics.Workstation
 					// Both channels must be unlocked and the pair must not be remote-only. Without
 					// sync, this channel must also allow local operation, and alpha mode must be
 					// off.
-					var ret = !paired.IsLocked() && (!pairedIsRc || pairedIsLocal) && (isSync || !rc || local) && (alphaMode == AlphaMode.None);
+					var ret = !paired.IsLocked() && (!pairedIsRc || pairedIsLocal) && (isSync || !rc || local) && (alphaMode == AlphaMode.Off);
 
 					// AlphaMode Fill and Key Mode のために同期ページが表示されている時には、
 					// 表示条件が変わってくるため、以下で条件を分岐する

@@ -230,7 +230,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 {
                     return false;
                 }
-                bool ret = clip.State == ClipState.CLIP_STATE_RECORDING;
+                bool ret = clip.State == ClipState.Recording;
                 // With isFailSafe false, only the stored clip state is used and the recorders are
                 // not consulted.
                 if (!isFailSafe)
@@ -245,7 +245,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 return (
                     Instance.UI.GetCurrentRecorders(x =>
                     {
-                        if (x != null && x.Status.RecorderState == DeviceState.Run)
+                        if (x != null && x.Status.RecorderState == DeviceState.PLAY)
                         {
                             Cytaria.Contents.Database.Clip clip2 = x.Status.CurrentMaterial as Cytaria.Contents.Database.Clip;
                             if (clip2 != null)

@@ -416,11 +416,11 @@ namespace Cytaria.UI.Graphics.Workstation
 				var status = item.CurrentStatus;
 				// TransferCompleted also counts as in progress, along with the waiting and
 				// starting states.
-				if (status == Item.Status.Requested ||
+				if (status == Item.Status.Waiting ||
 					status == Item.Status.Waiting ||
-					status == Item.Status.Starting ||
-					status == Item.Status.WaitingForDynamicPoolComplete ||
-					status == Item.Status.TransferCompleted)
+					status == Item.Status.Processing ||
+					status == Item.Status.Waiting ||
+					status == Item.Status.Done)
 				{
 					return true;
 				}

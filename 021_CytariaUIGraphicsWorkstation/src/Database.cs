@@ -120,7 +120,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 }
                 // A temporary clip that is still being copied has no settled length, so it shows
                 // no duration.
-                if (clip.State == ClipState.COPY_RUNNING && clip.IsTemporary)
+                if (clip.State == ClipState.Updating && clip.IsTemporary)
                 {
                     return null;
                 }
@@ -187,8 +187,8 @@ namespace Cytaria.UI.Graphics.Workstation
                 TimeCode baseTimecode = new TimeCode(clip);
                 switch (timeCodeSource)
                 {
-                    case TimeCodeSource.DOLLY: baseTimecode = clip.GetBaseTimecode(); break;
-                    case TimeCodeSource.SELECTED: //  → TimeCodeからの逆算
+                    case TimeCodeSource.Source: baseTimecode = clip.GetBaseTimecode(); break;
+                    case TimeCodeSource.Direct: //  → TimeCodeからの逆算
                         // If the selected timecode is smaller than the mark-in frame, the start
                         // lies before midnight, so one day is added. For example, with a one-day
                         // count of 100, a timecode of 5 and mark-in 10 give 95.
@@ -268,7 +268,7 @@ namespace Cytaria.UI.Graphics.Workstation
             public static TimeCode GetClipTimeCodeMarkIn(Clip clip)
             {
                 // A temporary clip that is still being copied has no mark-in to show.
-                if (clip != null && clip.State == ClipState.COPY_RUNNING && clip.IsTemporary)
+                if (clip != null && clip.State == ClipState.Updating && clip.IsTemporary)
                 {
                     return null;
                 }
@@ -284,7 +284,7 @@ namespace Cytaria.UI.Graphics.Workstation
             public static TimeCode GetClipTimeCodeMarkOut(Clip clip)
             {
                 // A temporary clip that is still being copied has no mark-out to show.
-                if (clip != null && clip.State == ClipState.COPY_RUNNING && clip.IsTemporary)
+                if (clip != null && clip.State == ClipState.Updating && clip.IsTemporary)
                 {
                     return null;
                 }
@@ -379,7 +379,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     Playlist playlist = eventObj.PlaylistHelper;
                     // For an event that is not on a timeline and uses DOLLY, the clip's recorded
                     // timecode is added to the position. Playlist material uses its first clip.
-                    if (!eventObj.IsTimelineEvent && eventObj.TimeCodeSource == TimeCodeSource.DOLLY)  //iClipのとき
+                    if (!eventObj.IsTimelineEvent && eventObj.TimeCodeSource == TimeCodeSource.Source)  //iClipのとき
                     {
                         Clip clip = eventObj.Material as Clip;
                         if (clip == null && eventObj.Material is Playlist)
@@ -402,7 +402,7 @@ namespace Cytaria.UI.Graphics.Workstation
                             tc = framePosTc.New();
                         }
                     }
-                    else if (!eventObj.IsTimelineEvent && eventObj.TimeCodeSource == TimeCodeSource.START_OF_DAY) //r2iのとき
+                    else if (!eventObj.IsTimelineEvent && eventObj.TimeCodeSource == TimeCodeSource.Derived) //r2iのとき
                     {
                         // START_OF_DAY events count from zero, so the position is returned as it
                         // is.
@@ -448,7 +448,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 try
                 {
                     Playlist playlist = eventObj.PlaylistHelper;
-                    if (!eventObj.IsTimelineEvent && eventObj.TimeCodeSource == TimeCodeSource.DOLLY)  //iClipのとき
+                    if (!eventObj.IsTimelineEvent && eventObj.TimeCodeSource == TimeCodeSource.Source)  //iClipのとき
                     {
                         Clip clip = eventObj.Material as Clip;
                         if (clip == null && eventObj.Material is Playlist)
@@ -471,7 +471,7 @@ namespace Cytaria.UI.Graphics.Workstation
                             tc = framePosTc.New();
                         }
                     }
-                    else if (!eventObj.IsTimelineEvent && eventObj.TimeCodeSource == TimeCodeSource.START_OF_DAY) //r2iのとき
+                    else if (!eventObj.IsTimelineEvent && eventObj.TimeCodeSource == TimeCodeSource.Derived) //r2iのとき
                     {
                         tc = framePosTc.New();
                     }
@@ -533,7 +533,7 @@ namespace Cytaria.UI.Graphics.Workstation
 
                 //clipによっては動画とタイムコードが紐付いていない状態のケースがある
                 //ゼロ位置から表示する
-                if (!eventObj.IsTimelineEvent && eventObj.TimeCodeSource == TimeCodeSource.DOLLY)  //iClipのとき
+                if (!eventObj.IsTimelineEvent && eventObj.TimeCodeSource == TimeCodeSource.Source)  //iClipのとき
                 {
                     TimeCode baseTimeCodeDefault = null;
                     Clip clip = eventObj.Material as Clip;
@@ -544,7 +544,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     }
                     if (!forceZeroStart)
                     {
-                        baseTimeCodeDefault = GetClipFirstFrameBaseTimeCode(clip, TimeCodeSource.DOLLY);
+                        baseTimeCodeDefault = GetClipFirstFrameBaseTimeCode(clip, TimeCodeSource.Source);
                     }
 
                     // Without forceZeroStart, this is still reached when the clip has no usable
@@ -561,7 +561,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     }
                     return timeCode;
                 }
-                else if (!eventObj.IsTimelineEvent && eventObj.TimeCodeSource == TimeCodeSource.START_OF_DAY)
+                else if (!eventObj.IsTimelineEvent && eventObj.TimeCodeSource == TimeCodeSource.Derived)
                 {
                     // ターゲットがRead to DaysのケースはEventObject.TimeCodeがInvalid値なので補正的に実行開始時間を0にする
                     // No.611対応と合わせ、初期値0になるので引き算していない
@@ -719,7 +719,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 _frame = eventObj.CueUpFrame;
                 // For a SELECTED playlist, the cue-up frame is moved by the playlist's chosen
                 // start timecode.
-                if (playlist.TimeCodeSource == TimeCodeSource.SELECTED)
+                if (playlist.TimeCodeSource == TimeCodeSource.Direct)
                 {
                     _frame += playlist.TimeCodeFrame;
                 }

@@ -70,9 +70,9 @@ namespace Cytaria.UI.Graphics.Workstation {
             //--------------
             // 置き換えモードの選択肢
             //--------------
-            comboReplaceMode.Items.Add( new PlaceholderReplaceMode( ReplaceMethod.Replace ) );
-            comboReplaceMode.Items.Add( new PlaceholderReplaceMode( ReplaceMethod.ReplaceFromStart ) );
-            comboReplaceMode.Items.Add( new PlaceholderReplaceMode( ReplaceMethod.ReplaceFromEnd ) );
+            comboReplaceMode.Items.Add( new PlaceholderReplaceMode( ReplaceMethod.UseMaterialDuration ) );
+            comboReplaceMode.Items.Add( new PlaceholderReplaceMode( ReplaceMethod.DurationAlignMarkIn ) );
+            comboReplaceMode.Items.Add( new PlaceholderReplaceMode( ReplaceMethod.DurationAlignMarkOut ) );
 
             // Kept above other windows and out of the taskbar so the dialog stays in front of the
             // editor that opened it.
@@ -266,17 +266,17 @@ namespace Cytaria.UI.Graphics.Workstation {
                 string strRetVal = "";
 
                 switch( ReplaceMode ) {
-                case ReplaceMethod.Replace:
+                case ReplaceMethod.UseMaterialDuration:
                 // Values outside the three listed modes are shown with the Replace label.
                 default:
                     strRetVal = Resources.Str_Config_ReplaceMode_Replace;
                     break;
 
-                case ReplaceMethod.ReplaceFromStart:
+                case ReplaceMethod.DurationAlignMarkIn:
                     strRetVal = Resources.Str_Config_ReplaceMode_ReplaceFromStart;
                     break;
                 
-                case ReplaceMethod.ReplaceFromEnd:
+                case ReplaceMethod.DurationAlignMarkOut:
                     strRetVal = Resources.Str_Config_ReplaceMode_ReplaceFromEnd;
                     break;
                 }

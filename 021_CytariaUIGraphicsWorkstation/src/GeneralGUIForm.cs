@@ -192,7 +192,7 @@ namespace Cytaria.UI.Graphics.Workstation
             // When neither radio is checked, the value passed to SetTimecodeDisplayMode is
             // returned, so an untouched page never reports a change here.
             if (this.radioTcDispMode_High.Checked)
-                return TimecodeDisplayMode.HighAccuracy;
+                return TimecodeDisplayMode.HighRate;
             else if (this.radioTcDispMode_Normal.Checked)
                 return TimecodeDisplayMode.Normal;
             else

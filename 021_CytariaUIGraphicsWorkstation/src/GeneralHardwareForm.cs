@@ -187,7 +187,7 @@ namespace Cytaria.UI.Graphics.Workstation
             // This compares display strings: the combo items must be the ToString() form of
             // SyncSource values for local sync to disable the shift. It throws if no item is
             // selected, so the list must be initialized first.
-            bool isVideoShiftEnable = (this.comboReference.SelectedItem.ToString() != SyncSource.LOCAL_SYNC.ToString());
+            bool isVideoShiftEnable = (this.comboReference.SelectedItem.ToString() != SyncSource.Internal.ToString());
             lbHShift.Enabled = isVideoShiftEnable;
             lbVShift.Enabled = isVideoShiftEnable;
             lbHShiftRange.Enabled = isVideoShiftEnable;
@@ -307,7 +307,7 @@ namespace Cytaria.UI.Graphics.Workstation
 
         private void LbSignalPresent_Paint(object sender, PaintEventArgs e)
         {
-            if (Third.Config.General.SyncSource.TypeValue == SyncSource.LOCAL_SYNC)
+            if (Third.Config.General.SyncSource.TypeValue == SyncSource.Internal)
             {
                 lbSignalPresent.BackColor = this._colGrayLabel;
                 lbSignalPresent.Text = "---";
@@ -352,7 +352,7 @@ namespace Cytaria.UI.Graphics.Workstation
 
             // Channels not reported by Manager as valid show "---". A null Manager or channel list
             // does not count as invalid here, and it falls through to an unlocked (red) display.
-            if (Third.Config.General.SyncSource.TypeValue == SyncSource.LOCAL_SYNC
+            if (Third.Config.General.SyncSource.TypeValue == SyncSource.Internal
                 || Manager.Instance?.ValidChannels?.Contains(type) == false)
             {
                 tagInfo.BackColor = this._colGrayLabel;

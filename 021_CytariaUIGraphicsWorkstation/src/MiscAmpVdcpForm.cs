@@ -161,7 +161,7 @@ namespace Cytaria.UI.Graphics.Workstation
       var value = (object)comboVdcpRemoteTransport.SelectedValue;
       // The port controls are enabled only for TCP or Serial; any other or empty selection
       // disables them.
-      var hasPortNumber = (value is VdcpRemoteTransport) && (((VdcpRemoteTransport)value == VdcpRemoteTransport.TCP) || ((VdcpRemoteTransport)value == VdcpRemoteTransport.Serial));
+      var hasPortNumber = (value is VdcpRemoteTransport) && (((VdcpRemoteTransport)value == VdcpRemoteTransport.TcpIp) || ((VdcpRemoteTransport)value == VdcpRemoteTransport.Rs422));
       tbxVdcpPortNumber.Enabled = hasPortNumber;
       lbVdcpPortNumber.Enabled = hasPortNumber;
       lbVdcpPortNumberRange.Enabled = hasPortNumber;

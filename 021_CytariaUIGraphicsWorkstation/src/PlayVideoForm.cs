@@ -89,7 +89,7 @@ namespace Cytaria.UI.Graphics.Workstation
             _SDIQuadLink.ConvertDisplayKey += SDIQuadLink_ComboBoxHelper.Convert_SDIQuadLinkString;
             if (Is12G)
             {
-                _SDIQuadLink.NoDataString = SDIQuadLink_ComboBoxHelper.Convert_SDIQuadLinkString(Third.Config.SdiQuadLinkType.QTWO_SQUARE.ToAlias());
+                _SDIQuadLink.NoDataString = SDIQuadLink_ComboBoxHelper.Convert_SDIQuadLinkString(Third.Config.SdiQuadLinkType.SQD.ToAlias());
             }
 
             if (!DesignMode)

@@ -75,7 +75,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     // event start, so the displayed value is the marker's time within the file.
                     // Without a start timecode, or with a no-info one, StartTC stays at the cue-up
                     // value.
-                    if (playlist.TimeCodeSource == TimeCodeSource.File) {
+                    if (playlist.TimeCodeSource == TimeCodeSource.Source) {
                         TimeCode starttc   = playlist.GetStartTimeCode(BaseTC.FrameRate);
                         if (starttc != null && starttc.IsNoinfo == false) {
                             this.StartTC = this.StartTC + starttc;
@@ -85,8 +85,8 @@ namespace Cytaria.UI.Graphics.Workstation
                         // The playlist base timecode is used when the playlist is Auto, or when it
                         // is Internal and the event is Auto. It is rebuilt at the base timecode's
                         // frame rate so that the addition below mixes no rates.
-                        if ((playlist.TimeCodeSource == TimeCodeSource.Auto) || 
-                            (playlist.TimeCodeSource == TimeCodeSource.Internal && this.Event.TimeCodeSource == TimeCodeSource.Auto)) {
+                        if ((playlist.TimeCodeSource == TimeCodeSource.Source) || 
+                            (playlist.TimeCodeSource == TimeCodeSource.Derived && this.Event.TimeCodeSource == TimeCodeSource.Source)) {
                             basetimecode    = this.Event.PlaylistHelper.GetBaseTimecode();
                             basetimecode    = basetimecode.New(basetimecode.IsDropFrame, this.BaseTC.FrameRate);
                         }
@@ -371,7 +371,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     Fraction frame  = AfxGetApp.Database.GetFrameRate(clip);
                     // An Auto-source clip whose frame rate differs from the requested rate starts
                     // at zero, the same rule as IsTimecodeForceZeroStart.
-                    if (clip.TimeCodeSource == TimeCodeSource.Auto && timecode.FrameRate != frame) {
+                    if (clip.TimeCodeSource == TimeCodeSource.Source && timecode.FrameRate != frame) {
                         this.StartTC    = timecode.NewZero();
                     }
 
@@ -401,7 +401,7 @@ namespace Cytaria.UI.Graphics.Workstation
                         Playlist playlist   = ev.PlaylistHelper;
                         
                         // TimeCode がFILEの情報を取得する
-                        if (playlist.TimeCodeSource == TimeCodeSource.File) {
+                        if (playlist.TimeCodeSource == TimeCodeSource.Source) {
                             TimeCode starttc    = playlist.GetStartTimeCode(timecode.FrameRate);
                             if (starttc != null && starttc.IsNoinfo == false) {
                                 this.StartTC    = this.StartTC + starttc;
@@ -551,7 +551,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 }
                 // Only Auto-source clips can be forced to a zero start, and only when the player's
                 // rate is known and differs from the clip's rate.
-                if (clip.TimeCodeSource != TimeCodeSource.Auto) {
+                if (clip.TimeCodeSource != TimeCodeSource.Source) {
                     return false;
                 }
 
@@ -634,7 +634,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 for (int i = materialIDList.Count - 1; 0 <= i; i--) {
                     int materialID  = materialIDList[i];
                     // ロード中の素材かどうか
-                    if (IsCanDeleteMaterial(materialID) == false || AfxGetApp.Database.GetMaterial(materialID).CanDelete() == CmResult.MaterialCan_OnAir_by_Explicit) {
+                    if (IsCanDeleteMaterial(materialID) == false || AfxGetApp.Database.GetMaterial(materialID).CanDelete() == CmResult.FailMaterialLoaded) {
                         materialIDList.RemoveAt(i);
                         bRet    = true;
                     }

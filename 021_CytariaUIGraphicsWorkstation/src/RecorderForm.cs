@@ -84,7 +84,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     }
                 };
                 this.cmbAudioInputType.SelectedValueChanged += (s, e) =>
-                    this.btnAudioInputTypeSetting.Enabled = this.GetAudioInputType() == RecordAudioInputType.LibAsio
+                    this.btnAudioInputTypeSetting.Enabled = this.GetAudioInputType() == RecordAudioInputType.ASIO
                 ;
                 this.comboSDIQuadLink.SelectedValueChanged += (s, e) => {
                     // On 12G the label stays enabled even when the quad-link value is empty.
@@ -481,12 +481,12 @@ namespace Cytaria.UI.Graphics.Workstation
         /// </summary>
         public void InitAudioInputType(RecordAudioInputType type)
         {
-            var candidates = Enum.GetValues(typeof(RecordAudioInputType)).Cast<RecordAudioInputType>().Where(x => this.IsVideoInputTypeNdi ? x != RecordAudioInputType.Embedded : x != RecordAudioInputType.Ndi).ToList();
+            var candidates = Enum.GetValues(typeof(RecordAudioInputType)).Cast<RecordAudioInputType>().Where(x => this.IsVideoInputTypeNdi ? x != RecordAudioInputType.SdiEmbedded : x != RecordAudioInputType.Ndi).ToList();
             // Remove returns false when ASIO is not in the list, so it is re-added only if it was
             // there.
-            if (candidates.Remove(RecordAudioInputType.LibAsio))
+            if (candidates.Remove(RecordAudioInputType.ASIO))
             {
-                candidates.Add(RecordAudioInputType.LibAsio);
+                candidates.Add(RecordAudioInputType.ASIO);
             }
             if (candidates.Any() && !candidates.Contains(type))
             {
@@ -502,7 +502,7 @@ namespace Cytaria.UI.Graphics.Workstation
             var v = this.cmbAudioInputType?.SelectedValue;
             // An empty or non-enum selection reads as Embedded, matching the field's initial
             // value.
-            return v is RecordAudioInputType ? (RecordAudioInputType)v : RecordAudioInputType.Embedded;
+            return v is RecordAudioInputType ? (RecordAudioInputType)v : RecordAudioInputType.SdiEmbedded;
         }
 
         /// <summary>
@@ -538,7 +538,7 @@ namespace Cytaria.UI.Graphics.Workstation
         public RecordFormatCategory GetCaptureFormatCategory()
         {
             var v = this.comboCaptureFormatCategory.SelectedValue;
-            return v is RecordFormatCategory ? (RecordFormatCategory)v : RecordFormatCategory.DEFAULT;
+            return v is RecordFormatCategory ? (RecordFormatCategory)v : RecordFormatCategory.AviHqx;
         }
 
         public void InitCaptureFormatCodecs(Tuple<RecordFormatCategory,Cytaria.Config.Item>[] items)
@@ -615,7 +615,7 @@ namespace Cytaria.UI.Graphics.Workstation
         {
             dynamic accessor = General.IOMode.IOTerminal.TypeValue.GetConfigIpInputAccessor(this.Channel);
             var candidates = Enum.GetValues(typeof(RecordStream)).Cast<RecordStream>()
-                .Where(x => accessor.Enable.TypeValue == ToggleState.Disable || accessor.Enable.TypeValue == ToggleState.Enable && x != RecordStream.Ndi).Select(x => TrimTypeName(x.ToAlias())).Distinct();
+                .Where(x => accessor.Enable.TypeValue == ToggleState.Off || accessor.Enable.TypeValue == ToggleState.On && x != RecordStream.Ndi).Select(x => TrimTypeName(x.ToAlias())).Distinct();
             var dict = candidates.ToDictionary(p => p);
             this.comboVideoInputType.InitComboBox(dict, TrimTypeName(type.ToAlias()));
 
@@ -716,7 +716,7 @@ namespace Cytaria.UI.Graphics.Workstation
         private void comboVideoInputType_SelectionChangeCommitted(object sender, EventArgs e)
         {
             this.btnNdiInputSetting.Enabled = this.IsVideoInputTypeNdi;
-            this.InitAudioInputType(this.IsVideoInputTypeNdi ? RecordAudioInputType.Ndi : RecordAudioInputType.Embedded);
+            this.InitAudioInputType(this.IsVideoInputTypeNdi ? RecordAudioInputType.Ndi : RecordAudioInputType.SdiEmbedded);
         }
 
         /// <summary>
@@ -733,7 +733,7 @@ namespace Cytaria.UI.Graphics.Workstation
         }
 
         // MemberVariable
-        private RecordAudioInputType initAudioInputType = RecordAudioInputType.Embedded;
+        private RecordAudioInputType initAudioInputType = RecordAudioInputType.SdiEmbedded;
         private RecordContainerCodec iniCaptureFileFormat;
 		private RecordContainerCodec curCaptureFileFormat;
 

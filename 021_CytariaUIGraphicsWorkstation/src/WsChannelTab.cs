@@ -11,7 +11,7 @@ namespace Cytaria.UI.Graphics.Workstation
     {
         private ChannelType _channel;
         private bool _hide_control = false;
-        private AlphaMode _alphaMode = AlphaMode.NONE;
+        private AlphaMode _alphaMode = AlphaMode.Off;
 
         public System.Windows.Forms.PictureBox PicBox { get { return picBox; } }
         public CynodorStatusDomeCtrl Progress { get { return statusDome; } }
@@ -99,7 +99,7 @@ namespace Cytaria.UI.Graphics.Workstation
 
                     switch (_alphaMode)
                     {
-                        case AlphaMode.NONE:
+                        case AlphaMode.Off:
                             // NONE puts the channel label back. Fill and Key replace it, but
                             // SetupControls always resets the image to the channel label, so a
                             // later Channel change or unhide drops the Fill or Key image.

@@ -141,13 +141,13 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
             string message;
             switch (exitCode)
             {
-            case SystemExitCode.SoftwareExit:
+            case SystemExitCode.CloseApplication:
                 message = "T2 is closing the application...";
                 break;
-            case SystemExitCode.ShutDown:
+            case SystemExitCode.SystemShutdown:
                 message = "T2 is shutting down...";
                 break;
-            case SystemExitCode.Restart:
+            case SystemExitCode.SystemReboot:
                 message = "T2 is restarting...";
                 break;
             default:
@@ -813,7 +813,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
                     foreach (var recorder in Manager.Instance.GetAllRecorders())
                     {
                         // Recorders that are not in BatchRecord mode switch without any prompt.
-                        if (recorder.ControlMode == Record.Mode.BatchRecord)
+                        if (recorder.ControlMode == Record.Mode.VTRBatch)
                         {
                             CynodorMessageDialogWindow mdlg = new CynodorMessageDialogWindow();
 

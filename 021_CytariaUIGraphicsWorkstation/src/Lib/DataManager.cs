@@ -35,7 +35,7 @@ namespace Cytaria.UI.Graphics.Workstation.Lib
 
         public virtual MaterialClassType GetMaterialType()
         {
-            return MaterialClassType.Unkown;
+            return MaterialClassType.Unknown;
         }
 
 

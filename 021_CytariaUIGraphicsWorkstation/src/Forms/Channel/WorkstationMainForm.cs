@@ -815,7 +815,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
                 // sync play is on, then the alpha player channel while alpha mode is on, and
                 // otherwise the channel itself.
                 var profileKey = Cytaria.UI.Graphics.Workstation.AfxGetApp.Config.GetChannelProfile(Cytaria.UI.Graphics.Workstation.AfxGetApp.Config.IsSyncPlayMode(ch) ? Cytaria.UI.Graphics.Workstation.AfxGetApp.Channel.GetMasterChannle(ch) :
-                                                                                                  Cytaria.UI.Graphics.Workstation.AfxGetApp.Channel.IsAlphaMode(ch) ? Cytaria.UI.Graphics.Workstation.AfxGetApp.Channel.GetAlphaPlayer(AlphaMode.Alpha).Channel :
+                                                                                                  Cytaria.UI.Graphics.Workstation.AfxGetApp.Channel.IsAlphaMode(ch) ? Cytaria.UI.Graphics.Workstation.AfxGetApp.Channel.GetAlphaPlayer(AlphaMode.Key).Channel :
                                                                                                                   ch);
                 var materialProfileColor = Color.White;
                 var mater = Cytaria.UI.Graphics.Workstation.AfxGetApp.Player.GetLoadedMaterial(ch);
@@ -1249,7 +1249,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
                 {
                     if (e.Updated == Cytaria.UI.UpdatedStatus.State)
                     {
-                        if (e.State == Cytaria.UI.DeviceState.Recording)
+                        if (e.State == Cytaria.UI.DeviceState.RECORD)
                         {
                             InitRecorderStatusDome(e.RecordLength, e.Channel);
                         }

@@ -68,9 +68,9 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
         {
             switch (dbIndex)
             {
-                case EventFadeColor.eFadeWhite:
+                case EventFadeColor.White:
                     return  FadeIndex.FadeWhite;
-                case EventFadeColor.eFadeBlack:
+                case EventFadeColor.Black:
                     return FadeIndex.FadeBlack;
                 default:
                     return FadeIndex.None;
@@ -82,11 +82,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
             switch (uiIndex)
             {
                 case FadeIndex.FadeWhite:
-                    return EventFadeColor.eFadeWhite;
+                    return EventFadeColor.White;
                 case FadeIndex.FadeBlack:
-                    return EventFadeColor.eFadeBlack;
+                    return EventFadeColor.Black;
                 default:
-                    return EventFadeColor.eFadeNone;
+                    return EventFadeColor.None;
             }
         }
 

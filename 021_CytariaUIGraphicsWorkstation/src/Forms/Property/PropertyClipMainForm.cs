@@ -393,7 +393,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
 			//　リプレーストタイムコード
 			//--------------
 			timeRepTCStart.HighRateMode = highRate;
-			if( myClip.TimeCodeSource == TimeCodeSource.Specify )
+			if( myClip.TimeCodeSource == TimeCodeSource.Direct )
 			{
 				radioRepTCSpecify.Checked = true;
 				checkRepTCDropFrame.Checked = (myClip.TimeCodeMode == TimeCodeMode.DropFrame);
@@ -499,12 +499,12 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
 				// Rename, whose own failure is reported below.
 				switch( myClip.CanRename(textWrapClip.TextBox.Text) )
 				{
-					case CmResult.GeneralActiveFile :
+					case CmResult.FailMaterialLoaded :
 						text = Cytaria.Resource.Workstation.Resources.Str_Message_SharedFileUsed;
 						mdlg.Show( text, title, MessageBoxButtons.OK, MessageBoxIcon.Exclamation );
 						rename_flag = false;
 						break;
-					case CmResult.InvalidName :
+					case CmResult.FailInvalidName :
 						text = Cytaria.Resource.Workstation.Resources.Str_Message_InvalidName;
 						mdlg.Show( text, title, MessageBoxButtons.OK, MessageBoxIcon.Exclamation );
 						rename_flag = false;
@@ -561,16 +561,16 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
 			//--------------
 			if( radioRepTCSpecify.Checked )
 			{
-				myClip.SetTimeCodeSource( TimeCodeSource.Specify );
+				myClip.SetTimeCodeSource( TimeCodeSource.Direct );
 				if( checkRepTCDropFrame.Checked )
 				{
 					// Both branches write the mode explicitly, so the stored byte always matches
 					// the checkbox.
-					myClip.TimecodeMode = ( checkRepTCDropFrame.Checked ? (byte)TimeCodeMode.DropFrame : (byte)TimeCodeMode.NonDrop );
+					myClip.TimecodeMode = ( checkRepTCDropFrame.Checked ? (byte)TimeCodeMode.DropFrame : (byte)TimeCodeMode.NonDropFrame );
 				}
 				else
 				{
-					myClip.TimecodeMode = ( (byte)TimeCodeMode.NonDrop );
+					myClip.TimecodeMode = ( (byte)TimeCodeMode.NonDropFrame );
 				}
 				
 				TimeCode curTimeCode = new TimeCode(myClip);
@@ -586,11 +586,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
 			}
 			else
 			{
-				myClip.SetTimeCodeSource( TimeCodeSource.Clip );
+				myClip.SetTimeCodeSource( TimeCodeSource.Source );
 				// Source mode stores frame 0 and non-drop, so any previously specified start is
 				// discarded.
 				myClip.TimeCodeFrame = 0;
-				myClip.TimeCodeMode = TimeCodeMode.NonDrop;
+				myClip.TimeCodeMode = TimeCodeMode.NonDropFrame;
 			}
 
 			Cursor.Current = Cursors.Default;

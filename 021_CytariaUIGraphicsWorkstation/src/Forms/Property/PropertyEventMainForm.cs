@@ -498,15 +498,15 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
                         this.timeStillImageDurTC.Visible = false;
                     }
                     string type = Resources.Str_Common_MaterialType_Unknown;
-                    if ( eventObj.EventType == Event.Type.Clip )
+                    if ( eventObj.EventType == Event.Type.ClipEvent )
                     {
                         type = Resources.Str_Common_MaterialType_Clip;
                     }
-                    else if ( eventObj.EventType == Event.Type.Playlist )
+                    else if ( eventObj.EventType == Event.Type.PlaylistEvent )
                     {
                         type = Resources.Str_Common_MaterialType_Playlist;
                     }
-                    else if ( eventObj.EventType == Event.Type.Placeholder )
+                    else if ( eventObj.EventType == Event.Type.PlaceHolderEvent )
                     {
                         type = Resources.Str_Common_MaterialType_Placeholder;
                     }
@@ -653,11 +653,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
                     }
 
                     //Timecode--------------------------
-                    if ( eventObj.TimeCodeSource == TimeCodeSource.Specified )
+                    if ( eventObj.TimeCodeSource == TimeCodeSource.Direct )
                     {
                         this.radioRepTCSpecify.Checked = true;
                     }
-                    else if ( eventObj.TimeCodeSource == TimeCodeSource.Playlist )
+                    else if ( eventObj.TimeCodeSource == TimeCodeSource.Derived )
                     {
                         this.radioRepTCEventSetting.Checked = true;
                     }
@@ -670,8 +670,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
                     // or playlist setting, the box shows the stored TimeCodeFrame. Otherwise it
                     // shows the event's own mark-in.
                     if ( eventObj.IsTimelineEvent 
-                        || eventObj.TimeCodeSource == TimeCodeSource.Specified
-                        || eventObj.TimeCodeSource == TimeCodeSource.Playlist )
+                        || eventObj.TimeCodeSource == TimeCodeSource.Direct
+                        || eventObj.TimeCodeSource == TimeCodeSource.Derived )
                     {
                         //タイムラインプレイリスト内のイベントもしくは
                         //置き換え開始時間が指定されている場合はイベント開始時間
@@ -973,7 +973,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
                                 if ( frame <= 0 )
                                 {
                                     //手動で0を入力したときは残す
-                                    if ( eventObj.EventType == Event.Type.Placeholder )
+                                    if ( eventObj.EventType == Event.Type.PlaceHolderEvent )
                                     {
                                         frame = 0;
                                     }
@@ -1122,7 +1122,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
                         if(radioRepTCSpecify.Checked==true)
                         {
                             // The timecode source is set first and the start frame afterwards.
-                            eventObj.SetTimeCodeSource(TimeCodeSource.Specified);
+                            eventObj.SetTimeCodeSource(TimeCodeSource.Direct);
 
                             TimeCode tc = new TimeCode( eventObj.PlaylistHelper );
                             long tcFrame = 0;
@@ -1158,12 +1158,12 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
                         }
                         else if ( this.radioRepTCEventSetting.Checked == true )
                         {
-                            eventObj.SetTimeCodeSource( TimeCodeSource.Playlist );
+                            eventObj.SetTimeCodeSource( TimeCodeSource.Derived );
 
                         }
                         else
                         {
-                            eventObj.SetTimeCodeSource(TimeCodeSource.EventIn);
+                            eventObj.SetTimeCodeSource(TimeCodeSource.Source);
 
                         }
 
@@ -1429,7 +1429,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
                         if ( frame <= 0 )
                         {
                             //手動で0を入力したときは残す
-                            if ( eventObj.EventType == Event.Type.Placeholder )
+                            if ( eventObj.EventType == Event.Type.PlaceHolderEvent )
                             {
                                 frame = 0;
                             }

@@ -330,7 +330,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
             this.timeTCStart.HighRateMode = highRate;
             // Any source other than Specified or EventTimecodeSettings falls back to the Source
             // radio.
-            if (playlist.TimeCodeSource == TimeCodeSource.TimeCodeSpecified)
+            if (playlist.TimeCodeSource == TimeCodeSource.Direct)
             {
                 this.radioRepTCSpecify.Checked = true;
                 TimeCode timeCode2 = new TimeCode(playlist);
@@ -340,7 +340,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
                     timeTCStart.UpdateText = timeCode2.New(playlist.TimeCodeFrame).ToString();
                 }
                 
-                if (playlist.TimecodeMode == (byte)Third.Common.Application.TimeCodeMode.DF)
+                if (playlist.TimecodeMode == (byte)Third.Common.Application.TimeCodeMode.DropFrame)
                 {
                     this.checkTCDropFrame.Checked = true;
                 }
@@ -349,7 +349,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
                     this.checkTCDropFrame.Checked = false;
                 }
             }
-            else if (playlist.TimeCodeSource == TimeCodeSource.EventTimecodeSettings)
+            else if (playlist.TimeCodeSource == TimeCodeSource.Derived)
             {
                 this.radioRepTCEventSetting.Checked = true;
             }
@@ -457,7 +457,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
                     CynodorMessageDialogWindow dlg = new CynodorMessageDialogWindow();
                     // The name is checked first so an invalid name gets its own message. If Rename
                     // itself fails afterwards, the generic rename error is shown instead.
-                    if (playlist.CanRename(this.textWrapPlaylist.TextBox.Text) == CmResult.INVALID_NAME)
+                    if (playlist.CanRename(this.textWrapPlaylist.TextBox.Text) == CmResult.FailInvalidName)
                     {
                         message = Cytaria.Resource.Workstation.Resources.Str_Message_InvalidName;
                         dlg.Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -488,15 +488,15 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
                 // タイムコードソース
                 if (this.radioRepTCSpecify.Checked)
                 {
-                    playlist.SetTimeCodeSource(TimeCodeSource.TimeCodeSpecified);
+                    playlist.SetTimeCodeSource(TimeCodeSource.Direct);
 
                     if (this.checkTCDropFrame.Checked)
                     {
-                        playlist.TimeCodeMode = Third.Common.Application.TimeCodeMode.DF;
+                        playlist.TimeCodeMode = Third.Common.Application.TimeCodeMode.DropFrame;
                     }
                     else
                     {
-                        playlist.TimeCodeMode = Third.Common.Application.TimeCodeMode.NDF;
+                        playlist.TimeCodeMode = Third.Common.Application.TimeCodeMode.NonDropFrame;
                     }
 
                     // The start timecode is built with the same high-rate flag as the input
@@ -524,7 +524,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
                 }
                 else if (this.radioRepTCEventSetting.Checked)
                 {
-                    playlist.SetTimeCodeSource(TimeCodeSource.EventTimecodeSettings);
+                    playlist.SetTimeCodeSource(TimeCodeSource.Derived);
                 }
                 else
                 {
@@ -676,7 +676,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
                     }
 
                     // アクション
-                    EventEffect end = EventEffect.NoEffect;
+                    EventEffect end = EventEffect.None;
 
                     if (this.checkEndAction.Checked)
                     {
@@ -690,7 +690,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
                         }
                     }
 
-                    if (end != EventEffect.NoEffect)
+                    if (end != EventEffect.None)
                     { // アクション設定
                         AfxGetApp.Database.AddAllEndEffectOfEvent(materialId, end);
                     }

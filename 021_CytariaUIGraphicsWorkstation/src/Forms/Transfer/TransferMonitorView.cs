@@ -153,14 +153,14 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Transfer
             switch (item.CurrentStatus)
             {
                 case Item.Status.Waiting:           p = 0; break;
-                case Item.Status.Completed:         p = 100; break;
-                case Item.Status.Canceled:          s = "(Canceled)"; break;
+                case Item.Status.Done:         p = 100; break;
+                case Item.Status.Aborted:          s = "(Canceled)"; break;
                 case Item.Status.Error:             s = "(Error)"; break;
-                case Item.Status.UnsupportedFormat: s = "(UnsupportedFormat)"; break;
+                case Item.Status.FormatError: s = "(UnsupportedFormat)"; break;
                 case Item.Status.Paused:            s = "(Paused)"; break;
-                case Item.Status.PausedByRecording: s = "(PausedByRecording)"; break;
-                case Item.Status.PausedByImporting: s = "(PausedByImporting)"; break;
-                case Item.Status.AbortedWithFileTruncated: s = "(AbortedWithFileTruncated)"; break;
+                case Item.Status.WaitRecording: s = "(PausedByRecording)"; break;
+                case Item.Status.WaitImporting: s = "(PausedByImporting)"; break;
+                case Item.Status.Truncated: s = "(AbortedWithFileTruncated)"; break;
             }
             return String.Format("{0}% {1}", p, s).TrimEnd();
         }

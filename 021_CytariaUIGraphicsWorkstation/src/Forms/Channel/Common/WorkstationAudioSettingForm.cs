@@ -391,7 +391,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 
                 // Known input aliases are shown as short fixed labels. Any other alias is
                 // displayed as it stands.
-                if (item.AudioInputType == RecordAudioInputType.SDI.ToAlias()) {
+                if (item.AudioInputType == RecordAudioInputType.SdiEmbedded.ToAlias()) {
                     sourceType = "SDI";
                 }
                 else if (item.AudioInputType == RecordAudioInputType.ASIO.ToAlias()) {

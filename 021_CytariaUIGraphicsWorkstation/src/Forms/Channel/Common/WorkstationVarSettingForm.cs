@@ -218,8 +218,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 					// raised.
 					this.m_targetPlayer?.Play(
 						fractionPro,
-						SpeedMode.Conventional,	//IN-OUT 区間で再生
-						Playout.SpeedSource.WorkstationClip
+						SpeedMode.Normal,	//IN-OUT 区間で再生
+						Playout.SpeedSource.WorkStation_VariableSlider
 					);
 
 					//他コントロールへのスライダー値同期イベント
@@ -257,7 +257,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 			}
 
 			//ワークステーションから再生速度をスライダーバーに反映しない
-			if ( this.m_targetPlayer?.LastSpeedSource == Playout.SpeedSource.WorkstationClip )
+			if ( this.m_targetPlayer?.LastSpeedSource == Playout.SpeedSource.WorkStation_VariableSlider )
 			{
 				return;
 			}

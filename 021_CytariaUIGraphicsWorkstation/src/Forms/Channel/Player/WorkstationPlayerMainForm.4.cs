@@ -195,7 +195,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             {
                 // The variable speed is sent with SpeedMode.Fixed, and this method has no
                 // button-enabled check.
-                PlayoutDev.Play(speed, SpeedMode.Fixed);
+                PlayoutDev.Play(speed, SpeedMode.Normal);
             }
         }
         #endregion
@@ -209,7 +209,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             Fraction speed;
             if (m_curVARSpeed.Get(out speed) == true)
             {
-                PlayoutDev.Play(speed, SpeedMode.Fixed);
+                PlayoutDev.Play(speed, SpeedMode.Normal);
             }
         }
         #endregion
@@ -225,7 +225,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             Fraction speed;
             if (m_curVARSpeed.Get(out speed) == true)
             {
-                PlayoutDev.Play(speed, SpeedMode.Fixed);
+                PlayoutDev.Play(speed, SpeedMode.Normal);
             }
         }
         #endregion
@@ -239,7 +239,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             Fraction speed;
             if (m_curVARSpeed.Get(out speed) == true)
             {
-                PlayoutDev.Play(speed, SpeedMode.Fixed);
+                PlayoutDev.Play(speed, SpeedMode.Normal);
             }
         }
         #endregion
@@ -254,7 +254,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             Fraction speed;
             if (m_curVARSpeed.Get(out speed) == true)
             {
-                PlayoutDev.Play(speed, SpeedMode.Fixed);
+                PlayoutDev.Play(speed, SpeedMode.Normal);
             }
         }
         #endregion
@@ -268,7 +268,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             Fraction speed;
             if (m_curVARSpeed.Get(out speed) == true)
             {
-                PlayoutDev.Play(speed, SpeedMode.Fixed);
+                PlayoutDev.Play(speed, SpeedMode.Normal);
             }
         }
         #endregion

@@ -85,7 +85,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                     this.m_isZoomEnabled = true;
 
 
-                    if ( alphaMode == AlphaMode.Lower )
+                    if ( alphaMode == AlphaMode.Key )
                     {
                         isRemoteToggleEnabled   = true;
                         isOpEnabled             = isEnabled;
@@ -93,7 +93,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                     // The upper alpha side is operated from elsewhere, so it cannot operate,
                     // cannot toggle remote mode, and loses zoom when the current material is a
                     // playlist.
-                    if ( alphaMode == AlphaMode.Upper )
+                    if ( alphaMode == AlphaMode.Fill )
                     {
                         if ( bCrntIsPlaylist )
                         {
@@ -159,7 +159,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                                                      && this.IsLockMode == false
                                                      && ( toggleToRemoteMode.Checked == false
                                                           || AfxGetApp.Config.IsLocalOperationEnabled( PlayoutDev ) )
-                                                     && AfxGetApp.Player.GetAlphaMode( PlayoutDev ) != AlphaMode.Upper ) );
+                                                     && AfxGetApp.Player.GetAlphaMode( PlayoutDev ) != AlphaMode.Fill ) );
             // With nothing loaded, the button image is reset from the transition type kept in its
             // Tag. Tag must hold an EventJumpTransitionType, or the cast throws.
             if ( !this.IsLoadPlayout() )

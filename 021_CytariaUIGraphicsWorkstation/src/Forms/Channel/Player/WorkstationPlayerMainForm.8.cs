@@ -98,7 +98,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                     isLock = material.Locked;
                 }
             }
-            bool isAlphe = AfxGetApp.Player.GetAlphaMode(this.PlayoutDev) == AlphaMode.Alpha;
+            bool isAlphe = AfxGetApp.Player.GetAlphaMode(this.PlayoutDev) == AlphaMode.Key;
             bool isPlaylist = false;
             if ( this.DataManager != null 
                 && AfxGetApp.Database.IsPlaylist(this.DataManager.MaterialID)
@@ -222,7 +222,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 var toTime = PlayoutDev.Status.CurrentPosition.New(clipFrame);
                 if (PlayoutDev.EditMode)
                 {
-                    Seek(toTime, SeekOrigin.Absolute);
+                    Seek(toTime, SeekOrigin.Begin);
                 }
                 else
                 {
@@ -242,7 +242,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 // seek to frame 1050.
                 long clipFrame = DataManager.ValidMarkInOut.StartFrame + scrubberBarCtrl.Value;
                 var toTime = PlayoutDev.Status.CurrentPosition.New(clipFrame);
-                Seek(toTime, SeekOrigin.Absolute);
+                Seek(toTime, SeekOrigin.Begin);
             }
         }
 
@@ -343,7 +343,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 var currentEvent = this.PlayoutDev.Status.CurrentEvent;
                 switch (currentEvent.EventType)
                 {
-                    case Event.Type.Clip:
+                    case Event.Type.ClipEvent:
                         if( currentEvent.Material.IsStill() )
                         {
                             e.Cancel = true;

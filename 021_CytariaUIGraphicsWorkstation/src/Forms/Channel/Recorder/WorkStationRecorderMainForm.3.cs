@@ -403,7 +403,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
                 // input type passes 0 channels.
                 if (item.AudioInputType == RecordAudioInputType.VTR.ToAlias()
                     || item.AudioInputType == RecordAudioInputType.Selector.ToAlias()
-                    || item.AudioInputType == RecordAudioInputType.Embedded.ToAlias())
+                    || item.AudioInputType == RecordAudioInputType.SdiEmbedded.ToAlias())
                 {
                     display8chChannel = item.AudioChannelNums;
                 }

@@ -166,7 +166,7 @@ public partial class WorkstationRecorderMainForm : CytariaForm, IWorkTransportCo
     {
         switch (RecorderDev.ControlMode)
         {
-            case Record.Mode.OPERATIONAL:
+            case Record.Mode.Live:
                 if (!toggleToLiveView.Checked)
                 {
                     toggleToLiveView.Checked = true;
@@ -176,7 +176,7 @@ public partial class WorkstationRecorderMainForm : CytariaForm, IWorkTransportCo
                     toggleToLiveScheduleView.Checked = false;
                 }
                 break;
-            case Record.Mode.SCHEDULE:
+            case Record.Mode.LiveSchedule:
                 if (!toggleToLiveView.Checked)
                 {
                     toggleToLiveView.Checked = true;
@@ -186,7 +186,7 @@ public partial class WorkstationRecorderMainForm : CytariaForm, IWorkTransportCo
                     toggleToLiveScheduleView.Checked = true;
                 }
                 break;
-            case Record.Mode.RECORD_VTRSUBCLIP:
+            case Record.Mode.VTR:
                 if (!toggleToVTRView.Checked)
                 {
                     toggleToVTRView.Checked = true;
@@ -196,7 +196,7 @@ public partial class WorkstationRecorderMainForm : CytariaForm, IWorkTransportCo
                     toggleToVTRBatchView.Checked = false;
                 }
                 break;
-            case Record.Mode.RECORD_VTRBATCH:
+            case Record.Mode.VTRBatch:
                 if (!toggleToVTRView.Checked)
                 {
                     toggleToVTRView.Checked = true;
@@ -206,7 +206,7 @@ public partial class WorkstationRecorderMainForm : CytariaForm, IWorkTransportCo
                     toggleToVTRBatchView.Checked = true;
                 }
                 break;
-            case Record.Mode.RECORD_REMOTE:
+            case Record.Mode.Remote:
                 if (!toggleToRemoteView.Checked)
                 {
                     toggleToRemoteView.Checked = true;
@@ -302,7 +302,7 @@ public partial class WorkstationRecorderMainForm : CytariaForm, IWorkTransportCo
         // while the recorder is stopped, otherwise the add-to-batch image.
         if (m_curEditView == RecorderEditMode.VTRView || m_curEditView == RecorderEditMode.VTRBatchView)
         {
-            flag = RecorderDev.Status.RecorderState == DeviceState.Simple_Stopped;
+            flag = RecorderDev.Status.RecorderState == DeviceState.STOP;
         }
         Bitmap bitmap = (flag ? Cytaria.Resource.Common.Resources.AlloyPlayer_SubClip : Cytaria.Resource.Common.Resources.AlloyRecorder_AddVTRBatch);
         // Assigns only when the image differs, to avoid needless redraws.
@@ -329,21 +329,21 @@ public partial class WorkstationRecorderMainForm : CytariaForm, IWorkTransportCo
         // modes fall back to live view.
         switch (RecorderDev.ControlMode)
         {
-            case Record.Mode.RECORD_VTRSUBCLIP:
+            case Record.Mode.VTR:
                 m_curEditView = RecorderEditMode.VTRView;
                 toggleToVTRView.Checked = true;
                 toggleToVTRBatchView.Checked = false;
                 break;
-            case Record.Mode.RECORD_VTRBATCH:
+            case Record.Mode.VTRBatch:
                 m_curEditView = RecorderEditMode.VTRBatchView;
                 toggleToVTRView.Checked = true;
                 toggleToVTRBatchView.Checked = true;
                 break;
-            case Record.Mode.RECORD_REMOTE:
+            case Record.Mode.Remote:
                 m_curEditView = RecorderEditMode.RemoteView;
                 toggleToRemoteView.Checked = true;
                 break;
-            case Record.Mode.SCHEDULE:
+            case Record.Mode.LiveSchedule:
                 m_curEditView = RecorderEditMode.LiveScheduleView;
                 toggleToLiveView.Checked = true;
                 toggleToLiveScheduleView.Checked = true;

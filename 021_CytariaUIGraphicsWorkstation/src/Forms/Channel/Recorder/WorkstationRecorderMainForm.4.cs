@@ -119,13 +119,13 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
                 // States other than IDLE and RECORDING leave the image unchanged.
                 switch (args.State)
                 {
-                    case DeviceState.IDLE:
+                    case DeviceState.STOP:
                         //Binʂ͔wi\OΉ
                         recordSaveSettingInfo = new RecordSaveSettingInfo(RecorderDev.Channel);
                         btnDestSetting.BackgroundImage = (recordSaveSettingInfo.DestinationMode.IsInternal()) ?
                             null : Resource.Common.Resources.AlloyRecorder_DestSettingExternalBackground;
                         break;
-                    case DeviceState.RECORDING:
+                    case DeviceState.RECORD:
                         //DB̕MatdatabasẽRg[\`command`ŕvosO𗬂.
                         material = AfxGetApp.Database.GetMaterial(m_recordMaterialID);
                         if (material != null)
@@ -397,7 +397,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
             // For a recorded material, mark positions are converted through the database into
             // timecodes, then from elapsed time to clip time, before the subclip is created. A
             // mark that is not valid stays null and is passed on as null.
-            if (markInOutType == MarkInOutType.MarkForMaterial)
+            if (markInOutType == MarkInOutType.MarkForSubclip)
             {
                 // [hĂȂꍇ͉ȂI
                 if (!IsLoadRecorder()) return;
@@ -553,7 +553,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
                 CynodorMessageDialogWindow dlg = new CynodorMessageDialogWindow();
                 //RdYẐꍇƂmF
 
-                if (RecorderDev.Status.RecorderState == DeviceState.RECORDING)
+                if (RecorderDev.Status.RecorderState == DeviceState.RECORD)
                 {
                     message = Resource.Workstation.Resources.Str_RecorderMainForm_SwitchingRecMode_RecStopMessage;
                     title = Resource.Common.Resources.Str_Change_Mode;

@@ -168,12 +168,12 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
             {
                 if (e.Updated == UpdatedStatus.RecorderStatus)
                 {
-                    if (RecorderDev.Status.RecorderState == DeviceState.Recording)
+                    if (RecorderDev.Status.RecorderState == DeviceState.RECORD)
                     {
                         UpdateAtRecStart(e.RecordLength);
                         CurRecStatus = RecorderStatus.RecStart;
                     }
-                    else if (RecorderDev.Status.RecorderState == DeviceState.Stopped)
+                    else if (RecorderDev.Status.RecorderState == DeviceState.STOP)
                     {
                         bool isUpdateAtRecStop = true;
                         {
@@ -230,7 +230,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
                             CurRecStatus = RecorderStatus.RecStop;
                         }
                     }
-                    else if (RecorderDev.Status.RecorderState == DeviceState.Paused)
+                    else if (RecorderDev.Status.RecorderState == DeviceState.CUEUP)
                     {
                         // A pause only refreshes the batch view; CurRecStatus and the main
                         // transport display are left unchanged.

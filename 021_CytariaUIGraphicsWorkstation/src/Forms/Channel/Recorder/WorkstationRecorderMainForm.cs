@@ -73,7 +73,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
         // big audio meter label
         private CynodorLabelCtrl m_labelStartAudioChannel = null;
 
-        private RecorderEditMode m_curEditView = RecorderEditMode.VIEW_LIVE;
+        private RecorderEditMode m_curEditView = RecorderEditMode.LiveView;
         private bool m_isBottomEditing = false;
         private bool m_isLockMode = false;
         private bool m_lastPreviwIsVisible = true;
@@ -704,7 +704,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
 
             // With the recorder idle the toggle does nothing; otherwise a stopped tape starts
             // playing and any other tape state is stopped.
-            if (this.RecorderDev.Status.RecorderState == DeviceState.Idle)
+            if (this.RecorderDev.Status.RecorderState == DeviceState.STOP)
             {
                 return;
             }
@@ -739,7 +739,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
             // Clip marks work in frame offsets on the current material, while VTR marks are stored
             // as tape timecode.
             MarkInOutType inOutType = this.GetMarkInOutType();
-            if (inOutType == MarkInOutType.MarkForClip)
+            if (inOutType == MarkInOutType.MarkForSubclip)
             {
                 long ofs = this.RecorderDev.Status.CurrentPosition.FrameCount;
 
@@ -782,7 +782,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
             }
 
             MarkInOutType inOutType = this.GetMarkInOutType();
-            if (inOutType == MarkInOutType.MarkForClip)
+            if (inOutType == MarkInOutType.MarkForSubclip)
             {
                 long ofs = this.RecorderDev.Status.CurrentPosition.FrameCount;
 

@@ -344,7 +344,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         {
             switch (_listViewSubMode)
             {
-                case ListViewSubType.Small:
+                case ListViewSubType.Normal:
                     return new System.Drawing.Size(ListIconviewItemColumnWidth, 73);
                 case ListViewSubType.Large:
                     return new System.Drawing.Size(ListIconviewItemColumnWidthLarge, ListIconviewItemHeightLarge);
@@ -475,7 +475,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
             int textLines = 1;
             switch (_listViewSubMode)
             {
-                case ListViewSubType.Small:
+                case ListViewSubType.Normal:
                     textFont = new Font("Tahoma", 8);
                     textLines = 1;
                     break;

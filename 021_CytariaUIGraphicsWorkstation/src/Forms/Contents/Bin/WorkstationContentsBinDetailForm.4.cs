@@ -429,28 +429,28 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                     };
 
                     targetRow.Cells[(int)ContentsColumnIndex.Detail] = title;
-                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Type, Database.GetMaterialDetailTypeString(item.MaterialID));
+                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.MaterialDetail_Type, Database.GetMaterialDetailTypeString(item.MaterialID));
                     SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Format, item.DetailItem.MaterialItem.Material_Container);
 
-                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.VideoFormat, item.DetailItem.VideoItem.Video_Codec);
+                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Video_Codec, item.DetailItem.VideoItem.Video_Codec);
 
                     string videoSize = (!isPlaylist) ? item.DetailItem.VideoItem.Video_Size : item.DetailItem.PlaylistItem.VideoSize;
                     string frameRate = (!isPlaylist) ? item.DetailItem.VideoItem.Video_FrameRate : item.DetailItem.PlaylistItem.VideoFrameRate;
                     SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Video_Size, videoSize);
                     SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Video_FrameRate, frameRate);
 
-                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.AudioCh, item.DetailItem.AudioItem.Audio_Channel);
+                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Audio_Channel, item.DetailItem.AudioItem.Audio_Channel);
                     SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Audio_Sample, item.DetailItem.AudioItem.Audio_Sample);
                     SetTextBoxCell(targetRow, (int)ContentsColumnIndex.AudioCodec, item.DetailItem.AudioItem.Audio_QuantumBits);
 
-                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.InPoint, textTcIn);
-                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.OutPoint, textTcOut);
-                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Duration, textDuration);
+                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Clip_InTC, textTcIn);
+                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Clip_OutTC, textTcOut);
+                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Clip_DurTC, textDuration);
 
                     // Dates carry a separate sort key, so sorting does not depend on the display
                     // text.
-                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.CreateDate, item.DetailItem.MaterialItem.Material_CreateDate, item.DetailItem.MaterialItem.Material_CreateDateSortKey);
-                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.UpdateDate, item.DetailItem.MaterialItem.Material_UpdateDate, item.DetailItem.MaterialItem.Material_UpdateDateSortKey);
+                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Material_CreateDate, item.DetailItem.MaterialItem.Material_CreateDate, item.DetailItem.MaterialItem.Material_CreateDateSortKey);
+                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Material_UpdateDate, item.DetailItem.MaterialItem.Material_UpdateDate, item.DetailItem.MaterialItem.Material_UpdateDateSortKey);
 
                     SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Remarks, item.DetailItem.MaterialItem.Material_Marker);
 
@@ -508,9 +508,9 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                 colorDesc = await clip.GetColorDescriptionAsync();
             }
 
-            SetTextBoxCell(row, (int)ContentsColumnIndex.Bitrate, strBitrate, bitrate);
-            SetTextBoxCell(row, (int)ContentsColumnIndex.BitDepth, strBitDepth, bitDepth);
-            SetTextBoxCell(row, (int)ContentsColumnIndex.ColorDescription, colorDesc);
+            SetTextBoxCell(row, (int)ContentsColumnIndex.VideoBitrate, strBitrate, bitrate);
+            SetTextBoxCell(row, (int)ContentsColumnIndex.VideoBitDepth, strBitDepth, bitDepth);
+            SetTextBoxCell(row, (int)ContentsColumnIndex.ColorSpace, colorDesc);
         }
 
         /// <summary>

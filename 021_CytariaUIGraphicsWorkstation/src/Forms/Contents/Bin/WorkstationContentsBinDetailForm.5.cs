@@ -95,7 +95,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 				bool containsSharedFile = GetSelectedMaterialIdList().Any(id =>
 				{
 					return AfxGetApp.Player.IsCanDeleteMaterial(id)
-						&& AfxGetApp.Database.GetMaterial(id).CanDelete() == CmResult.Permission_Denied;
+						&& AfxGetApp.Database.GetMaterial(id).CanDelete() == CmResult.FailMaterialLocked;
 				});
 
 				// A non-empty list after RemoveIDLoadedMaterial returns true asks for
@@ -227,7 +227,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 				}
 
 				// 共有ファイルを使用しているか
-				if (material.CanDelete() == CmResult.Permission_Denied)
+				if (material.CanDelete() == CmResult.FailMaterialLocked)
 				{
 					message = WorkstationResources.Str_Message_SharedFileUsed;
 					msgForm.Show(message, caption,
@@ -282,7 +282,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 				{
 					// 共有ファイルを使用しているか
 
-					if (checkedIDList.Any(id => AfxGetApp.Database.GetMaterial(id).CanDelete() == CmResult.Permission_Denied))
+					if (checkedIDList.Any(id => AfxGetApp.Database.GetMaterial(id).CanDelete() == CmResult.FailMaterialLocked))
 					{
 						message = WorkstationResources.Str_Message_ConfirmSharedFileUsed;
 						dres = msgForm.Show(message, caption,
@@ -775,8 +775,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 			// 選択データのMaterialmClassTypeを取得する
 			MaterialClassType clip1Type = AfxGetApp.Database.GetMaterialType(clip1ID);
 			MaterialClassType clip2Type = AfxGetApp.Database.GetMaterialType(clip2ID);
-			if (clip1Type == MaterialClassType.Undefined
-				|| clip2Type == MaterialClassType.Undefined)
+			if (clip1Type == MaterialClassType.Unknown
+				|| clip2Type == MaterialClassType.Unknown)
 			{
 				return false;
 			}
@@ -788,7 +788,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 			Material mat1 = AfxGetApp.Database.GetMaterial(clip1ID);
 			Material mat2 = AfxGetApp.Database.GetMaterial(clip2ID);
 
-			return (mat1.CanPairing(mat2) == Material.InhibitPairingReason.NoInhibit);
+			return (mat1.CanPairing(mat2) == Material.InhibitPairingReason.CanPairing);
 		}
 
 		/// <summary>

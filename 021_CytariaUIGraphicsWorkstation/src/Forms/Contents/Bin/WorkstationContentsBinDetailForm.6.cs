@@ -611,7 +611,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 
                         // A failed conversion is logged, and the loop moves on to the next
                         // material.
-                        if (Cytaria.Contents.Transfer.Import.Engine.Execute(importItem) != Cytaria.Contents.Transfer.Item.Status.Finished)
+                        if (Cytaria.Contents.Transfer.Import.Engine.Execute(importItem) != Cytaria.Contents.Transfer.Item.Status.Done)
                         {
                             Cytaria.Log.Manager.Warn(String.Format("Failed to convert {0}. {1}", material.MaterialName, importItem.ResultDetail ?? ""));
                         }
@@ -687,7 +687,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 
                     // The MXF variant is taken from the export transfer configuration for movies,
                     // not fixed here.
-                    TransferMode transferMode = AfxGetApp.Config.GetExportTransferMode(MediaType.Movie, false);
+                    TransferMode transferMode = AfxGetApp.Config.GetExportTransferMode(MediaType.Mxf, false);
                     Cytaria.Contents.Transfer.ExportItem item = material.ExportMediaFile(System.IO.Path.Combine(AfxGetApp.Config.GetMediaFolder(), "_conv_" + guid), transferMode);
 
                     if (item != null)
@@ -754,7 +754,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                     importItem.ClipName = clip.MaterialName;
 
                     // The conversion runs synchronously per clip, and a failure is only logged.
-                    if (Cytaria.Contents.Transfer.Import.Engine.Execute(importItem) != Cytaria.Contents.Transfer.Item.Status.Finished)
+                    if (Cytaria.Contents.Transfer.Import.Engine.Execute(importItem) != Cytaria.Contents.Transfer.Item.Status.Done)
                     {
                         Cytaria.Log.Manager.Warn(String.Format("Failed to convert {0}. {1}", clip.MaterialName, importItem.ResultDetail ?? ""));
                     }

@@ -266,7 +266,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 
             // Only the handler for the active list mode runs; the other layout is refreshed by its
             // own rebuild when the mode changes.
-            if (_listViewMode == ListViewType.DetailList)
+            if (_listViewMode == ListViewType.DetailView)
             {
                 SyncDetailDataGridView_DetailList(targetMaterialID);
             }
@@ -310,7 +310,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
             if (material == null || material.MaterialObject == null)
                 return;
 
-            if (_listViewMode == ListViewType.DetailList)
+            if (_listViewMode == ListViewType.DetailView)
             {
                 DataGridViewRow row = HasMaterialRow(material.MaterialObject.MaterialID);
                 if (row != null)

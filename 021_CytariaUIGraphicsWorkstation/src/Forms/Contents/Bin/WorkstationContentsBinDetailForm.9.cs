@@ -776,7 +776,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                 ThumbFrameColor = AfxGetApp.Config.GetThumbnailFrameColor(color);
 
                 Clip clip = material as Clip;
-                if (clip != null && clip.State == ClipState.ERROR_MEDIA)
+                if (clip != null && clip.State == ClipState.Broken)
                 {
                     // クリップが不完全ならサムネイルを壊れたデータ扱いにする
                     ThumbImage = Resources.AlloyBin_ThumbBroken;
@@ -786,7 +786,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                     // クリップ記録中はDBに登録してあるサムネイルを使う
                     ThumbImage = material.Thumbnail();
                 }
-                else if (material.Condition == MaterialCondition.STATUS_DAMAGE)
+                else if (material.Condition == MaterialCondition.Broken)
                 {
                     // 素材の属性が壊れている場合
                     ThumbImage = Resources.AlloyBin_ThumbBroken;

@@ -70,7 +70,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         /// <summary> 
         /// ë¦¬ìŠ¤íŠ¸ ëª¨ë“œ íƒ€ìž… 
         /// </summary> 
-        private ListViewType _listViewMode = ListViewType.ListDetail;
+        private ListViewType _listViewMode = ListViewType.DetailView;
 
         /// <summary> ì´ì „ ì™¸ë¶€ ì§€ì • ë¦¬ìŠ¤íŠ¸ ëª¨ë“œ íƒ€ìž… </summary>
         private ListViewType _oldListViewMode;

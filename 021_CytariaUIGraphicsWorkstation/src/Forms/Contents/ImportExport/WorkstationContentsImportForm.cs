@@ -148,7 +148,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.ImportExport
                         importItem.SourceType = Item.Source.File;
                         // Each clip is imported synchronously, one after another. A failure is
                         // only logged, and the remaining items are still imported.
-                        if (Import.Engine.Execute(importItem) != Item.Status.Complete)
+                        if (Import.Engine.Execute(importItem) != Item.Status.Done)
                         {
                             Log.Manager.Warn(string.Format("Failed to import {0}. {1}", mediaItem.MaterialObj.MaterialName, importItem.ResultDetail ?? ""));
                         }
@@ -197,7 +197,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.ImportExport
                     // Import settings from configuration are applied to the sequence item here. In
                     // clip mode, settings come from CreateImportItem instead.
                     AfxGetApp.Transfer.SetImportItemByConfig(ImportItem);
-                    if (Import.Engine.Execute(ImportItem) != Item.Status.Complete)
+                    if (Import.Engine.Execute(ImportItem) != Item.Status.Done)
                     {
                         Log.Manager.Warn(string.Format("Failed to import {0}. {1}", sequenceName, ImportItem.ResultDetail ?? ""));
                     }

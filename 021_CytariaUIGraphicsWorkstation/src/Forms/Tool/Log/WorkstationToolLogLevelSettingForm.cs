@@ -88,11 +88,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.Log
                     // chosen level to the logger itself.
                     radioError.Checked = true;
                 }
-                else if (type == LevelType.Warning)
+                else if (type == LevelType.Warn)
                 {
                     radioWarning.Checked = true;
                 }
-                else if (type == LevelType.Information)
+                else if (type == LevelType.Info)
                 {
                     radioInfomation.Checked = true;
                 }
@@ -114,7 +114,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.Log
         private void SaveLogSetting(string logName, bool isError, bool isWarning, bool isInformation, bool isDebug)
         {
             //デフォルトを設定しておく
-            Cytaria.Log.Level.LevelType type = LevelType.Alert;
+            Cytaria.Log.Level.LevelType type = LevelType.Warn;
 
             // Checks run from the narrowest level to the broadest, so if more than one flag were
             // true the narrowest wins. If none is true, type stays Alert and that level is
@@ -128,11 +128,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.Log
             }
             else if (isWarning)
             {
-                type = LevelType.Warning;
+                type = LevelType.Warn;
             }
             else if (isInformation)
             {
-                type = LevelType.Information;
+                type = LevelType.Info;
             }
             else if (isDebug)
             {

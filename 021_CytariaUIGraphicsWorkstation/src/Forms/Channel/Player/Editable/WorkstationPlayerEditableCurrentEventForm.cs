@@ -75,7 +75,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 					// The name is checked as it will be after this key, the current text plus the
 					// new character. A rejected key is swallowed through Handled, so the text
 					// never holds an invalid name. Control keys such as Backspace skip the check.
-					if( pl.CanRename( textWrapPlaylist.TextBox.Text + e.KeyChar ) == CmResult.rsDBInValidName )
+					if( pl.CanRename( textWrapPlaylist.TextBox.Text + e.KeyChar ) == CmResult.FailInvalidName )
 					{//禁止文字列チェックに変更
 						var wnd = new ObmeZo.CynodorMessageDialogWindow();
 						wnd.Show(
@@ -608,7 +608,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 				try
 				{
 					this.textWrapPlaylist.TextBox.Text = playlist.MaterialObject.MaterialName;
-					if( playlist.PlaylistType == PlaylistType.Playlist )
+					if( playlist.PlaylistType == PlaylistType.Normal )
 					{
 						this.labelPlaylistName.Text = Resource.Workstation.Resources.Str_PlayerEditableCurrentEventForm_LabelPlaylistName;
 					}
@@ -745,7 +745,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 						string text;
 						var wnd = new ObmeZo.CynodorMessageDialogWindow();
 						string name = this.textWrapPlaylist.TextBox.Text;
-						if( playlist.CanRename( name ) == Cytaria.Contents.Database.CmResult.rsDBInValidName )
+						if( playlist.CanRename( name ) == Cytaria.Contents.Database.CmResult.FailInvalidName )
 						{//禁止文字列チェックに変更
 							text = Resource.Workstation.Resources.Str_Message_InvalidName;
 							wnd.Show( text, caption, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning );

@@ -1007,7 +1007,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                 try
                 {
                     textWrapPlaylist.TextBox.Text = playlist.MaterialObject.MaterialName;
-                    if (playlist.PlaylistType == Cytaria.Contents.Database.PlaylistType.Playlist)
+                    if (playlist.PlaylistType == Cytaria.Contents.Database.PlaylistType.Normal)
                     {
                         labelPlaylistName.Text = Resources.Str_PlayerEditablePlaylistForm_LabelPlaylistName;
                     }

@@ -215,23 +215,23 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 
                     switch (eventEffect)
                     {
-                        case EventEffect.PauseBlack:
+                        case EventEffect.ShowBlack:
                             isClickEndNone = false;
                             isClickEndNonePauseBlack = true;
                             break;
-                        case EventEffect.PauseWhite:
+                        case EventEffect.ShowWhite:
                             isClickEndNone = false;
                             isClickEndNonePauseWhite = true;
                             break;
-                        case EventEffect.PauseLastFrame:
+                        case EventEffect.FreezeOnLastFrame:
                             isClickEndNone = false;
                             isClickEndNonePauseLastFrame = true;
                             break;
-                        case EventEffect.PauseNextEventFrame:
+                        case EventEffect.FreezeOnNextEventFirstFrame:
                             isClickEndNone = false;
                             isClickEndNonePauseNextEventFrame = true;
                             break;
-                        case EventEffect.PauseEtoE:
+                        case EventEffect.ShowEtoE:
                             isClickEndNone = false;
                             isClickEndNonePauseEtoE = true;
                             break;
@@ -365,7 +365,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                 if (eventIds != null && eventIds.Count() == 1)
                 {
                     Event targetEvent = AfxGetApp.Database.GetEvent(GetSelectedEventID());
-                    if (targetEvent != null && targetEvent.EventType == Event.Type.Placeholder)
+                    if (targetEvent != null && targetEvent.EventType == Event.Type.PlaceHolderEvent)
                     {
                         isSelectedPlaceholder = true;
                     }
@@ -547,31 +547,31 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
         private void contextMenuPlaylist_EndEffect_Action_PauseBlack_Click(object sender, EventArgs e)
         {
             Logger.Operation.Info($"WorkstationPlayerEditablePlaylistForm::{MethodInfo.GetCurrentMethod().Name}()");
-            UpdateEventEndAction(EventEffect.PauseBlack);
+            UpdateEventEndAction(EventEffect.ShowBlack);
         }
 
         private void contextMenuPlaylist_EndEffect_Action_PauseWhite_Click(object sender, EventArgs e)
         {
             Logger.Operation.Info($"WorkstationPlayerEditablePlaylistForm::{MethodInfo.GetCurrentMethod().Name}()");
-            UpdateEventEndAction(EventEffect.PauseWhite);
+            UpdateEventEndAction(EventEffect.ShowWhite);
         }
 
         private void contextMenuPlaylist_EndEffect_Action_PauseLastFrame_Click(object sender, EventArgs e)
         {
             Logger.Operation.Info($"WorkstationPlayerEditablePlaylistForm::{MethodInfo.GetCurrentMethod().Name}()");
-            UpdateEventEndAction(EventEffect.PauseLastFrame);
+            UpdateEventEndAction(EventEffect.FreezeOnLastFrame);
         }
 
         private void contextMenuPlaylist_EndEffect_Action_PauseNextEventFrame_Click(object sender, EventArgs e)
         {
             Logger.Operation.Info($"WorkstationPlayerEditablePlaylistForm::{MethodInfo.GetCurrentMethod().Name}()");
-            UpdateEventEndAction(EventEffect.PauseNextEventFrame);
+            UpdateEventEndAction(EventEffect.FreezeOnNextEventFirstFrame);
         }
 
         private void contextMenuPlaylist_EndEffect_Action_PauseEtoE_Click(object sender, EventArgs e)
         {
             Logger.Operation.Info($"WorkstationPlayerEditablePlaylistForm::{MethodInfo.GetCurrentMethod().Name}()");
-            UpdateEventEndAction(EventEffect.PauseEtoE);
+            UpdateEventEndAction(EventEffect.ShowEtoE);
         }
 
         private void contextMenuPlaylist_EndEffect_Action_Loop_Click(object sender, EventArgs e)
@@ -753,7 +753,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                 // only if the event there is a placeholder and the configuration asks for it on
                 // insert.
                 Event eve = AfxGetApp.Database.GetEvent(AfxGetApp.Database.GetEventList(m_loadedMaterialID), insertIndex);
-                if (eve != null && eve.EventType == Event.Type.Placeholder)
+                if (eve != null && eve.EventType == Event.Type.PlaceHolderEvent)
                 {
                     if (AfxGetApp.Config.Placeholder.IsShowEventPropertyOnInsert())
                     {

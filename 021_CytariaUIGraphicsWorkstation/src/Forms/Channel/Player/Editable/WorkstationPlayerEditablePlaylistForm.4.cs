@@ -40,7 +40,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 			// when every replace path fails.
 			if (eventPlaceholderObj.CanReplace(replaceMaterial, type, out var replaceReturnCode)) {
 				switch (type) {
-					case Cytaria.Contents.Database.Event.ReplaceMethod.ReplaceKeepLength: {
+					case Cytaria.Contents.Database.Event.ReplaceMethod.DurationAlignMarkIn: {
 						// キープ変更で映像長変更あり
 						if (eventPlaceholderObj.PlayLength > 0 && eventPlaceholderObj.GetPlayLength(frameRate) != replaceMaterial.GetPlayLength(frameRate)) {
 							var message = Cytaria.Resource.Workstation.Resources.Str_Playlist_Placeholder_ReplaceEventDurationChange_Message;
@@ -54,8 +54,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 					}
 					// Long-size modes only confirm when the placeholder is longer than the clip; a
 					// longer clip passes without asking.
-					case Cytaria.Contents.Database.Event.ReplaceMethod.ReplaceLongSize:
-					case Cytaria.Contents.Database.Event.ReplaceMethod.ReplaceLongSizeLongOrKeep: {
+					case Cytaria.Contents.Database.Event.ReplaceMethod.UseMaterialDuration:
+					case Cytaria.Contents.Database.Event.ReplaceMethod.UseMaterialDuration: {
 						// ロングサイズ→ロングサイズ置き換え
 						if (eventPlaceholderObj.GetPlayLength(frameRate) > replaceMaterial.GetPlayLength(frameRate)) {
 							// プレースホルダの方が長い場合
@@ -65,10 +65,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 							if (dlg.Show(message, caption, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) != DialogResult.OK) {
 							    return false;
 							}
-						} else if (eventPlaceholderObj.PlayLength == 0 && eventPlaceholderObj.CanReplace(replaceMaterial, Cytaria.Contents.Database.Event.ReplaceMethod.ReplaceKeepLength, out replaceReturnCode)) {
+						} else if (eventPlaceholderObj.PlayLength == 0 && eventPlaceholderObj.CanReplace(replaceMaterial, Cytaria.Contents.Database.Event.ReplaceMethod.DurationAlignMarkIn, out replaceReturnCode)) {
 							// 未登録のロングサイズイベントにキープ変更で置き換え可能
 							// 保持LMをキープ変更に変更
-							var replaceCode = Cytaria.Contents.Database.Event.ReplaceMethod.ReplaceKeepLength;
+							var replaceCode = Cytaria.Contents.Database.Event.ReplaceMethod.DurationAlignMarkIn;
 							// A true result means the stop-play check cancelled the update; it is
 							// reported as handled, not as a failure.
 							if (IsReplaceCancelConfirmStopPlay(replaceCode, eventPlaceholderObj, replaceMaterial)) {
@@ -103,11 +103,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 			}
 
 			// ロングサイズの可能性があるなら、プレースホルダを必要に応じてキープ変更で更新も行う
-			if (type == Cytaria.Contents.Database.Event.ReplaceMethod.ReplaceLongSize || type == Cytaria.Contents.Database.Event.ReplaceMethod.ReplaceLongSizeLongOrKeep) {
+			if (type == Cytaria.Contents.Database.Event.ReplaceMethod.UseMaterialDuration || type == Cytaria.Contents.Database.Event.ReplaceMethod.UseMaterialDuration) {
 				// Fallback when the long-size replace is refused: try keep-length instead. This
 				// call overwrites replaceReturnCode, so the message below reflects the keep-length
 				// refusal.
-				if (eventPlaceholderObj.CanReplace(replaceMaterial, Cytaria.Contents.Database.Event.ReplaceMethod.ReplaceKeepLength, out replaceReturnCode)) {
+				if (eventPlaceholderObj.CanReplace(replaceMaterial, Cytaria.Contents.Database.Event.ReplaceMethod.DurationAlignMarkIn, out replaceReturnCode)) {
 					// ロングサイズのプレースホルダから再生長素材へのキープ変更で置き換え可能
 					if (eventPlaceholderObj.PlayLength > 0 && eventPlaceholderObj.GetPlayLength(frameRate) != replaceMaterial.GetPlayLength(frameRate)) {
 						var message = Cytaria.Resource.Workstation.Resources.Str_Playlist_Placeholder_ReplaceEventDurationChange_Message;
@@ -118,7 +118,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 						}
 					}
 					// 保持LMをキープ変更に変更
-					var replaceCode = Cytaria.Contents.Database.Event.ReplaceMethod.ReplaceKeepLength;
+					var replaceCode = Cytaria.Contents.Database.Event.ReplaceMethod.DurationAlignMarkIn;
 					if (IsReplaceCancelConfirmStopPlay(replaceCode, eventPlaceholderObj, replaceMaterial)) {
 					    return true;
 					}
@@ -164,8 +164,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 			}
 
 			// Long-size modes are never checked here.
-			if (type == Cytaria.Contents.Database.Event.ReplaceMethod.ReplaceLongSize ||
-			    type == Cytaria.Contents.Database.Event.ReplaceMethod.ReplaceLongSizeLongOrKeep) {
+			if (type == Cytaria.Contents.Database.Event.ReplaceMethod.UseMaterialDuration ||
+			    type == Cytaria.Contents.Database.Event.ReplaceMethod.UseMaterialDuration) {
 			    return false;
 			}
 
@@ -432,27 +432,27 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 
 		public void KS_PL_SetEndAction_PauseShowBlack_SelItem()
 		{
-			UpdateEventEndAction(Cytaria.Contents.Database.EventEffect.PauseShowBlack);
+			UpdateEventEndAction(Cytaria.Contents.Database.EventEffect.ShowBlack);
 		}
 
 		public void KS_PL_SetEndAction_PauseShowWhite_SelItem()
 		{
-			UpdateEventEndAction(Cytaria.Contents.Database.EventEffect.PauseShowWhite);
+			UpdateEventEndAction(Cytaria.Contents.Database.EventEffect.ShowWhite);
 		}
 
 		public void KS_PL_SetEndAction_PauseShowLastFrame_SelItem()
 		{
-			UpdateEventEndAction(Cytaria.Contents.Database.EventEffect.PauseShowLastFrame);
+			UpdateEventEndAction(Cytaria.Contents.Database.EventEffect.FreezeOnLastFrame);
 		}
 
 		public void KS_PL_SetEndAction_PauseShowNextEventFrame_SelItem()
 		{
-			UpdateEventEndAction(Cytaria.Contents.Database.EventEffect.PauseShowNextEventFrame);
+			UpdateEventEndAction(Cytaria.Contents.Database.EventEffect.FreezeOnNextEventFirstFrame);
 		}
 
 		public void KS_PL_SetEndAction_PauseShowEtoE_SelItem()
 		{
-			UpdateEventEndAction(Cytaria.Contents.Database.EventEffect.PauseShowEtoEVideoFrame);
+			UpdateEventEndAction(Cytaria.Contents.Database.EventEffect.ShowEtoE);
 		}
 
 		public void KS_PL_SetEndAction_Loop_SelItem()

@@ -313,7 +313,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 			{
 				targetItem.Tag = eventData.EventObject.EventID;
 				targetItem.IsPlaylist = eventData.IsPlaylist();
-				targetItem.ItemImage = eventData.EventType == Cytaria.Contents.Database.Event.Type.Gap ? Cytaria.Resource.Common.Resources.GapEventThumbnail : null;
+				targetItem.ItemImage = eventData.EventType == Cytaria.Contents.Database.Event.Type.GapEvent ? Cytaria.Resource.Common.Resources.GapEventThumbnail : null;
 				targetItem.FileName = Cytaria.Contents.ThumbnailUtils.EventThumbnailPath(eventData.EventID);
 
 				// Fade In.
@@ -354,7 +354,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 				}
 				targetItem.ItemImageRightBottom = imageRightBottom;
 
-				if (eventData.EventType == Event.Type.Placeholder)
+				if (eventData.EventType == Event.Type.PlaceHolderEvent)
 				{
 					targetItem.ItemImageCenterTop = Cytaria.Resource.Common.Resources.AlloyPlaylist_ThumbEventPlaceholder;
 				}
@@ -387,7 +387,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 							// timecode frame is converted and then added to the playlist start
 							// timecode. The display therefore follows the playlist's start rather
 							// than the raw event timecode.
-							if (eventData.PlaylistHelper.TimeCodeSource == Cytaria.Contents.Database.TimeCodeSource.ControlTrack)
+							if (eventData.PlaylistHelper.TimeCodeSource == Cytaria.Contents.Database.TimeCodeSource.Source)
 							{
 								frameCount = FrameRateConv.Convert(tc.FrameRate, evTimeCodeIn.FrameRate, evTimeCodeIn.FrameCount - eventData.PlaylistHelper.TimeCodeFrame) + eventData.PlaylistHelper.GetStartTimeCode(tc.FrameRate).FrameCount;
 							}
@@ -409,7 +409,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 				targetItem.ItemTimeCodeDuration = timeCodeDuration;
 				targetItem.Text = eventName;
 
-				if (eventData.EventType == Cytaria.Contents.Database.Event.Type.Clip)
+				if (eventData.EventType == Cytaria.Contents.Database.Event.Type.ClipEvent)
 				{
 					targetItem.ItemType = Cytaria.Resource.Workstation.Resources.Str_PlayerEditablePlaylistForm_ItemType_ClipEvent;
 				}
@@ -417,11 +417,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 				{
 					targetItem.ItemType = Cytaria.Resource.Workstation.Resources.Str_PlayerEditablePlaylistForm_ItemType_PlaylistEvent;
 				}
-				else if (eventData.EventType == Cytaria.Contents.Database.Event.Type.Placeholder)
+				else if (eventData.EventType == Cytaria.Contents.Database.Event.Type.PlaceHolderEvent)
 				{
 					targetItem.ItemType = Cytaria.Resource.Workstation.Resources.Str_PlayerEditablePlaylistForm_ItemType_PlaceholderEvent;
 				}
-				else if (eventData.EventType == Cytaria.Contents.Database.Event.Type.Gap)
+				else if (eventData.EventType == Cytaria.Contents.Database.Event.Type.GapEvent)
 				{
 					targetItem.ItemType = Cytaria.Resource.Workstation.Resources.Str_PlayerEditablePlaylistForm_ItemType_GapEvent;
 				}
@@ -608,7 +608,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 						string strCaption = Cytaria.Resource.Workstation.Resources.Str_BinFolderDetailView_ItemNoRenameLockedItem_Caption;
 						ObmeZo.CynodorMessageDialogWindow msgdlg = new ObmeZo.CynodorMessageDialogWindow();
 						string txtName = textWrapPlaylist.TextBox.Text;
-						if (playlist.CanRename(txtName) == Cytaria.Contents.Database.CmResult.InvalidName)
+						if (playlist.CanRename(txtName) == Cytaria.Contents.Database.CmResult.FailInvalidName)
 						{
 							strMessage = Cytaria.Resource.Workstation.Resources.Str_Message_InvalidName;
 							msgdlg.Show(strMessage, strCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -693,12 +693,12 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 				Playlist pl = AfxGetApp.Database.GetPlaylist(materialId);
 				// Master playlists are not reordered here. A single non-gap move instead opens the
 				// start-timecode dialog for the moved event, and the view is then resynced.
-				if (pl.PlaylistType == PlaylistType.Master)
+				if (pl.PlaylistType == PlaylistType.Normal)
 				{
 					if (e.FromIndexes.Count == 1)
 					{
 						Event movedEvent = playlistList[e.FromIndexes[0]];
-						if (movedEvent.EventType != Event.Type.Gap)
+						if (movedEvent.EventType != Event.Type.GapEvent)
 						{
 							// A drop past the end has no following event, so null is passed.
 							Event nextEvent = toEventIndex < playlistList.Count ? playlistList[toEventIndex] : null;

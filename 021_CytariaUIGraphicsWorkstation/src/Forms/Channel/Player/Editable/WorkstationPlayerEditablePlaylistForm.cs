@@ -175,7 +175,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                 {
                     var newName = this.textWrapPlaylist.TextBox.Text + e.KeyChar.ToString();
 
-                    if (playlist.CanRename(newName) == Cytaria.Contents.Database.CmResult.InvalidName)
+                    if (playlist.CanRename(newName) == Cytaria.Contents.Database.CmResult.FailInvalidName)
                     {
                         var dialog = new ObmeZo.CynodorMessageDialogWindow();
 

@@ -94,7 +94,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
 					// The check runs on the text plus the new character, appended at the end
 					// whatever the caret position; a clash cancels the key press before it reaches
 					// the box.
-					if (clip.CanRename(textWrapClip.TextBox.Text + e.KeyChar.ToString()) == CmResult.ALREADY_EXIST)
+					if (clip.CanRename(textWrapClip.TextBox.Text + e.KeyChar.ToString()) == CmResult.Fail)
 					{
 						CynodorMessageDialogWindow msgBox = new CynodorMessageDialogWindow();
 						msgBox.Show(Resource.Workstation.Resources.Str_Message_InvalidName, ""
@@ -391,7 +391,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
 			// Update button activation status
 			if (material != null)
 			{
-				if (recordDev.Status.RecorderState == DeviceState.Recording)
+				if (recordDev.Status.RecorderState == DeviceState.RECORD)
 				{
 					this.EnableEditableCtrlInfo(RecorderStatus.RecStart);
 				}
@@ -420,7 +420,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
 				return;
 			}
 
-			if (recordDev.Status.RecorderState == DeviceState.Recording)
+			if (recordDev.Status.RecorderState == DeviceState.RECORD)
 			{
 				// Ignore if in recording.
 				return;

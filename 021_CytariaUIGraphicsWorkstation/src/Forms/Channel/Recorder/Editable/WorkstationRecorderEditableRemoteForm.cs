@@ -124,7 +124,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
                 // The typed character is appended to the current text, and the result is checked
                 // before it is accepted. A rejected key is swallowed by Handled.
                 var inputName = this.textWrapClip.TextBox.Text + e.KeyChar;
-                if (clip.CanRename(inputName) == CmResult.INVALID_NAMING_FORMAT)
+                if (clip.CanRename(inputName) == CmResult.FailInvalidName)
                 {
                     var msgWindow = new ObmeZo.CynodorMessageDialogWindow();
                     msgWindow.Show(Cytaria.Resource.Workstation.Resources.Str_Message_InvalidName, "",
@@ -268,7 +268,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
         {
             var recorder = Manager.Instance.GetRecorder(this.m_parentRecorderMainForm.RecorderDev.Channel);
             if (recorder?.Status == null) { return; }
-            if (recorder.ControlMode != Record.Mode.Network) { return; }
+            if (recorder.ControlMode != Record.Mode.Remote) { return; }
 
             // Setting the clip text below fires TextChanged, which calls UpdateRecordSettings.
             // This flag makes that call return early so a value read from the recorder is not
@@ -289,7 +289,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
 
             if (AfxGetApp.Database.GetClip(materialID) != null)
             {
-                this.EnableEditableCtrlInfo(recorder.Status.RecorderState == DeviceState.Recording ? RecorderStatus.RecStart : RecorderStatus.RecStop);
+                this.EnableEditableCtrlInfo(recorder.Status.RecorderState == DeviceState.RECORD ? RecorderStatus.RecStart : RecorderStatus.RecStop);
             }
             else
             {
@@ -303,16 +303,16 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
         {
             var recorder = Manager.Instance.GetRecorder(this.m_parentRecorderMainForm.RecorderDev.Channel);
             // While the recorder is recording, edits to the clip name are never pushed to it.
-            if (recorder?.Status == null || recorder.Status.RecorderState == DeviceState.Recording) { return; }
+            if (recorder?.Status == null || recorder.Status.RecorderState == DeviceState.RECORD) { return; }
             // Returns while UpdateByRecordSettings is filling the text box, so its own writes are
             // not echoed back.
             if (this.isInUpdatingByRecordSettings) { return; }
 
             // Any local edit switches the recorder to network control before the pending clip name
             // is set.
-            if (recorder.ControlMode != Record.Mode.Network)
+            if (recorder.ControlMode != Record.Mode.Remote)
             {
-                recorder.ControlMode = Record.Mode.Network;
+                recorder.ControlMode = Record.Mode.Remote;
             }
             // A name is sent only when no material is loaded. Once a material exists, the text box
             // renames that clip on Validated instead.

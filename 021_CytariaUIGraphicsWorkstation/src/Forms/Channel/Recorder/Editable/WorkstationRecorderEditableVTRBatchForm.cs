@@ -950,11 +950,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
             {
                 if (Recorder.Status != null)
                 {
-                    if (Recorder.Status.RecorderState != DeviceState.RecordOK)
+                    if (Recorder.Status.RecorderState != DeviceState.RECORD)
                     {
-                        if (Recorder.ControlMode != Mode.Batch)
+                        if (Recorder.ControlMode != Mode.VTRBatch)
                         {
-                            Recorder.ControlMode = Mode.Batch;
+                            Recorder.ControlMode = Mode.VTRBatch;
                         }
 
                         Recorder.RecControl = m_batchCaptureManager;
@@ -1067,7 +1067,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
                 CynodorImageListViewItem item = listViewBatch.Items[i];
                 if (item != null)
                 {
-                    if (status == DeviceState.IDLE)
+                    if (status == DeviceState.STOP)
                     {
                         item.BackColor = Color.Transparent;
                     }
@@ -1119,7 +1119,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
             {
                 string oldStatus = item.ItemStatus;
                 string newStatus = this.GetProgressRate(m_batchCaptureManager.Current).ToString() + "%";
-                if (status == DeviceState.IDLE)
+                if (status == DeviceState.STOP)
                 {
                     ErrorCode stopState = m_batchCaptureManager.Current.StopState;
                     if (stopState != ErrorCode.Success && stopState != ErrorCode.NONE)

@@ -86,7 +86,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
                 {
                     // Checks the text with the new key appended, so an invalid character is
                     // refused before it appears; control keys such as Backspace skip the check.
-                    if (clip.CanRename(textWrapClip.TextBox.Text + e.KeyChar) == CmResult.InvalidName)
+                    if (clip.CanRename(textWrapClip.TextBox.Text + e.KeyChar) == CmResult.FailInvalidName)
                     {
                         // [正しくない]ダイアログを表示する
                         var msgWindow = new CynodorMessageDialogWindow();
@@ -363,7 +363,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
                 return;
 
             // 制御モードがPlaylist EDITモード以外の場合は処理を抜ける.
-            if (record.ControlMode != Record.Mode.Playlist_EDIT)
+            if (record.ControlMode != Record.Mode.Live)
             {
                 return;
             }
@@ -466,7 +466,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
             {
                 // A loaded material keeps name and tag editable; REC also locks the mark and
                 // length fields.
-                EnableEditableCtrlInfo(record.Status.RecorderState == DeviceState.REC ? RecorderStatus.RecStart : RecorderStatus.RecStop);
+                EnableEditableCtrlInfo(record.Status.RecorderState == DeviceState.RECORD ? RecorderStatus.RecStart : RecorderStatus.RecStop);
             }
             else
             {
@@ -484,7 +484,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
             Record record = Manager.Instance.GetRecorder(m_parentRecorderMainForm.RecorderDev.Channel);
             // Only acts while the deck is not recording; during REC the control block sent to the
             // recorder is left untouched.
-            if (record?.Status != null && record.Status.RecorderState != DeviceState.REC)
+            if (record?.Status != null && record.Status.RecorderState != DeviceState.RECORD)
             {
                 //Record編集側から操作中の場合はRecord設定を更新しない.
                 if (isInUpdatingByRecordSettings)
@@ -493,9 +493,9 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
                 }
 
                 // 制御モードが変わる場合に自動的にストップする.
-                if (record.ControlMode != Record.Mode.Playlist_EDIT)
+                if (record.ControlMode != Record.Mode.Live)
                 {
-                    record.ControlMode = Record.Mode.Playlist_EDIT;
+                    record.ControlMode = Record.Mode.Live;
                 }
 
                 // A clip name is passed only when no material is loaded; once one is loaded the
@@ -683,7 +683,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
                         isRecEnable = true;
                         break;
 
-                    case ValidMarkInOut.ValidStatus.Invalid:
+                    case ValidMarkInOut.ValidStatus.InValid_IN_And_OUT:
                     default:
                         isRecEnable = false;
                         break;

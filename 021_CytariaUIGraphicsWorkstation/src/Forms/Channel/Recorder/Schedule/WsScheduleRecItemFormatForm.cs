@@ -197,13 +197,13 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
                     { RecordFormatCategory.MxfDnxhd, R1.Compression.RecordSetting.MXF_DNxHD_.Codec.Item },
                     { RecordFormatCategory.MxfXavc, R1.Compression.RecordSetting.MXF_XAVC_.Codec.Item },
                     { RecordFormatCategory.MxfProRes, R1.Compression.RecordSetting.MXF_ProRes_.Codec.Item },
-                }, RecordFormatCategory.MXF_IxmeZo_HQ);
+                }, RecordFormatCategory.HQ);
 
-                var defCodec = RecordContainerCodec.IxmeZo_HQ;
+                var defCodec = RecordContainerCodec.HQ;
                 _BitrateData.InitItemList(new Dictionary<RecordContainerCodec, Item>
                 {
-                    { RecordContainerCodec.IxmeZo_HQ, R1.Compression.HQX.Video.BitrateClass.Item },
-                    { RecordContainerCodec.MXF_IxmeZo_HQ, R1.Compression.MXF_HQX_.Video.BitrateClass.Item },
+                    { RecordContainerCodec.HQ, R1.Compression.HQX.Video.BitrateClass.Item },
+                    { RecordContainerCodec.MxfHqx, R1.Compression.MXF_HQX_.Video.BitrateClass.Item },
                     { RecordContainerCodec.MxfXdcamHd422, R1.Compression.MXF_XDCAM_HD422_.Video.Bitrate.Item },
                     { RecordContainerCodec.MxfXdcamHd, R1.Compression.MXF_XDCAM_HD_.Video.Bitrate.Item },
                     { RecordContainerCodec.MxfXdcamImx, R1.Compression.MXF_XDCAM_IMX_.Video.Bitrate.Item },
@@ -213,8 +213,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
                 var mxfCodecList = DefaultConfigExtensions.GetRecordContainerCodecs(RecordFormatCategory.MxfXavc).ToArray();
                 var dic_audio = new Dictionary<RecordContainerCodec, Item>
                 {
-                    { RecordContainerCodec.IxmeZo_HQ, R1.Compression.HQX.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_IxmeZo_HQ, R1.Compression.MXF_HQX_.Audio.Format.Item },
+                    { RecordContainerCodec.HQ, R1.Compression.HQX.Audio.Format.Item },
+                    { RecordContainerCodec.MxfHqx, R1.Compression.MXF_HQX_.Audio.Format.Item },
                     { RecordContainerCodec.MxfXdcamHd422, R1.Compression.MXF_XDCAM_HD422_.Audio.Format.Item },
                     { RecordContainerCodec.MxfXdcamHd, R1.Compression.MXF_XDCAM_HD_.Audio.Format.Item },
                     { RecordContainerCodec.MxfXdcamImx, R1.Compression.MXF_XDCAM_IMX_.Audio.Format.Item },
@@ -318,7 +318,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
             var value = this.comboCaptureFormatCategory.SelectedValue;
             // Falls back to MXF_IxmeZo_HQ when nothing is selected or the selected value is
             // not a category.
-            return value is RecordFormatCategory category ? category : RecordFormatCategory.MXF_IxmeZo_HQ;
+            return value is RecordFormatCategory category ? category : RecordFormatCategory.HQ;
         }
 
         /// <summary>
@@ -645,8 +645,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
             
             // Update input audio type
             Config.Settings.AudioInputType = IsVideoInputTypeNdi
-                ? RecordAudioInputType.NDI_Audio.ToAlias()
-                : RecordAudioInputType.SDI_Embedded_Audio.ToAlias();
+                ? RecordAudioInputType.Ndi.ToAlias()
+                : RecordAudioInputType.SdiEmbedded.ToAlias();
         }
 
         /// <summary>

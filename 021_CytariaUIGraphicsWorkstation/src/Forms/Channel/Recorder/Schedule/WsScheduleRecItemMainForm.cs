@@ -334,7 +334,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
                     new CynodorMessageDialogWindow().Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             }
-            else if ((state & ParamState.NameInvalid) != 0)
+            else if ((state & ParamState.InvalidName) != 0)
             {
                 result = false;
 
@@ -939,7 +939,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
         private bool IsScheduleEnded()
         {
             if (m_targetSchedule != null
-                && m_targetSchedule.ScheduleState == ScheduleState.Ended)
+                && m_targetSchedule.ScheduleState == ScheduleState.End)
             {
                 return true;
             }

@@ -351,11 +351,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
 				case ScheduleResult.Success:
 					color = Color.Transparent;
 					break;
-				case ScheduleResult.Error:
+				case ScheduleResult.Failed:
 				default:
 					color = Color.FromArgb(100, Color.Red);
 					break;
-				case ScheduleResult.Cancel:
+				case ScheduleResult.UserCancel:
 					color = Color.FromArgb(100, 200, 200, 0);
 					break;
 				}				
@@ -519,13 +519,13 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
 			case ScheduleResult.Success:
 				returnValue = Resources.Str_ScheduleRec_Status_Result_Success;
 				break;
-			case ScheduleResult.Cancel:
+			case ScheduleResult.UserCancel:
 				returnValue = Resources.Str_ScheduleRec_Status_Result_Cancel;
 				break;
 			case ScheduleResult.Unexecuted:
 				returnValue = Resources.Str_ScheduleRec_Status_Result_Unexecuted;
 				break;
-			case ScheduleResult.Error:
+			case ScheduleResult.Failed:
 			default:
 				returnValue = Resources.Str_ScheduleRec_Status_Result_Error;
 				break;
@@ -562,19 +562,19 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
 
 			// The user-cancel flag is listed only for Error results. For a Cancel result the
 			// status text already says cancelled, so listing it again would repeat it.
-			if (result.ScheduleResult == ScheduleResult.Error)
+			if (result.ScheduleResult == ScheduleResult.Failed)
 			{
-				this.UpdateResultDetailsString(ref returnValue, result, ResultCode.OperationCancelledByUser,	Resources.Str_ScheduleRec_Status_Result_Cancel);
+				this.UpdateResultDetailsString(ref returnValue, result, ResultCode.UserCancel,	Resources.Str_ScheduleRec_Status_Result_Cancel);
 			}
 			this.UpdateResultDetailsString(ref returnValue, result, ResultCode.BinChanged,					Resources.Str_ScheduleRec_Status_Result_BinChanged);
-			this.UpdateResultDetailsString(ref returnValue, result, ResultCode.DiskFull,					Resources.Str_ScheduleRec_Status_Result_DiskFull);
-			this.UpdateResultDetailsString(ref returnValue, result, ResultCode.FileDevided,					Resources.Str_ScheduleRec_Status_Result_FileDevided);
-			this.UpdateResultDetailsString(ref returnValue, result, ResultCode.NoSignalDetected,			Resources.Str_ScheduleRec_Status_Result_NoSignal);
+			this.UpdateResultDetailsString(ref returnValue, result, ResultCode.DriveFull,					Resources.Str_ScheduleRec_Status_Result_DiskFull);
+			this.UpdateResultDetailsString(ref returnValue, result, ResultCode.FileDivided,					Resources.Str_ScheduleRec_Status_Result_FileDevided);
+			this.UpdateResultDetailsString(ref returnValue, result, ResultCode.NoSignal,			Resources.Str_ScheduleRec_Status_Result_NoSignal);
 			this.UpdateResultDetailsString(ref returnValue, result, ResultCode.NotRecorded,					Resources.Str_ScheduleRec_Status_Result_NotRecorded);
-			this.UpdateResultDetailsString(ref returnValue, result, ResultCode.StartDelayDetected,			Resources.Str_ScheduleRec_Status_Result_StartDelayed);
-			this.UpdateResultDetailsString(ref returnValue, result, ResultCode.DataDropDetected,			Resources.Str_ScheduleRec_Status_Result_DataDropped);
-			this.UpdateResultDetailsString(ref returnValue, result, ResultCode.IoModeMismatchDetected,		Resources.Str_ScheduleRec_Status_Result_IoModeMismatch);
-			this.UpdateResultDetailsString(ref returnValue, result, ResultCode.InvalidSettingDetected,		Resources.Str_ScheduleRec_Status_Result_InvalidSetting);
+			this.UpdateResultDetailsString(ref returnValue, result, ResultCode.StartDelayed,			Resources.Str_ScheduleRec_Status_Result_StartDelayed);
+			this.UpdateResultDetailsString(ref returnValue, result, ResultCode.DataDropped,			Resources.Str_ScheduleRec_Status_Result_DataDropped);
+			this.UpdateResultDetailsString(ref returnValue, result, ResultCode.IoModeMismatch,		Resources.Str_ScheduleRec_Status_Result_IoModeMismatch);
+			this.UpdateResultDetailsString(ref returnValue, result, ResultCode.InvalidSetting,		Resources.Str_ScheduleRec_Status_Result_InvalidSetting);
 
 			return returnValue;
 		}
