@@ -1,4 +1,4 @@
-using Cytaria.UI;
+﻿using Cytaria.UI;
 using Cytaria.UI.Graphics;
 using System;
 using System.IO;
@@ -193,7 +193,7 @@ namespace Cytaria.UI.Graphics.Workstation
                         bool should_update = false;
                         if (item.Helper == mat)
                         {
-                            if ((item.MetaInfo & (ChangedInfo.ComponentUpdated | ChangedInfo.PropertyUpdated)) != 0)
+                            if ((item.MetaInfo & ~(Cytaria.Contents.Database.MetaInfo.Thumbnail | Cytaria.Contents.Database.MetaInfo.Rename | Cytaria.Contents.Database.MetaInfo.Lock)) != 0)
                             {
                                 should_update = true;
                             }

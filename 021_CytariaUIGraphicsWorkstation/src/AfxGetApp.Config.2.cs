@@ -326,7 +326,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 {
                     return TransferMode.Auto;
                 }
-                ConvertFormatCategory category;
+                Third.Config.ConvertFormatCategory category;
                 try
                 {
                     category = Third.Config.Transfer.Export.Avi.ConvertSetting.ConvertFormatCategory.TypeValue;
@@ -339,18 +339,18 @@ namespace Cytaria.UI.Graphics.Workstation
             }
 
             /// <summary>The transfer mode writing a convert format category.</summary>
-            public static TransferMode ToTransferMode(ConvertFormatCategory category)
+            public static TransferMode ToTransferMode(Third.Config.ConvertFormatCategory category)
             {
                 switch (category)
                 {
-                    case ConvertFormatCategory.MxfXavc: return TransferMode.MxfXavc;
-                    case ConvertFormatCategory.MxfXdcam: return TransferMode.MxfXdcam;
-                    case ConvertFormatCategory.MxfProRes: return TransferMode.MxfProRes;
-                    case ConvertFormatCategory.MovProRes: return TransferMode.MovProRes;
-                    case ConvertFormatCategory.MxfDnxhr: return TransferMode.MxfDnxhr;
-                    case ConvertFormatCategory.MovDnxhr: return TransferMode.MovDnxhr;
-                    case ConvertFormatCategory.MxfDnxhd: return TransferMode.MxfDnxhd;
-                    case ConvertFormatCategory.MovDnxhd: return TransferMode.MovDnxhd;
+                    case Third.Config.ConvertFormatCategory.MxfXavc: return TransferMode.MxfXavc;
+                    case Third.Config.ConvertFormatCategory.MxfXdcam: return TransferMode.MxfXdcam;
+                    case Third.Config.ConvertFormatCategory.MxfProRes: return TransferMode.MxfProRes;
+                    case Third.Config.ConvertFormatCategory.MovProRes: return TransferMode.MovProRes;
+                    case Third.Config.ConvertFormatCategory.MxfDnxhr: return TransferMode.MxfDnxhr;
+                    case Third.Config.ConvertFormatCategory.MovDnxhr: return TransferMode.MovDnxhr;
+                    case Third.Config.ConvertFormatCategory.MxfDnxhd: return TransferMode.MxfDnxhd;
+                    case Third.Config.ConvertFormatCategory.MovDnxhd: return TransferMode.MovDnxhd;
                     default: return TransferMode.MxfHqx;
                 }
             }

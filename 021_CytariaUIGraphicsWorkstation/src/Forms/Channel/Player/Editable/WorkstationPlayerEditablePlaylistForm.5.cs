@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
@@ -85,7 +85,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                 {
                     // When a playlist is updated, every event from its first entry to the end is
                     // rechecked. An update with a null or empty event list adds nothing here.
-                    if (playlistArgs.MetaInfo == ChangedEventMeta.Update && playlistArgs.Helper.EventList != null)
+                    if ((playlistArgs.MetaInfo & (Cytaria.Contents.Database.MetaInfo.Create | Cytaria.Contents.Database.MetaInfo.Delete)) == 0 && playlistArgs.Helper.EventList != null)
                     {
                         if (playlistArgs.Helper.EventList.Count > 0)
                         {
@@ -98,7 +98,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                         // A created event may shift the events that follow it, so everything from
                         // it to the end of the list is rechecked. Any other change rechecks only
                         // that event.
-                        if (eventArgs.MetaInfo == ChangedEventMeta.Create)
+                        if ((eventArgs.MetaInfo & (Cytaria.Contents.Database.MetaInfo.Create | Cytaria.Contents.Database.MetaInfo.Insert)) != 0)
                         {
                             AddTargetEventIDtoLast(eventArgs.Helper.EventID, playlistArgs.Helper.EventList);
                         }
