@@ -169,7 +169,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 catch (Exception ex)
                 {
                     if (ex != null)
-                        Process.Warn("Workstation SortMaterialList() called. Exception. " + ex.ToString());
+                        Third.Common.Logger.Process.Warn("Workstation SortMaterialList() called. Exception. " + ex.ToString());
 
                     return null;
                 }

@@ -245,12 +245,12 @@ namespace Cytaria.UI.Graphics.Workstation
             // so a missing clip returns false without a warning.
             if (binID < 0)
             {
-                Process.Warn("Bin is not selected.");
+                Third.Common.Logger.Process.Warn("Bin is not selected.");
                 return false;
             }
             if (checkMark.IsValid() != Cytaria.UI.Graphics.Workstation.Lib.ValidMarkInOut.ValidStatus.Valid)
             {
-                Process.Warn("In point or Out point is invalid.");
+                Third.Common.Logger.Process.Warn("In point or Out point is invalid.");
                 return false;
             }
             long inPoint = checkMark.MarkInFrame;
@@ -270,7 +270,7 @@ namespace Cytaria.UI.Graphics.Workstation
             if (Cytaria.Contents.Database.ClipBuilder.Instance.Create(
                 clip.ClipObject.ClipID, clip.MaterialObject.MaterialName, binID, inPoint, duration) < 0)
             {
-                Process.Warn("Subclip failed to create.");
+                Third.Common.Logger.Process.Warn("Subclip failed to create.");
                 return false;
             }
             return true;

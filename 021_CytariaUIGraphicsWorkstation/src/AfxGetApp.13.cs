@@ -1022,7 +1022,7 @@ namespace Cytaria.UI.Graphics.Workstation
             /// ****************************************************************************************<P></P>
             private static void MarkerProperty_TimeCodeTextChanged(object sender, EventArgs e)
             {
-                Process.Debug("MarkerProperty_TimeCodeTextChanged {0} {1}", sender, e);
+                Third.Common.Logger.Process.Debug("MarkerProperty_TimeCodeTextChanged {0} {1}", sender, e);
 
                 // The sender may be a child control; walking the Parent chain finds the dialog. If
                 // no ancestor is a dialog, sender ends as null and nothing happens.
@@ -1052,7 +1052,7 @@ namespace Cytaria.UI.Graphics.Workstation
             /// ****************************************************************************************<P></P>
             private static void MarkerProperty_ValidateChange(object sender, EventArgs e)
             {
-                Process.Debug("MarkerProperty_ValidateChange {0} {1}", sender, e);
+                Third.Common.Logger.Process.Debug("MarkerProperty_ValidateChange {0} {1}", sender, e);
 
                 while (sender != null && !(sender is IMarkerPropertyDlg))
                 {

@@ -295,9 +295,13 @@ namespace Cytaria.UI.Graphics.Workstation
                 }
             }
 
+            /// <summary>
+            /// Whether the screens follow the database: once a way of working (workstation or
+            /// front panel) has been chosen at the start.
+            /// </summary>
             public static bool IsDBEventAvailable()
             {
-                return GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.ForRewindXPRESS;
+                return GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.NONE;
             }
 
             #region Search

@@ -1,4 +1,4 @@
-#region Using directives.
+﻿#region Using directives.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -111,6 +111,15 @@ namespace Cytaria.UI.Graphics.Workstation
         #endregion
 
         #region Control event handlers
+        // A terminal was picked: the choice goes to the setting at once (the frame rates offered
+        // follow it), and the information mark shows while it differs from the one running.
+        private void cbxIoTerminal_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            cbxIoTerminal.DataBindings["SelectedValue"]?.WriteValue();
+            iconNotifyInfo.Visible = !_initIoTerminal.Equals(cbxIoTerminal.SelectedValue);
+            UpdateButtonsEnabled();
+        }
+
         // "OK" button is clicked.
         private void btnOk_Click(object sender, EventArgs e)
         {

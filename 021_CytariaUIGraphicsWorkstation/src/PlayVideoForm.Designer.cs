@@ -266,7 +266,7 @@ namespace Cytaria.UI.Graphics.Workstation
 			this.terminalAssignmentIndicator.IoTerminal = "";
 			this.terminalAssignmentIndicator.Location = new System.Drawing.Point( 12, 12 );
 			this.terminalAssignmentIndicator.Margin = new System.Windows.Forms.Padding( 5, 4, 5, 4 );
-			this.terminalAssignmentIndicator.Mode = GuiSelectMode.Play;
+			this.terminalAssignmentIndicator.Mode = GuiSelectMode.WorkstationMode;
 			this.terminalAssignmentIndicator.Name = "terminalAssignmentIndicator";
 			this.terminalAssignmentIndicator.Size = new System.Drawing.Size( 476, 95 );
 			this.terminalAssignmentIndicator.TabIndex = 0;

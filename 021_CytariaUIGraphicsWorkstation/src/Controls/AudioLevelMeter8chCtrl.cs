@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -231,6 +231,15 @@ namespace Cytaria.UI.Graphics.Workstation.Controls
         /// This is the index into the array passed to UpdateLevels that bar 1 displays. It is not
         /// range-checked; a negative value makes the copy read before the array's start and throw.
         /// </summary>
+        /// <summary>
+        /// The number of audio channels of the signal shown (16 by default); the meters show 8 of
+        /// them from DisplayStartChannel.
+        /// </summary>
+        public int ChannelNumbers { get; set; } = 16;
+
+        /// <summary>Whether there are more channels than meters, so the owner offers switching pages.</summary>
+        public bool ShowToggleButton => ChannelNumbers > m_levelMeters.Length;
+
         public int DisplayStartChannel
         {
             get;

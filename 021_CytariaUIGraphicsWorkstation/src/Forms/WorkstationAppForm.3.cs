@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
@@ -126,6 +126,15 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
         /// Closes this application.
         /// </summary>
         /// <param name="exitType">The type of exit.</param>
+        /// <summary>
+        /// Makes the next start of the machine boot into the maintenance environment; the caller
+        /// then restarts the machine.
+        /// </summary>
+        private void SwitchMainteProc()
+        {
+            Third.Common.Application.SwitchBootMode.ToMaintenance();
+        }
+
         private void AppClose(SystemExitType exitType)
         {
             // This flag stays set for the whole close sequence and is cleared only in the finally
@@ -754,7 +763,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
             // The default of true also covers any mode other than System or Workstation.
             bool isFrontPanelMode = true;
 
-            if (common.SelectMode == GuiSelectMode.System)
+            if (common.SelectMode == GuiSelectMode.FrontPanel)
             {
                 isFrontPanelMode = true;
             }
@@ -782,7 +791,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
         {
             Logger.Operation.Info($"{nameof(WorkstationAppForm)}::{nameof(systemMenuSwitchToFrontPanelMode_Click)}()");
 
-            if (common.SelectMode != GuiSelectMode.System)
+            if (common.SelectMode != GuiSelectMode.FrontPanel)
             {
                 // - EjectOnStop は停止機能参照ではなく UI のオートイジェクトボタン状態取得情報
                 //   UI が無いシステムタイプも存在するため、あくまでUIギミックとして設定項目が反映される
@@ -798,7 +807,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
                     {
                         Cursor.Current = Cursors.WaitCursor;
                         AfxGetApp.Util.PeekPaintMessage();
-                        common.SelectMode = GuiSelectMode.System;
+                        common.SelectMode = GuiSelectMode.FrontPanel;
                         Cursor.Current = Cursors.Default;
                     }
                 }
@@ -846,7 +855,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
                         using (new ScopedCursor(Cursors.WaitCursor))
                         {
                             AfxGetApp.Util.PeekPaintMessage(); // swap wait cursor
-                            common.SelectMode = GuiSelectMode.System;
+                            common.SelectMode = GuiSelectMode.FrontPanel;
                         }
                     }
                 }

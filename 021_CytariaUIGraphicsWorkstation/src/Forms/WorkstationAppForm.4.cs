@@ -631,7 +631,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
             AppLogger.Operation.Info("WorkstationAppForm::OnCurrentChannelChanged()");
             // Hardware settings are switched only in channel mode. HDD remaining space is
             // refreshed after the switch because it depends on the current hardware settings.
-            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.GUI_CHANNEL)
+            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.Workstation)
             {
                 AfxGetApp.Channel.ChangeCurrentHardwareSettings();
                 UpdateHDDRemainLabel(); // HardSetting 変更後に 再取得
@@ -651,7 +651,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
         {
             AppLogger.Operation.Info("WorkstationAppForm::OnDriveNotifyEx_DeviceArrived()");
 
-            if ((GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.GUI_CHANNEL)
+            if ((GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.Workstation)
                      && m_frmBin != null)
             {
                 DriveNotifyExEventHandler invoker = (sender1, e1) => m_frmBin.OnDriveNotify_DeviceArrived(sender1, e1);

@@ -2,14 +2,14 @@ using ObmeZo;
 
 namespace Cytaria.UI.Graphics.Workstation
 {
-    /// <summary>Time codes read from the time code boxes of the screens.</summary>
+    /// <summary>Time codes read from the time code boxes of the screens, and the label texts.</summary>
     public static class TimeCodeHelper
     {
         /// <summary>
         /// What a time code box shows, as a time code in the frame rate of <paramref name="reference"/>;
         /// null when there is no reference or the box shows no time code (empty or dashes).
         /// </summary>
-        public static Cytaria.UI.TimeCode ToTimeCode(CynodorTimeCodeCtrl ctrl, Cytaria.UI.TimeCode reference)
+        public static Cytaria.UI.TimeCode ToTimeCode(this CynodorTimeCodeCtrl ctrl, Cytaria.UI.TimeCode reference)
         {
             if (ctrl == null || reference == null)
                 return null;
@@ -20,5 +20,31 @@ namespace Cytaria.UI.Graphics.Workstation
                 return null;
             return reference.New((uint)ctrl.Hour, (uint)ctrl.Minute, (uint)ctrl.Second, (uint)ctrl.Frame);
         }
+    }
+
+    /// <summary>Small helpers of the screens' controls.</summary>
+    public static class ControlExtensions
+    {
+        /// <summary>"On" when the box is checked, else "Off" (GuiHelper.MakeOnOffString).</summary>
+        public static string MakeOnOffString(this System.Windows.Forms.CheckBox check) => Cytaria.UI.GuiHelper.MakeOnOffString(check);
+
+        /// <summary>
+        /// Draws the control (a group box holding many controls) through a back buffer, so it
+        /// does not flicker while its children are shown and hidden.
+        /// </summary>
+        public static void EnableDoubleBuffering(this System.Windows.Forms.Control control)
+        {
+            typeof(System.Windows.Forms.Control)
+                .GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                ?.SetValue(control, true, null);
+        }
+    }
+
+    /// <summary>GuiHelper's label texts, called on the text: "Name".AddLabelChar() gives "Name:".</summary>
+    public static class LabelTextExtensions
+    {
+        public static string AddLabelChar(this string text) => Cytaria.UI.GuiHelper.AddLabelChar(text);
+
+        public static string RemoveLabelChar(this string text) => Cytaria.UI.GuiHelper.RemoveLabelChar(text);
     }
 }

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -91,6 +91,12 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
         private WsChannelTab GetChannelTab(ChannelType ch)
         {
             return ChannelTabs?.Find(p => p.Channel == ch);
+        }
+
+        /// <summary>The tab of a channel on the left of the window, or null when it has none.</summary>
+        public WsChannelTab GetChannelTabOf(ChannelType ch)
+        {
+            return GetChannelTab(ch);
         }
         private void InitTab()
         {

@@ -361,7 +361,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents
         {
             // In Ex mode the command buttons are placed again for the current tab before the child
             // views switch modes.
-            if (selectMode == GuiSelectMode.Ex)
+            if (selectMode == GuiSelectMode.Workstation)
             {
                 if (this.m_formBinTop != null)
                 {

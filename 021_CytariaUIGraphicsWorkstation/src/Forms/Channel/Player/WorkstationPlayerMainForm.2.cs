@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
@@ -22,6 +22,7 @@ using ObmeZo;
 using Controller = Cytaria.Config.Controller;
 using CommonResources = Cytaria.Resource.Common.Resources;
 using WorkstationResources = Cytaria.Resource.Workstation.Resources;
+using OsdTarget = Third.Core.OsdTarget;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
 {
@@ -126,73 +127,45 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             var menuOff = new ToolStripMenuItem
             {
                 Text = CommonResources.Str_Off,
-                Tag = OsdTarget.NONE
+                Tag = OsdTarget.None
             };
             var menuBoth = new ToolStripMenuItem
             {
                 Text = CommonResources.Str_OSD_SdiAndPreview,
-                Tag = OsdTarget.ALL
+                Tag = OsdTarget.SdiOutputAndPreview
             };
             var menuPreview = new ToolStripMenuItem
             {
                 Text = CommonResources.Str_OSD_Preview,
-                Tag = OsdTarget.PREVIEW
+                Tag = OsdTarget.Preview
             };
             var menuSettings = new ToolStripMenuItem(CommonResources.Str_Config_General_buttonSettings);
-            menuOff.Click += (sender, args) =>
+            // Each item sets where the time code is shown (its Tag); the setting is applied to
+            // the device when it is stored, and nothing is sent when the target is already set.
+            EventHandler setTarget = (sender, args) =>
             {
                 if (this.GetActiveCurrentTab() == null || this.PlayoutDev == null)
                 {
                     return;
                 }
 
+                var target = (OsdTarget)((ToolStripMenuItem)sender).Tag;
                 OsdSetting osdSetting = this.PlayoutDev.OsdSetting;
-                // The device is updated only when the flag actually changes, so repeated clicks
-                // send nothing.
-                if (osdSetting.EnableTimecode)
+                if (osdSetting.Target != target)
                 {
-                    osdSetting.EnableTimecode = false;
+                    osdSetting.Target = target;
                     this.PlayoutDev.OsdSetting = osdSetting;
-                    this.PlayoutDev.SetOsdConfig(osdSetting);
                 }
             };
-            menuBoth.Click += (sender, args) =>
+            menuOff.Click += setTarget;
+            menuBoth.Click += setTarget;
+            menuPreview.Click += setTarget;
+            menuSettings.Click += (sender, args) =>
             {
-                if (this.GetActiveCurrentTab() == null || this.PlayoutDev == null)
+                using (var form = new ConfigurationForm())
                 {
-                    return;
+                    form.ShowDialog(this);
                 }
-
-                OsdSetting osdSetting = this.PlayoutDev.OsdSetting;
-                if (!osdSetting.EnableTimecode)
-                {
-                    osdSetting.EnableTimecode = true;
-                    this.PlayoutDev.OsdSetting = osdSetting;
-                    this.PlayoutDev.SetOsdConfig(osdSetting);
-                }
-            };
-            menuPreview.Click += (sender, args) =>
-            {
-                if (this.GetActiveCurrentTab() == null || this.PlayoutDev == null)
-                {
-                    return;
-                }
-
-                OsdSetting osdSetting = this.PlayoutDev.OsdSetting;
-                // This handler changes EnableTimecode the same way as the SDI-and-preview item and
-                // does not set a target.
-                if (!osdSetting.EnableTimecode)
-                {
-                    osdSetting.EnableTimecode = true;
-                    this.PlayoutDev.OsdSetting = osdSetting;
-                    this.PlayoutDev.SetOsdConfig(osdSetting);
-                }
-            };
-            menuSettings.Click += (sender, args) => 
-            { 
-                ConfigForm form = OpenDialog<ConfigForm>();
-                // OpenDialog may return null, in which case the OSD page is not opened.
-                form?.OpenUi<OsdSettingsUi>();
             };
 
             this.menuOsd.Text = CommonResources.Str_OnScreenDisplay;
@@ -229,6 +202,18 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 menuBoth.Checked = osdSetting.Target == (OsdTarget)menuBoth.Tag;
                 menuPreview.Checked = osdSetting.Target == (OsdTarget)menuPreview.Tag;
             };
+        }
+
+        /// <summary>
+        /// The tab of this player's channel on the main window, or null (no device, no tab).
+        /// </summary>
+        private WsChannelTab GetActiveCurrentTab()
+        {
+            if (this.PlayoutDev == null)
+            {
+                return null;
+            }
+            return m_parentMainForm?.GetChannelTabOf(this.PlayoutDev.Channel);
         }
 
         private void InitStillClipMenu()

@@ -23,6 +23,7 @@ using Third.Common.Application;
 using Thread = System.Threading.Thread;
 using WorkstationEventJumpTransitionSettingForm = Cytaria.UI.Graphics.Workstation.Forms.Channel.Common.WorkstationEventJumpTransitionSettingForm;
 using TimeCode = Cytaria.UI.TimeCode;
+using Material = Cytaria.Contents.Database.Material;
 
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player

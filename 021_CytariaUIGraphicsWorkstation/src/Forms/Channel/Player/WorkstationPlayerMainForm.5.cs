@@ -948,12 +948,12 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             if (splitPanelHor == null) return;
             if (splitPanelVer == null) return;
 
-            var enabled = (selectMode == GuiSelectMode.DETAIL);
+            var enabled = (selectMode == GuiSelectMode.Workstation);
             // Only the detail view enables the controls, and the remote and lock rules still
             // apply.
             SetCtrlsEnable(enabled);
 
-            if (selectMode == GuiSelectMode.SINGLE)
+            if (selectMode == GuiSelectMode.FrontPanel)
             {
                 // Full-screen preview is left before switching to the single view.
                 if (m_isFullScreen)
@@ -967,7 +967,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
 
                 splitPanelVer.Panel2.Hide();
             }
-            else if (selectMode == GuiSelectMode.DETAIL)
+            else if (selectMode == GuiSelectMode.Workstation)
             {
                 UpdateEditForm();
 

@@ -130,7 +130,7 @@ public partial class WorkstationRecorderMainForm : CytariaForm, IWorkTransportCo
         // Marks the mode change in progress for the duration of the switch; it is cleared at the
         // end only if nothing above throws.
         isInGuiSelectModeChanging = true;
-        if (selectMode == GuiSelectMode.SELECT_NONE)
+        if (selectMode == GuiSelectMode.NONE)
         {
             // Full-screen preview is left before controls are disabled for SELECT_NONE.
             if (m_isFullScreen)
@@ -142,7 +142,7 @@ public partial class WorkstationRecorderMainForm : CytariaForm, IWorkTransportCo
             UpdateEditForm();
             splitPanelVer.Panel2.Hide();
         }
-        else if (selectMode == GuiSelectMode.SELECT_ALL)
+        else if (selectMode == GuiSelectMode.Workstation)
         {
             SetCtrlsEnable(isEnabled: true);
             UpdateEditForm();
@@ -823,7 +823,7 @@ public partial class WorkstationRecorderMainForm : CytariaForm, IWorkTransportCo
     private void UpdateRecordBin()
     {
         // The record bin follows the current bin only when everything is selected.
-        if (AfxGetApp.General.GetGuiSelectMode() != GuiSelectMode.SELECT_ALL)
+        if (AfxGetApp.General.GetGuiSelectMode() != GuiSelectMode.Workstation)
         {
             return;
         }
@@ -836,7 +836,7 @@ public partial class WorkstationRecorderMainForm : CytariaForm, IWorkTransportCo
     private IRecordEditableForm GetCurRecordEditForm()
     {
         // With nothing selected no edit form is current, so edit form updates are skipped.
-        if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.SELECT_NONE)
+        if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.NONE)
         {
             return null;
         }

@@ -326,7 +326,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
         /// Independent GUI select mode always counts as locked, whatever the stored lock flag
         /// holds.
         /// </summary>
-        public bool IsLockMode { get => AfxGetApp.General.GetGuiSelectMode() == GuiSelectMode.Independent || this.m_isLockMode; private set => this.m_isLockMode = value; }
+        public bool IsLockMode { get => AfxGetApp.General.GetGuiSelectMode() == GuiSelectMode.FrontPanel || this.m_isLockMode; private set => this.m_isLockMode = value; }
 
         #region Form closed
 

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Linq;
 using System.Net.Sockets;
 using System.Net;
@@ -85,6 +85,32 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.Config
         private void btnCancel_Click(object sender, EventArgs e)
         {
             this.Close();
+        }
+
+        /// <summary>
+        /// OK keeps the source name typed into the output setting of the terminal (the caller
+        /// saves the settings); the designer gives the button DialogResult OK.
+        /// </summary>
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            if (_currentOutputSetting != null)
+            {
+                _currentOutputSetting.SourceName = this.tbNdiCurrentSourceChannelName.Text;
+            }
+            this.Close();
+        }
+
+        /// <summary>
+        /// Appends the channel name ("P1") to the source name, after a "-" when the box holds text.
+        /// </summary>
+        private void contextMenuSourceInputHelper_Channel_Click(object sender, EventArgs e)
+        {
+            var text = _channel.ToString();
+            if (!string.IsNullOrEmpty(this.tbNdiCurrentSourceChannelName.Text))
+            {
+                text = "-" + text;
+            }
+            this.tbNdiCurrentSourceChannelName.Text += text;
         }
 
         private void tbNdiCurrentSourceChannelName_TextChanged(object sender, EventArgs e)

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using ObmeZo;
@@ -51,6 +51,23 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.Config
             InitializeComponent();
         }
         
+        /// <summary>
+        /// Fills the two choices of what the monitor output shows (clip mode, playlist mode) and
+        /// names the channel; the first choice of each is selected.
+        /// </summary>
+        private void NdiOutputSettingForm_Load(object sender, EventArgs e)
+        {
+            lbChannelTitle.Text = Cytaria.UI.GuiHelper.AddLabelChar(Cytaria.Resource.Common.Resources.Str_Channel);
+            lbChannel.Text = _channel.ToString();
+            cmbMoniorOutputTypeInClipMode.DataSource = _monitorOutputTypeInClipMode;
+            cmbMoniorOutputTypeInPlaylistMode.DataSource = _monitorOutputTypeInPlaylistMode;
+            // A single choice leaves nothing to pick.
+            cmbMoniorOutputTypeInClipMode.Enabled = _monitorOutputTypeInClipMode.Count > 1;
+            cmbMoniorOutputTypeInPlaylistMode.Enabled = _monitorOutputTypeInPlaylistMode.Count > 1;
+            btnOk.Text = Cytaria.Resource.Common.Resources.Str_Common_BtnOK;
+            btnCancel.Text = Cytaria.Resource.Common.Resources.Str_Common_BtnCancel;
+        }
+
         /// <summary>
         /// btnOk_click 이벤트
         /// 이벤트는 팝업 닫음

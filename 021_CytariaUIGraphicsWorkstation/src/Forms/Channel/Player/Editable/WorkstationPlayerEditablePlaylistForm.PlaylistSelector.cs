@@ -244,7 +244,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 
 		public void UpdatePlaylistVideoUpdated(Object sender, VideoUpdatedEventArgs e)
 		{
-			if (AfxGetApp.General.GetGuiSelectMode() != GuiSelectMode.Standard)
+			if (AfxGetApp.General.GetGuiSelectMode() != GuiSelectMode.Workstation)
 			{
 				return;
 			}

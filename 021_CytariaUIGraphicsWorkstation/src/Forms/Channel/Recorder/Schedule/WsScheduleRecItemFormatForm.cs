@@ -129,7 +129,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
 
             InitControlsAsync();
 
-            terminalCapabilityIndicator.Mode = GuiSelectMode.Select;
+            terminalCapabilityIndicator.Mode = GuiSelectMode.WorkstationMode;
             terminalCapabilityIndicator.Channel = ch;
 
             this._channel = ch;
@@ -1050,7 +1050,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
             this.terminalCapabilityIndicator.IoTerminal = null;
             this.terminalCapabilityIndicator.Location = new Point(12, 153);
             this.terminalCapabilityIndicator.Margin = new Padding(0);
-            this.terminalCapabilityIndicator.Mode = GuiSelectMode.Select;
+            this.terminalCapabilityIndicator.Mode = GuiSelectMode.WorkstationMode;
             this.terminalCapabilityIndicator.Name = "terminalCapabilityIndicator";
             this.terminalCapabilityIndicator.Size = new Size(428, 70);
             this.terminalCapabilityIndicator.TabIndex = 1;
