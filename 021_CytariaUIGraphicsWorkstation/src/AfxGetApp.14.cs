@@ -550,9 +550,9 @@ namespace Cytaria.UI.Graphics.Workstation
                         case UpdatedStatus.CurrentEvent:
                             OnUpdated(sender, new UpdateMarkerListEventArgs());
                             break;
-                        case UpdatedStatus.EngineState:
-                        case UpdatedStatus.Relay:
-                        case UpdatedStatus.ChannelState:
+                        case UpdatedStatus.DeviceState:
+                        case UpdatedStatus.EtoE:
+                        case UpdatedStatus.InternalEvent:
                             OnUpdated(sender, new UpdateCtrlsEventArgs());
                             break;
                     }

@@ -1253,7 +1253,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
             {
                 try
                 {
-                    if (e.Updated == Cytaria.UI.UpdatedStatus.State)
+                    if (e.Updated == Cytaria.UI.UpdatedStatus.DeviceState)
                     {
                         if (e.State == Cytaria.UI.DeviceState.RECORD)
                         {
@@ -1308,14 +1308,24 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
             if (play != null)
             {
                 var channel = play.Channel;
-                if (e.Updated == Cytaria.UI.UpdatedStatus.PlayState)
+                if (e.Updated == Cytaria.UI.UpdatedStatus.DeviceState && e.Result != Cytaria.UI.ErrorCode.Success
+                    && e.Result != Cytaria.UI.ErrorCode.Unknown && channel.IsPlayerChannel())
+                {
+                    // A state change carrying an error (the play failed) marks the tab's progress.
+                    var tab = GetChannelTab(channel);
+                    if (tab != null)
+                    {
+                        tab.Progress.ShowErrorMark = true;
+                    }
+                }
+                else if (e.Updated == Cytaria.UI.UpdatedStatus.DeviceState)
                 {
                     // A play-state change resets the progress display to position 0 before the
                     // next video update moves it.
                     InitPlayerStatusDome(channel);
                     UpdateIndicators(channel);
                 }
-                else if (e.Updated == Cytaria.UI.UpdatedStatus.MaterialChange)
+                else if (e.Updated == Cytaria.UI.UpdatedStatus.CurrentMaterial)
                 {
                     UpdateIndicators(channel);
                     UpdateTabCtrlsEnable();
@@ -1323,14 +1333,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
                 else if (e.Updated == Cytaria.UI.UpdatedStatus.EtoE)
                 {
                     UpdateEtoEIndicator(channel);
-                }
-                else if (e.Updated == Cytaria.UI.UpdatedStatus.State && e.Result == Cytaria.UI.ErrorCode.PlayFail && channel.IsPlayerChannel())
-                {
-                    var tab = GetChannelTab(channel);
-                    if (tab != null)
-                    {
-                        tab.Progress.ShowErrorMark = true;
-                    }
                 }
             }
         }

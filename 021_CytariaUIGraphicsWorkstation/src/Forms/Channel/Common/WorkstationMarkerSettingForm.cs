@@ -1,4 +1,4 @@
-using Cytaria.Resource.Workstation;
+﻿using Cytaria.Resource.Workstation;
 using Cytaria.UI.Graphics.Customize;
 using System;
 using System.Collections.Generic;
@@ -759,11 +759,12 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 			// buttons are enabled.
 			switch (e.Updated)
 			{
-				case Cytaria.UI.UpdatedStatus.Event:
+				case Cytaria.UI.UpdatedStatus.CurrentEvent:
+				case Cytaria.UI.UpdatedStatus.CurrentMaterial:
 					UpdateListView();
 					break;
-				case Cytaria.UI.UpdatedStatus.Position:
-				case Cytaria.UI.UpdatedStatus.State:
+				case Cytaria.UI.UpdatedStatus.CurrentPosition:
+				case Cytaria.UI.UpdatedStatus.DeviceState:
 					updateControls();
 					break;
 				default:

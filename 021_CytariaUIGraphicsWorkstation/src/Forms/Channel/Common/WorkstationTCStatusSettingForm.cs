@@ -572,11 +572,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 
                 // A mode change and a speed change both redraw the speed row for the sending
                 // player only.
-                if (e.Updated == UpdatedStatus.Mode)
+                if (e.Updated == UpdatedStatus.DeviceState)
                 {
                     UpdateSpeedIndicator(player);
                 }
-                else if (e.Updated == UpdatedStatus.Speed)
+                else if (e.Updated == UpdatedStatus.PlaySpeed)
                 {
                     UpdateSpeedIndicator(player);
                 }

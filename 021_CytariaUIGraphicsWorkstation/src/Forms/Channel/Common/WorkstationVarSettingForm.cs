@@ -326,8 +326,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 		private void OnTargetPlayer_StatusChanged( object sender, StatusChangedEventArgs e )
 		{
 			// 状態更新種別が 再生状態 もしくは システム状態（エラー状態時など）のみ処理
-			if ( e.Updated == UpdatedStatus.Clip ||
-				 e.Updated == UpdatedStatus.System )
+			if ( e.Updated == UpdatedStatus.CurrentMaterial ||
+				 e.Updated == UpdatedStatus.InputSettings )
 			{
 				this.UpdateSliderValueToPlaySpeed();
 			}

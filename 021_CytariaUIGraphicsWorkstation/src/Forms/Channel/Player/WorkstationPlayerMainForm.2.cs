@@ -42,7 +42,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             get
             {
                 // GuiSelectModeがLocalじゃない場合はロックモード.
-                if (AfxGetApp.General.GetGuiSelectMode() != GuiSelectMode.Local)
+                if (AfxGetApp.General.GetGuiSelectMode() != GuiSelectMode.Workstation)
                 {
                     return true;
                 }

@@ -434,7 +434,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
         {
             try
             {
-                if (e.Updated == UpdatedStatus.PlayerState)
+                if (e.Updated == UpdatedStatus.DeviceState)
                 {
                     // A full stop clears the stored FF/RW and VAR speeds, so the next start begins
                     // from the default.
@@ -449,7 +449,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 {
                     this.UpdateSpeedIndicator();
                 }
-                else if (e.Updated == UpdatedStatus.Material)
+                else if (e.Updated == UpdatedStatus.CurrentMaterial)
                 {
                     this.labelLeftTimecode.BackColor = this.timecodeLabelDefaultForeColor;
                     if (e.CurrentMaterial != null)
@@ -486,14 +486,14 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                         m_bgWorkerCurrentEvent.RunWorkerAsync();
                     }
                 }
-                else if (e.Updated == UpdatedStatus.Edit)
+                else if (e.Updated == UpdatedStatus.CurrentEvent)
                 {
                     this.InitScrubberBarSetting();
                     var edited = true;
 
                     this.UpdateAtEditFormLoaded(edited);
                 }
-                else if (e.Updated == UpdatedStatus.AssignChanged)
+                else if (e.Updated == UpdatedStatus.CurrentFormat)
                 {
                     // Enables from this form's own state and ignores the sender device, because in
                     // edit-sync play the sender may be another player.

@@ -297,7 +297,7 @@ public partial class WorkstationPlayerMainForm : CytariaForm, Lib.INotifyAppCont
                 // saved enabled state.
                 if (DataManager != null && 
                     DataManager.MaterialID > 0 && 
-                    e.Updated == UpdatedStatus.Available)
+                    e.Updated == UpdatedStatus.DeviceState)
                      BeginInvoke(new Action(() => SetOwnCtrlsEnable(prevCtrlsEnabled)));
             };
         });

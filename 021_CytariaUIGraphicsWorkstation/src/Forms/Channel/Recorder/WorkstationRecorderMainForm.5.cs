@@ -166,7 +166,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
         {
             try
             {
-                if (e.Updated == UpdatedStatus.RecorderStatus)
+                if (e.Updated == UpdatedStatus.DeviceState)
                 {
                     if (RecorderDev.Status.RecorderState == DeviceState.RECORD)
                     {
@@ -243,11 +243,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
                         }
                     }
                 }
-                else if (e.Updated == UpdatedStatus.PlayerStatus)
+                else if (e.Updated == UpdatedStatus.PlaySpeed)
                 {
                     // Player status is not handled by the recorder panel.
                 }
-                else if (e.Updated == UpdatedStatus.MaterialInfo)
+                else if (e.Updated == UpdatedStatus.MaterialLength)
                 {
                     // Material info with no record loaded is treated as an eject. Otherwise the
                     // record length is reapplied with the position updated too.
@@ -274,7 +274,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
                     if (m_curEditView == RecorderEditMode.RemoteView && !AfxGetApp.Config.IsLocalOperationEnabled(RecorderDev))
                         btnEject.Enabled = false;
                 }
-                else if (e.Updated == UpdatedStatus.BothStatus)
+                else if (e.Updated == UpdatedStatus.CurrentPosition)
                 {
                     // A change to both statuses is handled as an eject.
                     UpdateAtEject();

@@ -949,7 +949,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         /// <param name="e">The <see cref="Cytaria.UI.StatusChangedEventArgs"/> instance containing the event data.</param>
         private void OnDevPlayout_StatusChanged(object sender, Cytaria.UI.StatusChangedEventArgs e)
         {
-            if (e.Updated == UpdatedStatus.Video)
+            if (e.Updated == UpdatedStatus.CurrentFormat)
             {
                 if (e.CurrentMaterial != null)
                 {

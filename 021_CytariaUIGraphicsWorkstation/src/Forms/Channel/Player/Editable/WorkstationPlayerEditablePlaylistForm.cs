@@ -218,7 +218,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                     // A refresh is only queued when a playlist is loaded and the status change is
                     // a command select. BeginInvoke moves the work onto the UI thread, because the
                     // playout may raise this event from another thread.
-                    if (this.m_loadedMaterialID > 0 && e.Updated == UI.UpdatedStatus.CommandSelect)
+                    if (this.m_loadedMaterialID > 0 && e.Updated == UI.UpdatedStatus.CurrentEvent)
                     {
                         this.BeginInvoke(
                             new System.Action(() =>
