@@ -1,0 +1,25 @@
+using System.Windows.Forms;
+using Cytaria.UI.Graphics.Workstation.Forms;
+using Xunit;
+
+namespace Cytaria.Tests.Workstation
+{
+    /// <summary>
+    /// The operator window opens and closes (under Xvfb). Built only with 021 (-p:Build021=true).
+    /// </summary>
+    public sealed class WorkstationAppFormTests
+    {
+        [Fact]
+        public void OperatorWindowOpensAndCloses()
+        {
+            using (var form = new WorkstationAppForm())
+            {
+                form.Show();
+                Application.DoEvents();
+                Assert.True(form.Visible);
+                form.Close();
+                Application.DoEvents();
+            }
+        }
+    }
+}
