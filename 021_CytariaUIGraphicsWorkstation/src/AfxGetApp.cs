@@ -241,7 +241,7 @@ namespace Cytaria.UI.Graphics.Workstation
 
                     // Only the DEVICE_NOT_EMBEDDED_STORAGE result blocks deletion here; every
                     // other CanDelete result lets it go ahead.
-                    if (bin != null && bin.CanDelete() == CmResult.DEVICE_NOT_EMBEDDED_STORAGE)
+                    if (bin != null && bin.CanDelete() == CmResult.Fail)
                     {
                         if (isShowConfirm)
                         {
@@ -267,7 +267,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     {
                         eDragDropType = (DragDropDataType)dragdrop.Type;
                     }
-                    if (eDragDropType == DragDropDataType.Contents)
+                    if (eDragDropType == DragDropDataType.ContentsData)
                     {
                         return true;
                     }
@@ -295,9 +295,13 @@ namespace Cytaria.UI.Graphics.Workstation
                 }
             }
 
+            /// <summary>
+            /// Whether the screens follow the database: once a way of working (workstation or
+            /// front panel) has been chosen at the start.
+            /// </summary>
             public static bool IsDBEventAvailable()
             {
-                return GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.ForRewindXPRESS;
+                return GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.NONE;
             }
 
             #region Search

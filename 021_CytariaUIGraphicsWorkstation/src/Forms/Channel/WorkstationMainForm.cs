@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -91,6 +91,12 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
         private WsChannelTab GetChannelTab(ChannelType ch)
         {
             return ChannelTabs?.Find(p => p.Channel == ch);
+        }
+
+        /// <summary>The tab of a channel on the left of the window, or null when it has none.</summary>
+        public WsChannelTab GetChannelTabOf(ChannelType ch)
+        {
+            return GetChannelTab(ch);
         }
         private void InitTab()
         {
@@ -815,7 +821,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
                 // sync play is on, then the alpha player channel while alpha mode is on, and
                 // otherwise the channel itself.
                 var profileKey = Cytaria.UI.Graphics.Workstation.AfxGetApp.Config.GetChannelProfile(Cytaria.UI.Graphics.Workstation.AfxGetApp.Config.IsSyncPlayMode(ch) ? Cytaria.UI.Graphics.Workstation.AfxGetApp.Channel.GetMasterChannle(ch) :
-                                                                                                  Cytaria.UI.Graphics.Workstation.AfxGetApp.Channel.IsAlphaMode(ch) ? Cytaria.UI.Graphics.Workstation.AfxGetApp.Channel.GetAlphaPlayer(AlphaMode.Alpha).Channel :
+                                                                                                  Cytaria.UI.Graphics.Workstation.AfxGetApp.Channel.IsAlphaMode(ch) ? Cytaria.UI.Graphics.Workstation.AfxGetApp.Channel.GetAlphaPlayer(AlphaMode.Key).Channel :
                                                                                                                   ch);
                 var materialProfileColor = Color.White;
                 var mater = Cytaria.UI.Graphics.Workstation.AfxGetApp.Player.GetLoadedMaterial(ch);
@@ -1247,9 +1253,9 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
             {
                 try
                 {
-                    if (e.Updated == Cytaria.UI.UpdatedStatus.State)
+                    if (e.Updated == Cytaria.UI.UpdatedStatus.DeviceState)
                     {
-                        if (e.State == Cytaria.UI.DeviceState.Recording)
+                        if (e.State == Cytaria.UI.DeviceState.RECORD)
                         {
                             InitRecorderStatusDome(e.RecordLength, e.Channel);
                         }
@@ -1302,14 +1308,24 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
             if (play != null)
             {
                 var channel = play.Channel;
-                if (e.Updated == Cytaria.UI.UpdatedStatus.PlayState)
+                if (e.Updated == Cytaria.UI.UpdatedStatus.DeviceState && e.Result != Cytaria.UI.ErrorCode.Success
+                    && e.Result != Cytaria.UI.ErrorCode.Unknown && channel.IsPlayerChannel())
+                {
+                    // A state change carrying an error (the play failed) marks the tab's progress.
+                    var tab = GetChannelTab(channel);
+                    if (tab != null)
+                    {
+                        tab.Progress.ShowErrorMark = true;
+                    }
+                }
+                else if (e.Updated == Cytaria.UI.UpdatedStatus.DeviceState)
                 {
                     // A play-state change resets the progress display to position 0 before the
                     // next video update moves it.
                     InitPlayerStatusDome(channel);
                     UpdateIndicators(channel);
                 }
-                else if (e.Updated == Cytaria.UI.UpdatedStatus.MaterialChange)
+                else if (e.Updated == Cytaria.UI.UpdatedStatus.CurrentMaterial)
                 {
                     UpdateIndicators(channel);
                     UpdateTabCtrlsEnable();
@@ -1317,14 +1333,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
                 else if (e.Updated == Cytaria.UI.UpdatedStatus.EtoE)
                 {
                     UpdateEtoEIndicator(channel);
-                }
-                else if (e.Updated == Cytaria.UI.UpdatedStatus.State && e.Result == Cytaria.UI.ErrorCode.PlayFail && channel.IsPlayerChannel())
-                {
-                    var tab = GetChannelTab(channel);
-                    if (tab != null)
-                    {
-                        tab.Progress.ShowErrorMark = true;
-                    }
                 }
             }
         }

@@ -23,6 +23,7 @@ using Third.Common.Application;
 using Thread = System.Threading.Thread;
 using WorkstationEventJumpTransitionSettingForm = Cytaria.UI.Graphics.Workstation.Forms.Channel.Common.WorkstationEventJumpTransitionSettingForm;
 using TimeCode = Cytaria.UI.TimeCode;
+using Material = Cytaria.Contents.Database.Material;
 
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
@@ -195,7 +196,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             {
                 // The variable speed is sent with SpeedMode.Fixed, and this method has no
                 // button-enabled check.
-                PlayoutDev.Play(speed, SpeedMode.Fixed);
+                PlayoutDev.Play(speed, SpeedMode.Normal);
             }
         }
         #endregion
@@ -209,7 +210,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             Fraction speed;
             if (m_curVARSpeed.Get(out speed) == true)
             {
-                PlayoutDev.Play(speed, SpeedMode.Fixed);
+                PlayoutDev.Play(speed, SpeedMode.Normal);
             }
         }
         #endregion
@@ -225,7 +226,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             Fraction speed;
             if (m_curVARSpeed.Get(out speed) == true)
             {
-                PlayoutDev.Play(speed, SpeedMode.Fixed);
+                PlayoutDev.Play(speed, SpeedMode.Normal);
             }
         }
         #endregion
@@ -239,7 +240,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             Fraction speed;
             if (m_curVARSpeed.Get(out speed) == true)
             {
-                PlayoutDev.Play(speed, SpeedMode.Fixed);
+                PlayoutDev.Play(speed, SpeedMode.Normal);
             }
         }
         #endregion
@@ -254,7 +255,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             Fraction speed;
             if (m_curVARSpeed.Get(out speed) == true)
             {
-                PlayoutDev.Play(speed, SpeedMode.Fixed);
+                PlayoutDev.Play(speed, SpeedMode.Normal);
             }
         }
         #endregion
@@ -268,7 +269,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             Fraction speed;
             if (m_curVARSpeed.Get(out speed) == true)
             {
-                PlayoutDev.Play(speed, SpeedMode.Fixed);
+                PlayoutDev.Play(speed, SpeedMode.Normal);
             }
         }
         #endregion

@@ -98,7 +98,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                     isLock = material.Locked;
                 }
             }
-            bool isAlphe = AfxGetApp.Player.GetAlphaMode(this.PlayoutDev) == AlphaMode.Alpha;
+            bool isAlphe = AfxGetApp.Player.GetAlphaMode(this.PlayoutDev) == AlphaMode.Key;
             bool isPlaylist = false;
             if ( this.DataManager != null 
                 && AfxGetApp.Database.IsPlaylist(this.DataManager.MaterialID)
@@ -222,7 +222,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 var toTime = PlayoutDev.Status.CurrentPosition.New(clipFrame);
                 if (PlayoutDev.EditMode)
                 {
-                    Seek(toTime, SeekOrigin.Absolute);
+                    Seek(toTime, SeekOrigin.Begin);
                 }
                 else
                 {
@@ -242,7 +242,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 // seek to frame 1050.
                 long clipFrame = DataManager.ValidMarkInOut.StartFrame + scrubberBarCtrl.Value;
                 var toTime = PlayoutDev.Status.CurrentPosition.New(clipFrame);
-                Seek(toTime, SeekOrigin.Absolute);
+                Seek(toTime, SeekOrigin.Begin);
             }
         }
 
@@ -343,7 +343,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 var currentEvent = this.PlayoutDev.Status.CurrentEvent;
                 switch (currentEvent.EventType)
                 {
-                    case Event.Type.Clip:
+                    case Event.Type.ClipEvent:
                         if( currentEvent.Material.IsStill() )
                         {
                             e.Cancel = true;
@@ -434,7 +434,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
         {
             try
             {
-                if (e.Updated == UpdatedStatus.PlayerState)
+                if (e.Updated == UpdatedStatus.DeviceState)
                 {
                     // A full stop clears the stored FF/RW and VAR speeds, so the next start begins
                     // from the default.
@@ -449,7 +449,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 {
                     this.UpdateSpeedIndicator();
                 }
-                else if (e.Updated == UpdatedStatus.Material)
+                else if (e.Updated == UpdatedStatus.CurrentMaterial)
                 {
                     this.labelLeftTimecode.BackColor = this.timecodeLabelDefaultForeColor;
                     if (e.CurrentMaterial != null)
@@ -486,14 +486,14 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                         m_bgWorkerCurrentEvent.RunWorkerAsync();
                     }
                 }
-                else if (e.Updated == UpdatedStatus.Edit)
+                else if (e.Updated == UpdatedStatus.CurrentEvent)
                 {
                     this.InitScrubberBarSetting();
                     var edited = true;
 
                     this.UpdateAtEditFormLoaded(edited);
                 }
-                else if (e.Updated == UpdatedStatus.AssignChanged)
+                else if (e.Updated == UpdatedStatus.CurrentFormat)
                 {
                     // Enables from this form's own state and ignores the sender device, because in
                     // edit-sync play the sender may be another player.

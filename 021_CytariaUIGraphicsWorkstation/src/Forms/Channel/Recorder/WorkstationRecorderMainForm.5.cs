@@ -166,14 +166,14 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
         {
             try
             {
-                if (e.Updated == UpdatedStatus.RecorderStatus)
+                if (e.Updated == UpdatedStatus.DeviceState)
                 {
-                    if (RecorderDev.Status.RecorderState == DeviceState.Recording)
+                    if (RecorderDev.Status.RecorderState == DeviceState.RECORD)
                     {
                         UpdateAtRecStart(e.RecordLength);
                         CurRecStatus = RecorderStatus.RecStart;
                     }
-                    else if (RecorderDev.Status.RecorderState == DeviceState.Stopped)
+                    else if (RecorderDev.Status.RecorderState == DeviceState.STOP)
                     {
                         bool isUpdateAtRecStop = true;
                         {
@@ -230,7 +230,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
                             CurRecStatus = RecorderStatus.RecStop;
                         }
                     }
-                    else if (RecorderDev.Status.RecorderState == DeviceState.Paused)
+                    else if (RecorderDev.Status.RecorderState == DeviceState.CUEUP)
                     {
                         // A pause only refreshes the batch view; CurRecStatus and the main
                         // transport display are left unchanged.
@@ -243,11 +243,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
                         }
                     }
                 }
-                else if (e.Updated == UpdatedStatus.PlayerStatus)
+                else if (e.Updated == UpdatedStatus.PlaySpeed)
                 {
                     // Player status is not handled by the recorder panel.
                 }
-                else if (e.Updated == UpdatedStatus.MaterialInfo)
+                else if (e.Updated == UpdatedStatus.MaterialLength)
                 {
                     // Material info with no record loaded is treated as an eject. Otherwise the
                     // record length is reapplied with the position updated too.
@@ -274,7 +274,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
                     if (m_curEditView == RecorderEditMode.RemoteView && !AfxGetApp.Config.IsLocalOperationEnabled(RecorderDev))
                         btnEject.Enabled = false;
                 }
-                else if (e.Updated == UpdatedStatus.BothStatus)
+                else if (e.Updated == UpdatedStatus.CurrentPosition)
                 {
                     // A change to both statuses is handled as an eject.
                     UpdateAtEject();
