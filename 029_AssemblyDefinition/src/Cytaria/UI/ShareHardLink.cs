@@ -108,12 +108,12 @@ namespace Cytaria.UI {
           Thread.CurrentThread.IsBackground = true;
           // Created signalled, so the first sync runs at once instead of after UpdateInterval.
           var update = new AutoResetEvent(true);
-          Manager.Instance.Clip.Created += (s, e) => { update.Set(); };
-          Manager.Instance.Clip.Updated += (s, e) => { update.Set(); };
-          Manager.Instance.Clip.Deleted += (s, e) => { update.Set(); };
-          Manager.Instance.Bin.Created += (s, e) => { update.Set(); };
-          Manager.Instance.Bin.Updated += (s, e) => { update.Set(); };
-          Manager.Instance.Bin.Deleted += (s, e) => { update.Set(); };
+          Contents.Manager.Instance.Clip.Created += (s, e) => { update.Set(); };
+          Contents.Manager.Instance.Clip.Updated += (s, e) => { update.Set(); };
+          Contents.Manager.Instance.Clip.Deleted += (s, e) => { update.Set(); };
+          Contents.Manager.Instance.Bin.Created += (s, e) => { update.Set(); };
+          Contents.Manager.Instance.Bin.Updated += (s, e) => { update.Set(); };
+          Contents.Manager.Instance.Bin.Deleted += (s, e) => { update.Set(); };
           while (true) {
             update.WaitOne(UpdateInterval);
             // Debounce: keeps waiting while events arrive within UpdateDelay, so a burst of
