@@ -44,7 +44,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // object starts without it. It is copied back at the end.
             string clipName = uiRecorder.RecControl?.ClipName;
 
-            // With fixed length on, only RecordLength and RecordIn build a control. Other modes
+            // With fixed length on, only live and VTR control build a control. Other modes
             // keep their current RecControl.
             if (this.btnFixedLength.Checked == true)
             {
@@ -447,7 +447,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     }
                 }
 
-                // ArchivingOneShot never takes a next-clip name. Its control is left alone.
+                // VTR batch capture never takes a next-clip name. Its control is left alone.
                 if ((isOK == true) &&
                     (uiRecorder.ControlMode != Record.Mode.VTRBatch))
                 {

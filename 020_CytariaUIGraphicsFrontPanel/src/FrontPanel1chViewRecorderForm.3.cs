@@ -370,8 +370,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     return;
                 }
 
-                // In Clip mode marks are taken from the timecode and pushed into the record
-                // control; in Elapsed mode they come from the elapsed position and stay on the bar
+                // In VTR control marks are taken from the timecode and pushed into the record
+                // control; in live recording they come from the elapsed position and stay on the bar
                 // only.
                 if (uiRecorder.ControlMode == Record.Mode.VTR)
                 {

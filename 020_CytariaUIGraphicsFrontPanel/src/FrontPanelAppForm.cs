@@ -2954,7 +2954,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 }
 
                 // The Play key opens the variable controller only in channel view, and for a
-                // recorder only in PlayControl mode. The Stop key closes it.
+                // recorder only in VTR control. The Stop key closes it.
                 if (canOpenVariableController && !VariableController.Visible)
                 {
                     CloseAllMenu();

@@ -298,7 +298,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             colLabel = _colRedLabel;
             strText = ResourceCommon.Str_Config_lbSignalPresentNG;
-            // The signal counts as present if either the HDSDI recorder or the Ref player detects
+            // The signal counts as present if either the R1 recorder or the P1 player detects
             // it; null anywhere in the chain counts as not detected.
             if (Manager.Instance?.RecorderCtrl?.GetStatus(ChannelType.R1)?.RefSignalDetected == true
                 || Manager.Instance?.GetPlayer(ChannelType.P1)?.Status.RefSignalDetected == true)

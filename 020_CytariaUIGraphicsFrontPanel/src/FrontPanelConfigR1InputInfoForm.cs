@@ -68,7 +68,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         }
 
         /// <summary>
-        /// True for the IO4488 and IO4478 boards. On these boards the 4K link choice does not
+        /// True for the 12G boards (Corvid 44 12G, KONA 5). On these boards the 4K link choice does not
         /// depend on the video format, so an empty key is passed to the helper.
         /// </summary>
         private bool Is12G
@@ -98,7 +98,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             terminalAssignmentIndicator.Mode = GuiSelectMode.FrontPanelMode;
             terminalAssignmentIndicator.Channel = ch;
 
-            // Without HDSDI the 4K link row is removed for good at construction.
+            // Without HD-SDI rec/play the 4K link row is removed for good at construction.
             if (!Third.Common.Application.ProductSpecification.GetAccessor().Features.HasFlag(Third.Common.Application.ProductFeatureIdentifier.HdSdiRecPlay))
             {
                 GuiLayoutHelper.RemoveControls(this, new List<Control>()

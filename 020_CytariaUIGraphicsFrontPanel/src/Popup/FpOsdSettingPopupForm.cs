@@ -181,8 +181,8 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 
             osd.Size = GuiCommon.Osd.SelectedOsdFontSize(cmbFontSize);
             osd.Position = GuiCommon.Osd.SelectedOsdPosition(cmbPosHorz, cmbPosVert);
-            // The Margin checkbox is inverted against the NoMargin flag: checked clears NoMargin,
-            // unchecked sets it, mirroring how InitControls loads it.
+            // The Margin checkbox is the UnderScan flag: checked sets it, unchecked clears it,
+            // mirroring how InitControls loads it.
             SetOption(chkMargin.Checked, Core.OsdOption.UnderScan, ref osd);
             SetOption(chkBackground.Checked, Core.OsdOption.Background, ref osd);
             #endregion /* gather */

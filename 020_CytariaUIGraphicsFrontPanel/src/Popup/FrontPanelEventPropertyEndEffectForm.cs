@@ -295,7 +295,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 
                 this.cbxFadeOut.Enabled = true;
                 // Template values are compared case-insensitively. Anything other than "On" leaves
-                // fade off, and anything other than "White" selects Transparent.
+                // fade off, and anything other than "White" selects Black.
                 this.cbxFadeOut.Checked = string.Equals(FrontPanelConfigHelper.GetValue(FrontPanelConfigHelper.ConfigKey.Playlist_EventTemplate_Fadeout_Mode), "On", StringComparison.CurrentCultureIgnoreCase);
                 this.cmbFadeOut.SelectedIndex = string.Equals(FrontPanelConfigHelper.GetValue(FrontPanelConfigHelper.ConfigKey.Playlist_EventTemplate_Fadeout_Color), "White", StringComparison.CurrentCultureIgnoreCase) ? 1 : 0;
                 var durationValue = FrontPanelConfigHelper.GetValue(FrontPanelConfigHelper.ConfigKey.Playlist_EventTemplate_Fadeout_Duration);

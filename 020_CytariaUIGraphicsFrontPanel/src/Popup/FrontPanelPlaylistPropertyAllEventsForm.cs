@@ -174,7 +174,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
         {
             get
             {
-                // NONE is returned whenever "add" is not selected, whatever the fade-in checkbox
+                // None is returned whenever "add" is not selected, whatever the fade-in checkbox
                 // shows.
                 if (this.rbnAddStartEffect.Checked == false)
                 {
@@ -182,8 +182,8 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                 }
                 else
                 {
-                    // Only index 0 maps to INCREASE. Any other index, including -1 for no
-                    // selection, maps to DECREASE, so the item order loaded from the resource
+                    // Only index 0 maps to Black. Any other index, including -1 for no
+                    // selection, maps to White, so the item order loaded from the resource
                     // string matters.
                     if (this.cmbFadeIn.SelectedIndex != 0)
                     {
@@ -246,7 +246,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                 }
                 else
                 {
-                    // Index 0 gives INCREASE. Every other index, including -1, gives DECREASE.
+                    // Index 0 gives Black. Every other index, including -1, gives White.
                     if (this.cmbFadeOut.SelectedIndex != 0)
                     {
                         return EventFadeColor.White;
