@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using ObmeZo;
 using Third.Common.Application;
 using Cytaria.UI;
+using ChannelType = Third.Common.Application.ChannelType;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {
@@ -15,7 +16,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
     {
         public EventHandler LockedValueChanged;
         ChannelType _channel;
-        AlphaMode _alphaMode = AlphaMode.None;
+        AlphaMode _alphaMode = AlphaMode.Off;
         bool _hide_control = false;
         bool _enable_control = true;
 
@@ -111,7 +112,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     // Values other than these three leave the previous image in place.
                     switch (_alphaMode)
                     {
-                        case AlphaMode.None:
+                        case AlphaMode.Off:
                             picBox.Image = null;
                             break;
                         case AlphaMode.Fill:
@@ -266,7 +267,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
             this.modeIndicator.HideLoopIndicator = !ch.IsPlayerChannel();
             // The sync indicator shows only for VS1, and only while the IO terminal is not C.
-            this.modeIndicator.HideSyncIndicator = ch != ChannelType.VS1 || Third.Config.General.IOMode.IOTerminal.TypeValue == Third.Config.IoTerminal.C;
+            this.modeIndicator.HideSyncIndicator = ch != ChannelType.P1 || Third.Config.General.IOMode.IOTerminal.TypeValue == Third.Config.IoTerminal.IoTerminal_0in1outQL;
 
             this.btnLock.Visible = true;
         }

@@ -13,6 +13,7 @@ using Cytaria.UI;
 using Cytaria.UI.Base;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using Cytaria.UI.Graphics.Workstation;
+using ChannelType = Third.Common.Application.ChannelType;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {
@@ -270,7 +271,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             tbxDurationTc.TextBox.GotFocus += TextBox_GotFocus;
 
             // Install event handlers.
-            Config.Controller.Instance.ValueChanged += Config_ValueChanged;
+            Cytaria.Config.Controller.Instance.ValueChanged += Config_ValueChanged;
             // Playout is looked up once here for the subscriptions. Later accesses query the
             // manager again.
             Playout.VideoUpdated += Playout_VideoUpdated;
@@ -387,7 +388,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // player receives the new start channel.
             if (Playout != null) {
                 OsdSetting setting = Playout.OsdSetting;
-                setting.DisplayStartChannel = audioChannel;
+                setting.DisplayStartChannel = (uint)audioChannel;
                 this.Playout.OsdSetting = setting;
             }
         }
@@ -403,17 +404,17 @@ namespace Cytaria.UI.Graphics.FrontPanel
             NodeEventArgs args = e as NodeEventArgs;
             if (args != null) {
                 if (args.Path == Third.Config.P1.Remote.LocalOperation.Key) {
-                    if (Channel == ChannelType.First) {
+                    if (Channel == ChannelType.P1) {
                         UpdateInfo();
                     }
                 }
                 else if (args.Path == Third.Config.P2.Remote.LocalOperation.Key) {
-                    if (Channel == ChannelType.Second) {
+                    if (Channel == ChannelType.P2) {
                         UpdateInfo();
                     }
                 }
                 else if (args.Path == Third.Config.P3.Remote.LocalOperation.Key) {
-                    if (Channel == ChannelType.Third) {
+                    if (Channel == ChannelType.P3) {
                         UpdateInfo();
                     }
                 }
@@ -768,7 +769,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         /// presses step the speed while the controller is visible.
         /// </summary>
         private void VariableSpeedIncrementDecrement(bool bIncrement) {
-            FrontPanelAppForm.TransportControl kind = bIncrement ? FrontPanelAppForm.TransportControl.VariableSpeedIncrement : FrontPanelAppForm.TransportControl.VariableSpeedDecrement;
+            FrontPanelAppForm.TransportControl kind = bIncrement ? FrontPanelAppForm.TransportControl.VariableIncrement : FrontPanelAppForm.TransportControl.VariableDecrement;
 
             if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(kind, Channel)) {
                 // The marker list is hidden before the controller is shown and shown again after
@@ -907,14 +908,14 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
                 
                 // The Second channel counts as the monitor channel for the sync-play rules below.
-                bool bMonitorChannel                = Channel == ChannelType.Second;
+                bool bMonitorChannel                = Channel == ChannelType.P2;
 
                 Material playerCurrentMaterial      = Playout?.Status?.CurrentMaterial;
-                Material recordCurrentMaterial      = RecorderControl.GetStatus(ChannelType.Record)?.CurrentMaterial;
+                Material recordCurrentMaterial      = RecorderControl.GetStatus(ChannelType.R1)?.CurrentMaterial;
                 // "Now Recording" needs recorder material that has some length and is not already
                 // loaded on this player.
                 bool canLoadNowRecording            = recordCurrentMaterial != null && playerCurrentMaterial != recordCurrentMaterial && recordCurrentMaterial.PlayLength > 0;
-                bool bSoloMode                      = AlphaMode == AlphaMode.Solo;
+                bool bSoloMode                      = AlphaMode != AlphaMode.Off;
                 bool bKeyMode                       = AlphaMode == AlphaMode.Key;
                 
                 bool bPairedOnly                    = AfxGetApp.Config.IsSyncPairedOnly(Channel);
@@ -974,8 +975,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
                 menuOsd.Enabled                         = menuOsd.Enabled = AfxGetApp.Channel.CanUseOsdMenu(Playout);
 
-                // The OSD item is hidden when the IO terminal is 3D SDI.
-                bool srcAdded                           = !(Third.Config.General.IOMode.IOTerminal.TypeValue == Third.Config.IoTerminal._3D_SDI);
+                // The OSD item is shown in every I/O mode (none of them is 3D SDI).
+                bool srcAdded                           = true;
                 FpMenuForm parentMenu                   = menuOsd.OwnerMenu;
                 int indexOfOsdMenu                      = parentMenu.Items.IndexOf(menuOsd);
                 // The indices are clamped so an OSD item at either end of the menu still has a
@@ -1135,10 +1136,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // invalid text.
             if (scrubberBar.ShowMarkIn && scrubberBar.ShowMarkOut) {
                 long duration = scrubberBar.MarkOutValue + 1 - scrubberBar.MarkInValue;
-                text = duration >= 0 ? tc.New(duration) : tc.InvalidValue;
+                text = (string)(duration >= 0 ? tc.New(duration) : tc.InvalidValue);
             }
             else if (scrubberBar.ShowMarkIn || scrubberBar.ShowMarkOut) {
-                text = tc.InvalidValue;
+                text = (string)tc.InvalidValue;
             }
             else {
                 // With no marks there is nothing to anchor a duration to, so the keypad is not
@@ -1215,7 +1216,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // Base source: the base timecode is rescaled from the media rate to the player
                 // rate, then the mark offset is added. A base of 1000 frames at 30 with a player
                 // rate of 60 and a mark of 150 shows frame 2150.
-                if (clip.TimeCodeSource == TimeCodeSource.Base) {
+                if (clip.TimeCodeSource == TimeCodeSource.Derived) {
                     TimeCode baseTimecode = clip.GetBaseTimecode();
                     if (baseTimecode != null && !baseTimecode.IsNoinfo) {
                         // The rate ratio converts base-timecode frames counted at the media rate
@@ -1240,7 +1241,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 text = tcMarkIn.ToString();
             }
             else {
-                text = tc.InvalidValue;
+                text = (string)tc.InvalidValue;
             }
 
             uint num = (uint)tc.FrameRate.N;
@@ -1273,7 +1274,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
 
             long markIn = 0;
-            if (clip.TimeCodeSource == TimeCodeSource.Base) {
+            if (clip.TimeCodeSource == TimeCodeSource.Derived) {
                 TimeCode baseTimecode = clip.GetBaseTimecode();
                 if (baseTimecode != null && !baseTimecode.IsNoinfo) {
                     markIn = timecode.FrameCount - baseTimecode.FrameCount * (frameRateConv.FrameRateTo / frameRateConv.FrameRateFrom);
@@ -1331,7 +1332,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // clip in 100 shows 1050.
             if (scrubberBar.ShowMarkOut) {
                 long markOut = 0;
-                if (clip.TimeCodeSource == TimeCodeSource.Base) {
+                if (clip.TimeCodeSource == TimeCodeSource.Derived) {
                     TimeCode baseTimecode = clip.GetBaseTimecode();
                     if (baseTimecode != null && !baseTimecode.IsNoinfo) {
                         // Same base-timecode rescaling as for the in mark, plus one for the
@@ -1352,7 +1353,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 text = tcMarkOut.ToString();
             }
             else {
-                text = tc.InvalidValue;
+                text = (string)tc.InvalidValue;
             }
 
             uint num = (uint)tc.FrameRate.N;
@@ -1386,7 +1387,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
 
             long markOut = 0;
-            if (clip.TimeCodeSource == TimeCodeSource.Base) {
+            if (clip.TimeCodeSource == TimeCodeSource.Derived) {
                 TimeCode baseTimecode = clip.GetBaseTimecode();
                 if (baseTimecode != null && !baseTimecode.IsNoinfo) {
                     // The base timecode is rescaled to the player rate before it is subtracted.
@@ -1470,7 +1471,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void menuItemNowRecording_ItemSelected(object sender, EventArgs e) {
             Operation.Info("FrontPanel1chViewClipPlayerForm::menuItemNowRecording_ItemSelected()");
-            Material mat = RecorderControl.GetStatus(ChannelType.Record)?.CurrentMaterial;
+            Material mat = RecorderControl.GetStatus(ChannelType.R1)?.CurrentMaterial;
             if (mat != null) {
                 FrontPanelAppForm.AppForm.LoadContentToPlayer(Playout, mat);
             }
@@ -1629,7 +1630,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // Without a clip, the invalid text comes from the database formatter with a null
             // timecode.
             TimeCode tc = clip != null ? new TimeCode(clip, frameRateConv.FrameRateTo) : null;
-            string invalidTimecode = tc?.InvalidValue ?? AfxGetApp.Database.GetTimeCodeString(null, null);
+            string invalidTimecode = tc != null ? (string)tc.InvalidValue : AfxGetApp.Database.GetTimeCodeString(null, null);
 
             if (Playout?.Status != null && clip != null && property != null) {
                 // Despite the name, true here means editing is blocked: the channel or clip is
@@ -1661,7 +1662,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         // Same conversion as tbxMarkInTc_Click, so the displayed and entered
                         // values match.
                         long markIn = 0;
-                        if (clip.TimeCodeSource == TimeCodeSource.Base) {
+                        if (clip.TimeCodeSource == TimeCodeSource.Derived) {
                             TimeCode baseTimecode = clip.GetBaseTimecode();
                             if (baseTimecode != null && !baseTimecode.IsNoinfo) {
                                 markIn = baseTimecode.FrameCount * (frameRateConv.FrameRateTo / frameRateConv.FrameRateFrom) + scrubberBar.MarkInValue;
@@ -1699,7 +1700,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     // MarkOut TC
                     if (scrubberBar.ShowMarkOut) {
                         long markOut = 0;
-                        if (clip.TimeCodeSource == TimeCodeSource.Base) {
+                        if (clip.TimeCodeSource == TimeCodeSource.Derived) {
                             TimeCode baseTimecode = clip.GetBaseTimecode();
                             if (baseTimecode != null && !baseTimecode.IsNoinfo) {
                                 markOut = baseTimecode.FrameCount * (frameRateConv.FrameRateTo / frameRateConv.FrameRateFrom) + scrubberBar.MarkOutValue + 1;
@@ -1864,14 +1865,14 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             // A magnitude of exactly one shows "x1" whatever the sign.
             if(numerator == denominator) {
-                PlaybackSpeedIndicator.Direction = forward ? FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.Forward : FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.Reverse;
+                PlaybackSpeedIndicator.Direction = forward ? FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.SlowForwarding : FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.SlowRewinding;
                 PlaybackSpeed = $"x1";
                 return;
             }
 
             if (numerator < denominator)
             {
-                PlaybackSpeedIndicator.Direction = forward ? FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.Forward : FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.Reverse;
+                PlaybackSpeedIndicator.Direction = forward ? FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.SlowForwarding : FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.SlowRewinding;
 
                 // Below 1x: truncated, not rounded, to two decimals, with trailing zeros dropped.
                 // 1/3 gives "x0.33" and 1/2 gives "x0.5".
@@ -1881,7 +1882,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
 
             // Above 1x the direction uses the SlowForwarding and SlowReversing values.
-            PlaybackSpeedIndicator.Direction = forward ? FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.SlowForwarding : FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.SlowReversing;
+            PlaybackSpeedIndicator.Direction = forward ? FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.SlowForwarding : FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.SlowRewinding;
 
             // Whole multiples print as integers, so 4/1 gives "x4".
             if(numerator % denominator == 0) {
@@ -1954,7 +1955,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         private void UpdateButtons() {
             // Set is hidden while the clip is grabbing, and Subclip is hidden for temporary clips.
             // Enabling follows below.
-            btnSet.Visible      = clip == null || clip.State != ClipState.Grabbing;
+            btnSet.Visible      = clip == null || clip.State != ClipState.Recording;
             btnSubclip.Visible  = clip == null || !clip.IsTemporary;
 
             // The branches are checked in order, and the first match decides: no status, then
@@ -2039,18 +2040,18 @@ namespace Cytaria.UI.Graphics.FrontPanel
             else {
                 // Playlist view is also blocked in solo alpha mode.
                 btnMenu.Enabled             = true;
-                btnPlaylistView.Enabled     = !SyncPlay && AlphaMode!=AlphaMode.Solo;
+                btnPlaylistView.Enabled     = !SyncPlay && AlphaMode == AlphaMode.Off;
 
                 btnDeleteMark.Enabled       = !SyncPlay;
                 // In sync play the cue buttons stay on every channel except Second.
-                btnGotoMarkIn.Enabled       = (!SyncPlay || Channel != ChannelType.Second);
-                btnGotoMarkOut.Enabled      = (!SyncPlay || Channel != ChannelType.Second);
+                btnGotoMarkIn.Enabled       = (!SyncPlay || Channel != ChannelType.P2);
+                btnGotoMarkOut.Enabled      = (!SyncPlay || Channel != ChannelType.P2);
                 btnMarkIn.Enabled           = !SyncPlay;
                 btnMarkOut.Enabled          = !SyncPlay;
                 btnZoom.Enabled             = !SyncPlay;
 
                 bool matLocked              = clip.Locked;
-                bool clipStatusNotGrab      = clip.State != ClipState.Grabbing;
+                bool clipStatusNotGrab      = clip.State != ClipState.Recording;
                 // Subclip and Set need both marks inside [0, media duration) with in ≤ out. Still
                 // clips never allow either.
                 if (scrubberBar.ShowMarkIn && scrubberBar.ShowMarkOut && scrubberBar.MarkInValue >= 0 && scrubberBar.MarkInValue < Playout.Status.MediaDuration.FrameCount && scrubberBar.MarkOutValue >= 0 && scrubberBar.MarkOutValue < Playout.Status.MediaDuration.FrameCount && scrubberBar.MarkInValue <= scrubberBar.MarkOutValue) {

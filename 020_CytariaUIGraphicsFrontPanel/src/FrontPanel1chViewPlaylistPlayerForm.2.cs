@@ -3,33 +3,16 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Reflection;
-using Third.Common.Core.SpCommon;
-using Third.Common.Core.SpCore;
-using Third.Util;
 using Cytaria.UI;
 using Cytaria.Contents.Database;
-using Cytaria.Contents.Core;
 using Third.Common.Application;
-using Third.Common.Application.Management;
 using ObmeZo;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
-using Third.Core.Engine.CIF;
-using Cytaria.UI.Log.Util;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {
     public partial class FrontPanel1chViewPlaylistPlayerForm : CytariaForm, IPlayerShortcut, IChannelCommonShortcut, IShortcut, IListShortcut
     {
-        /// <summary>
-        /// Picks whether In, Out and Duration are shown as read-only labels or as editable text
-        /// boxes.
-        /// </summary>
-        public enum TimecodeControl
-        {
-            Label,
-            TextBox,
-        }
-
         private void InitializeMenu()
         {
             // Builds the menu only once; later calls return here, so the items, handlers and fonts
@@ -305,7 +288,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         {
             get
             {
-                return tcControl;
+                return tcControl ?? TimecodeControl.Label;
             }
             set
             {

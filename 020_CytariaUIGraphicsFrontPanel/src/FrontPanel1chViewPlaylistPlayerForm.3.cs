@@ -8,11 +8,10 @@ using Cytaria.UI;
 
 using Third.Common;
 using Cytaria.Contents.Database;
-using Cytaria.UI.Commands;
 using Cytaria.UI.Graphics.Workstation;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
+using static Cytaria.Contents.Database.Media;
 
-using Cytaria.UI.Graphics.FrontPanel.FrontPanel1chStyle;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {
@@ -23,7 +22,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             string defaultTC = AfxGetApp.Database.GetTimeCodeString(null);
             if (Playout?.Status != null && playlist != null)
             {
-                this.lblPlaylistNameTitle.Text = (playlist.PlaylistType == PlaylistType.TIMELINE) ? strTimelinePlaylistNameTitle : strNormalPlaylistNameTitle;
+                this.lblPlaylistNameTitle.Text = (playlist.PlaylistType == PlaylistType.Timeline) ? strTimelinePlaylistNameTitle : strNormalPlaylistNameTitle;
                 PlaylistName = playlist.MaterialName;
 
                 Event currentEvent = Playout.Status.CurrentEvent;
@@ -67,7 +66,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                             {
                                 timeCodeMarkIn.HighRateMode = highRateMode;
                             }
-                            InTimecode = timeCodeMarkIn;
+                            InTimecode = (string)timeCodeMarkIn;
                             // The mark-in is out of range if it lies outside the media, that is
                             // below 0 or at or past the media frame count.
                             if (scrubberBar.MarkInValue < 0 || scrubberBar.MarkInValue >= Playout.Status.MediaDuration.FrameCount)
@@ -85,7 +84,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         }
                         else
                         {
-                            InTimecode = eventTimeCode.InvalidValue;
+                            InTimecode = (string)eventTimeCode.InvalidValue;
                             InTimecodeError = false;
                         }
 
@@ -98,7 +97,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                             {
                                 timeCodeMarkOut.HighRateMode = highRateMode;
                             }
-                            OutTimecode = timeCodeMarkOut;
+                            OutTimecode = (string)timeCodeMarkOut;
                             if (scrubberBar.MarkOutValue < 0 || scrubberBar.MarkOutValue >= Playout.Status.MediaDuration.FrameCount)
                             {
                                 OutTimecodeError = true;
@@ -114,7 +113,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         }
                         else
                         {
-                            OutTimecode = eventTimeCode.InvalidValue;
+                            OutTimecode = (string)eventTimeCode.InvalidValue;
                             OutTimecodeError = false;
                         }
 
@@ -130,18 +129,18 @@ namespace Cytaria.UI.Graphics.FrontPanel
                                 {
                                     timeCodeLength.HighRateMode = highRateMode;
                                 }
-                                DurationTimecode = timeCodeLength;
+                                DurationTimecode = (string)timeCodeLength;
                                 DurationTimecodeError = false;
                             }
                             else
                             {
-                                DurationTimecode = eventTimeCode.InvalidValue;
+                                DurationTimecode = (string)eventTimeCode.InvalidValue;
                                 DurationTimecodeError = true;
                             }
                         }
                         else
                         {
-                            DurationTimecode = eventTimeCode.InvalidValue;
+                            DurationTimecode = (string)eventTimeCode.InvalidValue;
                             DurationTimecodeError = false;
                         }
 
@@ -184,9 +183,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
                             duration.HighRateMode = highRateMode;
                         }
 
-                        InTimecode = in_;
-                        OutTimecode = out_;
-                        DurationTimecode = duration;
+                        InTimecode = (string)in_;
+                        OutTimecode = (string)out_;
+                        DurationTimecode = (string)duration;
                     }
                     else
                     {
@@ -207,7 +206,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     // resolution is still shown.
                     if (div != 0)
                     {
-                        bool isInterlace = (currentProperty.VideoInterlace != FieldOrder.NONE);
+                        bool isInterlace = (currentProperty.VideoInterlace != FieldOrder.Unknown);
                         // An interlaced source reports a frame rate, but the label shows the field
                         // rate, so the numerator is doubled. For example, 30000/1001 interlaced
                         // becomes 60000/1001 and shows "59.94i".
@@ -241,7 +240,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // The playlist name can be edited only when neither the panel nor the playlist is
                 // locked, the panel is not under remote control unless local operation is allowed,
                 // and it is not in alpha mode.
-                PlaylistNameChangingEnabled = (!Locked && !playlist.Locked && (!Remote || LocalOperation) && (this.AlphaMode != AlphaMode.Alpha));
+                PlaylistNameChangingEnabled = (!Locked && !playlist.Locked && (!Remote || LocalOperation) && (this.AlphaMode == AlphaMode.Off));
             }
             else
             {
@@ -298,13 +297,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         long playLength = e.GetPlayLength(frameRateConv.FrameRateTo.CommonFraction);
                         if (pos < playLength)
                         {
-                            // Gap and loop-play events have no single media format to show, so the
-                            // format fields are cleared.
-                            if (e.EventType == Event.Type.GAP)
-                            {
-                                return null;
-                            }
-                            else if (e.EventType == Event.Type.LOOP_PLAY)
+                            // Gap events have no media format to show, so the format fields are
+                            // cleared.
+                            if (e.EventType == Event.Type.GapEvent)
                             {
                                 return null;
                             }
@@ -351,12 +346,12 @@ namespace Cytaria.UI.Graphics.FrontPanel
             int playSpeedD = Math.Abs(playSpeed.Value.D);
             if (playSpeedN == playSpeedD)
             {
-                PlaybackSpeedIndicator.Direction = (forward) ? FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.Forward : FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.Reverse;
+                PlaybackSpeedIndicator.Direction = (forward) ? FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.SlowForwarding : FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.SlowRewinding;
                 PlaybackSpeed = "x1";
             }
             else if (playSpeedN < playSpeedD)
             {
-                PlaybackSpeedIndicator.Direction = (forward) ? FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.Forward : FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.Reverse;
+                PlaybackSpeedIndicator.Direction = (forward) ? FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.SlowForwarding : FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.SlowRewinding;
                 // Slow speeds are truncated, not rounded, to two decimals. For example, 1/3 shows
                 // "x0.33" and 1/2 shows "x0.5".
                 var speed = Math.Truncate((double)playSpeedN / playSpeedD * 100) / 100;
@@ -364,7 +359,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
             else
             {
-                PlaybackSpeedIndicator.Direction = (forward) ? FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.FastForward : FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.FastRewind;
+                PlaybackSpeedIndicator.Direction = (forward) ? FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.FastForwarding : FpPlaybackSpeedIndicatorCtrl.PlaybackDirection.FastRewinding;
                 if ((playSpeedN % playSpeedD) == 0)
                 {
                     PlaybackSpeed = $"x{playSpeedN / playSpeedD}";
@@ -547,7 +542,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     btnMenu.Enabled = true;
                     btnClipView.Enabled = !SyncPlay;
                 }
-                else if (this.AlphaMode == AlphaMode.Alpha)
+                else if (this.AlphaMode != AlphaMode.Off)
                 {
                     btnDeleteMark.Enabled = false;
                     btnGotoMarkIn.Enabled = false;
@@ -606,7 +601,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     }
 
                     btnMenu.Enabled = true;
-                    btnClipView.Enabled = !SyncPlay && this.AlphaMode != AlphaMode.Alpha;
+                    btnClipView.Enabled = !SyncPlay && this.AlphaMode == AlphaMode.Off;
 
                     // The mark buttons follow the trim toggle, so they must be set after
                     // btnTrim.Checked is final.
@@ -614,8 +609,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     btnMarkIn.Enabled = btnTrim.Checked;
                     btnMarkOut.Enabled = btnTrim.Checked;
                     // Go-to-mark is allowed unless sync play is active on the VIDEO_E channel.
-                    btnGotoMarkIn.Enabled = !SyncPlay || Channel != Third.Common.Application.ChannelType.VIDEO_E;
-                    btnGotoMarkOut.Enabled = !SyncPlay || Channel != Third.Common.Application.ChannelType.VIDEO_E;
+                    btnGotoMarkIn.Enabled = !SyncPlay || Channel != Third.Common.Application.ChannelType.P2;
+                    btnGotoMarkOut.Enabled = !SyncPlay || Channel != Third.Common.Application.ChannelType.P2;
                     btnShuffleUp.Enabled = canEdit;
                     btnShuffleDown.Enabled = canEdit;
                     btnAddEvent.Enabled = canEdit;
@@ -648,11 +643,11 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 listView.CurrentIndex = -1;
             }
 
-            // The list's enabled state is managed here only in LOCK select mode. In alpha mode the
+            // The list's enabled state is managed here only in front panel mode. In alpha mode the
             // list stays usable if sync play is active.
-            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.LOCK)
+            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.FrontPanelMode)
             {
-                listView.Enabled = !Locked && (!Remote || LocalOperation) && (this.AlphaMode != AlphaMode.Alpha || SyncPlay);
+                listView.Enabled = !Locked && (!Remote || LocalOperation) && (this.AlphaMode == AlphaMode.Off || SyncPlay);
             }
         }
 
@@ -663,7 +658,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             // The editors are hidden whenever editing is barred, so no open editor can change a
             // playlist that is not editable.
-            if (this.Locked || plLocked || (Remote && !LocalOperation) || SyncPlay ||this.AlphaMode == AlphaMode.Alpha)
+            if (this.Locked || plLocked || (Remote && !LocalOperation) || SyncPlay ||this.AlphaMode != AlphaMode.Off)
             {
                 this.formPlaylistEditor.Hide();
                 this.formEventEffectEditor.Hide();
@@ -782,7 +777,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void VariableSpeedIncrementDecrement(bool bIncrement)
         {
-            FrontPanelAppForm.TransportControl transCtrl = (bIncrement) ? FrontPanelAppForm.TransportControl.VariableSpeedIncrement : FrontPanelAppForm.TransportControl.VariableSpeedDecrement;
+            FrontPanelAppForm.TransportControl transCtrl = (bIncrement) ? FrontPanelAppForm.TransportControl.VariableIncrement : FrontPanelAppForm.TransportControl.VariableDecrement;
             if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(transCtrl, this.Channel))
             {
                 // The first press only opens the controller and does not change speed. Later
@@ -834,7 +829,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         // one is set and the event's stored mark-in otherwise. Outside edit mode
                         // it goes to the event's first frame.
                         long markIn = (scrubberBar.ShowMarkIn) ? scrubberBar.MarkInValue : currentEvent.GetMarkInFrame(frameRateConv.FrameRateTo.CommonFraction);
-                        Playout.Seek(eventTimeCode.New(markIn), SeekOrigin.BEGIN);
+                        Playout.Seek(eventTimeCode.New(markIn), SeekOrigin.Begin);
                     }
                     else
                     {
@@ -857,7 +852,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         // Without a scrubber mark, the last trimmed frame is markIn + playLength -
                         // 1. The result is clamped to 0 so an empty event does not seek negative.
                         long markOut = (scrubberBar.ShowMarkOut) ? scrubberBar.MarkOutValue : (currentEvent.GetMarkInFrame(frameRateConv.FrameRateTo.CommonFraction) + currentEvent.GetPlayLength(frameRateConv.FrameRateTo.CommonFraction)) - 1;
-                        Playout.Seek(eventTimeCode.New((markOut >= 0) ? markOut : 0), SeekOrigin.BEGIN);
+                        Playout.Seek(eventTimeCode.New((markOut >= 0) ? markOut : 0), SeekOrigin.Begin);
                     }
                     else
                     {
@@ -965,7 +960,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                             seek = duration - 1;
                         }
 
-                        Playout.Seek(eventTc.New(seek), SeekOrigin.BEGIN);
+                        Playout.Seek(eventTc.New(seek), SeekOrigin.Begin);
                     }
                     else
                     {
@@ -1010,7 +1005,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         }
 
                         TimeCode eventTc = new TimeCode(currentEvent, frameRateConv.FrameRateTo);
-                        Playout.Seek(eventTc.New(seek), SeekOrigin.BEGIN);
+                        Playout.Seek(eventTc.New(seek), SeekOrigin.Begin);
                     }
                     else
                     {

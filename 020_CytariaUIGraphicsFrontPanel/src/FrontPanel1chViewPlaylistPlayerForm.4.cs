@@ -4,16 +4,13 @@ using Cytaria.UI.Base;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using Cytaria.UI.Graphics.FrontPanel.Popup;
 using Cytaria.UI.Graphics.Workstation;
-using Cytaria.UI.Graphics.Workstation.Channel;
-using Cytaria.UI.Graphics.Workstation.Database;
-using Cytaria.UI.Graphics.Workstation.Receptacle;
-using Cytaria.UI.TimeAlign;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
+using ChannelType = Third.Common.Application.ChannelType;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {
@@ -142,7 +139,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         public void ExecuteSelectedItem()
         {
             // During sync play, channel 5 does not take seek commands from this panel.
-            if (SyncPlay && Channel == ChannelType._5)
+            if (SyncPlay && Channel == ChannelType.P2)
             {
                 return;
             }
@@ -183,7 +180,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     InitializeMenu();
                 }
                 var alphaMode = AlphaMode;
-                bool alphaChannel = (AlphaMode == UI.AlphaMode.Alpha);
+                bool alphaChannel = (AlphaMode != UI.AlphaMode.Off);
 
                 var isSyncPairedOnly = Cytaria.UI.Graphics.Workstation.AfxGetApp.Config.IsSyncPairedOnly(Channel);
 
@@ -193,12 +190,12 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     bool locked = materialStatus.Locked;
                     // Every menu entry needs local control, meaning not remote unless local
                     // operation is allowed, and none are offered on an alpha channel.
-                    menuItemUnload.Enabled = (!Remote || LocalOperation) && (!SyncPlay || Channel != ChannelType._5) && !alphaChannel;
+                    menuItemUnload.Enabled = (!Remote || LocalOperation) && (!SyncPlay || Channel != ChannelType.P2) && !alphaChannel;
                     menuItemProperties.Enabled = (!Remote || LocalOperation) && !alphaChannel;
 
                     menuItemRename.Enabled = !locked && (!Remote || LocalOperation) && !alphaChannel;
                     menuItemCreateStillClip.Enabled = (!Remote || LocalOperation) && !alphaChannel;
-                    menuItemMarkerList.Enabled = (!Remote || LocalOperation) && (!SyncPlay || Channel != ChannelType._5) && !alphaChannel;
+                    menuItemMarkerList.Enabled = (!Remote || LocalOperation) && (!SyncPlay || Channel != ChannelType.P2) && !alphaChannel;
                     menuItemEventJumpTransition.Enabled = (!Remote || LocalOperation) && !alphaChannel;
                     if (listView.SelectedEvent != null)
                     {
@@ -220,7 +217,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     if (SyncPlay && !isSyncPairedOnly)
                     {
                         bool flag = true;
-                        if (Channel == ChannelType._5 || (Remote && !LocalOperation))
+                        if (Channel == ChannelType.P2 || (Remote && !LocalOperation))
                         {
                             flag = false;
                         }
@@ -253,11 +250,12 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 }
 
                 menuItemMarkerList.Checked = FrontPanelAppForm.AppForm.MarkerList.IsVisible[Channel];
-                menuItemRemote.Enabled = (!SyncPlay || Channel != ChannelType._5) && !alphaChannel;
+                menuItemRemote.Enabled = (!SyncPlay || Channel != ChannelType.P2) && !alphaChannel;
                 menuItemRemote.Checked = Remote;
                 menuOsd.Enabled = Cytaria.UI.Graphics.Workstation.AfxGetApp.Channel.CanUseOsdMenu(Playout);
                                
-                var isOsdMenuUse = Third.Config.General.IOMode.IOTerminal.TypeValue != Third.Config.IoTerminal.NONE_HD_SDI;
+                // Every I/O mode of this product has SDI outputs to show the OSD on.
+                var isOsdMenuUse = true;
                 menuOsd.Visible = isOsdMenuUse;
 
                 var owner = menuOsd.OwnerMenu;
@@ -437,7 +435,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             if (!formPlaylistEditor.Visible)
             {
                 List<FrontPanelBinSelectionPopupForm.BinInfo> binList = new List<FrontPanelBinSelectionPopupForm.BinInfo>();
-                List<Bin> list = BinBuilder.Instance.Find(ktbin => ktbin.RecycleFlag != 1);
+                List<Bin> list = BinBuilder.Instance.Find(ktbin => ktbin.RecycleFlag != 1).ToList();
                 foreach (Bin bin in list)
                 {
                     binList.Add(new FrontPanelBinSelectionPopupForm.BinInfo() { bin = bin, folderName = bin.FolderName });

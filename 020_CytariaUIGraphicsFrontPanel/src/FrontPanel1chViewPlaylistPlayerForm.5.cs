@@ -12,6 +12,7 @@ using Third.Common.Application;
 using ExpandMethod = Cytaria.Contents.Database.PlaylistExpandMethod;
 using CytariaResources = Cytaria.Resource.FrontPanel.Resources;
 using Resources = Cytaria.Resource.Workstation.Resources;
+using ChannelType = Third.Common.Application.ChannelType;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {
@@ -146,7 +147,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
 			// In internal two-channel alpha mode, an alpha clip also occupies the sync channel, so
 			// that channel must be neither locked nor remote controlled.
-			if (otherPlayer != null && srcMaterial.HasAlpha() && this.AlphaMode == AlphaMode.INTERNAL_2CH)
+			if (otherPlayer != null && srcMaterial.HasAlpha() && this.AlphaMode != AlphaMode.Off)
 			{
 				if (otherPlayer.Channel.IsLocked())
 				{
@@ -204,7 +205,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 			// as current material is in the START state.
 			if (srcMaterial.UsableInputDeviceCount == 0 &&
 				uiManager.GetCurrentRecorderChannels().Select(RecorderControl.GetStatus).Any(
-				status => status != null && status.RecorderState == DeviceState.START && status.CurrentMaterial == srcMaterial))
+				status => status != null && status.RecorderState == DeviceState.RECORD && status.CurrentMaterial == srcMaterial))
 			{
 				FrontPanelAppForm.AppForm.MessagePopup.Show(Resources.Str_PlayerLoad_NoLoadAtRecording_Message, MessageBoxButtons.OK);
 				return;
@@ -248,8 +249,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
 				}
 			}
 			// αモード(2ch内部)の場合
-			else if (this.AlphaMode == AlphaMode.INTERNAL_2CH &&
-				Playout.CanLoadMaterial(srcMaterial, false) != Playout.PreloadResult.NoChange)
+			else if (this.AlphaMode != AlphaMode.Off &&
+				Playout.CanLoadMaterial(srcMaterial, false) != Playout.PreloadResult.Success)
 			{
 				if (!checkPlayoutsEditable(otherPlayers.ToArray()))
 				{
@@ -413,9 +414,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
 			}
 
 			var evt = new PlaylistItem();
-			evt.Type = PlaylistItemType.Video;
+			evt.Type = PlaylistItemType.Clip;
 			evt.Id = srcMaterial.MaterialID;
-			evt.ExpandMethod = ExpandMethod.EXPAND_EVENT_STEP2;
+			evt.ExpandMethod = ExpandMethod.Expand;
 			AfxGetApp.Config.SetPlaylistEventTemplate(evt);
 
 			// Resume runs in the finally block, so the builder is resumed even when Insert fails
@@ -489,7 +490,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 			var evt = new PlaylistItem();
 			evt.Type = PlaylistItemType.Playlist;
 			evt.Id = srcPlaylist.PlaylistID;
-			evt.ExpandMethod = ExpandMethod.EXPAND_PLAYLIST;
+			evt.ExpandMethod = ExpandMethod.Expand;
 			AfxGetApp.Config.SetPlaylistEventTemplate(evt);
 
 			try

@@ -3,20 +3,12 @@ using System.Linq;
 using System.Windows.Forms;
 using Third.Common;
 using Third.Common.Application;
-using Third.Common.Application.Shortcut;
-using Third.Common.Script;
 using Cytaria.Config;
-using Cytaria.ComponentModel;
-using Third.Core.Event;
-using Cytaria.UI.Graphics.Controls;
-using Cytaria.UI.Graphics.Dialogs;
 using Cytaria.UI.Graphics.Workstation;
 using Cytaria.UI.FrontPanel;
-using Cytaria.UI.Graphics.FrontPanel.Controls;
 using Cytaria.Contents;
 using Cytaria.Contents.Database;
-using Cytaria.Contents.Database.Media;
-using Cytaria.Contents.Database.Media.Metadata;
+using static Cytaria.Contents.Database.Media;
 using Cytaria.Resource;
 
 namespace Cytaria.UI.Graphics.FrontPanel
@@ -25,8 +17,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
     {
         private void Playlist_EventThumbnailUpdated(object sender, EventArgs e)
         {
-            // Thumbnail refreshes are ignored outside Normal select mode.
-            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Normal)
+            // Thumbnail refreshes are ignored while the workstation is the active GUI.
+            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode)
                 return;
             if (InvokeRequired)
             {
@@ -42,14 +34,14 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void Clip_Created(object sender, EventArgs e)
         {
-            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Normal)
+            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode)
                 return;
             Clip clip = e is SenderEventArgs seArgs ? ClipBuilder.Instance.Get(seArgs.Id) : null;
             if (clip is null)
                 return;
             // Adds only sub-clips created on Recorder2, and only when auto-add is enabled for this
             // playout; they go into the bin currently selected in the app form.
-            if (AutoPlaylistEvent.IsConfigEnabled(Playout) && AutoPlaylistEvent.IsCreatedSubClipOnRecorder(clip, ChannelType.Recorder2))
+            if (AutoPlaylistEvent.IsConfigEnabled(Playout) && AutoPlaylistEvent.IsCreatedSubClipOnRecorder(clip, ChannelType.R2))
                 AutoPlaylistEvent.Add(Playout, clip, FrontPanelAppForm.AppForm.SelectedBin);
         }
 
@@ -102,7 +94,6 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 UpdateListView();
         }
 
-        enum EventEditType { None, Delete, Trim, StartTrimming, ShuffleUp, ShuffleDown };
         /// <summary>
         /// Decides whether an edit must wait for playback to stop; false when this channel has no
         /// status, and every rule below applies only to players in the Playing state.
@@ -115,12 +106,12 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // Starting a trim blocks whenever this channel is playing, whatever event is on air.
             if (editType == EventEditType.StartTrimming)
             {
-                if (Playout.Status.PlayerState == DeviceState.Playing)
+                if (Playout.Status.PlayerState == DeviceState.PLAY)
                     return true;
             }
             else
             {
-                if (Playout.Status.PlayerState == DeviceState.Playing)
+                if (Playout.Status.PlayerState == DeviceState.PLAY)
                 {
                     var PlayingEventIndex = Playout.Status.CurrentEventIndex;
                     if (editType == EventEditType.ShuffleUp)
@@ -146,14 +137,14 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
                 // Other channels are checked only when AlphaMode is On; otherwise only this
                 // channel's playback can block the edit.
-                if (AlphaMode != AlphaMode.On)
+                if (AlphaMode == AlphaMode.Off)
                     return false;
 
                 foreach (var player in uiManager.GetAllPlayers())
                 {
                     // Skips this channel, which was handled above, and channels outside
                     // ValidChannels.
-                    if (player.Channel != Channel && uiManager.ValidChannels.Contains(player.Channel) && player.Status.PlayerState == DeviceState.Playing)
+                    if (player.Channel != Channel && uiManager.ValidChannels.Contains(player.Channel) && player.Status.PlayerState == DeviceState.PLAY)
                     {
                         var crMaterial = player.Status.CurrentMaterial;
                         if (crMaterial is not null && crMaterial == playlist)

@@ -13,6 +13,7 @@ using Cytaria.Contents.Database;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using Cytaria.UI.Graphics.Workstation;
 using ObmeZo;
+using ChannelType = Third.Common.Application.ChannelType;
 namespace Cytaria.UI.Graphics.FrontPanel
 {
     public partial class FrontPanel1chViewPlaylistPlayerForm : CytariaForm, IPlayerShortcut, IChannelCommonShortcut, IShortcut, IListShortcut
@@ -125,7 +126,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         private UI.TimeCode lastTcRemain = null;
         private readonly FrameRateConv frameRateConv = new FrameRateConv();
 
-        private TimecodeControl tcControl = null;
+        private TimecodeControl? tcControl = null;
 
         private IContainer components;
         private Panel editorPanel;
@@ -279,7 +280,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // Only a status update whose Updated value equals the LoadedMaterial and
             // UnloadedMaterial flags together, with no current material, resets the timecode
             // labels. Other combinations of flags leave the last shown values in place.
-            if (e.Updated == (UpdatedStatus.LoadedMaterial | UpdatedStatus.UnloadedMaterial) && e.CurrentMaterial == null)
+            if (e.Updated == UpdatedStatus.CurrentMaterial && e.CurrentMaterial == null)
             {
                 this.UpdateTimecodeLabels();
             }
@@ -349,7 +350,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // OsdSetting is read, changed and written back as a whole. Writing the property is
                 // what applies the new start channel, so assigning the field alone is not enough.
                 var param = this.Playout.OsdSetting;
-                param.DisplayStartChannel = audioChannel;
+                param.DisplayStartChannel = (uint)audioChannel;
                 this.Playout.OsdSetting = param;
             }
         }

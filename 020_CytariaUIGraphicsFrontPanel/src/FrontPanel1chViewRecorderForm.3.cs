@@ -15,8 +15,9 @@ using RecordSaveSettingInfo = Cytaria.UI.Graphics.Workstation.AfxGetApp.Config.R
 using static Cytaria.UI.Record;
 using Third.Common.Application;
 using Third.Config;
-using Cytaria.WatchFolder;
 using ObmeZo;
+using ChannelType = Third.Common.Application.ChannelType;
+using static Cytaria.UI.Graphics.Workstation.Lib.ValidMarkInOut;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {
@@ -24,18 +25,18 @@ namespace Cytaria.UI.Graphics.FrontPanel
     {
         public void OnStatusChanged(object sender, StatusChangedEventArgs e)
         {
-            if (e.Updated == UpdatedStatus.Transport)
+            if (e.Updated == UpdatedStatus.DeviceState)
             {
                 // While recording, the icon follows the bin of the clip being written, not the
                 // saved setting, since the setting may change mid-recording.
-                if (uiRecorder.Status.RecorderState == DeviceState.Rec)
+                if (uiRecorder.Status.RecorderState == DeviceState.RECORD)
                 {
                     if (clip != null && clip.Bin != null)
                     {
-                        btnSelectBin.ButtonImage = clip.Bin.FolderType == BinFolderType.Internal ? Resources.fp_folder_select_button : Resources.fp_folder_select_button_external;
+                        btnSelectBin.ButtonImage = clip.Bin.FolderType == Third.Common.Application.BinFolderType.Internal ? Resources.fp_folder_select_button : Resources.fp_folder_select_button_external;
                     }
                 }
-                else if (uiRecorder.Status.RecorderState == DeviceState.Stop)
+                else if (uiRecorder.Status.RecorderState == DeviceState.STOP)
                 {
                     var recordInfo = new RecordSaveSettingInfo(Channel);
                     var destinationMode = recordInfo.DestinationMode;
@@ -44,14 +45,14 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     btnSelectBin.ButtonImage = destinationMode.IsInternal() ? Resources.fp_folder_select_button : Resources.fp_folder_select_button_external;
                 }
             }
-            else if (e.Updated == UpdatedStatus.ConfigFormat)
+            else if (e.Updated == UpdatedStatus.CurrentFormat)
             {
                 GetConfigFormat();
                 InitializeScrubbBarCtrl();
                 SetEject();
                 UpdateTextInfo();
             }
-            else if (e.Updated == UpdatedStatus.Material)
+            else if (e.Updated == UpdatedStatus.CurrentMaterial)
             {
                 // The cached material must be refreshed first; the null test below reads the clip
                 // it sets.
@@ -88,12 +89,12 @@ namespace Cytaria.UI.Graphics.FrontPanel
         }
 
         /// <summary>
-        /// Only reacts when channel 1 becomes the selected view; the whole display is refreshed
-        /// because updates may have been missed while another channel was shown.
+        /// Only reacts when the front panel becomes the active GUI; the whole display is refreshed
+        /// because updates may have been missed while the workstation was shown.
         /// </summary>
         private void OnGuiSelectModeChange(object sender, EventArgs e)
         {
-            if (common.SelectMode == GuiSelectMode.Ch1)
+            if (common.SelectMode == GuiSelectMode.FrontPanelMode)
             {
                 UpdateByRecordSettings();
                 UpdateScrubberBar();
@@ -104,7 +105,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 {
                     if (clip != null && clip.Bin != null)
                     {
-                        btnSelectBin.ButtonImage = clip.Bin.FolderType == BinFolderType.Internal ? Resources.fp_folder_select_button : Resources.fp_folder_select_button_external;
+                        btnSelectBin.ButtonImage = clip.Bin.FolderType == Third.Common.Application.BinFolderType.Internal ? Resources.fp_folder_select_button : Resources.fp_folder_select_button_external;
                     }
                 }
                 else
@@ -206,11 +207,11 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // the channel, then refuses to move while recording so the recording is not disturbed.
             if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(FrontPanelAppForm.TransportControl.Play, Channel))
             {
-                if (uiRecorder.Status.RecorderState != DeviceState.Rec)
+                if (uiRecorder.Status.RecorderState != DeviceState.RECORD)
                 {
                     if (reverse == true)
                     {
-                        uiRecorder.Play(PlayoutSpeeds.PlayReverse, SpeedMode.SetCount);
+                        uiRecorder.Play(PlayoutSpeeds.PlayReverse, SpeedMode.FrameByFrame);
                     }
                     else
                     {
@@ -234,9 +235,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
             // Toggling does nothing while recording; otherwise a stopped deck plays and any other
             // state stops.
-            if (uiRecorder.Status.RecorderState != DeviceState.Rec)
+            if (uiRecorder.Status.RecorderState != DeviceState.RECORD)
             {
-                if (uiRecorder.Status.VtrState == VtrState.Stop)
+                if (uiRecorder.Status.VtrState == DeviceState.STOP)
                 {
                     Play(false);
                 }
@@ -255,7 +256,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
             if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(FrontPanelAppForm.TransportControl.NextFrame, Channel))
             {
-                if (uiRecorder.Status.RecorderState != DeviceState.Rec)
+                if (uiRecorder.Status.RecorderState != DeviceState.RECORD)
                 {
                     uiRecorder.NextFrame();
                 }
@@ -270,7 +271,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
             if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(FrontPanelAppForm.TransportControl.PreviousFrame, Channel))
             {
-                if (uiRecorder.Status.RecorderState != DeviceState.Rec)
+                if (uiRecorder.Status.RecorderState != DeviceState.RECORD)
                 {
                     uiRecorder.PrevFrame();
                 }
@@ -284,7 +285,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
             if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(FrontPanelAppForm.TransportControl.FastForward, Channel))
             {
-                if (uiRecorder.Status.RecorderState != DeviceState.Rec)
+                if (uiRecorder.Status.RecorderState != DeviceState.RECORD)
                 {
                     uiRecorder.FastForward();
                 }
@@ -298,7 +299,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
             if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(FrontPanelAppForm.TransportControl.Rewind, Channel))
             {
-                if (uiRecorder.Status.RecorderState != DeviceState.Rec)
+                if (uiRecorder.Status.RecorderState != DeviceState.RECORD)
                 {
                     uiRecorder.Rewind();
                 }
@@ -324,7 +325,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 {
                     return;
                 }
-                if (uiRecorder.Status.RecorderState != DeviceState.Rec)
+                if (uiRecorder.Status.RecorderState != DeviceState.RECORD)
                 {
                     TimeCode markIn = GetVtrInTc();
                     if (markIn != null)
@@ -346,7 +347,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 {
                     return;
                 }
-                if (uiRecorder.Status.RecorderState != DeviceState.Rec)
+                if (uiRecorder.Status.RecorderState != DeviceState.RECORD)
                 {
                     TimeCode markOut = GetVtrOutTc();
                     if (markOut != null)
@@ -369,10 +370,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     return;
                 }
 
-                // In Clip mode marks are taken from the timecode and pushed into the record
-                // control; in Elapsed mode they come from the elapsed position and stay on the bar
+                // In VTR control marks are taken from the timecode and pushed into the record
+                // control; in live recording they come from the elapsed position and stay on the bar
                 // only.
-                if (uiRecorder.ControlMode == Record.Mode.Clip)
+                if (uiRecorder.ControlMode == Record.Mode.VTR)
                 {
                     TimeCode timeCode = uiRecorder.Status.CurrentTimecode.New();
                     // An invalid timecode stores MarkEmpty rather than a bogus frame count.
@@ -380,7 +381,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
                     UpdateRecordControl();
                 }
-                else if (uiRecorder.ControlMode == Record.Mode.Elapsed)
+                else if (uiRecorder.ControlMode == Record.Mode.Live)
                 {
                     TimeCode timeCode = uiRecorder.Status.CurrentPosition.New();
                     scrubberBar.MarkInValue = timeCode != timeCode.InvalidValue ? (int)timeCode.FrameCount : MarkEmpty;
@@ -402,14 +403,14 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     return;
                 }
 
-                if (uiRecorder.ControlMode == Record.Mode.Clip)
+                if (uiRecorder.ControlMode == Record.Mode.VTR)
                 {
                     TimeCode timeCode = uiRecorder.Status.CurrentTimecode.New();
                     scrubberBar.MarkOutValue = timeCode != timeCode.InvalidValue ? (int)timeCode.FrameCount : MarkEmpty;
 
                     UpdateRecordControl();
                 }
-                else if (uiRecorder.ControlMode == Record.Mode.Elapsed)
+                else if (uiRecorder.ControlMode == Record.Mode.Live)
                 {
                     TimeCode timeCode = uiRecorder.Status.CurrentPosition.New();
                     scrubberBar.MarkOutValue = timeCode != timeCode.InvalidValue ? (int)timeCode.FrameCount : MarkEmpty;
@@ -438,7 +439,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 scrubberBar.MarkInValue = MarkEmpty;
                 scrubberBar.MarkOutValue = MarkEmpty;
 
-                if (uiRecorder.ControlMode == Record.Mode.Clip)
+                if (uiRecorder.ControlMode == Record.Mode.VTR)
                 {
                     UpdateRecordControl();
                 }
@@ -553,7 +554,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 {
                     scrubberBar.ViewMode = CynodorScrubberBarCtrl.BarViewType.NoMaxDurationView;
                     scrubberBar.Value = scrubberBar.Minimum;
-                    scrubberBar.LoopAnimationStart = uiRecorder.Status.RecorderState == DeviceState.Rec;
+                    scrubberBar.LoopAnimationStart = uiRecorder.Status.RecorderState == DeviceState.RECORD;
                 }
                 else
                 {

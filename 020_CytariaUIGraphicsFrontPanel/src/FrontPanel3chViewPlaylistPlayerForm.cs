@@ -1,7 +1,6 @@
 using static Third.Common.Logger;
 using Third.Common;
 using Third.Common.Application;
-using Third.Core.DeviceManager;
 using Cytaria.Config;
 using Cytaria.Contents.Database;
 using Cytaria.UI.Base;
@@ -10,11 +9,11 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Third.Common.Extention;
 using Third.Config;
-using Third.Dal;
 using ObmeZo;
 using Cytaria.UI.FrontPanel;
+using ChannelType = Third.Common.Application.ChannelType;
+using Playlist = Cytaria.Contents.Database.Playlist;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {
@@ -202,21 +201,21 @@ namespace Cytaria.UI.Graphics.FrontPanel
             {
                 if (nodeArgs.Path == P1.Remote.LocalOperation.Key)
                 {
-                    if (Channel == ChannelType.Local1)
+                    if (Channel == ChannelType.P1)
                     {
                         UpdateInfo();
                     }
                 }
                 else if (nodeArgs.Path == P2.Remote.LocalOperation.Key)
                 {
-                    if (Channel == ChannelType.Local2)
+                    if (Channel == ChannelType.P2)
                     {
                         UpdateInfo();
                     }
                 }
                 else if (nodeArgs.Path == P3.Remote.LocalOperation.Key)
                 {
-                    if (Channel == ChannelType.Local3)
+                    if (Channel == ChannelType.P3)
                     {
                         UpdateInfo();
                     }
@@ -384,7 +383,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             if (this.Playout?.Status != null && playlist != null)
             {
                 // リストタイプアイコン対応済
-                lblPlaylistNameTitle.Text = playlist.PlaylistType == PlaylistType.Timeline ? strTimelinePlaylistNameTitle : strNormalPlaylistNameTitle;
+                lblPlaylistNameTitle.Text = playlist.PlaylistType == Cytaria.Contents.Database.PlaylistType.Timeline ? strTimelinePlaylistNameTitle : strNormalPlaylistNameTitle;
                 this.PlaylistName = playlist.MaterialName;
                 var e1 = this.Playout.Status.CurrentEvent;
                 Event e2 = null;
@@ -409,7 +408,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // Renaming is allowed only when the channel and the playlist are both unlocked,
                 // the channel is local or has local operation enabled, and the alpha mode is not
                 // RackAlpha.
-                this.PlaylistNameChangingEnabled = !this.Locked && !playlist.Locked && (!this.Remote || LocalOperation) && this.AlphaMode != AlphaMode.RackAlpha;
+                this.PlaylistNameChangingEnabled = !this.Locked && !playlist.Locked && (!this.Remote || LocalOperation) && this.AlphaMode == AlphaMode.Off;
             }
             else
             {
@@ -548,7 +547,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void VariableSpeedIncrementDecrement(bool bIncrement)
         {
-            var tc = bIncrement ? FrontPanelAppForm.TransportControl.VariableSpeedIncrement : FrontPanelAppForm.TransportControl.VariableSpeedDecrement;
+            var tc = bIncrement ? FrontPanelAppForm.TransportControl.VariableIncrement : FrontPanelAppForm.TransportControl.VariableDecrement;
             if (FrontPanelAppForm.AppForm.IsTransportControlEnabled(tc, Channel) == false)
                 return;
 
@@ -782,8 +781,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
         private void tbxPlaylistName_Click(object sender, EventArgs e)
         {
             Operation.Info("FrontPanel3chViewPlaylistPlayerForm::tbxPlaylistName_Click()");
-            // The keyboard opens only in common select mode.
-            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.COMMON_SELECT)
+            // The keyboard opens only while the front panel is the active GUI.
+            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode)
                 return;
 
             // The handler is attached only while the dialog is open, so the OK event from another

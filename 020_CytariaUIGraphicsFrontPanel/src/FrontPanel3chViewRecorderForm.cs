@@ -9,11 +9,9 @@ using Cytaria.UI;
 using Cytaria.UI.Graphics.Workstation;
 using Cytaria.Contents;
 using static Cytaria.UI.Record;
-using Cytaria.UI.Graphics.Workstation.Commons;
-using Cytaria.UI.PanelGraphics;
 using Cytaria.Config;
-using Cytaria.Config.Common.PlayoutDevice.Structure;
 using Cytaria.Contents.Database;
+using ChannelType = Third.Common.Application.ChannelType;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {
@@ -123,7 +121,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 		/// <summary>
 		/// 録画中状態か
 		/// </summary>
-		private bool IsRecording { get { return Recorder?.Status?.RecorderState == DeviceState.Recording; } }
+		private bool IsRecording { get { return Recorder?.Status?.RecorderState == DeviceState.RECORD; } }
 		#endregion
 
 		/// <summary>
@@ -265,7 +263,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 				{
 					tc.HighRateMode = highRate;
 				}
-				CurrentTimecode = tc;
+				CurrentTimecode = (string)tc;
 
 				// 経過タイムコード
 				long current = (Recorder?.Status?.CurrentPosition?.FrameCount ?? -1);
@@ -275,10 +273,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
 				{
 					etc.HighRateMode = highRate;
 				}
-				ElapsedTimecode = etc;
+				ElapsedTimecode = (string)etc;
 
 				// アクセス権がないマテリアルとロック中チャンネルの場合は名前を変更できない
-				var useLocal = (Recorder.ControlMode == Record.Mode.Local);
+				var useLocal = (Recorder.ControlMode != Record.Mode.Remote);
 				var isLocalOperationEnabled = AfxGetApp.Config.IsLocalOperationEnabled(this.Channel);
 				var locked = Channel.IsLocked();
 				// Renaming needs a cached clip that is not locked, a channel that is not locked,
@@ -304,7 +302,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 		{
 			Logger.Operation.Info("FrontPanel3chViewRecorderForm::tbxClipName_Click()");
 
-			if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.GUI_MODE)
+			if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode)
 			{
 				return;
 			}
@@ -346,11 +344,11 @@ namespace Cytaria.UI.Graphics.FrontPanel
 					isOk = ((!string.IsNullOrEmpty(e.Text.Trim()))
 						&& (!Naming.CheckContainInhibitChar(e.Text)));
 					// In VDCP remote mode the name is accepted but not stored locally.
-					if (isOk && (Recorder.ControlMode != Record.Mode.VdcpRemote))
+					if (isOk && (Recorder.ControlMode != Record.Mode.Remote))
 					{
 						if (Recorder.RecControl == null)
 						{
-							Recorder.RecControl = new RecordControlLength(this.Channel, e.Text);
+							Recorder.RecControl = new RecordControlLength(this.Channel, e.Text, null);
 						}
 						else
 						{
@@ -430,7 +428,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 			{
 				// When the recorder already reports Play this calls Play again, and any other
 				// state calls Stop.
-				if (Recorder?.Status?.VtrState == Record.VtrState.Play)
+				if (Recorder?.Status?.VtrState == DeviceState.PLAY)
 				{
 					Play(false);
 				}

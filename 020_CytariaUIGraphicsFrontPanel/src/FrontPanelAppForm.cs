@@ -23,6 +23,10 @@ using Cytaria.UI.Graphics.Workstation;
 using Cytaria.UI.Graphics.Workstation.Forms.Tool.SyncBackup;
 using ObmeZo;
 using Resources = Cytaria.Resource.FrontPanel.Resources;
+using ChannelType = Third.Common.Application.ChannelType;
+using Bin = Cytaria.Contents.Database.Bin;
+using Playlist = Cytaria.Contents.Database.Playlist;
+using SharedFolder = Third.Common.IO.SharedFolder;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {
@@ -679,10 +683,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 }
                 var channel = UI.Manager.Instance.ValidChannels.First();
 
-                var isControlMode = (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.Control);
+                var isControlMode = (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.FrontPanelMode);
                 if (isControlMode)
                 {
-                    // In Control mode, while a channel view is already shown, the channel is only
+                    // In front panel mode, while a channel view is already shown, the channel is only
                     // selected. Calling SwitchToChannelView internally skips the popup and config
                     // guards.
                     if (CurrentViewType == ViewType.Ch1 || CurrentViewType == ViewType.Ch3)
@@ -932,10 +936,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // upload
                 Func<bool> upload = () =>
                 {
-                    // On Swap, every playout outside the pair is unloaded, so only the paired
+                    // On EmptyPlayout (other channels hold material that leaves no output for this one), every playout outside the pair is unloaded, so only the paired
                     // channels keep material. Despite its name, upload never loads anything
                     // itself; the actual load happens later in the player-control block.
-                    if (ret == Playout.PreloadResult.Swap)
+                    if (ret == Playout.PreloadResult.EmptyPlayout)
                     {
                         uiManager.EvalPlayouts(p =>
                         {
@@ -968,7 +972,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         }
                         upload();
                     }
-                    else if (ret == Playout.PreloadResult.Swap)
+                    else if (ret == Playout.PreloadResult.EmptyPlayout)
                     {
                         if (this.MessagePopup.Show(strConfirmNeedToUnloadToLoad, MessageBoxButtons.YesNo) == DialogResult.No)
                         {
@@ -980,10 +984,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 }
                 else
                 {
-                    // With alpha on, confirmation is needed on Swap, when different material is
+                    // With alpha on, confirmation is needed on EmptyPlayout, when different material is
                     // loaded, or when the same material is loaded in Key mode. The loop then
                     // unloads only the first paired channel whose alpha mode is On.
-                    if (ret == Playout.PreloadResult.Swap || (currentMaterial != null && (currentMaterial != material || playout.Status.AlphaMode == AlphaMode.Key)))
+                    if (ret == Playout.PreloadResult.EmptyPlayout || (currentMaterial != null && (currentMaterial != material || playout.Status.AlphaMode == AlphaMode.Key)))
                     {
                         if (this.MessagePopup.Show(strConfirmNeedToUnloadToLoad, MessageBoxButtons.YesNo) == DialogResult.No)
                         {
@@ -992,7 +996,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
                         foreach (var channel in pairedChannels)
                         {
-                            if (AfxGetApp.Player.GetAlphaMode(channel) == AlphaMode.On)
+                            if (AfxGetApp.Player.GetAlphaMode(channel) != AlphaMode.Off)
                             {
                                 uiManager.GetPlayer(channel).Unload();
                                 break;
@@ -1040,7 +1044,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 {
                     // While any recorder is in Preroll, material with no usable input device is
                     // refused.
-                    if (uiManager.GetAllRecorders().Any(x => x?.Status?.RecorderState == DeviceState.Preroll))
+                    if (uiManager.GetAllRecorders().Any(x => x?.Status?.RecorderState == DeviceState.CUEUP))
                     {
                         if (material.UsableInputDeviceCount == 0)
                         {
@@ -1122,12 +1126,12 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
                         // Leaving alpha mode unloads every player whose alpha mode is On, not only
                         // the target channel.
-                        foreach (var device in uiManager.GetCurrentPlayers().Where(x => AfxGetApp.Player.GetAlphaMode(x.Channel) == AlphaMode.On))
+                        foreach (var device in uiManager.GetCurrentPlayers().Where(x => AfxGetApp.Player.GetAlphaMode(x.Channel) != AlphaMode.Off))
                         {
                             device.Unload();
                         }
                     }
-                    else if (playout.CanLoadMaterial(material, false) != Playout.PreloadResult.OK)
+                    else if (playout.CanLoadMaterial(material, false) != Playout.PreloadResult.Success)
                     {
                         if (!checkNotRemoteControlAndNotLock(availableChannels.ToArray()))
                         {
@@ -1173,7 +1177,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             {
                 // Only PST_1 to PST_3 are loaded here. A null material has already caused an
                 // unload above, so nothing more is done for it.
-                if (playerChannel >= ChannelType.PST_1 && playerChannel <= ChannelType.PST_3 && material != null)
+                if (playerChannel >= ChannelType.P1 && playerChannel <= ChannelType.P3 && material != null)
                 {
                     playout.Load(material);
 
@@ -1183,9 +1187,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     // Auto-play is read from each player's own config entry. The first condition
                     // has no parentheses, but && binds tighter than ||, so it is grouped the same
                     // way as the others.
-                    if (playerChannel == ChannelType.PST_1 && Third.Config.P1.Video.AutoPlay.Item.ToBool() ||
-                        (playerChannel == ChannelType.PST_2 && Third.Config.P2.Video.AutoPlay.Item.ToBool()) ||
-                        (playerChannel == ChannelType.PST_3 && Third.Config.P3.Video.AutoPlay.Item.ToBool()))
+                    if (playerChannel == ChannelType.P1 && Third.Config.P1.Video.AutoPlay.Item.ToBool() ||
+                        (playerChannel == ChannelType.P2 && Third.Config.P2.Video.AutoPlay.Item.ToBool()) ||
+                        (playerChannel == ChannelType.P3 && Third.Config.P3.Video.AutoPlay.Item.ToBool()))
                     {
                         playout.Play();
                     }
@@ -1248,8 +1252,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
 
             // チャンネルが遠隔操作中か
-            if (primaryChannel == ChannelType.PST_1 && playout.RemoteControl && localPrimary == false ||
-                (pairedPlayer.Channel == ChannelType.PST_1 && pairedPlayer.RemoteControl && localSecondary == false))
+            if (primaryChannel == ChannelType.P1 && playout.RemoteControl && localPrimary == false ||
+                (pairedPlayer.Channel == ChannelType.P1 && pairedPlayer.RemoteControl && localSecondary == false))
             {
                 if (material != null)
                 {
@@ -1275,7 +1279,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             var ret = playout.CanLoadMaterial(material, false);
             // Swap unloads every playout. Replacing different material unloads only the two
             // channels of the pair.
-            if (ret == Playout.PreloadResult.Swap ||
+            if (ret == Playout.PreloadResult.EmptyPlayout ||
                 (playout.Status.CurrentMaterial != null && playout.Status.CurrentMaterial != material))
             {
                 if (this.MessagePopup.Show(strConfirmNeedToUnloadToLoad, MessageBoxButtons.YesNo) == DialogResult.No)
@@ -1283,7 +1287,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     return false;
                 }
 
-                if (ret == Playout.PreloadResult.Swap)
+                if (ret == Playout.PreloadResult.EmptyPlayout)
                 {
                     uiManager.EvalPlayouts(p => p.Unload());
                 }
@@ -1304,9 +1308,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
                 // For a pair starting on PST_1 or PST_2, auto-play uses the P1 setting and always
                 // plays PST_1. This method leaves the paired channel to follow the primary.
-                if (primaryChannel >= ChannelType.PST_1 && primaryChannel <= ChannelType.PST_2 && Third.Config.P1.Video.AutoPlay.Item.ToBool())
+                if (primaryChannel >= ChannelType.P1 && primaryChannel <= ChannelType.P2 && Third.Config.P1.Video.AutoPlay.Item.ToBool())
                 {
-                    uiManager.GetPlayer(ChannelType.PST_1)?.Play();
+                    uiManager.GetPlayer(ChannelType.P1)?.Play();
                 }
             }
 
@@ -1321,21 +1325,16 @@ namespace Cytaria.UI.Graphics.FrontPanel
             UI.Manager.Instance.EvalRecords(
                 p =>
                 {
-                    // Each recorder is stopped and returned to Normal before Eject. For
-                    // BlackDiskRecord the mode is reset before Stop, the reverse of the other
-                    // modes; keep this order.
+                    // Each recorder is stopped and, from VTR control, returned to live before
+                    // Eject.
                     if (p?.Status?.CurrentMaterial != null)
                     {
                         switch (p.ControlMode)
                         {
-                            case UI.Record.Mode.PlayControl:
-                            case UI.Record.Mode.BatchCaptureStandbyRecord:
+                            case UI.Record.Mode.VTR:
+                            case UI.Record.Mode.VTRBatch:
                                 p.Stop();
-                                p.ControlMode = UI.Record.Mode.Normal;
-                                break;
-                            case UI.Record.Mode.BlackDiskRecord:
-                                p.ControlMode = UI.Record.Mode.Normal;
-                                p.Stop();
+                                p.ControlMode = UI.Record.Mode.Live;
                                 break;
                             default:
                                 p.Stop();
@@ -1613,13 +1612,13 @@ namespace Cytaria.UI.Graphics.FrontPanel
             {
                 var result = material.CanRename(materialName);
 
-                if (result == CmResult.Invalid_Shared)
+                if (result == CmResult.FailSharedFileUsed)
                 {
                     var msg = string.Format(Resources.Str_Message_SharedFileUsed, material.MaterialName);
 
                     AppForm.MessagePopup.Show(msg, MessageBoxButtons.OK);
                 }
-                else if (result == CmResult.Invalid_Name)
+                else if (result == CmResult.FailInvalidName)
                 {
                     AppForm.MessagePopup.Show(Cytaria.Resource.Workstation.Resources.Str_Message_InvalidName, MessageBoxButtons.OK);
                 }
@@ -1746,7 +1745,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // A channel that is recording keeps the LED state set by the blinking timer.
                 // Others get 2 when selected and unlocked, 1 when selected and locked, and 0 when
                 // not selected.
-                if ((record?.Status.RecorderState == DeviceState.Preroll) == false)
+                if ((record?.Status.RecorderState == DeviceState.CUEUP) == false)
                 {
                     fpManager.SetLED(key, (ChannelViewForm.SelectedChannel == channel) ? ((channel.IsLocked()) ? 1 : 2) : 0);
                 }
@@ -1772,7 +1771,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             set
             {
                 // フロントパネルモードのときのみ反応する
-                if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Control)
+                if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode)
                 {
                     return;
                 }
@@ -1822,21 +1821,21 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // this sequence runs.
             isInExitProcess = true;
             var closeSummary = new StringBuilder();
-            SystemExitCode exitCode = SystemExitCode.Normal;
+            SystemExitCode exitCode = SystemExitCode.CloseApplication;
 
             // exitCode調整
             switch (exitType)
             {
                 case FrontPanelExitPopupForm.ExitType.Restart:
-                    exitCode = SystemExitCode.Restart;
+                    exitCode = SystemExitCode.SystemReboot;
                     break;
 
                 case FrontPanelExitPopupForm.ExitType.Shutdown:
-                    exitCode = SystemExitCode.Shutdown;
+                    exitCode = SystemExitCode.SystemShutdown;
                     break;
 
                 case FrontPanelExitPopupForm.ExitType.ExitApp:
-                    exitCode = SystemExitCode.Normal;
+                    exitCode = SystemExitCode.CloseApplication;
                     break;
             }
 
@@ -1846,13 +1845,13 @@ namespace Cytaria.UI.Graphics.FrontPanel
             string closeProcessMessage;
             switch (exitCode)
             {
-                case SystemExitCode.Normal:
+                case SystemExitCode.CloseApplication:
                     closeProcessMessage = "T2 is closing the application...";
                     break;
-                case SystemExitCode.Shutdown:
+                case SystemExitCode.SystemShutdown:
                     closeProcessMessage = "T2 is shutting down...";
                     break;
-                case SystemExitCode.Restart:
+                case SystemExitCode.SystemReboot:
                     closeProcessMessage = "T2 is restarting...";
                     break;
                 // Any exit code other than the three above returns here, before logging, unloading
@@ -1957,12 +1956,12 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     // Boot mode is switched before the close sequence so the restart that follows
                     // comes up in the requested mode; no switch is made when the current mode
                     // already matches.
-                    if (mode == BootMode.Maintenance && currentBootMode != SwitchBootMode.BootMode.BootForMaintenanceMode)
+                    if (mode == BootMode.MaintenanceMode && currentBootMode != SwitchBootMode.BootMode.Maintenance)
                     {
                         Logger.Process.Info("Switch to maintenance executing...");
                         SwitchBootMode.ToMaintenance();
                     }
-                    else if (mode == BootMode.CommandCenter && currentBootMode != SwitchBootMode.BootMode.BootForCommandCenter)
+                    else if (mode == BootMode.CommandCenter && currentBootMode != SwitchBootMode.BootMode.CommandCenter)
                     {
                         Logger.Process.Info("Switch to command center executing...");
                         bool isWFEnable = Third.Config.DefaultConfigExtensions.IsOn(Third.Config.System.WriteFilter.Enable.TypeValue);
@@ -1981,14 +1980,14 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         // other command not listed here also falls back to ExitApp.
                         switch (command)
                         {
-                            case ControlCommand.Shutdown:
+                            case ControlCommand.SystemShutdown:
                                 exitType = FrontPanelExitPopupForm.ExitType.Shutdown;
                                 break;
-                            case ControlCommand.Reboot:
+                            case ControlCommand.SystemReboot:
                                 exitType = FrontPanelExitPopupForm.ExitType.Restart;
                                 break;
                             case ControlCommand.None:
-                            case ControlCommand.NoneRequiredConfirmation:
+                            case ControlCommand.CloseApplication:
                                 exitType = FrontPanelExitPopupForm.ExitType.ExitApp;
                                 break;
                         }
@@ -2024,7 +2023,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // bin transfers wait. The FTP check comes before the transfer check, so a user who
             // confirms disconnecting FTP clients has already stopped the server even if the
             // transfer check then refuses the exit.
-            if (uiManager.GetAllRecorders().Any(p => p?.Status?.RecorderState == DeviceState.Preroll))
+            if (uiManager.GetAllRecorders().Any(p => p?.Status?.RecorderState == DeviceState.CUEUP))
             {
                 this.MessagePopupForExitProcess.Show(strErrorFailedToExitBecauseOfRecording, MessageBoxButtons.OK);
                 return false;
@@ -2062,7 +2061,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             {
                 // Any recorder still in Preroll, for example one started by remote control, is
                 // stopped so that shutdown does not leave a recording open.
-                if (p != null && p.Status?.RecorderState == DeviceState.Preroll)
+                if (p != null && p.Status?.RecorderState == DeviceState.CUEUP)
                 {
                     Logger.Process.Debug($"===> Stop Recording ({p.Channel.ToAlias()})");
                     Logger.Event.Debug($" ===> Stop Recording ({p.Channel.ToAlias()})");
@@ -2116,7 +2115,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     Logger.Process.Debug("===> Stop Transfer");
                     Logger.Event.Debug("===> Stop Transfer");
                     // History は転送エンジン停止の前に削除すると、削除中(Running)状態が転送エンジンに反映されず、Stop しない
-                    foreach (var item in Transfer.Monitor.Instance.History.ToList())
+                    foreach (var item in Cytaria.Contents.Transfer.Monitor.Instance.History.ToList())
                     {
                         item.Delete();
                     }
@@ -2160,7 +2159,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         /// <param name="e"></param>
         private void SyncBackupPopup_onShowKeyboardPadEventHander(object sender, ShowKeyboradPadEventArgs e)
         {
-            if (e.KeyboardPadType == KeyboardPadType.Keyboard)
+            if (e.KeyboardPadType == KeyboardPadType.Full)
             {
                 var dialogResut = this.Keyboard.Show(e.InputText ?? "");
                 if (dialogResut == DialogResult.OK)
@@ -2238,7 +2237,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             UI.FrontPanel.Manager.Instance.PanelStateChanged += FrontPanel_PanelStateChanged;
 
-            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.Control)
+            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.FrontPanelMode)
             {
                 this.controlCenterModeIndicator.Hide();
                 this.ButtonsEnabled = true;
@@ -2260,7 +2259,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             Cytaria.WatchFolder.Instance.Initialize();
             ShareHardLink.Instance.Initialize();
             if (Cytaria.WatchFolder.Instance.InternalMode == WatchFolderMode.Legacy ||
-                ShareHardLink.Instance.Mode == ShareFolderMode.Legacy)
+                ShareHardLink.Instance.Mode == ShareFolderMode.On)
             {
                 foreach (var userinfo in Cytaria.Config.NetworkConfig.Instance.ShareUserInfoList)
                 {
@@ -2312,7 +2311,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void clockTimer_Tick(object sender, EventArgs e)
         {
-            this.lblCurrentTime.Text = DateTime.Now.ToString("t", Thread.CurrentThread.CurrentUICulture);
+            this.lblCurrentTime.Text = System.DateTime.Now.ToString("t", Thread.CurrentThread.CurrentUICulture);
         }
 
         private void remainingHddTimer_Tick(object sender, EventArgs e)
@@ -2341,28 +2340,29 @@ namespace Cytaria.UI.Graphics.FrontPanel
             if (this.deviceDetected)
             {
                 // 新規デバイスが接続されたらBinViewタブを作成
-                if (this.deviceAdded == false && GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.Control)
+                if (this.deviceAdded == false && GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.FrontPanelMode)
                 {
-                    BrowseFolderType drivetype;
+                    // Drives of no browse kind get no tab.
+                    BrowseFolderType? drivetype;
                     switch (Temporary.GetRootFolderType(detectedDrive.Name))
                     {
                         case Temporary.RootFolderType.P2:
                             drivetype = BrowseFolderType.P2;
                             break;
-                        case Temporary.RootFolderType.Xdcam:
-                            drivetype = BrowseFolderType.Xdcam;
+                        case Temporary.RootFolderType.XdcamFam:
+                            drivetype = BrowseFolderType.XDCAM;
                             break;
-                        case Temporary.RootFolderType.Drive:
-                            drivetype = BrowseFolderType.Drive;
+                        case Temporary.RootFolderType.File:
+                            drivetype = BrowseFolderType.Removable;
                             break;
                         default:
-                            drivetype = BrowseFolderType.None;
+                            drivetype = null;
                             break;
                     }
-                    if(drivetype != BrowseFolderType.None)
+                    if(drivetype != null)
                     {
                         var isTabExisted = false;
-                        var binTempList = GuiCommonRes.GetInstance().GetBrowseBinTemporaryList(drivetype);
+                        var binTempList = GuiCommonRes.GetInstance().GetBrowseBinTemporaryList(drivetype.Value);
                         foreach (var item in binTempList)
                         {
                             // A tab that already exists for the drive root is reused, so
@@ -2378,14 +2378,14 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         {
                             var strBrowesBinName = AfxGetApp.Database.GetDriveBinFolderName(detectedDrive.Name, Temporary.GetUmid(detectedDrive.Name));
                             //新規タブを作成、表示
-                            BinViewForm.CreateBrowseConnection(strBrowesBinName, detectedDrive.Name, drivetype);
+                            BinViewForm.CreateBrowseConnection(strBrowesBinName, detectedDrive.Name, drivetype.Value);
                         }
                     }
                 }
                 this.deviceAdded = true;
 
                 // フロントパネルモードでなければ、ポップアップは抑止
-                if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Control)
+                if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode)
                 {
                     this.deviceDetected = false;
                 }
@@ -2395,8 +2395,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     this.deviceDetected = false;
                     var result = DetectDevicePopup.Show(detectedDrive.Name, detectedDrive.DriveType != DriveType.CDRom);
 
-                    // Ok opens bin tab 1 and Export opens tab 0.
-                    if (result == FrontPanelDetectDevicePopupForm.Result.Ok)
+                    // Import opens bin tab 1 and Export opens tab 0.
+                    if (result == FrontPanelDetectDevicePopupForm.Result.Import)
                     {
                         SwitchToBinView(1);
                     }
@@ -2407,7 +2407,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 }
             }
 
-            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Control)
+            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode)
             {
                 this.removeDriveIcon.Hide();
             }
@@ -2460,7 +2460,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // Only Preroll channels toggle: with 1000 ms ticks the LED alternates between 1
                 // and 0, one state per second. A missing dictionary entry reads as false, so the
                 // first tick turns the LED off.
-                if (record?.Status.RecorderState == DeviceState.Preroll)
+                if (record?.Status.RecorderState == DeviceState.CUEUP)
                 {
                     bool blink;
                     dicLedBlink.TryGetValue(channel, out blink);
@@ -2487,7 +2487,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // While either engine is paused the text flips between red and white on every tick, so
             // it blinks once a second; otherwise it is red only while an item is Waiting or
             // Running.
-            if (Transfer.Import.Engine.IsPaused || Transfer.Export.Engine.IsPaused)
+            if (Cytaria.Contents.Transfer.Import.Engine.IsPaused || Cytaria.Contents.Transfer.Export.Engine.IsPaused)
             {
                 foreColor = (foreColor == TRANSFER_BUTTON_TEXT_BUSY_COLOR)
                     ? TRANSFER_BUTTON_TEXT_NORMAL_COLOR : TRANSFER_BUTTON_TEXT_BUSY_COLOR;
@@ -2495,11 +2495,11 @@ namespace Cytaria.UI.Graphics.FrontPanel
             else
             {
                 var existActiveItem = false;
-                foreach (var i in Transfer.Monitor.Instance.History)
+                foreach (var i in Cytaria.Contents.Transfer.Monitor.Instance.History)
                 {
                     if (i != null)
                     {
-                        if (i.CurrentStatus == Transfer.Item.Status.Waiting || i.CurrentStatus == Transfer.Item.Status.Running)
+                        if (i.CurrentStatus == Cytaria.Contents.Transfer.Item.Status.Waiting || i.CurrentStatus == Cytaria.Contents.Transfer.Item.Status.Processing)
                         {
                             existActiveItem = true;
                             break;
@@ -2722,7 +2722,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void FrontPanelAppForm_onChangeGuiSelectMode(object sender, EventArgs e)
         {
-            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.Control)
+            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.FrontPanelMode)
             {
                 if (this.WatchFolder == null)
                 {
@@ -2772,7 +2772,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             if (GuiCommonRes.GetInstance().LockFrontPanelGUI)
             {
-                if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.WorkStation)
+                if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.WorkstationMode)
                 {
                     if (AfxGetApp.Instance.AppForm != null)
                     {
@@ -2791,7 +2791,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
             tempActivated = true;
 
-            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.Control)
+            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.FrontPanelMode)
             {
                 tempActivated = false;
                 return;
@@ -2810,7 +2810,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             {
                 if (MessagePopup.ShowInModeChanging(strConfirmChangeToFrontPanelMode, MessageBoxButtons.YesNo, isWorkstationExist) == DialogResult.Yes)
                 {
-                    GuiCommonRes.GetInstance().SelectMode = GuiSelectMode.Control;
+                    GuiCommonRes.GetInstance().SelectMode = GuiSelectMode.FrontPanelMode;
                 }
             }
             else
@@ -2824,7 +2824,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     // cannot be cleared.
                     foreach (var p in UI.Manager.Instance.GetAllRecorders())
                     {
-                        if (p.ControlMode == UI.Record.Mode.BatchCaptureStandbyRecord)
+                        if (p.ControlMode == UI.Record.Mode.VTRBatch)
                         {
                             if (MessagePopup.ShowInModeChanging(Cytaria.Resource.Common.Resources.Str_ChangeToFrontPanelMode_ClearBatchCapture_Message, MessageBoxButtons.OKCancel) == DialogResult.Cancel)
                             {
@@ -2846,13 +2846,13 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
                     if (!isCancelChangeFrontPanelMode)
                     {
-                        GuiCommonRes.GetInstance().SelectMode = GuiSelectMode.Control;
+                        GuiCommonRes.GetInstance().SelectMode = GuiSelectMode.FrontPanelMode;
                     }
                 }
             }
 
             // If the user declined, focus returns to the workstation form.
-            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.WorkStation)
+            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.WorkstationMode)
             {
                 AfxGetApp.Instance.AppForm?.Activate();
             }
@@ -2942,7 +2942,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     if (channel.IsRecorderChannel())
                     {
                         UI.Record record = uiManager.GetRecorder(channel);
-                        if (record?.ControlMode == UI.Record.Mode.PlayControl)
+                        if (record?.ControlMode == UI.Record.Mode.VTR)
                         {
                             canOpenVariableController = true;
                         }
@@ -2954,7 +2954,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 }
 
                 // The Play key opens the variable controller only in channel view, and for a
-                // recorder only in PlayControl mode. The Stop key closes it.
+                // recorder only in VTR control. The Stop key closes it.
                 if (canOpenVariableController && !VariableController.Visible)
                 {
                     CloseAllMenu();
@@ -2969,7 +2969,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void FrontPanel_PanelStateChanged(object sender, EventArgs e)
         {
-            if (GuiCommonRes.GetInstance().LockFrontPanelGUI || GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.Control)
+            if (GuiCommonRes.GetInstance().LockFrontPanelGUI || GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode)
             {
                 return;
             }
@@ -3048,7 +3048,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
                 this.ChannelViewForm.LoadConfig(key);
 
-                if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.Control)
+                if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.FrontPanelMode)
                 {
                     this.BinViewForm.LoadConfig(key);
                 }
@@ -3330,10 +3330,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 {
                     if (clip.Media != null && clip.Media.Info != null)
                     {
-                        // Any field order other than X_FD is treated as interlaced, and the rate
+                        // Any field order other than progressive is treated as interlaced, and the rate
                         // is doubled to give fields per second. Example: 30000/1001 interlaced
                         // gives 60000/1001 = 59.94i; 25/1 progressive gives 25p.
-                        bool isInterlaced = (clip.Media.Info.FieldOrder != FieldOrder.X_FD);
+                        bool isInterlaced = (clip.Media.Info.FieldOrder != FieldOrder.Progressive);
                         int rateNum = clip.Media.Info.FrameRateNumerator * (isInterlaced ? 2 : 1);
                         int rateDen = clip.Media.Info.FrameRateDenominator;
                         if (rateDen != 0)
@@ -3386,7 +3386,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
                 if (showFrameRate)
                 {
-                    bool isInterlaced = (playlist.VideoInterlace != FieldOrder.X_FD);
+                    bool isInterlaced = (playlist.VideoInterlace != FieldOrder.Progressive);
                     int rateNum = playlist.VideoRate * (isInterlaced ? 2 : 1);
                     int rateDen = playlist.VideoScale;
 

@@ -2,21 +2,11 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Cytaria.Common;
-using Cytaria.Global;
 using Cytaria.Log;
-using Cytaria.UI.Common;
-using Cytaria.UI.FrontPanel.Common.Ftp;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using Cytaria.UI.Graphics.Workstation;
-using Cytaria.UI.Resource;
-using Cytaria.UI.Utility;
-using Third.Application;
-using Third.Broker;
+using static Cytaria.UI.Utility;
 using Third.Core;
-using Third.Infra.ExceptionHandling;
-using Third.Log.Util;
-using Third.Util;
-using Third.Util.Utility;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {
@@ -248,12 +238,12 @@ namespace Cytaria.UI.Graphics.FrontPanel
             btnImport.Font = FrontPanelFontManager.BinViewImportButtonFont;
             btnExport2.Font = FrontPanelFontManager.BinViewExportButtonFont;
 
-            // The tabs are indexed by casting TAB_INDEX, so the enum values must match the order
+            // The tabs are indexed by casting FrontPanelTab, so the enum values must match the order
             // of the tabs in tabFolder.TabInfo. A mismatch puts fonts on the wrong tab or indexes
             // out of range.
-            tabFolder.TabInfo[(int) TAB_INDEX.BIN].Font = FrontPanelFontManager.BinViewBinTabFont;
-            tabFolder.TabInfo[(int) TAB_INDEX.BROWSE].Font = FrontPanelFontManager.BinViewBrowseTabFont;
-            tabFolder.TabInfo[(int) TAB_INDEX.RECYCLE_BIN].Font = FrontPanelFontManager.BinViewRecycleBinTabFont;
+            tabFolder.TabInfo[(int) FrontPanelTab.BinFolder].Font = FrontPanelFontManager.BinViewBinTabFont;
+            tabFolder.TabInfo[(int) FrontPanelTab.BrowseFolder].Font = FrontPanelFontManager.BinViewBrowseTabFont;
+            tabFolder.TabInfo[(int) FrontPanelTab.RecycleBinFolder].Font = FrontPanelFontManager.BinViewRecycleBinTabFont;
 
             _binFolderListView.Font = FrontPanelFontManager.BinViewBinFolderListFont;
             _recycleBinFolderListView.Font = FrontPanelFontManager.BinViewRecycleBinFolderListFont;

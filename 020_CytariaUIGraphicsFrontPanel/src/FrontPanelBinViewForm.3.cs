@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Windows.Forms;
 
 using Third.Common.Application;
-using Third.Util;
 
 using Cytaria.Contents;
 using Cytaria.Contents.Database;
@@ -365,7 +364,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
 		public void UpdateBrowseFolderListView()
 		{
-			foreach (BrowseFolderType type in new BrowseFolderType[] { BrowseFolderType.RemovableMedia, BrowseFolderType.Xdcam, BrowseFolderType.XdcamEx, BrowseFolderType.P2 })
+			foreach (BrowseFolderType type in new BrowseFolderType[] { BrowseFolderType.Removable, BrowseFolderType.XDCAM, BrowseFolderType.XDCAMEX, BrowseFolderType.P2 })
 			{
 				List<BrowseBinTemporary> temproaries = GuiCommonRes.GetInstance().GetBrowseBinTemporaryList(type);
 				FrontPanelCtrl.FpTreeViewCtrl.FpTreeViewNode topNode = GetBrowseFolderTopNode(type);
@@ -551,9 +550,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
 			{
 				var item = contentsListView.GetItem(contentsListView.SelectedIndex);
 				btnImport.Enabled = item != null;
-				// Load buttons need a Clip whose media has both Playback and Edit; a null Media or
+				// Load buttons need a Clip whose media has both Playback and PlayoutInternal; a null Media or
 				// a non-Clip tag leaves them disabled.
-				btnLoadToP1.Enabled = btnLoadToP2.Enabled = btnLoadToP3.Enabled = item?.Tag is Clip clip && clip.Media?.Capabilities.HasFlag(CapabilityFlags.Playback) == true && clip.Media?.Capabilities.HasFlag(CapabilityFlags.Edit) == true;
+				btnLoadToP1.Enabled = btnLoadToP2.Enabled = btnLoadToP3.Enabled = item?.Tag is Clip clip && clip.Media?.Capabilities.HasFlag(CapabilityFlags.Playback) == true && clip.Media?.Capabilities.HasFlag(CapabilityFlags.PlayoutInternal) == true;
 			}
 			else if (tabFolder.SelectedTabIndex == (int)FrontPanelTab.RecycleBinFolder)
 			{
@@ -562,7 +561,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
 			// This runs on every call, after the tab-specific enabling, so it overrides both the
 			// channel check and the branch above for P3.
-			if (!ProductSpecification.GetAccessor().Features.HasFlag(ProductFeatureIdentifier.Hhd))
+			if (!ProductSpecification.GetAccessor().Features.HasFlag(ProductFeatureIdentifier.Output_MultiChannel))
 			{
 				btnLoadToP3.Visible = btnLoadToP3.Enabled = false;
 			}

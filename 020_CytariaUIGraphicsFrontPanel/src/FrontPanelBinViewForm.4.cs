@@ -7,38 +7,17 @@ using System.Security.Principal;
 using System.Security.AccessControl;
 using System.Windows.Forms;
 using Third.Common;
-using Third.Common.Data;
-using Third.Util;
 using Cytaria.Contents;
 using Cytaria.Contents.Database;
-using Cytaria.Contents.Output;
 using Cytaria.Contents.Tools;
 using Cytaria.Contents.Transfer;
 using CytariaTransfer = Cytaria.Contents.Transfer;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
-using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl.ListViewCtrl;
-using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl.ListViewCtrl.ListViewContent;
-using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl.ListViewCtrl.ListViewOverlay;
 using Cytaria.UI.Graphics.FrontPanel.Popup;
-using Cytaria.UI.Graphics.Popup.BatonTouch;
-using Cytaria.UI.Graphics.Popup.ConvertOption;
-using Cytaria.UI.Graphics.Popup.Export;
-using Cytaria.UI.Graphics.Popup.FileBrowser;
-using Cytaria.UI.Graphics.Popup.Import;
-using Cytaria.UI.Graphics.Popup.Import.ChapterMark;
-using Cytaria.UI.Graphics.Popup.Import.Metadata;
 using Cytaria.UI.Graphics.Workstation;
-using Cytaria.UI.Graphics.Workstation.TimelineCtrl;
-using CytariaListView = Cytaria.UI.Graphics.Workstation.ListViewCtrl;
-using CytariaTreeView = Cytaria.UI.Graphics.Workstation.TreeViewCtrl;
-using CytariaWatchFolder = Cytaria.WatchFolder;
 using System.Threading;
-using Third.Common.Data.Ioc;
-using Third.Common.Data.ZipArchive;
 using Cytaria.UI.FrontPanel;
-using Cytaria.UI.Graphics.Work;
 
-using Cytaria.UI.Graphics.Player;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {
@@ -98,10 +77,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         // Browse types other than Xdcam, XdcamEx and P2 are all treated as a
                         // read-only file-system root.
                         Temporary.RootFolderType rootFolderType =
-                            browseBinTemporary.FolderType == BrowseFolderType.Xdcam ? Temporary.RootFolderType.FsXdcam
-                            : browseBinTemporary.FolderType == BrowseFolderType.XdcamEx ? Temporary.RootFolderType.FsXdcamEx
-                            : browseBinTemporary.FolderType == BrowseFolderType.P2 ? Temporary.RootFolderType.FsP2
-                            : Temporary.RootFolderType.FsIsReadOnly;
+                            browseBinTemporary.FolderType == BrowseFolderType.XDCAM ? Temporary.RootFolderType.XdcamFam
+                            : browseBinTemporary.FolderType == BrowseFolderType.XDCAMEX ? Temporary.RootFolderType.XdcamEx
+                            : browseBinTemporary.FolderType == BrowseFolderType.P2 ? Temporary.RootFolderType.P2
+                            : Temporary.RootFolderType.File;
                         // When isSilent is set, an invalid connection leaves the view untouched.
                         // If the user cancels the disconnect prompt, the code falls through and
                         // still updates from the invalid connection.
@@ -339,7 +318,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 }
 
                 // ファイルが使用中の場合はネットワーク共有できない旨のエラーメッセージを表示
-                if (material.CanDelete() == CmResult.FILE_USED)
+                if (material.CanDelete() == CmResult.FailSharedFileUsed)
                 {
                     string message =
                         string.Format(Resource.FrontPanel.Resources.Str_Message_SharedFileUsed,
@@ -507,7 +486,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
 
             // ファイルが使用中の場合はネットワーク共有できない旨のエラーメッセージを表示
-            if (material.CanDelete() == CmResult.FILE_USED)
+            if (material.CanDelete() == CmResult.FailSharedFileUsed)
             {
                 string message =
                     string.Format(Resource.FrontPanel.Resources.Str_Message_SharedFileUsed,
@@ -566,9 +545,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
         {
             switch (folderType)
             {
-                case BrowseFolderType.Xdcam:
+                case BrowseFolderType.XDCAM:
                     return _browseFolderListViewNodeXdcam;
-                case BrowseFolderType.XdcamEx:
+                case BrowseFolderType.XDCAMEX:
                     return _browseFolderListViewNodeXdcamEx;
                 case BrowseFolderType.P2:
                     return _browseFolderListViewNodeP2;
@@ -634,11 +613,11 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // work.
             switch (folderType)
             {
-                case BrowseFolderType.Xdcam:
+                case BrowseFolderType.XDCAM:
                     GuiCommonRes.GetInstance().BrowseBinTemporaryList_XDCAM.Add(browseBinTemporary);
                     _browseFolderListViewNodeXdcam.AddChild(node);
                     break;
-                case BrowseFolderType.XdcamEx:
+                case BrowseFolderType.XDCAMEX:
                     GuiCommonRes.GetInstance().BrowseBinTemporaryList_XDCAMEX.Add(browseBinTemporary);
                     _browseFolderListViewNodeXdcamEx.AddChild(node);
                     break;
@@ -706,10 +685,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
             FpTreeViewCtrl.FpTreeViewNode topNode;
             switch (folderType)
             {
-                case BrowseFolderType.Xdcam:
+                case BrowseFolderType.XDCAM:
                     topNode = _browseFolderListViewNodeXdcam;
                     break;
-                case BrowseFolderType.XdcamEx:
+                case BrowseFolderType.XDCAMEX:
                     topNode = _browseFolderListViewNodeXdcamEx;
                     break;
                 case BrowseFolderType.P2:
@@ -740,7 +719,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
                 // For removable media the folder path serves as both the display name and the
                 // connection path.
-                this.CreateBrowseConnection(folderPath, folderPath, BrowseFolderType.RemovableMedia);
+                this.CreateBrowseConnection(folderPath, folderPath, BrowseFolderType.Removable);
             }
         }
 
@@ -758,7 +737,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // "Clip/"表記に正規化
                 folderPath = XdcamUtils.GetRootFolder(folderPath);
 
-                this.CreateBrowseConnection(folderPath, folderPath, BrowseFolderType.Xdcam);
+                this.CreateBrowseConnection(folderPath, folderPath, BrowseFolderType.XDCAM);
             }
         }
 
@@ -773,7 +752,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             {
                 string folderPath = FrontPanelAppForm.AppForm.FolderSelectionPopup.CurrentFolderPath;
 
-                this.CreateBrowseConnection(folderPath, folderPath, BrowseFolderType.XdcamEx);
+                this.CreateBrowseConnection(folderPath, folderPath, BrowseFolderType.XDCAMEX);
             }
         }
 

@@ -2,19 +2,8 @@ using Cytaria.Config;
 using Cytaria.Contents.Database;
 using Cytaria.Log.Util;
 using Cytaria.NetshUtil;
-using Cytaria.UI.Graphics.Contents;
-using Cytaria.UI.Graphics.Contents.Popup;
-using Cytaria.UI.Graphics.Contents.Report;
 using Cytaria.UI.Graphics.FrontPanel.Popup;
-using Cytaria.UI.Graphics.FrontPanel.Report;
-using Cytaria.UI.Graphics.ShareFolder;
-using Cytaria.UI.Graphics.UserControl;
 using Cytaria.UI.Graphics.Workstation;
-using Cytaria.UI.Graphics.Workstation.DragDrop;
-using Cytaria.UI.Graphics.Workstation.PropertyPopup;
-using Cytaria.UI.Graphics.Workstation.Popup;
-using Cytaria.UI.Resource;
-using Cytaria.WatchFolder;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -25,28 +14,14 @@ using System.Windows.Forms;
 using Third.Common;
 using Third.Common.Application;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
-using Cytaria.UI.Resource.Workstation;
-using static Cytaria.UI.Graphics.Workstation.DragDrop.DataObject;
-using static Cytaria.UI.Graphics.Workstation.DragDrop.DropTarget;
 using static Third.Common.Logger;
 using System.Text.RegularExpressions;
-using Third.Resource;
-using Third.Util;
-using HorizontalAlignment = Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl.HorizontalAlignment;
 using Point = System.Drawing.Point;
-using Third.Core.Engine;
 using DevConLib;
-using UIFunc = Cytaria.UI.Graphics.Contents.Popup.UICommandFunction;
-using Cytaria.TextUtil;
-using Cytaria.FileUtil.FileFtp;
-using Third.Core.Engine.Import_Export;
-using Cytaria.UI.Graphics.Workstation.Popup.NavigationPopup;
-using TPTime = Third.Util.Time;
 using Cytaria.UI;
 using Cytaria.UI.FrontPanel;
 using ObmeZo;
-using Cytaria.UI.Graphics.Workstation.Report;
-using Cytaria.UI.Resource.FrontPanel;
+using ChannelType = Third.Common.Application.ChannelType;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {
@@ -71,7 +46,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
                 // The chosen folder path serves as both the connection's display name and its
                 // target path.
-                CreateBrowseConnection(strPath, strPath, BrowseFolderType.NetworkP2);
+                CreateBrowseConnection(strPath, strPath, BrowseFolderType.P2);
             }
         }
 
@@ -251,9 +226,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
         //----------------------------------------------------------------------
         public void LoadConfig(FrontPanelConfigHelper.ConfigKey key) {
 
-            // 選択モードの場合は、このメソッドは無視する
-            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.None) {
-                // While a selection mode is active, the view belongs to that mode and stored
+            // フロントパネルモードでない場合は、このメソッドは無視する
+            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode) {
+                // While the workstation is the active GUI, the view belongs to it and stored
                 // settings are neither applied nor written.
                 return;
             }
@@ -345,8 +320,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
         //----------------------------------------------------------------------
         public void SaveConfig(FrontPanelConfigHelper.ConfigKey key) {
 
-            // 選択モードの場合は、このメソッドは無視する
-            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.None) {
+            // フロントパネルモードでない場合は、このメソッドは無視する
+            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode) {
                 // This uses the same selection-mode rule as LoadConfig, so a temporary selection
                 // view never overwrites saved settings.
                 return;
@@ -880,10 +855,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // 接続切断／更新メニューの可用制御
                 _browseTabMenuItemDeleteConnection.Enabled = _browseTabMenuItemRefreshConnection.Enabled =
                     (temporary != null) &&
-                    (temporary.FolderType == BrowseFolderType.MyComputer ||
-                        temporary.FolderType == BrowseFolderType.NetworkP2 ||
-                        temporary.FolderType == BrowseFolderType.NetworkXDCAM ||
-                        temporary.FolderType == BrowseFolderType.NetworkXDCAM_EX);
+                    (temporary.FolderType == BrowseFolderType.Removable ||
+                        temporary.FolderType == BrowseFolderType.P2 ||
+                        temporary.FolderType == BrowseFolderType.XDCAM ||
+                        temporary.FolderType == BrowseFolderType.XDCAMEX);
 
                 // 処理
                 FpContentsListViewItem item = contentsListView.GetItem(contentsListView.SelectedIndex);

@@ -1,18 +1,12 @@
 using Cytaria.Config;
-using Cytaria.Contents.DataServices;
 using Cytaria.Contents.Database;
-using Cytaria.Contents.Devices;
-using Cytaria.Contents.Devices.Argus;
-using Cytaria.Contents.Proxy;
 using Cytaria.Contents.Transfer;
-using Cytaria.Ftp;
 using Cytaria.Log.Util;
 using Cytaria.Resource.Common;
 using Cytaria.Resource.Workstation;
 using Cytaria.UI;
 using Cytaria.UI.Graphics;
 using Cytaria.UI.Graphics.Workstation;
-using Cytaria.WatchFolder;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -20,7 +14,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Third.Common;
 using Third.Common.Application;
-using Third.Network;
 using static Third.Common.Logger;
 
 namespace Cytaria.UI.Graphics.FrontPanel
@@ -84,14 +77,14 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // each get their own message. Clearing selectedBin then skips the rename below.
                 switch (selectedBin.CanRename(e.Text))
                 {
-                    case CmResult.eSHARED:
+                    case CmResult.FailSharedFileUsed:
                         {
                             string message = Cytaria.Resource.Workstation.Resources.Str_Message_SharedFileUsed;
                             FrontPanelAppForm.AppForm.MessagePopup.Show(message, MessageBoxButtons.OK);
                             selectedBin = null;
                             break;
                         }
-                    case CmResult.eWRONG_NAME:
+                    case CmResult.FailInvalidName:
                         {
                             string message = Cytaria.Resource.Workstation.Resources.Str_Message_InvalidName;
                             FrontPanelAppForm.AppForm.MessagePopup.Show(message, MessageBoxButtons.OK);
@@ -219,7 +212,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                                 {
                                     // A shared material gets its own message before Move is tried.
                                     // Any other CanMove result still goes on to attempt the move.
-                                    if (material.CanMove(dstBin) == CmResult.eSHARED)
+                                    if (material.CanMove(dstBin) == CmResult.FailSharedFileUsed)
                                     {
                                         string message = string.Format(Cytaria.Resource.FrontPanel.Resources.Str_Message_SharedFileUsed, material.MaterialName);
                                         FrontPanelAppForm.AppForm.MessagePopup.Show(message, MessageBoxButtons.OK);
@@ -328,12 +321,12 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     {
                         SrcMaterialHelper = aviClip,
                         BinHelper = SelectedBin,
-                        TransferMode = Cytaria.Contents.Transfer.TransferMode.HQX,
+                        TransferMode = Cytaria.Contents.Transfer.TransferMode.MxfHqx,
                         ClipName = aviClip.MaterialName
                     };
                     AfxGetApp.Transfer.SetImportItemByConfig(item);
 
-                    if (Import.Engine.Execute(item) != Cytaria.Contents.Transfer.Item.Status.Success)
+                    if (Import.Engine.Execute(item) != Cytaria.Contents.Transfer.Item.Status.Done)
                     {
                         Cytaria.Log.Manager.Warn(string.Format("Failed to convert {0}. {1}", material.MaterialName, item.ResultDetail ?? ""));
                     }
@@ -344,7 +337,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     // folder, such as "_conv_<guid>.avi", so parallel conversions never collide.
                     // The resulting file is then queued for an HD import under the original name.
                     var tempFileName = Guid.NewGuid() + ".avi";
-                    var item = DatabaseExtension.ExportMediaFile(material, System.IO.Path.Combine(AfxGetApp.Config.GetMediaFolder(), "_conv_" + tempFileName), Cytaria.Contents.Transfer.TransferMode.HQX);
+                    var item = DatabaseExtension.ExportMediaFile(material, System.IO.Path.Combine(AfxGetApp.Config.GetMediaFolder(), "_conv_" + tempFileName), Cytaria.Contents.Transfer.TransferMode.MxfHqx);
                     // When the export returns no item, that material is skipped and nothing is
                     // queued for it.
                     if (item != null)
@@ -353,8 +346,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         {
                             SrcFilePath = item.DstFilePath,
                             BinHelper = SelectedBin,
-                            SourceType = Cytaria.Contents.Transfer.Item.Source.Local,
-                            TransferMode = Cytaria.Contents.Transfer.TransferMode.HD,
+                            SourceType = Cytaria.Contents.Transfer.Item.Source.Import,
+                            TransferMode = Cytaria.Contents.Transfer.TransferMode.Auto,
                             ClipName = material.MaterialName
                         };
                         AfxGetApp.Transfer.SetImportItemByConfig(newItem);
@@ -396,7 +389,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 var tempFileName = Guid.NewGuid() + ".mxf";
                 // The MXF transfer mode comes from the export config, not a fixed value, so the
                 // intermediate file follows the configured MXF export settings.
-                var transferMode = AfxGetApp.Config.GetExportTransferMode(MediaType.MXF, false);
+                var transferMode = AfxGetApp.Config.GetExportTransferMode(MediaType.Mxf, false);
                 var item = DatabaseExtension.ExportMediaFile(material, System.IO.Path.Combine(AfxGetApp.Config.GetMediaFolder(), "_conv_" + tempFileName), transferMode);
                 if (item != null)
                 {
@@ -404,8 +397,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     {
                         SrcFilePath = item.DstFilePath,
                         BinHelper = SelectedBin,
-                        SourceType = Cytaria.Contents.Transfer.Item.Source.Local,
-                        TransferMode = Cytaria.Contents.Transfer.TransferMode.HD,
+                        SourceType = Cytaria.Contents.Transfer.Item.Source.Import,
+                        TransferMode = Cytaria.Contents.Transfer.TransferMode.Auto,
                         ClipName = material.MaterialName
                     };
                     AfxGetApp.Transfer.SetImportItemByConfig(newItem);
@@ -446,12 +439,12 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 {
                     SrcMaterialHelper = material,
                     BinHelper = SelectedBin,
-                    TransferMode = Cytaria.Contents.Transfer.TransferMode.MXF,
+                    TransferMode = Cytaria.Contents.Transfer.TransferMode.MxfOp1a,
                     ClipName = material.MaterialName
                 };
                 // A failed conversion is logged with the item's result detail, or an empty string
                 // when there is none, and the loop continues.
-                if (Import.Engine.Execute(item) != Cytaria.Contents.Transfer.Item.Status.Success)
+                if (Import.Engine.Execute(item) != Cytaria.Contents.Transfer.Item.Status.Done)
                 {
                     Cytaria.Log.Manager.Warn(string.Format("Failed to convert {0}. {1}", material.MaterialName, item.ResultDetail ?? ""));
                 }
@@ -604,25 +597,26 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 return;
             }
 
-            // The source type follows the group the selected browse node belongs to. XDCAM and
-            // XDCAM EX both map to XDCAM, P2 maps to P2 MXF, and anything else, including no
-            // selection, stays a local path.
-            SourceType sourceType = SourceType.LocalPath;
+            // The transfer settings tab the import dialog links to follows the group the selected
+            // browse node belongs to (the tab order of FrontPanelConfigForm's transfer category).
+            // XDCAM and XDCAM EX open the XDCAM tab, P2 the P2 tab, and anything else, including
+            // no selection, the common import tab.
+            int configTransferTabIndex = 0;
             FrontPanelCtrl.FpTreeViewCtrl.FpTreeViewNode selectedNode = _browseFolderListView.SelectedNode;
             if (selectedNode != null)
             {
                 if (_browseFolderListViewNodeXdcam.ChildNodes.Contains(selectedNode) || _browseFolderListViewNodeXdcamEx.ChildNodes.Contains(selectedNode))
                 {
-                    sourceType = SourceType.XDCAM;
+                    configTransferTabIndex = 4;
                 }
                 else if (_browseFolderListViewNodeP2.ChildNodes.Contains(selectedNode))
                 {
-                    sourceType = SourceType.P2MXF;
+                    configTransferTabIndex = 5;
                 }
             }
 
 
-            FrontPanelAppForm.AppForm.ImportPopup.Show(inputMaterials, false, sourceType);
+            FrontPanelAppForm.AppForm.ImportPopup.Show(inputMaterials, false, configTransferTabIndex);
         }
 
         /// <summary>
@@ -639,7 +633,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         {
             Operation.Info("FrontPanelBinViewForm::exportMenuItemExportMediaFile_ItemSelected()");
 
-            DoExportMenuItemExportMediaFiles(true, ExportType.MEDIA_FILE);
+            DoExportMenuItemExportMediaFiles(true, ExportType.Media);
         }
     }
 }

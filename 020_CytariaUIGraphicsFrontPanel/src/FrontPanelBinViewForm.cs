@@ -3,21 +3,17 @@ using Cytaria.Config;
 using Cytaria.Contents;
 using Cytaria.UI;
 using Cytaria.UI.Base;
-using Cytaria.UI.Graphics.Base;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Cytaria.Contents.Database;
-using Cytaria.Contents.Util;
 using Cytaria.UI.Graphics.Workstation;
-using Cytaria.UI.Utilities;
 using Linq = System.Linq;
-using Logger = Cytaria.Log.Util.Logger;
+using Logger = Cytaria.Log.Logger;
 using ObmeZo;
 using Third.Common.Application;
-using Third.Core.DeviceManager;
 using Cytaria.UI.FrontPanel;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using GuiCommonResources = Cytaria.UI.Graphics.FrontPanel.Properties.Resources;
@@ -463,8 +459,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // detached, so each recorder keeps a reference to this form.
                 recorder.StatusChanged += (s, e) =>
                 {
-                    // P1解放状態でない場合は更新しない
-                    if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.P1Released)
+                    // フロントパネルモードでない場合は更新しない
+                    if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode)
                     {
                         return;
                     }

@@ -128,12 +128,12 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 curParam[currentPin].name = tbTriggerName.TextBox.Text;
             }
 
-            if (param == GpiParameter.Params.All || param == GpiParameter.Params.ActiveLevel)
+            if (param == GpiParameter.Params.All || param == GpiParameter.Params.Active)
             {
                 curParam[currentPin].active = GpiParameter.MakeActiveHighLowString(radioActiveHigh.Checked);
             }
 
-            if (param == GpiParameter.Params.All || param == GpiParameter.Params.Mode)
+            if (param == GpiParameter.Params.All || param == GpiParameter.Params.Action)
             {
                 curParam[currentPin].tally = comboTally.SelectedValue as string;
             }
@@ -141,7 +141,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         public void SetTallyLists(IEnumerable<string> ls)
         {
-            ComboBoxHelper.InitComboBox(comboTally, ls, null, ComboBoxHelper.ConvertType.interger);
+            ComboBoxHelper.InitComboBox(comboTally, ls, null, ComboBoxHelper.ConvertType.None);
         }
 
         public void SetTriggerName(int pin, string s)
@@ -211,13 +211,13 @@ namespace Cytaria.UI.Graphics.FrontPanel
         
         void comboTally_SelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdateCurrentParams(GpiParameter.Params.Mode);
+            UpdateCurrentParams(GpiParameter.Params.Action);
             SetApplybtn();
         }
 
         void radioActiveHighLow_CheckedChanged(object sender, EventArgs e)
         {
-            UpdateCurrentParams(GpiParameter.Params.ActiveLevel);
+            UpdateCurrentParams(GpiParameter.Params.Active);
             SetApplybtn();
         }
 

@@ -6,16 +6,12 @@ using System.Linq;
 using System.Windows.Forms;
 using Cytaria.UI.Graphics.Workstation;
 using Third.Config;
-using Third.Height.CORE.ConfigUI;
 using Cytaria.UI.Graphics.FrontPanel.Popup;
-using Cytaria.UI.Graphics.FrontPanel.AskForm;
-using GuiCommon.AsioAudioDevice;
 using System.Threading.Tasks;
-using Cytaria.UI.Contents;
-using Third.Config.General;
+using static Third.Config.General;
 using Third.Common;
 using static Third.Common.Logger;
-using static Cytaria.UI.GuiLayoutHelper;
+using static Cytaria.UI.Graphics.GuiLayoutHelper;
 using Third.Common.Application;
 
 using ResourceCommon = Cytaria.Resource.Common.Resources;
@@ -52,7 +48,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             // Without multi-reference support the third lock row is removed, and its paint handler
             // is then only attached to a detached label.
-            if (ProductSpecification.GetAccessor().Features.HasFlag(ProductFeatureIdentifier.MultiRefSupped) == false)
+            if (ProductSpecification.GetAccessor().Features.HasFlag(ProductFeatureIdentifier.Output_MultiChannel) == false)
             {
                 GuiLayoutHelper.RemoveControls(this, new List<Control>() { lbP3, lbRefLock3 });
             }
@@ -82,7 +78,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         // ダイアログのロード完了イベント
         private void FrontPanelConfigGeneralHWInfoForm_Load(object sender, EventArgs e)
         {
-            FontManager.SetupFonts(GuiSelectMode.FrontPanel, this.Controls, this.btnIoModeSetting, this.btnAudioInputTypeSetting);
+            FontManager.SetupFonts(GuiSelectMode.FrontPanel, this.Controls, new Control[] { this.btnIoModeSetting, this.btnAudioInputTypeSetting });
             btnIoModeSetting.Font = FrontPanelFontManager.SettingButtonFont;
             btnAudioInputTypeSetting.Font = FrontPanelFontManager.SettingButtonFont;
 
@@ -165,7 +161,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         {
             // Throws if no item is selected, so InitSyncSourceList must have selected a valid item
             // before this runs. Shift entry is disabled when the input video is the sync source.
-            var visible = (comboReference.SelectedItem.ToString() != SyncSource.AVSyncInput.ToString());
+            var visible = (comboReference.SelectedItem.ToString() != Third.Config.SyncSource.Input.ToString());
             lbHShift.Enabled = visible;
             lbVShift.Enabled = visible;
             lbHShiftRange.Enabled = visible;
@@ -176,7 +172,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void UpdateIoModeSetting()
         {
-            this.lbIoModeInfo.Text = IoModeSetting.GetLocalizedInfo();
+            this.lbIoModeInfo.Text = IoModeSetting.GetLocalizedIoTerminal();
         }
 
         /// <summary>
@@ -293,7 +289,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             // With the input video as sync source there is no reference signal to report, so the
             // label is greyed out.
-            if (General.SyncSource.TypeValue == SyncSource.AVSyncInput)
+            if (General.SyncSource.TypeValue == Third.Config.SyncSource.Input)
             {
                 this.lbSignalPresent.BackColor = _colGrayLabel;
                 this.lbSignalPresent.Text = "---";
@@ -302,10 +298,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             colLabel = _colRedLabel;
             strText = ResourceCommon.Str_Config_lbSignalPresentNG;
-            // The signal counts as present if either the HDSDI recorder or the Ref player detects
+            // The signal counts as present if either the R1 recorder or the P1 player detects
             // it; null anywhere in the chain counts as not detected.
-            if (Manager.Instance?.RecorderCtrl?.GetStatus(ChannelType.HDSDI)?.RefSignalDetected == true
-                || Manager.Instance?.GetPlayer(ChannelType.Ref)?.Status.RefSignalDetected == true)
+            if (Manager.Instance?.RecorderCtrl?.GetStatus(ChannelType.R1)?.RefSignalDetected == true
+                || Manager.Instance?.GetPlayer(ChannelType.P1)?.Status.RefSignalDetected == true)
             {
                 colLabel = _colGreenLabel;
                 strText = ResourceCommon.Str_Config_lbSignalPresentOK;
@@ -325,7 +321,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             // A label with no ChannelType tag falls back to NONE, which is expected to fail the
             // ValidChannels check and so shows grey.
-            var channelType = ChannelType.NONE;
+            var channelType = ChannelType.None;
             if (lb.Tag is ChannelType ch)
             {
                 channelType = ch;
@@ -333,7 +329,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             // Lock status is meaningful only with external reference and a channel this unit
             // actually has; otherwise the label shows grey.
-            if (General.SyncSource.TypeValue != SyncSource.ExternalReferenceInput
+            if (General.SyncSource.TypeValue != Third.Config.SyncSource.External
                 || Manager.Instance?.ValidChannels.Contains(channelType) != true)
             {
                 lb.BackColor = _colGrayLabel;
@@ -364,8 +360,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // NeedUnload is set as a side effect of IsDirty. It is true only when the sync source
             // changed while CH3 is in sync-play or alpha mode, so callers must call IsDirty before
             // reading NeedUnload.
-            NeedUnload = (AfxGetApp.Config.IsSyncPlayMode(ChannelType.CH3)
-                            || AfxGetApp.Channel.IsAlphaMode(ChannelType.CH3))
+            NeedUnload = (AfxGetApp.Config.IsSyncPlayMode(ChannelType.P1)
+                            || AfxGetApp.Channel.IsAlphaMode(ChannelType.P1))
                             && this.GetSyncSource() != _iniSyncSource;  // Syncモードが変更された場合
 
             string curHShift, curVShift;
@@ -382,7 +378,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private async void btnIoModeSetting_Click(object sender, EventArgs e)
         {
-            var ioModeSetting = new IoModeSetting();
+            var ioModeSetting = new IoModeSetting(null);
             await ioModeSetting.Load();
 
             using (var form = new FrontPanelIoModeSettingPopupForm(ioModeSetting, true))

@@ -6,7 +6,7 @@ using System.Linq;
 
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using static Third.Common.Logger;
-using Cytaria.UI.Config;
+using static Cytaria.UI.Config;
 using Cytaria.Resource.Common;
 using Cytaria.Resource.Workstation;
 using Third.Common.Application;
@@ -14,7 +14,6 @@ using Cytaria.Resource.FrontPanel;
 using Cytaria.UI.Graphics.FrontPanel.Popup;
 using Third.Config;
 using Cytaria.UI.Graphics.Workstation;
-using Cytaria.UI.Graphics.Workstation.Config;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {
@@ -41,7 +40,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             this.Text = text;
 
-            FontManager.SetupFonts(GuiSelectMode.Common, Controls, btnPlaylistEventTemplate, btnEventJumpTransition, btnMarker, buttonDateAndTime);
+            FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, Controls, new Control[] { btnPlaylistEventTemplate, btnEventJumpTransition, btnMarker, buttonDateAndTime });
 
             //
             // Widget Setting
@@ -95,7 +94,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         {
             // Any mode other than NormalRate is shown as the high-rate button, so
             // GetTimecodeDisplayMode returns HighRate for it even if a different mode was loaded.
-            bool b = (mode != TimecodeDisplayMode.NormalRate);
+            bool b = (mode != TimecodeDisplayMode.Normal);
             radioTcDispMode_High.Checked = b;
             radioTcDispMode_Normal.Checked = !b;
             this.iniTcDispMode = mode;
@@ -104,7 +103,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         public TimecodeDisplayMode GetTimecodeDisplayMode()
         {
             if (radioTcDispMode_High.Checked) return TimecodeDisplayMode.HighRate;
-            else if (radioTcDispMode_Normal.Checked) return TimecodeDisplayMode.NormalRate;
+            else if (radioTcDispMode_Normal.Checked) return TimecodeDisplayMode.Normal;
 
             // This is reached only when neither radio button is checked, and then the loaded mode
             // is reported so the page does not look dirty.
@@ -329,7 +328,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         {
             Operation.Info("FrontPanelConfigGeneralLangInfoForm::btnMarker_ButtonClicked()");
 
-            var dform = new FrontPanelMarkerSettingPopupForm();
+            var dform = new FrontPanelMarkerCommentListPopupForm();
             dform.ShowDialog();
         }
 
@@ -337,7 +336,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         {
             try
             {
-                this.LoggingCaller();
+                AfxUtility.LoggingCaller(this);
 
                 using (var frm = new FrontPanelEventJumpTransitionModePopupForm())
                 {
@@ -356,7 +355,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
             catch (Exception ex)
             {
-                this.TraceCaller(ex.ToString());
+                AfxUtility.TraceCaller(this, ex.ToString());
             }
         }
 

@@ -7,7 +7,6 @@ using Cytaria.NetshUtil;
 using Cytaria.UI.Graphics.FrontPanel.Popup;
 using Third.Common;
 using System.Net.NetworkInformation;
-using Third.Util;
 using ObmeZo;
 using static Third.Common.Logger;
 
@@ -46,9 +45,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             this.TopLevel = false;
             this.Text = text;
 
-            FontManager.SetupFonts(GuiSelectMode.FrontPanel, this.Controls,
-                lbInterfaceName
-                );
+            FontManager.SetupFonts(GuiSelectMode.FrontPanel, this.Controls, new Control[] { lbInterfaceName });
 
             lbInterfaceName.Font = FrontPanelFontManager.HeadlineFont;
 

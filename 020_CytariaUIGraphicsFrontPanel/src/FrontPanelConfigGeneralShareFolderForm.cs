@@ -1,7 +1,5 @@
-using Cytaria.Config.Util;
 using Cytaria.Contents.Database;
 using Cytaria.UI;
-using Cytaria.UI.ConfigForm;
 using Cytaria.UI.Graphics.FrontPanel;
 using Cytaria.UI.Graphics.FrontPanel.Popup;
 using Cytaria.UI.Graphics.Workstation;
@@ -11,7 +9,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Third.Common;
 using Third.Common.Application;
-using Third.Config.Bin.WatchFolder.External;
+using static Third.Config.Bin.WatchFolder.External;
 using ObmeZo;
 using CommonResources = Cytaria.Resource.Common.Resources;
 using FrontPanelResources = Cytaria.Resource.FrontPanel.Resources;
@@ -95,7 +93,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 			this.InitControls();
 			// m_isElite is set after InitializeText and InitControls, so neither of them may
 			// depend on it; UpdateEnableDirectAccessCtrls runs later, from OnLoad.
-			this.m_isElite = (ProductSpecification.GetAccessor().HardwareModel == ProductModelIdentifier.Elite);
+			this.m_isElite = (ProductSpecification.GetAccessor().HardwareModel == ProductModelIdentifier.T24KElite);
 		}
 
 		protected override void OnLoad(EventArgs e)
@@ -126,7 +124,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 				this.labelInternalWatchFolder_SharedName,
 				this.labelDirectAccess_SharedName
 			});
-			FontManager.SetupFonts(GuiSelectMode.Font, base.Controls, new Control[]
+			FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, base.Controls, new Control[]
 			{
 				this.buttonUserAccounts,
 				this.buttonExternalFolderBrowse
@@ -237,7 +235,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 			this.m_iniExWatchFolder_ImportStartup = this.IsOfflineImport_ExWatchFolder();
 			this.UpdateEnableExternalCtrls();
 			this.labelDirectAccess_SharedName.Text = ShareHardLink.Instance.SharedName;
-			this.checkEnableDirectAccess.Checked = (ShareHardLink.Instance.Mode == ShareFolderMode.Enable);
+			this.checkEnableDirectAccess.Checked = (ShareHardLink.Instance.Mode == ShareFolderMode.On);
 			this.checkEnableLimitOperationInDirectAccess.Checked = ShareHardLink.Instance.LimitOperation;
 			this.m_iniCheckEnableDirectAccess = this.GetDirectAccess_Mode();
 			this.m_iniCheckEnableLimitOperationInDirectAccess = this.GetDirectAccess_LimitOperation();
@@ -469,7 +467,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 			Cytaria.WatchFolder.Instance.ExternalMode = (this.GetEnableWatchFolder_External() ? WatchFolderMode.Enable : WatchFolderMode.Disable);
 			Cytaria.WatchFolder.Instance.ExternalPath = this.GetWatchExternalPath();
 			OfflineImport.SetValue(this.IsOfflineImport_ExWatchFolder() ? Third.Config.ToggleState.On : Third.Config.ToggleState.Off);
-			ShareHardLink.Instance.Mode = (this.GetDirectAccess_Mode() ? ShareFolderMode.Enable : ShareFolderMode.Disable);
+			ShareHardLink.Instance.Mode = (this.GetDirectAccess_Mode() ? ShareFolderMode.On : ShareFolderMode.Off);
 			ShareHardLink.Instance.LimitOperation = this.GetDirectAccess_LimitOperation();
 		}
 

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
 using ObmeZo;
-using Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
+using static Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
 using Third.Common;
 using Logger = Third.Common.Logger;
 using ERR = Cytaria.Resource.FrontPanel.Resources;
@@ -59,10 +59,8 @@ namespace Cytaria.UI.Graphics.FrontPanel {
 
        private void FrontPanelConfigPlayMonitorInfoForm_Load(object sender, EventArgs e) {
           FontManager.SetupFonts(
-             GuiSelectMode.FrontPanelApp,
-             Controls,
-             btnTCChaseSettings
-             );
+             GuiSelectMode.FrontPanelMode,
+             Controls, new Control[] { btnTCChaseSettings });
           btnTCChaseSettings.Font = FrontPanelFontManager.SettingButtonFont;
 
           lbPlaylistRemainTc.Text = Cytaria.UI.GuiHelper.AddLabelChar(Cytaria.Resource.Common.Resources.Str_PlaylistRemainTc);

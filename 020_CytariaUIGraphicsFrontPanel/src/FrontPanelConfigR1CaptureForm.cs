@@ -11,7 +11,7 @@ using Cytaria.Resource.FrontPanel;
 using Cytaria.UI.Graphics.FrontPanel;
 using Cytaria.UI.Graphics.FrontPanel.Popup;
 using Cytaria.UI.Graphics.Workstation;
-using Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
+using static Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
 using Third.Common;
 using Third.Common.Application;
 using static Third.Common.Logger;
@@ -19,6 +19,7 @@ using Third.Config;
 using ObmeZo;
 using Resources = Cytaria.Resource.FrontPanel.Resources;
 using Resources_Common = Cytaria.Resource.Common.Resources;
+using ChannelType = Third.Common.Application.ChannelType;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {
@@ -63,7 +64,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 		private void FrontPanelConfigR1CaptureForm_Load(object sender, EventArgs e)
 		{
 			// Setup fonts
-			FontManager.SetupFonts(GuiSelectMode.Middle, Controls, new Control[] { buttonCaptureSaveSettings, btnAutoExportFolderBrowse });
+			FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, Controls, new Control[] { buttonCaptureSaveSettings, btnAutoExportFolderBrowse });
 			this.buttonCaptureSaveSettings.Font = FrontPanelFontManager.SettingButtonFont;
 
 			// Texts

@@ -8,6 +8,7 @@ using Drawing = System.Drawing;
 using Diagnostics = System.Diagnostics;
 using Resources = Cytaria.Resource.FrontPanel.Resources;
 using Cytaria.UI;
+using Third.Common.Application;
 
 namespace Cytaria.UI.Graphics.FrontPanel
 {
@@ -27,7 +28,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // Only Channel1 has the first remote protocol and the AMP connection settings. On
             // other channels the second protocol takes the first one's place and local operation
             // is moved to sit 10 pixels below it.
-            if (ch != Third.Common.Application.ChannelType.Channel1)
+            if (ch != Third.Common.Application.ChannelType.R1)
             {
                 // hide ch1 specific items
                 lbRemote.Visible = false;
@@ -93,7 +94,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 int frameRateD = (profiles.Any()) ? profiles.First().FrameRate.D : 0;
 
                 // When Drop Frame, display drop frame TC.
-                bool isDrop = Third.Config.General.DFMode.TypeValue == Third.Config.ToggleState.TypeOn;
+                bool isDrop = Third.Config.General.DFMode.TypeValue == Third.Config.ToggleState.On;
                 SetStartTcFormat(isDrop, frameRateN, frameRateD);
 
                 // The displayed text is written back so it is redrawn in the new rate and

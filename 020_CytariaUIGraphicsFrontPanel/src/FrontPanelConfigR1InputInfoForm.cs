@@ -5,7 +5,6 @@ using WorkstationR1ConfigResources = Cytaria.Resource.Workstation.Resources;
 using Cytaria.UI;
 using Cytaria.UI.Graphics.FrontPanel;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
-using Cytaria.UI.Graphics.FrontPanel.Modals;
 using Cytaria.UI.Graphics.FrontPanel.Popup;
 using Cytaria.UI.Graphics.Workstation;
 using System;
@@ -16,7 +15,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ObmeZo;
-using Cytaria.UI.ShareFolder;
 using Third.Common;
 using Third.Common.Application;
 
@@ -70,15 +68,15 @@ namespace Cytaria.UI.Graphics.FrontPanel
         }
 
         /// <summary>
-        /// True for the IO4488 and IO4478 boards. On these boards the 4K link choice does not
+        /// True for the 12G boards (Corvid 44 12G, KONA 5). On these boards the 4K link choice does not
         /// depend on the video format, so an empty key is passed to the helper.
         /// </summary>
         private bool Is12G
         {
             get
             {
-                return Manager.Instance.GetIoBoard(Channel) == Third.Common.Application.ProductSpecification.IoBoard.IO4488 ||
-                       Manager.Instance.GetIoBoard(Channel) == Third.Common.Application.ProductSpecification.IoBoard.IO4478;
+                return Manager.Instance.GetIoBoard(Channel) == Third.Common.Application.ProductSpecification.IoBoard.Corvid44_12G ||
+                       Manager.Instance.GetIoBoard(Channel) == Third.Common.Application.ProductSpecification.IoBoard.KONA5;
             }
         }
         public bool NeedUnload { get; set; }
@@ -97,11 +95,11 @@ namespace Cytaria.UI.Graphics.FrontPanel
             TopLevel = false;
             Text = text;
 
-            terminalAssignmentIndicator.Mode = GuiSelectMode.Read;
+            terminalAssignmentIndicator.Mode = GuiSelectMode.FrontPanelMode;
             terminalAssignmentIndicator.Channel = ch;
 
-            // Without HDSDI the 4K link row is removed for good at construction.
-            if (!Third.Common.Application.ProductSpecification.GetAccessor().Features.HasFlag(Third.Common.Application.ProductFeatureIdentifier.HDSDI))
+            // Without HD-SDI rec/play the 4K link row is removed for good at construction.
+            if (!Third.Common.Application.ProductSpecification.GetAccessor().Features.HasFlag(Third.Common.Application.ProductFeatureIdentifier.HdSdiRecPlay))
             {
                 GuiLayoutHelper.RemoveControls(this, new List<Control>()
                 {
@@ -117,7 +115,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // On 12G boards, the "no data" text shows the none link type instead of "---".
             if (Is12G)
             {
-                _SDIQuadLink.NoDataString = SDIQuadLink_ComboBoxHelper.Convert_SDIQuadLinkString(Third.Config.SdiQuadLinkType.none.ToAlias());
+                _SDIQuadLink.NoDataString = SDIQuadLink_ComboBoxHelper.Convert_SDIQuadLinkString(Third.Config.SdiQuadLinkType.SQD.ToAlias());
             }
             _BitrateData = new ItemDataHelper_BitrateClassComboBox(comboCaptureFileBitrate, GetVideoFormat);
             _AudioFormatData = new ItemDataHelper<Third.Config.RecordContainerCodec>(comboCaptureFileAudioFormat, "---");
@@ -128,7 +126,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             {
                 cmbAudioInputType.SelectedValueChanged += (s, e) =>
                 {
-                    btnAudioInputTypeSetting.Enabled = GetAudioInputType() == Third.Config.RecordAudioInputType.asio;
+                    btnAudioInputTypeSetting.Enabled = GetAudioInputType() == Third.Config.RecordAudioInputType.ASIO;
                 };
 
                 comboSDIQuadLink.SelectedValueChanged += (s, e) =>
@@ -290,7 +288,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void FrontPanelConfigR1InputInfoForm_Load(object sender, EventArgs e)
         {
-            FontManager.SetupFonts(GuiSelectMode.Read, Controls, terminalAssignmentIndicator, btnAudioInputTypeSetting);
+            FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, Controls, new Control[] { terminalAssignmentIndicator, btnAudioInputTypeSetting });
             btnAudioInputTypeSetting.Font = FrontPanelFontManager.SettingButtonFont;
 
             grpVideo.Text = GuiHelper.RemoveLabelChar(FrontPanelR1ConfigResources.Str_Config_grpR1Video);
@@ -557,11 +555,11 @@ namespace Cytaria.UI.Graphics.FrontPanel
         {
             var items = Enum.GetValues(typeof(Third.Config.RecordAudioInputType))
                 .Cast<Third.Config.RecordAudioInputType>()
-                .Where(x => IsVideoInputTypeNdi ? x != Third.Config.RecordAudioInputType.nonpcm : x != Third.Config.RecordAudioInputType.asiontsc)
+                .Where(x => IsVideoInputTypeNdi ? x != Third.Config.RecordAudioInputType.SdiEmbedded : x != Third.Config.RecordAudioInputType.Ndi)
                 .ToList();
-            if(items.Remove(Third.Config.RecordAudioInputType.asio))
+            if(items.Remove(Third.Config.RecordAudioInputType.ASIO))
             {
-                items.Add(Third.Config.RecordAudioInputType.asio);
+                items.Add(Third.Config.RecordAudioInputType.ASIO);
             }
             if (items.Any() && !items.Contains(type))
             {
@@ -584,7 +582,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             var value = cmbAudioInputType?.SelectedValue;
             return value is Third.Config.RecordAudioInputType ?
                    (Third.Config.RecordAudioInputType)value :
-                   Third.Config.RecordAudioInputType.nonpcm;
+                   Third.Config.RecordAudioInputType.SdiEmbedded;
         }
 
         /// <summary>
@@ -619,7 +617,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             var v = comboCaptureFormatCategory.SelectedValue;
 
             // DnxHD is returned while nothing is selected, so callers always get a category.
-            return v is Third.Config.RecordFormatCategory ? (Third.Config.RecordFormatCategory)v : Third.Config.RecordFormatCategory.DnxHD;
+            return v is Third.Config.RecordFormatCategory ? (Third.Config.RecordFormatCategory)v : Third.Config.RecordFormatCategory.MxfDnxhd;
         }
 
         public void InitCaptureFormatCodecs(Tuple<Third.Config.RecordFormatCategory, Item>[] items)
@@ -673,8 +671,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             var d = Enum.GetValues(typeof(Third.Config.RecordStream))
                 .Cast<Third.Config.RecordStream>()
-                .Where(x => ipConfigAccessor.Enable.TypeValue == Third.Config.ToggleState.on ||
-                            (ipConfigAccessor.Enable.TypeValue == Third.Config.ToggleState.off && x != Third.Config.RecordStream.ndi))
+                .Where(x => ipConfigAccessor.Enable.TypeValue == Third.Config.ToggleState.On ||
+                            (ipConfigAccessor.Enable.TypeValue == Third.Config.ToggleState.Off && x != Third.Config.RecordStream.Ndi))
                 .Select(x => RemoveAliasSuffix(x.ToAlias()))
                 .Distinct()
                 .ToDictionary(p => p);
@@ -698,7 +696,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         /// </summary>
         private bool IsVideoInputTypeNdi
         {
-            get { return GetVideoInputType() == Third.Config.RecordStream.ndi; }
+            get { return GetVideoInputType() == Third.Config.RecordStream.Ndi; }
         }
 
         /// <summary>
@@ -831,7 +829,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             btnNdiInputSetting.Enabled = IsVideoInputTypeNdi;
 
             //入力が変わるとNDIモードで非対応の入力ソースに切り替わるかもしれないので
-            SetupAudioInputType(IsVideoInputTypeNdi ? Third.Config.RecordAudioInputType.asiontsc : Third.Config.RecordAudioInputType.nonpcm);
+            SetupAudioInputType(IsVideoInputTypeNdi ? Third.Config.RecordAudioInputType.Ndi : Third.Config.RecordAudioInputType.SdiEmbedded);
         }
 
         /// <summary>
@@ -1371,7 +1369,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             terminalAssignmentIndicator.IoTerminal = "";
             terminalAssignmentIndicator.Location = new System.Drawing.Point(12, 12);
             terminalAssignmentIndicator.Margin = new Padding(0);
-            terminalAssignmentIndicator.Mode = GuiSelectMode.Write;
+            terminalAssignmentIndicator.Mode = GuiSelectMode.FrontPanelMode;
             terminalAssignmentIndicator.Name = "terminalAssignmentIndicator";
             terminalAssignmentIndicator.Size = new System.Drawing.Size(536, 95);
             terminalAssignmentIndicator.TabIndex = 4;

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using ObmeZo;
 using Cytaria.Config;
 using Third.Config;
-using Third.Config.Transfer.Export.Avi;
+using static Third.Config.Transfer.Export.Avi;
 using Third.Common;
 using FrontPanelResources = Cytaria.Resource.FrontPanel.Resources;
 
@@ -116,7 +116,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void FrontPanelConfigTransferAviInfoForm_Load(object sender, EventArgs e)
         {
-            FontManager.SetupFonts(GuiSelectMode.DEFAULT_FONT, this.Controls);
+            FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, this.Controls);
 
             grpAviExport.Text = GuiHelper.RemoveLabelChar(FrontPanelResources.Str_Config_grpAviExport);
             chkAviExportTranscode.Text = GuiHelper.RemoveLabelChar(FrontPanelResources.Str_Config_chkAviExportTranscode);
@@ -212,7 +212,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         {
             ConvertFormatCategory category;
             if (!ConvertSetting.ConvertFormatCategory.TryParse(GetTranscodeTypeCategory(), out category))
-                return ConvertFormatCategory.DONTCONVERT;
+                return ConvertFormatCategory.CLIP_;
             return category;
         }
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 using Cytaria.UI;
-using Cytaria.UI.Controls;
 using static Third.Common.Logger;
 
 namespace Cytaria.UI.Graphics.FrontPanel
@@ -127,7 +126,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         {
             // Fonts are set up before the group font below, so that explicit font is not
             // overwritten by the shared setup.
-            FontManager.SetupFonts(GuiSelectMode.ChangeHeight, Controls);
+            FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, Controls);
 
             grpStillImageClipImport.Font = FrontPanelFontManager.ConfigTransferImportStillImageGroupFont;
             chkImportExportTransferLimit.Text = GuiHelper.RemoveLabelChar(FrontPanel.Str_Config_chkImportExportTransferLimit);

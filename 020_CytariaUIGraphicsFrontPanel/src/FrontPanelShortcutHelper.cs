@@ -2,8 +2,6 @@ namespace Cytaria.UI.Graphics.FrontPanel
 {
     using System.Windows.Forms;
 
-    using Cytaria.UI.Graphics.FrontPanel.PanelBin;
-    using Cytaria.UI.Graphics.FrontPanel.PanelChannel;
 
     using Third.Common;
     using Third.Common.Application;
@@ -135,28 +133,26 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     alt = false,
                     sf = delegate(IShortcut s)
                     {
-                        // Every terminal type except the two SNIOOUT variants selects Main,
-                        // including types not listed, through default.
+                        // Every terminal mode except the three-player ones (0in3out) selects R1,
+                        // including modes not listed, through default.
                         var cast = s as IChannelCommonShortcut;
                         if (cast == null)
                             return;
-                        var channelType = ChannelType.Main;
+                        var channelType = ChannelType.R1;
                         switch(General.IOMode.IOTerminal.TypeValue)
                         {
-                            case IoTerminal.ONEIO:
-                            case IoTerminal.LCIO:
-                            case IoTerminal.KPIO:
-                            case IoTerminal.YOIO:
-                            case IoTerminal.KRIO:
-                            case IoTerminal.SHDB_ONEIO:
-                            case IoTerminal.FH8KPIO:
-                            case IoTerminal.AnimakerIO:
+                            case IoTerminal.IoTerminal_1in2outQL:
+                            case IoTerminal.IoTerminal_1in2outSDI:
+                            case IoTerminal.IoTerminal_2in1outQL:
+                            case IoTerminal.IoTerminal_2in1outSDI:
+                            case IoTerminal.IoTerminal_3in0outQL:
+                            case IoTerminal.IoTerminal_3in0outSDI:
                             default:
-                                channelType = ChannelType.Main;
+                                channelType = ChannelType.R1;
                                 break;
-                            case IoTerminal.SNIOOUT:
-                            case IoTerminal.SNIOOUT150SETUP:
-                                channelType = ChannelType.RemoteProgram;
+                            case IoTerminal.IoTerminal_0in3outQL:
+                            case IoTerminal.IoTerminal_0in3outSDI:
+                                channelType = ChannelType.P1;
                                 break;
                         }
                         cast.SelectChannel(channelType);
@@ -173,26 +169,24 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         var cast = s as IChannelCommonShortcut;
                         if (cast == null)
                             return;
-                        // This switch has no default, so unlisted terminal types keep
-                        // RemoteProgram from this initializer.
-                        var channelType = ChannelType.RemoteProgram;
+                        // This switch has no default, so unlisted terminal modes keep P1 from
+                        // this initializer.
+                        var channelType = ChannelType.P1;
                         switch(General.IOMode.IOTerminal.TypeValue)
                         {
-                            case IoTerminal.ONEIO:
-                            case IoTerminal.LCIO:
-                            case IoTerminal.KPIO:
-                            case IoTerminal.YOIO:
-                            case IoTerminal.KRIO:
-                            case IoTerminal.SHDB_ONEIO:
-                                channelType = ChannelType.RemoteProgram;
+                            case IoTerminal.IoTerminal_1in2outQL:
+                            case IoTerminal.IoTerminal_1in2outSDI:
+                                channelType = ChannelType.P1;
                                 break;
-                            case IoTerminal.SNIOOUT:
-                            case IoTerminal.SNIOOUT150SETUP:
-                                channelType = ChannelType.MonitoringPreview;
+                            case IoTerminal.IoTerminal_0in3outQL:
+                            case IoTerminal.IoTerminal_0in3outSDI:
+                                channelType = ChannelType.P2;
                                 break;
-                            case IoTerminal.FH8KPIO:
-                            case IoTerminal.AnimakerIO:
-                                channelType = ChannelType.AnimakerChannel;
+                            case IoTerminal.IoTerminal_2in1outQL:
+                            case IoTerminal.IoTerminal_2in1outSDI:
+                            case IoTerminal.IoTerminal_3in0outQL:
+                            case IoTerminal.IoTerminal_3in0outSDI:
+                                channelType = ChannelType.R2;
                                 break;
                         }
 
@@ -210,31 +204,28 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         var cast = s as IChannelCommonShortcut;
                         if (cast == null)
                             return;
-                        // Unlisted terminal types keep MonitoringPreview. For example, on SNIOOUT
-                        // keys 1, 2 and 3 select RemoteProgram, MonitoringPreview and
-                        // ProgramPreview. On AnimakerIO they select Main, AnimakerChannel and
-                        // AnimakerPreview. The terminal type is read at each key press, so a
-                        // change of IO mode applies on the next press.
-                        var channelType = ChannelType.MonitoringPreview;
+                        // Unlisted terminal modes keep P2. For example, on 0in3out keys 1, 2 and
+                        // 3 select P1, P2 and P3. On 3in0out they select R1, R2 and R3. The
+                        // terminal mode is read at each key press, so a change of IO mode
+                        // applies on the next press.
+                        var channelType = ChannelType.P2;
                         switch(General.IOMode.IOTerminal.TypeValue)
                         {
-                            case IoTerminal.ONEIO:
-                            case IoTerminal.LCIO:
-                            case IoTerminal.KPIO:
-                            case IoTerminal.YOIO:
-                            case IoTerminal.KRIO:
-                            case IoTerminal.SHDB_ONEIO:
-                                channelType = ChannelType.MonitoringPreview;
+                            case IoTerminal.IoTerminal_1in2outQL:
+                            case IoTerminal.IoTerminal_1in2outSDI:
+                                channelType = ChannelType.P2;
                                 break;
-                            case IoTerminal.SNIOOUT:
-                            case IoTerminal.SNIOOUT150SETUP:
-                                channelType = ChannelType.ProgramPreview;
+                            case IoTerminal.IoTerminal_0in3outQL:
+                            case IoTerminal.IoTerminal_0in3outSDI:
+                                channelType = ChannelType.P3;
                                 break;
-                            case IoTerminal.FH8KPIO:
-                                channelType = ChannelType.RemoteProgram;
+                            case IoTerminal.IoTerminal_2in1outQL:
+                            case IoTerminal.IoTerminal_2in1outSDI:
+                                channelType = ChannelType.P1;
                                 break;
-                            case IoTerminal.AnimakerIO:
-                                channelType = ChannelType.AnimakerPreview;
+                            case IoTerminal.IoTerminal_3in0outQL:
+                            case IoTerminal.IoTerminal_3in0outSDI:
+                                channelType = ChannelType.R3;
                                 break;
                         }
                         cast.SelectChannel(channelType);
@@ -498,10 +489,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
         /// <param name="alt">if alt is pressed</param>
         public static void OnKeyDown(Keys keycode, bool shift, bool control, bool alt)
         {
-            // Keys are dropped while a selection mode is active, while the config form is shown,
+            // Keys are dropped while the workstation is the active GUI, while the config form is shown,
             // or while the panel GUI is locked. The bin view takes precedence over the channel
             // view when both are visible. If neither is visible, the key is dropped.
-            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.None)
+            if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode)
                 return;
             if (FrontPanelAppForm.AppForm.ConfigForm.Visible)
                 return;

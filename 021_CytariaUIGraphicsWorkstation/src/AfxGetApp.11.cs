@@ -5,6 +5,7 @@ namespace Cytaria.UI.Graphics.Workstation
    using Cytaria.Contents;
    using Cytaria.Contents.Database;
    using static Third.Common.Logger;
+   using Event = Cytaria.Contents.Database.Event;
 
    public sealed partial class AfxGetApp
    {
@@ -49,7 +50,7 @@ namespace Cytaria.UI.Graphics.Workstation
             bool ret = false;
             string materialName = "";
             bool proctected = false;
-            Cytaria.Contents.Database.CmResult cmResult = CmResult.ok;
+            Cytaria.Contents.Database.CmResult cmResult = CmResult.Success;
             if (material != null)
             {
                // A locked material is never checked or moved. It is only flagged so the warning
@@ -84,7 +85,7 @@ namespace Cytaria.UI.Graphics.Workstation
                         message = string.Format(Cytaria.Resource.Workstation.Resources.Str_Common_Contents_NotMove_Locked_WithName_Message, materialName);
                      }
                   }
-                   else if (cmResult == CmResult.shareFileUsed)
+                   else if (cmResult == CmResult.FailSharedFileUsed)
                   {
                      message = Cytaria.Resource.Workstation.Resources.Str_Message_SharedFileUsed;
                   }
@@ -125,12 +126,12 @@ namespace Cytaria.UI.Graphics.Workstation
                     // Rename.
                     switch (material.CanRename(clipName))
                     {
-                        case Cytaria.Contents.Database.CmResult.shareFileUsed:
+                        case Cytaria.Contents.Database.CmResult.FailSharedFileUsed:
                             message = Cytaria.Resource.Workstation.Resources.Str_Message_SharedFileUsed;
                             messageDialog.Show(message, title,
                                 System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                             break;
-                        case Cytaria.Contents.Database.CmResult.invalidParam:
+                        case Cytaria.Contents.Database.CmResult.FailArgumentNull:
                             message = Cytaria.Resource.Workstation.Resources.Str_Message_InvalidName;
                             messageDialog.Show(message, title,
                                 System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
@@ -174,7 +175,7 @@ namespace Cytaria.UI.Graphics.Workstation
             }
             // Only marks that report Valid are applied. Any other result leaves the clip untouched
             // and returns false.
-            if (checkMark.ValidMarkInOut.IsValid() != IsValidVGTcResult.Valid)
+            if (checkMark.ValidMarkInOut.IsValid() != Cytaria.UI.Graphics.Workstation.Lib.ValidMarkInOut.ValidStatus.Valid)
             {
                 return false;
             }
@@ -244,12 +245,12 @@ namespace Cytaria.UI.Graphics.Workstation
             // so a missing clip returns false without a warning.
             if (binID < 0)
             {
-                Process.Warn("Bin is not selected.");
+                Third.Common.Logger.Process.Warn("Bin is not selected.");
                 return false;
             }
-            if (checkMark.IsValid() != IsValidVGTcResult.Valid)
+            if (checkMark.IsValid() != Cytaria.UI.Graphics.Workstation.Lib.ValidMarkInOut.ValidStatus.Valid)
             {
-                Process.Warn("In point or Out point is invalid.");
+                Third.Common.Logger.Process.Warn("In point or Out point is invalid.");
                 return false;
             }
             long inPoint = checkMark.MarkInFrame;
@@ -269,7 +270,7 @@ namespace Cytaria.UI.Graphics.Workstation
             if (Cytaria.Contents.Database.ClipBuilder.Instance.Create(
                 clip.ClipObject.ClipID, clip.MaterialObject.MaterialName, binID, inPoint, duration) < 0)
             {
-                Process.Warn("Subclip failed to create.");
+                Third.Common.Logger.Process.Warn("Subclip failed to create.");
                 return false;
             }
             return true;
@@ -425,8 +426,8 @@ namespace Cytaria.UI.Graphics.Workstation
             {
                 return false;
             }
-            if(eventObj.EventType == Event.Type.clipEvent
-                || eventObj.EventType == Event.Type.placeholderEvent)
+            if(eventObj.EventType == Event.Type.ClipEvent
+                || eventObj.EventType == Event.Type.PlaceHolderEvent)
             {
                 return true;
             }

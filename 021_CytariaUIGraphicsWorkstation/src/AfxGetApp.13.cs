@@ -11,6 +11,7 @@ using ObmeZo;
 using Cytaria.Contents.Database;
 using Cytaria.UI;
 using Cytaria.UI.Base;
+using Event = Cytaria.Contents.Database.Event;
 
 
 namespace Cytaria.UI.Graphics.Workstation
@@ -364,7 +365,7 @@ namespace Cytaria.UI.Graphics.Workstation
                         Event evt = GetCurrentEvent();
                         // Adding is refused only when there is an event and it is not a clip; with
                         // no current event, adding is allowed.
-                        if (evt != null && evt.EventType != Event.Type.Clip)
+                        if (evt != null && evt.EventType != Event.Type.ClipEvent)
                         {
                             return false;
                         }
@@ -1021,7 +1022,7 @@ namespace Cytaria.UI.Graphics.Workstation
             /// ****************************************************************************************<P></P>
             private static void MarkerProperty_TimeCodeTextChanged(object sender, EventArgs e)
             {
-                Process.Debug("MarkerProperty_TimeCodeTextChanged {0} {1}", sender, e);
+                Third.Common.Logger.Process.Debug("MarkerProperty_TimeCodeTextChanged {0} {1}", sender, e);
 
                 // The sender may be a child control; walking the Parent chain finds the dialog. If
                 // no ancestor is a dialog, sender ends as null and nothing happens.
@@ -1051,7 +1052,7 @@ namespace Cytaria.UI.Graphics.Workstation
             /// ****************************************************************************************<P></P>
             private static void MarkerProperty_ValidateChange(object sender, EventArgs e)
             {
-                Process.Debug("MarkerProperty_ValidateChange {0} {1}", sender, e);
+                Third.Common.Logger.Process.Debug("MarkerProperty_ValidateChange {0} {1}", sender, e);
 
                 while (sender != null && !(sender is IMarkerPropertyDlg))
                 {

@@ -1,9 +1,6 @@
 using Cytaria.Log.Util;
-using Cytaria.UI.FrontPanel.SystemConfigTab;
-using Cytaria.WatchFolder.Resources;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Am = Cytaria.UI.AssetMgmt;
  
 namespace Cytaria.UI.Graphics.Workstation
 {
@@ -104,9 +101,9 @@ namespace Cytaria.UI.Graphics.Workstation
                     string modeKey = "";
                     switch (play.Channel)
                     {
-                        case Third.Common.Application.ChannelType.PLAYOUT1: modeKey = Third.Config.P1.Playlist.View.Mode.Key; break;
-                        case Third.Common.Application.ChannelType.PLAYOUT2: modeKey = Third.Config.P2.Playlist.View.Mode.Key; break;
-                        case Third.Common.Application.ChannelType.PLAYOUT3: modeKey = Third.Config.P3.Playlist.View.Mode.Key; break;
+                        case Third.Common.Application.ChannelType.P1: modeKey = Third.Config.P1.Playlist.View.Mode.Key; break;
+                        case Third.Common.Application.ChannelType.P2: modeKey = Third.Config.P2.Playlist.View.Mode.Key; break;
+                        case Third.Common.Application.ChannelType.P3: modeKey = Third.Config.P3.Playlist.View.Mode.Key; break;
                     }
                     // The stored strings must match those tested in GetPlaylistViewMode; List is
                     // written as the literal "List", so both methods must keep that spelling. A
@@ -135,9 +132,9 @@ namespace Cytaria.UI.Graphics.Workstation
                     string modeKey = "";
                     switch (play.Channel)
                     {
-                        case Third.Common.Application.ChannelType.PLAYOUT1: modeKey = Third.Config.P1.Playlist.View.Mode.Key; break;
-                        case Third.Common.Application.ChannelType.PLAYOUT2: modeKey = Third.Config.P2.Playlist.View.Mode.Key; break;
-                        case Third.Common.Application.ChannelType.PLAYOUT3: modeKey = Third.Config.P3.Playlist.View.Mode.Key; break;
+                        case Third.Common.Application.ChannelType.P1: modeKey = Third.Config.P1.Playlist.View.Mode.Key; break;
+                        case Third.Common.Application.ChannelType.P2: modeKey = Third.Config.P2.Playlist.View.Mode.Key; break;
+                        case Third.Common.Application.ChannelType.P3: modeKey = Third.Config.P3.Playlist.View.Mode.Key; break;
                     }
 
                     string modeValue = GetValue(modeKey);
@@ -167,9 +164,9 @@ namespace Cytaria.UI.Graphics.Workstation
                     string modeKey = "";
                     switch (play.Channel)
                     {
-                        case Third.Common.Application.ChannelType.PLAYOUT1: modeKey = Third.Config.P1.Playlist.View.ThumbnailSize.Key; break;
-                        case Third.Common.Application.ChannelType.PLAYOUT2: modeKey = Third.Config.P2.Playlist.View.ThumbnailSize.Key; break;
-                        case Third.Common.Application.ChannelType.PLAYOUT3: modeKey = Third.Config.P3.Playlist.View.ThumbnailSize.Key; break;
+                        case Third.Common.Application.ChannelType.P1: modeKey = Third.Config.P1.Playlist.View.ThumbnailSize.Key; break;
+                        case Third.Common.Application.ChannelType.P2: modeKey = Third.Config.P2.Playlist.View.ThumbnailSize.Key; break;
+                        case Third.Common.Application.ChannelType.P3: modeKey = Third.Config.P3.Playlist.View.ThumbnailSize.Key; break;
                     }
 
                     // Each value written here must match a value tested in
@@ -204,9 +201,9 @@ namespace Cytaria.UI.Graphics.Workstation
                     string modeKey = "";
                     switch (play.Channel)
                     {
-                        case Third.Common.Application.ChannelType.PLAYOUT1: modeKey = Third.Config.P1.Playlist.View.ThumbnailSize.Key; break;
-                        case Third.Common.Application.ChannelType.PLAYOUT2: modeKey = Third.Config.P2.Playlist.View.ThumbnailSize.Key; break;
-                        case Third.Common.Application.ChannelType.PLAYOUT3: modeKey = Third.Config.P3.Playlist.View.ThumbnailSize.Key; break;
+                        case Third.Common.Application.ChannelType.P1: modeKey = Third.Config.P1.Playlist.View.ThumbnailSize.Key; break;
+                        case Third.Common.Application.ChannelType.P2: modeKey = Third.Config.P2.Playlist.View.ThumbnailSize.Key; break;
+                        case Third.Common.Application.ChannelType.P3: modeKey = Third.Config.P3.Playlist.View.ThumbnailSize.Key; break;
                     }
 
                     string modeValue = GetValue(modeKey);
@@ -237,9 +234,9 @@ namespace Cytaria.UI.Graphics.Workstation
                     string heightModeKey = "";
                     switch (play.Channel)
                     {
-                        case Third.Common.Application.ChannelType.PLAYOUT1: widthModeKey = Third.Config.P1.Playlist.View.CustomThumbnailSize.Width.Key; heightModeKey = Third.Config.P1.Playlist.View.CustomThumbnailSize.Height.Key; break;
-                        case Third.Common.Application.ChannelType.PLAYOUT2: widthModeKey = Third.Config.P2.Playlist.View.CustomThumbnailSize.Width.Key; heightModeKey = Third.Config.P2.Playlist.View.CustomThumbnailSize.Height.Key; break;
-                        case Third.Common.Application.ChannelType.PLAYOUT3: widthModeKey = Third.Config.P3.Playlist.View.CustomThumbnailSize.Width.Key; heightModeKey = Third.Config.P3.Playlist.View.CustomThumbnailSize.Height.Key; break;
+                        case Third.Common.Application.ChannelType.P1: widthModeKey = Third.Config.P1.Playlist.View.CustomThumbnailSize.Width.Key; heightModeKey = Third.Config.P1.Playlist.View.CustomThumbnailSize.Height.Key; break;
+                        case Third.Common.Application.ChannelType.P2: widthModeKey = Third.Config.P2.Playlist.View.CustomThumbnailSize.Width.Key; heightModeKey = Third.Config.P2.Playlist.View.CustomThumbnailSize.Height.Key; break;
+                        case Third.Common.Application.ChannelType.P3: widthModeKey = Third.Config.P3.Playlist.View.CustomThumbnailSize.Width.Key; heightModeKey = Third.Config.P3.Playlist.View.CustomThumbnailSize.Height.Key; break;
                         // An unmatched channel returns before any write, unlike the view mode and
                         // thumbnail type setters, which go on with an empty key.
                         default: return;
@@ -265,9 +262,9 @@ namespace Cytaria.UI.Graphics.Workstation
                     string heightModeKey = "";
                     switch (play.Channel)
                     {
-                        case Third.Common.Application.ChannelType.PLAYOUT1: widthModeKey = Third.Config.P1.Playlist.View.CustomThumbnailSize.Width.Key; heightModeKey = Third.Config.P1.Playlist.View.CustomThumbnailSize.Height.Key; break;
-                        case Third.Common.Application.ChannelType.PLAYOUT2: widthModeKey = Third.Config.P2.Playlist.View.CustomThumbnailSize.Width.Key; heightModeKey = Third.Config.P2.Playlist.View.CustomThumbnailSize.Height.Key; break;
-                        case Third.Common.Application.ChannelType.PLAYOUT3: widthModeKey = Third.Config.P3.Playlist.View.CustomThumbnailSize.Width.Key; heightModeKey = Third.Config.P3.Playlist.View.CustomThumbnailSize.Height.Key; break;
+                        case Third.Common.Application.ChannelType.P1: widthModeKey = Third.Config.P1.Playlist.View.CustomThumbnailSize.Width.Key; heightModeKey = Third.Config.P1.Playlist.View.CustomThumbnailSize.Height.Key; break;
+                        case Third.Common.Application.ChannelType.P2: widthModeKey = Third.Config.P2.Playlist.View.CustomThumbnailSize.Width.Key; heightModeKey = Third.Config.P2.Playlist.View.CustomThumbnailSize.Height.Key; break;
+                        case Third.Common.Application.ChannelType.P3: widthModeKey = Third.Config.P3.Playlist.View.CustomThumbnailSize.Width.Key; heightModeKey = Third.Config.P3.Playlist.View.CustomThumbnailSize.Height.Key; break;
                         default: return size;
                     }
 
@@ -297,10 +294,10 @@ namespace Cytaria.UI.Graphics.Workstation
             {
                 switch (Third.Config.Display.DisplayViewMode.TypeValue)
                 {
-                    case Third.Config.DisplayViewMode.Type2_P1P2: return DisplayViewMode.Ch2_P1P2;
-                    case Third.Config.DisplayViewMode.Type2_R1P2: return DisplayViewMode.Ch2_R1P2;
-                    case Third.Config.DisplayViewMode.Type2_R1P1: return DisplayViewMode.Ch2_R1P1;
-                    case Third.Config.DisplayViewMode.Type3: return DisplayViewMode.Ch3;
+                    case Third.Config.DisplayViewMode._2ch_P1_P2: return DisplayViewMode.Ch2_P1P2;
+                    case Third.Config.DisplayViewMode._2ch_R1_P2: return DisplayViewMode.Ch2_R1P2;
+                    case Third.Config.DisplayViewMode._2ch_R1_P1: return DisplayViewMode.Ch2_R1P1;
+                    case Third.Config.DisplayViewMode._3ch: return DisplayViewMode.Ch3;
                     default: break;
                 }
                 // Any stored type not listed above, including an unset one, is treated as the
@@ -315,12 +312,12 @@ namespace Cytaria.UI.Graphics.Workstation
             {
                 switch (viewMode)
                 {
-                    case DisplayViewMode.Ch2_P1P2: Third.Config.Display.DisplayViewMode.SetValue(Third.Config.DisplayViewMode.Type2_P1P2); break;
-                    case DisplayViewMode.Ch2_R1P2: Third.Config.Display.DisplayViewMode.SetValue(Third.Config.DisplayViewMode.Type2_R1P2); break;
-                    case DisplayViewMode.Ch2_R1P1: Third.Config.Display.DisplayViewMode.SetValue(Third.Config.DisplayViewMode.Type2_R1P1); break;
+                    case DisplayViewMode.Ch2_P1P2: Third.Config.Display.DisplayViewMode.SetValue(Third.Config.DisplayViewMode._2ch_P1_P2); break;
+                    case DisplayViewMode.Ch2_R1P2: Third.Config.Display.DisplayViewMode.SetValue(Third.Config.DisplayViewMode._2ch_R1_P2); break;
+                    case DisplayViewMode.Ch2_R1P1: Third.Config.Display.DisplayViewMode.SetValue(Third.Config.DisplayViewMode._2ch_R1_P1); break;
                     // Ch3 and any other value are stored as Type3, so the round trip with
                     // GetDisplayViewMode keeps every mode.
-                    default: Third.Config.Display.DisplayViewMode.SetValue(Third.Config.DisplayViewMode.Type3); break;
+                    default: Third.Config.Display.DisplayViewMode.SetValue(Third.Config.DisplayViewMode._3ch); break;
                 }
             }
             #endregion

@@ -1,13 +1,10 @@
 #region Header
 
-using CDI = Cytaria.Resource.Configure.Resources;
 using CRW = Cytaria.Resource.Workstation.Resources;
-using CRWG = Cytaria.Resource.Workstation.Graphics.Resources;
 using CRC = Cytaria.Resource.Common.Resources;
 
 using System;
 using System.Collections.Generic;
-using Cytaria.UI.Graphics.Workstation.Util;
 using System.Windows.Forms;
 using System.Linq;
 using System.Globalization;
@@ -41,19 +38,19 @@ namespace Cytaria.UI.Graphics.Workstation
                     }
                     if (result == STATUS_PLACEHOLDER_REPLACE_USERMATERIALDURATION)
                     {
-                        return Cytaria.Contents.Database.Event.ReplaceMethod.USERMATERIAL;
+                        return Cytaria.Contents.Database.Event.ReplaceMethod.UseMaterialDuration;
                     }
                     if (result == STATUS_PLACEHOLDER_REPLACE_DURATIONALIGNMARKIN)
                     {
-                        return Cytaria.Contents.Database.Event.ReplaceMethod.DURATIONALIGNMARKIN;
+                        return Cytaria.Contents.Database.Event.ReplaceMethod.DurationAlignMarkIn;
                     }
                     if (result == STATUS_PLACEHOLDER_REPLACE_DURATIONALIGNMARKOUT)
                     {
-                        return Cytaria.Contents.Database.Event.ReplaceMethod.DURATIONALIGNMARKOUT;
+                        return Cytaria.Contents.Database.Event.ReplaceMethod.DurationAlignMarkOut;
                     }
                     // Any stored value that matches none of the three statuses falls back to using
                     // the material duration.
-                    return Cytaria.Contents.Database.Event.ReplaceMethod.USERMATERIAL;
+                    return Cytaria.Contents.Database.Event.ReplaceMethod.UseMaterialDuration;
                 }
                 /// <summary>
                 /// Only the three known methods are written. Any other value leaves the stored
@@ -62,15 +59,15 @@ namespace Cytaria.UI.Graphics.Workstation
                 public static void SetReplaceModeInLongerThanTarget(Cytaria.Contents.Database.Event.ReplaceMethod replaceMode)
                 {
                     // 尺オーバー時に素材尺を使用する
-                    if (replaceMode == Cytaria.Contents.Database.Event.ReplaceMethod.USERMATERIAL)
+                    if (replaceMode == Cytaria.Contents.Database.Event.ReplaceMethod.UseMaterialDuration)
                     {
                         GetItem(CONFIG_Playlist_PlaceholderUser_Replace_InLongerThanTarget).Value = STATUS_PLACEHOLDER_REPLACE_USERMATERIALDURATION;
                     }
-                    else if (replaceMode == Cytaria.Contents.Database.Event.ReplaceMethod.DURATIONALIGNMARKIN)
+                    else if (replaceMode == Cytaria.Contents.Database.Event.ReplaceMethod.DurationAlignMarkIn)
                     {
                         GetItem(CONFIG_Playlist_PlaceholderUser_Replace_InLongerThanTarget).Value = STATUS_PLACEHOLDER_REPLACE_DURATIONALIGNMARKIN;
                     }
-                    else if (replaceMode == Cytaria.Contents.Database.Event.ReplaceMethod.DURATIONALIGNMARKOUT)
+                    else if (replaceMode == Cytaria.Contents.Database.Event.ReplaceMethod.DurationAlignMarkOut)
                     {
                         GetItem(CONFIG_Playlist_PlaceholderUser_Replace_InLongerThanTarget).Value = STATUS_PLACEHOLDER_REPLACE_DURATIONALIGNMARKOUT;
                     }

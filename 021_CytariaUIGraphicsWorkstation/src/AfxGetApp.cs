@@ -1,32 +1,20 @@
-using Cytaria.UI.Graphics.Workstation.Forms;
+﻿using Cytaria.UI.Graphics.Workstation.Forms;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Cytaria.UI.Graphics.ClipGrid;
 using Cytaria.UI.Graphics.Workstation;
-using Cytaria.UI.Common.Config;
 using Cytaria.UI.Graphics.Workstation.Properties;
 using Third.Common.Application;
 using Cytaria.Log.Util;
 using ObmeZo;
 using System.Data;
-using Third.Common.Application.Event;
 using Cytaria.Contents.Database;
-using Cytaria.UI.PlayerView;
-using Cytaria.UI.Graphics.Workstation.Control;
 using Cytaria.NetshUtil;
 using Cytaria.Mainte.Utils;
-using Third.Core.DeviceManager.Device;
 using Third.Config;
 using Cytaria.Resource.Workstation;
-using ObmeZo.Forms;
-using Cytaria.UI.FrontPanel;
 using Cytaria.Config;
-using Cytaria.UI.Graphics.Workstation.Forms.BinFolders;
-using Cytaria.UI.Graphics.ClipGrid.ClipGridCondition;
-using Cytaria.UI.Graphics.ClipGrid.ClipGridOperation;
-using Cytaria.UI.Graphics.ClipGrid.ClipGridView;
 
 namespace Cytaria.UI.Graphics.Workstation
 {
@@ -253,7 +241,7 @@ namespace Cytaria.UI.Graphics.Workstation
 
                     // Only the DEVICE_NOT_EMBEDDED_STORAGE result blocks deletion here; every
                     // other CanDelete result lets it go ahead.
-                    if (bin != null && bin.CanDelete() == CmResult.DEVICE_NOT_EMBEDDED_STORAGE)
+                    if (bin != null && bin.CanDelete() == CmResult.Fail)
                     {
                         if (isShowConfirm)
                         {
@@ -279,7 +267,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     {
                         eDragDropType = (DragDropDataType)dragdrop.Type;
                     }
-                    if (eDragDropType == DragDropDataType.Contents)
+                    if (eDragDropType == DragDropDataType.ContentsData)
                     {
                         return true;
                     }
@@ -307,9 +295,13 @@ namespace Cytaria.UI.Graphics.Workstation
                 }
             }
 
+            /// <summary>
+            /// Whether the screens follow the database: once a way of working (workstation or
+            /// front panel) has been chosen at the start.
+            /// </summary>
             public static bool IsDBEventAvailable()
             {
-                return GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.ForRewindXPRESS;
+                return GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.NONE;
             }
 
             #region Search
@@ -466,6 +458,12 @@ namespace Cytaria.UI.Graphics.Workstation
                 /// <summary>
                 /// 폴더 conditionList에서 검색 조건(ContentsSearchCondition)을 가져온다.
                 /// </summary>
+                /// <summary>The IDs of the saved conditions, oldest first.</summary>
+                public static List<int> GetConditionIDs()
+                {
+                    return m_condition.Keys.OrderBy(id => id).ToList();
+                }
+
                 public static ContentsSearchCondition GetCondition(int id)
                 {
                     if (!m_condition.ContainsKey(id)) return null;

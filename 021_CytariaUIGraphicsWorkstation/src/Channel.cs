@@ -1,9 +1,6 @@
-using Cytaria.Config.ConfigFiles.SoftKeyConfig;
-using Cytaria.Config.Object;
 using Cytaria.Contents.Database;
 using Cytaria.UI;
 using Cytaria.UI.Base;
-using Cytaria.UI.Database;
 using Cytaria.UI.Graphics.Workstation.Forms;
 using Cytaria.UI.Graphics.Workstation.Lib;
 using Third.Common.Application;
@@ -22,7 +19,7 @@ namespace Cytaria.UI.Graphics.Workstation
 		/// <summary>
 		/// チャンネルを管理するクラスです。
 		/// </summary>
-		public class Channel
+		public partial class Channel
 		{
 			/// <summary>
 			/// 指定したチャンネルに、指定したコンテンツがロード可能かどうかを、全チャンネルの状態を加味して判定します。
@@ -233,7 +230,7 @@ namespace Cytaria.UI.Graphics.Workstation
 									// If the material can preload on this player, every loaded
 									// channel is listed for unloading; otherwise only this channel
 									// and its sync partner are listed.
-									var willBeUnload = players[0].CanLoadMaterial(material) == Playout.PreloadResult.Available
+									var willBeUnload = players[0].CanLoadMaterial(material) == Playout.PreloadResult.Success
 										? ansyncChannels : ansyncChannels.Where(p => p == ch || p == ch_pair);
 
 									// Lock and remote are checked on exactly the channels that
@@ -345,7 +342,7 @@ namespace Cytaria.UI.Graphics.Workstation
 						}
 					}
 				}
-				else if (!isAlphaMode && players[0].CanLoadMaterial(material) != Playout.PreloadResult.Failed)
+				else if (!isAlphaMode && players[0].CanLoadMaterial(material) != Playout.PreloadResult.InvalidMaterial)
 				{
 					// １チャンネル再生データをプリロードできるが通常再生モードの場合（ロードできるが、再生できない）
 					if (isShowMessage)

@@ -5,13 +5,15 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
-using Third.Util;
 using Third.Config;
 using Cytaria.Config;
 using Cytaria.Contents;
 using Cytaria.Contents.Database;
 using Third.Common.Application;
 using Cytaria.UI.Graphics.Workstation.Forms.Tool;
+using ObmeZo;
+using DateTime = System.DateTime;
+using Bin = Cytaria.Contents.Database.Bin;
 
 namespace Cytaria.UI.Graphics.Workstation
 {

@@ -9,6 +9,8 @@ using Cytaria.UI.Base;
 using Third.Common.Application;
 using Third.Config;
 using ObmeZo;
+using PlaylistType = Cytaria.Contents.Database.PlaylistType;
+using Playlist = Cytaria.Contents.Database.Playlist;
 namespace Cytaria.UI.Graphics.Workstation
 {
 	public sealed partial class AfxGetApp
@@ -42,11 +44,11 @@ namespace Cytaria.UI.Graphics.Workstation
 				// Outside workstation mode no confirmation is asked and the edit always proceeds.
 				if (AfxGetApp.General.IsWorkstationMode()) {
 					// 単一再生でメッセージ確認
-					if (targetPlayoutDev.Status.PlayerState == Cytaria.UI.DeviceState.PlaySingle) {
+					if (targetPlayoutDev.Status.PlayerState == Cytaria.UI.DeviceState.PLAY) {
 						var checkPlaylist2 = targetPlayoutDev.Status.CurrentMaterial as Playlist;
 						// CurrentMaterialがPlaylistで、かつPlaylist再生だった場合は完全に再生を抜けていると解釈する
 						if (checkPlaylist2 != null
-							&& checkPlaylist2.PlaylistType == PlaylistType.Playlist) {
+							&& checkPlaylist2.PlaylistType == PlaylistType.Normal) {
 							return false;
 						}
 						// 再生中に事件が置き換わる場合
@@ -82,7 +84,7 @@ namespace Cytaria.UI.Graphics.Workstation
 						if (player == null)
 							continue;
 						// 編集中の素材が再生中のプレイリストならば
-						if (player.Status.PlayerState == Cytaria.UI.DeviceState.PlaySingle) {
+						if (player.Status.PlayerState == Cytaria.UI.DeviceState.PLAY) {
 							var playingEventIndex = player.Status.CurrentEventIndex;
 							var playingPlaylist = player.Status.CurrentMaterial as Playlist;
 							if (playingPlaylist != null) {
@@ -131,8 +133,8 @@ namespace Cytaria.UI.Graphics.Workstation
 			/// チャンネルのロック状態を変更します。
 			/// </summary>
 			static public void SetLock(ChannelType ch, bool isLock) {
-				if (ch == ChannelType.NONE) return;
-				ToggleState s = isLock ? ToggleState.ON : ToggleState.OFF;
+				if (ch == ChannelType.None) return;
+				ToggleState s = isLock ? ToggleState.On : ToggleState.Off;
 				// Any failure while writing the lock is swallowed, so the caller gets no sign that
 				// the lock was not applied.
 				try {
@@ -156,7 +158,7 @@ namespace Cytaria.UI.Graphics.Workstation
 
 			static public bool IsRemoteOn(DeviceBase device) {
 				// A null device maps to NONE rather than throwing.
-				return AfxGetApp.Player.IsRemoteControl(device?.Channel ?? ChannelType.NONE);
+				return AfxGetApp.Player.IsRemoteControl(device?.Channel ?? ChannelType.None);
 			}
 
 
@@ -170,12 +172,12 @@ namespace Cytaria.UI.Graphics.Workstation
 				// even if a setting exists.
 				if (AfxGetApp.Instance.UI.ValidEtoEChannels.Contains(ch)) {
 						switch (ch) {
-						case ChannelType.PLAYER1:
-							return Third.Config.P1.EtoE.TypeValue == ToggleState.ON;
-						case ChannelType.PLAYER2:
-							return Third.Config.P2.EtoE.TypeValue == ToggleState.ON;
-						case ChannelType.PLAYER3:
-							return Third.Config.P3.EtoE.TypeValue == ToggleState.ON;
+						case ChannelType.P1:
+							return Third.Config.P1.EtoE.TypeValue == ToggleState.On;
+						case ChannelType.P2:
+							return Third.Config.P2.EtoE.TypeValue == ToggleState.On;
+						case ChannelType.P3:
+							return Third.Config.P3.EtoE.TypeValue == ToggleState.On;
                         }
 				}
 				return false;
@@ -188,15 +190,15 @@ namespace Cytaria.UI.Graphics.Workstation
 			/// <param name="enable"></param>
 			static public void EnableEtoE(ChannelType ch, bool enable) {
 				if (AfxGetApp.Instance.UI.ValidEtoEChannels.Contains(ch)) {
-					ToggleState t = enable ? ToggleState.ON : ToggleState.OFF;
+					ToggleState t = enable ? ToggleState.On : ToggleState.Off;
 					switch (ch) {
-						case ChannelType.PLAYER1:
+						case ChannelType.P1:
 							Third.Config.P1.EtoE.SetValue(t);
 							break;
-						case ChannelType.PLAYER2:
+						case ChannelType.P2:
 							Third.Config.P2.EtoE.SetValue(t);
 							break;
-						case ChannelType.PLAYER3:
+						case ChannelType.P3:
 							Third.Config.P3.EtoE.SetValue(t);
 						break;
 					}
@@ -211,12 +213,12 @@ namespace Cytaria.UI.Graphics.Workstation
 			static public bool IsLoop(ChannelType ch) {
 				if (ch.IsPlayerChannel()) {
 					switch (ch) {
-						case ChannelType.PLAYER1:
-							return Third.Config.P1.LoopPlay.TypeValue == ToggleState.ON;
-						case ChannelType.PLAYER2:
-							return Third.Config.P2.LoopPlay.TypeValue == ToggleState.ON;
-						case ChannelType.PLAYER3:
-							return Third.Config.P3.LoopPlay.TypeValue == ToggleState.ON;
+						case ChannelType.P1:
+							return Third.Config.P1.LoopPlay.TypeValue == ToggleState.On;
+						case ChannelType.P2:
+							return Third.Config.P2.LoopPlay.TypeValue == ToggleState.On;
+						case ChannelType.P3:
+							return Third.Config.P3.LoopPlay.TypeValue == ToggleState.On;
 					}
 				}
 				return false;
@@ -229,15 +231,15 @@ namespace Cytaria.UI.Graphics.Workstation
 			/// <param name="enable"></param>
 			static public void EnableLoop(ChannelType ch, bool enable) {
 				if (ch.IsPlayerChannel()) {
-					ToggleState t = enable ? ToggleState.ON : ToggleState.OFF;
+					ToggleState t = enable ? ToggleState.On : ToggleState.Off;
 					switch (ch) {
-						case ChannelType.PLAYER1:
+						case ChannelType.P1:
 							Third.Config.P1.LoopPlay.SetValue(t);
 							break;
-						case ChannelType.PLAYER2:
+						case ChannelType.P2:
 							Third.Config.P2.LoopPlay.SetValue(t);
 							break;
-						case ChannelType.PLAYER3:
+						case ChannelType.P3:
 							Third.Config.P3.LoopPlay.SetValue(t);
 							break;
 					}
@@ -301,9 +303,9 @@ namespace Cytaria.UI.Graphics.Workstation
 					return false;
 				}
 				// Only PLAYER2 can change sync, and only when it has a paired channel.
-				if (ch == ChannelType.PLAYER2) {
+				if (ch == ChannelType.P2) {
 					ChannelType paired = ch.GetSyncChannel();
-					if (paired == ChannelType.NONE) {
+					if (paired == ChannelType.None) {
 						return false;
 					}
 
@@ -317,7 +319,7 @@ namespace Cytaria.UI.Graphics.Workstation
 					// Both channels must be unlocked and the pair must not be remote-only. Without
 					// sync, this channel must also allow local operation, and alpha mode must be
 					// off.
-					var ret = !paired.IsLocked() && (!pairedIsRc || pairedIsLocal) && (isSync || !rc || local) && (alphaMode == AlphaMode.None);
+					var ret = !paired.IsLocked() && (!pairedIsRc || pairedIsLocal) && (isSync || !rc || local) && (alphaMode == AlphaMode.Off);
 
 					// AlphaMode Fill and Key Mode のために同期ページが表示されている時には、
 					// 表示条件が変わってくるため、以下で条件を分岐する
@@ -346,14 +348,14 @@ namespace Cytaria.UI.Graphics.Workstation
 				bool local = AfxGetApp.Config.IsLocalOperationEnabled(ch);
 				var alphaMode = AfxGetApp.Player.GetAlphaMode(ch);
 				switch (ch) {
-					case ChannelType.PLAYER1:
+					case ChannelType.P1:
 						// PLAYER1 keeps loop control in alpha key mode only while sync playing,
 						// since it then drives the pair.
 						return (!rc || local) && ((alphaMode != AlphaMode.Key) || AfxGetApp.Config.IsSyncPlayMode(ch));
-					case ChannelType.PLAYER2:
+					case ChannelType.P2:
 						// PLAYER2 cannot change loop while synced or while outputting key.
 						return (!AfxGetApp.Config.IsSyncPlayMode(ch) && (!rc || local)) && !(alphaMode == AlphaMode.Key);
-					case ChannelType.PLAYER3:
+					case ChannelType.P3:
 						// PLAYER3 has no sync or alpha restriction, only remote versus local.
 						return rc ? local : true;
 				}
@@ -435,7 +437,7 @@ namespace Cytaria.UI.Graphics.Workstation
 			static public Rectangle GetPanelPreviewRectangleByAspectRatio(ChannelType ch, Rectangle basePanelArea) {
 				// NONE has no video settings, so it returns an empty rectangle. Callers must
 				// handle zero size.
-				if (ch == ChannelType.NONE)
+				if (ch == ChannelType.None)
 					return Rectangle.Empty;
 
 				// The channel is passed by ref, so GetVideoAspect can replace it. The profile
@@ -488,7 +490,7 @@ namespace Cytaria.UI.Graphics.Workstation
 				// ControlLocked keeps its previous value.
 				if (ChannelTypeExtension.GetChannels().Contains(CurrentChannel)) {
 					fpMgr.ControlLocked = CurrentChannel.IsLocked() | bFrontPanelLocked;
-				} else if (CurrentChannel == ChannelType.NONE) {
+				} else if (CurrentChannel == ChannelType.None) {
 					fpMgr.ControlLocked = false;
 				}
 			}

@@ -14,6 +14,8 @@ using Cytaria.Resource.Workstation;
 using Third.Common;
 using Third.Common.Application;
 using Third.Config;
+using Playlist = Cytaria.Contents.Database.Playlist;
+using Bin = Cytaria.Contents.Database.Bin;
 
 namespace Cytaria.UI.Graphics.Workstation
 {
@@ -149,7 +151,7 @@ namespace Cytaria.UI.Graphics.Workstation
 
 				// The result is never null. A missing temporary list gives an empty list, and
 				// entries may hold a null Bin, which GetBrowseRemovableBin skips.
-				var browseBinTemporaryList = GuiCommonRes.GetInstance().GetBrowseBinTemporaryList(BrowseFolderType.Browse);
+				var browseBinTemporaryList = GuiCommonRes.GetInstance().GetBrowseBinTemporaryList(BrowseFolderType.Removable);
 				if (browseBinTemporaryList != null)
 				{
 					foreach (var browseBinTemporary in browseBinTemporaryList)
@@ -414,11 +416,11 @@ namespace Cytaria.UI.Graphics.Workstation
 				var status = item.CurrentStatus;
 				// TransferCompleted also counts as in progress, along with the waiting and
 				// starting states.
-				if (status == Item.Status.Requested ||
+				if (status == Item.Status.Waiting ||
 					status == Item.Status.Waiting ||
-					status == Item.Status.Starting ||
-					status == Item.Status.WaitingForDynamicPoolComplete ||
-					status == Item.Status.TransferCompleted)
+					status == Item.Status.Processing ||
+					status == Item.Status.Waiting ||
+					status == Item.Status.Done)
 				{
 					return true;
 				}

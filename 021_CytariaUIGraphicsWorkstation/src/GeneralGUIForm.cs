@@ -192,7 +192,7 @@ namespace Cytaria.UI.Graphics.Workstation
             // When neither radio is checked, the value passed to SetTimecodeDisplayMode is
             // returned, so an untouched page never reports a change here.
             if (this.radioTcDispMode_High.Checked)
-                return TimecodeDisplayMode.HighAccuracy;
+                return TimecodeDisplayMode.HighRate;
             else if (this.radioTcDispMode_Normal.Checked)
                 return TimecodeDisplayMode.Normal;
             else
@@ -410,7 +410,7 @@ namespace Cytaria.UI.Graphics.Workstation
         {
             // Playlist EventTemplate編集ダイアログ(Property＝GUIから取得)
             using (var form = new Cytaria.UI.Graphics.Workstation.Forms.Property.PropertyEventMainForm(
-                    -1, ChannelType.Undefined, null, false, -1, 0))
+                    -1, ChannelType.None, null, false, -1, 0))
             {
                 form.ShowDialog();
             }

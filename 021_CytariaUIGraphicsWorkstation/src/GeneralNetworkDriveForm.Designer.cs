@@ -8,8 +8,6 @@ using System.Linq;
 using Cytaria.Resource.Workstation;
 
 using Cytaria.UI;
-using Cytaria.UI.ShareFolder;
-using Cytaria.UI.ShareFolder.Resources;
 
 
 namespace Cytaria.UI.Graphics.Workstation
@@ -91,7 +89,7 @@ namespace Cytaria.UI.Graphics.Workstation
 
             listNetworkDriveWrapCtrl.ListView.Items.Clear();
             // get a list of network drives on your computer
-            List<NetworkDriveItem> drives = NetworkDriveFunc.GetNetworkDriveList(NETDRIVE_GETTYPE.ALL);
+            List<NetworkDriveItem> drives = NetworkDriveFunc.GetNetworkDriveList(NETDRIVE_GETTYPE.All);
             foreach (NetworkDriveItem drive in drives)
             {
                 if (drive.RemotePath == "") continue;

@@ -1,11 +1,10 @@
-#region Using directives.
+﻿#region Using directives.
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Cytaria.Resource.Common;
 using Cytaria.UI.Graphics.Workstation.Forms.Tool.Config;
-using Cytaria.UI.Logic;
 using ObmeZo;
 using Third.Common.Application;
 using static Third.Common.Logger;
@@ -112,6 +111,15 @@ namespace Cytaria.UI.Graphics.Workstation
         #endregion
 
         #region Control event handlers
+        // A terminal was picked: the choice goes to the setting at once (the frame rates offered
+        // follow it), and the information mark shows while it differs from the one running.
+        private void cbxIoTerminal_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            cbxIoTerminal.DataBindings["SelectedValue"]?.WriteValue();
+            iconNotifyInfo.Visible = !_initIoTerminal.Equals(cbxIoTerminal.SelectedValue);
+            UpdateButtonsEnabled();
+        }
+
         // "OK" button is clicked.
         private void btnOk_Click(object sender, EventArgs e)
         {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using AfxGetApp.Config;
 using Cytaria.Log;
 using Cytaria.Resource.Common;
 using Cytaria.Resource.Workstation;
@@ -11,6 +10,7 @@ using Cytaria.UI;
 using Third.Common;
 using Third.Common.Application;
 using Third.Config;
+using static Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
 
 namespace Cytaria.UI.Graphics.Workstation
 {

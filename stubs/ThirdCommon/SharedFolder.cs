@@ -2,6 +2,7 @@
 // (NetShareAdd with a DACL of the given accounts). This machine runs no Windows file sharing: a
 // share is a line of the share list (~/.cytaria/shares: name, folder, accounts and their access),
 // and the folder is made when it is missing, so whoever serves the files here can read the list.
+// The share accounts (AddUser) are kept for the life of the process.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -45,6 +46,37 @@ namespace Third.Common.IO
                 string.Join(",", users.Select(user => user.AccountName + ":" + user.ShareMode))));
             File.WriteAllLines(ListPath, lines);
             return true;
+        }
+
+        private static readonly Dictionary<string, string> accounts = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>
+        /// Adds (or gives a new password to) the local account share clients log in with; kept for
+        /// the life of the process.
+        /// </summary>
+        public static bool AddUser(string userName, string password, string comment)
+        {
+            lock (accounts)
+            {
+                accounts[userName] = password;
+            }
+            return true;
+        }
+
+        public static string[] GetUserNames()
+        {
+            lock (accounts)
+            {
+                return accounts.Keys.ToArray();
+            }
+        }
+
+        /// <summary>The names of the shares in the share list.</summary>
+        public static string[] GetShareNames()
+        {
+            return File.Exists(ListPath)
+                ? File.ReadAllLines(ListPath).Select(line => line.Split('\t')[0]).ToArray()
+                : new string[0];
         }
     }
 }

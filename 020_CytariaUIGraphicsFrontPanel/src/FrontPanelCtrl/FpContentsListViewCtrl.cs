@@ -8,7 +8,7 @@ using System.Threading;
 using System.Windows.Forms;
 
 using Cytaria.Contents.Database;
-using Cytaria.Contents.Temporary;
+using static Cytaria.Contents.Temporary;
 using Cytaria.UI.Graphics.FrontPanel.Properties;
 
 using static Third.Common.Logger;
@@ -225,7 +225,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
         /// The list is filled asynchronously. This scroll bar update reflects the list as it stands
         /// now, and the worker updates it again after it publishes.
         /// </summary>
-        public void Update(Bin bin, bool recycle, bool recreate, BrowseBinTemporary temporary = null, RootFolderType folderType = RootFolderType.None, bool refresh = false)
+        public void Update(Bin bin, bool recycle, bool recreate, BrowseBinTemporary temporary = null, RootFolderType folderType = RootFolderType.Unknown, bool refresh = false)
         {
             _listViewBase.Update(bin, recycle, recreate, temporary, folderType, refresh);
             RecalcScrollBar();
@@ -1388,7 +1388,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
                 }
                 // A material that still belongs to the shown bin and view and is not Reserved is
                 // updated, or added when missing. Otherwise it is removed when present.
-                if (material.Bin == _currentBin && material.Recycled == _currentRecycle && material.Condition != MaterialCondition.Reserved)
+                if (material.Bin == _currentBin && material.Recycled == _currentRecycle && material.Condition != MaterialCondition.Invisible)
                 {
                     FpContentsListViewItem item = items.Find(obj => obj.Tag == material);
                     if (item != null)
@@ -1522,8 +1522,8 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
                         Playlist playlist = material as Playlist;
                         if (playlist == null ||
                             !playlist.HasPlaceHolder ||
-                            !playlist.EventList.All(obj => obj.EventType == Event.Type.Place ||
-                                                          (obj.EventType == Event.Type.Loop && obj.PlaylistHelper.HasPlaceHolder)))
+                            !playlist.EventList.All(obj => obj.EventType == Cytaria.Contents.Database.Event.Type.PlaceHolderEvent ||
+                                                          (obj.EventType == Cytaria.Contents.Database.Event.Type.PlaylistEvent && obj.PlaylistHelper.HasPlaceHolder)))
                         {
                             ret = false;
                         }
@@ -1536,7 +1536,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
                     Clip clip = ((Clip)material).SourceClip;
                     if (clip != null)
                     {
-                        if (clip.State == ClipState.Incomplete)
+                        if (clip.State == ClipState.Updating)
                         {
                             if (clip.PlayLength <= 0)
                             {

@@ -1445,9 +1445,9 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
                         if (pl != null && pl.HasPlaceHolder)
                         {
                             isPlaceHolderOnlyPlaylist = pl.EventList.All(obj =>
-                                obj.EventType == Event.Type.PlaceHolder ||
+                                obj.EventType == Cytaria.Contents.Database.Event.Type.PlaceHolderEvent ||
                                 (
-                                    obj.EventType == Event.Type.Playlist &&
+                                    obj.EventType == Cytaria.Contents.Database.Event.Type.PlaylistEvent &&
                                     obj.PlaylistHelper.HasPlaceHolder
                                 )
                             );
@@ -1466,7 +1466,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
                         Clip innerClip = outerClip.SourceClip;
                         if (innerClip != null)
                         {
-                            if (innerClip.State == ClipState.Manual && innerClip.PlayLength <= 0)
+                            if (innerClip.State == ClipState.Normal && innerClip.PlayLength <= 0)
                             {
                                 return false;
                             }

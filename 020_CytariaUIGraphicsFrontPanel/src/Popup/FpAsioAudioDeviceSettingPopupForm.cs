@@ -1,11 +1,10 @@
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using Cytaria.UI.Graphics.FrontPanel.Properties;
-using GuiCommon;
-using GuiCommon.AsioAudioDevice;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using DeviceInfo = Cytaria.UI.Graphics.GuiCommon.AsioAudioDevice.DeviceInfo;
 
 namespace Cytaria.UI.Graphics.FrontPanel.Popup
 {
@@ -39,7 +38,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 
             // The button fonts are assigned afterwards, so they replace whatever SetupFonts gave
             // the buttons.
-            FontManager.SetupFonts(GuiSelectMode.FrontPanelFonts, this.Controls, this.btnOk, this.btnCancel);
+            FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, this.Controls, new System.Windows.Forms.Control[] { this.btnOk, this.btnCancel });
             this.btnOk.Font = FrontPanelFontManager.ButtonFont;
             this.btnCancel.Font = FrontPanelFontManager.CancelButtonFont;
 

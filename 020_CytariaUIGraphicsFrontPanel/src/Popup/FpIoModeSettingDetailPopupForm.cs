@@ -51,8 +51,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             IoTerminal = ioTerminal;
 
             //フォントの設定
-            FontManager.SetupFonts(GuiSelectMode.Manual, Controls,
-                        btnOk, btnCancel, btnApply, btnIpOutputDetail, listViewDetail);
+            FontManager.SetupFonts(GuiSelectMode.FrontPanelMode, Controls, new Control[] { btnOk, btnCancel, btnApply, btnIpOutputDetail, listViewDetail });
             btnOk.Font = FrontPanelFontManager.ButtonFont;
             btnCancel.Font = FrontPanelFontManager.CancelButtonFont;
             btnApply.Font = FrontPanelFontManager.ApplyButtonFont;
@@ -163,7 +162,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             {
                 // SelectedChannel falls back to ChannelNone when the combo holds the "---"
                 // placeholder.
-                is_assigned_same_to_out = (SelectedChannel == ChannelType.ChannelNone);
+                is_assigned_same_to_out = (SelectedChannel == ChannelType.None);
                 //割り当てチャンネル
                 info.assigned_channel = SelectedChannel;
 
@@ -182,7 +181,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                 // Fit.
                 info.DisplayMode = cmbDisplayMode.SelectedValue is OutputDisplayMode
                                             ? (OutputDisplayMode)cmbDisplayMode.SelectedValue
-                                            : OutputDisplayMode.DisplayMode_Fit;
+                                            : OutputDisplayMode.Rescale;
                 // Written back through the indexer, so the stored entry holds the edited values.
                 CurrentTerminalInfo[terminal] = info;
             }
@@ -202,7 +201,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             if(_currentIpOutputSettings.TryGetValue(terminal, out var outputSetting))
             {
                 // With no channel assigned, the stored output is Off whatever the combo shows.
-                outputSetting.Enable = is_assigned_same_to_out ? ToggleState.ToggleState_Off : (ToggleState)cmbIpOutput.SelectedValue;
+                outputSetting.Enable = is_assigned_same_to_out ? ToggleState.Off : (ToggleState)cmbIpOutput.SelectedValue;
                 _currentIpOutputSettings[terminal] = outputSetting;
             }
 
@@ -234,20 +233,20 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             // Holds the terminal type suffix, e.g. " [SDI]", later prefixed with the terminal name
             // for the group title.
             string _geo = string.Empty;
-            var _ch = ChannelType.ChannelNone;
+            var _ch = ChannelType.None;
             // Default candidate list used only when the terminal has no entry; a MultiPlayer
             // product also offers PlayerCh2.
             var _availableChannels = new HashSet<ChannelType>()
             {
                 _ch
             };
-            if(Third.Common.Application.ProductSpecification.GetAccessor().Features.HasFlag(Third.Common.Application.ProductFeatureIdentifier.MultiPlayer))
-                _availableChannels.Add(ChannelType.PlayerCh2);
+            if(Third.Common.Application.ProductSpecification.GetAccessor().Features.HasFlag(Third.Common.Application.ProductFeatureIdentifier.Output_MultiChannel))
+                _availableChannels.Add(ChannelType.P2);
             // Handlers are detached while the combos are refilled; otherwise every programmatic
             // selection would run UpdateTerminalInfo and write half-built values back.
             RegisterEventHandler(false);
 
-            OutputDisplayMode displayMode = OutputDisplayMode.DisplayMode_Fit;
+            OutputDisplayMode displayMode = OutputDisplayMode.Rescale;
             // Cleared so that a null DataSource below shows whether an OSD list was filled for
             // this terminal.
             cmbOSD.DataSource = null;
@@ -276,13 +275,13 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 
             // Keys are the channels and values their display text; _ch is preselected.
             var items = _availableChannels.ToDictionary(p => p, p => GuiCommon.MonitorOutput.GetChannelAssignText(p));
-            ComboBoxHelper.InitComboBox<ChannelType, string>(cmbChannel, items, _ch);
+            ComboBoxHelper.InitComboBox<ChannelType>(cmbChannel, items, _ch);
 
             //　OSD表示
             if(cmbOSD.DataSource == null)
             {
                 var _dummy = new[] { TX_NO_ASSIGNED }.ToDictionary(p => p, p => p);
-                ComboBoxHelper.InitComboBox<string, string>(cmbOSD, _dummy, TX_NO_ASSIGNED);
+                ComboBoxHelper.InitComboBox<string>(cmbOSD, _dummy, TX_NO_ASSIGNED);
             }
 
             //DisplayMode
@@ -297,7 +296,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             else if(_ch.IsPlayerChannel())
             {
                 // メインIOのPLAYER出力はFitのみ
-                var dic = new[] { OutputDisplayMode.DisplayMode_Fit }.ToDictionary(
+                var dic = new[] { OutputDisplayMode.Rescale }.ToDictionary(
                     x => x, x => $"{GuiHelper.AddLabelChar(Cytaria.Resource.ResourceLocalizer.GetLocalizedString($"Str_DisplayMode_{x}_Short"))} {Cytaria.Resource.ResourceLocalizer.GetLocalizedString($"Str_DisplayMode_{x}_Long")}");
                 // A player channel on any other terminal offers Fit only.
                 ComboBoxHelper.InitComboBox(cmbDisplayMode, dic, displayMode);
@@ -306,11 +305,11 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             {
                 // Non-player channels have no display mode, so only "---" is shown.
                 var _dummy = new[] { TX_NO_ASSIGNED }.ToDictionary(p => p, p => p);
-                ComboBoxHelper.InitComboBox<string, string>(cmbDisplayMode, _dummy, TX_NO_ASSIGNED);
+                ComboBoxHelper.InitComboBox<string>(cmbDisplayMode, _dummy, TX_NO_ASSIGNED);
             }
 
             //IP入力設定
-            var ipInputSelected = ToggleState.ToggleState_Off;
+            var ipInputSelected = ToggleState.Off;
             // The IP combos get a real On/Off list only for available terminals that have an IP
             // setting; otherwise a single "---" item and the lamp is hidden.
             if(terminal.IsAvailableTerminal()
@@ -318,7 +317,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             {
                 ipInputSelected = inputSetting1.Enable;
                 var itemSource = Enum.GetValues(typeof(ToggleState)).Cast<ToggleState>()
-                    .ToDictionary(x => x, x => x == ToggleState.ToggleState_On ? Str_On : Str_Off);
+                    .ToDictionary(x => x, x => x == ToggleState.On ? Str_On : Str_Off);
                 ComboBoxHelper.InitComboBox(cmbIpInput, itemSource, inputSetting1.Enable);
                 lbIpInputStatus.Visible = true;
             }
@@ -331,14 +330,14 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             }
 
             //IP出力設定
-            var ipOutputSelected = ToggleState.ToggleState_Off;
+            var ipOutputSelected = ToggleState.Off;
             if(terminal.IsAvailableTerminal()
                 && _currentIpOutputSettings.TryGetValue(terminal, out var outputSetting))
             {
                 ipOutputSelected = outputSetting.Enable;
                 // Fixed order On then Off, unlike the input list which follows the enum order.
-                var itemSource = new[] { ToggleState.ToggleState_On, ToggleState.ToggleState_Off }
-                    .ToDictionary(p => p, p => p == ToggleState.ToggleState_On ? Str_On : Str_Off);
+                var itemSource = new[] { ToggleState.On, ToggleState.Off }
+                    .ToDictionary(p => p, p => p == ToggleState.On ? Str_On : Str_Off);
                 ComboBoxHelper.InitComboBox(cmbIpOutput, itemSource, outputSetting.Enable);
                 lbIpOutputStatus.Visible = true;
             }
@@ -352,7 +351,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 
             // The name depends on the channel and both IP toggles, so it is built after they are
             // known.
-            _geo = GuiCommon.MonitorOutput.GetTerminalName(IoTerminal, terminal, _ch, ipInputSelected == ToggleState.ToggleState_On, ipOutputSelected == ToggleState.ToggleState_On) + _geo;
+            _geo = GuiCommon.MonitorOutput.GetTerminalName(IoTerminal, terminal, _ch, ipInputSelected == ToggleState.On, ipOutputSelected == ToggleState.On) + _geo;
 
             // 下段パネルのタイトル表示
             grpDetail.Text = _geo + " ";
@@ -372,10 +371,10 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             // モニタ端子の場合は、除外されている端子カードがあった場合アイコン表示
             if(MonitorOutput.IsMonitorTerminal(terminal))
             {
-                // Only the _12P and _12SQ IO modes check for channels missing from the monitor's
+                // Only the 12G HDMI IO modes check for channels missing from the monitor's
                 // candidates.
-                if(IoTerminal == Third.Config.IoTerminal._12P
-                    || IoTerminal == Third.Config.IoTerminal._12SQ)
+                if(IoTerminal == Third.Config.IoTerminal._4K60Hdmi12G
+                    || IoTerminal == Third.Config.IoTerminal._4K60Hdmi12GCinema)
                 {
                     var validChannels = Manager.Instance.GetValidChannels(IoTerminal);
                     var invalidChannels = validChannels.Except(terminalInfo.channel_candidates);
@@ -410,7 +409,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                 // terminals only with a channel assigned.
                 iconIpOutput.Visible = ((GetCurrentAvailableIpOutputCount() == 0 && !cmbIpOutput.Enabled)
                                        || (!lbIpOutputStatus.IsBackColor(_green) && !lbIpOutputStatus.IsBackColor(_gray)))
-                                      && (terminal.IsInputTerminal() || terminal.IsOutputTerminal() || (terminal.IsMonitorOutputTerminal() && terminalInfo.assigned_channel != ChannelType.ChannelNone));
+                                      && (terminal.IsInputTerminal() || terminal.IsOutputTerminal() || (terminal.IsMonitorOutputTerminal() && terminalInfo.assigned_channel != ChannelType.None));
             }
         }
 
@@ -588,11 +587,11 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
         }
 
         private ListView DetailView => this.listViewDetail.ListView;
-        private ChannelType SelectedChannel => cmbChannel.SelectedValue is ChannelType ? (ChannelType)cmbChannel.SelectedValue : ChannelType.ChannelNone;
+        private ChannelType SelectedChannel => cmbChannel.SelectedValue is ChannelType ? (ChannelType)cmbChannel.SelectedValue : ChannelType.None;
         /// <summary>
         /// Terminal_INVALID when no row is selected or the tag is not a Terminal.
         /// </summary>
-        private Terminal SelectedTerminal => DetailView.SelectedItems.Count > 0 && DetailView.SelectedItems[0].Tag is Terminal ? (Terminal)DetailView.SelectedItems[0].Tag : Terminal.Terminal_INVALID;
+        private Terminal SelectedTerminal => DetailView.SelectedItems.Count > 0 && DetailView.SelectedItems[0].Tag is Terminal ? (Terminal)DetailView.SelectedItems[0].Tag : Terminal.None;
 
         /// <summary>
         /// IP toggles change the available slot count, so both tooltips are rebuilt after storing
@@ -696,9 +695,9 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                     dynamic conf = ConfigAccessorExtensions.GetConfigIpOutputAccessor(IoTerminal, info.assigned_channel, info.MonitorOutputChannel.ToString());
                     conf.Format.SetValue(_currentIpOutputSettings[terminal].Format);
                     conf.SourceName.SetValue(_currentIpOutputSettings[terminal].SourceName);
-                    // For CleanSDI the source name is also copied to the channel's own NDI output
+                    // For the channel's own output (no monitor output channel) the source name is also copied to the channel's own NDI output
                     // setting.
-                    if(info.MonitorOutputChannel == Third.Core.MonitorOutputChannel.CleanSDI)
+                    if(info.MonitorOutputChannel == Third.Core.MonitorOutputChannel.None)
                     {
                         dynamic channelConf = info.assigned_channel.GetConfigAccessor();
                         channelConf.Ndi.Output.SourceName.SetValue(_currentIpOutputSettings[terminal].SourceName);
@@ -718,7 +717,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                 && DefaultConfigExtensions.Parse(IoTerminal).In > 0
                 && terminal.IsInputTerminal()
                 && (GetCurrentAvailableIpInputCount() > 0
-                    || (GetCurrentAvailableIpInputCount() <= 0 && (ToggleState)cmbIpInput.SelectedValue == ToggleState.ToggleState_On));
+                    || (GetCurrentAvailableIpInputCount() <= 0 && (ToggleState)cmbIpInput.SelectedValue == ToggleState.On));
         }
 
         /// <summary>
@@ -729,8 +728,8 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
         {
             return cmbIpOutput.Items.Count > 1
                 && (GetCurrentAvailableIpOutputCount() > 0
-                    || (GetCurrentAvailableIpOutputCount() <= 0 && (ToggleState)cmbIpOutput.SelectedValue == ToggleState.ToggleState_On))
-                && (ChannelType)cmbChannel.SelectedValue != ChannelType.ChannelNone;
+                    || (GetCurrentAvailableIpOutputCount() <= 0 && (ToggleState)cmbIpOutput.SelectedValue == ToggleState.On))
+                && (ChannelType)cmbChannel.SelectedValue != ChannelType.None;
         }
 
         /// <summary>
@@ -739,7 +738,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
         private bool IsIpOutputDetailEnabled()
         {
             return cmbIpOutput.SelectedValue is ToggleState t
-                && t == ToggleState.ToggleState_On;
+                && t == ToggleState.On;
         }
 
         private void iconChannelSelect_Click(object sender, EventArgs e)

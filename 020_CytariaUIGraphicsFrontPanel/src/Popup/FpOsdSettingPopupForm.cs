@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Cytaria.Resource.Common;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using Third.Common.Application;
-using Third.Config.Variables;
 
 namespace Cytaria.UI.Graphics.FrontPanel.Popup
 {
@@ -84,14 +83,13 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 
             FontManager.SetupFonts(
                 GuiSelectMode.FrontPanel,
-                this.Controls,
-                btnOk, btnCancel, btnApply);
+                this.Controls, new Control[] { btnOk, btnCancel, btnApply });
             btnOk.Font = FrontPanelFontManager.ButtonFont;
             btnCancel.Font = FrontPanelFontManager.CancelButtonFont;
             btnApply.Font = FrontPanelFontManager.ApplyButtonFont;
 
             (Text) = (Resources.Str_OnScreenDisplay);
-            (lbChannel.Text) = (Resources.Str_Channel.AddLabelChar());
+            (lbChannel.Text) = (GuiHelper.AddLabelChar(Resources.Str_Channel));
             (lbSelectChannel.Text) = (Channel.ToString());
             (grpDisplay.Text) = (Resources.Str_OSD_Content);
             (chkCurrentTc.Text) = (Resources.Str_Timecode_Current);
@@ -99,11 +97,11 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             (chkAudioLevel.Text) = (Resources.Str_AudioLevelMeter);
             (chkContentName.Text) = (Resources.Str_DisplayMode_Title);
             (chkChannelIndicator.Text) = (Resources.Str_DisplayMode_ChannelVideoSourceIndicator);
-            (chkPreview.Text) = (Resources.Str_DisplayMode_Preview_Short.AddLabelChar() + " " + Resources.Str_DisplayMode_Preview_Long);
+            (chkPreview.Text) = (GuiHelper.AddLabelChar(Resources.Str_DisplayMode_Preview_Short) + " " + Resources.Str_DisplayMode_Preview_Long);
             (grpPosition.Text) = (Resources.Str_OSD_View);
-            (lbFontSize.Text) = (Resources.Str_FontSize.AddLabelChar());
-            (lbPositionHorz.Text) = (Resources.Str_AlignmentHorizontal.AddLabelChar());
-            (lbPositionVert.Text) = (Resources.Str_AlignmentVertical.AddLabelChar());
+            (lbFontSize.Text) = (GuiHelper.AddLabelChar(Resources.Str_FontSize));
+            (lbPositionHorz.Text) = (GuiHelper.AddLabelChar(Resources.Str_AlignmentHorizontal));
+            (lbPositionVert.Text) = (GuiHelper.AddLabelChar(Resources.Str_AlignmentVertical));
             (chkMargin.Text) = (Resources.Str_Margin);
             (chkBackground.Text) = (Resources.Str_Background);
             (btnOk.Text) = (Resources.Str_Common_BtnOK);
@@ -147,12 +145,12 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
         {
             Core.OsdSetting osd = OsdSetting;
             // option
-            chkCurrentTc.Checked = osd.Option.HasFlag(Core.OsdOption.CurrentTc);
-            chkRemainTc.Checked = osd.Option.HasFlag(Core.OsdOption.RemainTc);
-            chkAudioLevel.Checked = osd.Option.HasFlag(Core.OsdOption.AudioLevel);
+            chkCurrentTc.Checked = osd.Option.HasFlag(Core.OsdOption.CurrentTimeCode);
+            chkRemainTc.Checked = osd.Option.HasFlag(Core.OsdOption.RemainTimeCode);
+            chkAudioLevel.Checked = osd.Option.HasFlag(Core.OsdOption.AudioLevelMeter);
             chkContentName.Checked = osd.Option.HasFlag(Core.OsdOption.ContentName);
             chkChannelIndicator.Checked = osd.Option.HasFlag(Core.OsdOption.ChannelIndicator);
-            chkPreview.Checked = osd.Option.HasFlag(Core.OsdOption.NextPreview);
+            chkPreview.Checked = osd.Option.HasFlag(Core.OsdOption.Preview);
 
             // size, position
             GuiCommon.Osd.InitOsdFontSizeComboBox(
@@ -160,9 +158,9 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             GuiCommon.Osd.InitOsdPositionComboBox(
                 cmbPosHorz, cmbPosVert, osd.Position);
             // margin
-            chkMargin.Checked = !osd.Option.HasFlag(Core.OsdOption.NoMargin);
+            chkMargin.Checked = osd.Option.HasFlag(Core.OsdOption.UnderScan);
             // background
-            chkBackground.Checked = osd.Option.HasFlag(Core.OsdOption.BackGround);
+            chkBackground.Checked = osd.Option.HasFlag(Core.OsdOption.Background);
 
             // Must run last, after every control is loaded; a snapshot taken earlier would record
             // the designer defaults and leave Apply enabled with nothing changed.
@@ -174,19 +172,19 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             // Starts from the setting currently stored on the player, so any option bits this
             // dialog has no checkbox for keep their stored values.
             var osd = OsdSetting;
-            SetOption(chkCurrentTc.Checked, Core.OsdOption.CurrentTc, ref osd);
-            SetOption(chkRemainTc.Checked, Core.OsdOption.RemainTc, ref osd);
-            SetOption(chkAudioLevel.Checked, Core.OsdOption.AudioLevel, ref osd);
+            SetOption(chkCurrentTc.Checked, Core.OsdOption.CurrentTimeCode, ref osd);
+            SetOption(chkRemainTc.Checked, Core.OsdOption.RemainTimeCode, ref osd);
+            SetOption(chkAudioLevel.Checked, Core.OsdOption.AudioLevelMeter, ref osd);
             SetOption(chkContentName.Checked, Core.OsdOption.ContentName, ref osd);
             SetOption(chkChannelIndicator.Checked, Core.OsdOption.ChannelIndicator, ref osd);
-            SetOption(chkPreview.Checked, Core.OsdOption.NextPreview, ref osd);
+            SetOption(chkPreview.Checked, Core.OsdOption.Preview, ref osd);
 
             osd.Size = GuiCommon.Osd.SelectedOsdFontSize(cmbFontSize);
             osd.Position = GuiCommon.Osd.SelectedOsdPosition(cmbPosHorz, cmbPosVert);
-            // The Margin checkbox is inverted against the NoMargin flag: checked clears NoMargin,
-            // unchecked sets it, mirroring how InitControls loads it.
-            SetOption(!chkMargin.Checked, Core.OsdOption.NoMargin, ref osd);
-            SetOption(chkBackground.Checked, Core.OsdOption.BackGround, ref osd);
+            // The Margin checkbox is the UnderScan flag: checked sets it, unchecked clears it,
+            // mirroring how InitControls loads it.
+            SetOption(chkMargin.Checked, Core.OsdOption.UnderScan, ref osd);
+            SetOption(chkBackground.Checked, Core.OsdOption.Background, ref osd);
             #endregion /* gather */
 
             // apply

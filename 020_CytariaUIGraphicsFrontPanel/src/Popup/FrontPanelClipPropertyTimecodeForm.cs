@@ -7,6 +7,7 @@ using Cytaria.Resource.FrontPanel;
 using Cytaria.UI.Graphics.Workstation;
 using Third.Common;
 using Third.Common.Application;
+using ChannelType = Third.Common.Application.ChannelType;
 
 namespace Cytaria.UI.Graphics.FrontPanel.Popup
 {
@@ -72,7 +73,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
         {
             // Any state other than Source checked, including neither button checked, counts as
             // Specify.
-            get { return this.rbnSource.Checked ? TimeCodeSource.File : TimeCodeSource.Specify; }
+            get { return this.rbnSource.Checked ? TimeCodeSource.Source : TimeCodeSource.Direct; }
         }
 
         public long StartTimecodeFrame
@@ -91,7 +92,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 
             // A temporary clip that is not on the server always shows the file source with the
             // default text, and every control is disabled.
-            if (clip.State == ClipState.NotInServer && clip.IsTemporary)
+            if (clip.State == ClipState.Broken && clip.IsTemporary)
             {
                 this.rbnSource.Checked = true;
                 this.rbnSpecify.Checked = false;
@@ -101,7 +102,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             {
                 try
                 {
-                    if (clip.TimeCodeSource == TimeCodeSource.File)
+                    if (clip.TimeCodeSource == TimeCodeSource.Source)
                     {
                         var tc = AfxGetApp.Database.GetClipTimeCodeMarkIn(clip);
                         if (tc != null)
@@ -125,7 +126,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                     startTc = null;
                 }
 
-                this.rbnSource.Checked = clip.TimeCodeSource == TimeCodeSource.File;
+                this.rbnSource.Checked = clip.TimeCodeSource == TimeCodeSource.Source;
                 this.rbnSpecify.Checked = !this.rbnSource.Checked;
                 this.tbxStartTc.TextBox.Text = startTc != null ? startTc.ToString() : defaultTc;
             }
@@ -138,7 +139,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             if (_clip == null)
                 return;
 
-            if (_clip.State == ClipState.NotInServer && _clip.IsTemporary)
+            if (_clip.State == ClipState.Broken && _clip.IsTemporary)
             {
                 this.rbnSource.Enabled = false;
                 this.rbnSpecify.Enabled = false;
@@ -176,7 +177,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                 // Frame rate and drop-frame come from the current start timecode. High-rate mode
                 // is taken from Channel0.
                 if (FrontPanelAppForm.AppForm.Keypad.ShowTimecodeMode((string)startTc, (uint)startTc.FrameRate.N, (uint)startTc.FrameRate.D,
-                                                         startTc.IsDropFrame, Manager.Instance.IsHighRateMode(ChannelType.Channel0)) == DialogResult.OK)
+                                                         startTc.IsDropFrame, Manager.Instance.IsHighRateMode(ChannelType.R1)) == DialogResult.OK)
                 {
                     // By the time this runs, the OK handler has already stored the parsed value
                     // and updated the text.

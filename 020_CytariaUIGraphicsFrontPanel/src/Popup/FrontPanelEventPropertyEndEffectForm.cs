@@ -101,9 +101,9 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             {
                 if (this.cbxFadeOut.Checked)
                 {
-                    // Index 0 of the fade list maps to Transparent, and any other index maps to
+                    // Index 0 of the fade list maps to Black, and any other index maps to
                     // White. The list order in the resource string must match this mapping.
-                    return this.cmbFadeOut.SelectedIndex == 0 ? Cytaria.Contents.Database.EventFadeColor.Transparent : Cytaria.Contents.Database.EventFadeColor.White;
+                    return this.cmbFadeOut.SelectedIndex == 0 ? Cytaria.Contents.Database.EventFadeColor.Black : Cytaria.Contents.Database.EventFadeColor.White;
                 }
                 else
                 {
@@ -230,7 +230,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                             this.cbxFadeOut.Checked = false;
                             this.cmbFadeOut.SelectedIndex = 0;
                             break;
-                        case Cytaria.Contents.Database.EventFadeColor.Transparent:
+                        case Cytaria.Contents.Database.EventFadeColor.Black:
                             this.cbxFadeOut.Checked = true;
                             this.cmbFadeOut.SelectedIndex = 0;
                             break;
@@ -287,7 +287,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                 }
 
                 // Controller cannot control adjustment of alpha blending on any alpha blending mode except none.
-                this.lblEndEffectAlphaModeMessage.Visible = (Cytaria.UI.Graphics.Workstation.AfxGetApp.Player.GetAlphaMode(this.Channel) != Cytaria.FMH.Layer.AlphaModes.AM_None);
+                this.lblEndEffectAlphaModeMessage.Visible = (Cytaria.UI.Graphics.Workstation.AfxGetApp.Player.GetAlphaMode(this.Channel) != UI.AlphaMode.Off);
             }
             else
             {
@@ -295,7 +295,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 
                 this.cbxFadeOut.Enabled = true;
                 // Template values are compared case-insensitively. Anything other than "On" leaves
-                // fade off, and anything other than "White" selects Transparent.
+                // fade off, and anything other than "White" selects Black.
                 this.cbxFadeOut.Checked = string.Equals(FrontPanelConfigHelper.GetValue(FrontPanelConfigHelper.ConfigKey.Playlist_EventTemplate_Fadeout_Mode), "On", StringComparison.CurrentCultureIgnoreCase);
                 this.cmbFadeOut.SelectedIndex = string.Equals(FrontPanelConfigHelper.GetValue(FrontPanelConfigHelper.ConfigKey.Playlist_EventTemplate_Fadeout_Color), "White", StringComparison.CurrentCultureIgnoreCase) ? 1 : 0;
                 var durationValue = FrontPanelConfigHelper.GetValue(FrontPanelConfigHelper.ConfigKey.Playlist_EventTemplate_Fadeout_Duration);

@@ -13,6 +13,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
     using Cytaria.Contents.Database;
     using Cytaria.Resource.FrontPanel;
     using Cytaria.UI.Graphics.Workstation;
+    using TimeCode = Cytaria.UI.TimeCode;
 
     public class FrontPanelEventPropertyEventInfoForm : CytariaForm
     {
@@ -231,8 +232,8 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             // Event info area 
             this.tbxEventName.TextBox.Text = dbevent.EventName;
             // Any type other than Clip or Placeholder is shown as Playlist.
-            this.lblType.Text = dbevent.EventType == Event.Type.Clip ? strTypeClip
-                    : dbevent.EventType == Event.Type.Placeholder ? strTypePlaceholder
+            this.lblType.Text = dbevent.EventType == Event.Type.ClipEvent ? strTypeClip
+                    : dbevent.EventType == Event.Type.PlaceHolderEvent ? strTypePlaceholder
                     : strTypePlaylist;
             this.lblSourceName.Text = material.MaterialName;
             this.lblAlphaChannel.Text = material.HasAlpha() ? this.strAlphaChannelYes : this.strAlphaChannelNo;
@@ -245,7 +246,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             try
             {
                 material_tc = new TimeCode(material);
-                errormessage = material_tc.InvalidValue;
+                errormessage = (string)material_tc.InvalidValue;
             }
             catch
             {
@@ -421,7 +422,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                 return;
             }
 
-            this.tbxDuration.TextBox.Text = newDuration;
+            this.tbxDuration.TextBox.Text = (string)newDuration;
         }
 
         private void tbxAudioGain_Click(object sender, EventArgs e)

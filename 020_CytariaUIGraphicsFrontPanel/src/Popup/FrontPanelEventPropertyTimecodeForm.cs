@@ -1,10 +1,10 @@
 using Cytaria.Contents;
 using Cytaria.Contents.Database;
 using Cytaria.UI;
-using Cytaria.UI.Device;
 using Cytaria.UI.Graphics.Workstation;
 using System;
 using System.Linq;
+using Database = Cytaria.Contents.Database;
 
 namespace Cytaria.UI.Graphics.FrontPanel.Popup
 {
@@ -65,11 +65,11 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             {
                 if (rbnSpecify.Checked)
                 {
-                    return Database.TimeCodeSource.Specify;
+                    return Database.TimeCodeSource.Direct;
                 }
                 else if (rbnEventSetting.Checked)
                 {
-                    return Database.TimeCodeSource.EventSetting;               // 이벤트 설정 값.
+                    return Database.TimeCodeSource.Source;               // 이벤트 설정 값.
                 }
                 
                 return Database.TimeCodeSource.Source;
@@ -128,7 +128,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 
                 // Reading InvalidValue here throws when startTc is still null, which sends control
                 // to the catch block.
-                strInvalidText = startTc.InvalidValue;
+                strInvalidText = (string)startTc.InvalidValue;
             }            
             catch
             {
@@ -142,9 +142,9 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             // Setting Checked raises rbnSource_CheckedChanged, so loading an event also fires
             // TimecodeSettingChanged.
             rbnSource.Checked = dbevent.TimeCodeSource == Database.TimeCodeSource.Source;
-            rbnSpecify.Checked = dbevent.TimeCodeSource == Database.TimeCodeSource.Specify;
-            rbnEventSetting.Checked = dbevent.TimeCodeSource == Database.TimeCodeSource.EventSetting;
-            rbnEventSetting.Visible = dbevent.EventType == Database.Event.Type.Timeline;
+            rbnSpecify.Checked = dbevent.TimeCodeSource == Database.TimeCodeSource.Direct;
+            rbnEventSetting.Checked = dbevent.TimeCodeSource == Database.TimeCodeSource.Source;
+            rbnEventSetting.Visible = dbevent.EventType == Database.Event.Type.PlaylistEvent;
             tbxStartTc.TextBox.Text = startTc != null ? startTc.ToString() : strInvalidText;
             // This must run after startTc and the radio buttons are set, because the text box's
             // Enabled state depends on both.
@@ -212,7 +212,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 
                 // The keypad is given the start time's own frame rate and drop-frame flag so typed
                 // values are parsed on the same time base.
-                if (FrontPanelAppForm.AppForm.Keypad.ShowTimecodeMode(startTc, (uint)startTc.FrameRate.N, (uint)startTc.FrameRate.D, startTc.IsDropFrame, Manager.Instance.IsHighRateMode()) == System.Windows.Forms.DialogResult.OK)
+                if (FrontPanelAppForm.AppForm.Keypad.ShowTimecodeMode((string)startTc, (uint)startTc.FrameRate.N, (uint)startTc.FrameRate.D, startTc.IsDropFrame, Manager.Instance.IsHighRateMode()) == System.Windows.Forms.DialogResult.OK)
                 {
                     OnTimecodeSettingChanged();
                 }
@@ -241,7 +241,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             else
             {
                 startTc = tc;
-                tbxStartTc.TextBox.Text = startTc;
+                tbxStartTc.TextBox.Text = (string)startTc;
             }
         }
         private void TextBox_GotFocus(object sender, EventArgs e)

@@ -5,13 +5,11 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
-using Cytaria.UI.IpSetting;
+using static Cytaria.UI.IpSetting;
 using Cytaria.Resource.Common;
-using Cytaria.UI.Breakaway;
 using Third.Common;
 using Third.Common.Application;
-using Third.Util;
-using GuiCommon = Cytaria.UI.Graphics.Workstation.GuiCommon;
+using GuiCommon = Cytaria.UI.Graphics.GuiCommon;
 using System.Net;
 using System.Net.Sockets;
 

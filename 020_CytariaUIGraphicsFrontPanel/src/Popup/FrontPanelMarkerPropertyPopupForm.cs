@@ -4,11 +4,9 @@ using System.Windows.Forms;
 
 using Third.Common;
 using Third.Common.Application;
-using Third.Core.Engine;
-using Third.Core.DeviceManager;
 
 using Cytaria.UI.Graphics.Workstation;
-using Cytaria.UI.Graphics.Workstation.AfxGetApp;
+using static Cytaria.UI.Graphics.Workstation.AfxGetApp;
 
 using Cytaria.Resource.Common;
 using Cytaria.Resource.FrontPanel;
@@ -205,7 +203,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             // The current text, rate, scale and drop-frame flag are passed so the keypad opens on
             // the existing timecode in the same format.
             FrontPanelAppForm.AppForm.Keypad.ShowTimecodeMode(lastTimcode, lastVideoRate, lastVideoScale, this.cynodorTimeCodeCtrl.DropFrame, 
-                Cytaria.UI.Manager.Instance.IsHighRateMode(ChannelType.MainNormal));
+                Cytaria.UI.Manager.Instance.IsHighRateMode(ChannelType.R1));
 
             FrontPanelAppForm.AppForm.Keypad.OkButtonClicked -= new FrontPanelKeypadForm.OkButtonClickedEventHander(this.cynodorTimeCodeCtrl_Keypad_OkButtonClicked);
         }

@@ -174,24 +174,24 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
         {
             get
             {
-                // NONE is returned whenever "add" is not selected, whatever the fade-in checkbox
+                // None is returned whenever "add" is not selected, whatever the fade-in checkbox
                 // shows.
                 if (this.rbnAddStartEffect.Checked == false)
                 {
-                    return EventFadeColor.NONE;
+                    return EventFadeColor.None;
                 }
                 else
                 {
-                    // Only index 0 maps to INCREASE. Any other index, including -1 for no
-                    // selection, maps to DECREASE, so the item order loaded from the resource
+                    // Only index 0 maps to Black. Any other index, including -1 for no
+                    // selection, maps to White, so the item order loaded from the resource
                     // string matters.
                     if (this.cmbFadeIn.SelectedIndex != 0)
                     {
-                        return EventFadeColor.DECREASE;
+                        return EventFadeColor.White;
                     }
                     else
                     {
-                        return EventFadeColor.INCREASE;
+                        return EventFadeColor.Black;
                     }
                 }
             }
@@ -242,18 +242,18 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             {
                 if (this.rbnAddEndEffect.Checked == false)
                 {
-                   return EventFadeColor.NONE;
+                   return EventFadeColor.None;
                 }
                 else
                 {
-                    // Index 0 gives INCREASE. Every other index, including -1, gives DECREASE.
+                    // Index 0 gives Black. Every other index, including -1, gives White.
                     if (this.cmbFadeOut.SelectedIndex != 0)
                     {
-                        return EventFadeColor.DECREASE;
+                        return EventFadeColor.White;
                     }
                     else
                     {
-                        return EventFadeColor.INCREASE;
+                        return EventFadeColor.Black;
                     }
                 }
             }
@@ -304,7 +304,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
         {
             get
             {
-                EventEffect eventEffect = EventEffect.NONE;
+                EventEffect eventEffect = EventEffect.None;
 
                 // The action checkbox is not consulted here; EndEffectActionChangingEnabled
                 // decides whether this value is used. Anything other than an EventEffect in

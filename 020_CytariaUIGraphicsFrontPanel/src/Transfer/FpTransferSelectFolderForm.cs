@@ -10,9 +10,7 @@ using Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl;
 using ObmeZo;
 using Cytaria.Contents.Database;
 using Cytaria.Log;
-using Cytaria.UI.Graphics.FrontPanel.Common.Forms;
 using Cytaria.UI.Graphics.Workstation;
-using Cytaria.UI.Common;
 
 namespace Cytaria.UI.Graphics.FrontPanel.Transfer
 {
@@ -96,7 +94,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Transfer
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            Manager.Logger("Operation").Info("FpTransferSelectFolderForm::btnOk_Click()");
+            Third.Common.Logger.Operation.Info("FpTransferSelectFolderForm::btnOk_Click()");
             if (Type == SelectFolderType.Bin)
             {
                 if (this.Type == SelectFolderType.Bin)
@@ -126,7 +124,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Transfer
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            Manager.Logger("Operation").Info("FpTransferSelectFolderForm::btnCancel_Click()");
+            Third.Common.Logger.Operation.Info("FpTransferSelectFolderForm::btnCancel_Click()");
             this.DialogResult = DialogResult.Cancel;
             this.Close();
         }

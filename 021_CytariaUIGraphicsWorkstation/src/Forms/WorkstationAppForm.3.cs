@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
@@ -18,7 +18,6 @@ using Cytaria.UI.Graphics.Workstation.Controls;
 using Cytaria.Resource.Workstation;
 using Common_Resources = Cytaria.Resource.Common.Resources;
 using Third.Common.Application.Communication;
-using Third.Util;
 using Cytaria.UI.Graphics.Workstation.Forms.Tool.SyncBackup;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms
@@ -127,6 +126,15 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
         /// Closes this application.
         /// </summary>
         /// <param name="exitType">The type of exit.</param>
+        /// <summary>
+        /// Makes the next start of the machine boot into the maintenance environment; the caller
+        /// then restarts the machine.
+        /// </summary>
+        private void SwitchMainteProc()
+        {
+            Third.Common.Application.SwitchBootMode.ToMaintenance();
+        }
+
         private void AppClose(SystemExitType exitType)
         {
             // This flag stays set for the whole close sequence and is cleared only in the finally
@@ -142,13 +150,13 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
             string message;
             switch (exitCode)
             {
-            case SystemExitCode.SoftwareExit:
+            case SystemExitCode.CloseApplication:
                 message = "T2 is closing the application...";
                 break;
-            case SystemExitCode.ShutDown:
+            case SystemExitCode.SystemShutdown:
                 message = "T2 is shutting down...";
                 break;
-            case SystemExitCode.Restart:
+            case SystemExitCode.SystemReboot:
                 message = "T2 is restarting...";
                 break;
             default:
@@ -264,8 +272,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
         /// <returns>The result as <c>true</c> if cancelled.</returns>
         private bool CancelForUnload()
         {
-            // Stopping happens once for each recording channel. Every iteration stops through the
-            // Replay1st recorder form, the same way the GUI stop button does.
+            // Stopping happens once for each recording channel. Each channel stops through its own
+            // recorder form, the same way the GUI stop button does.
             if (this.m_frmMain != null)
             {
                 var channels = Manager.Instance.GetCurrentRecorderChannels()
@@ -276,7 +284,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
                     ////GUIのストップボタンと同じ処理にする(トリガーモードはわからない)
                     Logger.Process.Debug("===> Stop Recording");
                     Logger.Event.Debug("===> Stop Recording");
-                    this.m_frmMain.GetRecorderForm(ChannelType.Replay1st).TransportStop();
+                    this.m_frmMain.GetRecorderForm(channel).TransportStop();
                     Logger.Process.Debug("<=== Stop Recording");
                     Logger.Event.Debug("<=== Stop Recording");
                 }
@@ -755,7 +763,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
             // The default of true also covers any mode other than System or Workstation.
             bool isFrontPanelMode = true;
 
-            if (common.SelectMode == GuiSelectMode.System)
+            if (common.SelectMode == GuiSelectMode.FrontPanel)
             {
                 isFrontPanelMode = true;
             }
@@ -783,7 +791,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
         {
             Logger.Operation.Info($"{nameof(WorkstationAppForm)}::{nameof(systemMenuSwitchToFrontPanelMode_Click)}()");
 
-            if (common.SelectMode != GuiSelectMode.System)
+            if (common.SelectMode != GuiSelectMode.FrontPanel)
             {
                 // - EjectOnStop は停止機能参照ではなく UI のオートイジェクトボタン状態取得情報
                 //   UI が無いシステムタイプも存在するため、あくまでUIギミックとして設定項目が反映される
@@ -799,7 +807,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
                     {
                         Cursor.Current = Cursors.WaitCursor;
                         AfxGetApp.Util.PeekPaintMessage();
-                        common.SelectMode = GuiSelectMode.System;
+                        common.SelectMode = GuiSelectMode.FrontPanel;
                         Cursor.Current = Cursors.Default;
                     }
                 }
@@ -814,7 +822,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
                     foreach (var recorder in Manager.Instance.GetAllRecorders())
                     {
                         // Recorders that are not in BatchRecord mode switch without any prompt.
-                        if (recorder.ControlMode == Record.Mode.BatchRecord)
+                        if (recorder.ControlMode == Record.Mode.VTRBatch)
                         {
                             CynodorMessageDialogWindow mdlg = new CynodorMessageDialogWindow();
 
@@ -847,7 +855,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
                         using (new ScopedCursor(Cursors.WaitCursor))
                         {
                             AfxGetApp.Util.PeekPaintMessage(); // swap wait cursor
-                            common.SelectMode = GuiSelectMode.System;
+                            common.SelectMode = GuiSelectMode.FrontPanel;
                         }
                     }
                 }

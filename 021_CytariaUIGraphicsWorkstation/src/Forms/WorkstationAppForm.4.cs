@@ -11,15 +11,12 @@ using Cytaria.Log;
 using Cytaria.Log.Util;
 using Cytaria.Resource.Common;
 using Cytaria.UI.Graphics.Customize.KeyboardShortcut;
-using Cytaria.UI.Graphics.Shared;
-using Cytaria.UI.Graphics.Workstation.Helper;
 using Cytaria.UI.Graphics.Workstation.Forms.Channel;
 using Cytaria.UI.Graphics.Workstation.Forms.Contents;
 using Cytaria.UI.Graphics.Workstation.Lib;
-using Cytaria.UI.Graphics.Workstation.Forms.Console.ClipCutTimelineConfig;
-using Cytaria.UI.ShareFolder;
 using Third.Common.Application;
 using AppLogger = Third.Common.Logger;
+using Message = System.Windows.Forms.Message;
 namespace Cytaria.UI.Graphics.Workstation.Forms
 {
     /// <summary>
@@ -634,7 +631,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
             AppLogger.Operation.Info("WorkstationAppForm::OnCurrentChannelChanged()");
             // Hardware settings are switched only in channel mode. HDD remaining space is
             // refreshed after the switch because it depends on the current hardware settings.
-            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.GUI_CHANNEL)
+            if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.Workstation)
             {
                 AfxGetApp.Channel.ChangeCurrentHardwareSettings();
                 UpdateHDDRemainLabel(); // HardSetting 変更後に 再取得
@@ -654,7 +651,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
         {
             AppLogger.Operation.Info("WorkstationAppForm::OnDriveNotifyEx_DeviceArrived()");
 
-            if ((GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.GUI_CHANNEL)
+            if ((GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.Workstation)
                      && m_frmBin != null)
             {
                 DriveNotifyExEventHandler invoker = (sender1, e1) => m_frmBin.OnDriveNotify_DeviceArrived(sender1, e1);

@@ -1,119 +1,27 @@
-using AfxGetApp;
-using AfxGetApp.Transfer;
-using AfxGetApp.Transport;
+using static Cytaria.UI.Graphics.Workstation.AfxGetApp.Transfer;
+using static Cytaria.UI.Graphics.Workstation.AfxGetApp.Transport;
 using Cytaria;
-using Cytaria.Config.MachineName;
 using Cytaria.Contents.Transfer;
-using Cytaria.CorrosionDetector;
-using Cytaria.Environment.Variable;
-using Cytaria.Environment.Variable.Transfer;
-using Cytaria.FTP.Neutral.Model.Common;
-using Cytaria.FTP.Neutral.Model.OperateJob;
-using Cytaria.FTP.Neutral.Toolkit.Model.Common;
-using Cytaria.FTP.Neutral.Toolkit.Model.OperateJob;
-using Cytaria.FTP.Neutral.Toolkit.Operator.Request;
-using Cytaria.FTP.Neutral.Toolkit.Operator.Response;
 using Cytaria.Log.Util;
-using Cytaria.Maintenance.Dentel;
-using Cytaria.Mainte.Offlines;
-using Cytaria.Model.Common;
-using Cytaria.Model.Display;
-using Cytaria.Model.Job;
-using Cytaria.Model.Machine;
-using Cytaria.Model.MachineCondition;
-using Cytaria.Model.Setting.ChamberConfiguration;
-using Cytaria.NetStatus;
 using Cytaria.Resource.Common;
-using Cytaria.Resource.Common.String;
-using Cytaria.Resource.Common.Text;
-using Cytaria.Resource.File.Common;
-using Cytaria.Resource.File.Operation;
-using Cytaria.Resource.File.Value;
 using Cytaria.UI;
-using Cytaria.Util.Path;
-using Cytaria.WatchFolder;
 using System.Drawing;
 using System.Windows.Forms;
-using Cytaria.UI.Graphics.Workstation.Control;
-using Cytaria.UI.Graphics.Workstation.Forms.Setting.UA.Control;
-using Cytaria.UI.Graphics.Workstation.Forms.Setting.UA.Control.Common;
-using Cytaria.UI.Graphics.Workstation.Forms.Setting.UA.Control.Common.File;
-using Cytaria.UI.Graphics.Workstation.Forms.Setting.UA.Control.Common.File.TemporarySave;
-using Cytaria.UI.Graphics.Workstation.Forms.Setting.UA.Control.DF04.AssemblyDefinition;
-using Cytaria.UI.Graphics.Workstation.Forms.Setting.UA.Control.DF04.LayoutDefinition;
-using Cytaria.UI.Graphics.Workstation.Forms.Setting.UA.Control.DF04.MachineOperationDefinition;
 using Cytaria.UI.Graphics.Workstation.Lib;
 using Cytaria.UI.Graphics.Workstation.Properties;
-using Cytaria.UI.ShareFolder;
 using System;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms.VisualStyles;
 using Third.Common;
 using Third.Common.Application;
-using Third.Common.Application.Public;
-using Third.Common.General;
 using static Third.Common.Logger;
-using Third.Core.DeviceManager.BroadcastNotification;
-using Third.Core.DeviceManager.Devices.SerialMedia;
-using Third.Util;
-using Channel = AfxGetApp.Transport.Channel;
 using ChannelType = Third.Common.Application.ChannelType;
-using Machine = Cytaria.Model.Machine.Machine;
-using DoorState = Cytaria.Model.MachineCondition.DoorState;
-using Cytaria.Mainte.Offlines.Tools;
-using Cytaria.Mainte.Offlines.Tools.Models;
-using Third.Core.SmartHub;
-using Third.Core.DeviceManager.Devices.HID;
-using Third.Core.DeviceManager.Helpers;
-using Cytaria.Mainte.Dentel.Tools.Utility;
-using Cytaria.Mainte.Dentel.Forms.Setting.Network;
-using Cytaria.Contents.Network;
 using Cytaria.Config;
-using Cytaria.Ftp;
-using Cytaria.Resource.Common.Dialog;
 using Cytaria.NetshUtil;
-using Cytaria.FTP.Neutral.Model.OperateJob.InitializeCurrentJob;
-using Cytaria.FTP.Neutral.Toolkit.Operator.Response.OperateJob.InitializeCurrentJob;
-using Cytaria.FTP.Neutral.ProgramAbstractInterface.CommonInterface;
-using Cytaria.FTP.Neutral.Model.DownloadFile.Common;
-using Cytaria.FTP.Neutral.Model.UploadFile.Common;
-using Cytaria.Util.File;
 using System.Net.NetworkInformation;
-using Third.Util.CSV;
-using Third.Util.Filer;
-using Cytaria.Resource.File.Operation.FileMaintenance.RsdFileDelete;
-using Cytaria.FTP.Neutral.Model.UploadFile.MtRsd;
-using Cytaria.FTP.Work;
-using Cytaria.Mainte.Offlines.Tools.Utils;
-using Cytaria.UI.Graphics.Workstation.Forms.Designable.ErrorScreen;
-using Cytaria.Mainte.Dentel.Tools.Common;
-using Third.Core.DeviceManager.Devices.HID.Text;
-using Cytaria.Contents.Workstation.Operation.GroupedDBMS;
-using Cytaria.UI.Graphics.Workstation.Graphics.Record;
 using Cytaria.UI.Graphics.Workstation.Forms.Tool.Log;
-using Cytaria.UI.Graphics.Workstation.Forms.Category.PD02.Recipe;
-using Cytaria.UI.Graphics.Workstation.Forms.Category.PD02.Recipe.Production;
-using Third.Core.DeviceManager.Devices.HID.Text.Adapters;
 using System.Media;
-using Third.Common.Application.Public.SystemConfiguration;
-using Cytaria.UI.Graphics.Workstation.Forms.Category.PD02.Recipe.Technology;
-using Cytaria.UI.Graphics.Workstation.Forms.Category.PD02.Recipe.Technology.Process;
-using Cytaria.WorkstationProcess.Neutral.Common.Control.Data;
-using Cytaria.WorkstationProcess.Neutral.Common.Control.RemoteInputConfirmDialog;
-using Cytaria.UI.Graphics.Workstation.Forms.Category.PD02.Recipe.Multi;
-using Cytaria.UI.Graphics.Workstation.Control.PreparationInformation;
 using ObmeZo;
-using Cytaria.UI.Graphics.Workstation.Forms.Designable.Mask;
-using Cytaria.Contents.Workstation.Operation.Functions.PlacementLogManagement;
-using Cytaria.Tcp.Neutoral.ServerMessage;
-using AfxGetApp.Control;
-using Cytaria.ProgramAbstractInterface.CommonInterface;
-using Cytaria.Control;
-using AfxGetApp.Job;
-using Cytaria.UI.Graphics.Workstation.Forms.Designable.DataBuilder;
-using AfxGetApp.LoadBalance;
-using Cytaria.UI.Graphics.Workstation.Forms.Designable.Communication;
-using Cytaria.UI.Graphics.Workstation.Forms.Designable.EquipmentSetting;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms
 {
@@ -123,13 +31,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
         /// Severity of the warning currently shown on the log icon. None means no icon is shown,
         /// and the click handler uses the value to pick the viewer's filter.
         /// </summary>
-        private enum LogErrorIconLevel
-        {
-            None,
-            Warning,
-            Error
-        }
-
         /// <summary>
         /// The hand cursor appears only while an icon image is set, because clicks do nothing when
         /// there is no image.
@@ -449,188 +350,188 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
  /// item numbers keep their leading zero (for example "05", not "5"). P1Ch covers "00" to "99" and
  /// P2Ch covers "00" to "55". All of them pass false as the second argument.
  /// </summary>
- public void KS_Gen_P1Ch_Load_00() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "00");}
-        public void KS_Gen_P1Ch_Load_01() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "01");}
-        public void KS_Gen_P1Ch_Load_02() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "02");}
-        public void KS_Gen_P1Ch_Load_03() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "03");}
-        public void KS_Gen_P1Ch_Load_04() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "04");}
-        public void KS_Gen_P1Ch_Load_05() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "05");}
-        public void KS_Gen_P1Ch_Load_06() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "06");}
-        public void KS_Gen_P1Ch_Load_07() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "07");}
-        public void KS_Gen_P1Ch_Load_08() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "08");}
-        public void KS_Gen_P1Ch_Load_09() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "09");}
-        public void KS_Gen_P1Ch_Load_10() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "10");}
+ public void KS_Gen_P1Ch_Load_00() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "00");}
+        public void KS_Gen_P1Ch_Load_01() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "01");}
+        public void KS_Gen_P1Ch_Load_02() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "02");}
+        public void KS_Gen_P1Ch_Load_03() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "03");}
+        public void KS_Gen_P1Ch_Load_04() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "04");}
+        public void KS_Gen_P1Ch_Load_05() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "05");}
+        public void KS_Gen_P1Ch_Load_06() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "06");}
+        public void KS_Gen_P1Ch_Load_07() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "07");}
+        public void KS_Gen_P1Ch_Load_08() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "08");}
+        public void KS_Gen_P1Ch_Load_09() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "09");}
+        public void KS_Gen_P1Ch_Load_10() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "10");}
 
-        public void KS_Gen_P1Ch_Load_11() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "11");}
-        public void KS_Gen_P1Ch_Load_12() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "12");}
-        public void KS_Gen_P1Ch_Load_13() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "13");}
-        public void KS_Gen_P1Ch_Load_14() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "14");}
-        public void KS_Gen_P1Ch_Load_15() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "15");}
-        public void KS_Gen_P1Ch_Load_16() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "16");}
-        public void KS_Gen_P1Ch_Load_17() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "17");}
-        public void KS_Gen_P1Ch_Load_18() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "18");}
-        public void KS_Gen_P1Ch_Load_19() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "19");}
-        public void KS_Gen_P1Ch_Load_20() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "20");}
+        public void KS_Gen_P1Ch_Load_11() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "11");}
+        public void KS_Gen_P1Ch_Load_12() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "12");}
+        public void KS_Gen_P1Ch_Load_13() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "13");}
+        public void KS_Gen_P1Ch_Load_14() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "14");}
+        public void KS_Gen_P1Ch_Load_15() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "15");}
+        public void KS_Gen_P1Ch_Load_16() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "16");}
+        public void KS_Gen_P1Ch_Load_17() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "17");}
+        public void KS_Gen_P1Ch_Load_18() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "18");}
+        public void KS_Gen_P1Ch_Load_19() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "19");}
+        public void KS_Gen_P1Ch_Load_20() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "20");}
 
-        public void KS_Gen_P1Ch_Load_21() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "21");}
-        public void KS_Gen_P1Ch_Load_22() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "22");}
-        public void KS_Gen_P1Ch_Load_23() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "23");}
-        public void KS_Gen_P1Ch_Load_24() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "24");}
-        public void KS_Gen_P1Ch_Load_25() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "25");}
-        public void KS_Gen_P1Ch_Load_26() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "26");}
-        public void KS_Gen_P1Ch_Load_27() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "27");}
-        public void KS_Gen_P1Ch_Load_28() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "28");}
-        public void KS_Gen_P1Ch_Load_29() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "29");}
-        public void KS_Gen_P1Ch_Load_30() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "30");}
+        public void KS_Gen_P1Ch_Load_21() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "21");}
+        public void KS_Gen_P1Ch_Load_22() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "22");}
+        public void KS_Gen_P1Ch_Load_23() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "23");}
+        public void KS_Gen_P1Ch_Load_24() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "24");}
+        public void KS_Gen_P1Ch_Load_25() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "25");}
+        public void KS_Gen_P1Ch_Load_26() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "26");}
+        public void KS_Gen_P1Ch_Load_27() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "27");}
+        public void KS_Gen_P1Ch_Load_28() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "28");}
+        public void KS_Gen_P1Ch_Load_29() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "29");}
+        public void KS_Gen_P1Ch_Load_30() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "30");}
 
-        public void KS_Gen_P1Ch_Load_31() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "31");}
-        public void KS_Gen_P1Ch_Load_32() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "32");}
-        public void KS_Gen_P1Ch_Load_33() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "33");}
-        public void KS_Gen_P1Ch_Load_34() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "34");}
-        public void KS_Gen_P1Ch_Load_35() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "35");}
-        public void KS_Gen_P1Ch_Load_36() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "36");}
-        public void KS_Gen_P1Ch_Load_37() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "37");}
-        public void KS_Gen_P1Ch_Load_38() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "38");}
-        public void KS_Gen_P1Ch_Load_39() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "39");}
-        public void KS_Gen_P1Ch_Load_40() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "40");}
+        public void KS_Gen_P1Ch_Load_31() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "31");}
+        public void KS_Gen_P1Ch_Load_32() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "32");}
+        public void KS_Gen_P1Ch_Load_33() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "33");}
+        public void KS_Gen_P1Ch_Load_34() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "34");}
+        public void KS_Gen_P1Ch_Load_35() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "35");}
+        public void KS_Gen_P1Ch_Load_36() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "36");}
+        public void KS_Gen_P1Ch_Load_37() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "37");}
+        public void KS_Gen_P1Ch_Load_38() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "38");}
+        public void KS_Gen_P1Ch_Load_39() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "39");}
+        public void KS_Gen_P1Ch_Load_40() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "40");}
 
-        public void KS_Gen_P1Ch_Load_41() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "41");}
-        public void KS_Gen_P1Ch_Load_42() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "42");}
-        public void KS_Gen_P1Ch_Load_43() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "43");}
-        public void KS_Gen_P1Ch_Load_44() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "44");}
-        public void KS_Gen_P1Ch_Load_45() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "45");}
-        public void KS_Gen_P1Ch_Load_46() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "46");}
-        public void KS_Gen_P1Ch_Load_47() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "47");}
-        public void KS_Gen_P1Ch_Load_48() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "48");}
-        public void KS_Gen_P1Ch_Load_49() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "49");}
-        public void KS_Gen_P1Ch_Load_50() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "50");}
+        public void KS_Gen_P1Ch_Load_41() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "41");}
+        public void KS_Gen_P1Ch_Load_42() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "42");}
+        public void KS_Gen_P1Ch_Load_43() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "43");}
+        public void KS_Gen_P1Ch_Load_44() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "44");}
+        public void KS_Gen_P1Ch_Load_45() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "45");}
+        public void KS_Gen_P1Ch_Load_46() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "46");}
+        public void KS_Gen_P1Ch_Load_47() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "47");}
+        public void KS_Gen_P1Ch_Load_48() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "48");}
+        public void KS_Gen_P1Ch_Load_49() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "49");}
+        public void KS_Gen_P1Ch_Load_50() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "50");}
 
-        public void KS_Gen_P1Ch_Load_51() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "51");}
-        public void KS_Gen_P1Ch_Load_52() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "52");}
-        public void KS_Gen_P1Ch_Load_53() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "53");}
-        public void KS_Gen_P1Ch_Load_54() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "54");}
-        public void KS_Gen_P1Ch_Load_55() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "55");}
+        public void KS_Gen_P1Ch_Load_51() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "51");}
+        public void KS_Gen_P1Ch_Load_52() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "52");}
+        public void KS_Gen_P1Ch_Load_53() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "53");}
+        public void KS_Gen_P1Ch_Load_54() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "54");}
+        public void KS_Gen_P1Ch_Load_55() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "55");}
 
-        public void KS_Gen_P1Ch_Load_56() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "56");}
-        public void KS_Gen_P1Ch_Load_57() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "57");}
-        public void KS_Gen_P1Ch_Load_58() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "58");}
-        public void KS_Gen_P1Ch_Load_59() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "59");}
-        public void KS_Gen_P1Ch_Load_60() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "60");}
+        public void KS_Gen_P1Ch_Load_56() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "56");}
+        public void KS_Gen_P1Ch_Load_57() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "57");}
+        public void KS_Gen_P1Ch_Load_58() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "58");}
+        public void KS_Gen_P1Ch_Load_59() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "59");}
+        public void KS_Gen_P1Ch_Load_60() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "60");}
 
-        public void KS_Gen_P1Ch_Load_61() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "61");}
-        public void KS_Gen_P1Ch_Load_62() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "62");}
-        public void KS_Gen_P1Ch_Load_63() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "63");}
-        public void KS_Gen_P1Ch_Load_64() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "64");}
-        public void KS_Gen_P1Ch_Load_65() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "65");}
+        public void KS_Gen_P1Ch_Load_61() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "61");}
+        public void KS_Gen_P1Ch_Load_62() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "62");}
+        public void KS_Gen_P1Ch_Load_63() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "63");}
+        public void KS_Gen_P1Ch_Load_64() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "64");}
+        public void KS_Gen_P1Ch_Load_65() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "65");}
 
-        public void KS_Gen_P1Ch_Load_66() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "66");}
-        public void KS_Gen_P1Ch_Load_67() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "67");}
-        public void KS_Gen_P1Ch_Load_68() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "68");}
-        public void KS_Gen_P1Ch_Load_69() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "69");}
-        public void KS_Gen_P1Ch_Load_70() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "70");}
+        public void KS_Gen_P1Ch_Load_66() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "66");}
+        public void KS_Gen_P1Ch_Load_67() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "67");}
+        public void KS_Gen_P1Ch_Load_68() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "68");}
+        public void KS_Gen_P1Ch_Load_69() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "69");}
+        public void KS_Gen_P1Ch_Load_70() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "70");}
 
-        public void KS_Gen_P1Ch_Load_71() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "71");}
-        public void KS_Gen_P1Ch_Load_72() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "72");}
-        public void KS_Gen_P1Ch_Load_73() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "73");}
-        public void KS_Gen_P1Ch_Load_74() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "74");}
-        public void KS_Gen_P1Ch_Load_75() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "75");}
+        public void KS_Gen_P1Ch_Load_71() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "71");}
+        public void KS_Gen_P1Ch_Load_72() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "72");}
+        public void KS_Gen_P1Ch_Load_73() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "73");}
+        public void KS_Gen_P1Ch_Load_74() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "74");}
+        public void KS_Gen_P1Ch_Load_75() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "75");}
 
-        public void KS_Gen_P1Ch_Load_76() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "76");}
-        public void KS_Gen_P1Ch_Load_77() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "77");}
-        public void KS_Gen_P1Ch_Load_78() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "78");}
-        public void KS_Gen_P1Ch_Load_79() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "79");}
-        public void KS_Gen_P1Ch_Load_80() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "80");}
+        public void KS_Gen_P1Ch_Load_76() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "76");}
+        public void KS_Gen_P1Ch_Load_77() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "77");}
+        public void KS_Gen_P1Ch_Load_78() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "78");}
+        public void KS_Gen_P1Ch_Load_79() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "79");}
+        public void KS_Gen_P1Ch_Load_80() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "80");}
 
-        public void KS_Gen_P1Ch_Load_81() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "81");}
-        public void KS_Gen_P1Ch_Load_82() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "82");}
-        public void KS_Gen_P1Ch_Load_83() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "83");}
-        public void KS_Gen_P1Ch_Load_84() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "84");}
-        public void KS_Gen_P1Ch_Load_85() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "85");}
+        public void KS_Gen_P1Ch_Load_81() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "81");}
+        public void KS_Gen_P1Ch_Load_82() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "82");}
+        public void KS_Gen_P1Ch_Load_83() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "83");}
+        public void KS_Gen_P1Ch_Load_84() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "84");}
+        public void KS_Gen_P1Ch_Load_85() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "85");}
 
-        public void KS_Gen_P1Ch_Load_86() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "86");}
-        public void KS_Gen_P1Ch_Load_87() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "87");}
-        public void KS_Gen_P1Ch_Load_88() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "88");}
-        public void KS_Gen_P1Ch_Load_89() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "89");}
-        public void KS_Gen_P1Ch_Load_90() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "90");}
+        public void KS_Gen_P1Ch_Load_86() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "86");}
+        public void KS_Gen_P1Ch_Load_87() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "87");}
+        public void KS_Gen_P1Ch_Load_88() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "88");}
+        public void KS_Gen_P1Ch_Load_89() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "89");}
+        public void KS_Gen_P1Ch_Load_90() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "90");}
 
-        public void KS_Gen_P1Ch_Load_91() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "91");}
-        public void KS_Gen_P1Ch_Load_92() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "92");}
-        public void KS_Gen_P1Ch_Load_93() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "93");}
-        public void KS_Gen_P1Ch_Load_94() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "94");}
-        public void KS_Gen_P1Ch_Load_95() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "95");}
+        public void KS_Gen_P1Ch_Load_91() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "91");}
+        public void KS_Gen_P1Ch_Load_92() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "92");}
+        public void KS_Gen_P1Ch_Load_93() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "93");}
+        public void KS_Gen_P1Ch_Load_94() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "94");}
+        public void KS_Gen_P1Ch_Load_95() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "95");}
 
-        public void KS_Gen_P1Ch_Load_96() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "96");}
-        public void KS_Gen_P1Ch_Load_97() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "97");}
-        public void KS_Gen_P1Ch_Load_98() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "98");}
-        public void KS_Gen_P1Ch_Load_99() {KS_Gen_xxCh_Load_x(ChannelType.P1Ch, false, "99");}
+        public void KS_Gen_P1Ch_Load_96() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "96");}
+        public void KS_Gen_P1Ch_Load_97() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "97");}
+        public void KS_Gen_P1Ch_Load_98() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "98");}
+        public void KS_Gen_P1Ch_Load_99() {KS_Gen_xxCh_Load_x(ChannelType.P1, false, "99");}
         /// <summary>
         /// From here on, the channel switches to P2Ch. Numbering restarts at "00".
         /// </summary>
-        public void KS_Gen_P2Ch_Load_00() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "00");}
+        public void KS_Gen_P2Ch_Load_00() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "00");}
 
-        public void KS_Gen_P2Ch_Load_01() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "01");}
-        public void KS_Gen_P2Ch_Load_02() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "02");}
-        public void KS_Gen_P2Ch_Load_03() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "03");}
-        public void KS_Gen_P2Ch_Load_04() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "04");}
-        public void KS_Gen_P2Ch_Load_05() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "05");}
-        public void KS_Gen_P2Ch_Load_06() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "06");}
-        public void KS_Gen_P2Ch_Load_07() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "07");}
-        public void KS_Gen_P2Ch_Load_08() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "08");}
-        public void KS_Gen_P2Ch_Load_09() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "09");}
-        public void KS_Gen_P2Ch_Load_10() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "10");}
+        public void KS_Gen_P2Ch_Load_01() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "01");}
+        public void KS_Gen_P2Ch_Load_02() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "02");}
+        public void KS_Gen_P2Ch_Load_03() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "03");}
+        public void KS_Gen_P2Ch_Load_04() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "04");}
+        public void KS_Gen_P2Ch_Load_05() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "05");}
+        public void KS_Gen_P2Ch_Load_06() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "06");}
+        public void KS_Gen_P2Ch_Load_07() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "07");}
+        public void KS_Gen_P2Ch_Load_08() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "08");}
+        public void KS_Gen_P2Ch_Load_09() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "09");}
+        public void KS_Gen_P2Ch_Load_10() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "10");}
 
-        public void KS_Gen_P2Ch_Load_11() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "11");}
-        public void KS_Gen_P2Ch_Load_12() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "12");}
-        public void KS_Gen_P2Ch_Load_13() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "13");}
-        public void KS_Gen_P2Ch_Load_14() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "14");}
-        public void KS_Gen_P2Ch_Load_15() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "15");}
-        public void KS_Gen_P2Ch_Load_16() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "16");}
-        public void KS_Gen_P2Ch_Load_17() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "17");}
-        public void KS_Gen_P2Ch_Load_18() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "18");}
-        public void KS_Gen_P2Ch_Load_19() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "19");}
-        public void KS_Gen_P2Ch_Load_20() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "20");}
+        public void KS_Gen_P2Ch_Load_11() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "11");}
+        public void KS_Gen_P2Ch_Load_12() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "12");}
+        public void KS_Gen_P2Ch_Load_13() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "13");}
+        public void KS_Gen_P2Ch_Load_14() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "14");}
+        public void KS_Gen_P2Ch_Load_15() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "15");}
+        public void KS_Gen_P2Ch_Load_16() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "16");}
+        public void KS_Gen_P2Ch_Load_17() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "17");}
+        public void KS_Gen_P2Ch_Load_18() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "18");}
+        public void KS_Gen_P2Ch_Load_19() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "19");}
+        public void KS_Gen_P2Ch_Load_20() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "20");}
 
-        public void KS_Gen_P2Ch_Load_21() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "21");}
-        public void KS_Gen_P2Ch_Load_22() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "22");}
-        public void KS_Gen_P2Ch_Load_23() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "23");}
-        public void KS_Gen_P2Ch_Load_24() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "24");}
-        public void KS_Gen_P2Ch_Load_25() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "25");}
-        public void KS_Gen_P2Ch_Load_26() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "26");}
-        public void KS_Gen_P2Ch_Load_27() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "27");}
-        public void KS_Gen_P2Ch_Load_28() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "28");}
-        public void KS_Gen_P2Ch_Load_29() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "29");}
-        public void KS_Gen_P2Ch_Load_30() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "30");}
+        public void KS_Gen_P2Ch_Load_21() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "21");}
+        public void KS_Gen_P2Ch_Load_22() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "22");}
+        public void KS_Gen_P2Ch_Load_23() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "23");}
+        public void KS_Gen_P2Ch_Load_24() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "24");}
+        public void KS_Gen_P2Ch_Load_25() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "25");}
+        public void KS_Gen_P2Ch_Load_26() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "26");}
+        public void KS_Gen_P2Ch_Load_27() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "27");}
+        public void KS_Gen_P2Ch_Load_28() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "28");}
+        public void KS_Gen_P2Ch_Load_29() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "29");}
+        public void KS_Gen_P2Ch_Load_30() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "30");}
 
-        public void KS_Gen_P2Ch_Load_31() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "31");}
-        public void KS_Gen_P2Ch_Load_32() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "32");}
-        public void KS_Gen_P2Ch_Load_33() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "33");}
-        public void KS_Gen_P2Ch_Load_34() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "34");}
-        public void KS_Gen_P2Ch_Load_35() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "35");}
-        public void KS_Gen_P2Ch_Load_36() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "36");}
-        public void KS_Gen_P2Ch_Load_37() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "37");}
-        public void KS_Gen_P2Ch_Load_38() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "38");}
-        public void KS_Gen_P2Ch_Load_39() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "39");}
-        public void KS_Gen_P2Ch_Load_40() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "40");}
+        public void KS_Gen_P2Ch_Load_31() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "31");}
+        public void KS_Gen_P2Ch_Load_32() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "32");}
+        public void KS_Gen_P2Ch_Load_33() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "33");}
+        public void KS_Gen_P2Ch_Load_34() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "34");}
+        public void KS_Gen_P2Ch_Load_35() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "35");}
+        public void KS_Gen_P2Ch_Load_36() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "36");}
+        public void KS_Gen_P2Ch_Load_37() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "37");}
+        public void KS_Gen_P2Ch_Load_38() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "38");}
+        public void KS_Gen_P2Ch_Load_39() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "39");}
+        public void KS_Gen_P2Ch_Load_40() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "40");}
 
-        public void KS_Gen_P2Ch_Load_41() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "41");}
-        public void KS_Gen_P2Ch_Load_42() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "42");}
-        public void KS_Gen_P2Ch_Load_43() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "43");}
-        public void KS_Gen_P2Ch_Load_44() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "44");}
-        public void KS_Gen_P2Ch_Load_45() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "45");}
-        public void KS_Gen_P2Ch_Load_46() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "46");}
-        public void KS_Gen_P2Ch_Load_47() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "47");}
-        public void KS_Gen_P2Ch_Load_48() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "48");}
-        public void KS_Gen_P2Ch_Load_49() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "49");}
-        public void KS_Gen_P2Ch_Load_50() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "50");}
+        public void KS_Gen_P2Ch_Load_41() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "41");}
+        public void KS_Gen_P2Ch_Load_42() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "42");}
+        public void KS_Gen_P2Ch_Load_43() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "43");}
+        public void KS_Gen_P2Ch_Load_44() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "44");}
+        public void KS_Gen_P2Ch_Load_45() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "45");}
+        public void KS_Gen_P2Ch_Load_46() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "46");}
+        public void KS_Gen_P2Ch_Load_47() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "47");}
+        public void KS_Gen_P2Ch_Load_48() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "48");}
+        public void KS_Gen_P2Ch_Load_49() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "49");}
+        public void KS_Gen_P2Ch_Load_50() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "50");}
 
-        public void KS_Gen_P2Ch_Load_51() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "51");}
-        public void KS_Gen_P2Ch_Load_52() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "52");}
-        public void KS_Gen_P2Ch_Load_53() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "53");}
-        public void KS_Gen_P2Ch_Load_54() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "54");}
+        public void KS_Gen_P2Ch_Load_51() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "51");}
+        public void KS_Gen_P2Ch_Load_52() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "52");}
+        public void KS_Gen_P2Ch_Load_53() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "53");}
+        public void KS_Gen_P2Ch_Load_54() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "54");}
         /// <summary>
         /// The P2Ch shortcuts end at "55". A higher P2Ch number has no entry point here.
         /// </summary>
-        public void KS_Gen_P2Ch_Load_55() {KS_Gen_xxCh_Load_x(ChannelType.P2Ch, false, "55");}
+        public void KS_Gen_P2Ch_Load_55() {KS_Gen_xxCh_Load_x(ChannelType.P2, false, "55");}
         #endregion
     }
 }

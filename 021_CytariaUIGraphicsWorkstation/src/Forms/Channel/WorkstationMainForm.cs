@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -14,6 +14,7 @@ using Third.Common.Application;
 using Third.Common;
 using Logger = Third.Common.Logger;
 using Third.Config;
+using Playlist = Cytaria.Contents.Database.Playlist;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
 {
@@ -90,6 +91,12 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
         private WsChannelTab GetChannelTab(ChannelType ch)
         {
             return ChannelTabs?.Find(p => p.Channel == ch);
+        }
+
+        /// <summary>The tab of a channel on the left of the window, or null when it has none.</summary>
+        public WsChannelTab GetChannelTabOf(ChannelType ch)
+        {
+            return GetChannelTab(ch);
         }
         private void InitTab()
         {
@@ -814,7 +821,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
                 // sync play is on, then the alpha player channel while alpha mode is on, and
                 // otherwise the channel itself.
                 var profileKey = Cytaria.UI.Graphics.Workstation.AfxGetApp.Config.GetChannelProfile(Cytaria.UI.Graphics.Workstation.AfxGetApp.Config.IsSyncPlayMode(ch) ? Cytaria.UI.Graphics.Workstation.AfxGetApp.Channel.GetMasterChannle(ch) :
-                                                                                                  Cytaria.UI.Graphics.Workstation.AfxGetApp.Channel.IsAlphaMode(ch) ? Cytaria.UI.Graphics.Workstation.AfxGetApp.Channel.GetAlphaPlayer(AlphaMode.Alpha).Channel :
+                                                                                                  Cytaria.UI.Graphics.Workstation.AfxGetApp.Channel.IsAlphaMode(ch) ? Cytaria.UI.Graphics.Workstation.AfxGetApp.Channel.GetAlphaPlayer(AlphaMode.Key).Channel :
                                                                                                                   ch);
                 var materialProfileColor = Color.White;
                 var mater = Cytaria.UI.Graphics.Workstation.AfxGetApp.Player.GetLoadedMaterial(ch);
@@ -931,7 +938,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
         {
             var channel = GetRelatedChannelType(ctrl);
             // A click outside any channel tab maps to UNKNOWN and is ignored.
-            if (channel == ChannelType.UNKNOWN)
+            if (channel == ChannelType.None)
             {
                 return;
             }
@@ -948,7 +955,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
         private ChannelType GetRelatedChannelType(Control ctrl)
         {
             var parent = Cytaria.UI.GuiHelper.FindParent(ctrl, typeof(WsChannelTab)) as WsChannelTab;
-            return (parent != null)? parent.Channel : ChannelType.UNKNOWN;
+            return (parent != null)? parent.Channel : ChannelType.None;
         }
 
         protected override void OnLoad(EventArgs e)
@@ -1138,7 +1145,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
             var message = "";
             var caption = "";
             ChannelType sync = ch.GetSyncChannel();
-            if (sync == ChannelType.UNKNOWN)
+            if (sync == ChannelType.None)
             {
                 return false;
             }
@@ -1246,13 +1253,13 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
             {
                 try
                 {
-                    if (e.Updated == Cytaria.UI.UpdatedStatus.State)
+                    if (e.Updated == Cytaria.UI.UpdatedStatus.DeviceState)
                     {
-                        if (e.State == Cytaria.UI.DeviceState.Recording)
+                        if (e.State == Cytaria.UI.DeviceState.RECORD)
                         {
                             InitRecorderStatusDome(e.RecordLength, e.Channel);
                         }
-                        else if (e.State == Cytaria.UI.DeviceState.Stop)
+                        else if (e.State == Cytaria.UI.DeviceState.STOP)
                         {
                             // If this channel has no tab, the exception is caught and logged
                             // below, and the indicator refresh is skipped.
@@ -1301,14 +1308,24 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
             if (play != null)
             {
                 var channel = play.Channel;
-                if (e.Updated == Cytaria.UI.UpdatedStatus.PlayState)
+                if (e.Updated == Cytaria.UI.UpdatedStatus.DeviceState && e.Result != Cytaria.UI.ErrorCode.Success
+                    && e.Result != Cytaria.UI.ErrorCode.Unknown && channel.IsPlayerChannel())
+                {
+                    // A state change carrying an error (the play failed) marks the tab's progress.
+                    var tab = GetChannelTab(channel);
+                    if (tab != null)
+                    {
+                        tab.Progress.ShowErrorMark = true;
+                    }
+                }
+                else if (e.Updated == Cytaria.UI.UpdatedStatus.DeviceState)
                 {
                     // A play-state change resets the progress display to position 0 before the
                     // next video update moves it.
                     InitPlayerStatusDome(channel);
                     UpdateIndicators(channel);
                 }
-                else if (e.Updated == Cytaria.UI.UpdatedStatus.MaterialChange)
+                else if (e.Updated == Cytaria.UI.UpdatedStatus.CurrentMaterial)
                 {
                     UpdateIndicators(channel);
                     UpdateTabCtrlsEnable();
@@ -1316,14 +1333,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
                 else if (e.Updated == Cytaria.UI.UpdatedStatus.EtoE)
                 {
                     UpdateEtoEIndicator(channel);
-                }
-                else if (e.Updated == Cytaria.UI.UpdatedStatus.State && e.Result == Cytaria.UI.ErrorCode.PlayFail && channel.IsPlayerChannel())
-                {
-                    var tab = GetChannelTab(channel);
-                    if (tab != null)
-                    {
-                        tab.Progress.ShowErrorMark = true;
-                    }
                 }
             }
         }

@@ -10,11 +10,13 @@ using ObmeZo;
 using Third.Common.Application;
 using static Third.Common.Logger;
 using Third.Config;
-using Third.Config.GPI.Output;
+using static Third.Config.GPI.Output;
 
 using Cytaria.Resource.Workstation;
 using Cytaria.Contents.Database;
 using Cytaria.UI;
+using Playlist = Cytaria.Contents.Database.Playlist;
+using Event = Cytaria.Contents.Database.Event;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Property
 {
@@ -496,15 +498,15 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
                         this.timeStillImageDurTC.Visible = false;
                     }
                     string type = Resources.Str_Common_MaterialType_Unknown;
-                    if ( eventObj.EventType == Event.Type.Clip )
+                    if ( eventObj.EventType == Event.Type.ClipEvent )
                     {
                         type = Resources.Str_Common_MaterialType_Clip;
                     }
-                    else if ( eventObj.EventType == Event.Type.Playlist )
+                    else if ( eventObj.EventType == Event.Type.PlaylistEvent )
                     {
                         type = Resources.Str_Common_MaterialType_Playlist;
                     }
-                    else if ( eventObj.EventType == Event.Type.Placeholder )
+                    else if ( eventObj.EventType == Event.Type.PlaceHolderEvent )
                     {
                         type = Resources.Str_Common_MaterialType_Placeholder;
                     }
@@ -651,11 +653,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
                     }
 
                     //Timecode--------------------------
-                    if ( eventObj.TimeCodeSource == TimeCodeSource.Specified )
+                    if ( eventObj.TimeCodeSource == TimeCodeSource.Direct )
                     {
                         this.radioRepTCSpecify.Checked = true;
                     }
-                    else if ( eventObj.TimeCodeSource == TimeCodeSource.Playlist )
+                    else if ( eventObj.TimeCodeSource == TimeCodeSource.Derived )
                     {
                         this.radioRepTCEventSetting.Checked = true;
                     }
@@ -668,8 +670,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
                     // or playlist setting, the box shows the stored TimeCodeFrame. Otherwise it
                     // shows the event's own mark-in.
                     if ( eventObj.IsTimelineEvent 
-                        || eventObj.TimeCodeSource == TimeCodeSource.Specified
-                        || eventObj.TimeCodeSource == TimeCodeSource.Playlist )
+                        || eventObj.TimeCodeSource == TimeCodeSource.Direct
+                        || eventObj.TimeCodeSource == TimeCodeSource.Derived )
                     {
                         //タイムラインプレイリスト内のイベントもしくは
                         //置き換え開始時間が指定されている場合はイベント開始時間
@@ -971,7 +973,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
                                 if ( frame <= 0 )
                                 {
                                     //手動で0を入力したときは残す
-                                    if ( eventObj.EventType == Event.Type.Placeholder )
+                                    if ( eventObj.EventType == Event.Type.PlaceHolderEvent )
                                     {
                                         frame = 0;
                                     }
@@ -1120,7 +1122,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
                         if(radioRepTCSpecify.Checked==true)
                         {
                             // The timecode source is set first and the start frame afterwards.
-                            eventObj.SetTimeCodeSource(TimeCodeSource.Specified);
+                            eventObj.SetTimeCodeSource(TimeCodeSource.Direct);
 
                             TimeCode tc = new TimeCode( eventObj.PlaylistHelper );
                             long tcFrame = 0;
@@ -1156,12 +1158,12 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
                         }
                         else if ( this.radioRepTCEventSetting.Checked == true )
                         {
-                            eventObj.SetTimeCodeSource( TimeCodeSource.Playlist );
+                            eventObj.SetTimeCodeSource( TimeCodeSource.Derived );
 
                         }
                         else
                         {
-                            eventObj.SetTimeCodeSource(TimeCodeSource.EventIn);
+                            eventObj.SetTimeCodeSource(TimeCodeSource.Source);
 
                         }
 
@@ -1427,7 +1429,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
                         if ( frame <= 0 )
                         {
                             //手動で0を入力したときは残す
-                            if ( eventObj.EventType == Event.Type.Placeholder )
+                            if ( eventObj.EventType == Event.Type.PlaceHolderEvent )
                             {
                                 frame = 0;
                             }

@@ -1,12 +1,11 @@
-using AfxGetApp;
 using Cytaria.UI;
-using Cytaria.UI.Graphics.Workstation.Annotations;
+using JetBrains.Annotations;
 using Cytaria.UI.Graphics.Workstation.Controls;
 using Cytaria.UI.Graphics.Workstation.Lib;
 using Third.Common;
 using Third.Common.Application;
 using Third.Config;
-using Third.Config.General;
+using static Third.Config.General;
 using Third.Core;
 using System;
 using System.ComponentModel;
@@ -18,6 +17,7 @@ using System.Collections.Generic;
 using Cytaria.Config;
 using Cytaria.Resource.Common;
 using Cytaria.Resource.Workstation;
+using ObmeZo;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 {
@@ -191,7 +191,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 				GuiStringHelper.MakeChannelsString(Manager.Instance.GetCurrentPlayerChannels(), "/");
 			// Unknown marks the bulk page. ChangeSelectedTab passes this tag on, and in bulk mode
 			// no channel selection is written for it.
-			tabPageBulk.Tag = ChannelType.Unknown;
+			tabPageBulk.Tag = ChannelType.None;
 			tabPageBulk.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			GuiHelper.EnableDoubleBuffering(tabEventJumpTransition);
 			GuiHelper.EnableDoubleBuffering(tblEventJumpTransition);
@@ -478,7 +478,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 						// current I/O mode.
 						selectedTabChannel = Manager.Instance.ValidChannels.Contains(selectedTabChannel)
 							? selectedTabChannel
-							: ChannelType.A;
+							: ChannelType.P1;
 
 						try
 						{
@@ -652,17 +652,17 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 				var channelAccessor = GetConfigApparentChannelAccessor();
 				if (channelAccessor == null)
 				{
-					return ChannelType.A;
+					return ChannelType.P1;
 				}
 
 				return Enum.TryParse<ChannelType>(channelAccessor.SelectedChannel.Value, out ChannelType x)
-					? (x != ChannelType.Unknown ? x : ChannelType.A)
-					: ChannelType.A;
+					? (x != ChannelType.None ? x : ChannelType.P1)
+					: ChannelType.P1;
 			}
 			catch (Exception error)
 			{
 				AfxUtility.TraceCaller(this, error.ToString());
-				return ChannelType.A;
+				return ChannelType.P1;
 			}
 		}
 
@@ -746,7 +746,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 		{
 			var tag = tabEventJumpTransition.SelectedTab?.Tag as ChannelType?;
 
-			ReplaceTabPageContents(tag ?? ChannelType.A);
+			ReplaceTabPageContents(tag ?? ChannelType.P1);
 		}
 
 		public void ReplaceTabPageContents(ChannelType channel)

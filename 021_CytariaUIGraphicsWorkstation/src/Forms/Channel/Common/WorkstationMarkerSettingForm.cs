@@ -1,4 +1,4 @@
-using Cytaria.Resource.Workstation;
+﻿using Cytaria.Resource.Workstation;
 using Cytaria.UI.Graphics.Customize;
 using System;
 using System.Collections.Generic;
@@ -12,7 +12,6 @@ using Third.Common.Application;
 using Cytaria.UI.Graphics.Workstation.Forms.Property;
 using Cytaria.UI.Graphics.Customize.KeyboardShortcut;
 using Cytaria.UI.Graphics.Customize.Mouse;
-using FoundationClass1;
 using System.Reflection;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
@@ -34,7 +33,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 				if (this.m_device != null)
 					return m_device.Channel;
 				else
-					return ChannelType.MasterCtrl;
+					return ChannelType.None;
 			}
 		}
 
@@ -760,11 +759,12 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 			// buttons are enabled.
 			switch (e.Updated)
 			{
-				case Cytaria.UI.UpdatedStatus.Event:
+				case Cytaria.UI.UpdatedStatus.CurrentEvent:
+				case Cytaria.UI.UpdatedStatus.CurrentMaterial:
 					UpdateListView();
 					break;
-				case Cytaria.UI.UpdatedStatus.Position:
-				case Cytaria.UI.UpdatedStatus.State:
+				case Cytaria.UI.UpdatedStatus.CurrentPosition:
+				case Cytaria.UI.UpdatedStatus.DeviceState:
 					updateControls();
 					break;
 				default:

@@ -9,29 +9,14 @@ using ObmeZo;
 
 using Cytaria;
 using Cytaria.Config;
-using Cytaria.Ftp;
 using Cytaria.UI;
-using Cytaria.UI.Graphics.Common.Util;
-using Cytaria.UI.Graphics.Workstation.Enums;
-using Cytaria.UI.Graphics.Workstation.Forms.Dialog.Filter;
-using Cytaria.UI.Graphics.Workstation.Forms.Dialog.Player;
-using Cytaria.UI.Graphics.Workstation.Forms.MediaPool;
-using Cytaria.UI.Graphics.Workstation.Forms.MoveObj;
-using Cytaria.UI.Graphics.Workstation.Forms.mrvServicesControl;
-using Cytaria.UI.Graphics.Workstation.Forms.FileList;
-using Cytaria.UI.Graphics.Workstation.Models;
 using UIM = Cytaria.UI;
 
-using Cytaria.UI.Graphics.Workstation.Forms.Confirm;
 using static Third.Common.Logger;
-using Cytaria.UI.Graphics.Workstation.Forms.Monitoring;
-using Cytaria.UI.Graphics.Workstation.Events;
 using Third.Common;
 
 using Third.Common.Application;
-using Third.Common.Application.Public;
 
-using Third.Util;
 using Cytaria.UI.Base;
 using Cytaria.UI.Graphics.Workstation.Controls;
 
@@ -587,11 +572,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 
                 // A mode change and a speed change both redraw the speed row for the sending
                 // player only.
-                if (e.Updated == UpdatedStatus.Mode)
+                if (e.Updated == UpdatedStatus.DeviceState)
                 {
                     UpdateSpeedIndicator(player);
                 }
-                else if (e.Updated == UpdatedStatus.Speed)
+                else if (e.Updated == UpdatedStatus.PlaySpeed)
                 {
                     UpdateSpeedIndicator(player);
                 }

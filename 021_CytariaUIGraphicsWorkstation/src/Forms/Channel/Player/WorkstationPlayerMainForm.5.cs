@@ -5,20 +5,11 @@ using System.Windows.Forms;
 using Cytaria.Contents.Database;
 using Cytaria.Resource;
 using Cytaria.UI;
-using Cytaria.UI.CommonControl;
-using Cytaria.UI.Extension;
-using Cytaria.UI.FrontPanel;
 using Cytaria.UI.Graphics;
 using Cytaria.UI.Graphics.Workstation.Lib;
 using Cytaria.UI.Graphics.Workstation.Properties;
 using Third.Common;
 using Third.Common.Application;
-using Third.Common.Application.MultiLang;
-using Third.Common.Application.MultiLang.Message.Event;
-using Third.Common.Application.MultiLang.Message.Message;
-using Third.Common.Application.Public.SystemClock;
-using Third.Common.Application.Public.SystemClock.Converter;
-using AppProperty = Cytaria.UI.Graphics.Workstation.Lib.Property;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
 {
@@ -957,12 +948,12 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             if (splitPanelHor == null) return;
             if (splitPanelVer == null) return;
 
-            var enabled = (selectMode == GuiSelectMode.DETAIL);
+            var enabled = (selectMode == GuiSelectMode.Workstation);
             // Only the detail view enables the controls, and the remote and lock rules still
             // apply.
             SetCtrlsEnable(enabled);
 
-            if (selectMode == GuiSelectMode.SINGLE)
+            if (selectMode == GuiSelectMode.FrontPanel)
             {
                 // Full-screen preview is left before switching to the single view.
                 if (m_isFullScreen)
@@ -976,7 +967,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
 
                 splitPanelVer.Panel2.Hide();
             }
-            else if (selectMode == GuiSelectMode.DETAIL)
+            else if (selectMode == GuiSelectMode.Workstation)
             {
                 UpdateEditForm();
 

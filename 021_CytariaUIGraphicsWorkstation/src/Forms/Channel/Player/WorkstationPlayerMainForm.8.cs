@@ -7,11 +7,9 @@ using System.Linq;
 using System.IO;
 using System.Windows.Forms;
 using Config = AfxGetApp.Config;
-using InOut = Cytaria.Contents.Database.InOut;
 using Timer = System.Windows.Forms.Timer;
 using TimeCode = Cytaria.UI.TimeCode;
 using DeviceState = Cytaria.UI.DeviceState;
-using AutoFadeOutMethod = Cytaria.UI.AutoFadeOutMethod;
 using SeekOrigin = Cytaria.UI.SeekOrigin;
 using Logger = Third.Common.Logger;
 using Cytaria.UI;
@@ -29,15 +27,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
 {
     public partial class WorkstationPlayerMainForm : CytariaForm, INotifyAppControl, IWorkTransportControl
     {
-        enum SettingFormType
-        {
-            Audio,
-            VAR,
-            TCStatus,
-            Marker,
-            EventJumpTransition,
-        }
-
         private void toggleToRemoteMode_CheckedChanged(object sender, EventArgs e)
         {
             if( PlayoutDev != null )
@@ -109,7 +98,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                     isLock = material.Locked;
                 }
             }
-            bool isAlphe = AfxGetApp.Player.GetAlphaMode(this.PlayoutDev) == AlphaMode.Alpha;
+            bool isAlphe = AfxGetApp.Player.GetAlphaMode(this.PlayoutDev) == AlphaMode.Key;
             bool isPlaylist = false;
             if ( this.DataManager != null 
                 && AfxGetApp.Database.IsPlaylist(this.DataManager.MaterialID)
@@ -220,7 +209,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             }
             // The device is stopped before seeking, so dragging the scrubber always halts
             // playback.
-            if (PlayoutDev.Status.PlayerState != DeviceState.Stop)
+            if (PlayoutDev.Status.PlayerState != DeviceState.STOP)
             {
                 PlayoutDev.Stop();
             }
@@ -233,7 +222,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 var toTime = PlayoutDev.Status.CurrentPosition.New(clipFrame);
                 if (PlayoutDev.EditMode)
                 {
-                    Seek(toTime, SeekOrigin.Absolute);
+                    Seek(toTime, SeekOrigin.Begin);
                 }
                 else
                 {
@@ -253,7 +242,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 // seek to frame 1050.
                 long clipFrame = DataManager.ValidMarkInOut.StartFrame + scrubberBarCtrl.Value;
                 var toTime = PlayoutDev.Status.CurrentPosition.New(clipFrame);
-                Seek(toTime, SeekOrigin.Absolute);
+                Seek(toTime, SeekOrigin.Begin);
             }
         }
 
@@ -354,7 +343,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 var currentEvent = this.PlayoutDev.Status.CurrentEvent;
                 switch (currentEvent.EventType)
                 {
-                    case Event.Type.Clip:
+                    case Event.Type.ClipEvent:
                         if( currentEvent.Material.IsStill() )
                         {
                             e.Cancel = true;
@@ -383,7 +372,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 if (!this.PlayoutDev.Status.CurrentEvent.IsPlaylist()
                     && !checkScrubberBarZoom.Checked
                     && AfxGetApp.General.IsWorkstationMode()
-                    && PlayoutDev.Status.PlayerState == DeviceState.Play)
+                    && PlayoutDev.Status.PlayerState == DeviceState.PLAY)
                 {
                     var msgWindow = new ObmeZo.CynodorMessageDialogWindow();
 
@@ -441,12 +430,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
         #region[ Window Event ]
 
         //WindowEvent
-        delegate void SafeOnPlayoutPanelWindow_StatusChangedDelegate(Object sender, StatusChangedEventArgs e);
         void SafeOnPlayoutPanelWindow_StatusChanged(object sender, StatusChangedEventArgs e)
         {
             try
             {
-                if (e.Updated == UpdatedStatus.PlayerState)
+                if (e.Updated == UpdatedStatus.DeviceState)
                 {
                     // A full stop clears the stored FF/RW and VAR speeds, so the next start begins
                     // from the default.
@@ -461,7 +449,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 {
                     this.UpdateSpeedIndicator();
                 }
-                else if (e.Updated == UpdatedStatus.Material)
+                else if (e.Updated == UpdatedStatus.CurrentMaterial)
                 {
                     this.labelLeftTimecode.BackColor = this.timecodeLabelDefaultForeColor;
                     if (e.CurrentMaterial != null)
@@ -498,14 +486,14 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                         m_bgWorkerCurrentEvent.RunWorkerAsync();
                     }
                 }
-                else if (e.Updated == UpdatedStatus.Edit)
+                else if (e.Updated == UpdatedStatus.CurrentEvent)
                 {
                     this.InitScrubberBarSetting();
                     var edited = true;
 
                     this.UpdateAtEditFormLoaded(edited);
                 }
-                else if (e.Updated == UpdatedStatus.AssignChanged)
+                else if (e.Updated == UpdatedStatus.CurrentFormat)
                 {
                     // Enables from this form's own state and ignores the sender device, because in
                     // edit-sync play the sender may be another player.
@@ -530,7 +518,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             SafeOnPlayoutPanelWindow_StatusChanged(sender, e);
         }
 
-        delegate void SafeOnPlayoutPanelWindow_VideoUpdatedDelegate(Object sender, VideoUpdatedEventArgs e);
         void SafeOnPlayoutPanelWindow_VideoUpdated(object sender, VideoUpdatedEventArgs e)
         {
             try
@@ -571,7 +558,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             SafeOnPlayoutPanelWindow_VideoUpdated(sender, e);
         }
 
-        delegate void SafeOnPlayoutPanelWindow_AudioUpdatedDelegate(Object sender, AudioUpdatedEventArgs e);
         void SafeOnPlayoutPanelWindow_AudioUpdated(object sender, AudioUpdatedEventArgs e)
         {
             // The small meter always updates; the setting forms update only while visible.
@@ -651,21 +637,21 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 }
                 else if (arg.Path == Third.Config.P1.Remote.LocalOperation.Key)
                 {
-                    if (PlayoutDev.Channel == Third.Common.Application.ChannelType.Player1)
+                    if (PlayoutDev.Channel == Third.Common.Application.ChannelType.P1)
                     {
                         OnRemoteModeChanged(null, null);
                     }
                 }
                 else if (arg.Path == Third.Config.P2.Remote.LocalOperation.Key)
                 {
-                    if (PlayoutDev.Channel == Third.Common.Application.ChannelType.Player2)
+                    if (PlayoutDev.Channel == Third.Common.Application.ChannelType.P2)
                     {
                         OnRemoteModeChanged(null, null);
                     }
                 }
                 else if (arg.Path == Third.Config.P3.Remote.LocalOperation.Key)
                 {
-                    if (PlayoutDev.Channel == Third.Common.Application.ChannelType.Player3)
+                    if (PlayoutDev.Channel == Third.Common.Application.ChannelType.P3)
                     {
                         OnRemoteModeChanged(null, null);
                     }

@@ -11,11 +11,7 @@ using Cytaria.UI.Graphics.Workstation.Controls;
 using Cytaria.UI.Graphics.Workstation.Forms.Channel.Common;
 using Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable;
 using Cytaria.UI.Graphics.Workstation.Lib;
-using Cytaria.UI.Graphics.Workstation.PlaylistView;
-using Cytaria.UI.Graphics.Workstation.Utils;
-using Cytaria.UI.Model;
-using Cytaria.UI.Utility;
-using Cytaria.Util;
+using static Cytaria.UI.Utility;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -301,7 +297,7 @@ public partial class WorkstationPlayerMainForm : CytariaForm, Lib.INotifyAppCont
                 // saved enabled state.
                 if (DataManager != null && 
                     DataManager.MaterialID > 0 && 
-                    e.Updated == UpdatedStatus.Available)
+                    e.Updated == UpdatedStatus.DeviceState)
                      BeginInvoke(new Action(() => SetOwnCtrlsEnable(prevCtrlsEnabled)));
             };
         });

@@ -3,20 +3,10 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Cytaria.Resource.Workstation;
-using Cytaria.UI.Exceptions;
 using Cytaria.UI.Graphics.Workstation.Controls;
-using Cytaria.UI.Graphics.Workstation.Controls.SettingSideMenu;
 using Cytaria.UI.Graphics.Workstation.Forms.Channel.Common;
-using Cytaria.UI.Graphics.Workstation.Forms.Channel.Common.AddOns;
 using Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable;
-using Cytaria.UI.Graphics.Workstation.Forms.Common.AddOns;                  //AddOnの表示制御用
-using Cytaria.UI.Graphics.Workstation.Forms.Dialogs;
-using Cytaria.UI.Graphics.Workstation.Forms.Dialogs.MessageBox;
 using Cytaria.UI.Graphics.Workstation.Lib;
-using Cytaria.UI.WorkStation;
-using Cytaria.UI.WorkStation.Recorders;
-using Cytaria.UI.WorkStation.Utils;
-using Cytaria.UI.WorkStation.Utils.Recorder;
 using Third.Common;
 using Third.Common.Application;
 using Third.Config;
@@ -125,7 +115,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
             {
                 // In live schedule view, only Stop is offered, and only while recording. Starting
                 // a recording is left to the schedule.
-                if (RecorderDev.Status.RecorderState == DeviceState.Record)
+                if (RecorderDev.Status.RecorderState == DeviceState.RECORD)
                 {
                     isStopEnabled = true;
                 }
@@ -134,7 +124,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
             {
                 // While a VTR view is recording, only Stop is available. The tape transport
                 // buttons become active only when the device is not recording.
-                if (RecorderDev.Status.RecorderState == DeviceState.Record)
+                if (RecorderDev.Status.RecorderState == DeviceState.RECORD)
                 {
                     isStopEnabled = true;
                 }
@@ -153,7 +143,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
             }
             else if (m_curEditView == RecorderEditMode.VTRBatchView)
             {
-                if (RecorderDev.Status.RecorderState == DeviceState.Record)
+                if (RecorderDev.Status.RecorderState == DeviceState.RECORD)
                 {
                     isStopEnabled = true;
                 }
@@ -245,7 +235,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
 
                     // When the device is recording in any view other than live, every mark button
                     // stays disabled.
-                    if (RecorderDev.Status.RecorderState == DeviceState.Record)
+                    if (RecorderDev.Status.RecorderState == DeviceState.RECORD)
                     {
                         if (m_curEditView == RecorderEditMode.LiveView)
                         {
@@ -373,7 +363,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
             {
                 // Recording takes precedence over the view, so a VTR view that is recording
                 // reports subclip marks rather than VTR marks.
-                if (RecorderDev.Status.RecorderState == DeviceState.Record)
+                if (RecorderDev.Status.RecorderState == DeviceState.RECORD)
                 {
                     inoutType = MarkInOutType.MarkForSubclip;
                 }
@@ -413,7 +403,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
                 // input type passes 0 channels.
                 if (item.AudioInputType == RecordAudioInputType.VTR.ToAlias()
                     || item.AudioInputType == RecordAudioInputType.Selector.ToAlias()
-                    || item.AudioInputType == RecordAudioInputType.Embedded.ToAlias())
+                    || item.AudioInputType == RecordAudioInputType.SdiEmbedded.ToAlias())
                 {
                     display8chChannel = item.AudioChannelNums;
                 }
@@ -578,7 +568,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
                 nextEditForm = m_editVTRBatchForm;
                 toggleToVTRView.Checked = true;
                 visibleVtrBatchView = true;
-                controlMode = Cytaria.UI.Record.Mode.VTR_BATCH;
+                controlMode = Cytaria.UI.Record.Mode.VTRBatch;
             }
             else if (m_curEditView == RecorderEditMode.RemoteView)
             {
@@ -595,7 +585,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
 
             // The extra mode toggles (VTR, live schedule, VTR batch) are shown only on CH1. A null
             // device also counts as not CH1 here, so it hides them as well.
-            if (RecorderDev?.Channel != ChannelType.CH1)
+            if (RecorderDev?.Channel != ChannelType.R1)
             {
                 visibleLiveView = false;
                 visibleLiveScheduleView = false;

@@ -6,34 +6,22 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System.Xml.Schema;
 
-using AfxGetApp.Config;
 
 using Third.Common.Application;
-using Third.Device;
-using Third.UI;
-using Third.UI.Controls;
-using Third.Util;
 
 using Cytaria.Contents.Database;
 using Cytaria.UI;
 using Cytaria.UI.Base;
-using Cytaria.UI.Log;
-using Cytaria.UI.FtpClient;
 
 using Cytaria.Log;
 using Cytaria.Log.Util;
 
-using Cytaria.ShareFolder;
 
 using ObmeZo;
-using Cytaria.WatchFolder;
-using Third.Util.Log;
 using static Third.Common.Logger;
-using Cytaria.UI.FrontPanel.Keypad;
-using Cytaria.Contents.Util;
 using Third.Config;
-using Cytaria.SystemRestart;
 using Third.Common;
+using static Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
 {
@@ -76,10 +64,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
                 }
             });
 
-            Common.GuiCommonRes.GetInstance().OnChangeGuiSelectMode += new Common.GuiCommonRes.GuiSelectModeEventHandler((s, args) =>
+            GuiCommonRes.GetInstance().OnChangeGuiSelectMode += new GuiCommonRes.GuiSelectModeEventHandler((s, args) =>
             {
                 //Ȃ
-                if (Common.GuiCommonRes.GetInstance().SelectMode == Common.GuiSelectMode.NONE)
+                if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.NONE)
                 {
                     return;
                 }
@@ -95,7 +83,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
                     {
                         if (material.Bin != null)
                         {
-                            btnDestSetting.BackgroundImage = material.Bin.FolderType == Third.Common.Application.BinFolderType.INTERNAL ?
+                            btnDestSetting.BackgroundImage = material.Bin.FolderType == Third.Common.Application.BinFolderType.Internal ?
                                                                           null : Resource.Common.Resources.AlloyRecorder_DestSettingExternalBackground;
                         }
                     }
@@ -114,7 +102,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
             RecorderDev.StatusChanged += new StatusChangedEventHandler((s, args) =>
             {
                 //JØ^sC
-                if (Common.GuiCommonRes.GetInstance().SelectMode == Common.GuiSelectMode.NONE)
+                if (GuiCommonRes.GetInstance().SelectMode == GuiSelectMode.NONE)
                 {
                     return;
                 }
@@ -131,20 +119,20 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
                 // States other than IDLE and RECORDING leave the image unchanged.
                 switch (args.State)
                 {
-                    case DeviceState.IDLE:
+                    case DeviceState.STOP:
                         //Binʂ͔wi\OΉ
                         recordSaveSettingInfo = new RecordSaveSettingInfo(RecorderDev.Channel);
                         btnDestSetting.BackgroundImage = (recordSaveSettingInfo.DestinationMode.IsInternal()) ?
                             null : Resource.Common.Resources.AlloyRecorder_DestSettingExternalBackground;
                         break;
-                    case DeviceState.RECORDING:
+                    case DeviceState.RECORD:
                         //DB̕MatdatabasẽRg[\`command`ŕvosO𗬂.
                         material = AfxGetApp.Database.GetMaterial(m_recordMaterialID);
                         if (material != null)
                         {
                             if (material.Bin != null)
                             {
-                                btnDestSetting.BackgroundImage = material.Bin.FolderType == Third.Common.Application.BinFolderType.INTERNAL ?
+                                btnDestSetting.BackgroundImage = material.Bin.FolderType == Third.Common.Application.BinFolderType.Internal ?
                                                                               null : Resource.Common.Resources.AlloyRecorder_DestSettingExternalBackground;
                             }
                         }
@@ -409,7 +397,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
             // For a recorded material, mark positions are converted through the database into
             // timecodes, then from elapsed time to clip time, before the subclip is created. A
             // mark that is not valid stays null and is passed on as null.
-            if (markInOutType == MarkInOutType.MarkForMaterial)
+            if (markInOutType == MarkInOutType.MarkForSubclip)
             {
                 // [hĂȂꍇ͉ȂI
                 if (!IsLoadRecorder()) return;
@@ -565,7 +553,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
                 CynodorMessageDialogWindow dlg = new CynodorMessageDialogWindow();
                 //RdYẐꍇƂmF
 
-                if (RecorderDev.Status.RecorderState == DeviceState.RECORDING)
+                if (RecorderDev.Status.RecorderState == DeviceState.RECORD)
                 {
                     message = Resource.Workstation.Resources.Str_RecorderMainForm_SwitchingRecMode_RecStopMessage;
                     title = Resource.Common.Resources.Str_Change_Mode;

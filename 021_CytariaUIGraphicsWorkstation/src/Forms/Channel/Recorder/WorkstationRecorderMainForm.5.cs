@@ -2,33 +2,20 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using ObmeZo;
-using Cytaria.UI.Graphics.Controls;
 using Third.Common.Application;
 using Third.Common;
 using Logger = Third.Common.Logger;
 using Third.Config;
 using Cytaria.Config;
-using Third.Config.Display;
+using static Third.Config.Display;
 using System.ComponentModel;
-using DevCon;
-using Cytaria.UI.Instruments;
 using Cytaria.UI.Base;
 using Cytaria.UI.Graphics.Workstation.Forms.Channel;
-using Cytaria.UI.FrontPanel;
 using Cytaria.UI.Graphics.Workstation.Forms.Channel.Common;
 using Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable;
-using Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Remote;
-using Third.Common.Application.Public;
-using Third.Common.Application.Public.Components;
-using Third.Common.Utility;
-using Cytaria.SerialPort.Device.ProPopulsV2;
-using Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Common;
 using Cytaria.UI.Graphics.Workstation.Controls;
 using System.Linq;
-using Cytaria.UI.Graphics.Workstation.Forms.Channel.Common.Component;
-using Third.Util.Toolkit;
 using DevConLib;
-using Cytaria.Contents.V3G;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
 {
@@ -179,14 +166,14 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
         {
             try
             {
-                if (e.Updated == UpdatedStatus.RecorderStatus)
+                if (e.Updated == UpdatedStatus.DeviceState)
                 {
-                    if (RecorderDev.Status.RecorderState == DeviceState.Recording)
+                    if (RecorderDev.Status.RecorderState == DeviceState.RECORD)
                     {
                         UpdateAtRecStart(e.RecordLength);
                         CurRecStatus = RecorderStatus.RecStart;
                     }
-                    else if (RecorderDev.Status.RecorderState == DeviceState.Stopped)
+                    else if (RecorderDev.Status.RecorderState == DeviceState.STOP)
                     {
                         bool isUpdateAtRecStop = true;
                         {
@@ -243,7 +230,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
                             CurRecStatus = RecorderStatus.RecStop;
                         }
                     }
-                    else if (RecorderDev.Status.RecorderState == DeviceState.Paused)
+                    else if (RecorderDev.Status.RecorderState == DeviceState.CUEUP)
                     {
                         // A pause only refreshes the batch view; CurRecStatus and the main
                         // transport display are left unchanged.
@@ -256,11 +243,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
                         }
                     }
                 }
-                else if (e.Updated == UpdatedStatus.PlayerStatus)
+                else if (e.Updated == UpdatedStatus.PlaySpeed)
                 {
                     // Player status is not handled by the recorder panel.
                 }
-                else if (e.Updated == UpdatedStatus.MaterialInfo)
+                else if (e.Updated == UpdatedStatus.MaterialLength)
                 {
                     // Material info with no record loaded is treated as an eject. Otherwise the
                     // record length is reapplied with the position updated too.
@@ -287,7 +274,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
                     if (m_curEditView == RecorderEditMode.RemoteView && !AfxGetApp.Config.IsLocalOperationEnabled(RecorderDev))
                         btnEject.Enabled = false;
                 }
-                else if (e.Updated == UpdatedStatus.BothStatus)
+                else if (e.Updated == UpdatedStatus.CurrentPosition)
                 {
                     // A change to both statuses is handled as an eject.
                     UpdateAtEject();

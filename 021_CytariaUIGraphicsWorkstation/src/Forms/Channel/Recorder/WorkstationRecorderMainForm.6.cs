@@ -1,56 +1,26 @@
 using DevConLib;
-using Cytaria.Collections;
 using Cytaria.Contents;
-using Cytaria.Editor;
-using Cytaria.FileViewer;
 using Cytaria.Log;
 using Cytaria.Log.Util;
 using Cytaria.Mainte.Utils;
-using Cytaria.Mainte.Utils.Import;
 using Cytaria.Resource;
 using Cytaria.UI;
 using Cytaria.UI.Base;
 using Cytaria.UI.Graphics;
-using Cytaria.UI.Graphics.ImportSetting;
-using Cytaria.UI.Graphics.UserControls;
-using Cytaria.UI.Mainte;
-using Cytaria.UI.Util;
 using Microsoft.Win32;
 using System.Drawing;
 using System.Windows.Forms;
-using Third.Util;
-using Cytaria.Interface.Transport;
 using Third.Common.Application;
-using Cytaria.Config.Packet;
-using Third.Core.DeviceManager.Public;
-using Cytaria.UI.Debug;
 using Cytaria.NetshUtil;
-using Cytaria.UI.Forms.Dialog;
-using Cytaria.Mainte.Utils.Export;
-using Cytaria.UI.FrontPanel;
 using System.ComponentModel.Design;
-using Third.Core.DeviceManager;
 using Cytaria.Config;
 using Cytaria.Common;
-using Third.Util.Clip.Base;
 using ObmeZo;
-using Third.Core.Engine;
-using Cytaria.UI.Graphics.UserControls.Controls;
-using Third.Util.Clip;
-using Third.Core.XmlSerializerDataClass;
-using Cytaria.Ftp;
 using System.Security.AccessControl;
 using System.Runtime.CompilerServices;
 using Cytaria.UI.Graphics.Workstation.Forms;
-using Cytaria.UI.Graphics.Utils.Import;
-using Cytaria.Interface.FrontPanel.Remote;
-using Cytaria.Protocol;
-using Cytaria.Interface.PC;
 using Cytaria.UI.Graphics.Workstation;
-using Third.Core.DeviceManager.PackDevice;
 using Third.Common;
-using Third.Common.SystemProtocol.Base;
-using Third.Mainte.Base;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
 {
@@ -76,31 +46,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
             TCStatus = 2,
             Marker = 3,
         }
-
-        #region OnRecorderPanelWindow_AudioUpdated
-
-        /// <summary>
-        /// Matches the AudioUpdated handler's signature so the event can be re-invoked on the
-        /// form's UI thread.
-        /// </summary>
-        delegate void SafeOnRecorderPanelWindow_AudioUpdatedDelegate(object sender, AudioUpdatedEventArgs e);
-
-        #endregion //OnRecorderPanelWindow_AudioUpdated
-
-        #region OnRecorderPanelWindow_StatusChanged
-
-        delegate void OnRecorderPanelWindow_StatusChangedDelegate(object sender, StatusChangedEventArgs e);
-
-        #endregion //OnRecorderPanelWindow_StatusChanged
-
-        #region OnRecorderPanelWindow_VideoUpdated
-
-        /// <summary>
-        /// Same pattern as the audio delegate, for VideoUpdated events arriving off the UI thread.
-        /// </summary>
-        delegate void SafeOnRecorderPanelWindow_VideoUpdatedDelegate(object sender, VideoUpdatedEventArgs e);
-
-        #endregion //OnRecorderPanelWindow_VideoUpdated
 
         /// <summary>
         /// Sets where the audio meters start for this recorder's channel, both on screen and on the

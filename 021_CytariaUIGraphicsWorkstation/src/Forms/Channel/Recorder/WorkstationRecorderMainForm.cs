@@ -6,38 +6,24 @@ using System.Windows.Forms;
 using System.Drawing;
 
 
-using Third.Windows.Forms;
-using Third.Api.Soap;
-using Third.Api.Soap.Contents;
 
 using Cytaria.Config;
 using Cytaria.Log;
 using Cytaria.Log.Util;
 using Cytaria.UI;
 
-using Cytaria.UI.Graphics.Forms;
 using Cytaria.UI.Graphics.Workstation.Controls;
 using Cytaria.UI.Graphics.Workstation.Forms.Channel.Common;
 using Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable;
 using Cytaria.UI.Graphics.Workstation.Lib;
-using Cytaria.UI.Graphics.Workstation.Tools;
 
 using ObmeZo;
 
 using Third.Common.Application;
 
-using Cytaria.Config.Controls;
-using Cytaria.UI.Graphics.Controls;
-using Cytaria.UI.Common;
 using Cytaria.Contents;
-using Cytaria.Contents.Utils;
+using static Cytaria.Contents.Utils;
 
-using Cytaria.UI.Graphics.Base;
-using Cytaria.UI.Graphics.Forms.Common;
-using Cytaria.UI.FrontPanel.Forms.Common;
-using Cytaria.UI.FrontPanel.Common;
-using Cytaria.AudioChannelLib;
-using Cytaria.UI.Graphics.Lib.AppLib;
 
 using Cytaria.Resource.Workstation;
 using Cytaria.Resource.Common;
@@ -45,11 +31,6 @@ using Cytaria.Resource.FrontPanel;
 
 using Cytaria.UI.Graphics.Workstation;
 
-using Third.Util;
-using Cytaria.UI.Graphics.Common;
-using Third.Common.Application.Exceptions;
-using Third.Common.Application.Attributes;
-using Third.Common.Application.Components;
 #endregion
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
@@ -92,7 +73,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
         // big audio meter label
         private CynodorLabelCtrl m_labelStartAudioChannel = null;
 
-        private RecorderEditMode m_curEditView = RecorderEditMode.VIEW_LIVE;
+        private RecorderEditMode m_curEditView = RecorderEditMode.LiveView;
         private bool m_isBottomEditing = false;
         private bool m_isLockMode = false;
         private bool m_lastPreviwIsVisible = true;
@@ -345,7 +326,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
         /// Independent GUI select mode always counts as locked, whatever the stored lock flag
         /// holds.
         /// </summary>
-        public bool IsLockMode { get => AfxGetApp.General.GetGuiSelectMode() == GuiSelectMode.Independent || this.m_isLockMode; private set => this.m_isLockMode = value; }
+        public bool IsLockMode { get => AfxGetApp.General.GetGuiSelectMode() == GuiSelectMode.FrontPanel || this.m_isLockMode; private set => this.m_isLockMode = value; }
 
         #region Form closed
 
@@ -723,7 +704,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
 
             // With the recorder idle the toggle does nothing; otherwise a stopped tape starts
             // playing and any other tape state is stopped.
-            if (this.RecorderDev.Status.RecorderState == DeviceState.Idle)
+            if (this.RecorderDev.Status.RecorderState == DeviceState.STOP)
             {
                 return;
             }
@@ -758,7 +739,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
             // Clip marks work in frame offsets on the current material, while VTR marks are stored
             // as tape timecode.
             MarkInOutType inOutType = this.GetMarkInOutType();
-            if (inOutType == MarkInOutType.MarkForClip)
+            if (inOutType == MarkInOutType.MarkForSubclip)
             {
                 long ofs = this.RecorderDev.Status.CurrentPosition.FrameCount;
 
@@ -801,7 +782,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
             }
 
             MarkInOutType inOutType = this.GetMarkInOutType();
-            if (inOutType == MarkInOutType.MarkForClip)
+            if (inOutType == MarkInOutType.MarkForSubclip)
             {
                 long ofs = this.RecorderDev.Status.CurrentPosition.FrameCount;
 

@@ -8,16 +8,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
     using System.Windows.Forms;
     using Third.Common;
     using Third.Common.Application;
-    using Third.Common.Utility;
     using Cytaria;
     using Cytaria.Config;
     using Cytaria.Contents.Database;
     using Cytaria.UI;
-    using Cytaria.UI.Controls;
-    using Cytaria.UI.FrontPanel;
-    using Cytaria.UI.Filters;
-    using Cytaria.UI.Main;
-    using Cytaria.UI.Graphics.Database;
     using Cytaria.UI.Graphics;
     using Cytaria.UI.Graphics.Workstation.Controls;
 
@@ -350,7 +344,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         {
             switch (_listViewSubMode)
             {
-                case ListViewSubType.Small:
+                case ListViewSubType.Normal:
                     return new System.Drawing.Size(ListIconviewItemColumnWidth, 73);
                 case ListViewSubType.Large:
                     return new System.Drawing.Size(ListIconviewItemColumnWidthLarge, ListIconviewItemHeightLarge);
@@ -481,7 +475,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
             int textLines = 1;
             switch (_listViewSubMode)
             {
-                case ListViewSubType.Small:
+                case ListViewSubType.Normal:
                     textFont = new Font("Tahoma", 8);
                     textLines = 1;
                     break;

@@ -4,23 +4,15 @@ using System.Drawing;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using AfxGetApp.Config;
 using Cytaria.Contents.Database;
-using Cytaria.UI.Controls.Common;
-using Cytaria.UI.Graphics.Common;
-using Cytaria.UI.Graphics.Common.Graphics;
-using Cytaria.UI.Graphics.Common.Graphics.Tools;
-using Cytaria.UI.Graphics.Common.IpcArgs;
 using Cytaria.UI.Graphics.Customize;
 using Cytaria.UI.Graphics.Customize.KeyboardShortcut;
 using Cytaria.UI.Graphics.Customize.Mouse;
-using Cytaria.UI.Graphics.Renderer;
-using Cytaria.UI.Graphics.RenderingObject;
 using Cytaria.UI.Graphics.Workstation.Controls;
 using Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin.Extend;
-using Cytaria.UI.Graphics.Workstation.Forms.Contents.Player;
 using Third.Common;
 using ObmeZo;
+using static Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 {

@@ -9,24 +9,16 @@ using Cytaria.Config;
 using Cytaria.Contents;
 using Cytaria.Contents.Database;
 using Cytaria.Contents.Media;
-using Cytaria.Dispatcher;
 using Cytaria.Log;
 using Cytaria.UI;
-using Cytaria.UI.Common.Config;
-using Cytaria.UI.ContentsCustomControl.Bin;
-using Cytaria.UI.PlayerControl;
-using Cytaria.Util.Debug;
-using Cytaria.Util.Exe;
+using static Cytaria.UI.PlayerControl;
 using Third.Common.Application;
 using static Third.Common.Logger;
 using Cytaria.Resource.Common;
 using ObmeZo;
 using Cytaria.UI.Graphics.Workstation.Forms.Contents.ImportExport;
-using Cytaria.UI.Graphics.Common;
-using Cytaria.Contents.Transfer.Import;
+using static Cytaria.Contents.Transfer.Import;
 using Cytaria.Contents.Transfer;
-using Cytaria.Contents.Transfer.Export;
-using Cytaria.UI.Graphics.Common.Forms;
 
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
@@ -613,13 +605,13 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                         var importItem = new MaterialImportItem();
                         importItem.SrcMaterialHelper = material;
                         importItem.BinHelper = AfxGetApp.Database.GetBin(AfxGetApp.BinContents.CurrentBinID);
-                        importItem.TransferMode = Cytaria.Contents.Transfer.TransferMode.Avi_HQX;
+                        importItem.TransferMode = Cytaria.Contents.Transfer.TransferMode.AviHqx;
                         importItem.ClipName = material.MaterialName;
                         AfxGetApp.Transfer.SetImportItemByConfig(importItem);
 
                         // A failed conversion is logged, and the loop moves on to the next
                         // material.
-                        if (Cytaria.Contents.Transfer.Import.Engine.Execute(importItem) != Cytaria.Contents.Transfer.Item.Status.Finished)
+                        if (Cytaria.Contents.Transfer.Import.Engine.Execute(importItem) != Cytaria.Contents.Transfer.Item.Status.Done)
                         {
                             Cytaria.Log.Manager.Warn(String.Format("Failed to convert {0}. {1}", material.MaterialName, importItem.ResultDetail ?? ""));
                         }
@@ -631,7 +623,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                     // inside the media folder.
                     string guid = Guid.NewGuid().ToString() + ".avi";
 
-                    Cytaria.Contents.Transfer.ExportItem item = material.ExportMediaFile(System.IO.Path.Combine(AfxGetApp.Config.GetMediaFolder(), "_conv_" + guid), Cytaria.Contents.Transfer.TransferMode.Avi_HQX);
+                    Cytaria.Contents.Transfer.ExportItem item = material.ExportMediaFile(System.IO.Path.Combine(AfxGetApp.Config.GetMediaFolder(), "_conv_" + guid), Cytaria.Contents.Transfer.TransferMode.AviHqx);
 
                     if (item != null)
                     {
@@ -695,7 +687,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 
                     // The MXF variant is taken from the export transfer configuration for movies,
                     // not fixed here.
-                    TransferMode transferMode = AfxGetApp.Config.GetExportTransferMode(MediaType.Movie, false);
+                    TransferMode transferMode = AfxGetApp.Config.GetExportTransferMode(MediaType.Mxf, false);
                     Cytaria.Contents.Transfer.ExportItem item = material.ExportMediaFile(System.IO.Path.Combine(AfxGetApp.Config.GetMediaFolder(), "_conv_" + guid), transferMode);
 
                     if (item != null)
@@ -758,11 +750,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                     var importItem = new MaterialImportItem();
                     importItem.SrcMaterialHelper = clip;
                     importItem.BinHelper = AfxGetApp.Database.GetBin(AfxGetApp.BinContents.CurrentBinID);
-                    importItem.TransferMode = Cytaria.Contents.Transfer.TransferMode.Mxf_OP1a;
+                    importItem.TransferMode = Cytaria.Contents.Transfer.TransferMode.MxfOp1a;
                     importItem.ClipName = clip.MaterialName;
 
                     // The conversion runs synchronously per clip, and a failure is only logged.
-                    if (Cytaria.Contents.Transfer.Import.Engine.Execute(importItem) != Cytaria.Contents.Transfer.Item.Status.Finished)
+                    if (Cytaria.Contents.Transfer.Import.Engine.Execute(importItem) != Cytaria.Contents.Transfer.Item.Status.Done)
                     {
                         Cytaria.Log.Manager.Warn(String.Format("Failed to convert {0}. {1}", clip.MaterialName, importItem.ResultDetail ?? ""));
                     }

@@ -1,8 +1,7 @@
-using System.Collections.Generic;
+﻿using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
 
-using Cytaria.UI.Graphics.SkinnedComponent;
 using System;
 using Cytaria.Resource.Workstation;
 using Cytaria.UI;
@@ -59,10 +58,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
             // sequence.
             this.contextMenuBrowseDetail_Import_Sequence.Enabled = this.IsBrowseSequenceImportCommandEnable();
 
-            contextMenuBrowseDetail_LoadtoP1.Font = new System.Drawing.Font(contextMenuBrowseDetail_LoadtoP1.Font, AfxGetApp.Channel.CurrentChannel == ChannelType.Channel_P1 ? System.Drawing.FontStyle.Bold : System.Drawing.FontStyle.Regular);
-            contextMenuBrowseDetail_LoadtoP2.Font = new System.Drawing.Font(contextMenuBrowseDetail_LoadtoP2.Font, AfxGetApp.Channel.CurrentChannel == ChannelType.Channel_P2 ? System.Drawing.FontStyle.Bold : System.Drawing.FontStyle.Regular);
+            contextMenuBrowseDetail_LoadtoP1.Font = new System.Drawing.Font(contextMenuBrowseDetail_LoadtoP1.Font, AfxGetApp.Channel.CurrentChannel == ChannelType.P1 ? System.Drawing.FontStyle.Bold : System.Drawing.FontStyle.Regular);
+            contextMenuBrowseDetail_LoadtoP2.Font = new System.Drawing.Font(contextMenuBrowseDetail_LoadtoP2.Font, AfxGetApp.Channel.CurrentChannel == ChannelType.P2 ? System.Drawing.FontStyle.Bold : System.Drawing.FontStyle.Regular);
             //NXEIGER-2999 対応
-            contextMenuBrowseDetail_LoadtoP3.Font = new System.Drawing.Font(contextMenuBrowseDetail_LoadtoP2.Font, AfxGetApp.Channel.CurrentChannel == ChannelType.Channel_P3 ? System.Drawing.FontStyle.Bold : System.Drawing.FontStyle.Regular);
+            contextMenuBrowseDetail_LoadtoP3.Font = new System.Drawing.Font(contextMenuBrowseDetail_LoadtoP2.Font, AfxGetApp.Channel.CurrentChannel == ChannelType.P3 ? System.Drawing.FontStyle.Bold : System.Drawing.FontStyle.Regular);
 
 
             bool isTextView = false;
@@ -208,11 +207,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                             // type; other types leave the dialog's default.
                             switch (appForm.FormBinMain.CurrentBrowseFolderType)
                             {
-                                case BrowseFolderType.Common:
+                                case BrowseFolderType.Removable:
                                     form.ConfigPathType = ConfigurationForm.ConfigPathType.TransferCommon;
                                     break;
-                                case BrowseFolderType.Xdcam:
-                                case BrowseFolderType.XdcamOneBin:
+                                case BrowseFolderType.XDCAM:
                                     form.ConfigPathType = ConfigurationForm.ConfigPathType.TransferXdcam;
                                     break;
                                 case BrowseFolderType.P2:

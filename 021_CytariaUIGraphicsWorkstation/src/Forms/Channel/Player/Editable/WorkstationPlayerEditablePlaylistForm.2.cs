@@ -12,7 +12,6 @@ using Cytaria.UI;
 using Cytaria.UI.Graphics.Workstation.Forms.Property;
 
 using DA = Cytaria.Contents.Database;
-using DataComparator = Cytaria.Contents.Database.Comparator;
 using Cytaria.Resource.Workstation;
 using Cytaria.Contents;
 using CommonResources = Cytaria.Resource.Common.Resources;
@@ -1008,7 +1007,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                 try
                 {
                     textWrapPlaylist.TextBox.Text = playlist.MaterialObject.MaterialName;
-                    if (playlist.PlaylistType == Cytaria.Contents.Database.PlaylistType.Playlist)
+                    if (playlist.PlaylistType == Cytaria.Contents.Database.PlaylistType.Normal)
                     {
                         labelPlaylistName.Text = Resources.Str_PlayerEditablePlaylistForm_LabelPlaylistName;
                     }

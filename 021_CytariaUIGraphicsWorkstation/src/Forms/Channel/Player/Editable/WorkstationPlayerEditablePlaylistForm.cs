@@ -6,10 +6,8 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using Cytaria.UI.Graphics.Workstation.Forms.Channel.Picture;
 using Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin;
 using Cytaria.UI.Graphics.Workstation.Forms.Tool.Common;
-using Cytaria.UI.Graphics.Workstation.Forms.Tool.Console;
 using Cytaria.UI.Graphics.Workstation.Lib;
 using ObmeZo;
 using Third.Common.Application;
@@ -177,7 +175,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                 {
                     var newName = this.textWrapPlaylist.TextBox.Text + e.KeyChar.ToString();
 
-                    if (playlist.CanRename(newName) == Contents.Database.CmResult.InvalidName)
+                    if (playlist.CanRename(newName) == Cytaria.Contents.Database.CmResult.FailInvalidName)
                     {
                         var dialog = new ObmeZo.CynodorMessageDialogWindow();
 
@@ -220,7 +218,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                     // A refresh is only queued when a playlist is loaded and the status change is
                     // a command select. BeginInvoke moves the work onto the UI thread, because the
                     // playout may raise this event from another thread.
-                    if (this.m_loadedMaterialID > 0 && e.Updated == UI.UpdatedStatus.CommandSelect)
+                    if (this.m_loadedMaterialID > 0 && e.Updated == UI.UpdatedStatus.CurrentEvent)
                     {
                         this.BeginInvoke(
                             new System.Action(() =>
@@ -305,11 +303,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
             // hooks the live database.
             if (!this.DesignMode)
             {
-                Contents.Database.PlaylistBuilder.Instance.Changed += this.OnPlaylistBuilder_Changed;
-                Contents.Database.EventBuilder.Instance.ThumbnailCreated += this.OnEventBuilder_ThumbnailCreated;
-                Contents.Database.EventBuilder.Instance.ThumbnailUpdated += this.OnEventBuilder_ThumbnailUpdated;
+                Cytaria.Contents.Database.PlaylistBuilder.Instance.Changed += this.OnPlaylistBuilder_Changed;
+                Cytaria.Contents.Database.EventBuilder.Instance.ThumbnailCreated += this.OnEventBuilder_ThumbnailCreated;
+                Cytaria.Contents.Database.EventBuilder.Instance.ThumbnailUpdated += this.OnEventBuilder_ThumbnailUpdated;
 
-                Contents.Database.ClipBuilder.Instance.Created += this.OnClipBuilder_Created;
+                Cytaria.Contents.Database.ClipBuilder.Instance.Created += this.OnClipBuilder_Created;
             }
 
             // The changed-event target is turned off before the view settings below are applied.
@@ -500,7 +498,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                     // Builder change notifications are held back while several events are removed,
                     // and Resume in the finally block always releases them, even when Remove
                     // throws.
-                    Contents.Database.PlaylistBuilder.Instance.Suspend();
+                    Cytaria.Contents.Database.PlaylistBuilder.Instance.Suspend();
 
                     bool isSuccess = true;
                     try
@@ -547,7 +545,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                     }
                     finally
                     {
-                        Contents.Database.PlaylistBuilder.Instance.Resume();
+                        Cytaria.Contents.Database.PlaylistBuilder.Instance.Resume();
                     }
 
                     if (!isSuccess)
@@ -589,7 +587,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                 // name.
                 dialog.Validating += (s, e) =>
                     {
-                        if (Contents.Naming.CheckContainInhibitChar(dialog.InputText))
+                        if (Cytaria.Contents.Naming.CheckContainInhibitChar(dialog.InputText))
                         {
                             var msg_caption = Resource.Workstation.Resources.Str_Bin_RenameTypeError_Caption;
                             var msg_reason = Resource.Workstation.Resources.Str_Message_InvalidName;
@@ -619,7 +617,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                     {
                         // Suspend is called inside the try block, so Resume in the finally block
                         // also runs if Suspend itself throws.
-                        Contents.Database.PlaylistBuilder.Instance.Suspend();
+                        Cytaria.Contents.Database.PlaylistBuilder.Instance.Suspend();
                         var eventName = dialog.InputText;
                         var baseEventName = eventName;
                         var numbering = 1;
@@ -660,7 +658,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                     }
                     finally
                     {
-                        Contents.Database.PlaylistBuilder.Instance.Resume();
+                        Cytaria.Contents.Database.PlaylistBuilder.Instance.Resume();
                     }
                 }
             }
@@ -688,7 +686,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 
             // Confirm whether it can be pasted in the buffer
             var material = AfxGetApp.Database.GetPlaylist(this.m_loadedMaterialID);
-            var isTimelinePlaylist = material != null && material.PlaylistType == Contents.Database.PlaylistType.Timeline;
+            var isTimelinePlaylist = material != null && material.PlaylistType == Cytaria.Contents.Database.PlaylistType.Timeline;
 
             foreach (var item in this.listViewPlaylist.SelectedItems)
             {
@@ -700,7 +698,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                         var ev = AfxGetApp.Database.GetEvent(eventID);
                         // Gap events in a timeline playlist are left out of the buffer, and so are
                         // events that no longer resolve.
-                        if (ev == null || ev.EventType == Contents.Database.Event.Type.GapEvent)
+                        if (ev == null || ev.EventType == Cytaria.Contents.Database.Event.Type.GapEvent)
                         {
                             continue;
                         }

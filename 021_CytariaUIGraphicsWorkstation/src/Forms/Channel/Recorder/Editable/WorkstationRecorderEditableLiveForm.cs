@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Cytaria.Contents;
 using Cytaria.Contents.Database;
 using Cytaria.UI;
-using Cytaria.UI.Graphics.Workstation.Forms.Common;
 using ObmeZo;
 using Third.Common.Application;
 
@@ -95,7 +94,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
 					// The check runs on the text plus the new character, appended at the end
 					// whatever the caret position; a clash cancels the key press before it reaches
 					// the box.
-					if (clip.CanRename(textWrapClip.TextBox.Text + e.KeyChar.ToString()) == CmResult.ALREADY_EXIST)
+					if (clip.CanRename(textWrapClip.TextBox.Text + e.KeyChar.ToString()) == CmResult.Fail)
 					{
 						CynodorMessageDialogWindow msgBox = new CynodorMessageDialogWindow();
 						msgBox.Show(Resource.Workstation.Resources.Str_Message_InvalidName, ""
@@ -392,7 +391,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
 			// Update button activation status
 			if (material != null)
 			{
-				if (recordDev.Status.RecorderState == DeviceState.Recording)
+				if (recordDev.Status.RecorderState == DeviceState.RECORD)
 				{
 					this.EnableEditableCtrlInfo(RecorderStatus.RecStart);
 				}
@@ -421,7 +420,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
 				return;
 			}
 
-			if (recordDev.Status.RecorderState == DeviceState.Recording)
+			if (recordDev.Status.RecorderState == DeviceState.RECORD)
 			{
 				// Ignore if in recording.
 				return;
@@ -921,7 +920,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
 			dialog.AllowInputTextEmpty = false;
 			dialog.Validating += delegate (object s, System.ComponentModel.CancelEventArgs ev)
 			{
-				if (!Contents.Naming.IsValidNamingRule(dialog.InputText))
+				if (!Cytaria.Contents.Naming.IsValidNamingRule(dialog.InputText))
 				{
 					string msg = Resource.Workstation.Resources.Str_Message_InvalidName;
 					CynodorMessageDialogWindow msgBox = new CynodorMessageDialogWindow();

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using Cytaria.Resource.Workstation;
 using Cytaria.UI;
 using Cytaria.UI.Graphics.Workstation.Forms.Tool.Common;
-using Cytaria.UI.Record;
+using static Cytaria.UI.Record;
 using ObmeZo;
 using static ObmeZo.CynodorImageListView;
 using Third.Common;
@@ -950,11 +950,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
             {
                 if (Recorder.Status != null)
                 {
-                    if (Recorder.Status.RecorderState != DeviceState.RecordOK)
+                    if (Recorder.Status.RecorderState != DeviceState.RECORD)
                     {
-                        if (Recorder.ControlMode != Mode.Batch)
+                        if (Recorder.ControlMode != Mode.VTRBatch)
                         {
-                            Recorder.ControlMode = Mode.Batch;
+                            Recorder.ControlMode = Mode.VTRBatch;
                         }
 
                         Recorder.RecControl = m_batchCaptureManager;
@@ -991,7 +991,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
                 return false;
             }
 
-            RecordControlInOut recConInOut = new RecordControlInOut(ChannelType.First, markInTC, markOutTC);
+            RecordControlInOut recConInOut = new RecordControlInOut(Recorder.Channel, markInTC, markOutTC);
             if (recConInOut == null)
             {
                 return false;
@@ -1001,7 +1001,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
             {
                 List<RecordControl> recCtrlList = new List<RecordControl>();
                 recCtrlList.Add(recConInOut);
-                m_batchCaptureManager = new RecordControlBatchCapture(ChannelType.First, recCtrlList);
+                m_batchCaptureManager = new RecordControlBatchCapture(Recorder.Channel, recCtrlList);
             }
             else
             {
@@ -1067,7 +1067,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
                 CynodorImageListViewItem item = listViewBatch.Items[i];
                 if (item != null)
                 {
-                    if (status == DeviceState.IDLE)
+                    if (status == DeviceState.STOP)
                     {
                         item.BackColor = Color.Transparent;
                     }
@@ -1119,7 +1119,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
             {
                 string oldStatus = item.ItemStatus;
                 string newStatus = this.GetProgressRate(m_batchCaptureManager.Current).ToString() + "%";
-                if (status == DeviceState.IDLE)
+                if (status == DeviceState.STOP)
                 {
                     ErrorCode stopState = m_batchCaptureManager.Current.StopState;
                     if (stopState != ErrorCode.Success && stopState != ErrorCode.NONE)
@@ -1127,7 +1127,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
                         newStatus = newStatus + "(" + stopState + ")";
                     }
                 }
-                else if (status == DeviceState.Cueup)
+                else if (status == DeviceState.CUEUP)
                 {
                     newStatus = "CUEUP...";
                 }
@@ -1233,7 +1233,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
 
             fileSelectForm.FolderBrowseCtrl.SetShowAllFlags(false);
             fileSelectForm.FolderBrowseCtrl.ShowMyComputer = true;
-            fileSelectForm.FolderBrowseCtrl.MyComputerIgnoreDrives = Cytaria.UI.Media.Util.ImportExport.GetIgnoreDrives(";", true);
+            fileSelectForm.FolderBrowseCtrl.MyComputerIgnoreDrives = Cytaria.UI.Graphics.ImportExport.GetIgnoreDrives(";", true);
 
             fileSelectForm.SetSelectedFolderPath(m_lastOpenedBatchCaptureFoderPath);
 
@@ -1295,7 +1295,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
             ClearBatchListViewData();
             try
             {
-                m_batchCaptureManager = new RecordControlBatchCapture(ChannelType.First, targetFilePath);
+                m_batchCaptureManager = new RecordControlBatchCapture(Recorder.Channel, targetFilePath);
                 foreach (RecordControl item in m_batchCaptureManager.ControlList)
                 {
                     AddBatchItemToGUIList(item);

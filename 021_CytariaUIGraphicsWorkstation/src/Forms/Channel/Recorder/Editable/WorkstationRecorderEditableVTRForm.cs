@@ -5,8 +5,6 @@ using Cytaria.UI.Graphics.Workstation.Forms.Property;
 using Cytaria.UI.Graphics.Workstation.Forms.Tool.Common;
 using Cytaria.UI.Graphics.Workstation.Lib;
 using static Cytaria.UI.Record;
-using Cytaria.UI.TimelineController;
-using Cytaria.Util;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -88,7 +86,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
                 {
                     // Checks the text with the new key appended, so an invalid character is
                     // refused before it appears; control keys such as Backspace skip the check.
-                    if (clip.CanRename(textWrapClip.TextBox.Text + e.KeyChar) == CmResult.InvalidName)
+                    if (clip.CanRename(textWrapClip.TextBox.Text + e.KeyChar) == CmResult.FailInvalidName)
                     {
                         // [正しくない]ダイアログを表示する
                         var msgWindow = new CynodorMessageDialogWindow();
@@ -365,7 +363,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
                 return;
 
             // 制御モードがPlaylist EDITモード以外の場合は処理を抜ける.
-            if (record.ControlMode != Record.Mode.Playlist_EDIT)
+            if (record.ControlMode != Record.Mode.Live)
             {
                 return;
             }
@@ -468,7 +466,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
             {
                 // A loaded material keeps name and tag editable; REC also locks the mark and
                 // length fields.
-                EnableEditableCtrlInfo(record.Status.RecorderState == DeviceState.REC ? RecorderStatus.RecStart : RecorderStatus.RecStop);
+                EnableEditableCtrlInfo(record.Status.RecorderState == DeviceState.RECORD ? RecorderStatus.RecStart : RecorderStatus.RecStop);
             }
             else
             {
@@ -486,7 +484,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
             Record record = Manager.Instance.GetRecorder(m_parentRecorderMainForm.RecorderDev.Channel);
             // Only acts while the deck is not recording; during REC the control block sent to the
             // recorder is left untouched.
-            if (record?.Status != null && record.Status.RecorderState != DeviceState.REC)
+            if (record?.Status != null && record.Status.RecorderState != DeviceState.RECORD)
             {
                 //Record編集側から操作中の場合はRecord設定を更新しない.
                 if (isInUpdatingByRecordSettings)
@@ -495,9 +493,9 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
                 }
 
                 // 制御モードが変わる場合に自動的にストップする.
-                if (record.ControlMode != Record.Mode.Playlist_EDIT)
+                if (record.ControlMode != Record.Mode.Live)
                 {
-                    record.ControlMode = Record.Mode.Playlist_EDIT;
+                    record.ControlMode = Record.Mode.Live;
                 }
 
                 // A clip name is passed only when no material is loaded; once one is loaded the
@@ -515,11 +513,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
                     markVTR_InTimeCode = GetVTRRecMarkInTime();
                     if (markVTR_InTimeCode != null)
                     {
-                        record.RecControl = new RecordControlInLength(ChannelType.VTR, clipName, markVTR_InTimeCode, GetRecDuration());
+                        record.RecControl = new RecordControlInLength(record.Channel, clipName, markVTR_InTimeCode, GetRecDuration());
                     }
                     else
                     {
-                        record.RecControl = new RecordControlLength(ChannelType.VTR, clipName, GetRecDuration());
+                        record.RecControl = new RecordControlLength(record.Channel, clipName, GetRecDuration());
                     }
                 }
                 else
@@ -531,13 +529,13 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
                     // point stays null.
                     if (markVTR_InTimeCode != null || markVTR_OutTimeCode != null)
                     {
-                        record.RecControl = new RecordControlInOut(ChannelType.VTR, clipName, markVTR_InTimeCode, markVTR_OutTimeCode);
+                        record.RecControl = new RecordControlInOut(record.Channel, clipName, markVTR_InTimeCode, markVTR_OutTimeCode);
                     }
                     else
                     {
                         //暫定処理.
                         //Manual等による録画操作の可用性を保持する為のForce操作.
-                        record.RecControl = clipName == null ? null : new RecordControlLength(ChannelType.VTR, clipName, null);
+                        record.RecControl = clipName == null ? null : new RecordControlLength(record.Channel, clipName, null);
                     }
                 }
             }
@@ -685,7 +683,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
                         isRecEnable = true;
                         break;
 
-                    case ValidMarkInOut.ValidStatus.Invalid:
+                    case ValidMarkInOut.ValidStatus.InValid_IN_And_OUT:
                     default:
                         isRecEnable = false;
                         break;
@@ -1278,7 +1276,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
             dialog.Validating += (s, ev) =>
             {
                 // 有効な文字列かどうか.
-                if (!Contents.Naming.IsValidNamingRule(dialog.InputText))
+                if (!Cytaria.Contents.Naming.IsValidNamingRule(dialog.InputText))
                 {
                     // [正しくない]ダイアログを表示する
                     string TITLE = Resource.Workstation.Resources.Str_Message_InvalidName;

@@ -14,10 +14,11 @@ using Third.Common.Application;
 using Third.Config;
 using static AfxGetApp.Config;
 using Cytaria.UI.Graphics.Workstation.Forms.Tool.Config;
+using static Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
 {
-    using Common = Cytaria.Resource.Common.Resources;
+    using CommonResources = Cytaria.Resource.Common.Resources;
     using Workstation = Cytaria.Resource.Workstation.Resources;
 
     /// <summary>
@@ -33,7 +34,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
         /// <summary>
         /// Gets or sets the Config
         /// </summary>
-        public RecordInputInfo Config { get; set; } = new RecordInputInfo(ChannelType.Ch1);
+        public RecordInputInfo Config { get; set; } = new RecordInputInfo(ChannelType.R1);
 
         /// <summary>
         /// Defines the tableLayoutPanelHelper
@@ -84,19 +85,19 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
             this.StartPosition = FormStartPosition.CenterParent;
 
             this.Text = Workstation.Str_WsScheduleRecItemFormatForm_WindowTitle.RemoveLabelChar();
-            grpIOMode.Text = Common.Str_Config_lbIoMode.RemoveLabelChar();
-            btnIOModeSetting.Text = Common.Str_Config_General_buttonSettings.RemoveLabelChar();
+            grpIOMode.Text = CommonResources.Str_Config_lbIoMode.RemoveLabelChar();
+            btnIOModeSetting.Text = CommonResources.Str_Config_General_buttonSettings.RemoveLabelChar();
             grpVideo.Text = Workstation.Str_Config_grpR1Video.RemoveLabelChar();
             lbVideoInputType.Text = Workstation.Str_Config_lbR1VInput.AddLabelChar();
             lbVideoInputFormat.Text = Workstation.Str_Config_lbR1VFormat.AddLabelChar();
             lbAspect.Text = Workstation.Str_Config_lbR1Aspect.AddLabelChar();
             grpCaptureFileCompression.Text = Workstation.Str_Config_grpCaptureFileCompression.RemoveLabelChar();
             labelCaptureFileFormat.Text = Workstation.Str_Config_labelAviTranscodeType.AddLabelChar();
-            labelCaptureBitrate.Text = Common.Str_Bitrate.AddLabelChar();
+            labelCaptureBitrate.Text = CommonResources.Str_Bitrate.AddLabelChar();
             labelCaptureFileAudioFormat.Text = Workstation.Str_Config_labelAviTranscodeAudioFormat.AddLabelChar();
             checkCaptureFileClosedGOP.Text = Workstation.Str_Config_checkAviTranscodeClosedGOP.RemoveLabelChar();
-            buttonOK.Text = Common.Str_Common_BtnOK.RemoveLabelChar();
-            buttonCancel.Text = Common.Str_Common_BtnCancel.RemoveLabelChar();
+            buttonOK.Text = CommonResources.Str_Common_BtnOK.RemoveLabelChar();
+            buttonCancel.Text = CommonResources.Str_Common_BtnCancel.RemoveLabelChar();
 
             // "---" is shown as the empty choice in the codec and audio combos.
             this._CodecData = new ItemDataHelper<RecordFormatCategory>(this.comboCaptureFormatCodec, "---");
@@ -128,7 +129,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
 
             InitControlsAsync();
 
-            terminalCapabilityIndicator.Mode = GuiSelectMode.Select;
+            terminalCapabilityIndicator.Mode = GuiSelectMode.WorkstationMode;
             terminalCapabilityIndicator.Channel = ch;
 
             this._channel = ch;
@@ -144,7 +145,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
             var videoFormat = this.GetVideoFormat();
             // Capturable formats are always looked up for Ch1, whatever channel the form was built
             // for.
-            var formats = RecordInputInfo.GetCapturableFileFormats(ChannelType.Ch1, videoFormat);
+            var formats = RecordInputInfo.GetCapturableFileFormats(ChannelType.R1, videoFormat);
 
             bool bnd<T>() where T : struct
             {
@@ -167,7 +168,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
         {
             try
             {
-                RecordInputInfo.LoadCandidateListConfig(ChannelType.Ch1);
+                RecordInputInfo.LoadCandidateListConfig(ChannelType.R1);
 
                 var terminals = new List<IoTerminal>();
                 foreach (var term in General.IOMode.IOTerminal.Candidates)
@@ -192,36 +193,36 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
 
                 _CodecData.InitItemList(new Dictionary<RecordFormatCategory, Item>
                 {
-                    { RecordFormatCategory.MXF_XDCAM, R1.Compression.RecordSetting.MXF_XDCAM_.Codec.Item },
-                    { RecordFormatCategory.MXF_DNxHD, R1.Compression.RecordSetting.MXF_DNxHD_.Codec.Item },
-                    { RecordFormatCategory.MXF_XAVC, R1.Compression.RecordSetting.MXF_XAVC_.Codec.Item },
-                    { RecordFormatCategory.MXF_ProRes, R1.Compression.RecordSetting.MXF_ProRes_.Codec.Item },
-                }, RecordFormatCategory.MXF_IxmeZo_HQ);
+                    { RecordFormatCategory.MxfXdcam, R1.Compression.RecordSetting.MXF_XDCAM_.Codec.Item },
+                    { RecordFormatCategory.MxfDnxhd, R1.Compression.RecordSetting.MXF_DNxHD_.Codec.Item },
+                    { RecordFormatCategory.MxfXavc, R1.Compression.RecordSetting.MXF_XAVC_.Codec.Item },
+                    { RecordFormatCategory.MxfProRes, R1.Compression.RecordSetting.MXF_ProRes_.Codec.Item },
+                }, RecordFormatCategory.HQ);
 
-                var defCodec = RecordContainerCodec.IxmeZo_HQ;
+                var defCodec = RecordContainerCodec.HQ;
                 _BitrateData.InitItemList(new Dictionary<RecordContainerCodec, Item>
                 {
-                    { RecordContainerCodec.IxmeZo_HQ, R1.Compression.HQX.Video.BitrateClass.Item },
-                    { RecordContainerCodec.MXF_IxmeZo_HQ, R1.Compression.MXF_HQX_.Video.BitrateClass.Item },
-                    { RecordContainerCodec.MXF_XDCAM_HD422, R1.Compression.MXF_XDCAM_HD422_.Video.Bitrate.Item },
-                    { RecordContainerCodec.MXF_XDCAM_HD, R1.Compression.MXF_XDCAM_HD_.Video.Bitrate.Item },
-                    { RecordContainerCodec.MXF_XDCAM_IMX, R1.Compression.MXF_XDCAM_IMX_.Video.Bitrate.Item },
-                    { RecordContainerCodec.MXF_XDCAM_DV, R1.Compression.MXF_XDCAM_DV_.Video.Bitrate.Item },
+                    { RecordContainerCodec.HQ, R1.Compression.HQX.Video.BitrateClass.Item },
+                    { RecordContainerCodec.MxfHqx, R1.Compression.MXF_HQX_.Video.BitrateClass.Item },
+                    { RecordContainerCodec.MxfXdcamHd422, R1.Compression.MXF_XDCAM_HD422_.Video.Bitrate.Item },
+                    { RecordContainerCodec.MxfXdcamHd, R1.Compression.MXF_XDCAM_HD_.Video.Bitrate.Item },
+                    { RecordContainerCodec.MxfXdcamImx, R1.Compression.MXF_XDCAM_IMX_.Video.Bitrate.Item },
+                    { RecordContainerCodec.MxfXdcamDv, R1.Compression.MXF_XDCAM_DV_.Video.Bitrate.Item },
                 }, defCodec);
 
-                var mxfCodecList = DefaultConfigExtensions.GetRecordContainerCodecs(RecordFormatCategory.MXF_XAVC).ToArray();
+                var mxfCodecList = DefaultConfigExtensions.GetRecordContainerCodecs(RecordFormatCategory.MxfXavc).ToArray();
                 var dic_audio = new Dictionary<RecordContainerCodec, Item>
                 {
-                    { RecordContainerCodec.IxmeZo_HQ, R1.Compression.HQX.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_IxmeZo_HQ, R1.Compression.MXF_HQX_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_XDCAM_HD422, R1.Compression.MXF_XDCAM_HD422_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_XDCAM_HD, R1.Compression.MXF_XDCAM_HD_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_XDCAM_IMX, R1.Compression.MXF_XDCAM_IMX_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_XDCAM_DV, R1.Compression.MXF_XDCAM_DV_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_DNxHD_220_, R1.Compression.MXF_DNxHD_220_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_DNxHD_145_, R1.Compression.MXF_DNxHD_145_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_DNxHD_100_, R1.Compression.MXF_DNxHD_100_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_DNxHD_36_, R1.Compression.MXF_DNxHD_36_.Audio.Format.Item },
+                    { RecordContainerCodec.HQ, R1.Compression.HQX.Audio.Format.Item },
+                    { RecordContainerCodec.MxfHqx, R1.Compression.MXF_HQX_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfXdcamHd422, R1.Compression.MXF_XDCAM_HD422_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfXdcamHd, R1.Compression.MXF_XDCAM_HD_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfXdcamImx, R1.Compression.MXF_XDCAM_IMX_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfXdcamDv, R1.Compression.MXF_XDCAM_DV_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfDnxhd220, R1.Compression.MXF_DNxHD_220_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfDnxhd145, R1.Compression.MXF_DNxHD_145_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfDnxhd100, R1.Compression.MXF_DNxHD_100_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfDnxhd36, R1.Compression.MXF_DNxHD_36_.Audio.Format.Item },
                     { RecordContainerCodec.MXF_Apple_ProRes_422_HQ_, R1.Compression.MXF_Apple_ProRes_422_HQ_.Audio.Format.Item },
                     { RecordContainerCodec.MXF_Apple_ProRes_422_         , R1.Compression.MXF_Apple_ProRes_422_.Audio.Format.Item },
                     { RecordContainerCodec.MXF_Apple_ProRes_422_LT_      , R1.Compression.MXF_Apple_ProRes_422_LT_.Audio.Format.Item },
@@ -230,21 +231,21 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
                 // The XAVC codecs are added to the fixed map. A codec that is already a key makes
                 // Add throw, and the empty catch then skips the rest of the setup, including
                 // loading the saved settings.
-                mxfCodecList.ToList().ForEach(p => dic_audio.Add(p, ChannelType.Ch1.GetConfigAccessor(p).Audio.Format.Item));
+                mxfCodecList.ToList().ForEach(p => dic_audio.Add(p, ChannelType.R1.GetConfigAccessor(p).Audio.Format.Item));
                 _AudioFormatData.InitItemList(dic_audio, defCodec);
 
                 var dic_ClosedGop = new Dictionary<RecordContainerCodec, Item>()
                 {
-                    { RecordContainerCodec.MXF_XDCAM_HD422, R1.Compression.MXF_XDCAM_HD422_.Video.ClosedGOP.Item },
-                    { RecordContainerCodec.MXF_XDCAM_HD   , R1.Compression.MXF_XDCAM_HD_.Video.ClosedGOP.Item },
+                    { RecordContainerCodec.MxfXdcamHd422, R1.Compression.MXF_XDCAM_HD422_.Video.ClosedGOP.Item },
+                    { RecordContainerCodec.MxfXdcamHd   , R1.Compression.MXF_XDCAM_HD_.Video.ClosedGOP.Item },
                 };
                 // Only the long-GOP XAVC codecs get a closed-GOP entry. Dictionary.Add throws on a
                 // duplicate key, as it does above.
-                mxfCodecList.Where(x => x.IsLongGop()).ToList().ForEach(p => dic_ClosedGop.Add(p, ChannelType.Ch1.GetConfigAccessor(p).Audio.Format.Item));
+                mxfCodecList.Where(x => x.IsLongGop()).ToList().ForEach(p => dic_ClosedGop.Add(p, ChannelType.R1.GetConfigAccessor(p).Audio.Format.Item));
                 _ClosedGopData.InitItemList(dic_ClosedGop, defCodec);
 
                 // Load設定
-                var info = new RecordInputInfo(ChannelType.Ch1);
+                var info = new RecordInputInfo(ChannelType.R1);
                 info.UpdateByConfigValue();
                 // Saved values can be applied only after every item list above is set up, or the
                 // combos would have nothing to select.
@@ -317,7 +318,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
             var value = this.comboCaptureFormatCategory.SelectedValue;
             // Falls back to MXF_IxmeZo_HQ when nothing is selected or the selected value is
             // not a category.
-            return value is RecordFormatCategory category ? category : RecordFormatCategory.MXF_IxmeZo_HQ;
+            return value is RecordFormatCategory category ? category : RecordFormatCategory.HQ;
         }
 
         /// <summary>
@@ -345,7 +346,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
         /// </summary>
         public string GetVideoInputType() => ((KeyValuePair<string, string>)comboVideoInputType.SelectedItem).Value;
 
-        private bool IsVideoInputTypeNdi => GetVideoInputType() == RecordStream.NDI.ToAlias();
+        private bool IsVideoInputTypeNdi => GetVideoInputType() == RecordStream.Ndi.ToAlias();
 
         /// <summary>
         /// The UpdateVideoInputType
@@ -408,7 +409,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
             var oldItem = this.comboCaptureFormatCategory.SelectedItem;
             var accessor = terminalCapabilityIndicator.Channel.GetConfigAccessor();
             // Categories are kept only if the indicator's channel lists them as candidates.
-            var captableList = RecordInputInfo.GetCaptureFormatCategories(ChannelType.Ch1, videoFormat)
+            var captableList = RecordInputInfo.GetCaptureFormatCategories(ChannelType.R1, videoFormat)
                 .Where(x => accessor.Compression.RecordSetting.Category.TypedCandidates.Contains(x.Key))   // is capable
                 .Select(x => x).ToList();
             // With no capable category, the old data source is kept as it is rather than cleared.
@@ -644,8 +645,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
             
             // Update input audio type
             Config.Settings.AudioInputType = IsVideoInputTypeNdi
-                ? RecordAudioInputType.NDI_Audio.ToAlias()
-                : RecordAudioInputType.SDI_Embedded_Audio.ToAlias();
+                ? RecordAudioInputType.Ndi.ToAlias()
+                : RecordAudioInputType.SdiEmbedded.ToAlias();
         }
 
         /// <summary>
@@ -1049,7 +1050,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
             this.terminalCapabilityIndicator.IoTerminal = null;
             this.terminalCapabilityIndicator.Location = new Point(12, 153);
             this.terminalCapabilityIndicator.Margin = new Padding(0);
-            this.terminalCapabilityIndicator.Mode = GuiSelectMode.Select;
+            this.terminalCapabilityIndicator.Mode = GuiSelectMode.WorkstationMode;
             this.terminalCapabilityIndicator.Name = "terminalCapabilityIndicator";
             this.terminalCapabilityIndicator.Size = new Size(428, 70);
             this.terminalCapabilityIndicator.TabIndex = 1;
