@@ -22,7 +22,7 @@ namespace Cytaria.Tests
     public sealed class TestSettings : XunitTestFramework
     {
         private const string LogGroups = @"<Settings><Group Name=""Logger"">
-  <Group Name=""Process""><Group Name=""FileWriter"">
+  <Group Name=""Process""><Group Name=""RotateFileWriter"">
     <Item Key=""Writer"" Value=""File"" /><Item Key=""Level"" Value=""Info"" />
     <Item Key=""Format"" Value=""%d %t [%l] %s"" /><Item Key=""FilePath"" Value=""{dir}/Process.log"" />
   </Group></Group>

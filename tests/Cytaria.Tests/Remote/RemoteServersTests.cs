@@ -258,6 +258,44 @@ namespace Cytaria.Tests.Remote
         }
 
         [Fact]
+        public void R1InAmpModeDrivesTheDeckThroughTheAmpClient()
+        {
+            // The external deck: AMP over TCP on port 3811 of the address the settings give.
+            var deck = new TcpListener(IPAddress.Loopback, 3811);
+            deck.Start();
+            try
+            {
+                using (new ConfigTransaction())
+                {
+                    Third.Config.R1.RemoteControl.SetValue("AMP");
+                    Third.Config.R1.AMPConnectAddress.SetValue("127.0.0.1");
+                }
+                Manager.Instance.SendRemoteControlEvent(Manager.Instance.GetRecorder(ChannelType.R1), new RemoteControlEventArgs("VTR Play", "1"));
+                var accept = deck.AcceptTcpClientAsync();
+                Assert.True(accept.Wait(TimeSpan.FromSeconds(10)), "no connection to the deck");
+                using (var client = accept.Result)
+                {
+                    client.ReceiveTimeout = 10000;
+                    var reader = new System.IO.StreamReader(client.GetStream());
+                    var ack = Encoding.ASCII.GetBytes("1001");
+                    Assert.Equal("CRAT0007204vtr1", reader.ReadLine());
+                    client.GetStream().Write(ack, 0, ack.Length);
+                    Assert.Equal("CMDS00042001", reader.ReadLine());
+                    client.GetStream().Write(ack, 0, ack.Length);
+                }
+            }
+            finally
+            {
+                deck.Stop();
+                using (new ConfigTransaction())
+                {
+                    Third.Config.R1.RemoteControl.SetValue("BVW");
+                    Third.Config.R1.AMPConnectAddress.SetValue("");
+                }
+            }
+        }
+
+        [Fact]
         public void PostToTheWebServerEnqueuesTheControlRequest()
         {
             var requested = new System.Threading.ManualResetEventSlim();
