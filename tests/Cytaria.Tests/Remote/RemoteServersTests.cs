@@ -211,6 +211,24 @@ namespace Cytaria.Tests.Remote
         }
 
         [Fact]
+        public void BvwCommandsDriveP1WhileItsRemoteIsOn()
+        {
+            CueOnP1();
+            _fixture.OnUi(() => P1.RemoteControl = true);
+            try
+            {
+                Manager.Instance.SendRemoteControlEvent(P1, new RemoteControlEventArgs("Playback", ""));
+                ChannelFixture.WaitFor(() => P1.Status.IsPlaying, "play");
+                Manager.Instance.SendRemoteControlEvent(P1, new RemoteControlEventArgs("Stop", ""));
+                ChannelFixture.WaitFor(() => P1.Status.IsStop, "stop");
+            }
+            finally
+            {
+                _fixture.OnUi(() => P1.RemoteControl = false);
+            }
+        }
+
+        [Fact]
         public void ArtNetChannelOneSetsTheSpeedOfP1()
         {
             CueOnP1();
