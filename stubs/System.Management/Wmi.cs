@@ -3,6 +3,7 @@
 // answers the Win32_* classes the programs query from this machine's own Linux data (/sys, /proc):
 // Win32_BIOS, Win32_Processor, Win32_DiskDrive and the ASSOCIATORS OF queries from a disk to its
 // partitions (Win32_DiskPartition) and from a partition to its mounted volumes (Win32_LogicalDisk).
+// Win32_VideoController is the X server the programs draw on (its vendor, release and display).
 // Any other class, namespace, method or event query fails with ManagementException, as WMI does for
 // a class the machine does not have.
 using System.Collections;
@@ -315,6 +316,8 @@ namespace System.Management
                     return Processors();
                 case "win32_diskdrive":
                     return DiskDrives();
+                case "win32_videocontroller":
+                    return VideoControllers();
                 default:
                     throw new ManagementException(ManagementStatus.InvalidClass, className);
             }
@@ -362,6 +365,45 @@ namespace System.Management
             o.Properties.Add("NumberOfLogicalProcessors", (uint)Environment.ProcessorCount);
             var khz = Read("/sys/devices/system/cpu/cpu0/cpufreq/scaling_cur_freq");
             o.Properties.Add("CurrentClockSpeed", khz != null ? (object)(uint)(long.Parse(khz) / 1000) : null);
+            yield return o;
+        }
+
+        [DllImport("libX11.so.6")]
+        private static extern IntPtr XOpenDisplay(string name);
+
+        [DllImport("libX11.so.6")]
+        private static extern IntPtr XServerVendor(IntPtr display);
+
+        [DllImport("libX11.so.6")]
+        private static extern int XVendorRelease(IntPtr display);
+
+        [DllImport("libX11.so.6")]
+        private static extern IntPtr XDisplayString(IntPtr display);
+
+        [DllImport("libX11.so.6")]
+        private static extern int XCloseDisplay(IntPtr display);
+
+        private static IEnumerable<ManagementObject> VideoControllers()
+        {
+            var display = XOpenDisplay(null);
+            if (display == IntPtr.Zero)
+            {
+                yield break;
+            }
+            var o = new ManagementObject("Win32_VideoController");
+            try
+            {
+                // The release number counts major*10000000 + minor*100000 + patch*1000 + snap
+                // (12101007 is 1.21.1.7), given in the four parts of a driver version.
+                int release = XVendorRelease(display);
+                o.Properties.Add("Caption", Marshal.PtrToStringAnsi(XServerVendor(display)));
+                o.Properties.Add("DriverVersion", string.Format("{0}.{1}.{2}.{3}", release / 10000000, release / 100000 % 100, release / 1000 % 100, release % 1000));
+                o.Properties.Add("PNPDeviceID", Marshal.PtrToStringAnsi(XDisplayString(display)));
+            }
+            finally
+            {
+                XCloseDisplay(display);
+            }
             yield return o;
         }
 

@@ -170,6 +170,62 @@ namespace Cytaria.Tests.Mainte
             }
         }
 
+        /// <summary>
+        /// Restart with maintenance as the next boot mode, the question answered Yes: the time
+        /// server settings of the Windows Time service (W32Time's registry values) go into the
+        /// saved settings, then the machine is asked to restart (the ExitWindowsEx stand-in's log).
+        /// </summary>
+        [Fact]
+        public void RestartSavesTheTimeServerSettingsThenRestartsTheMachine()
+        {
+            var log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ExitWindows.log");
+            int requests = File.Exists(log) ? File.ReadAllLines(log).Length : 0;
+            const string parameters = @"SYSTEM\CurrentControlSet\Services\W32Time\Parameters";
+            object[] saved;
+            using (var w32time = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(parameters))
+            {
+                saved = new[] { w32time.GetValue("NtpServer"), w32time.GetValue("Type") };
+                w32time.SetValue("NtpServer", "ntp.test,0x9");
+                w32time.SetValue("Type", "NTP");
+            }
+            try
+            {
+                CreateDatabase();
+                TopForm.IsConfigChanged = false;
+                using (var form = new TopForm())
+                using (var answer = new System.Windows.Forms.Timer { Interval = 100 })
+                {
+                    answer.Tick += (s, e) => Array.ForEach(System.Windows.Forms.Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray(), f => f.DialogResult = DialogResult.Yes);
+                    form.Show();
+                    System.Windows.Forms.Application.DoEvents();
+                    ((RadioButton)Field(form, "radioBootMainte")).Checked = true;
+                    answer.Start();
+                    ((Button)Field(form, "btnRestart")).PerformClick();
+                    form.Close();
+                }
+            }
+            finally
+            {
+                using (var w32time = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(parameters))
+                {
+                    foreach (var value in new[] { "NtpServer", "Type" }.Zip(saved, (name, old) => new { name, old }))
+                    {
+                        if (value.old == null) w32time.DeleteValue(value.name); else w32time.SetValue(value.name, value.old);
+                    }
+                }
+            }
+
+            Controller.Instance.RestoreCurrent();
+            Assert.Equal("ntp.test", Controller.Instance.FindGroup("DateTime").FindItem("NtpServer").Value);
+            Assert.Equal("On", Controller.Instance.FindGroup("DateTime").FindItem("AutoAdjust").Value);
+            Assert.Contains("ForceReboot", File.ReadAllLines(log).Skip(requests).Single());
+        }
+
+        private static object Field(object form, string name)
+        {
+            return form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
         [Fact]
         public void LicenceCheckReportsNoLicenceWithoutTheBoard()
         {
