@@ -201,7 +201,8 @@ namespace Cytaria.Tests.Mainte
                     ((RadioButton)Field(form, "radioBootMainte")).Checked = true;
                     answer.Start();
                     ((Button)Field(form, "btnRestart")).PerformClick();
-                    form.Close();
+                    // Disposed, not closed: closing ends the contents manager's transfer engines,
+                    // which the other tests of this run still use.
                 }
             }
             finally
