@@ -51,6 +51,12 @@ namespace Cytaria.UI
 
         public MonitorOutputSetting MonitorOutputSetting { get; private set; }
 
+        /// <summary>
+        /// The ASIO audio devices of the engine's ASIO controller; null where the board has none
+        /// (DeviceConfiguration.GetAsioController), which the settings screens take as "no ASIO".
+        /// </summary>
+        public AsioSetting AsioSettings { get; private set; }
+
         public PlayoutParameters PlayoutParameter { get; } = new PlayoutParameters();
 
         /// <summary>The state of each channel made (the FTP server eases off while any runs).</summary>

@@ -211,22 +211,22 @@ namespace Cytaria.UI.Graphics
                 if (!string.IsNullOrEmpty(str))
                 {
                     double bitrate = -1;
-                    // With no channel assigned, or with MaterialClip, the board is looked up as if
-                    // the channel were Original.
-                    var boardChannel = ch == ChannelType.None || ch == ChannelType.MaterialClip
-                            ? ChannelType.Original
-                            : ch;
+                    // A terminal with no channel assigned has no board (IoBoard.Unknown): no rate.
+                    var boardChannel = ch;
                     var ioBoard = Manager.Instance.GetIoBoard(boardChannel);
                     // Boards not listed leave the bitrate at -1, and then no "G-" prefix is added.
+                    // 3G boards, and the 12G boards (12G in the 4K I/O modes).
                     switch (ioBoard)
                     {
-                        case IoBoard.IO422:
-                        case IoBoard.ASI:
+                        case ProductSpecification.IoBoard.Corvid44:
+                        case ProductSpecification.IoBoard.Corvid88:
+                        case ProductSpecification.IoBoard.Storm3G:
                             bitrate = 3;
                             break;
 
-                        case IoBoard.IO444:
-                        case IoBoard.CC4K:
+                        case ProductSpecification.IoBoard.Storm4K:
+                        case ProductSpecification.IoBoard.Corvid44_12G:
+                        case ProductSpecification.IoBoard.KONA5:
                             if (GuiCommon.MonitorOutput.IsIoMode4K(ioTerminal))
                             {
                                 bitrate = 12;
@@ -240,8 +240,8 @@ namespace Cytaria.UI.Graphics
                     if (bitrate > 0)
                     {
                         var exp = ProductSpecification.GetAccessor().Features;
-                        var expFeature = boardChannel.IsPlayerChannel() ? ProductFeatureIdentifier.RealTimePlayer : ProductFeatureIdentifier.RealTimeRecorder;
-                        // Without the real-time feature that fits the channel's direction, the
+                        var expFeature = boardChannel.IsPlayerChannel() ? ProductFeatureIdentifier.Output_3GSdi : ProductFeatureIdentifier.Input_3GSdi;
+                        // Without the 3G-SDI feature that fits the channel's direction, the
                         // shown rate is halved. Example: 12 becomes "6G-SDI 1/2", and 3 becomes
                         // "1.5G".
                         if (!exp.HasFlag(expFeature))
@@ -287,24 +287,19 @@ namespace Cytaria.UI.Graphics
             // USED
             public static string GetChannelAssignText(ChannelType ch)
             {
-                // MaterialClip is shown only when the product has the RealTimeEditor feature. None
-                // is never shown by name.
-                return (ProductSpecification.GetAccessor().Features.HasFlag(ProductFeatureIdentifier.RealTimeEditor)
-                    || ch != ChannelType.MaterialClip) && ch != ChannelType.None ? ch.ToString() : TX_NO_ASSIGNED;
+                // None is never shown by name.
+                return ch != ChannelType.None ? ch.ToString() : TX_NO_ASSIGNED;
             }
 
             public static bool CanUseOsd(IoTerminal ioTerminal, ChannelType ch)
             {
-                // OSD is never offered on the Ws_422 or Ws_444 modes. On other modes it is offered
-                // only for player channels and MaterialClip.
-                return ioTerminal != IoTerminal.Ws_422
-                    && ioTerminal != IoTerminal.Ws_444
-                    && (ch.IsPlayerChannel() || ch == ChannelType.MaterialClip);
+                // OSD is offered only for player channels.
+                return ch.IsPlayerChannel();
             }
 
             public static bool IsIoMode4K(IoTerminal ioTerminal)
             {
-                return ioTerminal.Parse().Resolution == ParsedIoTerminal.IoModeResolution.UltraHD;
+                return ioTerminal.Parse().Resolution == ParsedIoTerminal.IoModeResolution._4K;
             }
         }
 

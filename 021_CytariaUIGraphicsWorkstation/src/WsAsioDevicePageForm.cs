@@ -8,6 +8,7 @@ using Cytaria.UI;
 using Third.Core;
 using Cytaria.Resource.Common;
 using ObmeZo;
+using static Cytaria.UI.AsioSetting;
 
 namespace Cytaria.UI.Graphics.Workstation
 {
