@@ -20,6 +20,16 @@ namespace Cytaria.UI.Graphics.Workstation
                 return null;
             return reference.New((uint)ctrl.Hour, (uint)ctrl.Minute, (uint)ctrl.Second, (uint)ctrl.Frame);
         }
+
+        /// <summary>
+        /// A time code of the same frame rate at hours:minutes:seconds:frames, counted with or
+        /// without drop frame as <paramref name="dropFrame"/> says (the screens' time code boxes
+        /// give the drop-frame flag with the digits).
+        /// </summary>
+        public static Cytaria.UI.TimeCode New(this Cytaria.UI.TimeCode tc, uint hours, uint minutes, uint seconds, uint frames, bool dropFrame)
+        {
+            return tc.New(dropFrame && Cytaria.UI.TimeCode.CanDropFrame(tc.FrameRate), tc.FrameRate).New(hours, minutes, seconds, frames);
+        }
     }
 
     /// <summary>Small helpers of the screens' controls.</summary>
