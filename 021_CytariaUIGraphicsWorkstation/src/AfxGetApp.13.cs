@@ -628,9 +628,9 @@ namespace Cytaria.UI.Graphics.Workstation
                 /// Gets the current frame rate.
                 /// </summary>
                 /// <returns></returns>
-                protected virtual Fraction GetCurrentFrameRate()
+                protected virtual Third.Common.Fraction GetCurrentFrameRate()
                 {
-                    return Fraction.Zero;
+                    return Third.Common.Fraction.Zero;
                 }
 
                 /// <summary>

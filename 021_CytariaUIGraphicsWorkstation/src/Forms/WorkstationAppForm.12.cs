@@ -7,8 +7,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using static Cytaria.UI.Graphics.Workstation.Logic.FrontPanelLock;
-using static Cytaria.UI.Graphics.Workstation.Logic.MainDipLed;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms
 {

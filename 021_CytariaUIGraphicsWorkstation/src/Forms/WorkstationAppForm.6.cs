@@ -11,9 +11,7 @@ using Cytaria.UI.Graphics.Workstation.Lib;
 
 using Third.Common.Application;
 
-using static Cytaria.Config.Constants;
 
-using static Cytaria.UI.GlobalConfig;
 
 using Cytaria.Resource;
 using Cytaria.Mainte.Utils;

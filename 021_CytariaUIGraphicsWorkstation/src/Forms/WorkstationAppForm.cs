@@ -8,7 +8,7 @@ using Third.Common.Application;
 using Cytaria.Contents;
 using Cytaria.Log.Util;
 using Cytaria.Mainte.Utils;
-using Cytaria.Properties;
+using Cytaria.UI.Graphics.Workstation.Properties;
 using Cytaria.Resource;
 using Cytaria.UI.Graphics.Workstation.Lib;
 using DevConLib;

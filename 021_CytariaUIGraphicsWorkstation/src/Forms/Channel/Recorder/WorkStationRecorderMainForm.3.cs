@@ -10,7 +10,6 @@ using Cytaria.UI.Graphics.Workstation.Lib;
 using Third.Common;
 using Third.Common.Application;
 using Third.Config;
-using static Cytaria.UI.Record.DeviceToMetaTime;
 
 /// <summary>
 /// Recorder Main画面制御

@@ -22,7 +22,7 @@ using ObmeZo;
 using Third.Common.Application;
 
 using Cytaria.Contents;
-using static Cytaria.Contents.Utils;
+using static Cytaria.Contents.Tools.Utils;
 
 
 using Cytaria.Resource.Workstation;
@@ -53,7 +53,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
 
         private readonly WorkstationMainForm m_parentMainForm;
         private int m_recordMaterialID = -1;
-        public Cytaria.UI.Graphics.Workstation.Lib.VTRMarkInOut VTRMarkInOutTimeCode { get; } = new VTRMarkInOut();
+        public VTRMarkInOut VTRMarkInOutTimeCode { get; } = new VTRMarkInOut();
         private readonly ValidMarkInOut m_validMarkInOut = new ValidMarkInOut();
 
         // internal form

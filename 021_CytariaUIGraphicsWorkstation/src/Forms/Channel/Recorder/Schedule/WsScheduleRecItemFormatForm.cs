@@ -12,7 +12,7 @@ using Third.Common;
 using Logger = Third.Common.Logger;
 using Third.Common.Application;
 using Third.Config;
-using static AfxGetApp.Config;
+using static Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
 using Cytaria.UI.Graphics.Workstation.Forms.Tool.Config;
 using static Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
 
