@@ -2,7 +2,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 {
 
 
-    public partial class WorkstationPlayerEditablePlaylistForm: Cytaria.UI.Graphics.CytariaForm
+    public partial class WorkstationPlayerEditablePlaylistForm: Cytaria.UI.CytariaForm
     {
 
 

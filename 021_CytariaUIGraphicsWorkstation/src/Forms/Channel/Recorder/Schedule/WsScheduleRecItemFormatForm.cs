@@ -708,7 +708,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
             this.labelIOModeInfo = new CynodorLabelCtrl();
             this.bsIoModeSetting = new BindingSource(this.components);
             this.btnIOModeSetting = new CynodorButtonCtrl();
-            this.terminalCapabilityIndicator = new TerminalCapabilityIndicator();
+            this.terminalCapabilityIndicator = new TerminalAssignmentIndicator();
             this.grpVideo.SuspendLayout();
             this.grpCaptureFileCompression.SuspendLayout();
             this.tableLayoutPanelCompression.SuspendLayout();
@@ -1107,7 +1107,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
         private CynodorGroupBoxCtrl grpIOMode;
         private CynodorLabelCtrl labelIOModeInfo;
         private CynodorButtonCtrl btnIOModeSetting;
-        private TerminalCapabilityIndicator terminalCapabilityIndicator;
+        private TerminalAssignmentIndicator terminalCapabilityIndicator;
         private BindingSource bsIoModeSetting;
         private CynodorComboBoxCtrl comboCaptureFormatCodec;
         private CynodorComboBoxCtrl comboCaptureFormatCategory;
