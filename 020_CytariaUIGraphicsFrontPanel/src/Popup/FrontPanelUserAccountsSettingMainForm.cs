@@ -32,7 +32,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup {
 				columnHeader2
 			});
 			this.listViewUserAccountList.ClearItems();
-			foreach (var userInfo in Config.NetworkConfig.Instance.ShareUserInfoList) {
+			foreach (var userInfo in Cytaria.Config.NetworkConfig.Instance.ShareUserInfoList) {
 				this.listViewUserAccountList.AddItem(
 					new FpListViewItem(
 						new FpListViewSubItem[] {
@@ -75,7 +75,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup {
 		/// password. The list never shows the stored password itself.
 		/// </summary>
 		string ReplacePassword(string username, string password) {
-			return Config.NetworkConfig.Instance.ReplacePassword(username, password);
+			return Cytaria.Config.NetworkConfig.Instance.ReplacePassword(username, password);
 		}
 		void UpdateUserAccountListButtons() {
 			// Delete needs a selection and at least two rows, so the last remaining account can
@@ -90,7 +90,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup {
 			Third.Common.Logger.Operation.Info($"{nameof(FrontPanelUserAccountsSettingMainForm)}::{nameof(btnAdd_Click)}()");
 			var form = new FrontPanelUserAccountsInputForm();
 			// 共有フォルダーのユーザー名は重複を許さない。
-			form.InvalidUsers = Config.NetworkConfig.Instance.ShareUserInfoList.ConvertAll((su) => { return su.UserName; });
+			form.InvalidUsers = Cytaria.Config.NetworkConfig.Instance.ShareUserInfoList.ConvertAll((su) => { return su.UserName; });
 			if (form.ShowDialog() == DialogResult.OK) {
 				this.listViewUserAccountList.AddItem(
 					new FpListViewItem(
@@ -118,8 +118,8 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup {
 				}
 				this.UpdateUserAccountListButtons();
 				// 設定ファイルに保存
-				Config.NetworkConfig.Instance.AddShareUserInfo(form.UserName, form.Password);
-				Config.NetworkConfig.Instance.Save();
+				Cytaria.Config.NetworkConfig.Instance.AddShareUserInfo(form.UserName, form.Password);
+				Cytaria.Config.NetworkConfig.Instance.Save();
 				this.m_needReboot = true;
 			}
 		}
@@ -133,8 +133,8 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup {
 					listViewUserAccountList.RemoveItem(itemToRemove);
 					this.UpdateUserAccountListButtons();
 					// 設定ファイルからユーザーを削除
-					Config.NetworkConfig.Instance.RemoveShareUserInfo((itemToRemove.GetSubItem(0) as FpListViewTextSubItem).Text);
-					Config.NetworkConfig.Instance.Save();
+					Cytaria.Config.NetworkConfig.Instance.RemoveShareUserInfo((itemToRemove.GetSubItem(0) as FpListViewTextSubItem).Text);
+					Cytaria.Config.NetworkConfig.Instance.Save();
 					this.m_needReboot = true;
 				}
 			}
@@ -148,7 +148,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup {
 			var username = (selectedItem.GetSubItem(0) as FpListViewTextSubItem).Text;
 			// The row is matched to its config entry by user name. If no entry matches, the dialog
 			// is not opened and nothing changes.
-			var userInfo = Config.NetworkConfig.Instance.ShareUserInfoList.FirstOrDefault((su) => { return su.UserName == username; });
+			var userInfo = Cytaria.Config.NetworkConfig.Instance.ShareUserInfoList.FirstOrDefault((su) => { return su.UserName == username; });
 			if (userInfo == null) {
 				return;
 			}
@@ -156,7 +156,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup {
 			form.UserName = userInfo.UserName;
 			form.Password = userInfo.Password;
 			// 共有フォルダーのユーザー名は重複を許さない。
-			form.InvalidUsers = Config.NetworkConfig.Instance.ShareUserInfoList.ConvertAll((su) => { return su.UserName; }).Where((name) => { return name != userInfo.UserName; });
+			form.InvalidUsers = Cytaria.Config.NetworkConfig.Instance.ShareUserInfoList.ConvertAll((su) => { return su.UserName; }).Where((name) => { return name != userInfo.UserName; });
 			if (form.ShowDialog() == DialogResult.OK) {
 				(selectedItem.GetSubItem(0) as FpListViewTextSubItem).Text = form.UserName;
 				(selectedItem.GetSubItem(1) as FpListViewTextSubItem).Text = this.ReplacePassword(form.UserName, form.Password);
@@ -169,7 +169,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup {
 				// 設定ファイルに保存
 				userInfo.UserName = form.UserName;
 				userInfo.Password = form.Password;
-				Config.NetworkConfig.Instance.Save();
+				Cytaria.Config.NetworkConfig.Instance.Save();
 				this.m_needReboot = true;
 			}
 		}

@@ -169,7 +169,7 @@ namespace Cytaria.UI.Graphics.Workstation.Controls
         {
             try
             {
-                return NetworkConfig.FtpServerInfoList;
+                return NetworkConfig.GetNewestFtpServerInfos();
             }
             catch
             {
