@@ -300,7 +300,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             strText = ResourceCommon.Str_Config_lbSignalPresentNG;
             // The signal counts as present if either the R1 recorder or the P1 player detects
             // it; null anywhere in the chain counts as not detected.
-            if (Manager.Instance?.RecorderCtrl?.GetStatus(ChannelType.R1)?.RefSignalDetected == true
+            if (RecorderControl.GetStatus(ChannelType.R1)?.RefSignalDetected == true
                 || Manager.Instance?.GetPlayer(ChannelType.P1)?.Status.RefSignalDetected == true)
             {
                 colLabel = _colGreenLabel;
