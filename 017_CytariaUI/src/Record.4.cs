@@ -27,6 +27,24 @@ namespace Cytaria.UI
     #endregion // Method -- Interface IDeviceBase (Public Device Function)
 
     #region Property -- Public Device Parameter
+    private readonly Dictionary<string, RecordPanel> _panels = new Dictionary<string, RecordPanel>();
+
+    /// <summary>
+    /// The recorder's preview panel: one per calling module (the module of the caller one stack
+    /// frame up), as the player's Panel.
+    /// </summary>
+    public RecordPanel Panel
+    {
+      get
+      {
+        var key = new System.Diagnostics.StackFrame(1).GetMethod().Module.Name;
+        if (!_panels.ContainsKey(key))
+        {
+          _panels[key] = new RecordPanel(this);
+        }
+        return _panels[key];
+      }
+    }
     #endregion // Property -- Public Device Parameter
 
     #region Method -- Miscellaneous (Information Acquisition)

@@ -34,6 +34,9 @@ namespace Cytaria.UI.Base
 		internal Manager Manager;
 		internal Cytaria.Contents.Database.Bin Bin;
 		internal Cytaria.Contents.Database.Material Material;
+
+		/// <summary>The material loaded on the channel (null when none is).</summary>
+		public Cytaria.Contents.Database.Material LoadedMaterial => Material;
 		internal TimeCode MaterialDuration;
 		internal VideoUpdatedEventArgs VideoEventArgs;
 		internal AudioUpdatedEventArgs AudioEventArgs;

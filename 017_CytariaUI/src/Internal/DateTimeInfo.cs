@@ -8,6 +8,7 @@ using System.Threading.Tasks;
 
 using Third.Common;
 using Third.Common.Application;
+using ExternalCommand = Third.Common.Application.ExternalCommand;
 
 namespace Cytaria.UI.Internal
 {
