@@ -829,7 +829,7 @@ namespace Cytaria.UI
         /// Absolute timecodes are taken relative to the clip's start frame and shifted into
         /// sequence positions.
         /// </summary>
-        public void Seek(TimeCode position, SeekOrigin origin)
+        public void Seek(TimeCode position, SeekOrigin origin = SeekOrigin.Begin)
         {
             var frames = NewTimeCode(position).FrameCount;
             if (origin == SeekOrigin.Begin)

@@ -211,6 +211,34 @@ namespace Cytaria.UI
         [XmlIgnore]
         public ScheduleResult ScheduleResult => recSchedule.ResultCode.ToScheduleResult();
 
+        /// <summary>
+        /// Checks the schedule before it is stored: its name, clip name, bin, format, duration and
+        /// end date, whether it runs again at all (NotApplicable) and, when it is to be enabled,
+        /// whether it overlaps an enabled schedule of the list other than the one it replaces.
+        /// </summary>
+        public ParamState CheckParameter(RecSchedule replaced, bool enabled)
+        {
+            var state = ParamState.Valid;
+            if (string.IsNullOrWhiteSpace(Name))
+                state |= ParamState.InvalidName;
+            if (string.IsNullOrWhiteSpace(ClipName))
+                state |= ParamState.InvalidClipName;
+            if (RecordBin == null)
+                state |= ParamState.InvalidBin;
+            if (Format == null)
+                state |= ParamState.InvalidFormat;
+            if (Duration <= TimeSpan.Zero)
+                state |= ParamState.InvalidDuration;
+            if (EndDate.Date < StartDateTime.Date)
+                state |= ParamState.InvalidEndDate;
+            var next = recSchedule.NextStartTime;
+            if (next == DateTime.MinValue || next == DateTime.MaxValue || next + Duration < DateTime.Now)
+                state |= ParamState.NotApplicable;
+            if (enabled && recSchedule.DuplicatedScheduleExist(ScheduleList.Where(s => s != replaced && s != this).Select(s => s.recSchedule), true))
+                state |= ParamState.Duplicated;
+            return state;
+        }
+
         private static List<RecSchedule> Load()
         {
             var path = Third.Config.R1.ScheduleRec.FilePath.Value;

@@ -1078,7 +1078,7 @@ namespace Cytaria.UI
 		{
 			private int _currentIndex;
 
-			public RecordControlBatchCapture(ChannelType channel, string fileName, BatchListFormat format) : this(channel, new BatchCaptureListReader(fileName, format))
+			public RecordControlBatchCapture(ChannelType channel, string fileName, BatchListFormat format = BatchListFormat.Unknown) : this(channel, new BatchCaptureListReader(fileName, format))
 			{
 			}
 

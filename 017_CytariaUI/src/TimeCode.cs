@@ -58,6 +58,12 @@ namespace Cytaria.UI
         {
         }
 
+        /// <summary>Hours, minutes, seconds and frames at 30 fps, non-drop-frame.</summary>
+        public TimeCode(uint hours, uint minutes, uint seconds, uint frames)
+            : this((((long)hours * 60 + minutes) * 60 + seconds) * 30 + frames)
+        {
+        }
+
         /// <summary>Parses "HH:MM:SS:FF" at 30 fps, drop-frame when written with ";".</summary>
         public TimeCode(string text) : this(Zero.Parse(text))
         {

@@ -22,6 +22,6 @@ namespace Cytaria.UI
 
         public int Offset => _status?.Offset ?? 0;
 
-        public TimeCode TimeCode => _status == null || _device == null ? TimeCode.Invalid : _device.NewTimeCode(_status.TimeCode);
+        public TimeCode Timecode => _status == null || _device == null ? TimeCode.Invalid : _device.NewTimeCode(_status.TimeCode);
     }
 }
