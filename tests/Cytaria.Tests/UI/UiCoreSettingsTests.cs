@@ -1,0 +1,117 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Cytaria.UI;
+using Third.Config;
+using Xunit;
+using NetworkConfig = Cytaria.Config.NetworkConfig;
+
+namespace Cytaria.Tests.UI
+{
+    /// <summary>
+    /// What the settings screens of the front panel and workstation ask of the UI core: the
+    /// network settings they edit and save, the ASIO device in use, the record stream of an I/O
+    /// mode and the check of a timed recording before it is stored.
+    /// </summary>
+    [Collection("Settings store")]
+    public sealed class UiCoreSettingsTests
+    {
+        [Fact]
+        public void NetworkSettingsAreSavedAndReadBackAndUserRulesHold()
+        {
+            var path = (string)Cytaria.UI.Config.FindItemEx("General/Network/NetworkConfig/FilePath");
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            var config = NetworkConfig.Instance;
+            config.AddFtpServerInfo("ingest", "127.0.0.1", "2121", "in", "user", "secret");
+            config.AddShareUserInfo("share", "pass");
+
+            Assert.True(config.Save());
+            // Read again from the (encrypted) file, as the FTP server join does.
+            var saved = NetworkConfig.GetNewestFtpServerInfos().Single(s => s.SettingName == "ingest");
+            Assert.Equal(("127.0.0.1", "2121", "user"), (saved.HostName, saved.PortNumber, saved.UserName));
+            Assert.DoesNotContain("secret", File.ReadAllText(path));
+
+            Assert.Equal("****", config.ReplacePassword("share", "pass"));
+            Assert.False(config.ValidateUserPassword("share", "x", new[] { "share" }));
+            Assert.False(config.ValidateUserPassword(new string('u', config.UsernameMaxLength + 1), "x", new string[0]));
+            Assert.True(config.ValidateUserPassword("other", "x", new[] { "share" }));
+
+            config.RemoveFtpServerInfo("ingest");
+            config.RemoveShareUserInfo("share");
+            Assert.True(config.Save());
+            Assert.DoesNotContain(NetworkConfig.GetNewestFtpServerInfos(), s => s.SettingName == "ingest");
+        }
+
+        private sealed class Device : AsioSetting.IAsioDevice
+        {
+            public string Name { get; set; }
+            public Third.Core.Status Status => Third.Core.Status.Uninitialized;
+            public IEnumerable<AsioSetting.IAsioChannel> Channels => Enumerable.Empty<AsioSetting.IAsioChannel>();
+        }
+
+        [Fact]
+        public void AsioDeviceInUseIsKeptByName()
+        {
+            var drivers = new List<AsioSetting.IAsioDevice> { new Device { Name = "A" }, new Device { Name = "B" } };
+            var asio = new AsioSetting(() => drivers);
+            try
+            {
+                asio.SetEnableAsioDevice(drivers[1]);
+                Assert.Equal("B", General.AsioDevice.EnableDevice.Value);
+                Assert.Same(drivers[1], asio.GetEnableAsioDevice());
+                // A device no longer listed is not in use.
+                drivers.RemoveAt(1);
+                asio.Reload();
+                Assert.Null(asio.GetEnableAsioDevice());
+                asio.DisableAllAsioDevices();
+                Assert.Equal(string.Empty, General.AsioDevice.EnableDevice.Value);
+            }
+            finally
+            {
+                General.AsioDevice.EnableDevice.SetValue(string.Empty);
+            }
+        }
+
+        [Fact]
+        public void InputTypeOfAnIoModeAndSettingAliases()
+        {
+            var sdi = "IoTerminal_2in1outSDI".ToIoTerminal();
+            Assert.Equal(IoTerminal.IoTerminal_2in1outSDI, sdi);
+            Assert.Equal("SDI_2", sdi.GetInputType(Third.Common.Application.ChannelType.R2));
+            Assert.Equal(RecordStream.SDI_2, sdi.GetInputType(Third.Common.Application.ChannelType.R2).ToRecordStream());
+            Assert.False("no such stream".TryParseAlias(out RecordStream _));
+        }
+    }
+
+    /// <summary>The UI core on the channels the program makes (timed recording works on R1).</summary>
+    [Collection("Channels")]
+    public sealed class UiCoreChannelTests
+    {
+        [Fact]
+        public void ChannelsAsTheScreensAskForThem()
+        {
+            var manager = Manager.Instance;
+            Assert.Equal(manager.GetCurrentPlayerChannels(), manager.ValidEtoEChannels);
+            // Nothing plays in sync or records now.
+            Assert.Empty(manager.SyncPlayout);
+            Assert.Empty(manager.GetCurrentRecordingRecorders());
+            Assert.Empty(manager.GetRecordingClips());
+            manager.Unload(Third.Common.Application.ChannelType.P1);
+            Assert.Null(manager.DevP1.LoadedMaterial);
+            Assert.Same(manager.DevR1.Panel, manager.DevR1.Panel);
+        }
+
+        [Fact]
+        public void ScheduleIsCheckedBeforeItIsStored()
+        {
+            var empty = new RecSchedule { Name = "", ClipName = "", Duration = TimeSpan.Zero, RecordBin = null };
+            var state = empty.CheckParameter(null, true);
+            Assert.True(state.HasFlag(ParamState.InvalidName));
+            Assert.True(state.HasFlag(ParamState.InvalidClipName));
+            Assert.True(state.HasFlag(ParamState.InvalidBin));
+            Assert.True(state.HasFlag(ParamState.InvalidDuration));
+            Assert.Equal(ParamState.Valid, state & ParamState.Duplicated);
+        }
+    }
+}
