@@ -48,6 +48,9 @@ namespace Cytaria.UI
 
         public static bool IsPlaylist(this Material m) => m is Playlist;
 
+        /// <summary>Whether the event plays a playlist (a playlist within a playlist).</summary>
+        public static bool IsPlaylist(this Event e) => e?.Material is Playlist;
+
         /// <summary>Whether the material is paired (fill and key) with another.</summary>
         public static bool IsPaired(this Material m) => m?.PairingMaterial != null;
 

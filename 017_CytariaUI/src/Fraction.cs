@@ -24,6 +24,20 @@ namespace Cytaria.UI
         {
         }
 
+        /// <summary>A decimal value (a play speed such as -0.5 or 2.0) as the smallest fraction with a power-of-ten denominator.</summary>
+        public Fraction(double value)
+        {
+            var d = 1;
+            while (d < 1000000 && Math.Abs(value * d - Math.Round(value * d)) > 1e-9)
+                d *= 10;
+            var n = (int)Math.Round(value * d);
+            var gcd = Gcd(Math.Abs(n), d);
+            N = n / gcd;
+            D = d / gcd;
+        }
+
+        private static int Gcd(int a, int b) => b == 0 ? Math.Max(a, 1) : Gcd(b, a % b);
+
         public int N { get; set; }
 
         public int D { get; set; }
