@@ -70,6 +70,36 @@ namespace Cytaria.UI
         /// </summary>
         public List<string> FindNdiSources() => new List<string>();
 
+        private System.Threading.Thread _logRelay;
+
+        /// <summary>
+        /// Raised (on a thread of its own) for each warning or error the log queues for the screens
+        /// (Cytaria.Log.Manager.WarningOrErrorLoggedEventQueue, at most one waiting per level); the
+        /// arguments are the log's LoggerEventArgs.
+        /// </summary>
+        public event System.EventHandler WarningOrErrorLogged
+        {
+            add
+            {
+                _warningOrErrorLogged += value;
+                lock (_players)
+                {
+                    if (_logRelay == null)
+                    {
+                        _logRelay = new System.Threading.Thread(() =>
+                        {
+                            foreach (var args in Cytaria.Log.Manager.WarningOrErrorLoggedEventQueue.GetConsumingEnumerable())
+                                _warningOrErrorLogged?.Invoke(this, args);
+                        }) { IsBackground = true, Name = "WarningOrErrorLogged" };
+                        _logRelay.Start();
+                    }
+                }
+            }
+            remove { _warningOrErrorLogged -= value; }
+        }
+
+        private System.EventHandler _warningOrErrorLogged;
+
         /// <summary>Unloads what the channel (player or recorder) has loaded.</summary>
         public void Unload(ChannelType ch)
         {
