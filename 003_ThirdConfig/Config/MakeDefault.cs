@@ -28,6 +28,8 @@ var rules = new[] {
     new[] { @"/AutoExport/FolderPath$", home + "/Data/Export" },
     new[] { @"^Bin/WatchFolder/\w+/Path$", home + "/Data/Watch" },
     new[] { @"^BackupSync/(Server|Client)Folder$", home + "/Data/BackupSync" },
+    // The backup sync ports stay empty: the code then takes its own port numbers (52290...).
+    new[] { @"^BackupSync/\w+Port\d?$", "" },
     new[] { @"^Transfer/Common/TemporaryFolder$", home + "/Data/Temp" },
     new[] { @"/DumpFolderPath$", home + "/Dump" },
     new[] { @"^System/WatchdogTimer/LastStateFile$", home + "/Config/LastState.xml" },

@@ -173,6 +173,37 @@ namespace Cytaria.Contents
             }
         }
 
+        /// <summary>
+        /// Uploads the local file to the path on the server (making its folders), reporting the
+        /// bytes as they go.
+        /// </summary>
+        public bool PutFile(string localPath, string remotePath)
+        {
+            if (_client == null)
+            {
+                return false;
+            }
+            IsCancel = false;
+            try
+            {
+                var total = new FileInfo(localPath).Length;
+                var status = _client.UploadFile(localPath, remotePath, FtpRemoteExists.Overwrite, true, FtpVerify.None, progress =>
+                {
+                    if (IsCancel)
+                    {
+                        throw new OperationCanceledException();
+                    }
+                    Updated?.Invoke(this, new TransferredEventArgs(progress.TransferredBytes, total));
+                });
+                return status == FtpStatus.Success;
+            }
+            catch (Exception e)
+            {
+                Third.Common.Logger.Process.Warn("[FAILED] upload {0}: {1}", remotePath, e.Message);
+                return false;
+            }
+        }
+
         public void Close()
         {
             if (_client == null)

@@ -4,6 +4,7 @@ namespace Cytaria.Contents.Synchronize
     using System.Collections.Generic;
     using System.Data;
     // The server is the SQL Server stand-in of this machine (stubs/SqlServer).
+    using FtpSrvLib;
     using Stubs.SqlServer;
     using SqlConnectionStringBuilder = System.Data.SqlClient.SqlConnectionStringBuilder;
     using System.Globalization;
@@ -436,7 +437,7 @@ namespace Cytaria.Contents.Synchronize
                         && e.Values.Any()
                         && !string.IsNullOrEmpty(e.Values.FirstOrDefault()))
                     {
-                        if (!this.Server.Equals(e.Values.FirstOrDefault()))
+                        if (this.Server.ToString() != e.Values.FirstOrDefault())
                         {
                             this._communicateServer.SendMessage(
                                 CommunicatorProtocol.ConnectionError,

@@ -39,6 +39,12 @@ namespace Cytaria.Contents.Synchronize
 
         /// <summary>Ftp server connection error status.</summary>
         FtpServerConnectionError,
+
+        /// <summary>A run ended with files that could not be transferred.</summary>
+        AnErrorOccured,
+
+        /// <summary>A slave waiting for its turn in the master's run.</summary>
+        Queuing,
     };
 
     /// <summary>

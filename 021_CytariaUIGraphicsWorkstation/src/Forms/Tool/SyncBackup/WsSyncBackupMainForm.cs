@@ -692,7 +692,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.SyncBackup
 			string message = this.m_statusMessage_Complete;
 			// Disconnecting is shown as canceled and Error as error. Any other status keeps the
 			// complete message.
-			if (args.Progress.Status == Cytaria.Contents.Synchronize.Status.Disconnecting)
+			if (args.Progress.Status == Cytaria.Contents.Synchronize.Status.Canceled)
 			{
 				message = this.m_statusMessage_Canceled;
 			}
@@ -700,7 +700,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.SyncBackup
 			{
 				message = this.m_statusMessage_Error;
 			}
-			else if (args.Progress.Status == Cytaria.Contents.Synchronize.Status.Success)
+			else if (args.Progress.Status == Cytaria.Contents.Synchronize.Status.UpToDate)
 			{
 				message = this.m_statusMessage_Complete;
 			}
@@ -1218,7 +1218,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.SyncBackup
 
 								switch (syncInfo.Status)
 								{
-									case Cytaria.Contents.Synchronize.Status.ConnectError:
+									case Cytaria.Contents.Synchronize.Status.ConnectionError:
 										message = Resources.Str_SyncBackup_WsSyncBackupMainForm_SlaveT2Check_ConnectErr_Message;
 										caption = Resources.Str_SyncBackup_WsSyncBackupMainForm_SlaveT2Check_Err_Caption;
 										bConnectRetry = true;
@@ -1227,18 +1227,18 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.SyncBackup
 										// address, the last one decides message, caption and
 										// bConnectRetry.
 										continue;
-									case Cytaria.Contents.Synchronize.Status.Connected:
+									case Cytaria.Contents.Synchronize.Status.AlreadyConnectedError:
 										message = Resources.Str_SyncBackup_WsSyncBackupMainForm_SlaveT2Check_AlreadyConnect_Message;
 										caption = Resources.Str_SyncBackup_WsSyncBackupMainForm_SlaveT2Check_Err_Caption;
 										bConnectRetry = true;
 										continue;
-									case Cytaria.Contents.Synchronize.Status.DBVerMissmatch:
+									case Cytaria.Contents.Synchronize.Status.MismatchDatabaseVersion:
 										message = Resources.Str_SyncBackup_WsSyncBackupMainForm_SlaveT2Check_DBVerMisMatch_Message;
 										caption = Resources.Str_SyncBackup_WsSyncBackupMainForm_SlaveT2Check_DBVerMisMatch_Caption;
 										bConnectRetry = false;
 										continue;
 									case Cytaria.Contents.Synchronize.Status.Error:
-									case Cytaria.Contents.Synchronize.Status.Disconnecting:
+									case Cytaria.Contents.Synchronize.Status.Canceled:
 									default:
 										message = Resources.Str_SyncBackup_WsSyncBackupMainForm_SlaveT2Check_Err_Message;
 										caption = Resources.Str_SyncBackup_WsSyncBackupMainForm_SlaveT2Check_Err_Caption;
@@ -1294,7 +1294,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.SyncBackup
 					string errClientInfoMessage = "";
 					foreach (Cytaria.Contents.Synchronize.SyncInfo syncInfo in this.m_objServer.TransferInfo)
 					{
-						if (syncInfo.Status == Cytaria.Contents.Synchronize.Status.ClientHardDiskLack)
+						if (syncInfo.Status == Cytaria.Contents.Synchronize.Status.DiskSpaceError)
 						{
 							bNgHardDisk = true;
 							if (syncInfo.Client != null)
