@@ -223,11 +223,11 @@ namespace Cytaria.UI.Graphics.FrontPanel
 				this.m_iniComboImportBinValue = importBinInfo2.ImportBin.BinID;
 				this.m_curComboImportBinValue = this.m_iniComboImportBinValue;
 			}
-			this.checkEnableWatchFolder_Internal.Checked = (Cytaria.WatchFolder.Instance.InternalMode == WatchFolderMode.Enable);
+			this.checkEnableWatchFolder_Internal.Checked = (Cytaria.WatchFolder.Instance.InternalMode == WatchFolderMode.On);
 			this.labelInternalWatchFolder_SharedName.Text = Cytaria.WatchFolder.Instance.InternalSharedName;
 			this.m_iniCheckEnableWatchFolder_Internal = this.GetEnableWatchFolder_Internal();
 			this.UpdateEnableInternalCtrls();
-			this.checkEnableWatchFolder_External.Checked = (Cytaria.WatchFolder.Instance.ExternalMode == WatchFolderMode.Enable);
+			this.checkEnableWatchFolder_External.Checked = (Cytaria.WatchFolder.Instance.ExternalMode == WatchFolderMode.On);
 			this.textWrapExternalWatchFolder_FolderPath.TextBox.Text = Cytaria.WatchFolder.Instance.ExternalPath;
 			this.cbExWatchFolder_OfflineImport.Checked = (OfflineImport.TypeValue == Third.Config.ToggleState.On);
 			this.m_iniCheckEnableWatchFolder_External = this.GetEnableWatchFolder_External();
@@ -463,8 +463,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
 			// GetImportBin can return null when nothing is selected, and that null is written
 			// through as the target bin.
 			Cytaria.WatchFolder.Instance.TargetBin = this.GetImportBin();
-			Cytaria.WatchFolder.Instance.InternalMode = (this.GetEnableWatchFolder_Internal() ? WatchFolderMode.Enable : WatchFolderMode.Disable);
-			Cytaria.WatchFolder.Instance.ExternalMode = (this.GetEnableWatchFolder_External() ? WatchFolderMode.Enable : WatchFolderMode.Disable);
+			Cytaria.WatchFolder.Instance.InternalMode = (this.GetEnableWatchFolder_Internal() ? WatchFolderMode.On : WatchFolderMode.Off);
+			Cytaria.WatchFolder.Instance.ExternalMode = (this.GetEnableWatchFolder_External() ? WatchFolderMode.On : WatchFolderMode.Off);
 			Cytaria.WatchFolder.Instance.ExternalPath = this.GetWatchExternalPath();
 			OfflineImport.SetValue(this.IsOfflineImport_ExWatchFolder() ? Third.Config.ToggleState.On : Third.Config.ToggleState.Off);
 			ShareHardLink.Instance.Mode = (this.GetDirectAccess_Mode() ? ShareFolderMode.On : ShareFolderMode.Off);

@@ -22,7 +22,7 @@ using ObmeZo;
 using Third.Common.Application;
 
 using Cytaria.Contents;
-using static Cytaria.Contents.Utils;
+using static Cytaria.Contents.Tools.Utils;
 
 
 using Cytaria.Resource.Workstation;

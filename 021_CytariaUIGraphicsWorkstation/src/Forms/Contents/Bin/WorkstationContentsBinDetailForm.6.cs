@@ -8,7 +8,6 @@ using Cytaria;
 using Cytaria.Config;
 using Cytaria.Contents;
 using Cytaria.Contents.Database;
-using Cytaria.Contents.Media;
 using Cytaria.Log;
 using Cytaria.UI;
 using static Cytaria.UI.PlayerControl;
