@@ -173,6 +173,46 @@ namespace Cytaria.Contents
             }
         }
 
+        /// <summary>An entry of a directory listing.</summary>
+        public class FileStruct
+        {
+            public string Name { get; set; }
+
+            public bool IsDirectory { get; set; }
+
+            public long Size { get; set; }
+        }
+
+        /// <summary>
+        /// The entries of a raw LIST reply, in the Unix form ("drwxr-xr-x 1 owner group 0 Jan 1
+        /// 12:00 name") or the DOS form ("01-01-20 12:00PM &lt;DIR&gt; name"); other lines are skipped.
+        /// </summary>
+        public static IEnumerable<FileStruct> ParseFtpDirectoryListing(string data)
+        {
+            var unix = new System.Text.RegularExpressions.Regex(@"^([\-dlbcps])[\-rwxsStT]{9}\S*\s+\d+\s+\S+\s+\S+\s+(\d+)\s+\w{3}\s+\d{1,2}\s+[\d:]{4,5}\s(.+)$");
+            var dos = new System.Text.RegularExpressions.Regex(@"^\d{2}-\d{2}-\d{2,4}\s+\d{1,2}:\d{2}(?:AM|PM)?\s+(<DIR>|\d+)\s+(.+)$", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            var list = new List<FileStruct>();
+            foreach (var line in data.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                var match = unix.Match(line);
+                if (match.Success)
+                {
+                    var name = match.Groups[3].Value;
+                    // A link reads "name -> target".
+                    var arrow = match.Groups[1].Value == "l" ? name.IndexOf(" -> ", StringComparison.Ordinal) : -1;
+                    list.Add(new FileStruct { Name = arrow >= 0 ? name.Substring(0, arrow) : name, IsDirectory = match.Groups[1].Value == "d", Size = long.Parse(match.Groups[2].Value) });
+                    continue;
+                }
+                match = dos.Match(line);
+                if (match.Success)
+                {
+                    var isDirectory = match.Groups[1].Value.Equals("<DIR>", StringComparison.OrdinalIgnoreCase);
+                    list.Add(new FileStruct { Name = match.Groups[2].Value, IsDirectory = isDirectory, Size = isDirectory ? 0 : long.Parse(match.Groups[1].Value) });
+                }
+            }
+            return list;
+        }
+
         /// <summary>
         /// Uploads the local file to the path on the server (making its folders), reporting the
         /// bytes as they go.

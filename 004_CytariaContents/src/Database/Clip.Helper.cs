@@ -252,6 +252,32 @@ namespace Cytaria.Contents.Database
             return Convert(PlayLength, frameRate);
         }
 
+        /// <summary>The video and audio summary of the clip's media (null without media).</summary>
+        public MediaInfo GetMediaInfo()
+        {
+            return Media?.Info;
+        }
+
+        /// <summary>
+        /// Sets mark in and the end of the clip (exclusive) together, both counted at the frame
+        /// rate given.
+        /// </summary>
+        public bool SetMarkInOut(Fraction frameRate, long inFrame, long outFrame)
+        {
+            if (!CManager.IsInitialized)
+            {
+                return false;
+            }
+            ClipObject.MarkInFrame = Fraction.Convert(frameRate, FrameRate, inFrame);
+            MaterialObject.PlayLength = Fraction.Convert(frameRate, FrameRate, outFrame - inFrame);
+            if (!DC.SubmitChanges())
+            {
+                return false;
+            }
+            OnUpdated(this, new SenderEventArgs(ClipID));
+            return true;
+        }
+
         public long GetMarkInFrame(Fraction frameRate)
         {
             return Convert(MarkInFrame, frameRate);

@@ -60,6 +60,12 @@ namespace Cytaria.Contents.Database
 
         public string Password => _watchFolderObject.Password;
 
+        public void GetAuthInfo(out string userName, out string password)
+        {
+            userName = UserName;
+            password = Password;
+        }
+
         public bool IsEnabled => _server?.IsAccepting() ?? false;
 
         public bool HaveActiveClient => _server != null && _server.GetNbClient() > 0;

@@ -129,7 +129,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             // With a watched folder running, the bin is chosen in this order: the bin passed in,
             // then the watched folder's bin, then the last saved folder name. Without one, the
             // watched folder's step is skipped.
-            WatchFolder watchFolder = FrontPanelAppForm.AppForm.WatchFolder;
+            Contents.Database.WatchFolder watchFolder = FrontPanelAppForm.AppForm.WatchFolder;
 
             // 현재 감지 중인 Bin 폴더가 있는 경우.
             if (watchFolder != null)
