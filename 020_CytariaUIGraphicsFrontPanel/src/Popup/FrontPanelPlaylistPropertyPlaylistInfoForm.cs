@@ -81,7 +81,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             lblEventCount.Text = playlist.EventList.Count().ToString();
             lblRefCount.Text = playlist.DerivedEventList.Count().ToString();
             lblPairing.Text = playlist.PairingMaterial?.MaterialName ?? "";
-            lblAlphaChannel.Text = AfxGetApp.Database.HasAlphaChannel(playlist) ? "Yes" : "No";
+            lblAlphaChannel.Text = playlist.HasAlpha() ? "Yes" : "No";
             lblCreated.Text = playlist.CreateDate.ToString();
             lblModified.Text = playlist.UpdateDate.ToString();
             cbxLocked.Checked = playlist.Locked;
