@@ -62,7 +62,7 @@ namespace Cytaria.UI.Graphics.Workstation
                   // cmResult keeps its initial ok value when the material is null or locked. So
                   // the shared-file message below can appear only when CanMove itself returned
                   // shareFileUsed.
-                  ret = Tools.Conversion.IsSuccess(cmResult) && material.Move(toBinID);
+                  ret = Cytaria.Contents.Tools.Conversion.IsSuccess(cmResult) && material.Move(toBinID);
                }
                else
                {

@@ -666,20 +666,20 @@ namespace Cytaria.UI.Graphics.Workstation
 						{
 							items = curEvent
 								.GetCueUpFrames(framerate)
-								.Select(pos => new MarkerItem(MarkerType.CueUp, pos))
+								.Select(pos => new MarkerItem(CynodorScrubberBarCtrl.MarkerType.CueUp, pos))
 								.ToList();
 						}
 						else
 						{
 							items = curEvent
 								.Markers
-								.Select(m => new MarkerItem(MarkerType.CueUp, m.GetFramePos(framerate)))
+								.Select(m => new MarkerItem(CynodorScrubberBarCtrl.MarkerType.CueUp, m.GetFramePos(framerate)))
 								.ToList();
 						}
 						items.AddRange(
 	                        this.Selected
 	                            .Where(m => m.Event == curEvent)
-                                .Select(m => new MarkerItem(MarkerType.SelectedCueUp, (long)m.Position))
+                                .Select(m => new MarkerItem(CynodorScrubberBarCtrl.MarkerType.SelectedCueUp, (long)m.Position))
                             );
                         return items;
                     }

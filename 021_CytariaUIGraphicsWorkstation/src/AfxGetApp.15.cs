@@ -767,6 +767,22 @@ namespace Cytaria.UI.Graphics.Workstation
         return false;
       }
 
+      /// <summary>
+      /// The playlist item that inserts the material into the target playlist, with the event
+      /// template applied; null (not cancelled) for a material that no longer exists.
+      /// </summary>
+      public static PlaylistItem DecideInsertPlaylistItem(Material sourceMaterial, Playlist targetPlaylist, out bool cancelFlag)
+      {
+        cancelFlag = false;
+        if (sourceMaterial == null)
+        {
+          return null;
+        }
+        var item = new PlaylistItem { Type = PlaylistItemType.Material, Id = sourceMaterial.MaterialID };
+        AfxGetApp.Config.SetPlaylistEventTemplate(item);
+        return item;
+      }
+
       public static PlaylistItem DecideInsertPlaylistItem(int sourceMaterialID, Playlist targetPlaylist, out bool cancelFlag)
       {
         return DecideInsertPlaylistItem(AfxGetApp.Database.GetMaterial(sourceMaterialID), targetPlaylist, out cancelFlag);

@@ -474,14 +474,14 @@ namespace Cytaria.UI.Graphics.Workstation
 
             /// <summary>
             /// Applies the configured fade-in, fade-out and end action to one playlist item. Null
-            /// items, rundowns, and events whose material is itself a playlist (nested playlists)
+            /// items, playlists, and items whose material is itself a playlist (nested playlists)
             /// are left untouched.
             /// </summary>
             public static void SetPlaylistEventTemplate(PlaylistItem item)
             {
                 if (item == null ||
-                    item.Type == PlaylistItemType.Rundown ||
-                    (item.Type == PlaylistItemType.Event && AfxGetApp.Database.GetMaterial(item.Id) as Cytaria.Contents.Database.Playlist != null)) // 入れ子面は除く
+                    item.Type == PlaylistItemType.Playlist ||
+                    (item.Type == PlaylistItemType.Material && AfxGetApp.Database.GetMaterial(item.Id) as Cytaria.Contents.Database.Playlist != null)) // 入れ子面は除く
                 {
                     return;
                 }
@@ -503,7 +503,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 };
 
                 // EventEndAction values are copied one to one onto EventEffect. Any unlisted
-                // value, including a Next setting, yields EventEffect.Next.
+                // value yields EventEffect.None (the next event follows).
                 switch (GetPlaylistEventTemplateEndAction())
                 {
                     case EventEndAction.None:
@@ -515,17 +515,17 @@ namespace Cytaria.UI.Graphics.Workstation
                     case EventEndAction.Loop:
                         item.Action = EventEffect.Loop;
                         break;
-                    case EventEndAction.Loop:
-                        item.Action = EventEffect.Loop;
+                    case EventEndAction.ShowWhite:
+                        item.Action = EventEffect.ShowWhite;
                         break;
                     case EventEndAction.FreezeOnLastFrame:
                         item.Action = EventEffect.FreezeOnLastFrame;
                         break;
-                    case EventEndAction.Loop:
-                        item.Action = EventEffect.Loop;
+                    case EventEndAction.FreezeOnNextEventFirstFrame:
+                        item.Action = EventEffect.FreezeOnNextEventFirstFrame;
                         break;
                     default:
-                        item.Action = EventEffect.Next;
+                        item.Action = EventEffect.None;
                         break;
                 }
             }

@@ -376,7 +376,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 if (material is Cytaria.Contents.Database.Clip)
                 {
                     // A still clip is reported as StillImage rather than Clip.
-                    if ((material as Cytaria.Contents.Database.Clip).IsStill())
+                    if ((material as Cytaria.Contents.Database.Clip).IsStill)
                     {
                         return MaterialDetailType.StillImage;
                     }

@@ -12,6 +12,8 @@ using Third.Common;
 
 namespace Cytaria.UI.Graphics.Workstation
 {
+	using Manager = Cytaria.Contents.Manager;
+
     public sealed partial class AfxGetApp
     {
         public partial class Database

@@ -19,6 +19,8 @@ using Bin = Cytaria.Contents.Database.Bin;
 
 namespace Cytaria.UI.Graphics.Workstation
 {
+	using Manager = Cytaria.Contents.Manager;
+
 	public sealed partial class AfxGetApp
 	{
 		public partial class Database

@@ -201,7 +201,7 @@ namespace Cytaria.UI.Graphics.Workstation
 
             // The comparison ignores case under the current culture, so "Server" and "server"
             // collide.
-            Config.NetworkConfig.FtpServerInfo existing = Config.NetworkConfig.Instance.FtpServerInfoList.Find(
+            Cytaria.Config.NetworkConfig.FtpServerInfo existing = Cytaria.Config.NetworkConfig.Instance.FtpServerInfoList.Find(
                 p => string.Equals(p.SettingName, this.SettingName, StringComparison.CurrentCultureIgnoreCase));
 
             // The name may match the entry being edited without conflict; the check uses reference

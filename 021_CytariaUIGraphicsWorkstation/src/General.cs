@@ -505,7 +505,7 @@ namespace Cytaria.UI.Graphics.Workstation
         Cytaria.Log.Diagnostics operationLog = Third.Common.Logger.Operation;
 
         // DB 버전
-        string dbVer = Manager.Instance.DatabaseVersion;
+        string dbVer = Cytaria.Contents.Manager.Instance.DatabaseVersion;
         _moduleVerInfo.Add(new ModuleVersionInfo("Database Ver", dbVer));
         if (logWrite)
         {

@@ -158,7 +158,7 @@ namespace Cytaria.UI.Graphics.Workstation {
         /// </summary>
         private void InitComboImportBin() {
             this.comboImportBin.Items.Clear();
-            Cytaria.Contents.Database.Bin[] binList = AfxGetApp.Database.GetBinList();
+            Cytaria.Contents.Database.Bin[] binList = AfxGetApp.Database.GetBinList().ToArray();
             foreach (Cytaria.Contents.Database.Bin bin in binList) {
                 this.comboImportBin.Items.Add(new ImportBinInfo(bin));
             }

@@ -51,9 +51,9 @@ namespace Cytaria.UI.Graphics.Workstation
             #region 製品ごとに異なるパラメーター
             // Length limits and the mask character come from the network config, so each product
             // can set its own without changing this dialog.
-            this.textUserNameWrap.TextBox.MaxLength = Config.NetworkConfig.Instance.UsernameMaxLength;
-            this.textPasswordWrap.TextBox.PasswordChar = Config.NetworkConfig.Instance.PasswordChar;
-            this.textPasswordWrap.TextBox.MaxLength = Config.NetworkConfig.Instance.PasswordMaxLength;
+            this.textUserNameWrap.TextBox.MaxLength = Cytaria.Config.NetworkConfig.Instance.UsernameMaxLength;
+            this.textPasswordWrap.TextBox.PasswordChar = Cytaria.Config.NetworkConfig.Instance.PasswordChar;
+            this.textPasswordWrap.TextBox.MaxLength = Cytaria.Config.NetworkConfig.Instance.PasswordMaxLength;
             #endregion
 
             #region ウィンドウ属性関連
@@ -118,7 +118,7 @@ namespace Cytaria.UI.Graphics.Workstation
 
             // The invalid-user list is copied to an array on every check, so a caller can replace
             // InvalidUsers at any time before typing starts.
-            if (!Config.NetworkConfig.Instance.ValidateUserPassword(username, password, this.InvalidUsers.ToArray()))
+            if (!Cytaria.Config.NetworkConfig.Instance.ValidateUserPassword(username, password, this.InvalidUsers.ToArray()))
             {
                 return false;
             }

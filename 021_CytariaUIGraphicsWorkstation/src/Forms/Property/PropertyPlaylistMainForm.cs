@@ -927,7 +927,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
             // Only a normal playlist takes the configured timeline template length. The value is
             // parsed as a time of day, and its frames are set to 0.
             if ( target.PlaylistType == PlaylistType.Normal &&
-                 DateTime.TryParse( Config.Controller.Instance.FindGroup( "Playlist" ).FindGroup( "PlaylistTemplate" ).FindGroup( "Timeline" ).FindItem( "DurationHMS" ).Value, out tlDefDur ) )
+                 DateTime.TryParse( Cytaria.Config.Controller.Instance.FindGroup( "Playlist" ).FindGroup( "PlaylistTemplate" ).FindGroup( "Timeline" ).FindItem( "DurationHMS" ).Value, out tlDefDur ) )
             {
                 // 通常プレイリストの場合、設定されたタイムラインのデフォルト長尺の方が長ければそちらを初期値にする
                 TimeCode timelineDefaultDur = defaultDuration.New( ( uint )tlDefDur.Hour, ( uint )tlDefDur.Minute, ( uint )tlDefDur.Second, 0, false );

@@ -442,9 +442,9 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 			//ログ出力
 			Logger.Operation.Info( "WorkstationVarSettingForm::linkPlaySpeed2_0_Minus_LinkClicked()" );
 			
-			// Presets build the Fraction from a double. The slider position then comes from
+			// Presets build the Fraction from numerator and denominator. The slider position then comes from
 			// ToSliderValue.
-			this.SetSliderValueAndPlaySpeed( new Fraction( -2.0 ) );
+			this.SetSliderValueAndPlaySpeed( new Fraction( -2, 1 ) );
 		}
 
 		private void linkPlaySpeed1_0_Minus_LinkClicked( object sender, LinkLabelLinkClickedEventArgs e )
@@ -452,7 +452,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 			//ログ出力
 			Logger.Operation.Info( "WorkstationVarSettingForm::linkPlaySpeed1_0_Minus_LinkClicked()" );
 			
-			this.SetSliderValueAndPlaySpeed( new Fraction( -1.0 ) );
+			this.SetSliderValueAndPlaySpeed( new Fraction( -1, 1 ) );
 		}
 
 		private void linkPlaySpeed0_5_Minus_LinkClicked( object sender, LinkLabelLinkClickedEventArgs e )
@@ -460,7 +460,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 			//ログ出力
 			Logger.Operation.Info( "WorkstationVarSettingForm::linkPlaySpeed0_5_Minus_LinkClicked()" );
 			
-			this.SetSliderValueAndPlaySpeed( new Fraction( -0.5 ) );
+			this.SetSliderValueAndPlaySpeed( new Fraction( -1, 2 ) );
 		}
 
 		private void linkPlaySpeed0_0_LinkClicked( object sender, LinkLabelLinkClickedEventArgs e )
@@ -476,7 +476,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 			//ログ出力
 			Logger.Operation.Info( "WorkstationVarSettingForm::linkPlaySpeed1_0_LinkClicked()" );
 			
-			this.SetSliderValueAndPlaySpeed( new Fraction( 1.0 ) );
+			this.SetSliderValueAndPlaySpeed( new Fraction( 1, 1 ) );
 		}
 
 		private void linkPlaySpeed0_5_LinkClicked( object sender, LinkLabelLinkClickedEventArgs e )
@@ -484,7 +484,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 			//ログ出力
 			Logger.Operation.Info( "WorkstationVarSettingForm::linkPlaySpeed0_5_LinkClicked()" );
 			
-			this.SetSliderValueAndPlaySpeed( new Fraction( 0.5 ) );
+			this.SetSliderValueAndPlaySpeed( new Fraction( 1, 2 ) );
 		}
 
 		private void linkPlaySpeed2_0_LinkClicked( object sender, LinkLabelLinkClickedEventArgs e )
@@ -492,7 +492,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 			//ログ出力
 			Logger.Operation.Info( "WorkstationVarSettingForm::linkPlaySpeed2_0_LinkClicked()" );
 			
-			this.SetSliderValueAndPlaySpeed( new Fraction( 2.0) );
+			this.SetSliderValueAndPlaySpeed( new Fraction( 2, 1 ) );
 		}
 		#endregion
 

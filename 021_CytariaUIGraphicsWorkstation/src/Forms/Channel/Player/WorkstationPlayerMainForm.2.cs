@@ -93,7 +93,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 if (this.PlayoutDev != null)
                 {
                     OsdSetting osdSetting = this.PlayoutDev.OsdSetting;
-                    osdSetting.DisplayStartChannel = value;
+                    osdSetting.DisplayStartChannel = (uint)value;
                     // OsdSetting is read, changed and assigned back as a whole; if it is a value
                     // type, editing the local copy alone would leave the device setting unchanged.
                     this.PlayoutDev.OsdSetting = osdSetting;

@@ -134,7 +134,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             if (mark > 0)
             {
                 var seekTo = PlayoutDev.Status.CurrentPosition.New(mark);
-                PlayoutDev.Seek(seekTo);
+                PlayoutDev.Seek(seekTo, SeekOrigin.Begin);
                 return;
             }
 
@@ -155,7 +155,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 if (mark >= 0)
                 {
                     TimeCode seekTo = PlayoutDev.Status.CurrentPosition.New(mark);
-                    PlayoutDev.Seek(seekTo);
+                    PlayoutDev.Seek(seekTo, SeekOrigin.Begin);
                     return;
                 }
             }
@@ -172,7 +172,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                     if (mark >= 0)
                     {
                         TimeCode seekTo = PlayoutDev.Status.CurrentPosition.New(mark);
-                        PlayoutDev.Seek(seekTo);
+                        PlayoutDev.Seek(seekTo, SeekOrigin.Begin);
                         return;
                     }
                 }
@@ -210,7 +210,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 // the frame before it. A stored 150 lands on frame 149.
                 mark--;
                 var seekTo = PlayoutDev.Status.CurrentPosition.New(mark);
-                PlayoutDev.Seek(seekTo);
+                PlayoutDev.Seek(seekTo, SeekOrigin.Begin);
                 return;
             }
 
@@ -229,7 +229,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 if (mark >= 0)
                 {
                     TimeCode seekTo = PlayoutDev.Status.CurrentPosition.New(mark);
-                    PlayoutDev.Seek(seekTo);
+                    PlayoutDev.Seek(seekTo, SeekOrigin.Begin);
                     return;
                 }
             }
@@ -248,7 +248,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                     if (mark >= 0)
                     {
                         TimeCode seekTo = PlayoutDev.Status.CurrentPosition.New(mark);
-                        PlayoutDev.Seek(seekTo);
+                        PlayoutDev.Seek(seekTo, SeekOrigin.Begin);
                         return;
                     }
                 }

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.IO;
 using System.Windows.Forms;
-using Config = Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
 using Timer = System.Windows.Forms.Timer;
 using TimeCode = Cytaria.UI.TimeCode;
 using DeviceState = Cytaria.UI.DeviceState;
@@ -24,6 +23,8 @@ using System.Diagnostics;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
 {
+    using Config = Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
+
     public partial class WorkstationPlayerMainForm : CytariaForm, INotifyAppControl, IWorkTransportControl
     {
         private void toggleToRemoteMode_CheckedChanged(object sender, EventArgs e)

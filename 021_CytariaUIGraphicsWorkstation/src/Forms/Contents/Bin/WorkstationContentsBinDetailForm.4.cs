@@ -171,7 +171,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
             // built in the order the user last chose.
             SetDetailDataSortCondition();
             _detailData.ChangeFolder(binID);
-            UpdateDataView(direct:true);
+            UpdateDataView(isForce: true);
             // This runs after UpdateDataView, so it works on the rows of the new folder.
             SetListExtendMediaInfo();
             Cursor.Current = Cursors.Default;
@@ -428,9 +428,9 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                         Tag = name  // ソート用
                     };
 
-                    targetRow.Cells[(int)ContentsColumnIndex.Detail] = title;
+                    targetRow.Cells[(int)ContentsColumnIndex.Material_Name] = title;
                     SetTextBoxCell(targetRow, (int)ContentsColumnIndex.MaterialDetail_Type, Database.GetMaterialDetailTypeString(item.MaterialID));
-                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Format, item.DetailItem.MaterialItem.Material_Container);
+                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Container, item.DetailItem.MaterialItem.Material_Container);
 
                     SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Video_Codec, item.DetailItem.VideoItem.Video_Codec);
 
@@ -441,7 +441,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 
                     SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Audio_Channel, item.DetailItem.AudioItem.Audio_Channel);
                     SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Audio_Sample, item.DetailItem.AudioItem.Audio_Sample);
-                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.AudioCodec, item.DetailItem.AudioItem.Audio_QuantumBits);
+                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Audio_QuantumBits, item.DetailItem.AudioItem.Audio_QuantumBits);
 
                     SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Clip_InTC, textTcIn);
                     SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Clip_OutTC, textTcOut);
@@ -452,7 +452,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                     SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Material_CreateDate, item.DetailItem.MaterialItem.Material_CreateDate, item.DetailItem.MaterialItem.Material_CreateDateSortKey);
                     SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Material_UpdateDate, item.DetailItem.MaterialItem.Material_UpdateDate, item.DetailItem.MaterialItem.Material_UpdateDateSortKey);
 
-                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Remarks, item.DetailItem.MaterialItem.Material_Marker);
+                    SetTextBoxCell(targetRow, (int)ContentsColumnIndex.Material_Marker, item.DetailItem.MaterialItem.Material_Marker);
 
                     // This call is not awaited. The bitrate, bit depth and color cells are filled
                     // later, after this method has already returned true.
@@ -584,12 +584,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
             // In the detail list the update list is keyed by the grid row index. The entry asks
             // for a full, prioritized refresh, because the row was first filled only at the
             // ThumbnailSimple level.
-            _updateTargetDataList.Add(targetRow.Index, new BoolPriority
-            {
-                IsUpdateAllNeed = true,
-                IsUpdatePriorityFlag = true,
-                UpdateLevel = RowUpdateType.All
-            });
+            _updateTargetDataList.Add(targetRow.Index, new BoolPriority(true, true, RowUpdateType.All));
 
             DoAsyncUpdateContentsList();
 
@@ -657,12 +652,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 
                 // In the icon grid the update list is keyed by the material's position in
                 // MaterialList, not by a grid row index.
-                _updateTargetDataList.Add(materialRows - 1, new BoolPriority
-                {
-                    IsUpdateAllNeed = true,
-                    IsUpdatePriorityFlag = true,
-                    UpdateLevel = RowUpdateType.All
-                });
+                _updateTargetDataList.Add(materialRows - 1, new BoolPriority(true, true, RowUpdateType.All));
 
                 DoAsyncUpdateContentsList();
             }
@@ -689,12 +679,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                     }
                 }
 
-                _updateTargetDataList.Add(materialRows - 1, new BoolPriority
-                {
-                    IsUpdateAllNeed = true,
-                    IsUpdatePriorityFlag = true,
-                    UpdateLevel = RowUpdateType.All
-                });
+                _updateTargetDataList.Add(materialRows - 1, new BoolPriority(true, true, RowUpdateType.All));
 
                 DoAsyncUpdateContentsList();
             }
@@ -729,7 +714,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
             // and the catches skip indexes the grid does not have.
             if (configInfoLen != columnLen)
             {
-                Process.Warn("'Config Bin Number of columns' and 'GUI Bin Number of columns' do not match.");
+                Third.Common.Logger.Process.Warn("'Config Bin Number of columns' and 'GUI Bin Number of columns' do not match.");
             }
             for (int i = 0; i < configInfoLen; i++)
             {
@@ -825,7 +810,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                 // "List" maps to ListViewType.None, the detail grid. Any other config value leaves
                 // the current mode unchanged.
                 _listViewMode = ListViewType.None;
-                UpdateDataView(direct:false);
+                UpdateDataView(isForce: false);
             }
             // Workstation.Config.xmlの設定値が"Thumbnail"の場合
             else if (value == "Thumbnail")
@@ -882,7 +867,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
             int count = GetDataGridDisplayedCount();
 
             // 全データのサムネイルを表示中のみ再取得するフラグを立てる
-            _updateTargetDataList.SetUpdateAllNeedFlag(new BoolPriority { IsUpdateAllNeed = true, UpdateLevel = RowUpdateType.ThumbnailFormatHatch });
+            _updateTargetDataList.SetUpdateAllNeedFlag(new BoolPriority(true, false, RowUpdateType.ThumbnailFormatHatch));
 
             // 取得するもののPriorityをつける
             _updateTargetDataList.SetUpdatePriorityFlag(startIndex, count, true);
@@ -905,7 +890,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
             int count = GetDataGridDisplayedCount();
 
             // 全データを取得するフラグを立てる
-            _updateTargetDataList.SetUpdateAllNeedFlag(new BoolPriority { IsUpdateAllNeed = true, UpdateLevel = RowUpdateType.All });
+            _updateTargetDataList.SetUpdateAllNeedFlag(new BoolPriority(true, false, RowUpdateType.All));
 
             // 取得するもののPriorityをつける
             _updateTargetDataList.SetUpdatePriorityFlag(startIndex, count, true);

@@ -322,7 +322,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 
 					// カレント行による選択処理を解除をして、複数行選択を防止する
 					SyncDetailDataGridView(-1,
-						scrollGridTopOption: false);
+						isUpdateOnly: false);
 
 					DoAsyncUpdateContentsList();
 

@@ -351,7 +351,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                     // A TWF clip whose media type is still Unknown has not had its information
                     // read yet, so it is logged and left out of the list.
                     if ((clip.Media?.MediaPath?.EndsWith(".twf", StringComparison.InvariantCultureIgnoreCase) ?? false)
-                        && clip.Media?.MediaType == CustomMediaType.Unknown)
+                        && clip.Media?.MediaType == Cytaria.Contents.Database.MediaType.Unknown)
                     {
                         Third.Common.Logger.Process.Warn("The TWF clip({0}) whose information has not yet been obtained cannot be added to the import list.", clip.MaterialName);
                         continue;

@@ -109,7 +109,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                 {
                     // Rebuild ListView
                     _detailData.UpdateMaterialListRefreshByNow();
-                    UpdateDataView();
+                    UpdateDataView(true);
                 }
                 else
                 {
@@ -124,7 +124,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                             // The flag is set without priority; the following call redraws only
                             // rows that are both flagged and in the target range.
                             _updateTargetDataList.SetUpdateNeedFlag(cellIndex,
-                                new BoolPriority(isNeed: true, priority: false));
+                                new BoolPriority(needUpdate: true, priority: false));
                             UpdateDataGridViewDisplayPriorityRowsInTargetOnly();
                         }
                     }
@@ -137,7 +137,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                     {
                         // rebuild
                         _detailData.UpdateMaterialListRefreshByNow();
-                        UpdateDataView();
+                        UpdateDataView(true);
                     }
                 }
             }
@@ -151,7 +151,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                     // Search by delete Material Event, targetMaterialID = -1
                     // rebuild
                     _detailData.UpdateMaterialListRefreshByNow();
-                    UpdateDataView();
+                    UpdateDataView(true);
                 }
                 else
                 {
@@ -177,7 +177,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                                 if (GetMaterialIndex_IconList(targetMaterialID, out index))
                                 {
                                     _updateTargetDataList.SetUpdateNeedFlag(index,
-                                        new BoolPriority(isNeed: true, priority: false));
+                                        new BoolPriority(needUpdate: true, priority: false));
                                     UpdateDataGridViewDisplayPriorityRowsInTargetOnly();
                                     return;
                                 }
@@ -192,7 +192,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                                 {
                                     // rebuild
                                     _detailData.UpdateMaterialListRefreshByNow();
-                                    UpdateDataView();
+                                    UpdateDataView(true);
                                     return;
                                 }
                                 else
@@ -201,7 +201,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                                     if (GetMaterialIndex_IconList(targetMaterialID, out index))
                                     {
                                         _updateTargetDataList.SetUpdateNeedFlag(index,
-                                            new BoolPriority(isNeed: true, priority: false));
+                                            new BoolPriority(needUpdate: true, priority: false));
                                         UpdateDataGridViewDisplayPriorityRowsInTargetOnly();
                                     }
                                 }
@@ -281,11 +281,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
             if (AfxGetApp.Database.IsPlaylist(targetMaterialID))
             {
                 // Update Plylist's UseIcon...for showing Red Flag   
-                _updateTargetDataList.SetUpdateAllNeedFlag(new BoolPriority(isNeed: true, priority: false, type: RowUpdateType.ThumbnailPlaylistUsedIcon));
+                _updateTargetDataList.SetUpdateAllNeedFlag(new BoolPriority(needUpdate: true, priority: false, updateType: RowUpdateType.ThumbnailPlaylistUsedIcon));
 
                 var startIndex = GetDataGridDisplayedStartIndex();
                 var displayedCount = GetDataGridDisplayedCount();
-                _updateTargetDataList.SetUpdatePriorityFlag(startIndex, displayedCount, isUsePriority: true);
+                _updateTargetDataList.SetUpdatePriorityFlag(startIndex, displayedCount, flag: true);
 
                 // The running async update is cancelled before a new one starts, so two workers
                 // never walk the update list at the same time.

@@ -337,7 +337,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         {
             // Columns are rebuilt as well as values, so timecode cells pick up the new display
             // mode.
-            UpdateDataView(updateViewColumn: true);
+            UpdateDataView(isForce: true);
         }
 
         /// <summary>

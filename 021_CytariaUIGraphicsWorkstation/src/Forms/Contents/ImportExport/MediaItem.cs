@@ -8,7 +8,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.ImportExport
 		public string Path = "";
 		public Cytaria.Contents.Database.Material MaterialObj;
 		public object Tag;
-		public MediaItem(string path, Cytaria.Contents.Database.Material material, object tag)
+		public MediaItem(string path, Cytaria.Contents.Database.Material material, object tag = null)
 		{
 			this.Path = path;
 			this.MaterialObj = material;

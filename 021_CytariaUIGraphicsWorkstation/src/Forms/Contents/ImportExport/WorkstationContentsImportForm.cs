@@ -208,7 +208,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.ImportExport
         private void UpdateComboImprotBin()
         {
             this.comboImportBin.Items.Clear();
-            foreach (Bin bin in AfxGetApp.Database.GetBinList())
+            foreach (Cytaria.Contents.Database.Bin bin in AfxGetApp.Database.GetBinList())
             {
                 this.comboImportBin.Items.Add(new BinItem(bin.FolderName, bin.BinID));
             }
@@ -502,7 +502,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.ImportExport
 
             // A null result means no bin was created, so the combo is left unchanged. Otherwise
             // the combo is rebuilt so the new bin is present before it is selected.
-            Bin newBin = CommonCreateBinInput.ShowCreateNewBinDialog();
+            Cytaria.Contents.Database.Bin newBin = CommonCreateBinInput.ShowCreateNewBinDialog();
             if (newBin != null)
             {
                 // 表示更新

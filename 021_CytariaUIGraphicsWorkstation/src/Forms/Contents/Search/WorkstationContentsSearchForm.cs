@@ -56,7 +56,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Search
 			// The "All" entry carries -1, the same value OK writes when nothing is selected.
 			comboBin.Items.Insert(index, new BinItem(Resources.Str_ContentsSearchForm_ComboBin_All, -1));
 			comboBin.SelectedIndex = index;
-			foreach (Bin bin in AfxGetApp.Database.GetBinList())
+			foreach (Cytaria.Contents.Database.Bin bin in AfxGetApp.Database.GetBinList())
 			{
 				if (bin != null && bin.BinObject != null)
 				{

@@ -83,7 +83,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.SyncBackup
 
             if (m_mainForm != null)
             {
-                IPAddress[] ipAddressArray = m_mainForm.GetIPAddressList();
+                IPAddress[] ipAddressArray = m_mainForm.GetIPAddressList().ToArray();
 
                 foreach (IPAddress item in ipAddressArray)
                 {

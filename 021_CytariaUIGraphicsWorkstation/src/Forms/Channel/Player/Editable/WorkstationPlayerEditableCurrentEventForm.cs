@@ -1308,8 +1308,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 			this.timeMarkInOutDurTC.TabIndex = 10;
 			this.timeMarkInOutDurTC.Text = "--:--:--;--";
 			this.timeMarkInOutDurTC.UpAjustPixel = -5;
-			this.timeMarkInOutDurTC.VideoRate = 30000U;
-			this.timeMarkInOutDurTC.VideoScale = 1001U;
+			this.timeMarkInOutDurTC.VideoRate = 30000;
+			this.timeMarkInOutDurTC.VideoScale = 1001;
 			// 
 			// timeMarkOutTC
 			// 
@@ -1331,8 +1331,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 			this.timeMarkOutTC.TabIndex = 7;
 			this.timeMarkOutTC.Text = "--:--:--;--";
 			this.timeMarkOutTC.UpAjustPixel = -5;
-			this.timeMarkOutTC.VideoRate = 30000U;
-			this.timeMarkOutTC.VideoScale = 1001U;
+			this.timeMarkOutTC.VideoRate = 30000;
+			this.timeMarkOutTC.VideoScale = 1001;
 			// 
 			// timeMarkInTC
 			// 
@@ -1354,8 +1354,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 			this.timeMarkInTC.TabIndex = 4;
 			this.timeMarkInTC.Text = "--:--:--;--";
 			this.timeMarkInTC.UpAjustPixel = -5;
-			this.timeMarkInTC.VideoRate = 30000U;
-			this.timeMarkInTC.VideoScale = 1001U;
+			this.timeMarkInTC.VideoRate = 30000;
+			this.timeMarkInTC.VideoScale = 1001;
 			// 
 			// textEventWrapClip
 			// 

@@ -575,7 +575,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
 			// base object.
 			if (baseTimeCode == null)
 			{
-				return new TimeCode((uint)this.timeRecLengthTC.Hour,
+				return TimeCode.Zero.New((uint)this.timeRecLengthTC.Hour,
 									(uint)this.timeRecLengthTC.Minute,
 									(uint)this.timeRecLengthTC.Second,
 									(uint)this.timeRecLengthTC.Frame);

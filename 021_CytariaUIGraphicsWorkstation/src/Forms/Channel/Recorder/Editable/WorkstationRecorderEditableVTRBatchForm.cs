@@ -1295,7 +1295,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
             ClearBatchListViewData();
             try
             {
-                m_batchCaptureManager = new RecordControlBatchCapture(Recorder.Channel, targetFilePath);
+                m_batchCaptureManager = new RecordControlBatchCapture(Recorder.Channel, targetFilePath, BatchListFormat.Unknown);
                 foreach (RecordControl item in m_batchCaptureManager.ControlList)
                 {
                     AddBatchItemToGUIList(item);

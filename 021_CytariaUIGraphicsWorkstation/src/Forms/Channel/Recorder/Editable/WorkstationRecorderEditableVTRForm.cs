@@ -160,7 +160,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
             {
                 // The display-mode item may be missing or throw for this channel; in that case the
                 // panel keeps the mode it read at construction.
-                if (this.Channel.GetConfigAccessor()?.TimecodeDisplay.Mode.Item is Config.Item configItem)
+                if (this.Channel.GetConfigAccessor()?.TimecodeDisplay.Mode.Item is Cytaria.Config.Item configItem)
                 {
                     configItem.ValueChanged += (s, e) =>
                     {
@@ -731,8 +731,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
             if (baseTimeCode == null)
             {
                 // With no base time code a bare TimeCode is built from the control fields, so its
-                // rate settings are the constructor's defaults.
-                return new TimeCode((uint)this.timeRecLengthTC.Hour, (uint)this.timeRecLengthTC.Minute, (uint)this.timeRecLengthTC.Second, (uint)this.timeRecLengthTC.Frame);
+                // rate settings are those of TimeCode.Zero.
+                return TimeCode.Zero.New((uint)this.timeRecLengthTC.Hour, (uint)this.timeRecLengthTC.Minute, (uint)this.timeRecLengthTC.Second, (uint)this.timeRecLengthTC.Frame);
             }
             else
             {
@@ -1366,9 +1366,9 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
         /// <param name="e">通知Key.</param>
         private void OnConfigValueChanged(object sender, EventArgs e)
         {
-            if (e is Config.NodeEventArgs)
+            if (e is Cytaria.Config.NodeEventArgs)
             {
-                Config.NodeEventArgs eventArgs = (Config.NodeEventArgs)e;
+                Cytaria.Config.NodeEventArgs eventArgs = (Cytaria.Config.NodeEventArgs)e;
                 // The format text is rebuilt when a changed path matches one of this channel's
                 // record-format paths.
                 foreach (var path in AfxGetApp.Config.GetRecordFormatConfigPath(this.Channel))
