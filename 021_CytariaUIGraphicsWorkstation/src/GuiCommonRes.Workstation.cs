@@ -87,7 +87,7 @@ namespace Cytaria.UI.Graphics
         {
             using (new ConfigTransaction())
             {
-                Third.Config.General.GUISelectMode.SetValue(SelectMode == GuiSelectMode.Touch ? Third.Config.GuiSelectMode.Touch : Third.Config.GuiSelectMode.MouseOnly);
+                Third.Config.General.GUISelectMode.SetValue(SelectMode == GuiSelectMode.Touch ? GuiSelectMode.Touch : GuiSelectMode.MouseOnly);
             }
         }
     }

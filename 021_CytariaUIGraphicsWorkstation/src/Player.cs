@@ -220,7 +220,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 if (timecode != null) {
                     // Range is checked against MaxPosition relative to StartTC; a null timecode
                     // skips this check, so only the comment is then checked.
-                    TimeCode checkTimeCode  = AfxGetApp.Database.GetClipCheckRangeTimeCode(this.MaxPosition, timecode, this.StartTC);
+                    CheckRangeTimeCode checkTimeCode  = AfxGetApp.Database.GetClipCheckRangeTimeCode(this.MaxPosition, timecode, this.StartTC);
                     if (checkTimeCode.IsValidTimeCode == false) {
                         return true;
                     }
@@ -246,7 +246,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     // Converts the displayed timecode back to a stored frame position by removing
                     // the start and adding back the mark-in. For example, display 1100 with start
                     // 1000 and mark-in 50 gives 150.
-                    long position = (long)(BaseTC.Parse(TimeCode) - this.StartTC + this.MarkInFrame).NormalizedValue;
+                    long position = (long)(BaseTC.New(TimeCode) - this.StartTC + this.MarkInFrame).NormalizedValue;
                     // Range is enforced only when the timecode was changed, so an unchanged
                     // out-of-range marker can still have its comment saved. Returning null signals
                     // rejection to the caller.
@@ -294,7 +294,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     Third.Common.Fraction framerate    = BaseTC.FrameRate.CommonFraction;
                     // Unlike SubmitChanges, no range or comment-length check is done here; callers
                     // are expected to check with IsInvalid first.
-                    long position       = (long)(BaseTC.Parse(this.TimeCode) - this.StartTC + this.MarkInFrame).NormalizedValue;
+                    long position       = (long)(BaseTC.New(this.TimeCode) - this.StartTC + this.MarkInFrame).NormalizedValue;
 
                     // 更新
                     if (ClipMarker != null) {
@@ -426,7 +426,7 @@ namespace Cytaria.UI.Graphics.Workstation
 
                 if (this.Target != null) {
                     Third.Common.Fraction framerate    = BaseTC.FrameRate.CommonFraction;
-                    long position   = (long)(BaseTC.Parse(this.TimeCode) - this.StartTC + this.MarkInFrame).NormalizedValue;
+                    long position   = (long)(BaseTC.New(this.TimeCode) - this.StartTC + this.MarkInFrame).NormalizedValue;
 
                     Clip clip       = this.Target as Clip;
                     Event ev        = this.Target as Event;
@@ -488,6 +488,9 @@ namespace Cytaria.UI.Graphics.Workstation
             public static event EventHandler onPlaylerPlaylistToMaterial_Insert;
             #endregion
 
+
+            /// <summary>The edit mode each player channel last reported (OnPlayerEditMode_Change).</summary>
+            private static readonly Dictionary<ChannelType, PlayerEditMode> _editModes = new Dictionary<ChannelType, PlayerEditMode>();
 
             /// <summary>
             /// Playerの編集モードを取得

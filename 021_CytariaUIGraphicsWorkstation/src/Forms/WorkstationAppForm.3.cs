@@ -376,8 +376,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
                 return;
             }
 
-            // Any mode other than Normal shows the 1ch label, whatever view mode is configured.
-            if (this.m_frmMain.ChannelMode != ChannelMode.Normal)
+            // The 1ch view shows the 1ch label, whatever view mode is configured.
+            if (this.m_frmMain.ChannelMode == ChannelViewMode.Ch1)
             {
                 this.buttonChangeDisp.Text = Resources.Str_AppForm_ButtonChangeDisp_1chDisp;
             }

@@ -310,7 +310,7 @@ namespace Cytaria.UI.Graphics.Workstation.Lib
             /// </summary>
             Invalid_OUT_Only = Valid_IN_Only,
             Valid_OUT_Only = Invalid_IN_Only,
-            InValid_IN_And_OUT,
+            InValid_IN_And_OUT = Valid_IN_Only + 1,
             NoSet
         }
 

@@ -240,7 +240,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
 			string containerFormat = AfxGetApp.Database.GetClipContainerFormatString(myClip);
 			textContainerFormat.Text = containerFormat;
 
-			string videoFormat = AfxGetApp.Database.GetClipVideoFormatString(myClip, " ", false);
+			string videoFormat = AfxGetApp.Database.GetClipVideoFormatString(myClip, " ", false, true, true);
 			textVideoFormat.Text = videoFormat;
 
 			string audioFormat = AfxGetApp.Database.GetClipAudioFormatString(myClip, " ");

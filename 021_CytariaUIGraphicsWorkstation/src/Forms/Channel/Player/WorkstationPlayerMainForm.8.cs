@@ -369,7 +369,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
 
                 // Switching a running non-playlist event into trim in workstation mode asks for
                 // confirmation; anything but OK cancels the toggle.
-                if (!this.PlayoutDev.Status.CurrentEvent.IsPlaylist()
+                if (!this.PlayoutDev.Status.CurrentEvent.Material.IsPlaylist()
                     && !checkScrubberBarZoom.Checked
                     && AfxGetApp.General.IsWorkstationMode()
                     && PlayoutDev.Status.PlayerState == DeviceState.PLAY)

@@ -759,8 +759,8 @@ public partial class WorkstationRecorderMainForm : CytariaForm, IWorkTransportCo
             {
                 m_validMarkInOut.ResetMark();
             }
-            UpdateTransportCtrl(isUpdate: true);
-            UpdateMarkInOutWithUpdateEditTC(isUpdate: true);
+            UpdateTransportCtrl(isTopAllEnabled: true);
+            UpdateMarkInOutWithUpdateEditTC(isEnabled: true);
             ChangeSubclipButtnoImage();
             UpdateAtEditFormRecStart();
         }
@@ -780,8 +780,8 @@ public partial class WorkstationRecorderMainForm : CytariaForm, IWorkTransportCo
         SetCurrentTimecodeLabel(null);
         SetElapsedTimecodeLabel(null);
         InitScrubberBarSetting();
-        UpdateTransportCtrl(isUpdate: true);
-        UpdateMarkInOutWithUpdateEditTC(isUpdate: true);
+        UpdateTransportCtrl(isTopAllEnabled: true);
+        UpdateMarkInOutWithUpdateEditTC(isEnabled: true);
         ChangeSubclipButtnoImage();
         UpdateAtEditFormRecStop();
     }
@@ -802,7 +802,7 @@ public partial class WorkstationRecorderMainForm : CytariaForm, IWorkTransportCo
         ChangeSubclipButtnoImage();
         m_validMarkInOut.ClearAll();
         VTRMarkInOutTimeCode.ClearAll();
-        UpdateMarkInOutWithUpdateEditTC(isUpdate: true);
+        UpdateMarkInOutWithUpdateEditTC(isEnabled: true);
         // Edit form eject updates run only when database events are available.
         if (AfxGetApp.BinContents.IsDBEventAvailable())
         {

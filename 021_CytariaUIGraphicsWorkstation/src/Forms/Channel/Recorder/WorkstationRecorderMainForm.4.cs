@@ -108,8 +108,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
                 }
 
                 // Only plain state reports are handled here. A null argument or any update other
-                // than NONE is ignored.
-                if (args == null || (args.Updated != StatusUpdate.NONE))
+                // than DeviceState is ignored.
+                if (args == null || (args.Updated != UpdatedStatus.DeviceState))
                 {
                     return;
                 }

@@ -709,7 +709,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
                 return;
             }
 
-            if (this.RecorderDev.Status.VtrState == Cytaria.UI.Record.VtrState.Stop)
+            if (this.RecorderDev.Status.VtrState == DeviceState.STOP)
             {
                 this.TransportPlay();
             }

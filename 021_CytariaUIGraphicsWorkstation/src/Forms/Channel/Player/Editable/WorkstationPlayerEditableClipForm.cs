@@ -338,7 +338,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                     // In synced play the mark fields always stay disabled. The rest follows remote
                     // control of DevP1: while that is on and local operation is off, the panel is
                     // disabled.
-                    if (AfxGetApp.Config.IsSyncPlayMode(Channel) && m_parentPlayerMainForm.PlayerSyncMode != WorkstationPlayerSyncMode.NoSync)
+                    if (AfxGetApp.Config.IsSyncPlayMode(Channel) && m_parentPlayerMainForm.PlayerSyncMode != SyncPlayMode.None)
                     {
                         markInOutEnabled = false;
 

@@ -424,7 +424,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 
 				// Sync Mode Play時はAlpha入力をGUIを使用不可とする
 				if( isEnable
-					&& this.m_parentPlayerMainForm.PlayerSyncMode == PlayerSyncMode.Play
+					&& this.m_parentPlayerMainForm.PlayerSyncMode != SyncPlayMode.None
 					&& AfxGetApp.Player.GetAlphaMode( this.m_parentPlayerMainForm.PlayoutDev ) == UI.AlphaMode.Key )
 				{
 					isPlayoutLoaded = false;

@@ -70,7 +70,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                     }).ToArray();
 
                 // Events that are themselves playlists cannot be pasted into a timeline.
-                if (copyEvents.Any(e => e.IsPlaylist()))
+                if (copyEvents.Any(e => e.Material.IsPlaylist()))
                 {
                     return;
                 }
@@ -434,8 +434,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                 return false;
             }
 
-            var mgr = AfxGetApp.Channel;
-            if (mgr.IsRemoteOn(m_parentPlayerMainForm.PlayoutDev) && !AfxGetApp.Config.IsLocalOperationEnabled(m_parentPlayerMainForm.PlayoutDev))
+            if (AfxGetApp.Channel.IsRemoteOn(m_parentPlayerMainForm.PlayoutDev) && !AfxGetApp.Config.IsLocalOperationEnabled(m_parentPlayerMainForm.PlayoutDev))
             {
                 return false;
             }
@@ -455,7 +454,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 
 
             // Check if operation is over the NIC without sync mode
-            bool bIsNicOperationWithoutSync = (m_parentPlayerMainForm?.PlayerSyncMode == PlayoutSyncMode.None &&
+            bool bIsNicOperationWithoutSync = (m_parentPlayerMainForm?.PlayerSyncMode == SyncPlayMode.None &&
                 AfxGetApp.Player.GetAlphaMode(m_parentPlayerMainForm?.PlayoutDev) == AlphaMode.NIC);
 
             // Check if operate the locked Timeline

@@ -54,7 +54,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 					}
 					// Long-size modes only confirm when the placeholder is longer than the clip; a
 					// longer clip passes without asking.
-					case Cytaria.Contents.Database.Event.ReplaceMethod.UseMaterialDuration:
 					case Cytaria.Contents.Database.Event.ReplaceMethod.UseMaterialDuration: {
 						// ロングサイズ→ロングサイズ置き換え
 						if (eventPlaceholderObj.GetPlayLength(frameRate) > replaceMaterial.GetPlayLength(frameRate)) {

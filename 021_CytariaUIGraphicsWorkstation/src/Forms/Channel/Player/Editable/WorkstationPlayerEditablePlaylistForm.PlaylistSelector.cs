@@ -312,7 +312,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 			try
 			{
 				targetItem.Tag = eventData.EventObject.EventID;
-				targetItem.IsPlaylist = eventData.IsPlaylist();
+				targetItem.IsPlaylist = eventData.Material.IsPlaylist();
 				targetItem.ItemImage = eventData.EventType == Cytaria.Contents.Database.Event.Type.GapEvent ? Cytaria.Resource.Common.Resources.GapEventThumbnail : null;
 				targetItem.FileName = Cytaria.Contents.ThumbnailUtils.EventThumbnailPath(eventData.EventID);
 

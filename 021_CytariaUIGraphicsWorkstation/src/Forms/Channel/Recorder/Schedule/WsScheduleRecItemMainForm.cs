@@ -99,17 +99,17 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
             this.LabelInputSupport_ScheduleStartTime = GuiHelper.RemoveLabelChar(Resources.Str_ClipNameInputSupport_ScheduleTime_StartTime);
             this.LabelInputSupport_ScheduleEndTime = GuiHelper.RemoveLabelChar(Resources.Str_ClipNameInputSupport_ScheduleTime_EndTime);
 
-            this.groupFormat.Text = GuiHelper.RemoveLabelChar(Common.Resources.Str_Format);
+            this.groupFormat.Text = GuiHelper.RemoveLabelChar(Cytaria.Resource.Common.Resources.Str_Format);
             this.labelCaptureFormat.Text = GuiHelper.AddLabelChar(Resources.Str_WsScheduleRecItemMainForm_labelCaptureFormat);
             this.buttonFormatSetting.Text = GuiHelper.RemoveLabelChar(Resources.Str_WsScheduleRecItemMainForm_buttonFormatSetting);
 
             this.groupOther.Text = GuiHelper.RemoveLabelChar(Resources.Str_WsScheduleRecItemMainForm_groupOther);
             this.labelRecordAction.Text = GuiHelper.AddLabelChar(Resources.Str_WsScheduleRecItemMainForm_labelRecordAction);
             this.radioRecordEnable.Text = GuiHelper.RemoveLabelChar(Resources.Str_WsScheduleRecItemMainForm_radioRecordEnable);
-            this.radioRecordDisable.Text = GuiHelper.RemoveLabelChar(Common.Resources.Str_Disabled);
+            this.radioRecordDisable.Text = GuiHelper.RemoveLabelChar(Cytaria.Resource.Common.Resources.Str_Disabled);
 
-            this.buttonOK.Text = GuiHelper.RemoveLabelChar(Common.Resources.Str_Common_BtnOK);
-            this.buttonCancel.Text = GuiHelper.RemoveLabelChar(Common.Resources.Str_Common_BtnCancel);
+            this.buttonOK.Text = GuiHelper.RemoveLabelChar(Cytaria.Resource.Common.Resources.Str_Common_BtnOK);
+            this.buttonCancel.Text = GuiHelper.RemoveLabelChar(Cytaria.Resource.Common.Resources.Str_Common_BtnCancel);
 
             this.datePickerRecStart.MouseWheel += new MouseEventHandler(OnDatePickerRecStart_MouseWheel);
             this.datePickerRecEnd.MouseWheel += new MouseEventHandler(OnDatePickerRecEnd_MouseWheel);

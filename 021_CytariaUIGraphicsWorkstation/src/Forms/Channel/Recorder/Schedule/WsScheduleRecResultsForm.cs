@@ -420,15 +420,15 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
 			}
 		}
 
-		private string GetBinTypeString(BinFolderType folderType)
+		private string GetBinTypeString(Third.Common.Application.BinFolderType folderType)
 		{
 			string ret = "";
 			switch(folderType)
 			{
-			case BinFolderType.Internal:
+			case Third.Common.Application.BinFolderType.Internal:
 				ret = Resources.Str_WsScheduleRecResultsForm_BinTypeInternal;
 				break;
-			case BinFolderType.External:
+			case Third.Common.Application.BinFolderType.File:
 				ret = Resources.Str_WsScheduleRecResultsForm_BinTypeExternal;
 				break;
 			default:
