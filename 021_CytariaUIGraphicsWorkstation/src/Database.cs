@@ -167,7 +167,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     return null;
                 }
 
-                TimeCodeSource timeCodeSource = clip.Timecode;
+                TimeCodeSource timeCodeSource = clip.TimeCodeSource;
 
                 return GetClipFirstFrameBaseTimeCode(clip, timeCodeSource);
             }

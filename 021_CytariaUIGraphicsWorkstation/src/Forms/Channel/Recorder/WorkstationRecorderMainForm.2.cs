@@ -267,7 +267,7 @@ public partial class WorkstationRecorderMainForm : CytariaForm, IWorkTransportCo
         // Default image covers unlisted types; VTROut reuses the fixed-length image and
         // VTRInFixedLength the VTR in/out image.
         Bitmap buttonImages = Cytaria.Resource.Common.Resources.AlloyRecorder_RecCommand;
-        if (type == RecButtonType.Default)
+        if (type == RecButtonType.Crash)
         {
             buttonImages = Cytaria.Resource.Common.Resources.AlloyRecorder_RecCommand;
         }

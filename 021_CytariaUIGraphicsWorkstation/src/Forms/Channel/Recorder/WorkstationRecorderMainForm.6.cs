@@ -41,6 +41,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
 
         private enum SettingFormType : int
         {
+            None = -1,
             Audio = 0,
             EventJumpTransition = 1,
             TCStatus = 2,

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
+using System.Linq;
 using System.Net;
 using Cytaria.Resource.Workstation;
 using static Third.Common.Logger;
