@@ -1,4 +1,4 @@
-using Cytaria.Config;
+﻿using Cytaria.Config;
 using Cytaria.Contents.Database;
 using Cytaria.Contents.Transfer;
 using Cytaria.Log.Util;
@@ -253,12 +253,12 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 return;
             }
 
-            // The pairing is refused while the paired material is the current item on any OCP
+            // The pairing is refused while the paired material is the current item on any
             // playout channel in sync playout. Only the partner's ID is compared, not the selected
             // material's.
-            if (_uiManager.SyncPlayout.Where(x => x.AsPlayoutChannelType() == PlayoutChannelType.Ocp)
-                .Any(channelType => _uiManager.Device(channelType).Model.Command(channelType).GetCurrentItem() != null
-                                    && _uiManager.Device(channelType).Model.Command(channelType).GetCurrentItem().ItemID == pair.MaterialID))
+            if (_uiManager.SyncPlayout
+                .Any(channelType => _uiManager.GetPlayer(channelType)?.Status?.CurrentMaterial != null
+                                    && _uiManager.GetPlayer(channelType).Status.CurrentMaterial.MaterialID == pair.MaterialID))
             {
                 FrontPanelAppForm.AppForm.MessagePopup.Show(_strErrorFailedToReleasePairingBecauseContentsAreLoaded, MessageBoxButtons.OK);
                 return;
