@@ -43,6 +43,9 @@ namespace Third.Config
 
         [AliasAttribute("HQ")]
         AviHqx = 1,
+        // Members of another version of these settings that 021 names: no _table holds them, so no settings file stores them.
+        [AliasAttribute("H264")]
+        H264 = 2,
     }
 
     public enum RecordAudioFormat
@@ -72,6 +75,10 @@ namespace Third.Config
         // Members of another version of these settings that 017 names: no _table holds them, so no settings file stores them.
         [AliasAttribute("Embedded32Ch")]
         Embedded32Ch = 3,
+        [AliasAttribute("VTR")]
+        VTR = 4,
+        [AliasAttribute("Selector")]
+        Selector = 5,
     }
 
     /// <summary>
@@ -533,6 +540,21 @@ namespace Third.Config
 
         [AliasAttribute("XavcHs_Intra")]
         XavcHs_Intra = 132,
+        // Members of another version of these settings that 021 names: no _table holds them, so no settings file stores them.
+        [AliasAttribute("HdCamNative")]
+        HdCamNative = 133,
+        [AliasAttribute("Raw")]
+        Raw = 134,
+        [AliasAttribute("Nisho")]
+        Nisho = 135,
+        [AliasAttribute("None")]
+        None = 136,
+        [AliasAttribute("DPX")]
+        DPX = 137,
+        [AliasAttribute("Clip")]
+        Clip = 138,
+        [AliasAttribute("Ltc")]
+        Ltc = 139,
     }
 
     public enum RecordControlMode
@@ -1018,7 +1040,9 @@ namespace Third.Config
 
         [AliasAttribute("2SI")]
         _2SI = 1,
-
+        // Members of another version of these settings that 021 names: no _table holds them, so no settings file stores them.
+        [AliasAttribute("SdiBasic")]
+        SdiBasic = 2,
     }
 
     public enum SettingMode

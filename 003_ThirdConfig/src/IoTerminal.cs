@@ -46,5 +46,14 @@ namespace Third.Config
         MultiOutput,
         [Alias("UhdAndIpOutput")]
         UhdAndIpOutput,
+        // Members of another version of these settings that 021 names: no _table holds them, so no settings file stores them.
+        [Alias("HdSdi")]
+        HdSdi,
+        [Alias("P1_MIX")]
+        P1_MIX,
+        [Alias("NoInput")]
+        NoInput,
+        [Alias("DuplexEmulator")]
+        DuplexEmulator,
     }
 }

@@ -11,5 +11,8 @@ namespace Third.Config
         Mxf,
         [Alias("HQ")]
         AviHqx,
+        // Members of another version of these settings that 021 names: no _table holds them, so no settings file stores them.
+        [Alias("VideoMaterial")]
+        VideoMaterial,
     }
 }

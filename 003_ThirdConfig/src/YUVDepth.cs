@@ -10,5 +10,8 @@ namespace Third.Config
         _8,
         [Third.Common.Alias("10")]
         _10,
+        // Members of another version of these settings that 021 names: no _table holds them, so no settings file stores them.
+        [Third.Common.Alias("16")]
+        YUVDepth16bitMsBit,
     }
 }

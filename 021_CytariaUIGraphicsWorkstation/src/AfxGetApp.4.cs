@@ -58,8 +58,8 @@ namespace Cytaria.UI.Graphics.Workstation
                         {
                             switch ((Third.Config.DisplayAspect)aspect)
                             {
-                                case Third.Config.DisplayAspect.Auto:
-                                    // Auto maps to a 3:4 fraction and 16:9 to 9:16, so the
+                                case Third.Config.DisplayAspect._4_3:
+                                    // 4:3 maps to a 3:4 fraction and 16:9 to 9:16, so the
                                     // numerator is the height and the denominator is the width.
                                     aspectRatio = new Cytaria.UI.Fraction(3, 4);
                                     break;

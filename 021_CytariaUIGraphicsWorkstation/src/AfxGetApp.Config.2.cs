@@ -131,7 +131,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     case "16:9":
                         return DisplayAspectT.Ratio16To9;
                     default:
-                        return DisplayAspectT.AspectFull;
+                        return DisplayAspectT.Unknown;
                 }
             }
 

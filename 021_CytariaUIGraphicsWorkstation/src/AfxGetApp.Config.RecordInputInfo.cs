@@ -24,7 +24,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     if (type == RecordContainerCodec.Raw || type == RecordContainerCodec.Nisho) return true;
 
                     //Check license
-                    if (!Third.Config.DefaultConfigExtensions.CanCaptureExceptHqxCodec(General.IOMode.IOTerminal.TypeValue) &&
+                    if (!Third.Config.DefaultConfigExtensions.CanCaptureExceptHqxCodec(Third.Config.General.IOMode.IOTerminal.TypeValue) &&
                         !ProductSpecification.GetAccessor().Features.HasFlag(ProductFeatureIdentifier.RecordingVideoHqx))
                         return false;
 
@@ -79,7 +79,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 public static List<string> VideoAspectList = new List<string>();
                 public enum emVideoInputType
                 {
-                    HD, HDSDI, HDOther, SD, PC,
+                    HD, HDSDI, HDOther, SD, PC, ALL,
                 }
             }
 

@@ -57,7 +57,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 list.Add(AfxGetApp.Config.ConvertConfigToGui_CaptureFileFormat(config.Compression.Format.TypeValue, bShort));
 
                 // 記録ストリーム
-                list.Add(config.Video.InputType.TypeValue == Third.Config.RecordStream.DNP ? "NDI" : "SDI");
+                list.Add(config.Video.InputType.TypeValue == Third.Config.RecordStream.Ndi ? "NDI" : "SDI");
 
                 // SelTC,RecTC情報
                 if (config.Timecode.RecTC.Value != "External")

@@ -64,9 +64,9 @@ namespace Cytaria.UI.Graphics.Workstation
             this.InitializeComponent();
             Text = text;
 
-            // Without the Player3 feature, the third channel's label and lock indicator are taken
+            // Without the DualPlayer3 feature, the third channel's label and lock indicator are taken
             // off the layout. timer1_Tick still invalidates lbRefLock3 afterwards.
-            if (!ProductSpecification.GetAccessor().Features.HasFlag(ProductFeatureIdentifier.Player3))
+            if (!ProductSpecification.GetAccessor().Features.HasFlag(ProductFeatureIdentifier.DualPlayer3))
             {
                 GuiLayoutHelper.RemoveControls(this, new List<Control>
                 {

@@ -133,7 +133,7 @@ namespace Cytaria.UI.Graphics.Workstation {
 
             // This is set after InitControls. Nothing that reads m_isElite may run from the
             // constructor before this line. UpdateEnableDirectAccessCtrls first runs from OnLoad.
-            this.m_isElite = ProductSpecification.GetAccessor().HardwareModel == ProductModelIdentifier.Cytaria;
+            this.m_isElite = ProductSpecification.GetAccessor().HardwareModel == ProductModelIdentifier.T24KElite;
         }
         #endregion
 

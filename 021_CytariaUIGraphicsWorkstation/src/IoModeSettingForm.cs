@@ -188,7 +188,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 if ((bit != YUVDepth.YUVDepth16bitMsBit)
                     || accessor.Features.HasFlag(ProductFeatureIdentifier.Functionality16BitOutput))
                 {
-                    candidates[bit] = bit.MakeBitDepthString();
+                    candidates[bit] = GuiStringHelper.MakeBitDepthString(bit);
                 }
             }
         }

@@ -71,7 +71,7 @@ namespace Cytaria.UI.Graphics.Workstation
 
 			terminalAssignmentIndicator.Channel = ch;
 
-			if ( !ProductSpecification.GetAccessor( ).Features.HasFlag( ProductFeatureIdentifier.SupportingUHD ) )
+			if ( !ProductSpecification.GetAccessor( ).Features.HasFlag( ProductFeatureIdentifier.UhdSdi ) )
 			{
 				GuiLayoutHelper.RemoveControls( this, new List<Control> {lbSDIQuadLink, comboSDIQuadLink} );
                 GuiLayoutHelper.RemoveControls( this, new List<Control> {lbSDILevel, comboSDILevel} );
@@ -195,7 +195,7 @@ namespace Cytaria.UI.Graphics.Workstation
 		private void UpdateVideoFormat( Item item )
 		{
 			var tmpVal = InitVideoFormatList( item );
-			item.SetValue( tmpVal, true );
+			item.Value = tmpVal;
 			Controller.Instance.Save( );
 		}
 

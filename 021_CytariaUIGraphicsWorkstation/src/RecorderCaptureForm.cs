@@ -315,7 +315,7 @@ namespace Cytaria.UI.Graphics.Workstation
 
 		public void SetSplitCaptureOnInputSignalBreak(string s)
 		{
-			checkSplitCaptureOnInputSignalBreak.Checked = s.IsChecked();
+			checkSplitCaptureOnInputSignalBreak.Checked = GuiHelper.IsChecked(s);
 			iniSplitCaptureOnInputSignalBreak = s;
 		}
 

@@ -113,8 +113,8 @@ namespace Cytaria.UI.Graphics.Workstation
             if (!ConvertSetting.ConvertFormatCategory.TryParse(GetTranscodeTypeCategory(), out var type))
             {
                 // This also covers no selection, because SelectedItem as string is then null.
-                // Anything unparsable falls back to VIDEO instead of failing.
-                return ConvertFormatCategory.VIDEO;
+                // Anything unparsable falls back to the first category instead of failing.
+                return ConvertFormatCategory.MxfHqx;
             }
             return type;
         }

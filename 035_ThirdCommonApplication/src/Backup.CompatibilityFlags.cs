@@ -34,5 +34,10 @@ namespace Third.Common.Application
 		Hd10Pri     = 0x00008000,
 		ProRes4K    = 0x00010000,
 		ProRes4KEx  = 0x00020000,
+		// Members of another version that 021 names; no media here reports them.
+		AvcIntra    = 0x00040000,
+		DvHd        = 0x00080000,
+		Slash       = 0x00100000,
+		Codec_DVHD  = DvHd,
 	}
 }

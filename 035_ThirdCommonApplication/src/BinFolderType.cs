@@ -26,5 +26,7 @@ namespace Third.Common.Application
         Normal = Internal,
         DB = Internal,
         Undefined = Invisible,
+        // A saved search, which another version keeps beside the bins and 021 names.
+        SearchItem = NasArchive + 1,
     }
 }

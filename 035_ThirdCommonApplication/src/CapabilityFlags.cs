@@ -83,6 +83,10 @@ namespace Third.Common.Application
                                   Video |
                                   VideoCopy |
                                   MultiAudio |
-                                  GrowingEssence
+                                  GrowingEssence,
+        // Members of another version that 021 names; no media here reports them.
+        Proxy                   = 0x00200000,
+        Web                     = 0x00400000,
+        NetworkStreaming        = 0x00800000,
     }
 }

@@ -77,7 +77,14 @@ namespace Third.Common.Application
             GenericOhci = 8,
 
             [Alias("Unknown")]
-            Unknown = 9
+            Unknown = 9,
+            // Members of another version that 021 names; neither the licence nor the hardware reports them here.
+            [Alias("DisplayPort")]
+            DisplayPort = 10,
+            [Alias("Gk25GsdiO12GIO")]
+            Gk25GsdiO12GIO = 11,
+            [Alias("Gk25G12gsdi")]
+            Gk25G12gsdi = 12,
         }
 
         /// <summary>

@@ -999,20 +999,20 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
             AfxGetApp.Util.Hwnd_AppForm = this.Handle;
 
             // Under remote desktop, preview updates are turned off globally and for each channel,
-            // but only when the global setting is not already Off.
+            // but only when the global setting is not already Manual.
             if (GuiCommonRes.GetInstance().IsRemoteDesktopMode)
             {
                 try //RemoteDesktop接続の場合、Previewアップロードを停止する
                 {
-                    // Because of this check, the Off value is written and the message logged only
+                    // Because of this check, the Manual value is written and the message logged only
                     // once, at the first start that finds previews still on.
-                    if (Third.Config.General.PreviewUpdate.TypeValue != Third.Config.PreviewUpdate.Off)
+                    if (Third.Config.General.PreviewUpdate.TypeValue != Third.Config.PreviewUpdate.Manual)
                     {
-                        Third.Config.General.PreviewUpdate.SetValue(Third.Config.PreviewUpdate.Off);
+                        Third.Config.General.PreviewUpdate.SetValue(Third.Config.PreviewUpdate.Manual);
                         // The per-channel accessor is reached through dynamic. If a channel's
                         // accessor has no Preview.Update member, a runtime binder exception is
                         // thrown and swallowed by the catch. In that case the global value is
-                        // already Off, later channels stay unchanged, and the log lines are not
+                        // already Manual, later channels stay unchanged, and the log lines are not
                         // written.
                         foreach (var ch in Manager.Instance.ExistingChannels)
                         {

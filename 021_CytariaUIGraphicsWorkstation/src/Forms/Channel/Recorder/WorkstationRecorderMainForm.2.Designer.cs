@@ -359,8 +359,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
             this.audioLevelMeterSmall.LevelRef0MindB = -40;
             this.audioLevelMeterSmall.Location = new System.Drawing.Point(417, 12);
             this.audioLevelMeterSmall.Name = "audioLevelMeterSmall";
-            this.audioLevelMeterSmall.ReferenceLevel = Cytaria.UI.AudioLevelMeterReferenceLevel.dBfs;
-            this.audioLevelMeterSmall.ScaleMode = Cytaria.UI.AudioLevelMeterScaleMode.Peak;
+            this.audioLevelMeterSmall.ReferenceLevel = ObmeZo.AudioLevelMeterReferenceLevel.dBfs;
+            this.audioLevelMeterSmall.ScaleMode = ObmeZo.AudioLevelMeterScaleMode.Peak;
             this.audioLevelMeterSmall.Size = new System.Drawing.Size(48, 135);
             this.audioLevelMeterSmall.TabIndex = 5;
             // 

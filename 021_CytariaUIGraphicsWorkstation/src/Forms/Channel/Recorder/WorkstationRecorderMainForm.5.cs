@@ -178,19 +178,19 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
                         bool isUpdateAtRecStop = true;
                         {
                             // In batch view the stop outcome decides whether the normal stop
-                            // display runs. Only Nosignal skips it; every other result, including
-                            // NoMoreRecordSpace and RecordBinReelFull, updates as a stop.
+                            // display runs. Only RecordNoData skips it; every other result, including
+                            // RecordDriveFull and RecordBinChanged, updates as a stop.
                             if (m_curEditView == RecorderEditMode.VTRBatchView)
                             {
-                                if (e.Result == ErrorCode.NoMoreRecordSpace)
+                                if (e.Result == ErrorCode.RecordDriveFull)
                                 {
                                     isUpdateAtRecStop = true;
                                 }
-                                else if (e.Result == ErrorCode.RecordBinReelFull)
+                                else if (e.Result == ErrorCode.RecordBinChanged)
                                 {
                                     isUpdateAtRecStop = true;
                                 }
-                                else if (e.Result == ErrorCode.Nosignal)
+                                else if (e.Result == ErrorCode.RecordNoData)
                                 {
                                     isUpdateAtRecStop = false;
                                 }
@@ -201,11 +201,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
 
                                 if (m_editVTRBatchForm != null)
                                 {
-                                    // When the start reel is not effective, the user may confirm a
+                                    // When the reel changes during the capture, the user may confirm a
                                     // reel change. On OK, recording restarts at once and the
                                     // method returns, so neither the batch view refresh nor the
                                     // stop update runs for this event.
-                                    if (e.Result == ErrorCode.StartReelInEffective)
+                                    if (e.Result == ErrorCode.ReelChange)
                                     {
                                         var dr = m_editVTRBatchForm.ShowChangeReelMessageBox();
                                         if (dr == DialogResult.OK)

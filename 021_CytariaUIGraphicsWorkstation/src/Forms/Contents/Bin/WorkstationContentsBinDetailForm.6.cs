@@ -630,8 +630,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                         // under the original name. It is queued rather than run now.
                         var importItem = new SingleImportItem { SrcFilePath = item.DstFilePath };
                         importItem.BinHelper = AfxGetApp.Database.GetBin(AfxGetApp.BinContents.CurrentBinID);
-                        importItem.SourceType = Cytaria.Contents.Transfer.Item.Source.AppWork;
-                        importItem.TransferMode = Cytaria.Contents.Transfer.TransferMode.Copy;
+                        importItem.SourceType = Cytaria.Contents.Transfer.Item.Source.Import;
+                        importItem.TransferMode = Cytaria.Contents.Transfer.TransferMode.Auto;
                         importItem.ClipName = material.MaterialName;
                         AfxGetApp.Transfer.SetImportItemByConfig(importItem);
 
@@ -693,8 +693,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                     {
                         var importItem = new SingleImportItem { SrcFilePath = item.DstFilePath };
                         importItem.BinHelper = AfxGetApp.Database.GetBin(AfxGetApp.BinContents.CurrentBinID);
-                        importItem.SourceType = Cytaria.Contents.Transfer.Item.Source.AppWork;
-                        importItem.TransferMode = Cytaria.Contents.Transfer.TransferMode.Copy;
+                        importItem.SourceType = Cytaria.Contents.Transfer.Item.Source.Import;
+                        importItem.TransferMode = Cytaria.Contents.Transfer.TransferMode.Auto;
                         importItem.ClipName = material.MaterialName;
                         AfxGetApp.Transfer.SetImportItemByConfig(importItem);
 

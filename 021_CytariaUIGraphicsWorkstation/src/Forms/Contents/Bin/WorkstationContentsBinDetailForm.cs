@@ -255,10 +255,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         {
             InitializeComponent();
 
-            // Products without the Simulcord feature have no third player, so the P3 load and
+            // Products without the DualPlayer3 feature have no third player, so the P3 load and
             // playlist entries are taken off the clip menu. Only the clip menu is changed here;
             // the browse menu keeps its own P3 entry.
-            if (!ProductSpecification.GetAccessor().Features.HasFlag(ProductFeatureIdentifier.Simulcord))
+            if (!ProductSpecification.GetAccessor().Features.HasFlag(ProductFeatureIdentifier.DualPlayer3))
             {
                 // Remove only detaches the item from the menu. The field stays valid, so code that
                 // later sets its text or state still runs without error.

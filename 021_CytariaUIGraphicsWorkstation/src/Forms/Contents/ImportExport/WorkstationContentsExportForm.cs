@@ -641,7 +641,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.ImportExport
                             // multi-file clips use TWF, and only when the user answered Yes.
                             TransferMode mode = m_exportType == ExportType.Twf ? TransferMode.Twf
                                 : (isMultipleFileClipOption && material.IsMultipleFileClip()) ? TransferMode.Twf
-                                : TransferMode.Default;
+                                : TransferMode.Auto;
                             material.ExportMediaFile(exportDir, mode);
                         }
                     }

@@ -145,7 +145,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.ImportExport
                     {
                         ImportItem importItem = AfxGetApp.Transfer.CreateImportItem(mediaItem.MaterialObj);
                         importItem.BinHelper = AfxGetApp.Database.GetBin(binID);
-                        importItem.SourceType = Item.Source.File;
+                        importItem.SourceType = Item.Source.Import;
                         // Each clip is imported synchronously, one after another. A failure is
                         // only logged, and the remaining items are still imported.
                         if (Import.Engine.Execute(importItem) != Item.Status.Done)

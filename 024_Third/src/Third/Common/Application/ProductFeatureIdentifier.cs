@@ -129,6 +129,17 @@ namespace Third.Common.Application
         Plus_2Ch                                = 1L << 34,
 
         [AliasAttribute("Solo 1ch")]
-        Solo_1Ch                                = 1L << 35
+        Solo_1Ch                                = 1L << 35,
+        // Members of another version that 021 names; neither the licence nor the hardware reports them here.
+        [AliasAttribute("RecordingVideoHqx")]
+        RecordingVideoHqx = 1L << 36,
+        [AliasAttribute("ExtendUtraEDSA")]
+        ExtendUtraEDSA = 1L << 37,
+        [AliasAttribute("ExtendEDSA")]
+        ExtendEDSA = 1L << 38,
+        [AliasAttribute("Functionality16BitOutput")]
+        Functionality16BitOutput = 1L << 39,
+        [AliasAttribute("IpIoModule")]
+        IpIoModule = 1L << 40,
     }
 }

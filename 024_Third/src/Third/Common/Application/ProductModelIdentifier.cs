@@ -29,5 +29,8 @@ namespace Third.Common.Application
 
         [AliasAttribute("Tipster CapStation II")]
         TipsterCapStationII = 7,
+        // Members of another version that 021 names; neither the licence nor the hardware reports them here.
+        [AliasAttribute("6G")]
+        _6G = 8,
     }
 }

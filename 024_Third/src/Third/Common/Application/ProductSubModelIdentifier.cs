@@ -29,7 +29,10 @@ namespace Third.Common.Application
         /// </summary>
         [AliasAttribute("No I/O card")]
         NotSupported = NoIoCard,
-
-
+        // Members of another version that 021 names; neither the licence nor the hardware reports them here.
+        [AliasAttribute("Compact")]
+        Compact = Lite + 1,
+        [AliasAttribute("6G/12G U1")]
+        _6G_12G_U1,
     }
 }

@@ -1122,7 +1122,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
                 if (status == DeviceState.STOP)
                 {
                     ErrorCode stopState = m_batchCaptureManager.Current.StopState;
-                    if (stopState != ErrorCode.Success && stopState != ErrorCode.NONE)
+                    if (stopState != ErrorCode.Success && stopState != ErrorCode.Unknown)
                     {
                         newStatus = newStatus + "(" + stopState + ")";
                     }

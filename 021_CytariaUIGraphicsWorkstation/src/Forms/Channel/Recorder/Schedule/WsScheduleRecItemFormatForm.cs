@@ -223,10 +223,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
                     { RecordContainerCodec.MxfDnxhd145, R1.Compression.MXF_DNxHD_145_.Audio.Format.Item },
                     { RecordContainerCodec.MxfDnxhd100, R1.Compression.MXF_DNxHD_100_.Audio.Format.Item },
                     { RecordContainerCodec.MxfDnxhd36, R1.Compression.MXF_DNxHD_36_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_Apple_ProRes_422_HQ_, R1.Compression.MXF_Apple_ProRes_422_HQ_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_Apple_ProRes_422_         , R1.Compression.MXF_Apple_ProRes_422_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_Apple_ProRes_422_LT_      , R1.Compression.MXF_Apple_ProRes_422_LT_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_Apple_ProRes_422_Proxy_   , R1.Compression.MXF_Apple_ProRes_422_Proxy_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfProRes422Hq, R1.Compression.MXF_Apple_ProRes_422_HQ_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfProRes422     , R1.Compression.MXF_Apple_ProRes_422_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfProRes422Lt     , R1.Compression.MXF_Apple_ProRes_422_LT_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfProRes422Proxy  , R1.Compression.MXF_Apple_ProRes_422_Proxy_.Audio.Format.Item },
                 };
                 // The XAVC codecs are added to the fixed map. A codec that is already a key makes
                 // Add throw, and the empty catch then skips the rest of the setup, including
