@@ -141,7 +141,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     // because search IDs and bin IDs come from separate ranges.
                     if (recSchedule.RecordBin != null &&
                         recSchedule.RecordBin.BinID == binID &&
-                        recSchedule.RecordBin.FolderType != BinFolderType.SearchItem) return true;
+                        recSchedule.RecordBin.FolderType != Third.Common.Application.BinFolderType.SearchItem) return true;
                 }
 
                 return false;

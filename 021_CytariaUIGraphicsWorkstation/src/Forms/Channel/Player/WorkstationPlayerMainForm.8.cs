@@ -344,7 +344,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 switch (currentEvent.EventType)
                 {
                     case Event.Type.ClipEvent:
-                        if( currentEvent.Material.IsStill() )
+                        if( (currentEvent.Material as Clip)?.IsStill == true )
                         {
                             e.Cancel = true;
                         }
