@@ -131,7 +131,7 @@ namespace Cytaria.UI.Graphics.Workstation {
 					// either a font event or a nested playlist that itself holds a placeholder. A
 					// playlist with an empty event list also passes this filter, because All is
 					// true on an empty sequence.
-					materialList.AddRange( plMaterialList.OfType<Cytaria.Contents.Database.Playlist>().Select( materialHelper => new { materialHelper = materialHelper, playlistHelper = materialHelper } ).Where( c => ( c.playlistHelper.HasPlaceHolder ) ).Where( c => ( c.playlistHelper.EventList.All( obj => ( obj.EventType == Cytaria.Contents.Database.Event.Type.Font ) || ( ( obj.EventType == Cytaria.Contents.Database.Event.Type.PlaylistEvent ) && obj.PlaylistHelper.HasPlaceHolder ) ) ) ).Select( c => c.materialHelper ) );
+					materialList.AddRange( plMaterialList.OfType<Cytaria.Contents.Database.Playlist>().Select( materialHelper => new { materialHelper = materialHelper, playlistHelper = materialHelper } ).Where( c => ( c.playlistHelper.HasPlaceHolder ) ).Where( c => ( c.playlistHelper.EventList.All( obj => ( obj.EventType == Cytaria.Contents.Database.Event.Type.PlaceHolderEvent ) || ( ( obj.EventType == Cytaria.Contents.Database.Event.Type.PlaylistEvent ) && obj.PlaylistHelper.HasPlaceHolder ) ) ) ).Select( c => c.materialHelper ) );
 					// Playlists are appended after the clips, so the list is re-sorted by
 					// MaterialID to keep one ascending order across both sources.
 					materialList.Sort( ( obj1, obj2 ) => ( obj1.MaterialID.CompareTo( obj2.MaterialID ) ) );

@@ -107,7 +107,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     return "";
                 }
                 string strContainer = "";
-                if (clip.Media.MediaType == MediaType.StillMedia)
+                if (clip.Media.MediaType == MediaType.StillImage)
                 {
                     {
                         PropStillImage info = (clip.Media.Prop as PropAVI).StillImageInfo;

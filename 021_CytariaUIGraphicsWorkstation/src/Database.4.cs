@@ -103,9 +103,9 @@ namespace Cytaria.UI.Graphics.Workstation
 						}).Where(c => c.playlist.HasPlaceHolder)
 							.Where(c => c.playlist.EventList.All(delegate (Event obj)
 							{
-								if (obj.EventType != Event.Type.TypeLane)
+								if (obj.EventType != Event.Type.PlaceHolderEvent)
 								{
-									return obj.EventType == Event.Type.TypeChannel && obj.PlaylistHelper.HasPlaceHolder;
+									return obj.EventType == Event.Type.PlaylistEvent && obj.PlaylistHelper.HasPlaceHolder;
 								}
 								return true;
 							}))

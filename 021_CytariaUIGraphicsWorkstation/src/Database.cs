@@ -412,7 +412,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     //Hardwaredialでは1日を超えてループするdisc mediaを想定する
                     else
                     {
-                        TimeCode defaultStartTC = playlist.GetStartTimeCode(framePosTc.FrameRate, eventObj.TimeCodeSource, eventObj.TimeCodeFrame);
+                        TimeCode defaultStartTC = eventObj.GetStartTimeCode(framePosTc.FrameRate);
                         // Otherwise the position is measured from the event's mark-in and moved to
                         // the playlist start timecode. A negative result wraps forward by one day.
                         TimeCode resultTC = (framePosTc + defaultStartTC) - eventObj.GetMarkInFrame(framePosTc.FrameRate.CommonFraction);
@@ -479,7 +479,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     //Hardwaredialでは1日を超えてループするdisc mediaを想定する
                     else
                     {
-                        TimeCode defaultStartTC = playlist.GetStartTimeCode(framePosTc.FrameRate, eventObj.TimeCodeSource, eventObj.TimeCodeFrame);
+                        TimeCode defaultStartTC = eventObj.GetStartTimeCode(framePosTc.FrameRate);
                         TimeCode resultTC = (framePosTc + defaultStartTC) - eventObj.GetMarkInFrame(framePosTc.FrameRate.CommonFraction);
                         if (resultTC.FrameCount < 0)
                         {

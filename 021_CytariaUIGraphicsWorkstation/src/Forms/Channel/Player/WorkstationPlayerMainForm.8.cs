@@ -103,7 +103,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             if ( this.DataManager != null 
                 && AfxGetApp.Database.IsPlaylist(this.DataManager.MaterialID)
                 && this.PlayoutDev.Status.CurrentEvent != null
-                && this.PlayoutDev.Status.CurrentEvent.EventType == Cytaria.Contents.Database.Event.Type.AvP )
+                && this.PlayoutDev.Status.CurrentEvent.EventType == Cytaria.Contents.Database.Event.Type.PlaylistEvent )
             {
                 isPlaylist = true;
             }

@@ -137,11 +137,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 			var cap = Cytaria.Resource.Workstation.Resources.Str_Playlist_Placeholder_CanNotReplace_General_Caption;
 			// Unlisted codes keep the general message.
 			switch (replaceReturnCode) {
-				case Cytaria.Contents.Database.Event.PlaceHolderReplaceCode.ErrorExistReplaceSource: {
+				case Cytaria.Contents.Database.Event.PlaceHolderReplaceCode.TargetMaterialIsNotNormal: {
 					mes = Cytaria.Resource.Workstation.Resources.Str_Playlist_Placeholder_CanNotReplace_InUsingMaterial_Message;
 					break;
 				}
-				case Cytaria.Contents.Database.Event.PlaceHolderReplaceCode.ErrorReplaceSourceNotClip: {
+				case Cytaria.Contents.Database.Event.PlaceHolderReplaceCode.TargetMaterialIsNotClip: {
 					mes = Cytaria.Resource.Workstation.Resources.Str_Playlist_Placeholder_CanNotReplace_IsNotClip;
 					break;
 				}

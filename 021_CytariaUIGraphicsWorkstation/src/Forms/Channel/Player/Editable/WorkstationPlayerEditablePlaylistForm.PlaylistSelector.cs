@@ -413,7 +413,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 				{
 					targetItem.ItemType = Cytaria.Resource.Workstation.Resources.Str_PlayerEditablePlaylistForm_ItemType_ClipEvent;
 				}
-				else if (eventData.EventType == Cytaria.Contents.Database.Event.Type.Play)
+				else if (eventData.EventType == Cytaria.Contents.Database.Event.Type.PlaylistEvent)
 				{
 					targetItem.ItemType = Cytaria.Resource.Workstation.Resources.Str_PlayerEditablePlaylistForm_ItemType_PlaylistEvent;
 				}
