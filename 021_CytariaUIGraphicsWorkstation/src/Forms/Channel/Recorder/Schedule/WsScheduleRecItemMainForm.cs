@@ -321,9 +321,9 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
 
             ParamState state = inputItem.CheckParameter(m_targetSchedule, radioRecordEnable.Checked);
 
-            // All bits of DateTimeDuplicateAll must be set here, while the checks below fire on
-            // any single bit.
-            if ((state & ParamState.DateTimeDuplicateAll) == ParamState.DateTimeDuplicateAll)
+            // The Duplicated bit must be set here, while the checks below fire on any single bit of
+            // their masks.
+            if ((state & ParamState.Duplicated) == ParamState.Duplicated)
             {
                 result = false;
 
@@ -350,7 +350,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
                 this.textWrapScheduleName.TextBox.Focus();
                 this.textWrapScheduleName.TextBox.SelectAll();
             }
-            else if ((state & ParamState.ErrorMask) != 0)
+            else if ((state & ParamState.Invalid) != 0)
             {
                 result = false;
 
@@ -363,7 +363,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
             }
             else if ((state & ParamState.NotApplicable) != 0)
             {
-                if ((state & ParamState.DateTimeOverlapped) != 0)
+                if ((state & ParamState.Truncated) != 0)
                 {
                     result = false;
 
