@@ -335,14 +335,14 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
                 return;
             }
             // Timecode
-            TimeCode tc = e.LTC.TimeCode.New();
+            TimeCode tc = e.LTC.Timecode.New();
             tc.HighRateMode = false;
             this.labelR1Timecode.Text = AfxGetApp.Database.GetTimeCodeString(tc);
 
             foreach (var channel in Manager.Instance.ExistingPlayerChannels)
             {
                 TimeCode tc2 = null;
-                TimeCode tentative = e.PlayerTimeCodes[channel]?.TimeCode;
+                TimeCode tentative = e.PlayerTimeCodes[channel]?.Timecode;
                 // A valid player timecode is rebuilt with its own drop-frame flag and frame rate,
                 // then given the channel's high-rate setting. A null or invalid value is formatted
                 // as it is.
