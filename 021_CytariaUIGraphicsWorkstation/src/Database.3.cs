@@ -12,6 +12,8 @@ using Third.Common;
 
 namespace Cytaria.UI.Graphics.Workstation
 {
+	using Manager = Cytaria.Contents.Manager;
+
     public sealed partial class AfxGetApp
     {
         public partial class Database
@@ -105,7 +107,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     return "";
                 }
                 string strContainer = "";
-                if (clip.Media.MediaType == MediaType.StillMedia)
+                if (clip.Media.MediaType == MediaType.StillImage)
                 {
                     {
                         PropStillImage info = (clip.Media.Prop as PropAVI).StillImageInfo;

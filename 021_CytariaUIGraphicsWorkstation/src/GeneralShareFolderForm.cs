@@ -133,7 +133,7 @@ namespace Cytaria.UI.Graphics.Workstation {
 
             // This is set after InitControls. Nothing that reads m_isElite may run from the
             // constructor before this line. UpdateEnableDirectAccessCtrls first runs from OnLoad.
-            this.m_isElite = ProductSpecification.GetAccessor().HardwareModel == ProductModelIdentifier.Cytaria;
+            this.m_isElite = ProductSpecification.GetAccessor().HardwareModel == ProductModelIdentifier.T24KElite;
         }
         #endregion
 
@@ -158,7 +158,7 @@ namespace Cytaria.UI.Graphics.Workstation {
         /// </summary>
         private void InitComboImportBin() {
             this.comboImportBin.Items.Clear();
-            Cytaria.Contents.Database.Bin[] binList = AfxGetApp.Database.GetBinList();
+            Cytaria.Contents.Database.Bin[] binList = AfxGetApp.Database.GetBinList().ToArray();
             foreach (Cytaria.Contents.Database.Bin bin in binList) {
                 this.comboImportBin.Items.Add(new ImportBinInfo(bin));
             }

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
+using System.Linq;
 using System.Net;
 using Cytaria.Resource.Workstation;
 using static Third.Common.Logger;
@@ -83,7 +84,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.SyncBackup
 
             if (m_mainForm != null)
             {
-                IPAddress[] ipAddressArray = m_mainForm.GetIPAddressList();
+                IPAddress[] ipAddressArray = m_mainForm.GetIPAddressList().ToArray();
 
                 foreach (IPAddress item in ipAddressArray)
                 {

@@ -54,7 +54,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 					}
 					// Long-size modes only confirm when the placeholder is longer than the clip; a
 					// longer clip passes without asking.
-					case Cytaria.Contents.Database.Event.ReplaceMethod.UseMaterialDuration:
 					case Cytaria.Contents.Database.Event.ReplaceMethod.UseMaterialDuration: {
 						// ロングサイズ→ロングサイズ置き換え
 						if (eventPlaceholderObj.GetPlayLength(frameRate) > replaceMaterial.GetPlayLength(frameRate)) {
@@ -138,11 +137,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 			var cap = Cytaria.Resource.Workstation.Resources.Str_Playlist_Placeholder_CanNotReplace_General_Caption;
 			// Unlisted codes keep the general message.
 			switch (replaceReturnCode) {
-				case Cytaria.Contents.Database.Event.PlaceHolderReplaceCode.ErrorExistReplaceSource: {
+				case Cytaria.Contents.Database.Event.PlaceHolderReplaceCode.TargetMaterialIsNotNormal: {
 					mes = Cytaria.Resource.Workstation.Resources.Str_Playlist_Placeholder_CanNotReplace_InUsingMaterial_Message;
 					break;
 				}
-				case Cytaria.Contents.Database.Event.PlaceHolderReplaceCode.ErrorReplaceSourceNotClip: {
+				case Cytaria.Contents.Database.Event.PlaceHolderReplaceCode.TargetMaterialIsNotClip: {
 					mes = Cytaria.Resource.Workstation.Resources.Str_Playlist_Placeholder_CanNotReplace_IsNotClip;
 					break;
 				}

@@ -99,17 +99,17 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
             this.LabelInputSupport_ScheduleStartTime = GuiHelper.RemoveLabelChar(Resources.Str_ClipNameInputSupport_ScheduleTime_StartTime);
             this.LabelInputSupport_ScheduleEndTime = GuiHelper.RemoveLabelChar(Resources.Str_ClipNameInputSupport_ScheduleTime_EndTime);
 
-            this.groupFormat.Text = GuiHelper.RemoveLabelChar(Common.Resources.Str_Format);
+            this.groupFormat.Text = GuiHelper.RemoveLabelChar(Cytaria.Resource.Common.Resources.Str_Format);
             this.labelCaptureFormat.Text = GuiHelper.AddLabelChar(Resources.Str_WsScheduleRecItemMainForm_labelCaptureFormat);
             this.buttonFormatSetting.Text = GuiHelper.RemoveLabelChar(Resources.Str_WsScheduleRecItemMainForm_buttonFormatSetting);
 
             this.groupOther.Text = GuiHelper.RemoveLabelChar(Resources.Str_WsScheduleRecItemMainForm_groupOther);
             this.labelRecordAction.Text = GuiHelper.AddLabelChar(Resources.Str_WsScheduleRecItemMainForm_labelRecordAction);
             this.radioRecordEnable.Text = GuiHelper.RemoveLabelChar(Resources.Str_WsScheduleRecItemMainForm_radioRecordEnable);
-            this.radioRecordDisable.Text = GuiHelper.RemoveLabelChar(Common.Resources.Str_Disabled);
+            this.radioRecordDisable.Text = GuiHelper.RemoveLabelChar(Cytaria.Resource.Common.Resources.Str_Disabled);
 
-            this.buttonOK.Text = GuiHelper.RemoveLabelChar(Common.Resources.Str_Common_BtnOK);
-            this.buttonCancel.Text = GuiHelper.RemoveLabelChar(Common.Resources.Str_Common_BtnCancel);
+            this.buttonOK.Text = GuiHelper.RemoveLabelChar(Cytaria.Resource.Common.Resources.Str_Common_BtnOK);
+            this.buttonCancel.Text = GuiHelper.RemoveLabelChar(Cytaria.Resource.Common.Resources.Str_Common_BtnCancel);
 
             this.datePickerRecStart.MouseWheel += new MouseEventHandler(OnDatePickerRecStart_MouseWheel);
             this.datePickerRecEnd.MouseWheel += new MouseEventHandler(OnDatePickerRecEnd_MouseWheel);
@@ -321,9 +321,9 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
 
             ParamState state = inputItem.CheckParameter(m_targetSchedule, radioRecordEnable.Checked);
 
-            // All bits of DateTimeDuplicateAll must be set here, while the checks below fire on
-            // any single bit.
-            if ((state & ParamState.DateTimeDuplicateAll) == ParamState.DateTimeDuplicateAll)
+            // The Duplicated bit must be set here, while the checks below fire on any single bit of
+            // their masks.
+            if ((state & ParamState.Duplicated) == ParamState.Duplicated)
             {
                 result = false;
 
@@ -350,7 +350,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
                 this.textWrapScheduleName.TextBox.Focus();
                 this.textWrapScheduleName.TextBox.SelectAll();
             }
-            else if ((state & ParamState.ErrorMask) != 0)
+            else if ((state & ParamState.Invalid) != 0)
             {
                 result = false;
 
@@ -363,7 +363,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
             }
             else if ((state & ParamState.NotApplicable) != 0)
             {
-                if ((state & ParamState.DateTimeOverlapped) != 0)
+                if ((state & ParamState.Truncated) != 0)
                 {
                     result = false;
 
