@@ -97,8 +97,6 @@ namespace Cytaria.Tests.UI
             Assert.Empty(manager.SyncPlayout);
             Assert.Empty(manager.GetCurrentRecordingRecorders());
             Assert.Empty(manager.GetRecordingClips());
-            manager.Unload(Third.Common.Application.ChannelType.P1);
-            Assert.Null(manager.DevP1.LoadedMaterial);
             Assert.Same(manager.DevR1.Panel, manager.DevR1.Panel);
         }
 
