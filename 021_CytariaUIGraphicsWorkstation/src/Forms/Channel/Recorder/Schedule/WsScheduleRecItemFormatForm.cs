@@ -12,7 +12,7 @@ using Third.Common;
 using Logger = Third.Common.Logger;
 using Third.Common.Application;
 using Third.Config;
-using static AfxGetApp.Config;
+using static Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
 using Cytaria.UI.Graphics.Workstation.Forms.Tool.Config;
 using static Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
 
@@ -223,10 +223,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
                     { RecordContainerCodec.MxfDnxhd145, R1.Compression.MXF_DNxHD_145_.Audio.Format.Item },
                     { RecordContainerCodec.MxfDnxhd100, R1.Compression.MXF_DNxHD_100_.Audio.Format.Item },
                     { RecordContainerCodec.MxfDnxhd36, R1.Compression.MXF_DNxHD_36_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_Apple_ProRes_422_HQ_, R1.Compression.MXF_Apple_ProRes_422_HQ_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_Apple_ProRes_422_         , R1.Compression.MXF_Apple_ProRes_422_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_Apple_ProRes_422_LT_      , R1.Compression.MXF_Apple_ProRes_422_LT_.Audio.Format.Item },
-                    { RecordContainerCodec.MXF_Apple_ProRes_422_Proxy_   , R1.Compression.MXF_Apple_ProRes_422_Proxy_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfProRes422Hq, R1.Compression.MXF_Apple_ProRes_422_HQ_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfProRes422     , R1.Compression.MXF_Apple_ProRes_422_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfProRes422Lt     , R1.Compression.MXF_Apple_ProRes_422_LT_.Audio.Format.Item },
+                    { RecordContainerCodec.MxfProRes422Proxy  , R1.Compression.MXF_Apple_ProRes_422_Proxy_.Audio.Format.Item },
                 };
                 // The XAVC codecs are added to the fixed map. A codec that is already a key makes
                 // Add throw, and the empty catch then skips the rest of the setup, including
@@ -708,7 +708,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
             this.labelIOModeInfo = new CynodorLabelCtrl();
             this.bsIoModeSetting = new BindingSource(this.components);
             this.btnIOModeSetting = new CynodorButtonCtrl();
-            this.terminalCapabilityIndicator = new TerminalCapabilityIndicator();
+            this.terminalCapabilityIndicator = new TerminalAssignmentIndicator();
             this.grpVideo.SuspendLayout();
             this.grpCaptureFileCompression.SuspendLayout();
             this.tableLayoutPanelCompression.SuspendLayout();
@@ -1107,7 +1107,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
         private CynodorGroupBoxCtrl grpIOMode;
         private CynodorLabelCtrl labelIOModeInfo;
         private CynodorButtonCtrl btnIOModeSetting;
-        private TerminalCapabilityIndicator terminalCapabilityIndicator;
+        private TerminalAssignmentIndicator terminalCapabilityIndicator;
         private BindingSource bsIoModeSetting;
         private CynodorComboBoxCtrl comboCaptureFormatCodec;
         private CynodorComboBoxCtrl comboCaptureFormatCategory;
