@@ -1,7 +1,6 @@
 // Stand-in for the board's play-out core (IPlayoutEngine/IPlayoutSource and the deck control
 // behind ICHalDeviceControl): a transport that moves over the loaded frames on a timer at the
-// format's frame rate and reports every frame shown and every change of its state. Like the
-// board, it starts playing (and reports Play) on the next frame tick after Play is asked for.
+// format's frame rate and reports every frame shown and every change of its state.
 using System;
 using System.Threading;
 
@@ -26,7 +25,6 @@ namespace TestIo
 		private long m_speedD = 1;
 		private long m_remainder;
 		private bool m_atEdge;
-		private bool m_playAsked;
 		private State m_state = State.Stop;
 
 		internal Transport(BoardFormat format)
@@ -82,10 +80,7 @@ namespace TestIo
 
 		internal void Play()
 		{
-			lock (m_lock)
-			{
-				m_playAsked = m_state != State.Play;
-			}
+			ChangeState(State.Play);
 		}
 
 		internal void Pause()
@@ -116,7 +111,6 @@ namespace TestIo
 		{
 			lock (m_lock)
 			{
-				m_playAsked = false;
 				if (m_state == state)
 					return;
 				m_state = state;
@@ -129,21 +123,6 @@ namespace TestIo
 		{
 			long shown;
 			bool edge = false;
-			bool started;
-			lock (m_lock)
-			{
-				started = m_playAsked;
-				if (started)
-				{
-					m_playAsked = m_atEdge = false;
-					m_state = State.Play;
-				}
-			}
-			if (started)
-			{
-				StateChanged?.Invoke(State.Play);
-				return;
-			}
 			lock (m_lock)
 			{
 				if (m_state != State.Play || m_end <= m_start)

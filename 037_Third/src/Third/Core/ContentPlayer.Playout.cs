@@ -389,7 +389,10 @@ namespace Third.Core
 			}
 		}
 
-		/// <summary>Stops the transport on the current frame and puts it out as a still (cue).</summary>
+		/// <summary>
+		/// Stops the transport on the current frame and puts it out as a still; the player is then
+		/// paused (Cue is the state of a looping player sent back to its start).
+		/// </summary>
 		public unsafe void ShowStill()
 		{
 			lock (m_gcLockObject)
@@ -398,7 +401,6 @@ namespace Third.Core
 				transport.Pause();
 				transport.Seek(transport.Position);
 			}
-			SetState(PlayerState.Cue);
 		}
 
 		public void BlockingShowStill()
@@ -558,7 +560,7 @@ namespace Third.Core
 					SetState(PlayerState.Play);
 					break;
 				case Transport.State.Pause:
-					// A pause asked for by ShowStill is reported as Cue there.
+					// A cued player (looping, back at its start) stays in Cue when paused again.
 					if (CurrentState != PlayerState.Cue)
 					{
 						SetState(PlayerState.Pause);
