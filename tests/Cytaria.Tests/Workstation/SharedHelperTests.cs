@@ -14,6 +14,7 @@ namespace Cytaria.Tests.Workstation
     /// (ImportExport), the network drive list (NetworkDriveFunc) and the choice boxes of the config
     /// pages (ComboBoxHelper).
     /// </summary>
+    [Collection("WinForms")]
     public sealed class SharedHelperTests : IDisposable
     {
         private readonly string _folder = Path.Combine(Path.GetTempPath(), "cytaria-ws-" + Guid.NewGuid().ToString("N"));

@@ -7,6 +7,7 @@ namespace Cytaria.Tests.Workstation
     /// <summary>
     /// The operator window opens and closes (under Xvfb). Built only with 021 (-p:Build021=true).
     /// </summary>
+    [Collection("WinForms")]
     public sealed class WorkstationAppFormTests
     {
         [Fact]
@@ -15,10 +16,10 @@ namespace Cytaria.Tests.Workstation
             using (var form = new WorkstationAppForm())
             {
                 form.Show();
-                Application.DoEvents();
+                System.Windows.Forms.Application.DoEvents();
                 Assert.True(form.Visible);
                 form.Close();
-                Application.DoEvents();
+                System.Windows.Forms.Application.DoEvents();
             }
         }
     }

@@ -24,6 +24,7 @@ namespace Cytaria.Tests.Workstation
     /// The rules the workstation screens (021) add: what their inputs accept, how their lists are
     /// made and how a link or a dot reaches its action. Built only with 021 (-p:Build021=true).
     /// </summary>
+    [Collection("WinForms")]
     public sealed class WorkstationRuleTests : IDisposable
     {
         private readonly string _folder = Path.Combine(Path.GetTempPath(), "cytaria-wsrules-" + Guid.NewGuid().ToString("N"));
@@ -127,10 +128,10 @@ namespace Cytaria.Tests.Workstation
         [Fact]
         public void ChannelsFoldersAndSearchResultsAreMadeFromTheirSources()
         {
-            Assert.Equal(new[] { ChannelType.R1, ChannelType.P1, ChannelType.P2 }, IoModeSettingDetailForm.GetChannels(Third.Config.IoTerminal.IoTerminal_1in2outQL));
-            Assert.Equal(new[] { ChannelType.P1, ChannelType.P2, ChannelType.P3 }, IoModeSettingDetailForm.GetChannels(Third.Config.IoTerminal.IoTerminal_0in3outSDI));
+            Assert.Equal(new[] { ChannelType.R1, ChannelType.P1, ChannelType.P2 }, IoModeSettingDetailForm.GetChannels(Third.Config.IoTerminal.IoTerminal_1in2outQL).ToArray());
+            Assert.Equal(new[] { ChannelType.P1, ChannelType.P2, ChannelType.P3 }, IoModeSettingDetailForm.GetChannels(Third.Config.IoTerminal.IoTerminal_0in3outSDI).ToArray());
 
-            Assert.Equal(new[] { ChannelType.P1, ChannelType.P3 }, AutoPlaylistEvent.GetConfiguredChannels("P1, P3,R1,P1,xx"));
+            Assert.Equal(new[] { ChannelType.P1, ChannelType.P3 }, AutoPlaylistEvent.GetConfiguredChannels("P1, P3,R1,P1,xx").ToArray());
             Assert.Empty(AutoPlaylistEvent.GetConfiguredChannels("Off"));
 
             Assert.Equal(0, WorkstationContentsBinTopForm.GetTabIndex(BinFolderType.BinFolderItem));

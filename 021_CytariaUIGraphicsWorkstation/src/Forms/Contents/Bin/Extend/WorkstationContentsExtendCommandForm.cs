@@ -13,6 +13,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin.Extend
     public partial class WorkstationContentsExtendCommandForm : CytariaForm
     {
         private readonly ExtendCommandFuncDelegate[] m_funcs;
+        // Whether each link was set shown: a link's own Visible reads false while the form is hidden.
+        private readonly bool[] m_shown;
 
         /// <summary>
         /// Raised after a link's function ran, with the link's index.
@@ -23,6 +25,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin.Extend
         {
             InitializeComponent();
             m_funcs = new ExtendCommandFuncDelegate[m_linkLabels.Length];
+            m_shown = new bool[m_linkLabels.Length];
             for (int i = 0; i < m_linkLabels.Length; i++)
             {
                 m_linkLabels[i].Tag = i;
@@ -44,6 +47,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin.Extend
             for (int i = 0; i < m_linkLabels.Length; i++)
             {
                 m_linkLabels[i].Visible = false;
+                m_shown[i] = false;
                 m_linkLabels[i].Text = string.Empty;
                 m_funcs[i] = null;
             }
@@ -59,6 +63,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin.Extend
                 return;
             m_linkLabels[index].Text = text ?? string.Empty;
             m_linkLabels[index].Visible = true;
+            m_shown[index] = true;
             m_funcs[index] = func;
         }
 
@@ -67,7 +72,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin.Extend
         /// </summary>
         public string GetLinkLabelText(int index)
         {
-            if (index < 0 || index >= m_linkLabels.Length || !m_linkLabels[index].Visible)
+            if (index < 0 || index >= m_linkLabels.Length || !m_shown[index])
                 return null;
             return m_linkLabels[index].Text;
         }
@@ -77,7 +82,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin.Extend
         /// </summary>
         public bool PerformLinkClick(int index)
         {
-            if (index < 0 || index >= m_linkLabels.Length || !m_linkLabels[index].Visible)
+            if (index < 0 || index >= m_linkLabels.Length || !m_shown[index])
                 return false;
             m_funcs[index]?.Invoke();
             LinkLabelClicked?.Invoke(this, new ExtendCommandLinkLabelEventArgs { Index = index });
