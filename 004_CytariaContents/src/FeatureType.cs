@@ -121,6 +121,16 @@ namespace Cytaria.Contents
         /// <summary>
         /// Standard XAVC (AHES).
         /// </summary>
-        StandardXavcHes = 0x00800000
+        StandardXavcHes = 0x00800000,
+        // Members of another version that 021 names; nothing here produces them.
+        DropFrame = 0x01000000,
+        Rec709To2020 = 0x02000000,
+        DolbyDigitalPlus = 0x04000000,
+        Hdr10 = 0x08000000,
+        SdrTohdr = 0x10000000,
+        HdrTosdr = 0x20000000,
+        HlgToHdr = 0x40000000,
+        MarkInOutForAviAndMov = 0x80000000,
+        DolbyVisionMetadataImportConvert = 0x00000040,
     }
 }

@@ -48,6 +48,15 @@ namespace Cytaria.UI
 
         public static bool IsPlaylist(this Material m) => m is Playlist;
 
+        /// <summary>
+        /// A clip whose media is a set of files rather than one file: a P2, XDCAM, XDCAM EX,
+        /// AVCHD or GF card clip.
+        /// </summary>
+        public static bool IsMultipleFileClip(this Material m) =>
+            m is Clip c && c.Media != null &&
+            (c.Media.MediaType == MediaType.P2 || c.Media.MediaType == MediaType.Xdcam || c.Media.MediaType == MediaType.XdcamEx
+             || c.Media.MediaType == MediaType.Avchd || c.Media.MediaType == MediaType.Gf);
+
         /// <summary>Whether the event plays a playlist (a playlist within a playlist).</summary>
         public static bool IsPlaylist(this Event e) => e?.Material is Playlist;
 

@@ -86,6 +86,8 @@ namespace Cytaria.UI
         /// <summary>
         /// The recording buffer limit was exceeded.
         /// </summary>
-        RecordBufferLimitExceeded = 24
+        RecordBufferLimitExceeded = 24,
+        // Members of another version that 021 names; nothing here produces them.
+        PlayOutTcDiscon = 25,
     }
 }

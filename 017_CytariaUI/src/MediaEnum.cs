@@ -6,6 +6,10 @@ namespace Cytaria.UI
         Off = 0,
         Fill = 1,
         Key = 2,
+        // Members of another version that 021 names; nothing here produces them.
+        Error = 3,
+        NIC = 4,
+        OnPlay = 5,
     }
 
     //! @brief Kind of content
@@ -32,6 +36,9 @@ namespace Cytaria.UI
         Gap = 6,
         PostMarkOut = 7,
         PostMedia = 8,
+        // Members of another version that 021 names; nothing here produces them.
+        Isrr = 9,
+        Oosr = 10,
     }
 
     //! @brief Playback speed mode

@@ -15,7 +15,9 @@ namespace Cytaria.UI
             LiveSchedule,
             VTR,
             VTRBatch,
-            Remote
+            Remote,
+            // Members of another version that 021 names; nothing here produces them.
+            Dclc,
         }
 
         public interface IInputSettings

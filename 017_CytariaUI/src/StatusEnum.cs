@@ -14,6 +14,8 @@ namespace Cytaria.UI
 
         //! @brief CUE_UP state
         CUEUP,
+        // Members of another version that 021 names; nothing here produces them.
+        NotAvailable,
     }
 
     //! @brief Information variation notification item definition

@@ -61,7 +61,9 @@ namespace Cytaria.UI.Graphics
         /// <summary>
         /// プレイリスト
         /// </summary>
-        Playlist
+        Playlist,
+        // Members of another version that 021 names; nothing here produces them.
+        Graphics,
     }
 
     /// <summary>

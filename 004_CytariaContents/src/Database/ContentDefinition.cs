@@ -34,7 +34,17 @@ namespace Cytaria.Contents.Database
         WindowsMediaAudio,
         Gxf,
         Mpeg4,
-        Playlist
+        Playlist,
+        // Members of another version that 021 names; nothing here produces them.
+        Movie4K,
+        File,
+        External,
+        GfxStill,
+        GfxMovie,
+        StaticContents,
+        Movie,
+        AudioOnlyFile,
+        Hdr10Movie,
     }
 
     /// <summary>

@@ -2620,6 +2620,11 @@ namespace Cytaria.Contents.Database
             PlaylistEvent,
             PlaceHolderEvent,
             GapEvent,
+            // Members of another version that 021 names; nothing here produces them.
+            Start,
+            AvP,
+            Live,
+            VoiceOver,
         }
         #endregion
     }

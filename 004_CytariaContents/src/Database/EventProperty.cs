@@ -30,7 +30,9 @@ namespace Cytaria.Contents.Database
         Enable,
         MaterialID,
         CueUpFrame,
-        EventType
+        EventType,
+        // Members of another version that 021 names; nothing here produces them.
+        Comment,
     }
 
     public enum EventEffect

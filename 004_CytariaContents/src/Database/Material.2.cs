@@ -10,7 +10,9 @@ namespace Cytaria.Contents.Database
         Recording,
         Broken,
         Offline,
-        Invisible
+        Invisible,
+        // Members of another version that 021 names; nothing here produces them.
+        STATUS_USING,
     }
 
     public enum MaterialProperty

@@ -16,7 +16,9 @@ namespace Cytaria.Contents.Database
         Clip,
         Playlist,
         Material,
-        PlaceHolder
+        PlaceHolder,
+        // Members of another version that 021 names; nothing here produces them.
+        Automation,
     }
 
     /// <summary>
@@ -50,7 +52,10 @@ namespace Cytaria.Contents.Database
         TagType,
         TagIndex,
         TagValue,
-        PlaylistType
+        PlaylistType,
+        // Members of another version that 021 names; nothing here produces them.
+        Marker_Position,
+        Marker_Event_Comment,
     }
 
     public enum PlaylistType
@@ -67,6 +72,8 @@ namespace Cytaria.Contents.Database
         Unknown,
         Clip,
         Playlist,
-        Still
+        Still,
+        // Members of another version that 021 names; nothing here produces them.
+        Register,
     }
 }

@@ -46,6 +46,31 @@ namespace Cytaria.Contents.Transfer
         }
 
         /// <summary>The ready drives holding an XDCAM disc.</summary>
+        /// <summary>The XDCAM recording formats the export screens tell apart.</summary>
+        public enum XdcamType { Unknown, HD422, HD50, SD50, EX35, EX }
+
+        /// <summary>
+        /// The XDCAM format of a clip: EX for an XDCAM EX clip; for an XDCAM clip SD50 (IMX) below
+        /// 720 lines, else HD422 when its video codec is 4:2:2 and HD50 otherwise; Unknown for
+        /// any other clip.
+        /// </summary>
+        public static XdcamType GetXdcamType(Cytaria.Contents.Database.Clip clip)
+        {
+            var media = clip?.Media;
+            if (media == null)
+                return XdcamType.Unknown;
+            if (media.MediaType == Cytaria.Contents.Database.MediaType.XdcamEx)
+                return XdcamType.EX;
+            if (media.MediaType != Cytaria.Contents.Database.MediaType.Xdcam && !media.Feature.HasFlag(FeatureType.Xdcam))
+                return XdcamType.Unknown;
+            var info = media.Info;
+            if (info == null)
+                return XdcamType.Unknown;
+            if (info.VideoHeight < 720)
+                return XdcamType.SD50;
+            return (info.VideoCodec ?? string.Empty).IndexOf("422", StringComparison.Ordinal) >= 0 ? XdcamType.HD422 : XdcamType.HD50;
+        }
+
         public static string[] GetDrives()
         {
             return DriveInfo.GetDrives().Where(drive => drive.IsReady && IsXdcamDrive(drive.RootDirectory.FullName))
