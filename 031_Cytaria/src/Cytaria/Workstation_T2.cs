@@ -71,6 +71,14 @@ namespace Cytaria
             System.Threading.Tasks.TaskScheduler.UnobservedTaskException += TaskSchedulerOnUnobservedTaskException;
 
             Win32Api.SetProcessShutdownParameters(0x3ff, 1);
+
+            // What the windows work on, started once before them (the settings store and the log
+            // start themselves at their first use): the content database, with the clips a stop
+            // left recording put right; the channels on the board (with the record schedule); the
+            // remote-control servers, each on as its settings say.
+            Cytaria.Contents.Manager.Instance.InitializeContentsManager(true);
+            Cytaria.UI.Manager.Instance.Initialize();
+            Cytaria.UI.Remote.Manager.Instance.Enabled = true;
           
             Application.Run(new CytariaApplicationContext()); 
 
@@ -156,12 +164,12 @@ namespace Cytaria
             }
 
             var startupApp = CytariaEnvironment.CytariaCommandLine.GetStartupApp();
-            // A restart of one side keeps the other side's window from being created again.
-            if (startupApp == Third.Common.Application.CytariaCommandLineParse.StartupApp.SubRestart)
+            // A start of one side only keeps the other side's window from being created.
+            if (startupApp == Third.Common.Application.CytariaCommandLineParse.StartupApp.FrontPanelOnly)
             {
                 workstationMode = false;
             }
-            else if (startupApp == Third.Common.Application.CytariaCommandLineParse.StartupApp.FrontRestart)
+            else if (startupApp == Third.Common.Application.CytariaCommandLineParse.StartupApp.WorkstationOnly)
             {
                 frontPanelMode = false;
             }
