@@ -113,7 +113,7 @@ namespace Cytaria.UI
         // free unmanaged resources (unmanaged objects) and override a finalizer below.
         this.Timeline.Dispose();
         this.Timeline = null;
-        ((IDisposable)this.ContentPlayerWrapper).Dispose();
+        (this.ContentPlayerWrapper as IDisposable)?.Dispose();
         this.ContentPlayerWrapper = null;
         this._lastCueEvent = null;
 

@@ -82,6 +82,10 @@ namespace Cytaria
           
             Application.Run(new CytariaApplicationContext()); 
 
+            // The channels' engine ends with the windows: its notifier threads would keep the
+            // process running.
+            Cytaria.UI.Manager.Instance.Terminate();
+
             // Reached only after the message loop ends, so the mutex is released only after every
             // window has closed.
             if (_mutexObject != null)
