@@ -103,7 +103,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             if ( this.DataManager != null 
                 && AfxGetApp.Database.IsPlaylist(this.DataManager.MaterialID)
                 && this.PlayoutDev.Status.CurrentEvent != null
-                && this.PlayoutDev.Status.CurrentEvent.EventType == Cytaria.Contents.Database.Event.Type.AvP )
+                && this.PlayoutDev.Status.CurrentEvent.EventType == Cytaria.Contents.Database.Event.Type.PlaylistEvent )
             {
                 isPlaylist = true;
             }
@@ -344,7 +344,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 switch (currentEvent.EventType)
                 {
                     case Event.Type.ClipEvent:
-                        if( currentEvent.Material.IsStill() )
+                        if( (currentEvent.Material as Clip)?.IsStill == true )
                         {
                             e.Cancel = true;
                         }
