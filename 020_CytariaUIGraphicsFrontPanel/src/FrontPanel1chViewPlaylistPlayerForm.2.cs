@@ -54,11 +54,11 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             // With a workstation present a second handler is added to each item, so one selection
             // runs both handlers in the order they were added: the channel view first, then the
-            // playout's audio monitor with the same range.
+            // workstation's level meters of the channel from the same audio channel.
             if (_isWorkstationExist)
             {
-                menuLevelMeterLow.ItemSelected += (s, e) => { Playout.AudioMonitor.SetGangMappings(0, 15); };
-                menuLevelMeterHigh.ItemSelected += (s, e) => { Playout.AudioMonitor.SetGangMappings(8, 23); };
+                menuLevelMeterLow.ItemSelected += (s, e) => { Workstation.AfxGetApp.Instance.AppForm?.SetDisplayStartChannel(Channel, 0); };
+                menuLevelMeterHigh.ItemSelected += (s, e) => { Workstation.AfxGetApp.Instance.AppForm?.SetDisplayStartChannel(Channel, 8); };
             }
 
             FpMenuForm subMenuAudioLevelMeterType = new FpMenuForm(menuAudioLevelMeter);
