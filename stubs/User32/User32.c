@@ -1,9 +1,10 @@
 /*
  * Stand-in for user32.dll SendInput and MapVirtualKeyA, as the remote-control servers call them
  * (022 Cytaria.UI.Remote.DMXServer.User32: function keys from DMX channels and GPI keyboard
- * shortcuts). Windows would inject the keys into the system input stream; here they are posted
- * to this program's own focused form: the focused window is asked of the program's WinForms
- * (XplatUI.GetFocus, through the embedding API of the Mono runtime that loaded this library) and
+ * shortcuts), and GetDoubleClickTime, as the front panel's touch lists call it (020 FrontPanelCtrl:
+ * the double-click time of this program's WinForms). Windows would inject the keys into the system
+ * input stream; here they are posted to this program's own focused form: the focused window is
+ * asked of the program's WinForms (XplatUI.GetFocus, through the embedding API of the Mono runtime that loaded this library) and
  * each key goes to it as an X key event. Built as libuser32.so, the name Mono probes for
  * user32.dll.
  */
@@ -141,4 +142,22 @@ int MapVirtualKeyA(int wCode, int wMapType)
 	case VK_MENU: return 0x38;
 	}
 	return 0;
+}
+
+/* The double-click time of this program's WinForms (XplatUI.DoubleClickTime) in milliseconds; the
+ * Windows default of 500 when it cannot be asked. */
+int GetDoubleClickTime(void)
+{
+	MonoImage *image = mono_image_loaded("System.Windows.Forms");
+	MonoClass *klass = image == NULL ? NULL : mono_class_from_name(image, "System.Windows.Forms", "XplatUI");
+	MonoMethod *getter = klass == NULL ? NULL : mono_class_get_method_from_name(klass, "get_DoubleClickTime", 0);
+	MonoObject *exc = NULL;
+	MonoObject *time;
+
+	if (getter == NULL)
+		return 500;
+	time = mono_runtime_invoke(getter, NULL, NULL, &exc);
+	if (time == NULL || exc != NULL)
+		return 500;
+	return *(int32_t *)mono_object_unbox(time);
 }

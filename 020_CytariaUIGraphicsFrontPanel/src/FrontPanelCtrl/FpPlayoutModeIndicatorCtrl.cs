@@ -41,6 +41,23 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
             }
         }
 
+        public FpPlayoutModeIndicatorCtrl()
+        {
+            InitializeComponent();
+
+            SetStyle(ControlStyles.DoubleBuffer, true);
+            SetStyle(ControlStyles.UserPaint, true);
+            SetStyle(ControlStyles.AllPaintingInWmPaint, true);
+            // Required before BackColor can be set to Transparent, or the setter throws.
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+
+            // A mode that is on is white, one that is off the grey of the panel's disabled texts;
+            // E to E in use stands out in yellow on the selected channel's tab, orange on the others.
+            brEnabled = Brushes.White;
+            brDisabled = new SolidBrush(Color.FromArgb(110, 110, 110));
+            brEtoEActived = new Brush[] { Brushes.Yellow, Brushes.Orange };
+        }
+
         private bool _hideEtoE;
         public bool HideEtoEIndicator
         {
