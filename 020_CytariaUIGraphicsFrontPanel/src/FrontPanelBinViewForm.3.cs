@@ -506,6 +506,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
 					var ctrl = tabControls[i];
 					if (ctrl != null)
 					{
+						// No margin: each 82x54 button fits its 86x54 cell, which would otherwise shrink it
+						// while the button sizes itself back to its image, without end.
+						ctrl.Margin = new Padding(0);
 						tableLayout_ButtonPanel.Controls.Add(ctrl, i, 0);
 						//가용 채널이 없는경우 Visible을 false로 표시한다.
 						bool bIsVisible = true;

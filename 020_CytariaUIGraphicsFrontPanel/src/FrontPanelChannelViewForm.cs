@@ -118,8 +118,6 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // The meters of every view follow the audio of their device.
             this.uiManager.EvalRecords(r => r.AudioUpdated += (s, e) => this.OnAudioUpdated(r.Channel, e.Levels));
             this.uiManager.EvalPlayouts(p => p.AudioUpdated += (s, e) => this.OnAudioUpdated(p.Channel, e.Levels));
-
-            this.SelectChannel(channels.FirstOrDefault());
         }
 
         /// <summary>Whether the 1ch view (BackDrawChannel.Ch1) or the 3ch view (Ch3) is shown.</summary>
@@ -227,6 +225,12 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         public void LoadConfig()
         {
+            // The first channel is selected once the window has loaded: the views it refreshes
+            // reach the window through FrontPanelAppForm.AppForm, which Load sets.
+            if (this.selectedChannel == ChannelType.None)
+            {
+                this.SelectChannel(GuiCommonRes.GetInstance().GetChannelSwitchAssignment().FirstOrDefault());
+            }
             this.LoadConfig(FrontPanelConfigHelper.ConfigKey.General_DFMode);
         }
 

@@ -1,0 +1,88 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Reflection.Emit;
+using System.Windows.Forms;
+using Cytaria.Tests.UI;
+using Cytaria.UI.Graphics.FrontPanel;
+using ObmeZo;
+using Xunit;
+
+namespace Cytaria.Tests.FrontPanel
+{
+    /// <summary>
+    /// The front panel window on the channels of this machine (as the program builds it after
+    /// the content database and the channels have started): it opens on the channel view, and its
+    /// top buttons switch to the bin and transfer views and between the 3ch and 1ch layouts.
+    /// </summary>
+    [Collection("Channels")]
+    public sealed class FrontPanelAppFormTests
+    {
+        private readonly ChannelFixture _channels;
+
+        public FrontPanelAppFormTests(ChannelFixture channels)
+        {
+            _channels = channels;
+        }
+
+        /// <summary>
+        /// The window reads the program's title from the entry assembly, which the test runner's
+        /// domain lacks: an empty program titled like the main program is run in it once.
+        /// </summary>
+        private static void EnterProgram()
+        {
+            if (Assembly.GetEntryAssembly() != null)
+                return;
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+            var program = AppDomain.CurrentDomain.DefineDynamicAssembly(new AssemblyName("Cytaria"), AssemblyBuilderAccess.Save, folder);
+            program.SetCustomAttribute(new CustomAttributeBuilder(typeof(AssemblyTitleAttribute).GetConstructor(new[] { typeof(string) }), new object[] { "Cytaria" }));
+            var type = program.DefineDynamicModule("Cytaria", "Cytaria.exe").DefineType("Program");
+            var main = type.DefineMethod("Main", MethodAttributes.Public | MethodAttributes.Static, typeof(void), Type.EmptyTypes);
+            main.GetILGenerator().Emit(OpCodes.Ret);
+            type.CreateType();
+            program.SetEntryPoint(main);
+            program.Save("Cytaria.exe");
+            AppDomain.CurrentDomain.ExecuteAssembly(Path.Combine(folder, "Cytaria.exe"));
+        }
+
+        /// <summary>A touch on a top button: its ButtonClicked handler runs.</summary>
+        private static void Touch(Form form, string button)
+        {
+            form.GetType().GetMethod(button + "_ButtonClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+            System.Windows.Forms.Application.DoEvents();
+        }
+
+        [Fact]
+        public void OpensOnTheChannelViewAndItsButtonsSwitchTheViews()
+        {
+            EnterProgram();
+            _channels.OnUi(() =>
+            {
+                using (var form = new FrontPanelAppForm(false))
+                {
+                    form.Show();
+                    System.Windows.Forms.Application.DoEvents();
+                    Assert.Same(form, FrontPanelAppForm.AppForm);
+                    Assert.True(form.ChannelViewForm.Visible);
+
+                    Touch(form, "btnBin");
+                    Assert.True(form.BinViewForm.Visible);
+                    Assert.False(form.ChannelViewForm.Visible);
+
+                    Touch(form, "btnTransfer");
+                    Assert.True(form.TransferViewForm.Visible);
+                    Assert.False(form.BinViewForm.Visible);
+
+                    Touch(form, "btn3chView");
+                    Assert.True(form.ChannelViewForm.Visible);
+                    Assert.False(form.TransferViewForm.Visible);
+                    Assert.Equal(BackDrawChannel.Ch3, form.ChannelViewForm.ChannelMode);
+
+                    Touch(form, "btn1chView");
+                    Assert.Equal(BackDrawChannel.Ch1, form.ChannelViewForm.ChannelMode);
+                    form.Close();
+                }
+            });
+        }
+    }
+}
