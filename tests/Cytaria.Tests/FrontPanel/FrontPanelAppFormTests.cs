@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Reflection.Emit;
 using System.Windows.Forms;
@@ -27,15 +28,18 @@ namespace Cytaria.Tests.FrontPanel
 
         /// <summary>
         /// The window reads the program's title from the entry assembly, which the test runner's
-        /// domain lacks: an empty program titled like the main program is run in it once.
+        /// domain lacks: an empty program with the main program's title, product, company and
+        /// version attributes is run in it once (named apart from Cytaria.exe, which the program
+        /// tests load).
         /// </summary>
         private static void EnterProgram()
         {
             if (Assembly.GetEntryAssembly() != null)
                 return;
             var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
-            var program = AppDomain.CurrentDomain.DefineDynamicAssembly(new AssemblyName("Cytaria"), AssemblyBuilderAccess.Save, folder);
-            program.SetCustomAttribute(new CustomAttributeBuilder(typeof(AssemblyTitleAttribute).GetConstructor(new[] { typeof(string) }), new object[] { "Cytaria" }));
+            var program = AppDomain.CurrentDomain.DefineDynamicAssembly(new AssemblyName("CytariaEntry"), AssemblyBuilderAccess.Save, folder);
+            foreach (var attribute in typeof(Cytaria.CytariaApplicationContext).Assembly.GetCustomAttributesData().Where(a => a.AttributeType.Namespace == "System.Reflection"))
+                program.SetCustomAttribute(new CustomAttributeBuilder(attribute.Constructor, attribute.ConstructorArguments.Select(a => a.Value).ToArray()));
             var type = program.DefineDynamicModule("Cytaria", "Cytaria.exe").DefineType("Program");
             var main = type.DefineMethod("Main", MethodAttributes.Public | MethodAttributes.Static, typeof(void), Type.EmptyTypes);
             main.GetILGenerator().Emit(OpCodes.Ret);

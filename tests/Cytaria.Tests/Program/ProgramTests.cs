@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Cytaria.UI.Graphics.FrontPanel;
 using Cytaria.UI.Graphics.Workstation.Forms;
@@ -31,13 +32,16 @@ namespace Cytaria.Tests.MainProgram
         [InlineData("/REPLACE_SCREEN /STARTUP_WORKSTATIONONLY", typeof(WorkstationAppForm), typeof(FrontPanelAppForm))]
         public void EachStartupSwitchOpensItsWindowOnlyAndItCloses(string args, Type shown, Type notMade)
         {
+            // The front panel reads the program's title from the entry assembly, which the test
+            // runner lacks: the front panel tests' helper gives it one.
+            typeof(Cytaria.Tests.FrontPanel.FrontPanelAppFormTests).GetMethod("EnterProgram", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
             _f.OnUi(() =>
             {
                 CytariaEnvironment.CytariaCommandLine = new CytariaCommandLineParse();
                 CytariaEnvironment.CytariaCommandLine.Parse(args.Split(' '));
                 var context = new CytariaApplicationContext();
 
-                var forms = Application.OpenForms.Cast<Form>().ToList();
+                var forms = System.Windows.Forms.Application.OpenForms.Cast<Form>().ToList();
                 var window = forms.Single(f => f.GetType() == shown);
                 Assert.True(window.Visible);
                 Assert.DoesNotContain(forms, f => f.GetType() == notMade);
