@@ -235,7 +235,8 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
             public void AddItems(FpListViewItem[] items)
             {
                 this.items.AddRange(items);
-                if (SelectedIndex == -1)
+                // Adding no items selects nothing.
+                if (SelectedIndex == -1 && items.Length > 0)
                 {
                     SelectedIndex = 0;
                 }

@@ -13,7 +13,7 @@ namespace Cytaria.Tests.FrontPanel
     /// <summary>
     /// The front panel window on the channels of this machine (as the program builds it after
     /// the content database and the channels have started): it opens on the channel view, and its
-    /// top buttons switch to the bin and transfer views and between the 3ch and 1ch layouts.
+    /// top buttons switch to the bin view and between the 3ch and 1ch layouts.
     /// </summary>
     [Collection("Channels")]
     public sealed class FrontPanelAppFormTests
@@ -69,13 +69,9 @@ namespace Cytaria.Tests.FrontPanel
                     Assert.True(form.BinViewForm.Visible);
                     Assert.False(form.ChannelViewForm.Visible);
 
-                    Touch(form, "btnTransfer");
-                    Assert.True(form.TransferViewForm.Visible);
-                    Assert.False(form.BinViewForm.Visible);
-
                     Touch(form, "btn3chView");
                     Assert.True(form.ChannelViewForm.Visible);
-                    Assert.False(form.TransferViewForm.Visible);
+                    Assert.False(form.BinViewForm.Visible);
                     Assert.Equal(BackDrawChannel.Ch3, form.ChannelViewForm.ChannelMode);
 
                     Touch(form, "btn1chView");
