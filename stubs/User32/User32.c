@@ -2,7 +2,9 @@
  * Stand-in for user32.dll SendInput and MapVirtualKeyA, as the remote-control servers call them
  * (022 Cytaria.UI.Remote.DMXServer.User32: function keys from DMX channels and GPI keyboard
  * shortcuts), and GetDoubleClickTime, as the front panel's touch lists call it (020 FrontPanelCtrl:
- * the double-click time of this program's WinForms). Windows would inject the keys into the system
+ * the double-click time of this program's WinForms), and ShowWindow, SetWindowPos and FindWindowEx,
+ * as the skinned controls call them on their own windows (027 ObmeZo.Win32Api: the tag box's popup
+ * list, the combo box's edit child), done on the WinForms control of that handle. Windows would inject the keys into the system
  * input stream; here they are posted to this program's own focused form: the focused window is
  * asked of the program's WinForms (XplatUI.GetFocus, through the embedding API of the Mono runtime that loaded this library) and
  * each key goes to it as an X key event. Built as libuser32.so, the name Mono probes for
@@ -12,6 +14,7 @@
 #include <X11/keysym.h>
 #include <stdint.h>
 #include <string.h>
+#include <strings.h>
 
 typedef struct _MonoImage MonoImage;
 typedef struct _MonoClass MonoClass;
@@ -24,6 +27,12 @@ extern MonoClass *mono_class_from_name(MonoImage *image, const char *name_space,
 extern MonoMethod *mono_class_get_method_from_name(MonoClass *klass, const char *name, int param_count);
 extern MonoObject *mono_runtime_invoke(MonoMethod *method, void *obj, void **params, MonoObject **exc);
 extern void *mono_object_unbox(MonoObject *obj);
+extern MonoObject *mono_object_isinst(MonoObject *obj, MonoClass *klass);
+extern char *mono_string_to_utf8(MonoObject *string_obj);
+extern void mono_free(void *ptr);
+extern MonoClass *mono_object_get_class(MonoObject *obj);
+extern MonoClass *mono_class_get_parent(MonoClass *klass);
+extern MonoMethod *mono_object_get_virtual_method(MonoObject *obj, MonoMethod *method);
 
 #define INPUT_KEYBOARD 1
 #define KEYEVENTF_KEYUP 0x0002
@@ -160,4 +169,139 @@ int GetDoubleClickTime(void)
 	if (time == NULL || exc != NULL)
 		return 500;
 	return *(int32_t *)mono_object_unbox(time);
+}
+
+/* A WinForms class of this program, NULL when WinForms is not loaded. */
+static MonoClass *forms_class(const char *name)
+{
+	MonoImage *image = mono_image_loaded("System.Windows.Forms");
+	return image == NULL ? NULL : mono_class_from_name(image, "System.Windows.Forms", name);
+}
+
+/* Calls a method of klass or a base of it on obj (NULL for a static one), as overridden by obj's
+ * class; NULL when there is none or it threw. */
+static MonoObject *call(MonoClass *klass, const char *name, int count, MonoObject *obj, void **params)
+{
+	MonoMethod *method = NULL;
+	MonoObject *exc = NULL;
+	MonoObject *result;
+
+	for (; klass != NULL && method == NULL; klass = mono_class_get_parent(klass))
+		method = mono_class_get_method_from_name(klass, name, count);
+	if (method == NULL)
+		return NULL;
+	if (obj != NULL)
+		method = mono_object_get_virtual_method(obj, method);
+	result = mono_runtime_invoke(method, obj, params, &exc);
+	return exc != NULL ? NULL : result;
+}
+
+static int get_int(MonoClass *control, MonoObject *obj, const char *getter)
+{
+	MonoObject *value = call(control, getter, 0, obj, NULL);
+	return value == NULL ? 0 : *(int32_t *)mono_object_unbox(value);
+}
+
+/* The control of a window handle of this program (Control.FromHandle), NULL for another window. */
+static MonoObject *control_of(void *hwnd)
+{
+	return call(forms_class("Control"), "FromHandle", 1, NULL, (void *[]) { &hwnd });
+}
+
+#define SW_HIDE 0
+#define HWND_TOPMOST (-1)
+#define HWND_NOTOPMOST (-2)
+#define SWP_NOSIZE 0x0001
+#define SWP_NOMOVE 0x0002
+
+/* Hides (SW_HIDE) or shows (any other command) the window; nonzero when it was visible before. */
+int ShowWindow(void *hWnd, int nCmdShow)
+{
+	MonoClass *control = forms_class("Control");
+	MonoObject *obj = control_of(hWnd);
+	MonoObject *visible;
+	int32_t was, show = nCmdShow != SW_HIDE;
+
+	if (obj == NULL)
+		return 0;
+	visible = call(control, "get_Visible", 0, obj, NULL);
+	was = visible != NULL && *(uint8_t *)mono_object_unbox(visible);
+	call(control, "set_Visible", 1, obj, (void *[]) { &show });
+	return was;
+}
+
+/* Moves and sizes the window (unless SWP_NOMOVE / SWP_NOSIZE); HWND_TOPMOST / HWND_NOTOPMOST set a
+ * form's TopMost. Other insert-after windows and flags are not applied. */
+int SetWindowPos(void *hWnd, int hWndInsertAfter, int X, int Y, int cx, int cy, uint32_t uFlags)
+{
+	MonoClass *control = forms_class("Control");
+	MonoObject *obj = control_of(hWnd);
+	MonoClass *form = forms_class("Form");
+	int32_t topmost = hWndInsertAfter == HWND_TOPMOST;
+
+	if (obj == NULL)
+		return 0;
+	if (uFlags & SWP_NOMOVE)
+	{
+		X = get_int(control, obj, "get_Left");
+		Y = get_int(control, obj, "get_Top");
+	}
+	if (uFlags & SWP_NOSIZE)
+	{
+		cx = get_int(control, obj, "get_Width");
+		cy = get_int(control, obj, "get_Height");
+	}
+	call(control, "SetBounds", 4, obj, (void *[]) { &X, &Y, &cx, &cy });
+	if ((hWndInsertAfter == HWND_TOPMOST || hWndInsertAfter == HWND_NOTOPMOST) && mono_object_isinst(obj, form) != NULL)
+		call(form, "set_TopMost", 1, obj, (void *[]) { &topmost });
+	return 1;
+}
+
+/* The next child window of hWnd after hwndChildAfter (0: from the first) of the window class
+ * lpszClass ("EDIT": a text box; NULL: any) whose text is lpszWindow (NULL: any); 0 when none. */
+void *FindWindowEx(void *hWnd, void *hwndChildAfter, const char *lpszClass, const char *lpszWindow)
+{
+	MonoClass *control = forms_class("Control");
+	MonoClass *collection;
+	MonoClass *edit = forms_class("TextBoxBase");
+	MonoObject *parent = control_of(hWnd);
+	MonoObject *children = parent == NULL ? NULL : call(control, "get_Controls", 0, parent, NULL);
+	int32_t i, count;
+	int after = hwndChildAfter == NULL;
+
+	if (children == NULL)
+		return NULL;
+	collection = mono_object_get_class(children);
+	count = get_int(collection, children, "get_Count");
+
+	if (lpszClass != NULL && strcasecmp(lpszClass, "EDIT") != 0)
+		return NULL;
+	for (i = 0; i < count; i++)
+	{
+		MonoObject *child = call(collection, "get_Item", 1, children, (void *[]) { &i });
+		MonoObject *handle = child == NULL ? NULL : call(control, "get_Handle", 0, child, NULL);
+		void *hwnd = handle == NULL ? NULL : *(void **)mono_object_unbox(handle);
+		MonoObject *text;
+		char *utf8;
+		int match;
+
+		if (hwnd == NULL)
+			continue;
+		if (!after)
+		{
+			after = hwnd == hwndChildAfter;
+			continue;
+		}
+		if (lpszClass != NULL && mono_object_isinst(child, edit) == NULL)
+			continue;
+		if (lpszWindow == NULL)
+			return hwnd;
+		text = call(control, "get_Text", 0, child, NULL);
+		utf8 = text == NULL ? NULL : mono_string_to_utf8(text);
+		match = utf8 != NULL && strcmp(utf8, lpszWindow) == 0;
+		mono_free(utf8);
+		if (match)
+			return hwnd;
+	}
+	return NULL;
 }
