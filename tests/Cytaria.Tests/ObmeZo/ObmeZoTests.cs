@@ -30,6 +30,12 @@ namespace Cytaria.Tests.ObmeZoControls
         }
     }
 
+    /// <summary>Tests that build forms run apart from the other collections (libgdiplus under Mono).</summary>
+    [CollectionDefinition("WinForms", DisableParallelization = true)]
+    public class WinFormsCollection
+    {
+    }
+
     [Collection("WinForms")]
     public class SkinTests
     {
