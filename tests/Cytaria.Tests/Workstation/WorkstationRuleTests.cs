@@ -60,17 +60,18 @@ namespace Cytaria.Tests.Workstation
             Assert.False(NetworkDriveSettingForm.IsValidRemotePath(@"C:\share"));
             Assert.False(NetworkDriveSettingForm.IsValidRemotePath(@"\\ser ver\sh*re"));
 
-            var saved = SwitchMaintenanceForm.PasswordProvider;
+            var settings = Third.Common.Application.Properties.Settings.Default;
+            var saved = settings.MaintePassword;
             try
             {
-                SwitchMaintenanceForm.PasswordProvider = () => "Mainte1";
+                settings["MaintePassword"] = "Mainte1";
                 Assert.True(SwitchMaintenanceForm.IsValidPassword("Mainte1"));
                 Assert.False(SwitchMaintenanceForm.IsValidPassword("mainte1"));
                 Assert.False(SwitchMaintenanceForm.IsValidPassword(null));
             }
             finally
             {
-                SwitchMaintenanceForm.PasswordProvider = saved;
+                settings["MaintePassword"] = saved;
             }
         }
 

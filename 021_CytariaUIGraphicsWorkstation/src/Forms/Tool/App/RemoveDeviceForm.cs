@@ -15,17 +15,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.App
     /// <summary>
     /// Option > Remove device: the removable drives (DriveList.RemovableDrives) with a Remove
     /// button that ejects the selected one so it can be unplugged, saying whether it worked.
-    /// Ejecting goes through <see cref="Ejector"/>: by default the system's eject command
-    /// (there is no Windows device API here), which fails where that command is missing.
+    /// Ejecting goes through DevConLib, as the front panel's Remove device does.
     /// </summary>
     public partial class RemoveDeviceForm : CynodorDialogWindow
     {
-        /// <summary>Lists the removable drives by root ("E:\", "/media/usb0").</summary>
-        public static Func<IEnumerable<string>> DriveLister { get; set; } = DefaultListDrives;
-
-        /// <summary>Ejects a drive by root; true when it can be unplugged.</summary>
-        public static Func<string, bool> Ejector { get; set; } = DefaultEject;
-
         public RemoveDeviceForm()
         {
             InitializeComponent();
@@ -35,7 +28,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.App
             RefreshDrives();
         }
 
-        private static IEnumerable<string> DefaultListDrives()
+        /// <summary>The removable drives by root ("E:\", "/media/usb0").</summary>
+        private static IEnumerable<string> ListDrives()
         {
             try
             {
@@ -48,28 +42,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.App
             }
         }
 
-        private static bool DefaultEject(string root)
-        {
-            try
-            {
-                using (var p = System.Diagnostics.Process.Start(new ProcessStartInfo("eject", "\"" + root + "\"")
-                {
-                    UseShellExecute = false,
-                    CreateNoWindow = true,
-                }))
-                {
-                    if (p == null || !p.WaitForExit(30000))
-                        return false;
-                    return p.ExitCode == 0;
-                }
-            }
-            catch (Exception ex)
-            {
-                Operation.Error(ex.Message);
-                return false;
-            }
-        }
-
         /// <summary>Fills the list again; keeps the selection when the drive is still there.</summary>
         public void RefreshDrives()
         {
@@ -78,7 +50,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.App
             try
             {
                 listBoxDrives.Items.Clear();
-                foreach (var root in DriveLister?.Invoke() ?? Enumerable.Empty<string>())
+                foreach (var root in ListDrives())
                 {
                     int index = listBoxDrives.Items.Add(root);
                     if (root == selected)
@@ -98,7 +70,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.App
         public static string RemoveDrive(string root, out bool succeeded)
         {
             Operation.Info(string.Format(CommonResources.Str_RemoveDevice_MsgRemove, root));
-            succeeded = Ejector != null && Ejector(root);
+            var devCon = new DevConLib.DevCon();
+            succeeded = devCon.EjectVolume(root) >= 0;
             return string.Format(succeeded ? CommonResources.Str_RemoveDevice_MsgSucceeded : CommonResources.Str_RemoveDevice_MsgFailed, root);
         }
 

@@ -16,7 +16,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.App
     public partial class SwitchMaintenanceForm : CynodorDialogWindow
     {
         /// <summary>The password checked; by default the maintenance password of the settings.</summary>
-        public static Func<string> PasswordProvider { get; set; } = () => SwitchBootMode.MaintePassword;
 
         public SwitchMaintenanceForm()
         {
@@ -32,7 +31,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.App
         /// <summary>Whether a typed password is the maintenance password.</summary>
         public static bool IsValidPassword(string input)
         {
-            var expected = PasswordProvider?.Invoke();
+            var expected = SwitchBootMode.MaintePassword;
             return expected != null && string.Equals(input ?? string.Empty, expected, StringComparison.Ordinal);
         }
 

@@ -22,11 +22,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.SyncBackup
         private readonly BackgroundWorker m_worker = new BackgroundWorker();
         private bool m_added;
 
-        /// <summary>
-        /// Finds the machines: by default the multicast inquiry; tests put their own here.
-        /// </summary>
-        public static Func<IEnumerable<IPAddress>> SearchFunc { get; set; } = DefaultSearch;
-
         public WsSyncBackupAutoSearchResultForm(WsSyncBackupMainForm mainForm)
         {
             InitializeComponent();
@@ -43,11 +38,12 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.SyncBackup
             buttonClose.Text = Cytaria.Resource.Common.Resources.Str_Common_BtnClose;
             buttonAdd.Enabled = buttonAddAll.Enabled = false;
 
-            m_worker.DoWork += (s, e) => e.Result = SearchFunc?.Invoke()?.ToList() ?? new List<IPAddress>();
+            m_worker.DoWork += (s, e) => e.Result = Search();
             m_worker.RunWorkerCompleted += OnSearchCompleted;
         }
 
-        private static IEnumerable<IPAddress> DefaultSearch()
+        /// <summary>Finds the machines by the multicast inquiry.</summary>
+        private static List<IPAddress> Search()
         {
             using (var search = new Cytaria.Contents.Synchronize.SearchServer())
             {
