@@ -267,8 +267,13 @@ namespace Cytaria.UI
                     endFrame = EndFrame.Freeze;
                 }
 
-                // (The other version turned PlayNext into Freeze before an Interval-type playlist
-                // event; the content database has no such event type.)
+                // When the end effect lands on an Interval-type playlist event, PlayNext is turned
+                // into Freeze. Playback then stops on the frame just before the event.
+                if (endFrame == EndFrame.PlayNext && ee != null && GetPlaylistEvent(ee.Position, out Range _)?.EventType == Event.Type.Interval)
+                {
+                    // Timeline event でタスクを設定している場合は、Event 直前の場面で Freeze となる。
+                    endFrame = EndFrame.Freeze;
+                }
 
                 _playout.LoopRange          = loopRange;
                 _playout._etoe              = eventEffect;

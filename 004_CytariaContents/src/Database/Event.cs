@@ -2620,11 +2620,12 @@ namespace Cytaria.Contents.Database
             PlaylistEvent,
             PlaceHolderEvent,
             GapEvent,
-            // Members of another version that 021 names; nothing here produces them.
+            // Members of another version that 017 and 021 name; nothing here produces them.
             Start,
             AvP,
             Live,
             VoiceOver,
+            Interval,
         }
         #endregion
     }
