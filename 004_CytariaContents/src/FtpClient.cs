@@ -179,8 +179,6 @@ namespace Cytaria.Contents
             public string Name { get; set; }
 
             public bool IsDirectory { get; set; }
-
-            public long Size { get; set; }
         }
 
         /// <summary>
@@ -200,14 +198,14 @@ namespace Cytaria.Contents
                     var name = match.Groups[3].Value;
                     // A link reads "name -> target".
                     var arrow = match.Groups[1].Value == "l" ? name.IndexOf(" -> ", StringComparison.Ordinal) : -1;
-                    list.Add(new FileStruct { Name = arrow >= 0 ? name.Substring(0, arrow) : name, IsDirectory = match.Groups[1].Value == "d", Size = long.Parse(match.Groups[2].Value) });
+                    list.Add(new FileStruct { Name = arrow >= 0 ? name.Substring(0, arrow) : name, IsDirectory = match.Groups[1].Value == "d" });
                     continue;
                 }
                 match = dos.Match(line);
                 if (match.Success)
                 {
                     var isDirectory = match.Groups[1].Value.Equals("<DIR>", StringComparison.OrdinalIgnoreCase);
-                    list.Add(new FileStruct { Name = match.Groups[2].Value, IsDirectory = isDirectory, Size = isDirectory ? 0 : long.Parse(match.Groups[1].Value) });
+                    list.Add(new FileStruct { Name = match.Groups[2].Value, IsDirectory = isDirectory });
                 }
             }
             return list;

@@ -321,13 +321,7 @@ o, bool recordedFlag)
                 // RecordAlreadyStart. The finally always decrements, so the count returns to 0
                 // whether InternalStart returns, fails or throws.
                 if (Interlocked.Increment(ref this._recordStartCount) <= 1)
-                {
-                    // A single control becomes the recorder's current one, which its stop state
-                    // is written to (a batch list sets itself, and each item runs under it).
-                    if (recControl != null && !(recControl is Cytaria.UI.Record.RecordControlBatchCapture))
-                        this.RecControl = recControl;
                     return this.InternalStart(bin, recControl);
-                }
                 this.OnError(ErrorCode.RecordAlreadyStart);
                 return false;
             }

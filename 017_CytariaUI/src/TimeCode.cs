@@ -58,9 +58,9 @@ namespace Cytaria.UI
         {
         }
 
-        /// <summary>Hours, minutes, seconds and frames at 30 fps, non-drop-frame.</summary>
+        /// <summary>Hours, minutes, seconds and frames at the frame rate of Zero.</summary>
         public TimeCode(uint hours, uint minutes, uint seconds, uint frames)
-            : this((((long)hours * 60 + minutes) * 60 + seconds) * 30 + frames)
+            : this(Zero.New(hours, minutes, seconds, frames))
         {
         }
 

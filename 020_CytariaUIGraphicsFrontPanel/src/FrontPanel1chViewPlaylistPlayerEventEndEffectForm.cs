@@ -182,8 +182,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
 
             EventEffect endEffect = dbevent.EndEffect();
-            // AsRun is shown like NONE, so reading Effect afterwards returns NONE.
-            cbxAction.Checked = (endEffect != EventEffect.None && endEffect != EventEffect.None);
+            cbxAction.Checked = (endEffect != EventEffect.None);
             if (cbxAction.Checked)
             {
                 cmbAction.SelectedValue = endEffect;

@@ -206,7 +206,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     // resolution is still shown.
                     if (div != 0)
                     {
-                        bool isInterlace = (currentProperty.VideoInterlace != FieldOrder.Unknown);
+                        bool isInterlace = (currentProperty.VideoInterlace != FieldOrder.Progressive);
                         // An interlaced source reports a frame rate, but the label shows the field
                         // rate, so the numerator is doubled. For example, 30000/1001 interlaced
                         // becomes 60000/1001 and shows "59.94i".

@@ -277,9 +277,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 Invoke(new Action<object, StatusChangedEventArgs>((_s, _e) => Playout_StatusChanged(_s, _e)), sender, e);
                 return;
             }
-            // Only a status update whose Updated value equals the LoadedMaterial and
-            // UnloadedMaterial flags together, with no current material, resets the timecode
-            // labels. Other combinations of flags leave the last shown values in place.
+            // Only a current-material update with no current material resets the timecode
+            // labels. Other updates leave the last shown values in place.
             if (e.Updated == UpdatedStatus.CurrentMaterial && e.CurrentMaterial == null)
             {
                 this.UpdateTimecodeLabels();

@@ -378,7 +378,7 @@ namespace Cytaria.UI.Graphics.FrontPanel {
                 var fps = this.frameRateConv.FrameRateTo.CommonFraction;
                 var pos = this.clip.GetMarkInFrame(fps);
 
-                this.Playout?.Seek(tc.New(pos), SeekOrigin.Current);
+                this.Playout?.Seek(tc.New(pos), SeekOrigin.Begin);
             }
         }
 
@@ -391,7 +391,7 @@ namespace Cytaria.UI.Graphics.FrontPanel {
                 // mark-in 100 and duration 300, the cue lands on frame 399, not 400.
                 var pos = this.clip.GetMarkInFrame(fps) + (long)this.Playout.Status.ClipDuration - 1;
 
-                this.Playout?.Seek(tc.New(pos), SeekOrigin.Current);
+                this.Playout?.Seek(tc.New(pos), SeekOrigin.Begin);
             }
         }
 
@@ -431,7 +431,7 @@ namespace Cytaria.UI.Graphics.FrontPanel {
                     pos = markIn;
                 }
 
-                this.Playout.Seek(tc.New(pos), SeekOrigin.Current);
+                this.Playout.Seek(tc.New(pos), SeekOrigin.Begin);
             }
         }
 

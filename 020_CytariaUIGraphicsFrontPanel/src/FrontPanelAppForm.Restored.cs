@@ -10,10 +10,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         /// </summary>
         private void SwitchMainteProc()
         {
-            if (SwitchBootMode.CurrentBootMode != SwitchBootMode.BootMode.Maintenance)
-            {
-                SwitchBootMode.ToMaintenance();
-            }
+            SwitchBootMode.ToMaintenance();
         }
     }
 }

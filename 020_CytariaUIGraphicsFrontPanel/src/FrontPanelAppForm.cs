@@ -1042,9 +1042,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // 録画中にアウトプットがないクリップを読もうとしているか
                 if (material != null)
                 {
-                    // While any recorder is in Preroll, material with no usable input device is
+                    // While any recorder is recording, material with no usable input device is
                     // refused.
-                    if (uiManager.GetAllRecorders().Any(x => x?.Status?.RecorderState == DeviceState.CUEUP))
+                    if (uiManager.GetAllRecorders().Any(x => x?.Status?.RecorderState == DeviceState.RECORD))
                     {
                         if (material.UsableInputDeviceCount == 0)
                         {
@@ -1277,7 +1277,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
 
             var ret = playout.CanLoadMaterial(material, false);
-            // Swap unloads every playout. Replacing different material unloads only the two
+            // EmptyPlayout unloads every playout. Replacing different material unloads only the two
             // channels of the pair.
             if (ret == Playout.PreloadResult.EmptyPlayout ||
                 (playout.Status.CurrentMaterial != null && playout.Status.CurrentMaterial != material))
@@ -1745,7 +1745,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // A channel that is recording keeps the LED state set by the blinking timer.
                 // Others get 2 when selected and unlocked, 1 when selected and locked, and 0 when
                 // not selected.
-                if ((record?.Status.RecorderState == DeviceState.CUEUP) == false)
+                if ((record?.Status.RecorderState == DeviceState.RECORD) == false)
                 {
                     fpManager.SetLED(key, (ChannelViewForm.SelectedChannel == channel) ? ((channel.IsLocked()) ? 1 : 2) : 0);
                 }
@@ -2019,11 +2019,11 @@ namespace Cytaria.UI.Graphics.FrontPanel
         /// </summary>
         private bool CanExit()
         {
-            // Exit is refused while any recorder is in Preroll, while backup sync runs, or while
+            // Exit is refused while any recorder is recording, while backup sync runs, or while
             // bin transfers wait. The FTP check comes before the transfer check, so a user who
             // confirms disconnecting FTP clients has already stopped the server even if the
             // transfer check then refuses the exit.
-            if (uiManager.GetAllRecorders().Any(p => p?.Status?.RecorderState == DeviceState.CUEUP))
+            if (uiManager.GetAllRecorders().Any(p => p?.Status?.RecorderState == DeviceState.RECORD))
             {
                 this.MessagePopupForExitProcess.Show(strErrorFailedToExitBecauseOfRecording, MessageBoxButtons.OK);
                 return false;
@@ -2059,9 +2059,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // 遠隔操作で録画中だったら終了する
             uiManager.EvalRecords(p =>
             {
-                // Any recorder still in Preroll, for example one started by remote control, is
+                // Any recorder still recording, for example one started by remote control, is
                 // stopped so that shutdown does not leave a recording open.
-                if (p != null && p.Status?.RecorderState == DeviceState.CUEUP)
+                if (p != null && p.Status?.RecorderState == DeviceState.RECORD)
                 {
                     Logger.Process.Debug($"===> Stop Recording ({p.Channel.ToAlias()})");
                     Logger.Event.Debug($" ===> Stop Recording ({p.Channel.ToAlias()})");
@@ -2457,10 +2457,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 var key = x.KeySw;
                 var channel = x.Channel;
                 UI.Record record = uiManager.GetRecorder(channel);
-                // Only Preroll channels toggle: with 1000 ms ticks the LED alternates between 1
+                // Only recording channels toggle: with 1000 ms ticks the LED alternates between 1
                 // and 0, one state per second. A missing dictionary entry reads as false, so the
                 // first tick turns the LED off.
-                if (record?.Status.RecorderState == DeviceState.CUEUP)
+                if (record?.Status.RecorderState == DeviceState.RECORD)
                 {
                     bool blink;
                     dicLedBlink.TryGetValue(channel, out blink);

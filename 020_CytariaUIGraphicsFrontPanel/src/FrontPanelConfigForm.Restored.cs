@@ -17,8 +17,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
 {
     /// <summary>
     /// The settings screen's layout, the loading of every page from the stored settings, the save
-    /// with its checks, and the Apply button state: written from the members the rest of the form
-    /// and its pages use (SaveConfig writes what LoadConfig reads, page by page).
+    /// with its checks, and the Apply button state (SaveConfig writes what LoadConfig reads, page
+    /// by page).
     /// </summary>
     public partial class FrontPanelConfigForm : CytariaForm
     {
@@ -395,7 +395,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     .Select(codec => Tuple.Create(codec, (object)channel.GetConfigAccessor(codec)))
                     .Where(x => x.Item2 != null).ToList();
                 var codecs = Enum.GetValues(typeof(RecordFormatCategory)).Cast<RecordFormatCategory>()
-                    .Select(category => Tuple.Create(category, FindItem((object)channel.GetConfigAccessor(category), "Codec")))
+                    .Select(category => Tuple.Create(category, category.GetCodecItem(channel)))
                     .Where(x => x.Item2 != null).ToArray();
 
                 input.InitVideoInputType((RecordStream)cfg.Video.InputType.TypeValue);

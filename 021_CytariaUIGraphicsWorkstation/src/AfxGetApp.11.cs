@@ -131,7 +131,7 @@ namespace Cytaria.UI.Graphics.Workstation
                             messageDialog.Show(message, title,
                                 System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                             break;
-                        case Cytaria.Contents.Database.CmResult.FailArgumentNull:
+                        case Cytaria.Contents.Database.CmResult.FailInvalidName:
                             message = Cytaria.Resource.Workstation.Resources.Str_Message_InvalidName;
                             messageDialog.Show(message, title,
                                 System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);

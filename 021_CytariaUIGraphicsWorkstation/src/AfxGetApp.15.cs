@@ -62,7 +62,7 @@ namespace Cytaria.UI.Graphics.Workstation
           }
           return false;
         }
-        else if (result == Cytaria.Contents.Database.Material.InhibitPairingReason.OutputDeviceCount)
+        else if (result == Cytaria.Contents.Database.Material.InhibitPairingReason.HasAlpha)
         {
           if (isShowMessage)
           {

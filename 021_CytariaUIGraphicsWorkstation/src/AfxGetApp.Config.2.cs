@@ -313,8 +313,8 @@ namespace Cytaria.UI.Graphics.Workstation
             /// The format a "convert" of material is written in (an export through the AVI export
             /// settings, Transfer/Export/Avi/ConvertSetting/ConvertFormatCategory): MXF HQX unless
             /// the settings name another. For an export (<paramref name="isExport"/>) with the
-            /// AVI transcode switch off the file is written as it is (Auto). Only video media is
-            /// converted; other media give Auto.
+            /// AVI transcode switch off the file is written as it is (Auto), as are playlists, WMA
+            /// audio and unknown media.
             /// </summary>
             public static TransferMode GetExportTransferMode(MediaType mediaType, bool isExport)
             {
@@ -326,16 +326,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 {
                     return TransferMode.Auto;
                 }
-                Third.Config.ConvertFormatCategory category;
-                try
-                {
-                    category = Third.Config.Transfer.Export.Avi.ConvertSetting.ConvertFormatCategory.TypeValue;
-                }
-                catch (Exception)
-                {
-                    return TransferMode.MxfHqx;
-                }
-                return ToTransferMode(category);
+                return ToTransferMode(Third.Config.Transfer.Export.Avi.ConvertSetting.ConvertFormatCategory.TypeValue);
             }
 
             /// <summary>The transfer mode writing a convert format category.</summary>

@@ -455,15 +455,15 @@ namespace Cytaria.UI.Graphics.Workstation
                     return true;
                 }
 
-                /// <summary>
-                /// 폴더 conditionList에서 검색 조건(ContentsSearchCondition)을 가져온다.
-                /// </summary>
                 /// <summary>The IDs of the saved conditions, oldest first.</summary>
                 public static List<int> GetConditionIDs()
                 {
                     return m_condition.Keys.OrderBy(id => id).ToList();
                 }
 
+                /// <summary>
+                /// 폴더 conditionList에서 검색 조건(ContentsSearchCondition)을 가져온다.
+                /// </summary>
                 public static ContentsSearchCondition GetCondition(int id)
                 {
                     if (!m_condition.ContainsKey(id)) return null;

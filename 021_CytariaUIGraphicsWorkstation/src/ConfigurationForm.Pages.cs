@@ -252,7 +252,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 var items = new RecorderItems
                 {
                     Codecs = Enum.GetValues(typeof(RecordFormatCategory)).Cast<RecordFormatCategory>()
-                        .Select(x => Tuple.Create(x, FindItem((object)ch.GetConfigAccessor(x), "Codec")))
+                        .Select(x => Tuple.Create(x, x.GetCodecItem(ch)))
                         .Where(x => x.Item2 != null).ToArray(),
                     AudioFormats = ContainerItems(containers, "Audio", "Format"),
                     Bitrates = ContainerItems(containers, "Video", "BitrateClass").Concat(ContainerItems(containers, "Video", "Bitrate")).ToArray(),

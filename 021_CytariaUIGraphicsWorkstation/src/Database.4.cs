@@ -419,9 +419,7 @@ namespace Cytaria.UI.Graphics.Workstation
 				// TransferCompleted also counts as in progress, along with the waiting and
 				// starting states.
 				if (status == Item.Status.Waiting ||
-					status == Item.Status.Waiting ||
 					status == Item.Status.Processing ||
-					status == Item.Status.Waiting ||
 					status == Item.Status.Done)
 				{
 					return true;

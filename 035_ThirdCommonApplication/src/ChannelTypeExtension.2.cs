@@ -38,10 +38,12 @@ namespace Third.Common.Application
 					return config.Compression.RecordSetting.MXF_XDCAM_;
 				case RecordFormatCategory.MxfProRes:
 					return config.Compression.RecordSetting.MXF_ProRes_;
+				case RecordFormatCategory.MxfXavc:
+					return config.Compression.RecordSetting.MXF_XAVC_;
 
 				default:
-					// Any category added to the enum throws until it gets a case here.
-					throw new ArgumentOutOfRangeException(nameof(category), category, null);
+					// The HQX categories have no compression settings either.
+					return null;
 			}
 		}
 

@@ -1,3 +1,3 @@
-// The tests reach internals: the steps of the jobs that the licence checks refuse on this machine,
-// and the channels' GPI control and engine.
+// The tests reach internals: the channels' engine and GPI control, the material naming rule, the
+// keypad's keys and the application settings.
 [assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Cytaria.Tests")]

@@ -4,7 +4,7 @@
 // the root folder given with AddUser, with the read/write privileges and the client limit set for it.
 // The total transfer rates cap all retrieve / store traffic together (kilobits per second, 0: no cap).
 // A file stored completely is handed to the contents import into the default bin (Import.cs beside
-// this file, built with the contents part).
+// this file).
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -1,6 +1,6 @@
 // Part of the stand-in for the vendor FTP server engine (FtpSrvLib.FtpSrvCls, see FtpSrvCls.cs): a file
 // a client has stored is handed to the contents import (an FTP item, which the import moves into the
-// media folder) for the bin set with SetDefaultBin (its ID or the bin itself). Built with the contents part (004).
+// media folder) for the bin set with SetDefaultBin (its ID or the bin itself).
 using Cytaria.Contents.Transfer;
 
 namespace FtpSrvLib

@@ -24,13 +24,11 @@ namespace Cytaria.Contents.Database
         {
             public Stopwatch Stopwatch { get; } = new Stopwatch();
 
-            public bool IsRecovery { get; private set; }
-
             public bool IsRecorded { get; private set; }
 
             public static PropertyUpdateInfo CreatePropertyUpdateInfoForRecovery()
             {
-                return new PropertyUpdateInfo { IsRecovery = true, IsRecorded = true };
+                return new PropertyUpdateInfo { IsRecorded = true };
             }
 
             public static PropertyUpdateInfo CreatePropertyUpdateInfo(bool recordedFlag)
@@ -150,11 +148,6 @@ namespace Cytaria.Contents.Database
             var rawMedia = _updateNotifierMedia;
             _updateNotifierMedia = null;
             rawMedia?.Dispose();
-        }
-
-        public override string GetMediaFilePath()
-        {
-            return Media?.MediaPath ?? string.Empty;
         }
 
         /// <summary>

@@ -449,7 +449,7 @@ namespace Cytaria.Contents.Database
         {
             if (!CManager.IsInitialized) return false;
             // Clips left in any recording or suspended state by an interrupted recording.
-            foreach (var item in this.Find(obj => obj.State == (int)ClipState.Recording || obj.State == (int)ClipState.RecordingSuspended||obj.State==(int)ClipState.RecordingSuspended))
+            foreach (var item in this.Find(obj => obj.State == (int)ClipState.Recording || obj.State == (int)ClipState.RecordingSuspended))
             {
                 // A clip with no length or no bin cannot be recovered and is force-deleted. Clips
                 // in a WhiteSpace bin are the only ones kept.

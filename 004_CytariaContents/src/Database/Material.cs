@@ -1124,14 +1124,6 @@ namespace Cytaria.Contents.Database
         }
 
         /// <summary>
-        /// The media file of the content; a content without one of its own gives an empty path.
-        /// </summary>
-        public virtual string GetMediaFilePath()
-        {
-            return string.Empty;
-        }
-
-        /// <summary>
         /// Set the content as the active.
         /// </summary>
         /// <param name="ch">channel type</param>

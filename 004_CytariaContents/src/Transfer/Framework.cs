@@ -299,7 +299,7 @@ namespace Cytaria.Contents.Transfer
         /// </summary>
         internal static void OpenMedia(Item item)
         {
-            if (item.ImportItem != null && item.Media == null)
+            if (item.ImportItem != null)
             {
                 item.Media = MManager.GetMedia(item.SrcFilePath);
             }

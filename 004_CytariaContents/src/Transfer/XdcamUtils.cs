@@ -45,7 +45,6 @@ namespace Cytaria.Contents.Transfer
             return !string.IsNullOrEmpty(root) && Directory.Exists(GetClipFolder(root));
         }
 
-        /// <summary>The ready drives holding an XDCAM disc.</summary>
         /// <summary>The XDCAM recording formats the export screens tell apart.</summary>
         public enum XdcamType { Unknown, HD422, HD50, SD50, EX35, EX }
 
@@ -71,6 +70,7 @@ namespace Cytaria.Contents.Transfer
             return (info.VideoCodec ?? string.Empty).IndexOf("422", StringComparison.Ordinal) >= 0 ? XdcamType.HD422 : XdcamType.HD50;
         }
 
+        /// <summary>The ready drives holding an XDCAM disc.</summary>
         public static string[] GetDrives()
         {
             return DriveInfo.GetDrives().Where(drive => drive.IsReady && IsXdcamDrive(drive.RootDirectory.FullName))

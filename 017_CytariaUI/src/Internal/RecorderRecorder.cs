@@ -64,11 +64,9 @@ namespace Cytaria.UI.Internal
         }
         public bool CanCapture
         {
-            // Whether a recording can start: the recorder is active and not recording. The
-            // engine's own CanCapture also wants the target file, which Record sets only once it
-            // has made the clip (after this check), so it is not asked. The check is run through
-            // UiEngine.DoFunc rather than read directly on the calling thread.
-            get { return UiEngine.DoFunc(() => Device.IsActive() && Device.CurrentState != RecorderState.Recording); }
+            // The capture check is run through UiEngine.DoFunc rather than read directly on the
+            // calling thread.
+            get { return UiEngine.DoFunc(() => Device.CanCapture); }
         }
         public bool RefSignalDetected
         {

@@ -232,7 +232,7 @@ namespace Cytaria.UI.Internal
             }
         }
         /// <summary>
-        /// Throws if the channel has no device. The Get… methods above return null instead.
+        /// A channel with no engine device gets one whose events come from nothing.
         /// </summary>
         public EventHandlers GetEvents(ChannelType ch) => GetDevice(ch).Events;
 

@@ -92,12 +92,8 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
         {
             get
             {
-                // Falls back to the mode set now when nothing is selected or the value is not a
-                // mode.
-                IoTerminal ioTerminal;
-                return General.IOMode.IOTerminal.TryParse(cbxIoTerminal.SelectedValue as string, out ioTerminal)
-                    ? ioTerminal
-                    : General.IOMode.IOTerminal.TypeValue;
+                // Falls back to NoInput when nothing is selected or the value is not a string.
+                return (cbxIoTerminal.SelectedValue as string)?.ToIoTerminal() ?? IoTerminal.NoInput;
             }
         }
 

@@ -20,11 +20,8 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 
         private void contextMenuClipName_Channel_Click(object sender, EventArgs e)
         {
-            // Appends the name of what the terminal outputs (its monitor output channel, else its
-            // channel), after a dash when the box already holds text, as the IP address item does.
-            var name = _currentOutputSetting.MonitorOutputChannel != Third.Core.MonitorOutputChannel.None
-                ? _currentOutputSetting.MonitorOutputChannel.ToString()
-                : _channel.ToString();
+            // Appends the channel name ("P1"), after a dash when the box already holds text.
+            var name = _channel.ToString();
             if (!tbNdiCurrentSourceChannelName.TextBox.Text.IsNullOrEmpty())
             {
                 name = "-" + name;

@@ -240,7 +240,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Transfer
             UI.Graphics.Transfer.FolderListItem listItem = FolderList(path, previousSelectedFolder);
             FolderText = listItem.DisplayText;
 
-            // A SourceFolder result is not shown itself; the list moves straight into its first
+            // A Directories result is not shown itself; the list moves straight into its first
             // subfolder.
             if (listItem.Type == FolderListType.Directories)
             {

@@ -228,10 +228,6 @@ namespace Cytaria.UI.Graphics.Workstation.Controls
         }
 
         /// <summary>
-        /// This is the index into the array passed to UpdateLevels that bar 1 displays. It is not
-        /// range-checked; a negative value makes the copy read before the array's start and throw.
-        /// </summary>
-        /// <summary>
         /// The number of audio channels of the signal shown (16 by default); the meters show 8 of
         /// them from DisplayStartChannel.
         /// </summary>
@@ -240,6 +236,10 @@ namespace Cytaria.UI.Graphics.Workstation.Controls
         /// <summary>Whether there are more channels than meters, so the owner offers switching pages.</summary>
         public bool ShowToggleButton => ChannelNumbers > m_levelMeters.Length;
 
+        /// <summary>
+        /// This is the index into the array passed to UpdateLevels that bar 1 displays. It is not
+        /// range-checked; a negative value makes the copy read before the array's start and throw.
+        /// </summary>
         public int DisplayStartChannel
         {
             get;

@@ -123,10 +123,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
         #region Private Method
 
         /// <summary>
-        /// Closes this application.
-        /// </summary>
-        /// <param name="exitType">The type of exit.</param>
-        /// <summary>
         /// Makes the next start of the machine boot into the maintenance environment; the caller
         /// then restarts the machine.
         /// </summary>
@@ -135,6 +131,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
             Third.Common.Application.SwitchBootMode.ToMaintenance();
         }
 
+        /// <summary>
+        /// Closes this application.
+        /// </summary>
+        /// <param name="exitType">The type of exit.</param>
         private void AppClose(SystemExitType exitType)
         {
             // This flag stays set for the whole close sequence and is cleared only in the finally

@@ -52,9 +52,8 @@ namespace Cytaria.UI.Graphics.Workstation
         }
 
         /// <summary>
-        /// Appends a sub clip as the last event of the playlist loaded on a player. The bin is the
-        /// one the contents list shows, which the sub clip was made in. Returns false when the
-        /// player has no playlist in edit or the insertion was refused.
+        /// Appends a sub clip as the last event of the playlist loaded on a player. Returns false
+        /// when the player has no playlist in edit or the insertion was refused.
         /// </summary>
         public static bool Add(Playout playout, Clip subClip, Cytaria.Contents.Database.Bin bin)
         {

@@ -230,15 +230,6 @@ namespace Cytaria.UI.Graphics
             }
         }
 
-        /// <summary>Forgets every mapping kept in this process (the system's are untouched).</summary>
-        public static void ClearRegisteredDrives()
-        {
-            lock (s_lock)
-            {
-                s_drives.Clear();
-            }
-        }
-
         private static class Native
         {
             private const int RESOURCETYPE_DISK = 1;

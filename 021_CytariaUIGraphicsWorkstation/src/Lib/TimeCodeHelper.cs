@@ -42,12 +42,7 @@ namespace Cytaria.UI.Graphics.Workstation
         /// Draws the control (a group box holding many controls) through a back buffer, so it
         /// does not flicker while its children are shown and hidden.
         /// </summary>
-        public static void EnableDoubleBuffering(this System.Windows.Forms.Control control)
-        {
-            typeof(System.Windows.Forms.Control)
-                .GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                ?.SetValue(control, true, null);
-        }
+        public static void EnableDoubleBuffering(this System.Windows.Forms.Control control) => Cytaria.UI.GuiHelper.EnableDoubleBuffering(control);
     }
 
     /// <summary>GuiHelper's label texts, called on the text: "Name".AddLabelChar() gives "Name:".</summary>

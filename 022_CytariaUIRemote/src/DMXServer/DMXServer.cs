@@ -128,7 +128,7 @@ namespace Cytaria.UI.Remote.DMXServer
             speed = Math.Pow(10, speed / 32 - 2);
 
             Logger.Operation.Info("DMX:{0} speed {1:0.00}[{2},{3}]", player.Name, speed, coarse, fine);
-            player.Play(new Fraction((int)(sign * speed * 1000), 1000), SpeedMode.Shuttle);
+            player.Play(new Fraction(sign * speed), SpeedMode.Shuttle);
         }
 
         /// <summary>

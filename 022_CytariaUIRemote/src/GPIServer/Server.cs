@@ -208,7 +208,7 @@ namespace Cytaria.UI.Remote.GPIServer
                             manager.EvalPlayouts(p => {
                                                       actions[p.Channel] = delegate 
                                                           { 
-                                                              this.SetSpeedRelative(p, new Fraction(1, 10)); 
+                                                              this.SetSpeedRelative(p, new Fraction(0.1)); 
                                                           }; 
                                                      });
                         }
@@ -219,7 +219,7 @@ namespace Cytaria.UI.Remote.GPIServer
                             manager.EvalPlayouts(p => {
                                                       actions[p.Channel] = delegate 
                                                           { 
-                                                              this.SetSpeedRelative(p, new Fraction(-1, 10)); 
+                                                              this.SetSpeedRelative(p, new Fraction(-0.1)); 
                                                           }; 
                                                      });
                         }
@@ -230,7 +230,7 @@ namespace Cytaria.UI.Remote.GPIServer
                             manager.EvalPlayouts(p => {
                                                      actions[p.Channel] = delegate 
                                                          { 
-                                                             this.SetSpeedRelative(p, new Fraction(1, 100)); 
+                                                             this.SetSpeedRelative(p, new Fraction(0.01)); 
                                                          }; 
                                                     });
                         }
@@ -241,7 +241,7 @@ namespace Cytaria.UI.Remote.GPIServer
                             manager.EvalPlayouts(p => {
                                                      actions[p.Channel] = delegate 
                                                          { 
-                                                             this.SetSpeedRelative(p, new Fraction(-1, 100)); 
+                                                             this.SetSpeedRelative(p, new Fraction(-0.01)); 
                                                          }; 
                                                     });
                         }

@@ -234,7 +234,7 @@ namespace Cytaria.UI.Remote.Util
                 uint min = uint.Parse(t.Substring(4, 2));
                 uint hour = uint.Parse(t.Substring(6, 2));
 
-                return TimeCode.Zero.New(hour, min, sec, frame);
+                return new TimeCode(hour, min, sec, frame);
             }
             catch { }
 

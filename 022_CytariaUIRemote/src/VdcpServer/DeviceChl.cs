@@ -834,11 +834,11 @@ namespace Cytaria.UI.Remote.VdcpServer
 				//VDCP 4.4.1 TRemain: Returns the remaining recording time in timecode HH:MM:SS format.
 				if (Utility.GetHddRemainTime(Channel, out var ts, out var minutesLeftForGivenUsageRate, out _, out _, out _))
 				{
-					TimeCode tc = TimeCode.Zero.New((uint)ts.Hours, (uint)ts.Minutes, (uint)ts.Seconds, 0);
+					TimeCode tc = new TimeCode((uint)ts.Hours, (uint)ts.Minutes, (uint)ts.Seconds, 0);
 
 					//VDCP 4.4.18 TMinutes: Returns the remaining recording time the same as TRemain, phrased as a range of (00:00:00:00 - 24:00:00:00).
 					TimeCode tc24 = ts.Hours > 24
-										? TimeCode.Zero.New(24, 0, 0, 0)
+										? new TimeCode(24, 0, 0, 0)
 										: tc;
 
 					// The extended form pads each timecode with two zero bytes.
@@ -906,7 +906,7 @@ namespace Cytaria.UI.Remote.VdcpServer
 			if (ss.HasFlag(SystemStatusBitmap.SystemStatus5))
 			{
 				DateTime dt = DateTime.Now;
-				TimeCode tc = TimeCode.Zero.New((uint)dt.Hour, (uint)dt.Minute, (uint)dt.Second, 0);
+				TimeCode tc = new TimeCode((uint)dt.Hour, (uint)dt.Minute, (uint)dt.Second, 0);
 
 				hex.Append(tc);
 			}

@@ -187,7 +187,7 @@ namespace Cytaria.UI.Remote.VdcpServer
                                     System.DateTime time = System.DateTime.Now;
                                     // Milliseconds are scaled to frames and truncated. For
                                     // example, 500 ms at 25 fps is 12.5, which becomes 12 frames.
-                                    clipPosition = TimeCode.Zero.New((uint)time.Hour, (uint)time.Minute, (uint)time.Second, (uint)(time.Millisecond * (double)RecorderDevice.Status.FrameRate / 1000d));
+                                    clipPosition = new TimeCode((uint)time.Hour, (uint)time.Minute, (uint)time.Second, (uint)(time.Millisecond * (double)RecorderDevice.Status.FrameRate / 1000d));
                                     break;
                             }
                         }

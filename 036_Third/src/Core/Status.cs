@@ -7,8 +7,5 @@ namespace Third.Core
     public enum Status
     {
         Uninitialized,
-        Initialized,
-        Prepared,
-        Running,
     }
 }

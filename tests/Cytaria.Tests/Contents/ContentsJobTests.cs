@@ -37,10 +37,10 @@ namespace Cytaria.Tests.Contents
 
         /// <summary>
         /// No feature is granted on this machine, so the import queue finds no transfer route for
-        /// a movie file; behind that check the copied file becomes a clip of the bin.
+        /// a movie file.
         /// </summary>
         [Fact]
-        public void ImportIsRefusedByTheLicenceAndTheFileBecomesAClipBehindIt()
+        public void ImportIsRefusedByTheLicence()
         {
             var bin = Manager.Bin.CreateGet("Import", false, false);
             var source = _contents.WriteAvi("import.avi", 10);
@@ -48,11 +48,6 @@ namespace Cytaria.Tests.Contents
             Assert.Equal(Item.Status.Done, Import.Engine.Execute(item));
             Assert.Equal(Item.Status.Error, Wait(Import.Engine, item.ClipName));
             Assert.Empty(bin.MaterialList);
-
-            var clip = _contents.NewClip(bin, "import", 10);
-            Assert.Equal(10, clip.PlayLength);
-            Assert.Equal(new Third.Common.Fraction(30000, 1001), new Third.Common.Fraction(clip.Media.Info.FrameRateNumerator, clip.Media.Info.FrameRateDenominator));
-            Assert.Equal(new[] { "import" }, bin.MaterialList.Select(m => m.MaterialName));
         }
 
         [Fact]

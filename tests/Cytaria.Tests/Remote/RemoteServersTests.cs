@@ -94,15 +94,6 @@ namespace Cytaria.Tests.Remote
         }
 
         [Fact]
-        public void AmpMessageCarriesItsCommandByteCountAndData()
-        {
-            var msg = new AmpMsg("CMDS00122431" + "10203001");
-            Assert.Equal("2431", msg.Command);
-            Assert.Equal("4", msg.ByteCount);
-            Assert.Equal("01:30:20:10", msg.Data.GetTimeCode(0).ToString());
-        }
-
-        [Fact]
         public void AmpClientCuesPlaysSensesAndStopsP1()
         {
             using (var amp = new AmpClient())

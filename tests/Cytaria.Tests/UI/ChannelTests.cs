@@ -133,7 +133,9 @@ namespace Cytaria.Tests.UI
             EventHandler onUpdated = (s, e) => { if ((s as Clip)?.MaterialName == name) updated.Set(); };
             R1.MaterialUpdated += onUpdated;
             var length = R1.NewTimeCode(frames);
-            Assert.True(R1.Start(_f.Bin, new Record.RecordControlLength(ChannelType.R1, name, length)), "start refused: " + ChannelFixture.LogTail());
+            // As the recorder screens do, the control is made the recorder's current one first.
+            R1.RecControl = new Record.RecordControlLength(ChannelType.R1, name, length);
+            Assert.True(R1.Start(_f.Bin, R1.RecControl), "start refused: " + ChannelFixture.LogTail());
             ChannelFixture.WaitFor(() => R1.Status.IsStop && R1.Status.RecControl?.StopState == ErrorCode.Success, "the recording to end");
             Clip clip = null;
             ChannelFixture.WaitFor(() => (clip = Cytaria.Contents.Manager.Instance.Clip.Data().FirstOrDefault(c => c.MaterialName == name)) != null && !clip.IsRecording(), "the recorded clip");

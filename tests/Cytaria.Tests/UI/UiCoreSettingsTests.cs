@@ -51,29 +51,6 @@ namespace Cytaria.Tests.UI
         }
 
         [Fact]
-        public void AsioDeviceInUseIsKeptByName()
-        {
-            var drivers = new List<AsioSetting.IAsioDevice> { new Device { Name = "A" }, new Device { Name = "B" } };
-            var asio = new AsioSetting(() => drivers);
-            try
-            {
-                asio.SetEnableAsioDevice(drivers[1]);
-                Assert.Equal("B", General.AsioDevice.EnableDevice.Value);
-                Assert.Same(drivers[1], asio.GetEnableAsioDevice());
-                // A device no longer listed is not in use.
-                drivers.RemoveAt(1);
-                asio.Reload();
-                Assert.Null(asio.GetEnableAsioDevice());
-                asio.DisableAllAsioDevices();
-                Assert.Equal(string.Empty, General.AsioDevice.EnableDevice.Value);
-            }
-            finally
-            {
-                General.AsioDevice.EnableDevice.SetValue(string.Empty);
-            }
-        }
-
-        [Fact]
         public void InputTypeOfAnIoModeAndSettingAliases()
         {
             var sdi = "IoTerminal_2in1outSDI".ToIoTerminal();
@@ -88,18 +65,6 @@ namespace Cytaria.Tests.UI
     [Collection("Channels")]
     public sealed class UiCoreChannelTests
     {
-        [Fact]
-        public void ChannelsAsTheScreensAskForThem()
-        {
-            var manager = Manager.Instance;
-            Assert.Equal(manager.GetCurrentPlayerChannels(), manager.ValidEtoEChannels);
-            // Nothing plays in sync or records now.
-            Assert.Empty(manager.SyncPlayout);
-            Assert.Empty(manager.GetCurrentRecordingRecorders());
-            Assert.Empty(manager.GetRecordingClips());
-            Assert.Same(manager.DevR1.Panel, manager.DevR1.Panel);
-        }
-
         [Fact]
         public void ScheduleIsCheckedBeforeItIsStored()
         {

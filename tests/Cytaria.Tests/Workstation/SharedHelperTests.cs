@@ -9,8 +9,7 @@ using Xunit;
 namespace Cytaria.Tests.Workstation
 {
     /// <summary>
-    /// The helpers of the workstation window (021) that the front panel calls as well and that
-    /// build without the UI core: still-image sequences and the drives the folder browsers hide
+    /// The helpers of the workstation window (021) that the front panel calls as well: still-image sequences and the drives the folder browsers hide
     /// (ImportExport), the network drive list (NetworkDriveFunc) and the choice boxes of the config
     /// pages (ComboBoxHelper).
     /// </summary>
@@ -27,7 +26,6 @@ namespace Cytaria.Tests.Workstation
         public void Dispose()
         {
             Directory.Delete(_folder, true);
-            NetworkDriveFunc.ClearRegisteredDrives();
         }
 
         private string Touch(string name)

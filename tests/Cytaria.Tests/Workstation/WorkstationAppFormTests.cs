@@ -5,7 +5,7 @@ using Xunit;
 namespace Cytaria.Tests.Workstation
 {
     /// <summary>
-    /// The operator window opens and closes (under Xvfb). Built only with 021 (-p:Build021=true).
+    /// The operator window opens and closes (under Xvfb).
     /// </summary>
     [Collection("WinForms")]
     public sealed class WorkstationAppFormTests

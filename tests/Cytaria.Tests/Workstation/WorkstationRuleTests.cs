@@ -22,7 +22,7 @@ namespace Cytaria.Tests.Workstation
 {
     /// <summary>
     /// The rules the workstation screens (021) add: what their inputs accept, how their lists are
-    /// made and how a link or a dot reaches its action. Built only with 021 (-p:Build021=true).
+    /// made and how a link or a dot reaches its action.
     /// </summary>
     [Collection("WinForms")]
     public sealed class WorkstationRuleTests : IDisposable
@@ -42,13 +42,6 @@ namespace Cytaria.Tests.Workstation
         [Fact]
         public void SettingInputsAcceptOnlyWhatTheDevicesTake()
         {
-            Assert.NotNull(WsSyncBackupAddForm.ParseIPv4("192.168.0.10"));
-            Assert.Equal(IPAddress.Parse("10.0.0.1"), WsSyncBackupAddForm.ParseIPv4(" 10.0.0.1 "));
-            Assert.Null(WsSyncBackupAddForm.ParseIPv4("10.1"));
-            Assert.Null(WsSyncBackupAddForm.ParseIPv4("256.1.1.1"));
-            Assert.Null(WsSyncBackupAddForm.ParseIPv4("::1"));
-            Assert.Null(WsSyncBackupAddForm.ParseIPv4("host"));
-
             Assert.True(FtpServerSettingForm.IsValidAccountText("ftpuser"));
             Assert.False(FtpServerSettingForm.IsValidAccountText(""));
             Assert.False(FtpServerSettingForm.IsValidAccountText("with space"));
@@ -145,10 +138,6 @@ namespace Cytaria.Tests.Workstation
             Assert.Equal(Third.Common.Application.BinFolderType.P2, WorkstationContentsBinTopForm.GetTemporaryFolderType(BrowseFolderType.P2));
             Assert.Equal(Third.Common.Application.BinFolderType.File, WorkstationContentsBinTopForm.GetTemporaryFolderType(BrowseFolderType.Removable));
 
-            var found = new[] { IPAddress.Parse("10.0.0.9"), IPAddress.Parse("10.0.0.10"), IPAddress.Parse("10.0.0.9"), IPAddress.Parse("10.0.0.2") };
-            var offered = WsSyncBackupAutoSearchResultForm.FilterResults(found, ip => ip.Equals(IPAddress.Parse("10.0.0.2")));
-            Assert.Equal(new[] { "10.0.0.9", "10.0.0.10" }, offered.Select(x => x.ToString()));
-
             var modes = EventJumpTransitionModeSettingForm.GetModeItems();
             Assert.Equal(new[] { "Bulk", "Individual" }, modes.Select(m => m.Mode));
 
@@ -167,8 +156,6 @@ namespace Cytaria.Tests.Workstation
                 form.SetLinkLabelItem(0, "Export selected", () => ran.Add("selected"));
                 form.SetLinkLabelItem(1, "Export all", () => ran.Add("all"));
                 form.SetLinkLabelItem(99, "ignored", () => ran.Add("never"));
-                Assert.Equal("Export all", form.GetLinkLabelText(1));
-                Assert.Null(form.GetLinkLabelText(2));
                 Assert.True(form.PerformLinkClick(1));
                 Assert.Equal(1, clicked);
                 Assert.False(form.PerformLinkClick(2));

@@ -88,15 +88,9 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
             // the Cast throw.
             get { return ((TableLayoutPanel)tableLayoutPanelTab).Controls.Cast<WsChannelTab>().ToList(); }
         }
-        private WsChannelTab GetChannelTab(ChannelType ch)
+        public WsChannelTab GetChannelTab(ChannelType ch)
         {
             return ChannelTabs?.Find(p => p.Channel == ch);
-        }
-
-        /// <summary>The tab of a channel on the left of the window, or null when it has none.</summary>
-        public WsChannelTab GetChannelTabOf(ChannelType ch)
-        {
-            return GetChannelTab(ch);
         }
         private void InitTab()
         {

@@ -111,14 +111,14 @@ namespace Cytaria.Engine
 			}
 		}
 
-		/// <summary>A recording can start: the recorder is active, has a target file and is not recording.</summary>
+		/// <summary>A recording can start: the recorder is active and not recording.</summary>
 		public Boolean CanCapture
 		{
 			get
 			{
 				lock (m_gcLockObject)
 				{
-					return m_isActive && m_gcTarget != null && !String.IsNullOrEmpty(m_gcTarget.MediaFileName) && m_state != RecorderState.Recording && m_canCaptureBreak;
+					return m_isActive && m_state != RecorderState.Recording && m_canCaptureBreak;
 				}
 			}
 		}

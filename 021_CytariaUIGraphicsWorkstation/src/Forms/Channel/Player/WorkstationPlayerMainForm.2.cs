@@ -213,7 +213,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             {
                 return null;
             }
-            return m_parentMainForm?.GetChannelTabOf(this.PlayoutDev.Channel);
+            return m_parentMainForm?.GetChannelTab(this.PlayoutDev.Channel);
         }
 
         private void InitStillClipMenu()

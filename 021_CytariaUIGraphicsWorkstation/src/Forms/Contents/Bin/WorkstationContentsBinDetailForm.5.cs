@@ -95,7 +95,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 				bool containsSharedFile = GetSelectedMaterialIdList().Any(id =>
 				{
 					return AfxGetApp.Player.IsCanDeleteMaterial(id)
-						&& AfxGetApp.Database.GetMaterial(id).CanDelete() == CmResult.FailMaterialLocked;
+						&& AfxGetApp.Database.GetMaterial(id).CanDelete() == CmResult.FailSharedFileUsed;
 				});
 
 				// A non-empty list after RemoveIDLoadedMaterial returns true asks for
@@ -227,7 +227,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 				}
 
 				// 共有ファイルを使用しているか
-				if (material.CanDelete() == CmResult.FailMaterialLocked)
+				if (material.CanDelete() == CmResult.FailSharedFileUsed)
 				{
 					message = WorkstationResources.Str_Message_SharedFileUsed;
 					msgForm.Show(message, caption,
@@ -282,7 +282,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 				{
 					// 共有ファイルを使用しているか
 
-					if (checkedIDList.Any(id => AfxGetApp.Database.GetMaterial(id).CanDelete() == CmResult.FailMaterialLocked))
+					if (checkedIDList.Any(id => AfxGetApp.Database.GetMaterial(id).CanDelete() == CmResult.FailSharedFileUsed))
 					{
 						message = WorkstationResources.Str_Message_ConfirmSharedFileUsed;
 						dres = msgForm.Show(message, caption,

@@ -229,7 +229,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
             string name = null;
             try
             {
-                name = AfxGetApp.Config.GetValue("Bin/Current");
+                name = AfxGetApp.Config.GetValue(AfxGetApp.Config.CONFIG_Bin_Current);
             }
             catch (Exception ex)
             {
@@ -357,8 +357,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
             Operation.Info("WorkstationContentsBinTopForm::ShowSearchDialog()");
             if (AfxGetApp.BinContents.Search.IsMax())
             {
-                new CynodorMessageDialogWindow().Show(WorkstationResources.Str_ContentsSearchForm_WindowTitle,
-                    WorkstationResources.Str_ContentsSearchForm_WindowTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                new CynodorMessageDialogWindow().Show(WorkstationResources.Str_SearchCondition_MaxOver_Message,
+                    WorkstationResources.Str_SearchCondition_MaxOver_Caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             using (var form = new WorkstationContentsSearchForm())
@@ -385,43 +385,14 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         public void CreateFolder()
         {
             Operation.Info("WorkstationContentsBinTopForm::CreateFolder()");
-            using (var dialog = new CommonInputForm())
-            {
-                dialog.Text = WorkstationResources.Str_Common_CreateFolder_Caption;
-                dialog.LabelInputInfo = WorkstationResources.Str_Common_CreateFolder_InfoLabel;
-                dialog.InputText = WorkstationResources.Str_Bin_NewFolderName;
-                dialog.AllowInputTextEmpty = false;
-                dialog.InputTextEmptyMessage = WorkstationResources.Str_Bin_CreateBinTypeError_Message;
-                dialog.InputTextEmptyCaption = WorkstationResources.Str_Bin_CreateBinTypeError_Caption;
-                dialog.Validating += (s, e) =>
-                {
-                    string message = null;
-                    if (Cytaria.Contents.Naming.CheckContainInhibitChar(dialog.InputText))
-                        message = WorkstationResources.Str_Message_InvalidName;
-                    else if (AfxGetApp.Database.GetBinByName(dialog.InputText, false) != null)
-                        message = WorkstationResources.Str_Bin_MessageBinAlreadhExists;
-                    if (message != null)
-                    {
-                        new CynodorMessageDialogWindow().Show(message, WorkstationResources.Str_Bin_CreateBinTypeError_Caption,
-                            MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        e.Cancel = true;
-                    }
-                };
-                if (dialog.ShowDialog(this) != DialogResult.OK)
-                    return;
-                int id = BinBuilder.Instance.Create(dialog.InputText);
-                if (id < 0)
-                {
-                    new CynodorMessageDialogWindow().Show(WorkstationResources.Str_Bin_MessageNewFolderFailed,
-                        WorkstationResources.Str_Common_CreateFolder_Caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
-                UpdateBinFolder();
-                tabFolder.SelectedIndex = 0;
-                var node = treeBin.Nodes.Cast<TreeNode>().FirstOrDefault(n => (n.Tag as Cytaria.Contents.Database.Bin)?.BinID == id);
-                if (node != null)
-                    treeBin.SelectedNode = node;
-            }
+            var bin = CommonCreateBinInput.ShowCreateNewBinDialog();
+            if (bin == null)
+                return;
+            UpdateBinFolder();
+            tabFolder.SelectedIndex = 0;
+            var node = treeBin.Nodes.Cast<TreeNode>().FirstOrDefault(n => (n.Tag as Cytaria.Contents.Database.Bin)?.BinID == bin.BinID);
+            if (node != null)
+                treeBin.SelectedNode = node;
         }
 
         /// <summary>After a confirmation, deletes everything in the recycle bin for good.</summary>

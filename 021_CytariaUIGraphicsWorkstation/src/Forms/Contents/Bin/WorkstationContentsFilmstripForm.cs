@@ -37,12 +37,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         /// コンストラクタ
         /// </summary>
         /// <param name="materialID"></param>
-        /// <summary>Places the filmstrip window over a screen rectangle.</summary>
-        public void MoveWindow(System.Drawing.Rectangle rect)
-        {
-            this.Bounds = rect;
-        }
-
         public WorkstationContentsFilmstripForm(int materialID)
         {
             InitializeComponent();

@@ -15,7 +15,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.App
     /// <summary>
     /// Option > Remove device: the removable drives (DriveList.RemovableDrives) with a Remove
     /// button that ejects the selected one so it can be unplugged, saying whether it worked.
-    /// Ejecting goes through DevConLib, as the front panel's Remove device does.
+    /// Ejecting goes through DevConLib (EjectVolume).
     /// </summary>
     public partial class RemoveDeviceForm : CynodorDialogWindow
     {

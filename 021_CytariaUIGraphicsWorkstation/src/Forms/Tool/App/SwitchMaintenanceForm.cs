@@ -15,8 +15,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.App
     /// </summary>
     public partial class SwitchMaintenanceForm : CynodorDialogWindow
     {
-        /// <summary>The password checked; by default the maintenance password of the settings.</summary>
-
         public SwitchMaintenanceForm()
         {
             InitializeComponent();

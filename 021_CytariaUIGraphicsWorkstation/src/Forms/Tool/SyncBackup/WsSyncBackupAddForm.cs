@@ -30,35 +30,16 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.SyncBackup
             buttonConnectTest.Enabled = m_mainForm != null;
         }
 
-        /// <summary>The address typed, or null when it is not a valid IPv4 address.</summary>
+        /// <summary>The address typed, or null when it is not a valid address.</summary>
         public IPAddress GetInputIPAddress()
         {
-            return ParseIPv4(textWrapIPAddress.TextBox.Text);
+            return WsSyncBackupMainForm.GetIPAddress(textWrapIPAddress.TextBox.Text.Trim());
         }
 
         /// <summary>Puts an address in the box (Change).</summary>
         public void SetInputIPAddress(string ipAddress)
         {
             textWrapIPAddress.TextBox.Text = ipAddress ?? string.Empty;
-        }
-
-        /// <summary>
-        /// A dotted IPv4 address of four numbers ("192.168.0.10"); null for anything else (host
-        /// names, IPv6, "10.1" shorthand).
-        /// </summary>
-        public static IPAddress ParseIPv4(string text)
-        {
-            var s = (text ?? string.Empty).Trim();
-            var parts = s.Split('.');
-            if (parts.Length != 4)
-                return null;
-            foreach (var part in parts)
-            {
-                if (part.Length == 0 || part.Length > 3 || !int.TryParse(part, out int n) || n < 0 || n > 255)
-                    return null;
-            }
-            var ip = WsSyncBackupMainForm.GetIPAddress(s);
-            return ip != null && ip.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork ? ip : null;
         }
 
         /// <summary>Shows the message for a bad input; true when the input is good.</summary>

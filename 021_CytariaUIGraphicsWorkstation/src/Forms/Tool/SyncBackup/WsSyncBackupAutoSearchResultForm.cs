@@ -51,29 +51,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.SyncBackup
             }
         }
 
-        /// <summary>
-        /// The addresses of a search result to offer: each once, in address order, without those
-        /// already in the list.
-        /// </summary>
-        public static List<IPAddress> FilterResults(IEnumerable<IPAddress> found, Func<IPAddress, bool> isRegistered)
-        {
-            return (found ?? Enumerable.Empty<IPAddress>())
-                .Where(ip => ip != null && (isRegistered == null || !isRegistered(ip)))
-                .GroupBy(ip => ip.ToString())
-                .Select(g => g.First())
-                .OrderBy(ip => ip.GetAddressBytes(), Comparer<byte[]>.Create((a, b) =>
-                {
-                    for (int i = 0; i < Math.Min(a.Length, b.Length); i++)
-                    {
-                        int c = a[i].CompareTo(b[i]);
-                        if (c != 0)
-                            return c;
-                    }
-                    return a.Length.CompareTo(b.Length);
-                }))
-                .ToList();
-        }
-
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
@@ -93,7 +70,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.SyncBackup
             try
             {
                 listViewResult.Items.Clear();
-                foreach (var ip in FilterResults(found, ip => m_mainForm?.ContainsIPAddress(ip) ?? false))
+                foreach (var ip in (found ?? new List<IPAddress>()).Where(ip => !(m_mainForm?.ContainsIPAddress(ip) ?? false)))
                     listViewResult.Items.Add(new ListViewItem(ip.ToString()) { Tag = ip });
             }
             finally

@@ -74,7 +74,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 
                 if (!char.IsControl(e.KeyChar))
                 {
-                    if (clip.CanRename(textWrapClip.TextBox.Text + e.KeyChar.ToString()) == CmResult.FailMaterialLocked)
+                    if (clip.CanRename(textWrapClip.TextBox.Text + e.KeyChar.ToString()) == CmResult.FailInvalidName)
                     {
                         ObmeZo.CynodorMessageDialogWindow dialog = new ObmeZo.CynodorMessageDialogWindow();
                         dialog.Show(Resource.Workstation.Resources.Str_Message_InvalidName, "", MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -102,7 +102,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 			}
 
 			// ロングサイズの可能性があるなら、プレースホルダを必要に応じてキープ変更で更新も行う
-			if (type == Cytaria.Contents.Database.Event.ReplaceMethod.UseMaterialDuration || type == Cytaria.Contents.Database.Event.ReplaceMethod.UseMaterialDuration) {
+			if (type == Cytaria.Contents.Database.Event.ReplaceMethod.UseMaterialDuration) {
 				// Fallback when the long-size replace is refused: try keep-length instead. This
 				// call overwrites replaceReturnCode, so the message below reflects the keep-length
 				// refusal.
@@ -163,8 +163,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 			}
 
 			// Long-size modes are never checked here.
-			if (type == Cytaria.Contents.Database.Event.ReplaceMethod.UseMaterialDuration ||
-			    type == Cytaria.Contents.Database.Event.ReplaceMethod.UseMaterialDuration) {
+			if (type == Cytaria.Contents.Database.Event.ReplaceMethod.UseMaterialDuration) {
 			    return false;
 			}
 

@@ -691,9 +691,9 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 				listViewPlaylist.AllowDrop = listViewPlaylist.AllowDrag = true;
 
 				Playlist pl = AfxGetApp.Database.GetPlaylist(materialId);
-				// Master playlists are not reordered here. A single non-gap move instead opens the
+				// Timeline playlists are not reordered here. A single non-gap move instead opens the
 				// start-timecode dialog for the moved event, and the view is then resynced.
-				if (pl.PlaylistType == PlaylistType.Normal)
+				if (pl.PlaylistType == PlaylistType.Timeline)
 				{
 					if (e.FromIndexes.Count == 1)
 					{

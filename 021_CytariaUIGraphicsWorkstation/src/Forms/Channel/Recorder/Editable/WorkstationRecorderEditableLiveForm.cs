@@ -94,7 +94,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
 					// The check runs on the text plus the new character, appended at the end
 					// whatever the caret position; a clash cancels the key press before it reaches
 					// the box.
-					if (clip.CanRename(textWrapClip.TextBox.Text + e.KeyChar.ToString()) == CmResult.Fail)
+					if (clip.CanRename(textWrapClip.TextBox.Text + e.KeyChar.ToString()) == CmResult.FailInvalidName)
 					{
 						CynodorMessageDialogWindow msgBox = new CynodorMessageDialogWindow();
 						msgBox.Show(Resource.Workstation.Resources.Str_Message_InvalidName, ""

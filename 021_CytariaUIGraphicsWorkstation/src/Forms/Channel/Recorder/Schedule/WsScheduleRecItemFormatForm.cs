@@ -14,7 +14,6 @@ using Third.Common.Application;
 using Third.Config;
 using static Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
 using Cytaria.UI.Graphics.Workstation.Forms.Tool.Config;
-using static Cytaria.UI.Graphics.Workstation.AfxGetApp.Config;
 
 namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
 {

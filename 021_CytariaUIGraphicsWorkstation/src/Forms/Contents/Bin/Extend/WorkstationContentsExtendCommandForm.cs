@@ -68,16 +68,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin.Extend
         }
 
         /// <summary>
-        /// The text of a shown link, or null when the link is hidden or out of range.
-        /// </summary>
-        public string GetLinkLabelText(int index)
-        {
-            if (index < 0 || index >= m_linkLabels.Length || !m_shown[index])
-                return null;
-            return m_linkLabels[index].Text;
-        }
-
-        /// <summary>
         /// Runs link <paramref name="index"/> as a click does. Returns false when that link is hidden.
         /// </summary>
         public bool PerformLinkClick(int index)
