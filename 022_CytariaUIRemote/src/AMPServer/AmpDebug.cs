@@ -47,6 +47,7 @@ namespace Cytaria.UI.Remote.AMPServer
                 if (cmd.Length <= 8) return "Invalid Command:" + cmd;
                 cmd = cmd.Substring(8);
             }
+            if (cmd.Length < 4) return "Invalid Command:" + cmd;
 
             // Unknown codes are still logged, marked "UNK:" together with the whole command text.
             return cmdName.ContainsKey(cmd.Substring(0, 4).ToUpper()) ?

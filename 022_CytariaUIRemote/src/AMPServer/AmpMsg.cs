@@ -17,9 +17,10 @@ namespace Cytaria.UI.Remote.AMPServer
             Message = message;
 
             var cmd = message.StartsWith("CMDS") ? message.Substring(8) : message;
-            Command = cmd.Substring(0, 4).ToUpper();
-            ByteCount = cmd.Substring(1, 1).ToUpper();
-            Data = cmd.Substring(4);
+            // A command shorter than its two bytes keeps what it has; Server.Process answers it NAK.
+            Command = cmd.Substring(0, Math.Min(4, cmd.Length)).ToUpper();
+            ByteCount = cmd.Length < 2 ? "" : cmd.Substring(1, 1).ToUpper();
+            Data = cmd.Length < 4 ? "" : cmd.Substring(4);
         }
 
         public string Message { get; }

@@ -86,7 +86,7 @@ namespace Cytaria.Tests.Remote
             {
                 var buffer = new byte[count];
                 for (var n = 0; n < count;)
-                    n += _tcp.GetStream().Read(buffer, n, count - n);
+                    n += _tcp.GetStream().Read(buffer, n, count - n) is var read && read > 0 ? read : throw new System.IO.EndOfStreamException("the server closed the session");
                 return Encoding.ASCII.GetString(buffer);
             }
 
@@ -128,6 +128,17 @@ namespace Cytaria.Tests.Remote
                 Assert.Equal("111201", amp.Send("CMDS", "2201" + "4000"));
                 Assert.Equal("111201", amp.Send("CMDS", "2f99"));
                 Assert.False(P1.Status.IsPlaying);
+            }
+        }
+
+        [Fact]
+        public void AmpAnswersACommandShorterThanTwoBytesWithANakAndGoesOn()
+        {
+            using (var amp = new AmpClient())
+            {
+                Assert.Equal("1001", amp.Send("CRAT", "204vtr2"));
+                Assert.Equal("111201", amp.Send("CMDS", "ZZ"));
+                Assert.Equal("7", amp.Send("CMDS", "612011").Substring(0, 1));
             }
         }
 
