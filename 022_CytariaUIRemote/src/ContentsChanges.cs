@@ -57,7 +57,8 @@ namespace Cytaria.UI.Remote
 
         private static void OnCreated(object sender, EventArgs e)
         {
-            var m = sender as Material;
+            // ClipBuilder announces a clip it made itself (recording, import) by the clip's id.
+            var m = sender as Material ?? (sender is ClipBuilder ? ClipBuilder.Instance.Get(((SenderEventArgs)e).Id) : null);
             if (m == null)
                 return;
 

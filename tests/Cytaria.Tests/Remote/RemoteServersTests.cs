@@ -142,6 +142,29 @@ namespace Cytaria.Tests.Remote
             }
         }
 
+        [Fact]
+        public void AmpReportsAClipRecordedOnR1InTheIdsChangedListAndP1sClipList()
+        {
+            using (var p1 = new AmpClient())
+            using (var r1 = new AmpClient())
+            {
+                Assert.Equal("1001", p1.Send("CRAT", "204vtr2"));
+                p1.Send("CMDS", "a014");
+                Assert.Equal("1001", r1.Send("CRAT", "204vtr1"));
+                var name = (string)Cytaria.UI.Remote.Util.HexString.ToNameFormat("recorded");
+                Assert.Equal("1001", r1.Send("CMDS", "a802" + name));
+                Assert.Equal("1001", r1.Send("CMDS", "a41d00010000"));
+                Assert.Equal("1001", r1.Send("CMDS", "2002"));
+                var recorder = Manager.Instance.GetRecorder(ChannelType.R1);
+                ChannelFixture.WaitFor(() => recorder.Status.IsStop && Query.GetMaterial(Query.GetBin("Default").BinID, "recorded") is Clip clip && !clip.IsRecording(), "the clip to record");
+
+                Assert.Contains(name, p1.Send("CMDS", "a012"));
+                var list = p1.Send("CMDS", "a014");
+                for (var next = list; next != "8014"; list += next = p1.Send("CMDS", "a015")) { }
+                Assert.Contains(name, list);
+            }
+        }
+
         private static byte[] Frame(params byte[] command)
         {
             var frame = new byte[command.Length + 3];
