@@ -86,7 +86,7 @@ namespace Cytaria.Tests.Remote
             {
                 var buffer = new byte[count];
                 for (var n = 0; n < count;)
-                    n += _tcp.GetStream().Read(buffer, n, count - n);
+                    n += _tcp.GetStream().Read(buffer, n, count - n) is var read && read > 0 ? read : throw new System.IO.EndOfStreamException("the server closed the session");
                 return Encoding.ASCII.GetString(buffer);
             }
 
@@ -128,6 +128,40 @@ namespace Cytaria.Tests.Remote
                 Assert.Equal("111201", amp.Send("CMDS", "2201" + "4000"));
                 Assert.Equal("111201", amp.Send("CMDS", "2f99"));
                 Assert.False(P1.Status.IsPlaying);
+            }
+        }
+
+        [Fact]
+        public void AmpAnswersACommandShorterThanTwoBytesWithANakAndGoesOn()
+        {
+            using (var amp = new AmpClient())
+            {
+                Assert.Equal("1001", amp.Send("CRAT", "204vtr2"));
+                Assert.Equal("111201", amp.Send("CMDS", "ZZ"));
+                Assert.Equal("7", amp.Send("CMDS", "612011").Substring(0, 1));
+            }
+        }
+
+        [Fact]
+        public void AmpReportsAClipRecordedOnR1InTheIdsChangedListAndP1sClipList()
+        {
+            using (var p1 = new AmpClient())
+            using (var r1 = new AmpClient())
+            {
+                Assert.Equal("1001", p1.Send("CRAT", "204vtr2"));
+                p1.Send("CMDS", "a014");
+                Assert.Equal("1001", r1.Send("CRAT", "204vtr1"));
+                var name = (string)Cytaria.UI.Remote.Util.HexString.ToNameFormat("recorded");
+                Assert.Equal("1001", r1.Send("CMDS", "a802" + name));
+                Assert.Equal("1001", r1.Send("CMDS", "a41d00010000"));
+                Assert.Equal("1001", r1.Send("CMDS", "2002"));
+                var recorder = Manager.Instance.GetRecorder(ChannelType.R1);
+                ChannelFixture.WaitFor(() => recorder.Status.IsStop && Query.GetMaterial(Query.GetBin("Default").BinID, "recorded") is Clip clip && !clip.IsRecording(), "the clip to record");
+
+                Assert.Contains(name, p1.Send("CMDS", "a012"));
+                var list = p1.Send("CMDS", "a014");
+                for (var next = list; next != "8014"; list += next = p1.Send("CMDS", "a015")) { }
+                Assert.Contains(name, list);
             }
         }
 
