@@ -97,6 +97,16 @@ namespace Cytaria.Tests.Mainte
             Assert.Equal("English", Third.Config.General.Language.Value);
         }
 
+        /// <summary>Restore's version check reads the version a backup of this tool stored.</summary>
+        [Fact]
+        public void ABackupOfThisToolIsNotFromANewerVersion()
+        {
+            var backup = Path.Combine(_folder, "backup");
+            new BackupSet().Backup(backup, message => { });
+
+            Assert.False(BackupSet.Load(backup).IsForwardVersion);
+        }
+
         [Fact]
         public void RestoreOfADatabaseBackupThatIsMissingFailsBeforeTouchingTheDatabase()
         {
