@@ -73,8 +73,9 @@ namespace Third.Common.Application
             get
             {
                 // The mode is inferred from whether an explorer process is running, not read from
-                // the registry.
-                return Array.Exists(Process.GetProcesses(), p => p.ProcessName.ToLower() == "explorer")
+                // the registry. By name: Mono skips a process that ends while its name is read (reading
+                // every process's name throws there for it; Windows takes the names from one snapshot).
+                return Process.GetProcessesByName("explorer").Length > 0
                     ? BootMode.Maintenance
                     : BootMode.CommandCenter;
             }
