@@ -4,6 +4,8 @@
 // Win32_BIOS, Win32_Processor, Win32_DiskDrive and the ASSOCIATORS OF queries from a disk to its
 // partitions (Win32_DiskPartition) and from a partition to its mounted volumes (Win32_LogicalDisk).
 // Win32_VideoController is the X server the programs draw on (its vendor, release and display).
+// Win32_NTEventlogFile lists the logs of Mono's event-log store (MONO_EVENTLOG_TYPE), which the
+// programs write; its BackupEventlog writes a log's entries, one a line, into the archive file.
 // Any other class, namespace, method or event query fails with ManagementException, as WMI does for
 // a class the machine does not have.
 using System.Collections;
@@ -137,17 +139,34 @@ namespace System.Management
 
         public ManagementBaseObject GetMethodParameters(string methodName)
         {
+            if (IsEventLogBackup(methodName))
+            {
+                var inParams = new ManagementBaseObject("__PARAMETERS");
+                inParams.Properties.Add("ArchiveFileName", null);
+                return inParams;
+            }
             throw new ManagementException(ManagementStatus.NotSupported, ClassName + "." + methodName);
         }
 
         public ManagementBaseObject InvokeMethod(string methodName, ManagementBaseObject inParameters, InvokeMethodOptions options)
         {
+            if (IsEventLogBackup(methodName))
+            {
+                var outParams = new ManagementBaseObject("__PARAMETERS");
+                outParams.Properties.Add("ReturnValue", Machine.BackupEventlog((string)this["LogFileName"], (string)inParameters["ArchiveFileName"]));
+                return outParams;
+            }
             throw new ManagementException(ManagementStatus.NotSupported, ClassName + "." + methodName);
         }
 
         public object InvokeMethod(string methodName, object[] args)
         {
             throw new ManagementException(ManagementStatus.NotSupported, ClassName + "." + methodName);
+        }
+
+        private bool IsEventLogBackup(string methodName)
+        {
+            return string.Equals(ClassName, "Win32_NTEventlogFile", StringComparison.OrdinalIgnoreCase) && string.Equals(methodName, "BackupEventlog", StringComparison.OrdinalIgnoreCase);
         }
     }
 
@@ -318,6 +337,8 @@ namespace System.Management
                     return DiskDrives();
                 case "win32_videocontroller":
                     return VideoControllers();
+                case "win32_nteventlogfile":
+                    return EventLogFiles();
                 default:
                     throw new ManagementException(ManagementStatus.InvalidClass, className);
             }
@@ -405,6 +426,27 @@ namespace System.Management
                 XCloseDisplay(display);
             }
             yield return o;
+        }
+
+        /// <summary>The logs of Mono's event-log store (none when MONO_EVENTLOG_TYPE names no store).</summary>
+        private static IEnumerable<ManagementObject> EventLogFiles()
+        {
+            foreach (var log in Diagnostics.EventLog.GetEventLogs())
+            {
+                var o = new ManagementObject("Win32_NTEventlogFile");
+                o.Properties.Add("LogFileName", log.Log);
+                yield return o;
+            }
+        }
+
+        /// <summary>Writes the log's entries into the archive file, one a line: time, type, source, id, message.</summary>
+        public static uint BackupEventlog(string log, string archive)
+        {
+            using (var eventLog = new Diagnostics.EventLog(log))
+            {
+                File.WriteAllLines(archive, eventLog.Entries.Cast<Diagnostics.EventLogEntry>().Select(e => string.Join("\t", e.TimeGenerated.ToString("s"), e.EntryType, e.Source, e.InstanceId, e.Message)));
+            }
+            return 0;
         }
 
         [DllImport("libc", SetLastError = true)]

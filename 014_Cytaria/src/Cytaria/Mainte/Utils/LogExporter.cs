@@ -96,10 +96,11 @@ namespace Cytaria.Mainte.Utils
 			ExportPath = path;
 		}
 
-		private readonly string Folder_EventLog = Settings.Default.Folder_EventLog;
-		private readonly string Folder_AplLog = Settings.Default.Folder_AplLog;
-		private readonly string Folder_SqlLog = Settings.Default.Folder_SqlLog;
-		private readonly string Folder_DrWatson = Settings.Default.Folder_DrWatson;
+		// %VAR% expanded, as in the settings store's paths: the folders of the user who runs it (%HOME% here).
+		private readonly string Folder_EventLog = Environment.ExpandEnvironmentVariables(Settings.Default.Folder_EventLog);
+		private readonly string Folder_AplLog = Environment.ExpandEnvironmentVariables(Settings.Default.Folder_AplLog);
+		private readonly string Folder_SqlLog = Environment.ExpandEnvironmentVariables(Settings.Default.Folder_SqlLog);
+		private readonly string Folder_DrWatson = Environment.ExpandEnvironmentVariables(Settings.Default.Folder_DrWatson);
 
 		/// <summary>
 		/// Reads applicationSettings from this assembly's own .config file. GetField finds only
@@ -145,7 +146,8 @@ namespace Cytaria.Mainte.Utils
 			}
 		}
 
-		private static readonly string MsInfoCommand = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), @"Common Files\Microsoft Shared\MSInfo\msinfo32.exe");
+		// Mono has no ProgramFiles folder (empty): there msinfo32 is the one on PATH, as SystemInfoForm runs it.
+		private static readonly string MsInfoCommand = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles) == "" ? "msinfo32" : Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), @"Common Files\Microsoft Shared\MSInfo\msinfo32.exe");
 
 		public bool Save()
 		{
