@@ -17,6 +17,8 @@ using System.Text;
 using System.Xml.Serialization;
 using Cytaria.Config;
 using Microsoft.Win32;
+// Finds the programs run under Mono by their exe name (stubs/SmartSensor).
+using Third.Service.SmartSensor;
 
 namespace SysaTix
 {
@@ -554,7 +556,7 @@ namespace SysaTix
                 var processList = new List<Process>();
                 foreach (string exeName in TargetExeList)
                 {
-                    Process[] procs = Process.GetProcessesByName(exeName);
+                    Process[] procs = MonoProcess.GetProcessesByName(exeName);
                     processList.AddRange(procs);
                 }
                 if (processList.Count>0)

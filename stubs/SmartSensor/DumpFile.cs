@@ -20,7 +20,7 @@ namespace Third.Service.SmartSensor
         /// </summary>
         internal static bool Create(string filePath, string processName, int level, bool overwrite)
         {
-            var process = Process.GetProcessesByName(processName).FirstOrDefault();
+            var process = MonoProcess.GetProcessesByName(processName).FirstOrDefault();
             if (process == null || (!overwrite && File.Exists(filePath)))
             {
                 return false;

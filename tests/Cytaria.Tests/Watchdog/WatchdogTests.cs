@@ -4,6 +4,8 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
+using Microsoft.CSharp;
+using System.CodeDom.Compiler;
 using Third.Common.Application;
 using Third.Common.Application.Communication;
 using Xunit;
@@ -12,9 +14,10 @@ namespace Cytaria.Tests.Watchdog
 {
     /// <summary>
     /// Third.Service.SmartSensor.exe run as a process from a folder of its own (its .exe.config,
-    /// current.xml and HOME there) against a watched program started for the test: a copy of sleep
-    /// under a name of its own, started again through a script of that name on PATH that logs each
-    /// start. The watched program answers while this process sends it alive events (ETW stand-in).
+    /// current.xml and HOME there) against a watched program started for the test: a program of a
+    /// name of its own that sleeps, run under Mono and started again through a script of that name
+    /// on PATH that logs each start. The watched program answers while this process sends it alive
+    /// events (ETW stand-in).
     /// </summary>
     public sealed class WatchdogRun : IDisposable
     {
@@ -25,10 +28,10 @@ namespace Cytaria.Tests.Watchdog
             Folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "cytaria-wd-" + Guid.NewGuid().ToString("N"))).FullName;
             Name = "wd" + Guid.NewGuid().ToString("N").Substring(0, 8);
             var bin = Directory.CreateDirectory(Path.Combine(Folder, "bin")).FullName;
-            File.Copy("/bin/sleep", Path.Combine(Folder, Name));
-            File.WriteAllText(Path.Combine(bin, Name), $"#!/bin/sh\necho $$ >> {Folder}/starts\nexec {Folder}/{Name} \"$@\"\n");
+            new CSharpCodeProvider().CompileAssemblyFromSource(new CompilerParameters { GenerateExecutable = true, OutputAssembly = Path.Combine(Folder, Name + ".exe") },
+                "class P { static void Main() { System.Threading.Thread.Sleep(600000); } }");
+            File.WriteAllText(Path.Combine(bin, Name), $"#!/bin/sh\necho $$ >> {Folder}/starts\nexec mono {Folder}/{Name}.exe \"$@\"\n");
             Chmod(Path.Combine(bin, Name));
-            Chmod(Path.Combine(Folder, Name));
 
             var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Third.Service.SmartSensor.exe");
             File.Copy(exe, Path.Combine(Folder, Path.GetFileName(exe)));
@@ -96,9 +99,10 @@ namespace Cytaria.Tests.Watchdog
 
         public void Dispose()
         {
-            foreach (var process in Process.GetProcessesByName(Name).Append(_watchdog).Where(p => !p.HasExited))
+            Start("kill", "-9 " + string.Join(" ", Starts)).WaitForExit();
+            if (!_watchdog.HasExited)
             {
-                process.Kill();
+                _watchdog.Kill();
             }
             Directory.Delete(Folder, true);
         }

@@ -14,7 +14,6 @@ using Third.Config;
 using static Third.Config.System.WatchdogTimer;
 using Timer = System.Timers.Timer;
 using DateTime = System.DateTime;
-using ExternalCommand = Third.Common.ExternalCommand;
 
 namespace Third.Service.SmartSensor
 {
@@ -158,7 +157,7 @@ namespace Third.Service.SmartSensor
             {
                 sw.Start();
 
-                var processes = Process.GetProcessesByName(ApplicationName);
+                var processes = MonoProcess.GetProcessesByName(ApplicationName);
                 if (!processes.Any())
                 {
                     return false;
@@ -228,7 +227,7 @@ namespace Third.Service.SmartSensor
                 Logger.Event.Error($"cannot create dump file for {ApplicationName}");
             // Every process with the name is killed. Only RestartOnlyApplication starts it again
             // here.
-            foreach (var process in Process.GetProcessesByName(ApplicationName))
+            foreach (var process in MonoProcess.GetProcessesByName(ApplicationName))
             {
                 Logger.Event.Warn($"ApplicationSensor: kill {ApplicationName} process");
                 process.Kill();
@@ -255,7 +254,9 @@ namespace Third.Service.SmartSensor
         private void RestartApplication()
         {
             Logger.Event.Info($"ApplicationSensor: start {ApplicationName}");
-            ExternalCommand.Run(ApplicationName, ApplicationArgs, Encoding.UTF8, null, 1);
+            // Started with this process's output, not through ExternalCommand: its pipes are left
+            // unread after 1 ms, and under Mono (unlike Windows) the program's writes to them throw.
+            Process.Start(new ProcessStartInfo(ApplicationName, ApplicationArgs) { UseShellExecute = false }).Dispose();
         }
 
         ~ApplicationSensor()
@@ -279,7 +280,7 @@ namespace Third.Service.SmartSensor
 
             try
             {
-                var processes = Process.GetProcessesByName(ApplicationName);
+                var processes = MonoProcess.GetProcessesByName(ApplicationName);
                 if (!processes.Any())
                 {
                     // The first tick with no process only starts the stopwatch. The event fires on
@@ -393,7 +394,7 @@ namespace Third.Service.SmartSensor
         internal bool IsApplicationResponding()
         {
             // Only the first process is checked. No process yields default(bool), which is false.
-            return Process.GetProcessesByName(ApplicationName).Select(IsApplicationResponding).FirstOrDefault();
+            return MonoProcess.GetProcessesByName(ApplicationName).Select(IsApplicationResponding).FirstOrDefault();
         }
 
         /// <summary>

@@ -92,7 +92,7 @@ namespace Third.Service.SmartSensor
             this.btnWait.Text = "Wait";
             // Centres the dialog on the screen holding the first process's main window. With no
             // process, the existing position is kept.
-            var processes = Process.GetProcessesByName(_applicationName);
+            var processes = MonoProcess.GetProcessesByName(_applicationName);
             for (var i = 0; i < processes.Length; ++i)
             {
                 var screen = Screen.FromHandle(processes[i].MainWindowHandle);
