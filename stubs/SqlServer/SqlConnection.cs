@@ -1,5 +1,7 @@
 // Stand-in for SQL Server (Express) and its ADO.NET client (System.Data.SqlClient.SqlConnection),
-// which do not run on this machine. The server is a folder (the connection string's Data Source);
+// which do not run on this machine. The server is a folder (the connection string's Data Source;
+// the product's local instance .\SQLEXPRESS, which the updater's scripts name, is the folder the
+// shipped settings give the program, %HOME%/Cytaria/Data/Database);
 // each catalog (Initial Catalog) is a SQLite file <catalog>.db in it, reached through Mono's own
 // Mono.Data.Sqlite. The catalog "master" (or none) is the server itself: CREATE/DROP/BACKUP/RESTORE
 // DATABASE, sysprocesses and kill run there. The T-SQL that LINQ to SQL and the code send is
@@ -86,7 +88,7 @@ namespace Stubs.SqlServer
 
         internal string ServerFolder
         {
-            get { return Path.GetFullPath(string.IsNullOrEmpty(_dataSource) ? "." : _dataSource); }
+            get { return Path.GetFullPath(string.IsNullOrEmpty(_dataSource) ? "." : _dataSource.Equals(@".\SQLEXPRESS", StringComparison.OrdinalIgnoreCase) ? Environment.ExpandEnvironmentVariables("%HOME%/Cytaria/Data/Database") : _dataSource); }
         }
 
         internal SqliteConnection Inner

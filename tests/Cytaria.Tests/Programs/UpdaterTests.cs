@@ -1,7 +1,12 @@
+using System;
 using System.Collections;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Xml.Linq;
+using System.Xml.XPath;
 using System.Xml.Serialization;
+using Cytaria.Contents;
 using SysaTix;
 using Xunit;
 
@@ -17,6 +22,35 @@ namespace Cytaria.Tests.Programs
             Assert.Equal(new[] { "/silent", "/shutdown_delay", "/other", "/last" }, args.Keys);
             Assert.Equal("30", args["/shutdown_delay"]);
             Assert.Equal(string.Empty, args["/other"]);
+        }
+
+        /// <summary>
+        /// An update's SQL script, run as the updater runs it (sqlcmd on the local instance
+        /// .\sqlexpress), changes the database the program opens with its shipped settings.
+        /// </summary>
+        [Fact]
+        public void DatabaseScriptReachesTheProgramsDatabase()
+        {
+            var home = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            var source = XDocument.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "default.xml")).XPathSelectElement("//Group[@Name='Static']/Group[@Name='Database']/Item[@Key='Source']");
+            var connection = $"Data Source={source.Attribute("Value").Value.Replace("%HOME%", home)};Initial Catalog=Cytaria";
+            using (var context = new KTDataContext(connection))
+            {
+                context.CreateDatabase();
+                context.KT_Version.InsertOnSubmit(new KT_Version { Timestamp = DateTime.Now, VersionStr = "3.5.2" });
+                context.SubmitChanges();
+            }
+            File.WriteAllText(Path.Combine(home, "update.sql"), "USE Cytaria\nGO\nUPDATE KT_Version SET VersionStr = '3.6.0'\nGO\n");
+            var sqlcmd = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/sqlcmd/sqlcmd"));
+            var info = new ProcessStartInfo(sqlcmd, $"-E -S .\\sqlexpress -i \"{home}/update.sql\"") { UseShellExecute = false };
+            info.EnvironmentVariables["HOME"] = home;
+            Process.Start(info).WaitForExit();
+
+            using (var context = new KTDataContext(connection))
+            {
+                Assert.Equal("3.6.0", context.KT_Version.Single().VersionStr);
+            }
+            Directory.Delete(home, true);
         }
 
         [Fact]
