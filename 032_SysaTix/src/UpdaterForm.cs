@@ -743,6 +743,12 @@ namespace SysaTix
                             }
                         }
 
+                        // Windows finds the file in the working directory; Mono only in its own.
+                        if (File.Exists(Path.Combine(extCmdProcInfo.WorkingDirectory, extCmdProcInfo.FileName)))
+                        {
+                            extCmdProcInfo.FileName = Path.Combine(extCmdProcInfo.WorkingDirectory, extCmdProcInfo.FileName);
+                        }
+
                         // start cmd
                         WriteLog(dgSetText, "...Cmd:" + extCmdProcInfo.FileName + " " + extCmdProcInfo.Arguments);
                         ShowBottomOfListBox();
