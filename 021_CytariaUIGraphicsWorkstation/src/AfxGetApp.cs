@@ -630,14 +630,14 @@ namespace Cytaria.UI.Graphics.Workstation
 
             public static bool CanLoadCurrentChannel(Material material)
             {
-                return CanLoadChannel(GetChannelDevice(CurrentChannel), material);
+                return CanLoadChannel(GetChannelDevice(CurrentChannel), material, false);
             }
 
             public static bool CanLoadChannel(Cytaria.UI.Base.DeviceBase device, int materialID)
             {
                 Material material = AfxGetApp.Database.GetMaterial(materialID);
 
-                return CanLoadChannel(device, material);
+                return CanLoadChannel(device, material, false);
             }
         }
     }

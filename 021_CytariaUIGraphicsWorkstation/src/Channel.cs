@@ -34,7 +34,7 @@ namespace Cytaria.UI.Graphics.Workstation
 			/// <param name="isShowMessage"></param>
 			/// <param name="isInsertEventToPlaylistCheck"></param>
 			/// <returns></returns>
-			public static bool CanLoadChannel(DeviceBase device, Material material, bool isShowMessage = true, bool isInsertEventToPlaylistCheck = false)
+			public static bool CanLoadChannel(DeviceBase device, Material material, bool isShowMessage, bool isInsertEventToPlaylistCheck = false)
 			{
 				// A null material has nothing to check, so it counts as loadable.
 				if (material == null)

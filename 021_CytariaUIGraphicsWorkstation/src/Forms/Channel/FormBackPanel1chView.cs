@@ -48,6 +48,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
                     form.ShowBottomEditingArea(true, CalcPreviewHeight());
                 }
 
+                form.Show();
                 form.BringToFront();
             }
             else if (ch.IsPlayerChannel())
@@ -59,6 +60,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
                     form.ShowBottomEditingArea(true, CalcPreviewHeight());
                 }
 
+                form.Show();
                 form.BringToFront();
             }
         }

@@ -50,6 +50,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
                     cynodorBack3chMain.Controls.Add(form);
                 }
                 form.ShowBottomEditingArea(false, -1);
+                form.Show();
                 form.BringToFront();
             }
             else if (ch.IsPlayerChannel())
@@ -61,6 +62,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
                     cynodorBack3chMain.Controls.Add(form);
                 }
                 form.ShowBottomEditingArea(false, -1);
+                form.Show();
                 form.BringToFront();
             }
         }
