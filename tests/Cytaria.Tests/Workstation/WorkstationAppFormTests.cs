@@ -1,26 +1,104 @@
+using System;
+using System.Linq;
 using System.Windows.Forms;
+using Cytaria.Tests.UI;
+using Cytaria.UI.Graphics.Workstation;
 using Cytaria.UI.Graphics.Workstation.Forms;
+using ObmeZo;
+using Third.Common.Application;
 using Xunit;
 
 namespace Cytaria.Tests.Workstation
 {
     /// <summary>
-    /// The operator window opens and closes (under Xvfb).
+    /// The operator window on the channels of this machine (R1 and P1, under Xvfb).
     /// </summary>
-    [Collection("WinForms")]
+    [Collection("Channels")]
     public sealed class WorkstationAppFormTests
     {
+        private readonly ChannelFixture _channels;
+
+        public WorkstationAppFormTests(ChannelFixture channels)
+        {
+            _channels = channels;
+        }
+
         [Fact]
         public void OperatorWindowOpensAndCloses()
         {
-            using (var form = new WorkstationAppForm())
+            _channels.OnUi(() =>
             {
-                form.Show();
-                System.Windows.Forms.Application.DoEvents();
-                Assert.True(form.Visible);
-                form.Close();
-                System.Windows.Forms.Application.DoEvents();
-            }
+                using (var form = new WorkstationAppForm())
+                {
+                    form.Show();
+                    System.Windows.Forms.Application.DoEvents();
+                    Assert.True(form.Visible);
+                    form.Close();
+                    System.Windows.Forms.Application.DoEvents();
+                }
+            });
+        }
+
+        [Fact]
+        public void TheSelectedChannelsPanelIsShownInTheMainArea()
+        {
+            _channels.OnUi(() =>
+            {
+                using (var form = new WorkstationAppForm())
+                {
+                    form.Show();
+                    System.Windows.Forms.Application.DoEvents();
+                    form.FormMain.SelectChannel(ChannelType.P1);
+                    Assert.True(form.FormMain.GetPlayerForm(ChannelType.P1).Visible);
+                    form.FormMain.SelectChannel(ChannelType.R1);
+                    Assert.True(form.FormMain.GetRecorderForm(ChannelType.R1).Visible);
+                    form.Close();
+                }
+            });
+        }
+
+        /// <summary>
+        /// The bin's thumbnails ask whether a clip loads on the current channel (R1: it never
+        /// does) while they draw: the answer comes without a message box.
+        /// </summary>
+        [Fact]
+        public void TheDrawingCheckOfAClipShowsNoMessage()
+        {
+            var clip = RecordClip("ws-drawcheck");
+            _channels.OnUi(() =>
+            {
+                using (var form = new WorkstationAppForm())
+                {
+                    form.Show();
+                    form.FormMain.SelectChannel(ChannelType.R1);
+                    var shown = false;
+                    // A message box is modal: a timer closes any that comes up.
+                    var timer = new Timer { Interval = 200 };
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (var dialog in System.Windows.Forms.Application.OpenForms.OfType<CynodorMessageDialogWindow>().ToList())
+                        {
+                            shown = true;
+                            dialog.DialogResult = DialogResult.OK;
+                        }
+                    };
+                    timer.Start();
+                    Assert.False(AfxGetApp.Channel.CanLoadCurrentChannel(clip));
+                    timer.Stop();
+                    Assert.False(shown);
+                    form.Close();
+                }
+            });
+        }
+
+        private Cytaria.Contents.Database.Clip RecordClip(string name)
+        {
+            var r1 = Cytaria.UI.Manager.Instance.GetRecorder(ChannelType.R1);
+            r1.RecControl = new Cytaria.UI.Record.RecordControlLength(ChannelType.R1, name, r1.NewTimeCode(10));
+            Assert.True(r1.Start(_channels.Bin, r1.RecControl), ChannelFixture.LogTail());
+            Cytaria.Contents.Database.Clip clip = null;
+            ChannelFixture.WaitFor(() => r1.Status.IsStop && (clip = Cytaria.Contents.Manager.Instance.Clip.Data().FirstOrDefault(c => c.MaterialName == name)) != null && !clip.IsRecording(), "the recorded clip");
+            return clip;
         }
     }
 }
