@@ -52,6 +52,8 @@ var rules = new[] {
     new[] { @"ThresholdMByte$", "1024" },
     new[] { @"^Static/NetworkThresholdMbps$", "100" },
     new[] { @"^Static/FrontPanel/KeyHoldThreshold$", "0.5" },
+    new[] { @"^GPI/Output/(\d+)/TriggerName$", "Output $1" },
+    new[] { @"^VDCP/IpPort$", "3812" },
     new[] { @"^Property/Version/Major$", "3" },
     new[] { @"^Property/Version/Minor$", "5" },
     new[] { @"^Property/Version/Revision$", "2" },

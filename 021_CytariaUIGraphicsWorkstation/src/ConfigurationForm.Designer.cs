@@ -40,7 +40,7 @@ namespace Cytaria.UI.Graphics.Workstation
             this.treeConfigWrap.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left)));
             this.treeConfigWrap.Location = new System.Drawing.Point(12, 12);
             this.treeConfigWrap.Name = "treeConfigWrap";
-            this.treeConfigWrap.Size = new System.Drawing.Size(220, 395);
+            this.treeConfigWrap.Size = new System.Drawing.Size(220, 505);
             this.treeConfigWrap.SkinGetMode = ObmeZo.SkinGetType.PropertySetting;
             this.treeConfigWrap.TabIndex = 0;
             // 
@@ -50,13 +50,13 @@ namespace Cytaria.UI.Graphics.Workstation
             this.panelPage.BackColor = System.Drawing.Color.Transparent;
             this.panelPage.Location = new System.Drawing.Point(238, 12);
             this.panelPage.Name = "panelPage";
-            this.panelPage.Size = new System.Drawing.Size(500, 395);
+            this.panelPage.Size = new System.Drawing.Size(500, 505);
             this.panelPage.TabIndex = 1;
             // 
             // buttonOK
             // 
             this.buttonOK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.buttonOK.Location = new System.Drawing.Point(486, 419);
+            this.buttonOK.Location = new System.Drawing.Point(486, 529);
             this.buttonOK.Name = "buttonOK";
             this.buttonOK.Size = new System.Drawing.Size(80, 27);
             this.buttonOK.SkinGetMode = ObmeZo.SkinGetType.PropertySetting;
@@ -69,7 +69,7 @@ namespace Cytaria.UI.Graphics.Workstation
             // 
             this.buttonCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.buttonCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.buttonCancel.Location = new System.Drawing.Point(572, 419);
+            this.buttonCancel.Location = new System.Drawing.Point(572, 529);
             this.buttonCancel.Name = "buttonCancel";
             this.buttonCancel.Size = new System.Drawing.Size(80, 27);
             this.buttonCancel.SkinGetMode = ObmeZo.SkinGetType.PropertySetting;
@@ -81,7 +81,7 @@ namespace Cytaria.UI.Graphics.Workstation
             // buttonApply
             // 
             this.buttonApply.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.buttonApply.Location = new System.Drawing.Point(658, 419);
+            this.buttonApply.Location = new System.Drawing.Point(658, 529);
             this.buttonApply.Name = "buttonApply";
             this.buttonApply.Size = new System.Drawing.Size(80, 27);
             this.buttonApply.SkinGetMode = ObmeZo.SkinGetType.PropertySetting;
@@ -95,7 +95,7 @@ namespace Cytaria.UI.Graphics.Workstation
             this.AcceptButton = this.buttonOK;
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.CancelButton = this.buttonCancel;
-            this.ClientSize = new System.Drawing.Size(750, 458);
+            this.ClientSize = new System.Drawing.Size(750, 568);
             this.Controls.Add(this.treeConfigWrap);
             this.Controls.Add(this.panelPage);
             this.Controls.Add(this.buttonOK);

@@ -392,10 +392,14 @@ namespace Third.Config
         {
             switch (category)
             {
-                // Unknown and QuickTime ignore the codec string, because each maps to a single
-                // fixed value.
+                // Unknown, the HQX categories and QuickTime ignore the codec string, because each
+                // maps to a single fixed value.
                 case RecordFormatCategory.Unknown:
                     return RecordContainerCodec.Unknown;
+                case RecordFormatCategory.AviHqx:
+                    return RecordContainerCodec.AviHqx;
+                case RecordFormatCategory.MxfHqx:
+                    return RecordContainerCodec.MxfHqx;
                 case RecordFormatCategory.MxfXdcam:
                     {
                         CodecXdcam xdcamCodec;
