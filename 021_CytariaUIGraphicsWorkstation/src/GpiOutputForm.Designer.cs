@@ -106,7 +106,12 @@ namespace Cytaria.UI.Graphics.Workstation
 			this.tbTriggerName.TextBox.Text = curParam[currentPin].name;
 			this.radioActiveHigh.Checked = GpiParameter.IsActiveHigh(curParam[currentPin].active);
 			this.radioActiveLow.Checked = !this.radioActiveHigh.Checked;
-			this.comboTally.SelectedValue = curParam[currentPin].tally;
+			// Mono's SelectedValue refuses null, which selects nothing on Windows; a pin whose
+			// tally is not loaded yet leaves the list as it is.
+			if (curParam[currentPin].tally != null)
+			{
+				this.comboTally.SelectedValue = curParam[currentPin].tally;
+			}
 		}
 
 		public bool UpdateCurrent()

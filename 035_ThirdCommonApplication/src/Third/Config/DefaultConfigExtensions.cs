@@ -37,6 +37,13 @@ namespace Third.Config
         /// <exception cref="ArgumentOutOfRangeException">引数<paramref name="category"/>と<paramref name="codec"/>に対応する<see cref="ConvertVideoFormat"/>の値が存在しません。</exception>
         public static ConvertVideoFormat ToConvertVideoFormat(this ConvertFormatCategory category, string codec)
         {
+            // This version's formats: the one of the category whose alias names the codec.
+            var named = Enum.GetValues(typeof(ConvertVideoFormat)).Cast<ConvertVideoFormat>()
+                .Where(f => f.ToString().StartsWith(category.ToString()) && f.ToAlias().EndsWith("(" + codec + ")"));
+            if (named.Any())
+            {
+                return named.First();
+            }
             // Each case parses the codec string with the TryParse helper for that category and
             // then resolves the enum member by name. The MXF and MOV variants of DNxHD, DNxHR and
             // ProRes use separate parsers.
@@ -87,9 +94,12 @@ namespace Third.Config
                         }
                         return ToConvertVideoFormat(category, dnxhrCodec);
                     }
-                // CLIP has a single format, so the codec string is ignored and is not validated.
+                // CLIP and HQX have a single format each, so the codec string is ignored and is not
+                // validated.
                 case ConvertFormatCategory.CLIP_:
                     return ConvertVideoFormat.CLIP_MXF;
+                case ConvertFormatCategory.MxfHqx:
+                    return ConvertVideoFormat.MxfHqx;
                 case ConvertFormatCategory.MxfXavc:
                     {
                         CodecXavc xavcCodec;
@@ -259,6 +269,12 @@ namespace Third.Config
                 // CLIP_MXF returns an empty string because it has no codec alias, while any
                 // unlisted format throws.
                 default:
+                    // This version's formats name their codec in brackets: "MXF(XDCAM HD422)".
+                    var alias = format.ToAlias();
+                    if (alias.EndsWith(")"))
+                    {
+                        return alias.Substring(alias.IndexOf('(') + 1).TrimEnd(')');
+                    }
                     throw new ArgumentOutOfRangeException("format", format, null);
                 case ConvertVideoFormat.CLIP_MXF:
                     return string.Empty;
