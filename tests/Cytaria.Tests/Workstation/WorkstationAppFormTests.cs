@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Cytaria.Tests.UI;
 using Cytaria.UI.Graphics.Workstation;
@@ -87,6 +88,32 @@ namespace Cytaria.Tests.Workstation
                     timer.Stop();
                     Assert.False(shown);
                     form.Close();
+                }
+            });
+        }
+
+        /// <summary>
+        /// The settings dialog fills every page (the recorder, AVI export and GPI pages no longer
+        /// stop the load), so OK checks every page and closes; message boxes are answered Yes.
+        /// </summary>
+        [Fact]
+        public void TheSettingsDialogLoadsEveryPageAndClosesWithOk()
+        {
+            _channels.OnUi(() =>
+            {
+                using (var config = new ConfigurationForm())
+                {
+                    config.Show();
+                    var timer = new Timer { Interval = 200 };
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (var dialog in System.Windows.Forms.Application.OpenForms.OfType<CynodorMessageDialogWindow>().ToList())
+                            dialog.DialogResult = DialogResult.Yes;
+                    };
+                    timer.Start();
+                    typeof(ConfigurationForm).GetMethod("buttonOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(config, new object[] { null, EventArgs.Empty });
+                    timer.Stop();
+                    Assert.Equal(DialogResult.OK, config.DialogResult);
                 }
             });
         }
