@@ -197,6 +197,9 @@ namespace ObmeZo
                 // and the label, anchored on all four sides, follows. If the old text measures
                 // 300x14 and the new one 420x28, the form grows by 120x14.
                 Size += new Size((int)(newMessageSize.Width - prevMessageSize.Width), (int)(newMessageSize.Height - prevMessageSize.Height));
+                // Windows holds a form to its MinimumSize when Size is set, Mono does not: a short
+                // message would leave the label no width there.
+                Size = new Size(Math.Max(Size.Width, MinimumSize.Width), Math.Max(Size.Height, MinimumSize.Height));
             }
 
             // 横幅が足りなくノートパッドのメッセージで改行位置がおかしくなってしまう事があるので
