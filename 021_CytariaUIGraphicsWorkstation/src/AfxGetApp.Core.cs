@@ -267,7 +267,7 @@ namespace Cytaria.UI.Graphics.Workstation
 
             public static void ShowCustomizeKeyboardDialog()
             {
-                using (var form = new KeyboardShortcutCustomizeForm())
+                using (var form = new KeyboardShortcutCustomizeForm { CurrentTarget = KeyboardShortcutCustomizeForm.KeyboardShortcutTarget.General })
                 {
                     form.ShowDialog(Instance.AppForm);
                 }
