@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Cytaria.Tests.UI;
 using Cytaria.UI.Graphics.Workstation;
 using Cytaria.UI.Graphics.Workstation.Forms;
+using Cytaria.UI.Graphics.Workstation.Forms.Tool.Customize;
 using ObmeZo;
 using Third.Common.Application;
 using Xunit;
@@ -114,6 +115,36 @@ namespace Cytaria.Tests.Workstation
                     typeof(ConfigurationForm).GetMethod("buttonOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(config, new object[] { null, EventArgs.Empty });
                     timer.Stop();
                     Assert.Equal(DialogResult.OK, config.DialogResult);
+                }
+            });
+        }
+
+        /// <summary>
+        /// The keyboard screen opens with the commands of its first page listed.
+        /// </summary>
+        [Fact]
+        public void TheKeyboardScreenListsItsCommands()
+        {
+            _channels.OnUi(() =>
+            {
+                using (var form = new WorkstationAppForm())
+                {
+                    form.Show();
+                    var nodes = -1;
+                    var timer = new Timer { Interval = 500 };
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (var screen in System.Windows.Forms.Application.OpenForms.OfType<KeyboardShortcutCustomizeForm>().ToList())
+                        {
+                            nodes = ((CynodorTreeViewWrapCtrl)typeof(KeyboardShortcutCustomizeForm).GetField("treeViewCommandWrap_General", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).TreeView.Nodes.Count;
+                            screen.DialogResult = DialogResult.Cancel;
+                        }
+                    };
+                    timer.Start();
+                    AfxGetApp.KeyAndMouse.ShowCustomizeKeyboardDialog();
+                    timer.Stop();
+                    Assert.True(nodes > 0, "keyboard commands: " + nodes);
+                    form.Close();
                 }
             });
         }

@@ -171,8 +171,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.Customize
             };
             var commands = new List<FuncDescriptionItem> { new FuncDescriptionItem(string.Empty, string.Empty, target) };
             commands.AddRange(GetCommandItems(target));
-            // The combo binds to properties; the items carry their names in fields.
-            commandColumn.DataSource = commands.Select(x => new { x.FuncName, x.Description }).ToList();
+            commandColumn.DataSource = commands;
             grid.Columns.Add(commandColumn);
             foreach (var code in Operations)
             {
