@@ -95,7 +95,9 @@ namespace Cytaria.UI.Graphics.Workstation
 
             this.treeConfigWrap.TreeView.AfterSelect += (s, e) => ShowPage(e.Node?.Tag as ConfigPageBase);
             this.treeConfigWrap.TreeView.ExpandAll();
-            SelectNode(this.treeConfigWrap.TreeView.Nodes.Cast<TreeNode>().FirstOrDefault());
+            // Mono's ShowDialog disables every other form that has a window, pages included (Windows
+            // only the top-level ones): the first page gets its window once the dialog is up.
+            this.Shown += (s, e) => SelectNode(this.treeConfigWrap.TreeView.Nodes.Cast<TreeNode>().FirstOrDefault());
         }
 
         #region Pages and tree

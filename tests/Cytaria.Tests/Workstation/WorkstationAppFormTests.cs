@@ -149,6 +149,32 @@ namespace Cytaria.Tests.Workstation
             });
         }
 
+        /// <summary>
+        /// The page the settings dialog opens on takes input while the dialog is up (its I/O mode
+        /// Settings button is not disabled).
+        /// </summary>
+        [Fact]
+        public void TheSettingsDialogsFirstPageIsEnabled()
+        {
+            _channels.OnUi(() =>
+            {
+                using (var config = new ConfigurationForm())
+                {
+                    var enabled = false;
+                    var timer = new Timer { Interval = 500 };
+                    timer.Tick += (s, e) =>
+                    {
+                        timer.Stop();
+                        enabled = ((Control)typeof(ConfigurationForm).GetField("_genHwForm", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(config)).Enabled;
+                        config.Close();
+                    };
+                    timer.Start();
+                    config.ShowDialog();
+                    Assert.True(enabled);
+                }
+            });
+        }
+
         private Cytaria.Contents.Database.Clip RecordClip(string name)
         {
             var r1 = Cytaria.UI.Manager.Instance.GetRecorder(ChannelType.R1);
