@@ -37,6 +37,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // Hosted as a child control inside the channel view form, so ParentForm is what
             // resolves to FrontPanelChannelViewForm below.
             this.TopLevel = false;
+            this.FormBorderStyle = FormBorderStyle.None;
 
             // Each recorder channel gets one view. All views are docked to fill the same panel and
             // stack on each other, so visibility alone decides which one shows.
@@ -53,8 +54,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
             this.uiManager.EvalPlayouts(p =>
             {
                 var ch = p.Channel;
-                this.dicClipPlayer[ch] = new FrontPanel1chViewClipPlayerForm(ch, isWorkstationExist) { Dock = DockStyle.Fill };
-                this.dicPlaylistPlayer[ch] = new FrontPanel1chViewPlaylistPlayerForm(ch, isWorkstationExist) { Dock = DockStyle.Fill };
+                this.dicClipPlayer[ch] = new FrontPanel1chViewClipPlayerForm(ch, isWorkstationExist) { Dock = DockStyle.Fill, FormBorderStyle = FormBorderStyle.None };
+                this.dicPlaylistPlayer[ch] = new FrontPanel1chViewPlaylistPlayerForm(ch, isWorkstationExist) { Dock = DockStyle.Fill, FormBorderStyle = FormBorderStyle.None };
                 this.viewPanel.Controls.Add(this.dicClipPlayer[ch]);
                 this.viewPanel.Controls.Add(this.dicPlaylistPlayer[ch]);
             });

@@ -176,7 +176,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             this.btnTransfer.ButtonClicked += new System.EventHandler(this.btnTransfer_ButtonClicked);
             ChannelViewForm = new FrontPanelChannelViewForm(isWorkstationExist) { TopLevel = false };
             ChannelViewForm.SelectedChannelChanged += (sender, args) => UpdateHddRemain();
-            BinViewForm = new FrontPanelBinViewForm() { TopLevel = false };
+            BinViewForm = new FrontPanelBinViewForm() { TopLevel = false, FormBorderStyle = FormBorderStyle.None };
             TransferViewForm = new FrontPanelTransferViewForm() { TopLevel = false };
             ConfigForm = new FrontPanelConfigForm();
             formKeyboard = new FrontPanelKeyboardForm();

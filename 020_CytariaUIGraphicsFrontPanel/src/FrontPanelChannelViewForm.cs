@@ -98,15 +98,15 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 var location = new Point(0, row * ROW_HEIGHT + 5);
                 if (ch.IsRecorderChannel())
                 {
-                    var form = new FrontPanel3chViewRecorderForm(ch, this) { TopLevel = false, Location = location };
+                    var form = new FrontPanel3chViewRecorderForm(ch, this) { TopLevel = false, FormBorderStyle = FormBorderStyle.None, Location = location };
                     this.recorder3ch[ch] = form;
                     this.panel3ch.Controls.Add(form);
                     form.Show();
                 }
                 else if (ch.IsPlayerChannel())
                 {
-                    var clipForm = new FrontPanel3chViewClipPlayerForm(ch, this) { TopLevel = false, Location = location };
-                    var playlistForm = new FrontPanel3chViewPlaylistPlayerForm(ch, this) { TopLevel = false, Location = location, Visible = false };
+                    var clipForm = new FrontPanel3chViewClipPlayerForm(ch, this) { TopLevel = false, FormBorderStyle = FormBorderStyle.None, Location = location };
+                    var playlistForm = new FrontPanel3chViewPlaylistPlayerForm(ch, this) { TopLevel = false, FormBorderStyle = FormBorderStyle.None, Location = location, Visible = false };
                     this.clipPlayer3ch[ch] = clipForm;
                     this.playlistPlayer3ch[ch] = playlistForm;
                     this.panel3ch.Controls.Add(clipForm);
