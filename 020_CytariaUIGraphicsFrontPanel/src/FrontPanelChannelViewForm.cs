@@ -73,7 +73,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             this.panelTabs = new Panel { Dock = DockStyle.Left, Width = TAB_WIDTH };
             this.panel3ch = new Panel { Dock = DockStyle.Fill, Visible = false };
-            this.view1ch = new FrontPanel1chViewForm(isWorkstationExist) { Dock = DockStyle.Fill };
+            this.view1ch = new FrontPanel1chViewForm(isWorkstationExist) { Dock = DockStyle.Fill, Visible = true };
             this.Controls.Add(this.panel3ch);
             this.Controls.Add(this.view1ch);
             this.Controls.Add(this.panelTabs);
