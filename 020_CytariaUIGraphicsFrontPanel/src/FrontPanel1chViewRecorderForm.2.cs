@@ -922,5 +922,18 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 this.OnStatusChanged(sender, e);
             }
         }
+
+        /// <summary>Each frame update of the recorder rewrites the timecode display.</summary>
+        private void OnVideoUpdated_ThreadSafe(object sender, VideoUpdatedEventArgs e)
+        {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new Action(this.UpdateTextInfo));
+            }
+            else
+            {
+                this.UpdateTextInfo();
+            }
+        }
     }
 }

@@ -268,6 +268,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // Subscribes to the recorder that the manager returns for this channel at construction
             // time; uiRecorder is looked up again on every access.
             this.uiRecorder.StatusChanged += this.OnStatusChanged_ThreadSafe;
+            this.uiRecorder.VideoUpdated += this.OnVideoUpdated_ThreadSafe;
             #endregion
 
             #region BinEventHandler
