@@ -28,8 +28,12 @@ namespace Cytaria.UI.Graphics
         /// <summary>True until the start-up has created the windows.</summary>
         public bool IsInitializing { get; set; } = true;
 
-        /// <summary>The front panel screen ignores touches while locked.</summary>
-        public bool LockFrontPanelGUI { get; set; }
+        /// <summary>The front panel screen ignores touches while locked (the setting General/LockFrontPanelGUI).</summary>
+        public bool LockFrontPanelGUI
+        {
+            get { return Third.Config.General.LockFrontPanelGUI.TypeValue == ToggleState.On; }
+            set { Third.Config.General.LockFrontPanelGUI.SetValue(value ? ToggleState.On : ToggleState.Off); }
+        }
 
         /// <summary>The colours of the current skin.</summary>
         public CynodorCtrlColorTable ColorTable => CynodorCtrlManage.GetSkin().colorTable;
