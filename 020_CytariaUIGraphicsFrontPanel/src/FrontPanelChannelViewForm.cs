@@ -118,6 +118,20 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // The meters of every view follow the audio of their device.
             this.uiManager.EvalRecords(r => r.AudioUpdated += (s, e) => this.OnAudioUpdated(r.Channel, e.Levels));
             this.uiManager.EvalPlayouts(p => p.AudioUpdated += (s, e) => this.OnAudioUpdated(p.Channel, e.Levels));
+            // A load or an unload on a player refreshes the views showing it (their own status
+            // handlers only blank the time code on an unload).
+            this.uiManager.EvalPlayouts(p => p.StatusChanged += (s, e) => { if (e.Updated == UpdatedStatus.CurrentMaterial) this.OnMaterialChanged(p.Channel); });
+        }
+
+        private void OnMaterialChanged(ChannelType ch)
+        {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new Action(() => this.OnMaterialChanged(ch)));
+                return;
+            }
+            this.view1ch.UpdateInfo(ch);
+            this.Update3chView(ch);
         }
 
         /// <summary>Whether the 1ch view (BackDrawChannel.Ch1) or the 3ch view (Ch3) is shown.</summary>
