@@ -84,5 +84,38 @@ namespace Cytaria.Tests.FrontPanel
                 }
             });
         }
+
+        /// <summary>
+        /// Load to P1 in the bin view (the clip loads, the channel view shows P1): the clip player
+        /// takes the clip once P1 reports it, and the key I sets the in mark on it.
+        /// </summary>
+        [Fact]
+        public void TheClipPlayerMarksAClipLoadedFromTheBin()
+        {
+            EnterProgram();
+            var clip = new ChannelTests(_channels).RecordClip("front panel", 25);
+            var p1 = Cytaria.UI.Manager.Instance.GetPlayer(Third.Common.Application.ChannelType.P1);
+            _channels.OnUi(() =>
+            {
+                using (var form = new FrontPanelAppForm(false))
+                {
+                    form.Show();
+                    Touch(form, "btnBin");
+                    Assert.True(form.LoadContentToPlayer(p1, clip));
+                    form.SwitchToChannelView(BackDrawChannel.Main, p1.Channel);
+                    ChannelFixture.WaitFor(() => { System.Windows.Forms.Application.DoEvents(); return p1.Status.CurrentMaterial == clip; }, "the clip to load");
+                    System.Threading.Thread.Sleep(200);
+                    System.Windows.Forms.Application.DoEvents();
+
+                    var player = (FrontPanel1chViewClipPlayerForm)form.ChannelViewForm.SelectedChannelShortcut;
+                    Assert.Equal(clip.MaterialName, player.ClipName);
+                    var markIn = ((CynodorTextBoxWrapCtrl)player.Controls.Find("tbxMarkInTc", true).Single()).TextBox;
+                    var before = markIn.Text;
+                    FrontPanelShortcutHelper.OnKeyDown(Keys.I, false, false, false);
+                    Assert.NotEqual(before, markIn.Text);
+                    form.Close();
+                }
+            });
+        }
     }
 }

@@ -127,7 +127,7 @@ namespace Cytaria.Tests.UI
         private static Playout P1 => Manager.Instance.GetPlayer(ChannelType.P1);
 
         /// <summary>Records a clip of the given length on R1 and returns it once the recorder has stopped.</summary>
-        private Clip RecordClip(string name, long frames)
+        internal Clip RecordClip(string name, long frames)
         {
             var updated = new ManualResetEventSlim();
             EventHandler onUpdated = (s, e) => { if ((s as Clip)?.MaterialName == name) updated.Set(); };
