@@ -480,6 +480,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     {
                         fpTabCtrl1.TabInfo[i].Text = item.Text;
                         fpTabCtrl1.TabInfo[i].AutoWidth = true;
+                        item.FormBorderStyle = FormBorderStyle.None;
                         fpTabCtrl1.TabInfo[i].TabPage = item;
                         // Every assigned page is made visible. This is so a tab slot that was
                         // hidden for an earlier category does not stay hidden.

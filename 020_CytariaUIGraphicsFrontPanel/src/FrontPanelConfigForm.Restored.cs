@@ -83,7 +83,6 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 btn.FixedImageEdgeLeft = 7;
                 btn.FixedImageEdgeRight = 7;
                 btn.FixedImageEdgeTop = 8;
-                btn.Dock = DockStyle.Fill;
                 btn.Margin = new Padding(0, 1, 0, 1);
                 btn.Name = categoryNames[i];
                 btn.NormalButtonImageIndex = 0;
