@@ -127,7 +127,6 @@ namespace Cytaria.UI.Graphics.FrontPanel.Transfer
             this.btnSelectFolder.ButtonSize = new System.Drawing.Size(50, 39);
             this.btnSelectFolder.DisabledButtonImageIndex = 0;
             this.btnSelectFolder.DisabledTextColor = System.Drawing.Color.FromArgb(((int)(((byte)(110)))), ((int)(((byte)(110)))), ((int)(((byte)(110)))));
-            this.btnSelectFolder.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSelectFolder.FixedImageEdgeBottom = 11;
             this.btnSelectFolder.FixedImageEdgeLeft = 7;
             this.btnSelectFolder.FixedImageEdgeRight = 7;
