@@ -30,6 +30,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
             this.dataGridView.AllowUserToResizeRows = false;
             this.dataGridView.CellBorderStyle = System.Windows.Forms.DataGridViewCellBorderStyle.None;
             this.dataGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            // Anchored, not docked: the scroll bar handlers size the grid, and Mono re-docked it after each (Windows drops that nested layout).
             this.dataGridView.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.dataGridView.EnableHeadersVisualStyles = false;
             this.dataGridView.Location = new System.Drawing.Point(0, 0);

@@ -127,6 +127,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Transfer
             this.btnSelectFolder.ButtonSize = new System.Drawing.Size(50, 39);
             this.btnSelectFolder.DisabledButtonImageIndex = 0;
             this.btnSelectFolder.DisabledTextColor = System.Drawing.Color.FromArgb(((int)(((byte)(110)))), ((int)(((byte)(110)))), ((int)(((byte)(110)))));
+            // Not docked: the button sets its own size, and Mono re-docked it after each (Windows drops that nested layout).
             this.btnSelectFolder.FixedImageEdgeBottom = 11;
             this.btnSelectFolder.FixedImageEdgeLeft = 7;
             this.btnSelectFolder.FixedImageEdgeRight = 7;
