@@ -117,5 +117,35 @@ namespace Cytaria.Tests.FrontPanel
                 }
             });
         }
+
+        /// <summary>
+        /// The config view loads every page (as it does when it opens), and OK saves a value
+        /// changed on a page to current.xml.
+        /// </summary>
+        [Fact]
+        public void TheConfigViewOpensAndSavesAChangedSetting()
+        {
+            EnterProgram();
+            _channels.OnUi(() =>
+            {
+                // The default settings leave the GPI output names empty, which the GPI page refuses to save.
+                using (new Third.Config.ConfigTransaction())
+                    foreach (Cytaria.Config.Group group in Third.Config.GPI.Output.Group.Groups)
+                        group.FindItem("TriggerName").Value = "GPO " + group.Name;
+                using (var config = new FrontPanelConfigForm())
+                {
+                    Assert.True((bool)Invoke(config, "LoadConfig"));
+
+                    var hardware = (FrontPanelConfigGeneralHWInfoForm)config.GetType().GetField("_generalHwInfo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(config);
+                    hardware.InitVideoShift("12", "0");
+                    Invoke(config, "btnOK_Click", null, EventArgs.Empty);
+                    Assert.Equal("12", Third.Config.General.VideoHShift.Value);
+                    Assert.Contains("Key=\"VideoHShift\" Value=\"12\"", File.ReadAllText(Path.Combine(_channels.Folder, "current.xml")));
+                }
+            });
+        }
+
+        private static object Invoke(object target, string method, params object[] args) =>
+            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, args.Select(a => a?.GetType() ?? typeof(object)).ToArray(), null).Invoke(target, args);
     }
 }
