@@ -405,8 +405,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 input.InitVideoAspectList((Item)cfg.Video.Aspect.Item);
                 input.InitSDIQuadLink((Item)cfg.Video.SDIQuadLink.Item);
                 input.InitAudioInputType((RecordAudioInputType)cfg.Audio.InputType.TypeValue);
-                input.InitCaptureFormatCategory((RecordFormatCategory)cfg.Compression.RecordSetting.Category.TypeValue);
                 input.InitCaptureFormatCodecs(codecs);
+                input.InitCaptureFormatCategory((RecordFormatCategory)cfg.Compression.RecordSetting.Category.TypeValue);
                 input.InitCaptureFileFormat((RecordContainerCodec)cfg.Compression.Format.TypeValue);
                 input.InitAudioFormatList(SettingItems(containers, "Audio", "Format"));
                 input.InitCaptureBitrateList(SettingItems(containers, "Video", "BitrateClass").Concat(SettingItems(containers, "Video", "Bitrate")).ToArray());
