@@ -73,7 +73,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             this.panelTabs = new Panel { Dock = DockStyle.Left, Width = TAB_WIDTH };
             this.panel3ch = new Panel { Dock = DockStyle.Fill, Visible = false };
-            this.view1ch = new FrontPanel1chViewForm(isWorkstationExist) { Dock = DockStyle.Fill };
+            this.view1ch = new FrontPanel1chViewForm(isWorkstationExist) { Dock = DockStyle.Fill, Visible = true };
             this.Controls.Add(this.panel3ch);
             this.Controls.Add(this.view1ch);
             this.Controls.Add(this.panelTabs);
@@ -98,15 +98,15 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 var location = new Point(0, row * ROW_HEIGHT + 5);
                 if (ch.IsRecorderChannel())
                 {
-                    var form = new FrontPanel3chViewRecorderForm(ch, this) { TopLevel = false, Location = location };
+                    var form = new FrontPanel3chViewRecorderForm(ch, this) { TopLevel = false, FormBorderStyle = FormBorderStyle.None, Location = location };
                     this.recorder3ch[ch] = form;
                     this.panel3ch.Controls.Add(form);
                     form.Show();
                 }
                 else if (ch.IsPlayerChannel())
                 {
-                    var clipForm = new FrontPanel3chViewClipPlayerForm(ch, this) { TopLevel = false, Location = location };
-                    var playlistForm = new FrontPanel3chViewPlaylistPlayerForm(ch, this) { TopLevel = false, Location = location, Visible = false };
+                    var clipForm = new FrontPanel3chViewClipPlayerForm(ch, this) { TopLevel = false, FormBorderStyle = FormBorderStyle.None, Location = location };
+                    var playlistForm = new FrontPanel3chViewPlaylistPlayerForm(ch, this) { TopLevel = false, FormBorderStyle = FormBorderStyle.None, Location = location, Visible = false };
                     this.clipPlayer3ch[ch] = clipForm;
                     this.playlistPlayer3ch[ch] = playlistForm;
                     this.panel3ch.Controls.Add(clipForm);
@@ -118,6 +118,20 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // The meters of every view follow the audio of their device.
             this.uiManager.EvalRecords(r => r.AudioUpdated += (s, e) => this.OnAudioUpdated(r.Channel, e.Levels));
             this.uiManager.EvalPlayouts(p => p.AudioUpdated += (s, e) => this.OnAudioUpdated(p.Channel, e.Levels));
+            // A load or an unload on a player refreshes the views showing it (their own status
+            // handlers only blank the time code on an unload).
+            this.uiManager.EvalPlayouts(p => p.StatusChanged += (s, e) => { if (e.Updated == UpdatedStatus.CurrentMaterial) this.OnMaterialChanged(p.Channel); });
+        }
+
+        private void OnMaterialChanged(ChannelType ch)
+        {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new Action(() => this.OnMaterialChanged(ch)));
+                return;
+            }
+            this.view1ch.UpdateInfo(ch);
+            this.Update3chView(ch);
         }
 
         /// <summary>Whether the 1ch view (BackDrawChannel.Ch1) or the 3ch view (Ch3) is shown.</summary>

@@ -83,7 +83,6 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 btn.FixedImageEdgeLeft = 7;
                 btn.FixedImageEdgeRight = 7;
                 btn.FixedImageEdgeTop = 8;
-                btn.Dock = DockStyle.Fill;
                 btn.Margin = new Padding(0, 1, 0, 1);
                 btn.Name = categoryNames[i];
                 btn.NormalButtonImageIndex = 0;
@@ -300,7 +299,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 _transferAviInfo.InitTranscodeTypeCodecList(AviCodecItems);
                 var transcodeType = Third.Config.Transfer.Export.Avi.TranscodeType.TypeValue;
                 _transferAviInfo.InitTranscodeTypeCategoryList(GuiCommonRes.GetInstance().TransferAviTranscodeTypeCategory, transcodeType.ToConvertFormatCategory().ToAlias());
-                _transferAviInfo.SetTranscodeTypeCodec(transcodeType.ToConvertFormatCodecString());
+                // ToConvertFormatCodecString names the codec formats only (MXF_DNxHD_..., MOV_ProRes_...)
+                // and throws for the others (the default MXF(XDCAM HD422)), which have no codec to pick.
+                try { _transferAviInfo.SetTranscodeTypeCodec(transcodeType.ToConvertFormatCodecString()); }
+                catch (ArgumentOutOfRangeException) { }
                 _transferAviInfo.InitTranscodeTypeList(GuiCommonRes.GetInstance().GetTransferAviTranscodeTypes, Third.Config.Transfer.Export.Avi.TranscodeType.Value);
                 var formats = Enum.GetValues(typeof(ConvertVideoFormat)).Cast<ConvertVideoFormat>()
                     .Select(format => Tuple.Create(format, (object)format.GetConfigAccessor()))
@@ -403,8 +405,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 input.InitVideoAspectList((Item)cfg.Video.Aspect.Item);
                 input.InitSDIQuadLink((Item)cfg.Video.SDIQuadLink.Item);
                 input.InitAudioInputType((RecordAudioInputType)cfg.Audio.InputType.TypeValue);
-                input.InitCaptureFormatCategory((RecordFormatCategory)cfg.Compression.RecordSetting.Category.TypeValue);
                 input.InitCaptureFormatCodecs(codecs);
+                input.InitCaptureFormatCategory((RecordFormatCategory)cfg.Compression.RecordSetting.Category.TypeValue);
                 input.InitCaptureFileFormat((RecordContainerCodec)cfg.Compression.Format.TypeValue);
                 input.InitAudioFormatList(SettingItems(containers, "Audio", "Format"));
                 input.InitCaptureBitrateList(SettingItems(containers, "Video", "BitrateClass").Concat(SettingItems(containers, "Video", "Bitrate")).ToArray());

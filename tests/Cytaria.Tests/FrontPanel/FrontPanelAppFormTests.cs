@@ -84,5 +84,68 @@ namespace Cytaria.Tests.FrontPanel
                 }
             });
         }
+
+        /// <summary>
+        /// Load to P1 in the bin view (the clip loads, the channel view shows P1): the clip player
+        /// takes the clip once P1 reports it, and the key I sets the in mark on it.
+        /// </summary>
+        [Fact]
+        public void TheClipPlayerMarksAClipLoadedFromTheBin()
+        {
+            EnterProgram();
+            var clip = new ChannelTests(_channels).RecordClip("front panel", 25);
+            var p1 = Cytaria.UI.Manager.Instance.GetPlayer(Third.Common.Application.ChannelType.P1);
+            _channels.OnUi(() =>
+            {
+                using (var form = new FrontPanelAppForm(false))
+                {
+                    form.Show();
+                    Touch(form, "btnBin");
+                    Assert.True(form.LoadContentToPlayer(p1, clip));
+                    form.SwitchToChannelView(BackDrawChannel.Main, p1.Channel);
+                    ChannelFixture.WaitFor(() => { System.Windows.Forms.Application.DoEvents(); return p1.Status.CurrentMaterial == clip; }, "the clip to load");
+                    System.Threading.Thread.Sleep(200);
+                    System.Windows.Forms.Application.DoEvents();
+
+                    var player = (FrontPanel1chViewClipPlayerForm)form.ChannelViewForm.SelectedChannelShortcut;
+                    Assert.Equal(clip.MaterialName, player.ClipName);
+                    var markIn = ((CynodorTextBoxWrapCtrl)player.Controls.Find("tbxMarkInTc", true).Single()).TextBox;
+                    var before = markIn.Text;
+                    FrontPanelShortcutHelper.OnKeyDown(Keys.I, false, false, false);
+                    Assert.NotEqual(before, markIn.Text);
+                    form.Close();
+                }
+            });
+        }
+
+        /// <summary>
+        /// The config view loads every page (as it does when it opens), and OK saves a value
+        /// changed on a page to current.xml.
+        /// </summary>
+        [Fact]
+        public void TheConfigViewOpensAndSavesAChangedSetting()
+        {
+            EnterProgram();
+            _channels.OnUi(() =>
+            {
+                // The default settings leave the GPI output names empty, which the GPI page refuses to save.
+                using (new Third.Config.ConfigTransaction())
+                    foreach (Cytaria.Config.Group group in Third.Config.GPI.Output.Group.Groups)
+                        group.FindItem("TriggerName").Value = "GPO " + group.Name;
+                using (var config = new FrontPanelConfigForm())
+                {
+                    Assert.True((bool)Invoke(config, "LoadConfig"));
+
+                    var hardware = (FrontPanelConfigGeneralHWInfoForm)config.GetType().GetField("_generalHwInfo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(config);
+                    hardware.InitVideoShift("12", "0");
+                    Invoke(config, "btnOK_Click", null, EventArgs.Empty);
+                    Assert.Equal("12", Third.Config.General.VideoHShift.Value);
+                    Assert.Contains("Key=\"VideoHShift\" Value=\"12\"", File.ReadAllText(Path.Combine(_channels.Folder, "current.xml")));
+                }
+            });
+        }
+
+        private static object Invoke(object target, string method, params object[] args) =>
+            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, args.Select(a => a?.GetType() ?? typeof(object)).ToArray(), null).Invoke(target, args);
     }
 }
