@@ -299,10 +299,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 _transferAviInfo.InitTranscodeTypeCodecList(AviCodecItems);
                 var transcodeType = Third.Config.Transfer.Export.Avi.TranscodeType.TypeValue;
                 _transferAviInfo.InitTranscodeTypeCategoryList(GuiCommonRes.GetInstance().TransferAviTranscodeTypeCategory, transcodeType.ToConvertFormatCategory().ToAlias());
-                // ToConvertFormatCodecString names the codec formats only (MXF_DNxHD_..., MOV_ProRes_...)
-                // and throws for the others (the default MXF(XDCAM HD422)), which have no codec to pick.
-                try { _transferAviInfo.SetTranscodeTypeCodec(transcodeType.ToConvertFormatCodecString()); }
-                catch (ArgumentOutOfRangeException) { }
+                _transferAviInfo.SetTranscodeTypeCodec(transcodeType.ToConvertFormatCodecString());
                 _transferAviInfo.InitTranscodeTypeList(GuiCommonRes.GetInstance().GetTransferAviTranscodeTypes, Third.Config.Transfer.Export.Avi.TranscodeType.Value);
                 var formats = Enum.GetValues(typeof(ConvertVideoFormat)).Cast<ConvertVideoFormat>()
                     .Select(format => Tuple.Create(format, (object)format.GetConfigAccessor()))

@@ -82,7 +82,12 @@ namespace Cytaria.UI.Graphics.FrontPanel
             tbTriggerName.TextBox.Text = curParam[currentPin].name;
             radioActiveHigh.Checked = GpiParameter.IsActiveHigh(curParam[currentPin].active);
             radioActiveLow.Checked = !radioActiveHigh.Checked;
-            comboTally.SelectedValue = curParam[currentPin].tally;
+            // Mono's SelectedValue refuses null, which selects nothing on Windows; a pin whose
+            // tally is not loaded yet leaves the list as it is (as the workstation's GpiOutputForm).
+            if (curParam[currentPin].tally != null)
+            {
+                comboTally.SelectedValue = curParam[currentPin].tally;
+            }
         }
 
         public bool UpdateCurrent()
