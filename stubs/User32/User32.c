@@ -4,7 +4,9 @@
  * shortcuts), and GetDoubleClickTime, as the front panel's touch lists call it (020 FrontPanelCtrl:
  * the double-click time of this program's WinForms), and ShowWindow, SetWindowPos and FindWindowEx,
  * as the skinned controls call them on their own windows (027 ObmeZo.Win32Api: the tag box's popup
- * list, the combo box's edit child), done on the WinForms control of that handle. Windows would inject the keys into the system
+ * list, the combo box's edit child), done on the WinForms control of that handle, and the caret calls
+ * CreateCaret, ShowCaret, HideCaret, DestroyCaret with gdi32 DeleteObject of the caret bitmap, as
+ * the skinned text boxes call them (027 ObmeZo.Win32Api), done on the caret of this program's WinForms. Windows would inject the keys into the system
  * input stream; here they are posted to this program's own focused form: the focused window is
  * asked of the program's WinForms (XplatUI.GetFocus, through the embedding API of the Mono runtime that loaded this library) and
  * each key goes to it as an X key event. Built as libuser32.so, the name Mono probes for
@@ -304,4 +306,67 @@ void *FindWindowEx(void *hWnd, void *hwndChildAfter, const char *lpszClass, cons
 			return hwnd;
 	}
 	return NULL;
+}
+
+/* Of libgdiplus, which Mono's System.Drawing runs on: under Mono a bitmap handle of
+ * Bitmap.GetHbitmap is a GDI+ image (a copy of the bitmap) of that library. */
+extern int GdipGetImageWidth(void *image, uint32_t *width);
+extern int GdipGetImageHeight(void *image, uint32_t *height);
+extern int GdipDisposeImage(void *image);
+
+/* The window of the caret that CreateCaret made (Windows keeps one caret, as the program's
+ * WinForms do: XplatUI's), NULL when there is none. */
+static void *caret_window;
+
+/* Frees a bitmap of Bitmap.GetHbitmap (the GDI objects this program deletes); nonzero on success. */
+int DeleteObject(void *hObject)
+{
+	return hObject != NULL && GdipDisposeImage(hObject) == 0;
+}
+
+/* Makes the caret of hwnd, hidden, of the size of the bitmap hbm, or cx by cy for a solid (NULL) or
+ * grey (1) caret, in place of the caret there was; nonzero when hwnd is a window of this program. */
+int CreateCaret(void *hwnd, void *hbm, int cx, int cy)
+{
+	uint32_t width = cx, height = cy;
+
+	if (control_of(hwnd) == NULL)
+		return 0;
+	if (hbm != NULL && hbm != (void *)1)
+	{
+		GdipGetImageWidth(hbm, &width);
+		GdipGetImageHeight(hbm, &height);
+	}
+	call(forms_class("XplatUI"), "CreateCaret", 3, NULL, (void *[]) { &hwnd, &width, &height });
+	caret_window = hwnd;
+	return 1;
+}
+
+/* Shows (visible nonzero) or hides the caret when hwnd (or NULL) owns it; nonzero when it does. */
+static int caret_visible(void *hwnd, int32_t visible)
+{
+	if (caret_window == NULL || (hwnd != NULL && hwnd != caret_window))
+		return 0;
+	call(forms_class("XplatUI"), "CaretVisible", 2, NULL, (void *[]) { &caret_window, &visible });
+	return 1;
+}
+
+int ShowCaret(void *hWnd)
+{
+	return caret_visible(hWnd, 1);
+}
+
+int HideCaret(void *hWnd)
+{
+	return caret_visible(hWnd, 0);
+}
+
+/* Destroys the caret of CreateCaret; nonzero when there was one. */
+int DestroyCaret(void)
+{
+	if (caret_window == NULL)
+		return 0;
+	call(forms_class("XplatUI"), "DestroyCaret", 1, NULL, (void *[]) { &caret_window });
+	caret_window = NULL;
+	return 1;
 }
