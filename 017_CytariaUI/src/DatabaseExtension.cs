@@ -79,7 +79,7 @@ namespace Cytaria.UI
             switch (m)
             {
                 case Clip c:
-                    return (c.Media?.Info?.HasAlpha ?? false) || !string.IsNullOrEmpty(c.KeyFilePath);
+                    return (c.Media?.Info?.HasAlpha ?? false) || File.Exists(c.KeyFilePath);
                 case Playlist p:
                     return p.ContentList.Any(c => c.HasAlpha());
                 default:

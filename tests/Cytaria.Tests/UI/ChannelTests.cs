@@ -169,6 +169,8 @@ namespace Cytaria.Tests.UI
             // goes through stay in the file).
             Assert.InRange(clip.GetVideoLength(), 25L, 40L);
             Assert.True(File.Exists(clip.GetMediaFilePath()));
+            // A 24-bit recording has no alpha: its key file is only named, not there.
+            Assert.False(clip.HasAlpha());
 
             _f.OnUi(() => P1.Load(clip));
             ChannelFixture.WaitFor(() => P1.Status.CurrentMaterial == clip, "the clip to load");
