@@ -394,6 +394,7 @@ namespace Briteto.Engine
         private long _audioBytes;
         private bool _hasVideo;
         private bool _hasAudio;
+        private bool _topDown;
 
         internal AviMedia(string filePath)
             : base(filePath)
@@ -431,7 +432,7 @@ namespace Briteto.Engine
 
         public override FieldOrder VideoFieldOrder => FieldOrder.Progressive;
 
-        public override string VideoFormat => _hasVideo ? string.Format("{0}x{1}", _width, _height) : string.Empty;
+        public override string VideoFormat => _hasVideo ? _codec : string.Empty;
 
         public override Fraction VideoFrameRate => _scale > 0 ? new Fraction(_rate, _scale) : new Fraction(0, 1);
 
@@ -478,11 +479,11 @@ namespace Briteto.Engine
                 var data = bitmap.LockBits(new Rectangle(0, 0, _width, _height), ImageLockMode.WriteOnly, format);
                 try
                 {
-                    // DIB rows run from the bottom of the picture up.
+                    // DIB rows run from the bottom of the picture up (from the top down for a negative height).
                     for (var y = _height - 1; y >= 0; --y)
                     {
                         stream.Read(row, 0, stride);
-                        System.Runtime.InteropServices.Marshal.Copy(row, 0, data.Scan0 + (y * data.Stride), Math.Min(stride, data.Stride));
+                        System.Runtime.InteropServices.Marshal.Copy(row, 0, data.Scan0 + ((_topDown ? _height - 1 - y : y) * data.Stride), Math.Min(stride, data.Stride));
                     }
                 }
                 finally
@@ -543,7 +544,9 @@ namespace Briteto.Engine
                 {
                     reader.ReadUInt32();
                     _width = reader.ReadInt32();
-                    _height = Math.Abs(reader.ReadInt32());
+                    _height = reader.ReadInt32();
+                    _topDown = _height < 0;
+                    _height = Math.Abs(_height);
                     reader.ReadUInt16();
                     _bitCount = reader.ReadUInt16();
                     _compression = reader.ReadUInt32();
