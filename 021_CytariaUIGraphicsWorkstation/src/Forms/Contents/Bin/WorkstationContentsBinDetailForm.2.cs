@@ -794,6 +794,22 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 
         }
 
+        private void OpenCellContextMenu(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            DataGridView grid = (sender as ContextMenuStrip)?.SourceControl as DataGridView;
+            Point pt = grid == null ? Point.Empty : grid.PointToClient(Control.MousePosition);
+            DataGridView.HitTestInfo hit = grid?.HitTest(pt.X, pt.Y);
+            if (hit != null && hit.RowIndex >= 0 && hit.ColumnIndex >= 0)
+            {
+                ContextMenuStrip menu = grid[hit.ColumnIndex, hit.RowIndex].ContextMenuStrip ?? grid.Rows[hit.RowIndex].ContextMenuStrip;
+                if (menu != null)
+                {
+                    e.Cancel = true;
+                    menu.Show(grid, pt);
+                }
+            }
+        }
+
         void dataGridIconListCtrl_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             Logger.Operation.Info("WorkstationContentsBinDetailForm::dataGridIconListCtrl_CellMouseDoubleClick()");

@@ -297,6 +297,13 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
             // Mouse settings changes are routed here so the list can react to new mouse settings.
             AfxGetApp.KeyAndMouse.onMouseSettingChanged += OnKeyAndMouse_onMouseSettingChanged;
 
+            // Mono's DataGridView opens only the grid's own menu on a right-click, never the menu of
+            // the cell or row under the mouse as Windows does; the grid's menu gives way to it.
+            foreach (var menu in new[] { contextMenuClipUnselect, contextMenuRecycleClipUnselect, contextMenuBrowseClipUnselect })
+            {
+                menu.Opening += OpenCellContextMenu;
+            }
+
             // Double Click Timerì˜ Tick Handling
             _timerDoubleClick.Tick += OnDoubleClickTimer_Tick;
             // The timer stays stopped until a click starts it. A pending single click is only
