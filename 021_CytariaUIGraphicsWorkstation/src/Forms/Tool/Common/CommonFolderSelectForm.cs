@@ -36,8 +36,9 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.Common
             set { buttonNewFolder.Visible = value; }
         }
 
-        /// <summary>The folder chosen (the selected node's path).</summary>
-        public string SelectedPath => folderBrowseCtrl.SelectedPath;
+        /// <summary>The folder chosen (the selected node's path when OK was pressed: Mono clears the
+        /// tree's selection when the dialog closes).</summary>
+        public string SelectedPath { get; private set; }
 
         private void UpdateButtons()
         {
@@ -76,6 +77,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.Common
 
         private void buttonOK_Click(object sender, EventArgs e)
         {
+            SelectedPath = folderBrowseCtrl.SelectedPath;
             if (string.IsNullOrEmpty(SelectedPath))
                 return;
             DialogResult = DialogResult.OK;
