@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Windows.Forms;
 using Cytaria.UI.Graphics;
 using Cytaria.UI.Graphics.Customize.Mouse;
@@ -10,6 +11,7 @@ using Cytaria.UI.Graphics.Workstation;
 using Cytaria.UI.Graphics.Workstation.Controls;
 using Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin;
 using Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin.Extend;
+using Cytaria.UI.Graphics.Workstation.Forms.Contents.ImportExport;
 using Cytaria.UI.Graphics.Workstation.Forms.Tool.App;
 using Cytaria.UI.Graphics.Workstation.Forms.Tool.Common;
 using Cytaria.UI.Graphics.Workstation.Forms.Tool.Customize;
@@ -143,6 +145,33 @@ namespace Cytaria.Tests.Workstation
 
             Assert.Equal(Cytaria.Contents.Transfer.TransferMode.MxfXavc, AfxGetApp.Config.ToTransferMode(Third.Config.ConvertFormatCategory.MxfXavc));
             Assert.Equal(Cytaria.Contents.Transfer.TransferMode.MxfHqx, AfxGetApp.Config.ToTransferMode(Third.Config.ConvertFormatCategory.MxfHqx));
+        }
+
+        [Fact]
+        public void ExportTakesAFolderOfThisPlatform()
+        {
+            using (var form = new WorkstationContentsExportForm(new List<int>(), ExportType.Media))
+            {
+                const BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                ((ObmeZo.CynodorTextBoxWrapCtrl)form.GetType().GetField("textExportPathWrap", flags).GetValue(form)).TextBox.Text = _folder;
+                // A refusal ("Not set folder") is a modal message; it is closed and counted.
+                var refused = false;
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (var box in System.Windows.Forms.Application.OpenForms.OfType<ObmeZo.CynodorMessageDialogWindow>().ToList())
+                        {
+                            refused = true;
+                            box.Close();
+                        }
+                    };
+                    timer.Start();
+                    form.GetType().GetMethod("buttonStart_Click", flags).Invoke(form, new object[] { form, EventArgs.Empty });
+                }
+                Assert.False(refused);
+                Assert.Equal(_folder + "\\", form.ExportPath);
+            }
         }
 
         [Fact]

@@ -422,7 +422,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.ImportExport
                 exportDir = this.textExportPathWrap.TextBox.Text;
             }
 
-            if (exportDir.Length > 2 && exportDir[1] == ':')
+            // Mono: a rooted path of this platform starts at '/' and has no drive letter.
+            if ((exportDir.Length > 2 && exportDir[1] == ':') || (Path.DirectorySeparatorChar == '/' && exportDir.StartsWith("/")))
             {
                 // Check existence and NTFS
 
