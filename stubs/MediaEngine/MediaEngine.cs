@@ -4,8 +4,8 @@
 // available here. This stand-in reads what it can from real files: uncompressed AVI through its
 // RIFF headers (video and PCM audio streams, frames for thumbnails) and still images through
 // System.Drawing; it copies such files as the copy operation of the plug-in does. Every other
-// file opens as invalid media (no plug-in accepts it), and a render refuses as unsupported: no
-// encoder is here.
+// file opens as invalid media (no plug-in accepts it), and a render refuses as unsupported (no
+// encoder is here) unless it writes one whole medium to a local file of its own kind: a copy.
 namespace Briteto.Engine
 {
     using System;
@@ -732,6 +732,16 @@ namespace Briteto.Engine
 
         public bool Start()
         {
+            // One whole medium into a local file of its own kind, with no export parameters, is a
+            // copy of the medium's file; every other render needs an encoder, which is not here.
+            var media = _param.Collections.Count == 1 ? (_param.Collections[0] as Third.Core.MovieItem)?.Media as TrsMedia : null;
+            if (media != null && media.IsValid && ExportParameter == null && !_param.FilePath.Contains("://")
+                && string.Equals(Path.GetExtension(media.FilePath), Path.GetExtension(_param.FilePath), StringComparison.OrdinalIgnoreCase))
+            {
+                File.Copy(media.FilePath, _param.FilePath, true);
+                Updated?.Invoke(this, new RenderUpdateEventArgs(_param.Duration, _param.Duration));
+                return true;
+            }
             LastError = string.Format("unsupported: no {0} exporter on this machine ({1})", _param.Container, _param.FilePath);
             Updated?.Invoke(this, new RenderUpdateEventArgs(_param.Duration, 0));
             return false;
