@@ -158,6 +158,9 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 
         private void tabFolder_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // Clips move in and out of the recycle bin from the lists; its folders are read again.
+            if (CurrentTree == treeRecycle)
+                UpdateRecycleFolder();
             FireBinTabSelectChanged?.Invoke(this, new BinTabEventArgs { TabType = CurrentTabIndex });
         }
 
@@ -402,13 +405,16 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
             if (new CynodorMessageDialogWindow().Show(WorkstationResources.Str_BinFolderTopView_RemoveAllCheckCaption,
                     WorkstationResources.Str_BinFolderTopView_RecycleBinDelete_Caption, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
+            // The folder the list shows, taken before the emptied recycle folders leave the tree.
+            var shown = MakeFolderEventArgs(CurrentTree?.SelectedNode);
             using (new ScopedCursor(Cursors.WaitCursor))
             {
                 AfxGetApp.Database.EmptyRecycleBin();
             }
             UpdateRecycleFolder();
             UpdateBinFolder();
-            RaiseFolderSelect(CurrentTree, CurrentTree?.SelectedNode);
+            if (shown != null)
+                FireBinFolderSelectChanged?.Invoke(CurrentTree, shown);
         }
 
         /// <summary>Shows the Bin/Browse/Recycle/Search tabs as the GUI mode wants (every mode shows them all).</summary>
