@@ -5,7 +5,8 @@
 // RIFF headers (video and PCM audio streams, frames for thumbnails) and still images through
 // System.Drawing; it copies such files as the copy operation of the plug-in does. Every other
 // file opens as invalid media (no plug-in accepts it), and a render refuses as unsupported (no
-// encoder is here) unless it writes one whole medium to a local file of its own kind: a copy.
+// encoder is here) unless it writes one whole medium to a file of its own kind (local or on an
+// FTP server): a copy.
 namespace Briteto.Engine
 {
     using System;
@@ -732,13 +733,31 @@ namespace Briteto.Engine
 
         public bool Start()
         {
-            // One whole medium into a local file of its own kind, with no export parameters, is a
-            // copy of the medium's file; every other render needs an encoder, which is not here.
+            // One whole medium into a file of its own kind (local or on an FTP server), with no
+            // export parameters, is a copy of the medium's file; every other render needs an
+            // encoder, which is not here.
             var media = _param.Collections.Count == 1 ? (_param.Collections[0] as Third.Core.MovieItem)?.Media as TrsMedia : null;
-            if (media != null && media.IsValid && ExportParameter == null && !_param.FilePath.Contains("://")
+            if (media != null && media.IsValid && ExportParameter == null
                 && string.Equals(Path.GetExtension(media.FilePath), Path.GetExtension(_param.FilePath), StringComparison.OrdinalIgnoreCase))
             {
-                File.Copy(media.FilePath, _param.FilePath, true);
+                if (_param.FilePath.StartsWith("ftp://", StringComparison.OrdinalIgnoreCase))
+                {
+                    var uri = new Uri(_param.FilePath);
+                    var request = (System.Net.FtpWebRequest)System.Net.WebRequest.Create(uri);
+                    var user = uri.UserInfo.Split(new[] { ':' }, 2);
+                    request.Credentials = new System.Net.NetworkCredential(Uri.UnescapeDataString(user[0]), user.Length > 1 ? Uri.UnescapeDataString(user[1]) : string.Empty);
+                    request.Method = System.Net.WebRequestMethods.Ftp.UploadFile;
+                    using (var source = File.OpenRead(media.FilePath))
+                    using (var target = request.GetRequestStream())
+                    {
+                        source.CopyTo(target);
+                    }
+                    request.GetResponse().Dispose();
+                }
+                else
+                {
+                    File.Copy(media.FilePath, _param.FilePath, true);
+                }
                 Updated?.Invoke(this, new RenderUpdateEventArgs(_param.Duration, _param.Duration));
                 return true;
             }
