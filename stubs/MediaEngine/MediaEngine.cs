@@ -4,8 +4,9 @@
 // available here. This stand-in reads what it can from real files: uncompressed AVI through its
 // RIFF headers (video and PCM audio streams, frames for thumbnails) and still images through
 // System.Drawing; it copies such files as the copy operation of the plug-in does. Every other
-// file opens as invalid media (no plug-in accepts it), and a render refuses as unsupported: no
-// encoder is here.
+// file opens as invalid media (no plug-in accepts it), and a render refuses as unsupported (no
+// encoder is here) unless it writes one whole medium to a file of its own kind (local or on an
+// FTP server): a copy.
 namespace Briteto.Engine
 {
     using System;
@@ -394,6 +395,7 @@ namespace Briteto.Engine
         private long _audioBytes;
         private bool _hasVideo;
         private bool _hasAudio;
+        private bool _topDown;
 
         internal AviMedia(string filePath)
             : base(filePath)
@@ -431,7 +433,7 @@ namespace Briteto.Engine
 
         public override FieldOrder VideoFieldOrder => FieldOrder.Progressive;
 
-        public override string VideoFormat => _hasVideo ? string.Format("{0}x{1}", _width, _height) : string.Empty;
+        public override string VideoFormat => _hasVideo ? _codec : string.Empty;
 
         public override Fraction VideoFrameRate => _scale > 0 ? new Fraction(_rate, _scale) : new Fraction(0, 1);
 
@@ -478,11 +480,11 @@ namespace Briteto.Engine
                 var data = bitmap.LockBits(new Rectangle(0, 0, _width, _height), ImageLockMode.WriteOnly, format);
                 try
                 {
-                    // DIB rows run from the bottom of the picture up.
+                    // DIB rows run from the bottom of the picture up (from the top down for a negative height).
                     for (var y = _height - 1; y >= 0; --y)
                     {
                         stream.Read(row, 0, stride);
-                        System.Runtime.InteropServices.Marshal.Copy(row, 0, data.Scan0 + (y * data.Stride), Math.Min(stride, data.Stride));
+                        System.Runtime.InteropServices.Marshal.Copy(row, 0, data.Scan0 + ((_topDown ? _height - 1 - y : y) * data.Stride), Math.Min(stride, data.Stride));
                     }
                 }
                 finally
@@ -543,7 +545,9 @@ namespace Briteto.Engine
                 {
                     reader.ReadUInt32();
                     _width = reader.ReadInt32();
-                    _height = Math.Abs(reader.ReadInt32());
+                    _height = reader.ReadInt32();
+                    _topDown = _height < 0;
+                    _height = Math.Abs(_height);
                     reader.ReadUInt16();
                     _bitCount = reader.ReadUInt16();
                     _compression = reader.ReadUInt32();
@@ -729,6 +733,34 @@ namespace Briteto.Engine
 
         public bool Start()
         {
+            // One whole medium into a file of its own kind (local or on an FTP server), with no
+            // export parameters, is a copy of the medium's file; every other render needs an
+            // encoder, which is not here.
+            var media = _param.Collections.Count == 1 ? (_param.Collections[0] as Third.Core.MovieItem)?.Media as TrsMedia : null;
+            if (media != null && media.IsValid && ExportParameter == null
+                && string.Equals(Path.GetExtension(media.FilePath), Path.GetExtension(_param.FilePath), StringComparison.OrdinalIgnoreCase))
+            {
+                if (_param.FilePath.StartsWith("ftp://", StringComparison.OrdinalIgnoreCase))
+                {
+                    var uri = new Uri(_param.FilePath);
+                    var request = (System.Net.FtpWebRequest)System.Net.WebRequest.Create(uri);
+                    var user = uri.UserInfo.Split(new[] { ':' }, 2);
+                    request.Credentials = new System.Net.NetworkCredential(Uri.UnescapeDataString(user[0]), user.Length > 1 ? Uri.UnescapeDataString(user[1]) : string.Empty);
+                    request.Method = System.Net.WebRequestMethods.Ftp.UploadFile;
+                    using (var source = File.OpenRead(media.FilePath))
+                    using (var target = request.GetRequestStream())
+                    {
+                        source.CopyTo(target);
+                    }
+                    request.GetResponse().Dispose();
+                }
+                else
+                {
+                    File.Copy(media.FilePath, _param.FilePath, true);
+                }
+                Updated?.Invoke(this, new RenderUpdateEventArgs(_param.Duration, _param.Duration));
+                return true;
+            }
             LastError = string.Format("unsupported: no {0} exporter on this machine ({1})", _param.Container, _param.FilePath);
             Updated?.Invoke(this, new RenderUpdateEventArgs(_param.Duration, 0));
             return false;
