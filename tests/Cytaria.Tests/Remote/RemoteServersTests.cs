@@ -151,12 +151,12 @@ namespace Cytaria.Tests.Remote
                 Assert.Equal("1001", p1.Send("CRAT", "204vtr2"));
                 p1.Send("CMDS", "a014");
                 Assert.Equal("1001", r1.Send("CRAT", "204vtr1"));
-                var name = (string)Cytaria.UI.Remote.Util.HexString.ToNameFormat("recorded");
+                var name = (string)Cytaria.UI.Remote.Util.HexString.ToNameFormat("ampclip1");
                 Assert.Equal("1001", r1.Send("CMDS", "a802" + name));
                 Assert.Equal("1001", r1.Send("CMDS", "a41d00010000"));
                 Assert.Equal("1001", r1.Send("CMDS", "2002"));
                 var recorder = Manager.Instance.GetRecorder(ChannelType.R1);
-                ChannelFixture.WaitFor(() => recorder.Status.IsStop && Query.GetMaterial(Query.GetBin("Default").BinID, "recorded") is Clip clip && !clip.IsRecording(), "the clip to record");
+                ChannelFixture.WaitFor(() => recorder.Status.IsStop && Query.GetMaterial(Query.GetBin("Default").BinID, "ampclip1") is Clip clip && !clip.IsRecording(), "the clip to record");
 
                 Assert.Contains(name, p1.Send("CMDS", "a012"));
                 var list = p1.Send("CMDS", "a014");
