@@ -87,7 +87,7 @@ namespace Cytaria.UI
 
                 dynamic extConfig = targetChannelType.GetConfigAccessor();
 
-                destinationMode = (RecordDestinationMode)extConfig.TypeValue.Mode.Destination;
+                destinationMode = (RecordDestinationMode)extConfig.Destination.Mode.TypeValue;
                 // External storage applies to recorder channels; other channels use the configured
                 // data drive (the other version let them use it too when file switching over IP,
                 // Static/SwitchingFileIp, was on; these settings have no such item).
@@ -96,7 +96,7 @@ namespace Cytaria.UI
                     return Third.Config.Static.DataDrive.Value;
                 }
 
-                int extId = extConfig.TypeValue.ExternalBinID;
+                int extId = extConfig.Destination.ExternalBinID.Item.ToInt32();
 
                 Cytaria.Contents.Database.Bin bin = Contents.Manager.Instance.Bin?.Get(extId);
                 if (bin == null || string.IsNullOrEmpty(bin.FolderPath))

@@ -59,6 +59,14 @@ namespace Cytaria.Tests.UI
             Assert.Equal(RecordStream.SDI_2, sdi.GetInputType(Third.Common.Application.ChannelType.R2).ToRecordStream());
             Assert.False("no such stream".TryParseAlias(out RecordStream _));
         }
+
+        [Fact]
+        public void RemainingRecordTimeComesFromTheDataDrive()
+        {
+            Assert.True(Utility.GetHddRemainTime(Third.Common.Application.ChannelType.P1, out var time, out _, out _, out _, out var info));
+            Assert.Equal(Third.Config.Static.DataDrive.Value, info.DataDrive);
+            Assert.True(time > TimeSpan.Zero);
+        }
     }
 
     /// <summary>The UI core on the channels the program makes (timed recording works on R1).</summary>
