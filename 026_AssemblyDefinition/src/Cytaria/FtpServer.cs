@@ -146,6 +146,7 @@ namespace Cytaria {
 				// restarted afterwards when it was on.
 				server = new FtpSvr();
 				string rootPath = Controller.Instance.GetItem("Static/Folder/Watch").Value;
+				System.IO.Directory.CreateDirectory(rootPath);
 				FtpSvr.UserNode nUser = server.AddUser(userName, password, rootPath);
 				// On failure the old credentials stay recorded and a server that had been enabled
 				// stays off.

@@ -22,7 +22,7 @@ namespace Cytaria.Tests.UIGraphics
 
         public FtpServerTests()
         {
-            Directory.CreateDirectory(_folder);
+            // No folder made here: the server makes its root as the watch folder does.
             Watch.SetValue(_folder);
             // The server hands stored files to the contents import, which runs while the content
             // database is open, as in the program.
