@@ -1,6 +1,6 @@
 // Stand-in for the capture/playout board and its device manager (IThdDeviceManager, ICHal,
-// ITalsadexHal parameters, GPI, preview windows): a simulated "Test I/O" board with one input
-// and one output device (plus a file-rendering plug-in), the formats it runs and a locked
+// ITalsadexHal parameters, GPI, preview windows): a simulated "Test I/O" board with three input
+// and three output devices (plus a file-rendering plug-in), the formats it runs and a locked
 // reference. Its transport (Transport.cs) and recorder (Capture.cs) run on timers.
 using System;
 using System.Collections.Generic;
@@ -156,7 +156,7 @@ namespace TestIo
 		internal const string BoardName = "Test I/O";
 		internal const string RendererName = "Test I/O Renderer";
 
-		private int m_opened;
+		private readonly int[] m_opened = new int[3];
 
 		internal Board()
 		{
@@ -187,9 +187,11 @@ namespace TestIo
 		/// <summary>The source the HDMI output shows (0-7).</summary>
 		internal uint HdmiOutputSource { get; set; }
 
+		/// <summary>One device per SDI connector (three inputs, three outputs), all named as the board; one renderer.</summary>
 		internal IEnumerable<string> GetDeviceNames(DeviceKind kind)
 		{
-			yield return kind == DeviceKind.PlugIn ? RendererName : BoardName;
+			for (int i = kind == DeviceKind.PlugIn ? 2 : 0; i < 3; i++)
+				yield return kind == DeviceKind.PlugIn ? RendererName : BoardName;
 		}
 
 		/// <summary>Opens a device by name; an unknown name gives null.</summary>
@@ -198,7 +200,7 @@ namespace TestIo
 			foreach (string deviceName in GetDeviceNames(kind))
 			{
 				if (deviceName == name)
-					return new BoardDevice(this, name, kind, System.Threading.Interlocked.Increment(ref m_opened) - 1);
+					return new BoardDevice(this, name, kind, System.Threading.Interlocked.Increment(ref m_opened[(int)kind]) - 1);
 			}
 			return null;
 		}

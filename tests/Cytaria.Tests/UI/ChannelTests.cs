@@ -24,7 +24,7 @@ namespace Cytaria.Tests.UI
 
     /// <summary>
     /// The channels of this machine started once on the Test I/O board: a settings store of its
-    /// own (the layout of one input and two outputs, of which the board has R1 and P1; media and
+    /// own (the layout of one input and two outputs, R1, P1 and P2; media and
     /// database in a temporary folder), the content
     /// database, and a UI thread that runs Manager.Initialize and the work channels hand to it.
     /// </summary>
@@ -153,11 +153,10 @@ namespace Cytaria.Tests.UI
             Assert.NotNull(P1);
             Assert.NotNull(R1);
             Assert.NotNull(Manager.Instance.DevEmu);
-            // The board's player and recorder play and record these channels; a channel the board
-            // has no terminal for (P2) is still made, on the emulation.
+            // The board's players and recorder play and record these channels.
             Assert.NotNull(UiEngine.Instance.GetContentPlayer(ChannelType.P1));
             Assert.NotNull(UiEngine.Instance.GetContentRecorder(ChannelType.R1));
-            Assert.Null(UiEngine.Instance.GetContentPlayer(ChannelType.P2));
+            Assert.NotNull(UiEngine.Instance.GetContentPlayer(ChannelType.P2));
             Assert.NotNull(Manager.Instance.GetPlayer(ChannelType.P2));
         }
 
