@@ -350,10 +350,11 @@ namespace Cytaria.UI
 
         public static void Exec(Action a)
         {
-            if (_form == null)
+            if (_form == null || !_form.IsHandleCreated)
             {
                 // Uses the last open form that is not the splash screen; with no forms open, a
-                // hidden form is created so Invoke has a window handle.
+                // hidden form is created so Invoke has a window handle. A form closed since it was
+                // taken (the windows are gone at the program's end) is taken again the same way.
                 if (System.Windows.Forms.Application.OpenForms.Count > 0)
                 {
                     foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms)

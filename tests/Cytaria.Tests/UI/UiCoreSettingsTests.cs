@@ -73,6 +73,36 @@ namespace Cytaria.Tests.UI
     [Collection("Channels")]
     public sealed class UiCoreChannelTests
     {
+        private readonly ChannelFixture _f;
+
+        public UiCoreChannelTests(ChannelFixture fixture)
+        {
+            _f = fixture;
+        }
+
+        /// <summary>
+        /// At the program's end the engine clears its channels through GuiTransaction.Exec after
+        /// the window it last ran on has closed.
+        /// </summary>
+        [Fact]
+        public void ExecRunsAfterTheFormItRanOnHasClosed()
+        {
+            var field = typeof(GuiTransaction).GetField("_form", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            var saved = field.GetValue(null);
+            _f.OnUi(() =>
+            {
+                var form = new System.Windows.Forms.Form { ShowInTaskbar = false };
+                form.Show();
+                // The form Exec took while it was open.
+                field.SetValue(null, form);
+                form.Close();
+            });
+            var ran = false;
+            GuiTransaction.Exec(() => ran = true);
+            field.SetValue(null, saved);
+            Assert.True(ran);
+        }
+
         [Fact]
         public void ScheduleIsCheckedBeforeItIsStored()
         {
