@@ -17,6 +17,8 @@ namespace Cytaria.UI
                 player.Dispose();
             foreach (var recorder in _recorders.Values)
                 recorder.Dispose();
+            // The contents' converters hold the engine too; it ends when both have let it go.
+            Cytaria.Contents.MediaManager.Instance?.Dispose();
             UiEngine.Instance.Terminate();
         }
     }
