@@ -52,6 +52,7 @@ namespace Cytaria.Tests.Workstation
                     System.Windows.Forms.Application.DoEvents();
                     form.FormMain.SelectChannel(ChannelType.P1);
                     Assert.True(form.FormMain.GetPlayerForm(ChannelType.P1).Visible);
+                    Assert.Equal(FormBorderStyle.None, form.FormMain.GetPlayerForm(ChannelType.P1).FormBorderStyle);
                     form.FormMain.SelectChannel(ChannelType.R1);
                     Assert.True(form.FormMain.GetRecorderForm(ChannelType.R1).Visible);
                     form.Close();

@@ -46,14 +46,14 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
             foreach (var records in allRecorders)
             {
                 var ch = records.Channel;
-                _recordForms[ch] = new Recorder.WorkstationRecorderMainForm(this, records) { TopLevel = false, Dock = DockStyle.Fill };
+                _recordForms[ch] = new Recorder.WorkstationRecorderMainForm(this, records) { TopLevel = false, Dock = DockStyle.Fill, FormBorderStyle = FormBorderStyle.None };
                 _recordForms[ch].Hide();
             }
             var allPlayers = Manager.Instance.GetAllPlayers();
             foreach (var players in allPlayers)
             {
                 var ch = players.Channel;
-                _playForms[ch] = new Player.WorkstationPlayerMainForm(this, players) { TopLevel = false, Dock = DockStyle.Fill };
+                _playForms[ch] = new Player.WorkstationPlayerMainForm(this, players) { TopLevel = false, Dock = DockStyle.Fill, FormBorderStyle = FormBorderStyle.None };
                 _playForms[ch].Hide();
             }
             UpdateTabDrawView();
@@ -654,6 +654,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel
             if (newMainForm != null)
             {
                 newMainForm.TopLevel = false;
+                newMainForm.FormBorderStyle = FormBorderStyle.None;
                 newMainForm.Margin = new Padding(0, 0, 0, 0);
                 newMainForm.Padding = new Padding(0, 0, 0, 0);
                 if (!tableLayoutPanelMain.Controls.Contains(newMainForm))

@@ -230,6 +230,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents
             if (showForm != null)
             {
                 showForm.TopLevel = false;
+                showForm.FormBorderStyle = FormBorderStyle.None;
                 if (!this.panelBottom.Controls.Contains(showForm))
                 {
                     this.panelBottom.Controls.Add(showForm);

@@ -482,6 +482,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                     }
                     editCurrentEventForm = m_editCurrentEventForm;
                     editCurrentEventForm.TopLevel = false;
+                    editCurrentEventForm.FormBorderStyle = FormBorderStyle.None;
 
                     if ( panelCurrentEvent.Controls.Contains( editCurrentEventForm ) == false )
                     {
@@ -521,6 +522,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 // A Form must have TopLevel off before it can be added as a child control; adding
                 // a top-level form throws.
                 editForm.TopLevel = false;
+                editForm.FormBorderStyle = FormBorderStyle.None;
 
                 if (parentPanel.Controls.Contains(editForm) == false)
                 {

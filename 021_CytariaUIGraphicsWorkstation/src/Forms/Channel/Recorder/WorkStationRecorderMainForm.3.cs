@@ -612,6 +612,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
                 // TopLevel must be false before an embedded Form is added to a panel's Controls.
                 // Windows Forms rejects adding a top-level form as a child control.
                 nextEditForm.TopLevel = false;
+                nextEditForm.FormBorderStyle = FormBorderStyle.None;
                 if (!addPanel.Controls.Contains(nextEditForm))
                 {
                     addPanel.Controls.Add(nextEditForm);
