@@ -96,8 +96,9 @@ namespace Cytaria.UI.Graphics.Workstation
             this.treeConfigWrap.TreeView.AfterSelect += (s, e) => ShowPage(e.Node?.Tag as ConfigPageBase);
             this.treeConfigWrap.TreeView.ExpandAll();
             // Mono's ShowDialog disables every other form that has a window, pages included (Windows
-            // only the top-level ones): the first page gets its window once the dialog is up.
-            this.Shown += (s, e) => SelectNode(this.treeConfigWrap.TreeView.Nodes.Cast<TreeNode>().FirstOrDefault());
+            // only the top-level ones): the first page gets its window once the dialog is up, a page
+            // chosen before it is enabled again.
+            this.Shown += (s, e) => { if (_currentPage != null) _currentPage.Enabled = true; else SelectNode(this.treeConfigWrap.TreeView.Nodes.Cast<TreeNode>().FirstOrDefault()); };
         }
 
         #region Pages and tree

@@ -151,8 +151,8 @@ namespace Cytaria.Tests.Workstation
         }
 
         /// <summary>
-        /// The page the settings dialog opens on takes input while the dialog is up (its I/O mode
-        /// Settings button is not disabled).
+        /// The page the settings dialog opens on (chosen before it shows, as the Config button does)
+        /// takes input while the dialog is up (its I/O mode Settings button is not disabled).
         /// </summary>
         [Fact]
         public void TheSettingsDialogsFirstPageIsEnabled()
@@ -170,6 +170,7 @@ namespace Cytaria.Tests.Workstation
                         config.Close();
                     };
                     timer.Start();
+                    config.SetCurrentFullPath(null, null);
                     config.ShowDialog();
                     Assert.True(enabled);
                 }
