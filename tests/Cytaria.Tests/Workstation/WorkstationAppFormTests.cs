@@ -177,6 +177,26 @@ namespace Cytaria.Tests.Workstation
             });
         }
 
+        /// <summary>
+        /// A checked radio button (the log level form's levels) is drawn unlike an unchecked one.
+        /// </summary>
+        [Fact]
+        public void ACheckedRadioButtonIsDrawnChecked()
+        {
+            _channels.OnUi(() =>
+            {
+                Func<bool, System.Drawing.Bitmap> draw = isChecked =>
+                {
+                    var bitmap = new System.Drawing.Bitmap(40, 24);
+                    new CynodorRadioButtonCtrl { Size = bitmap.Size, Checked = isChecked }.DrawToBitmap(bitmap, new System.Drawing.Rectangle(0, 0, 40, 24));
+                    return bitmap;
+                };
+                var on = draw(true);
+                var off = draw(false);
+                Assert.Contains(Enumerable.Range(0, 40 * 24), i => on.GetPixel(i % 40, i / 40) != off.GetPixel(i % 40, i / 40));
+            });
+        }
+
         private Cytaria.Contents.Database.Clip RecordClip(string name)
         {
             var r1 = Cytaria.UI.Manager.Instance.GetRecorder(ChannelType.R1);
