@@ -197,6 +197,30 @@ namespace Cytaria.Tests.Workstation
             });
         }
 
+        /// <summary>
+        /// The mouse screen opens on a profile, shows a chosen command by its description and
+        /// saves it to the running tables with Apply.
+        /// </summary>
+        [Fact]
+        public void TheMouseScreenSavesACommandOfItsProfile()
+        {
+            _channels.OnUi(() =>
+            {
+                using (var form = new WorkstationAppForm())
+                using (var screen = new MouseCustomizeForm())
+                {
+                    Func<string, object> field = name => typeof(MouseCustomizeForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+                    Assert.NotEmpty(((ComboBox)field("comboCustomName")).Items);
+                    var cell = ((DataGridView)field("gridContentslist")).Rows[1].Cells[2];
+                    var load = ((System.Collections.Generic.List<Cytaria.UI.Graphics.Customize.FuncDescriptionItem>)((DataGridViewComboBoxColumn)cell.OwningColumn).DataSource).First(x => x.FuncName == "MS_CL_Load_Item");
+                    cell.Value = load;
+                    Assert.Equal(load.Description, cell.FormattedValue);
+                    typeof(MouseCustomizeForm).GetMethod("ApplyMouseCustomize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
+                    Assert.Equal("MS_CL_Load_Item", AfxGetApp.KeyAndMouse.MouseCustom_Contentslist.GetMouseCustomItem(Cytaria.UI.Graphics.Customize.Mouse.MouseCodes.LeftDoubleClick)?.FuncName);
+                }
+            });
+        }
+
         private Cytaria.Contents.Database.Clip RecordClip(string name)
         {
             var r1 = Cytaria.UI.Manager.Instance.GetRecorder(ChannelType.R1);

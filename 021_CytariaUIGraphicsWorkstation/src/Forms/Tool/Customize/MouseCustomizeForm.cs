@@ -74,7 +74,9 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.Customize
             }
 
             m_manager.SettingPath = AfxGetApp.Config.GetCustomizeMouseFolder() ?? string.Empty;
-            EnsureDefaultFile(GetMouseDefaultXmlPath());
+            // As the keyboard screen does, a folder without profiles gets a "default" one.
+            if (EnsureDefaultFile(GetMouseDefaultXmlPath()) && m_manager.GetMouseCustomNameList().Count == 0)
+                File.Copy(GetMouseDefaultXmlPath(), MouseCustomSettingManager.StructShortcutFilePath(m_manager.SettingPath, "default"));
             UpdateComboNameList();
             buttonApply.Enabled = false;
         }
@@ -166,16 +168,16 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.Customize
             {
                 HeaderText = WorkstationResources.Str_Customize_MouseCustomizeForm_labelCommand,
                 AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill,
-                DisplayMember = "Description",
-                ValueMember = "FuncName",
             };
             var commands = new List<FuncDescriptionItem> { new FuncDescriptionItem(string.Empty, string.Empty, target) };
             commands.AddRange(GetCommandItems(target));
+            // The cells hold the commands themselves, shown by their descriptions (ToString): Mono's
+            // combo cell shows its value whatever the display member.
             commandColumn.DataSource = commands;
             grid.Columns.Add(commandColumn);
             foreach (var code in Operations)
             {
-                int index = grid.Rows.Add(GetOperationText(code), false, string.Empty);
+                int index = grid.Rows.Add(GetOperationText(code), false, commands[0]);
                 grid.Rows[index].Tag = code;
             }
             grid.CellValueChanged += (s, e) => OnEdited();
@@ -223,7 +225,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.Customize
                     {
                         var item = m_infos[i].GetMouseCustomItem((MouseCodes)row.Tag);
                         row.Cells[1].Value = item?.Enable ?? false;
-                        row.Cells[2].Value = item?.FuncName ?? string.Empty;
+                        row.Cells[2].Value = ((List<FuncDescriptionItem>)((DataGridViewComboBoxColumn)m_grids[i].Columns[2]).DataSource).FirstOrDefault(x => x.FuncName == (item?.FuncName ?? string.Empty));
                     }
                 }
             }
@@ -243,7 +245,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.Customize
                 infos[i].IsEnableMultiSelect = m_multiSelectChecks[i].Checked;
                 foreach (DataGridViewRow row in m_grids[i].Rows)
                 {
-                    var func = row.Cells[2].Value as string ?? string.Empty;
+                    var func = ((List<FuncDescriptionItem>)((DataGridViewComboBoxColumn)m_grids[i].Columns[2]).DataSource).FirstOrDefault(x => x.ToString() == row.Cells[2].Value?.ToString())?.FuncName ?? string.Empty;
                     bool enable = row.Cells[1].Value is bool b && b;
                     if (func.Length > 0)
                         infos[i].SetMouseCustomItem((MouseCodes)row.Tag, enable, func);
