@@ -200,6 +200,9 @@ namespace ObmeZo
                 // Windows holds a form to its MinimumSize when Size is set, Mono does not: a short
                 // message would leave the label no width there.
                 Size = new Size(Math.Max(Size.Width, MinimumSize.Width), Math.Max(Size.Height, MinimumSize.Height));
+                // Mono draws no line the label is too low for (the designer's 14 pixels, a line of
+                // its font 15 there).
+                labelMessage.Height = Math.Max(labelMessage.Height, (int)Math.Ceiling(newMessageSize.Height));
             }
 
             // 横幅が足りなくノートパッドのメッセージで改行位置がおかしくなってしまう事があるので

@@ -221,6 +221,28 @@ namespace Cytaria.Tests.Workstation
             });
         }
 
+        /// <summary>
+        /// A message box's label is high enough for a line of its message (else Mono draws none).
+        /// </summary>
+        [Fact]
+        public void AMessageBoxsLabelHoldsALineOfItsMessage()
+        {
+            _channels.OnUi(() =>
+            {
+                using (var box = new CynodorMessageDialogWindow())
+                {
+                    var label = (Label)typeof(CynodorMessageDialogWindow).GetField("labelMessage", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                    var height = 0;
+                    var timer = new Timer { Interval = 500 };
+                    timer.Tick += (s, e) => { timer.Stop(); height = label.Height; box.Close(); };
+                    timer.Start();
+                    box.Show("Play 1 out loaded: P1.", "Play 1 out loaded", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
+                    using (var g = label.CreateGraphics())
+                        Assert.True(height >= Math.Ceiling(g.MeasureString(label.Text, label.Font).Height), "label " + height);
+                }
+            });
+        }
+
         private Cytaria.Contents.Database.Clip RecordClip(string name)
         {
             var r1 = Cytaria.UI.Manager.Instance.GetRecorder(ChannelType.R1);
