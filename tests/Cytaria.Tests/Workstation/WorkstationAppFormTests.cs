@@ -52,6 +52,7 @@ namespace Cytaria.Tests.Workstation
                     System.Windows.Forms.Application.DoEvents();
                     form.FormMain.SelectChannel(ChannelType.P1);
                     Assert.True(form.FormMain.GetPlayerForm(ChannelType.P1).Visible);
+                    Assert.Equal(FormBorderStyle.None, form.FormMain.GetPlayerForm(ChannelType.P1).FormBorderStyle);
                     form.FormMain.SelectChannel(ChannelType.R1);
                     Assert.True(form.FormMain.GetRecorderForm(ChannelType.R1).Visible);
                     form.Close();
@@ -150,8 +151,8 @@ namespace Cytaria.Tests.Workstation
         }
 
         /// <summary>
-        /// The page the settings dialog opens on takes input while the dialog is up (its I/O mode
-        /// Settings button is not disabled).
+        /// The page the settings dialog opens on (chosen before it shows, as the Config button does)
+        /// takes input while the dialog is up (its I/O mode Settings button is not disabled).
         /// </summary>
         [Fact]
         public void TheSettingsDialogsFirstPageIsEnabled()
@@ -169,8 +170,75 @@ namespace Cytaria.Tests.Workstation
                         config.Close();
                     };
                     timer.Start();
+                    config.SetCurrentFullPath(null, null);
                     config.ShowDialog();
                     Assert.True(enabled);
+                }
+            });
+        }
+
+        /// <summary>
+        /// A checked radio button (the log level form's levels) is drawn unlike an unchecked one.
+        /// </summary>
+        [Fact]
+        public void ACheckedRadioButtonIsDrawnChecked()
+        {
+            _channels.OnUi(() =>
+            {
+                Func<bool, System.Drawing.Bitmap> draw = isChecked =>
+                {
+                    var bitmap = new System.Drawing.Bitmap(40, 24);
+                    new CynodorRadioButtonCtrl { Size = bitmap.Size, Checked = isChecked }.DrawToBitmap(bitmap, new System.Drawing.Rectangle(0, 0, 40, 24));
+                    return bitmap;
+                };
+                var on = draw(true);
+                var off = draw(false);
+                Assert.Contains(Enumerable.Range(0, 40 * 24), i => on.GetPixel(i % 40, i / 40) != off.GetPixel(i % 40, i / 40));
+            });
+        }
+
+        /// <summary>
+        /// The mouse screen opens on a profile, shows a chosen command by its description and
+        /// saves it to the running tables with Apply.
+        /// </summary>
+        [Fact]
+        public void TheMouseScreenSavesACommandOfItsProfile()
+        {
+            _channels.OnUi(() =>
+            {
+                using (var form = new WorkstationAppForm())
+                using (var screen = new MouseCustomizeForm())
+                {
+                    Func<string, object> field = name => typeof(MouseCustomizeForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+                    Assert.NotEmpty(((ComboBox)field("comboCustomName")).Items);
+                    var cell = ((DataGridView)field("gridContentslist")).Rows[1].Cells[2];
+                    var load = ((System.Collections.Generic.List<Cytaria.UI.Graphics.Customize.FuncDescriptionItem>)((DataGridViewComboBoxColumn)cell.OwningColumn).DataSource).First(x => x.FuncName == "MS_CL_Load_Item");
+                    cell.Value = load;
+                    Assert.Equal(load.Description, cell.FormattedValue);
+                    typeof(MouseCustomizeForm).GetMethod("ApplyMouseCustomize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
+                    Assert.Equal("MS_CL_Load_Item", AfxGetApp.KeyAndMouse.MouseCustom_Contentslist.GetMouseCustomItem(Cytaria.UI.Graphics.Customize.Mouse.MouseCodes.LeftDoubleClick)?.FuncName);
+                }
+            });
+        }
+
+        /// <summary>
+        /// A message box's label is high enough for a line of its message (else Mono draws none).
+        /// </summary>
+        [Fact]
+        public void AMessageBoxsLabelHoldsALineOfItsMessage()
+        {
+            _channels.OnUi(() =>
+            {
+                using (var box = new CynodorMessageDialogWindow())
+                {
+                    var label = (Label)typeof(CynodorMessageDialogWindow).GetField("labelMessage", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                    var height = 0;
+                    var timer = new Timer { Interval = 500 };
+                    timer.Tick += (s, e) => { timer.Stop(); height = label.Height; box.Close(); };
+                    timer.Start();
+                    box.Show("Play 1 out loaded: P1.", "Play 1 out loaded", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
+                    using (var g = label.CreateGraphics())
+                        Assert.True(height >= Math.Ceiling(g.MeasureString(label.Text, label.Font).Height), "label " + height);
                 }
             });
         }
