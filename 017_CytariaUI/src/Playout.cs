@@ -77,10 +77,10 @@ namespace Cytaria.UI
 		{
 			get
 			{
-				// One panel per calling module: the key is the module name of the caller one stack
-				// frame up, so each assembly that asks gets its own PlayoutPanel and keeps it on
-				// later calls.
-				var key = new StackFrame(1).GetMethod().Module.Name;
+				// One panel per calling module, kept on later calls. Every part is one assembly in
+				// this build: the caller's namespace down to its part (Cytaria.UI.Graphics.FrontPanel,
+				// .Workstation) stands for the module it came in.
+				var key = string.Join(".", new StackFrame(1).GetMethod().DeclaringType.Namespace.Split('.'), 0, 4);
 				if (!_panels.ContainsKey(key))
 				{
 					_panels[key] = new PlayoutPanel(this);

@@ -37,7 +37,9 @@ namespace Cytaria.UI
     {
       get
       {
-        var key = new System.Diagnostics.StackFrame(1).GetMethod().Module.Name;
+        // Every part is one assembly in this build: the caller's namespace down to its part
+        // (Cytaria.UI.Graphics.FrontPanel, .Workstation) stands for the module it came in.
+        var key = string.Join(".", new System.Diagnostics.StackFrame(1).GetMethod().DeclaringType.Namespace.Split('.'), 0, 4);
         if (!_panels.ContainsKey(key))
         {
           _panels[key] = new RecordPanel(this);
