@@ -114,6 +114,7 @@ namespace Cytaria.UI
 
             MonitorOutputSetting = new MonitorOutputSetting();
             RecordSchedule.Initialize(this);
+            RecSchedule.EnableSchedule = GetAllRecorders().Any(r => r?.ControlMode == Record.Mode.LiveSchedule);
             IsInitialized = true;
             UpdatePreviewCycle();
         }

@@ -110,6 +110,8 @@ namespace Cytaria.UI
                     Stop(ErrorCode.UserCancel);
                 _controlMode = value;
                 Config.ControlMode.Value = value.ToString();
+                // Timed recording runs while a recorder is in schedule mode.
+                RecSchedule.EnableSchedule = Manager.GetAllRecorders().Any(r => r?.ControlMode == Mode.LiveSchedule);
             }
         }
 

@@ -145,6 +145,22 @@ namespace Cytaria.Tests.UI
             return clip;
         }
 
+        /// <summary>A recorder put in schedule mode (the recorders' schedule views) switches timed recording on; back in Live, off.</summary>
+        [Fact]
+        public void ScheduleModeOfARecorderSwitchesTimedRecordingOn()
+        {
+            R1.ControlMode = Record.Mode.LiveSchedule;
+            try
+            {
+                Assert.True(RecSchedule.EnableSchedule);
+            }
+            finally
+            {
+                R1.ControlMode = Record.Mode.Live;
+            }
+            Assert.False(RecSchedule.EnableSchedule);
+        }
+
         [Fact]
         public void InitializeMakesTheChannelsOfTheLayoutOnTheBoard()
         {
