@@ -98,7 +98,8 @@ namespace Cytaria.Tests.UI
                 form.Close();
             });
             var ran = false;
-            GuiTransaction.Exec(() => ran = true);
+            // On the UI thread, as the program's end calls it.
+            _f.OnUi(() => GuiTransaction.Exec(() => ran = true));
             field.SetValue(null, saved);
             Assert.True(ran);
         }
