@@ -32,7 +32,7 @@ namespace Cytaria.UI
             ScheduleEvent.Appended += OnScheduleEventAppended;
         }
 
-        public RecSchedule() : this(new RecordSchedule())
+        public RecSchedule() : this(new RecordSchedule { Suspend = !enableSchedule })
         {
         }
 
