@@ -637,11 +637,10 @@ namespace Cytaria.UI.Internal
                                 devR1.StatusChanged += OnStatusChanged;
                                 devR1.MaterialUpdated += OnMaterialUpdated;
                                 devR1.RecControl = recControl;
-                                devR1.Start(recBin, recControl);
 
                                 // When Start fails at once, no status events will follow, so the
                                 // result is logged here and the schedule is queued.
-                                if (recControl.StopState != ErrorCode.Success)
+                                if (!devR1.Start(recBin, recControl))
                                 {
                                     ResultCode |= recControl.StopState.ToResultCode();
                                     devR1.StatusChanged -= OnStatusChanged;
