@@ -695,10 +695,11 @@ namespace Cytaria.UI
                     }
 
                     // Skips the speed write when nothing changes: stop to stop, or normal play to
-                    // normal play in the same mode. Re-sending the same ratio would restart the
+                    // normal play in the same mode while the engine plays (at the clip's end it
+                    // paused, keeping the ratio). Re-sending the same ratio would restart the
                     // engine's transition.
                     if ((toSpeedRatio != 0 || currentSpeedRatio != 0) &&
-                        (toSpeedRatio != 1 || currentSpeedRatio != 1 || mode != currentSpeedMode))
+                        (toSpeedRatio != 1 || currentSpeedRatio != 1 || mode != currentSpeedMode || ContentPlayerWrapper.CurrentState != PlayerState.Play))
                     {
                         // At the first frame a reverse speed is ignored, and at the last frame a
                         // forward speed is ignored unless looping. This keeps the engine from

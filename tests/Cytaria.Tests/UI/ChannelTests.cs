@@ -216,6 +216,22 @@ namespace Cytaria.Tests.UI
             ChannelFixture.WaitFor(() => P1.Status.IsStop, "stop");
         }
 
+        /// <summary>A clip played to its end plays again after a cue, without a reload.</summary>
+        [Fact]
+        public void AClipPlayedToItsEndPlaysAgainFromACue()
+        {
+            var clip = RecordClip("replayed", 10);
+            _f.OnUi(() => P1.Load(clip));
+            ChannelFixture.WaitFor(() => P1.Status.CurrentMaterial == clip, "the clip to load");
+            P1.Play();
+            ChannelFixture.WaitFor(() => P1.Status.IsPlaying, "play");
+            ChannelFixture.WaitFor(() => !P1.Status.IsPlaying, "the end of the clip");
+            P1.Seek(R1.NewTimeCode(0));
+            P1.Play();
+            ChannelFixture.WaitFor(() => P1.Status.IsPlaying, "play again");
+            P1.Stop();
+        }
+
         [Fact]
         public void RecordModesGiveTheirLengthAndMarks()
         {
