@@ -161,6 +161,26 @@ namespace Cytaria.Tests.UI
             Assert.False(RecSchedule.EnableSchedule);
         }
 
+        /// <summary>A schedule added in schedule mode (the schedule views' Add) records its clip at its time, then ends.</summary>
+        [Fact]
+        public void AScheduleAddedInScheduleModeRecordsAtItsTime()
+        {
+            R1.ControlMode = Record.Mode.LiveSchedule;
+            var schedule = new RecSchedule { Name = "timed", ClipName = "timed", RecordBin = _f.Bin, StartDateTime = DateTime.Now.AddSeconds(2), Duration = TimeSpan.FromSeconds(2) };
+            try
+            {
+                schedule.Enabled = true;
+                Clip clip = null;
+                ChannelFixture.WaitFor(() => (clip = Cytaria.Contents.Manager.Instance.Clip.Data().FirstOrDefault(c => c.MaterialName == "timed")) != null && !clip.IsRecording(), "the timed clip", 20);
+                ChannelFixture.WaitFor(() => schedule.ScheduleResult == ScheduleResult.Success && R1.Status.IsStop, "the schedule to end");
+            }
+            finally
+            {
+                schedule.Enabled = false;
+                R1.ControlMode = Record.Mode.Live;
+            }
+        }
+
         [Fact]
         public void InitializeMakesTheChannelsOfTheLayoutOnTheBoard()
         {
@@ -194,6 +214,22 @@ namespace Cytaria.Tests.UI
             ChannelFixture.WaitFor(() => P1.Status.PlayPosition.FrameCount > 2, "the position to move");
             P1.Stop();
             ChannelFixture.WaitFor(() => P1.Status.IsStop, "stop");
+        }
+
+        /// <summary>A clip played to its end plays again after a cue, without a reload.</summary>
+        [Fact]
+        public void AClipPlayedToItsEndPlaysAgainFromACue()
+        {
+            var clip = RecordClip("replayed", 10);
+            _f.OnUi(() => P1.Load(clip));
+            ChannelFixture.WaitFor(() => P1.Status.CurrentMaterial == clip, "the clip to load");
+            P1.Play();
+            ChannelFixture.WaitFor(() => P1.Status.IsPlaying, "play");
+            ChannelFixture.WaitFor(() => !P1.Status.IsPlaying, "the end of the clip");
+            P1.Seek(R1.NewTimeCode(0));
+            P1.Play();
+            ChannelFixture.WaitFor(() => P1.Status.IsPlaying, "play again");
+            P1.Stop();
         }
 
         [Fact]
