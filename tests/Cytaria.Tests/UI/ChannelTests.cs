@@ -145,6 +145,26 @@ namespace Cytaria.Tests.UI
             return clip;
         }
 
+        /// <summary>A schedule added in schedule mode (the schedule views' Add) records its clip at its time, then ends.</summary>
+        [Fact]
+        public void AScheduleAddedInScheduleModeRecordsAtItsTime()
+        {
+            R1.ControlMode = Record.Mode.LiveSchedule;
+            var schedule = new RecSchedule { Name = "timed", ClipName = "timed", RecordBin = _f.Bin, StartDateTime = DateTime.Now.AddSeconds(2), Duration = TimeSpan.FromSeconds(2) };
+            try
+            {
+                schedule.Enabled = true;
+                Clip clip = null;
+                ChannelFixture.WaitFor(() => (clip = Cytaria.Contents.Manager.Instance.Clip.Data().FirstOrDefault(c => c.MaterialName == "timed")) != null && !clip.IsRecording(), "the timed clip", 20);
+                ChannelFixture.WaitFor(() => schedule.ScheduleResult == ScheduleResult.Success && R1.Status.IsStop, "the schedule to end");
+            }
+            finally
+            {
+                schedule.Enabled = false;
+                R1.ControlMode = Record.Mode.Live;
+            }
+        }
+
         [Fact]
         public void InitializeMakesTheChannelsOfTheLayoutOnTheBoard()
         {
