@@ -96,6 +96,9 @@ namespace Cytaria.Contents.Synchronize
         {
             IsEnabled = false;
             _listener.Stop();
+            // Closed, the loop runs out by itself: the finalizer's wait is left out, since Mono
+            // aborts the loop's thread at unload and the wait on its join event never ended.
+            GC.SuppressFinalize(this);
         }
 
         internal bool SendMessage(CommunicatorProtocol protocol, params string[] values)
