@@ -96,8 +96,8 @@ namespace Cytaria.Contents.Synchronize
         {
             IsEnabled = false;
             _listener.Stop();
-            // Closed, the loop runs out by itself: the finalizer's wait is left out, since Mono
-            // aborts the loop's thread at unload and the wait on its join event never ended.
+            // Closed, the loop runs out by itself and the finalizer has nothing left to do (under
+            // Mono the loop's thread may be aborted at unload, before it sets its join event).
             GC.SuppressFinalize(this);
         }
 
