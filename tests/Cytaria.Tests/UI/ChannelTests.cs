@@ -216,6 +216,31 @@ namespace Cytaria.Tests.UI
             P1.Stop();
         }
 
+        /// <summary>With Loop on, a clip plays through its end and on from its start, again and again.</summary>
+        [Fact]
+        public void ALoopingClipPlaysThroughItsEndThreeTimes()
+        {
+            var clip = RecordClip("looped", 15);
+            Third.Config.P1.LoopPlay.SetValue(ToggleState.On);
+            try
+            {
+                _f.OnUi(() => P1.Load(clip));
+                ChannelFixture.WaitFor(() => P1.Status.CurrentMaterial == clip, "the clip to load");
+                P1.Play();
+                for (int pass = 1; pass <= 3; pass++)
+                {
+                    ChannelFixture.WaitFor(() => P1.Status.PlayPosition.FrameCount >= 8, "pass " + pass + " to near its end");
+                    ChannelFixture.WaitFor(() => P1.Status.PlayPosition.FrameCount < 8, "pass " + pass + " to go on from the start");
+                    ChannelFixture.WaitFor(() => P1.Status.IsPlaying && P1.Status.PlayPosition.FrameCount > 0, "pass " + pass + " to play on");
+                }
+                P1.Stop();
+            }
+            finally
+            {
+                Third.Config.P1.LoopPlay.SetValue(ToggleState.Off);
+            }
+        }
+
         [Fact]
         public void RecordModesGiveTheirLengthAndMarks()
         {

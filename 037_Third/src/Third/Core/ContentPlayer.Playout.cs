@@ -567,7 +567,12 @@ namespace Third.Core
 					}
 					break;
 				default:
-					SetState(PlayerState.Stop);
+					// A cued player is stopped at its start already: the Stop of a loop restart
+					// (Stop, then Start) leaves it in Cue.
+					if (CurrentState != PlayerState.Cue)
+					{
+						SetState(PlayerState.Stop);
+					}
 					break;
 			}
 		}
