@@ -1,14 +1,18 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Cytaria.Tests.UI;
 using Cytaria.UI.Graphics.Workstation;
 using Cytaria.UI.Graphics.Workstation.Forms;
+using Cytaria.UI.Graphics.Workstation.Forms.Contents;
+using Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin;
 using Cytaria.UI.Graphics.Workstation.Forms.Tool.Customize;
 using ObmeZo;
 using Third.Common.Application;
 using Xunit;
+using BinFolderType = Cytaria.UI.Graphics.Workstation.BinFolderType;
 
 namespace Cytaria.Tests.Workstation
 {
@@ -239,6 +243,33 @@ namespace Cytaria.Tests.Workstation
                     box.Show("Play 1 out loaded: P1.", "Play 1 out loaded", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
                     using (var g = label.CreateGraphics())
                         Assert.True(height >= Math.Ceiling(g.MeasureString(label.Text, label.Font).Height), "label " + height);
+                }
+            });
+        }
+
+        /// <summary>
+        /// A bin tab clicked tells the contents list its selected folder at once: the recycle
+        /// folder of a deleted clip, then the bin again.
+        /// </summary>
+        [Fact]
+        public void ABinTabClickedShowsItsFolder()
+        {
+            Assert.True(RecordClip("ws-recycled").Delete(), ChannelFixture.LogTail());
+            _channels.OnUi(() =>
+            {
+                using (var form = new WorkstationAppForm())
+                {
+                    form.Show();
+                    System.Windows.Forms.Application.DoEvents();
+                    const BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                    var top = (WorkstationContentsBinTopForm)typeof(WorkstationContentsMainForm).GetField("m_formBinTop", flags).GetValue(form.FormBinMain);
+                    var tabs = (TabControl)typeof(WorkstationContentsBinTopForm).GetField("tabFolder", flags).GetValue(top);
+                    var shown = new List<BinFolderType>();
+                    top.FireBinFolderSelectChanged += (s, e) => shown.Add(e.BinType);
+                    tabs.SelectedIndex = 2;
+                    tabs.SelectedIndex = 0;
+                    Assert.Equal(new[] { BinFolderType.RecycleBinFolderItem, BinFolderType.BinFolderItem }, shown.ToArray());
+                    form.Close();
                 }
             });
         }

@@ -27,6 +27,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         private readonly TreeNode m_browseRootXdcamEx;
         private readonly TreeNode m_browseRootP2;
         private bool m_updating;
+        private bool m_tabSelOnly;
 
         /// <summary>A folder of any tab was selected (sender: the tree).</summary>
         public event EventHandler<BinFolderTreeEventArgs> FireBinFolderSelectChanged;
@@ -126,7 +127,15 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
             int index = GetTabIndex(folderType);
             if (index < 0)
                 return false;
-            tabFolder.SelectedIndex = index;
+            m_tabSelOnly = true;
+            try
+            {
+                tabFolder.SelectedIndex = index;
+            }
+            finally
+            {
+                m_tabSelOnly = false;
+            }
             return true;
         }
 
@@ -138,12 +147,18 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         {
             if (!ChangeBinTab_ByTabSelOnly(folderType))
                 return false;
+            RaiseCurrentFolderSelect();
+            return true;
+        }
+
+        /// <summary>Tells the contents list the selected folder of the tab in front (the first one when none is selected).</summary>
+        private void RaiseCurrentFolderSelect()
+        {
             var tree = CurrentTree;
-            if (tree.SelectedNode == null && tree.Nodes.Count > 0)
+            if (tree?.SelectedNode == null && tree?.Nodes.Count > 0)
                 tree.SelectedNode = FirstFolderNode(tree);
             else
-                RaiseFolderSelect(tree, tree.SelectedNode);
-            return true;
+                RaiseFolderSelect(tree, tree?.SelectedNode);
         }
 
         /// <summary>The next tab, after the last the first (keyboard shortcut).</summary>
@@ -152,8 +167,6 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
             if (tabFolder.TabCount == 0)
                 return;
             tabFolder.SelectedIndex = (tabFolder.SelectedIndex + 1) % tabFolder.TabCount;
-            var tree = CurrentTree;
-            RaiseFolderSelect(tree, tree?.SelectedNode);
         }
 
         private void tabFolder_SelectedIndexChanged(object sender, EventArgs e)
@@ -162,6 +175,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
             if (CurrentTree == treeRecycle)
                 UpdateRecycleFolder();
             FireBinTabSelectChanged?.Invoke(this, new BinTabEventArgs { TabType = CurrentTabIndex });
+            // A tab clicked (or the next tab) shows its folder; a tab brought to the front alone
+            // leaves that to its caller.
+            if (!m_tabSelOnly)
+                RaiseCurrentFolderSelect();
         }
 
         #endregion
@@ -244,7 +261,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
             if (node == null)
                 return;
             if (isForceSelect)
-                tabFolder.SelectedIndex = 0;
+                ChangeBinTab_ByTabSelOnly(BinFolderType.BinFolderItem);
             if (treeBin.SelectedNode == node)
             {
                 if (isForceSelect)
@@ -372,7 +389,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                 if (id < 0)
                     return;
                 UpdateSearchFolder();
-                tabFolder.SelectedIndex = 3;
+                ChangeBinTab_ByTabSelOnly(BinFolderType.SearchResultFolderItem);
                 var node = treeSearch.Nodes.Cast<TreeNode>().FirstOrDefault(n => n.Tag is int x && x == id);
                 if (node != null)
                 {
@@ -392,7 +409,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
             if (bin == null)
                 return;
             UpdateBinFolder();
-            tabFolder.SelectedIndex = 0;
+            ChangeBinTab_ByTabSelOnly(BinFolderType.BinFolderItem);
             var node = treeBin.Nodes.Cast<TreeNode>().FirstOrDefault(n => (n.Tag as Cytaria.Contents.Database.Bin)?.BinID == bin.BinID);
             if (node != null)
                 treeBin.SelectedNode = node;
@@ -402,7 +419,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         public void EmptyRecycleBin()
         {
             Operation.Info("WorkstationContentsBinTopForm::EmptyRecycleBin()");
-            if (new CynodorMessageDialogWindow().Show(WorkstationResources.Str_BinFolderTopView_RemoveAllCheckCaption,
+            if (new CynodorMessageDialogWindow().Show(WorkstationResources.Str_BinFolderTopView_RecycleBinDelete_Message,
                     WorkstationResources.Str_BinFolderTopView_RecycleBinDelete_Caption, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
             // The folder the list shows, taken before the emptied recycle folders leave the tree.
@@ -523,7 +540,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                 GuiCommonRes.GetInstance().GetBrowseBinTemporaryList(folderType).Add(existing);
             }
             UpdateBrowseFolder(false);
-            tabFolder.SelectedIndex = 1;
+            ChangeBinTab_ByTabSelOnly(BinFolderType.BrowseFolderItem);
             var node = GetBrowseRoot(folderType).Nodes.Cast<TreeNode>().FirstOrDefault(n => ReferenceEquals(n.Tag, existing));
             if (node != null)
             {
