@@ -114,8 +114,10 @@ namespace Cytaria.UI
 
             MonitorOutputSetting = new MonitorOutputSetting();
             RecordSchedule.Initialize(this);
-            RecSchedule.EnableSchedule = GetAllRecorders().Any(r => r?.ControlMode == Record.Mode.LiveSchedule);
             IsInitialized = true;
+            // Once initialized: a saved schedule applied before hands itself to GuiTransaction.Exec,
+            // which on this thread runs it again at once.
+            RecSchedule.EnableSchedule = GetAllRecorders().Any(r => r?.ControlMode == Record.Mode.LiveSchedule);
             UpdatePreviewCycle();
         }
 
