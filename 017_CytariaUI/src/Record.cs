@@ -624,15 +624,16 @@ o, bool recordedFlag)
                     this._contentRecorder.Stop();
                     if (this.RecControl != null)
                         this.RecControl.StopState = err;
-                    // The clip takes its recorded length and becomes a normal clip. This runs on a
-                    // worker: the update waits for the post-record work, which runs on the UI
-                    // thread.
-                    ThreadPool.QueueUserWorkItem(_ => this.UpdateInfo((object)null, true));
                     GuiTransaction.Exec((System.Action)(() =>
                     {
                         this._updateTimer.Stop();
                         this.OnStatusChanged((object)this, (StatusChangedEventArgs)new StateChangedStopEventArgs(err, this.Channel));
                     }));
+                    // The clip takes its recorded length and becomes a normal clip, once the stop
+                    // is reported (a timed recording ends when its clip is updated after the stop).
+                    // This runs on a worker: the update waits for the post-record work, which runs
+                    // on the UI thread.
+                    ThreadPool.QueueUserWorkItem(_ => this.UpdateInfo((object)null, true));
                     if (this.IsVtrMode)
                     {
                         this._vtrControl.Stop();
