@@ -273,6 +273,76 @@ namespace Cytaria.Tests.UI
         }
     }
 
+    /// <summary>
+    /// A start after a run that left a schedule saved and R1 in schedule mode, in a process of its
+    /// own (the start died of a stack overflow): the services started as Program.Main starts them,
+    /// on a settings store whose current.xml holds what that run saved.
+    /// </summary>
+    public class ScheduleStartTests
+    {
+        [Fact]
+        public void AStartWithASavedScheduleInScheduleModeRecordsIt()
+        {
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "cytaria-start-" + Guid.NewGuid().ToString("N"))).FullName;
+            var config = Directory.CreateDirectory(Path.Combine(folder, "Cytaria", "Config")).FullName;
+            var bin = AppDomain.CurrentDomain.BaseDirectory;
+            try
+            {
+                File.Copy(Path.Combine(bin, "default.xml"), Path.Combine(config, "default.xml"));
+                File.WriteAllText(Path.Combine(config, "current.xml"), @"<Configuration><Settings>
+  <Group Name=""General""><Group Name=""IOMode""><Item Key=""IOTerminal"" Value=""IoTerminal_1in2outSDI"" /><Item Key=""CommonFrameRate"" Value=""CommonFrameRate_5994_2997"" /></Group></Group>
+  <Group Name=""R1""><Item Key=""ControlMode"" Value=""LiveSchedule"" /></Group>
+</Settings></Configuration>");
+                // As the schedule view saved it: running from now on.
+                File.WriteAllText(Path.Combine(config, "R1ScheduleRec.xml"), $@"<Schedules><List><RecSchedule>
+  <Name>saved</Name><StartDateTime>{DateTime.Now:s}</StartDateTime><Duration>PT5M</Duration><EndDate>9999-12-31T00:00:00</EndDate>
+  <RecordBin>1:Default</RecordBin><ClipName>saved</ClipName>
+  <Format><Aspect>4:3</Aspect><AudioInputFormat>16bit2ch</AudioInputFormat><AudioInputType>SDI-Embedded</AudioInputType><VideoInputType>SDI_1</VideoInputType>
+    <SDIQuadLink>SQD</SDIQuadLink><IoTerminal>IoTerminal_1in2outSDI</IoTerminal><CommonFrameRate>CommonFrameRate_5994_2997</CommonFrameRate><YuvDepth>8</YuvDepth>
+    <QualityCode>0</QualityCode><NdiSourceName /><VideoInputFormat>1920x1080 30p</VideoInputFormat><CompressionFormat>HQX</CompressionFormat><BitrateClass>M1200</BitrateClass></Format>
+  <Enabled>true</Enabled>
+</RecSchedule></List></Schedules>");
+
+                // Program.Main's start of the services, then its message loop; a line once the schedule records.
+                var exe = Path.Combine(folder, "start.exe");
+                var built = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(
+                    new System.CodeDom.Compiler.CompilerParameters(new[] { Path.Combine(bin, "Cytaria.Library.dll"), "System.dll", "System.Windows.Forms.dll" }) { GenerateExecutable = true, OutputAssembly = exe },
+                    @"[assembly: System.Reflection.AssemblyProduct(""Cytaria PC Production System"")] [assembly: System.Reflection.AssemblyDescription("""")]
+                    static class P { [System.STAThread] static void Main(string[] a) {
+                        Cytaria.Config.Controller.Instance.Initialize(a[0], a[1]);
+                        Cytaria.Contents.Manager.Instance.InitializeContentsManager(true);
+                        Cytaria.UI.Manager.Instance.Initialize();
+                        var timer = new System.Windows.Forms.Timer { Interval = 100, Enabled = true };
+                        timer.Tick += (s, e) => { if (Cytaria.UI.RecSchedule.ScheduleList[0].ScheduleState == Cytaria.UI.ScheduleState.Recording) { timer.Enabled = false; System.Console.WriteLine(""recording""); } };
+                        System.Windows.Forms.Application.Run(); } }");
+                Assert.False(built.Errors.HasErrors, string.Join("\n", built.Errors.Cast<System.CodeDom.Compiler.CompilerError>()));
+                var info = new System.Diagnostics.ProcessStartInfo("mono", $"\"{exe}\" \"{Path.Combine(config, "default.xml")}\" \"{Path.Combine(config, "current.xml")}\"") { UseShellExecute = false, RedirectStandardOutput = true };
+                info.EnvironmentVariables["HOME"] = folder;
+                info.EnvironmentVariables["MONO_PATH"] = bin;
+                using (var start = System.Diagnostics.Process.Start(info))
+                {
+                    // Null when the process ends first.
+                    var line = System.Threading.Tasks.Task.Run(() =>
+                    {
+                        string l;
+                        while ((l = start.StandardOutput.ReadLine()) != null && l != "recording") { }
+                        return l;
+                    });
+                    var answered = line.Wait(TimeSpan.FromMinutes(3));
+                    if (!start.HasExited)
+                        start.Kill();
+                    start.WaitForExit();
+                    var log = Path.Combine(folder, "Cytaria", "Log", "Process.log");
+                    Assert.True(answered && line.Result == "recording", $"the start {(answered ? "ended with " + start.ExitCode : "did not record")}\n" + (File.Exists(log) ? File.ReadAllText(log) : ""));
+                }
+            }
+            finally
+            {
+                try { Directory.Delete(folder, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
+            }
+        }
+    }
+
     public class ScheduleTests
     {
         [Fact]
