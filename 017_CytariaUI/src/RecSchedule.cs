@@ -133,6 +133,8 @@ namespace Cytaria.UI
             set { recSchedule.EndDate = value; }
         }
 
+        // Null (a one-time schedule) is written as nil: an absent element reads back as every day.
+        [XmlArray(IsNullable = true)]
         public DayOfWeek[] Days
         {
             get { return recSchedule.Days; }

@@ -166,6 +166,17 @@ namespace Cytaria.Tests.UI
         }
 
         [Fact]
+        public void AOneTimeScheduleStaysOneTimeInTheScheduleFile()
+        {
+            var start = DateTime.Now.AddHours(-1);
+            var sb = new System.Text.StringBuilder();
+            using (var writer = System.Xml.XmlWriter.Create(sb))
+                Schedules.Serialize(writer, new System.Collections.Generic.List<RecordSchedule> { new RecSchedule { Name = "once", ClipName = "once", RecordBin = _f.Bin, StartDateTime = start, Days = null, Duration = TimeSpan.FromMinutes(1) }.recSchedule });
+            using (var reader = System.Xml.XmlReader.Create(new StringReader(sb.ToString())))
+                Assert.Equal(start, Schedules.Deserialize(reader).Single().NextStartTime);
+        }
+
+        [Fact]
         public void InitializeMakesTheChannelsOfTheLayoutOnTheBoard()
         {
             Assert.True(Manager.IsInitialized);
