@@ -156,7 +156,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             this.Controls.Add(this.btnApply);
             this.FormBorderStyle = FormBorderStyle.None;
             this.Name = "FrontPanelConfigForm";
-            this.StartPosition = FormStartPosition.CenterParent;
+            this.StartPosition = FormStartPosition.Manual;
             this.Text = "FrontPanelConfigForm";
             this.Load += new EventHandler(this.FrontPanelConfigForm_Load);
             this.tableLayout_Category.ResumeLayout(false);
