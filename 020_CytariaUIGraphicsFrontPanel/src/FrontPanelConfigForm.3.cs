@@ -177,12 +177,16 @@ namespace Cytaria.UI.Graphics.FrontPanel
                             // members. Touching a member that is missing would throw a binder
                             // exception, which would abandon the rest of this channel, including
                             // the compression and capture tabs. Bitrate and BitrateClass both take
-                            // the same GetCaptureBitrate value, whichever of them exists.
-                            if (FindItem((object)config, "Video", "BitrateClass") != null)
-                                config.Video.BitrateClass.SetValue(frontPanelConfigR1InputInfoForm.GetCaptureBitrate(format));
+                            // the same GetCaptureBitrate value, whichever of them exists. A page
+                            // with no bitrate to give (it stopped loading, or no class has HQX
+                            // parameters for the input format) leaves the stored one, as the
+                            // workstation's settings dialog does.
+                            var bitrate = frontPanelConfigR1InputInfoForm.GetCaptureBitrate(format);
+                            if (bitrate != null && FindItem((object)config, "Video", "BitrateClass") != null)
+                                config.Video.BitrateClass.SetValue(bitrate);
 
-                            if (FindItem((object)config, "Video", "Bitrate") != null)
-                                config.Video.Bitrate.SetValue(frontPanelConfigR1InputInfoForm.GetCaptureBitrate(format));
+                            if (bitrate != null && FindItem((object)config, "Video", "Bitrate") != null)
+                                config.Video.Bitrate.SetValue(bitrate);
 
                             if (FindItem((object)config, "Video", "ClosedGOP") != null)
                                 config.Video.ClosedGOP.SetValue(frontPanelConfigR1InputInfoForm.GetClosedGOP(format));

@@ -119,8 +119,9 @@ namespace Cytaria.Tests.FrontPanel
         }
 
         /// <summary>
-        /// The config view loads every page (as it does when it opens), and OK saves a value
-        /// changed on a page to current.xml.
+        /// The config view as the front panel's Config button opens it (over the panel, loading
+        /// every page): OK saves a changed R1 input setting and a setting of another page to
+        /// current.xml, and leaves R1 a bitrate class the recorder's input-settings timer can read.
         /// </summary>
         [Fact]
         public void TheConfigViewOpensAndSavesAChangedSetting()
@@ -132,18 +133,41 @@ namespace Cytaria.Tests.FrontPanel
                 using (new Third.Config.ConfigTransaction())
                     foreach (Cytaria.Config.Group group in Third.Config.GPI.Output.Group.Groups)
                         group.FindItem("TriggerName").Value = "GPO " + group.Name;
-                using (var config = new FrontPanelConfigForm())
+                // The window stays hidden: shown again in this process, its recorder view would show
+                // the recorder's panel that an earlier test's window disposed.
+                using (var form = new FrontPanelAppForm(false))
                 {
-                    Assert.True((bool)Invoke(config, "LoadConfig"));
+                    var config = form.ConfigForm;
+                    Exception error = null;
+                    var shownAt = System.Drawing.Point.Empty;
+                    // The view is modal: its changes and OK are made from its message loop; it closes either way.
+                    config.Load += (s, e) => config.BeginInvoke((Action)(() =>
+                    {
+                        try
+                        {
+                            shownAt = config.Location;
+                            var r1 = ((System.Collections.Generic.IReadOnlyDictionary<Third.Common.Application.ChannelType, FrontPanelConfigR1InputInfoForm>)Field(config, "_dicFormRecorderInputInfo"))[Third.Common.Application.ChannelType.R1];
+                            ((ComboBox)Field(r1, "cmbAudioInputType")).SelectedValue = Third.Config.RecordAudioInputType.ASIO;
+                            ((FrontPanelConfigGeneralHWInfoForm)Field(config, "_generalHwInfo")).InitVideoShift("12", "0");
+                            Invoke(config, "btnOK_Click", null, EventArgs.Empty);
+                        }
+                        catch (Exception ex) { error = ex; }
+                        finally { if (config.Visible) config.Close(); }
+                    }));
+                    form.ShowConfig();
+                    Assert.Null(error);
+                    Assert.Equal(form.Location, shownAt);
 
-                    var hardware = (FrontPanelConfigGeneralHWInfoForm)config.GetType().GetField("_generalHwInfo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(config);
-                    hardware.InitVideoShift("12", "0");
-                    Invoke(config, "btnOK_Click", null, EventArgs.Empty);
-                    Assert.Equal("12", Third.Config.General.VideoHShift.Value);
-                    Assert.Contains("Key=\"VideoHShift\" Value=\"12\"", File.ReadAllText(Path.Combine(_channels.Folder, "current.xml")));
+                    var saved = File.ReadAllText(Path.Combine(_channels.Folder, "current.xml"));
+                    Assert.Contains("Key=\"InputType\" Value=\"ASIO audio device\"", saved);
+                    Assert.Contains("Key=\"VideoHShift\" Value=\"12\"", saved);
+                    Assert.Equal(Third.Config.BitrateClass.M1200, Third.Config.R1.Compression.HQX.Video.BitrateClass.TypeValue);
                 }
             });
         }
+
+        private static object Field(object target, string name) =>
+            target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
 
         private static object Invoke(object target, string method, params object[] args) =>
             target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, args.Select(a => a?.GetType() ?? typeof(object)).ToArray(), null).Invoke(target, args);
