@@ -544,13 +544,14 @@ namespace ObmeZo
         /// <param name="e">EventArgs クラスで渡されるデータです。</param>
         protected override void OnClick(System.EventArgs e)
         {
+            // Raised before the check changes, so the Checked handlers see the user's click.
+            UserClicked?.Invoke(this, e);
             if (AutoCheck)
             {
                 // Goes through the new Checked property so OnCheckedChanging can veto a click.
                 // Base OnClick is not called, so Click handlers are not raised from here.
                 Checked = true;
             }
-            UserClicked?.Invoke(this, e);
         }
 
         protected override void OnMouseDown(MouseEventArgs mevent)

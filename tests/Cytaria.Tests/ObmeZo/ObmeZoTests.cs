@@ -279,5 +279,25 @@ namespace Cytaria.Tests.ObmeZoControls
                 }
             });
         }
+
+        /// <summary>
+        /// A click on a toggle reaches the click tracker before the toggle is checked, so its
+        /// CheckedChanged handlers (the player's view switch) see it as the user's click.
+        /// </summary>
+        [Fact]
+        public void AToggleClickIsTrackedBeforeTheToggleIsChecked()
+        {
+            Ui.Run(() =>
+            {
+                var toggle = new CynodorImageToggleRadioButtonCtrl();
+                var tracker = new Cytaria.UI.Graphics.UserClickTracker();
+                tracker.Add(toggle);
+                var clicked = false;
+                toggle.CheckedChanged += (s, e) => clicked = tracker.IsUserClicked(toggle);
+                toggle.PerformClick();
+                Assert.True(toggle.Checked);
+                Assert.True(clicked);
+            });
+        }
     }
 }

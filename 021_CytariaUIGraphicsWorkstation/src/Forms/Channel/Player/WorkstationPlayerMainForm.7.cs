@@ -1051,6 +1051,9 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                         // treat the cancelled change as a user switch.
                         _userClickTracker.ResetUserClicked();
                     }
+                    // Mono gives the focus back to the toggle only after the box has gone
+                    // (Windows before it returns), so it is taken back for CheckedChanged.
+                    toggle.Focus();
                 }
             }
         }
