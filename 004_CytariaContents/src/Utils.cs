@@ -395,6 +395,7 @@ namespace Cytaria.Contents.Tools
                 if (frameRateString == "60" || frameRateString == "60.00") { numerator = 1; denominator = 60; }
                 else if (frameRateString == "59.94") { numerator = 1001; denominator = 60000; }
                 else if (frameRateString == "50" || frameRateString == "50.00") { numerator = 1; denominator = 50; }
+                else if (frameRateString == "30" || frameRateString == "30.00") { numerator = 1; denominator = 30; }
                 else if (frameRateString == "29.97") { numerator = 1001; denominator = 30000; }
                 else if (frameRateString == "25" || frameRateString == "25.00") { numerator = 1; denominator = 25; }
                 else if (frameRateString == "24" || frameRateString == "24.00") { numerator = 1; denominator = 24; }
@@ -440,6 +441,7 @@ namespace Cytaria.Contents.Tools
 				if (frameRateString == "60" || frameRateString == "60.00") { numerator = 1; denominator = 60; }
 				else if (frameRateString == "59.94") { numerator = 1001; denominator = 60000; }
 				else if (frameRateString == "50" || frameRateString == "50.00") { numerator = 1; denominator = 50; }
+				else if (frameRateString == "30" || frameRateString == "30.00") { numerator = 1; denominator = 30; }
 				else if (frameRateString == "29.97") { numerator = 1001; denominator = 30000; }
 				else if (frameRateString == "25" || frameRateString == "25.00") { numerator = 1; denominator = 25; }
 				else if (frameRateString == "24" || frameRateString == "24.00") { numerator = 1; denominator = 24; }

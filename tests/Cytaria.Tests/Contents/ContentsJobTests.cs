@@ -88,6 +88,29 @@ namespace Cytaria.Tests.Contents
             Assert.Equal(EventFadeColor.Black, fade.Color);
         }
 
+        /// <summary>
+        /// A playlist made for a 30p player (its format, aspect and scaling, as the player's
+        /// insert gives them) takes that rate and two clips.
+        /// </summary>
+        [Fact]
+        public void PlaylistOfTwoClipsAtA30pPlayerFormat()
+        {
+            var bin = Manager.Bin.CreateGet("Playlist30p", false, false);
+            var first = _contents.NewClip(bin, "first30", 3);
+            var second = _contents.NewClip(bin, "second30", 3);
+            var id = Manager.Playlist.Create("p30", bin.BinID, "1920x1080 30p 4:3 Bars");
+            Assert.True(id > 0, "no playlist");
+            var playlist = Manager.Playlist.Get(id);
+            Assert.True(playlist.EventList.Add(new List<PlaylistItem>
+            {
+                new PlaylistItem { Type = PlaylistItemType.Material, Id = first.MaterialID },
+                new PlaylistItem { Type = PlaylistItemType.Material, Id = second.MaterialID },
+            }));
+            Assert.Equal(new[] { "first30", "second30" }, Manager.Playlist.Get(id).EventList.Select(e => e.Material.MaterialName));
+            Assert.Equal(30, playlist.PlaylistObject.VideoRate);
+            Assert.Equal(1, playlist.PlaylistObject.VideoScale);
+        }
+
         [Fact]
         public void PlaylistIsPackedAndUnpackedIntoAnotherBin()
         {
