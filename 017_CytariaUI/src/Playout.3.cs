@@ -146,6 +146,22 @@ namespace Cytaria.UI
             }
             Logger.Process.Debug("{0} MaterialUpdated {1}ms", Channel, sw.ElapsedMilliseconds);
         }
+
+        /// <summary>
+        /// Hands an update of a playlist in the preset or preview (events added, moved, removed or
+        /// changed; raised once the list holds them) to OnMaterialUpdated. Its clip data is marked
+        /// dirty, so the renewed sequence is built from the events as they are now.
+        /// </summary>
+        private void OnPlaylistUpdated(object sender, EventArgs e)
+        {
+            var id = (e as PlaylistEventArgs)?.PlaylistId ?? (sender as Playlist)?.PlaylistID;
+            var updated = Timeline.PresetTimeline.Concat(Timeline.PreviewTimeline)
+                .Where(cd => cd.Material is Playlist pl && pl.PlaylistID == id).ToList();
+            if (!updated.Any())
+                return;
+            updated.ForEach(cd => cd.IsDirty = true);
+            OnMaterialUpdated(sender, e);
+        }
         #endregion
 
         public void Unload()

@@ -62,6 +62,7 @@ namespace Cytaria.UI
 			Timeline = new Timelines(this);
 			GpiControl = gpiCreator(this);
 			StatusChanged += SetChangedStatus;
+			ContentsManager.Playlist.Updated += OnPlaylistUpdated;
 			SetAncillaryGpiOutMode(SpeedRatio, CurrentSpeedMode);
 			_doublePushTimer.Interval = 500;
 			_doublePushTimer.AutoReset = false;

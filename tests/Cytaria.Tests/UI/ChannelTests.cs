@@ -241,6 +241,25 @@ namespace Cytaria.Tests.UI
             }
         }
 
+        /// <summary>An event inserted into the loaded playlist plays after the first, without a reload.</summary>
+        [Fact]
+        public void AnEventInsertedIntoTheLoadedPlaylistPlaysInTurn()
+        {
+            var first = RecordClip("first event", 10);
+            var second = RecordClip("second event", 10);
+            var contents = Cytaria.Contents.Manager.Instance;
+            var playlist = contents.Playlist.Get(contents.Playlist.Create("loaded", _f.Bin.BinID, "1920x1080 59.94i 4:3 Bars"));
+            Assert.True(playlist.EventList.Add(new PlaylistItem { Type = PlaylistItemType.Material, Id = first.MaterialID }));
+            _f.OnUi(() => P1.Load(playlist));
+            ChannelFixture.WaitFor(() => P1.Status.CurrentMaterial == playlist, "the playlist to load");
+            var firstLength = playlist.PlayLength;
+            _f.OnUi(() => Assert.True(playlist.EventList.Add(new PlaylistItem { Type = PlaylistItemType.Material, Id = second.MaterialID })));
+            P1.Play();
+            ChannelFixture.WaitFor(() => P1.Status.PlayPosition.FrameCount > firstLength, "the second event to play");
+            P1.Stop();
+            P1.Unload();
+        }
+
         [Fact]
         public void RecordModesGiveTheirLengthAndMarks()
         {
