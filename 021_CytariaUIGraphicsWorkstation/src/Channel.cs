@@ -227,10 +227,10 @@ namespace Cytaria.UI.Graphics.Workstation
 							{
 								if (isShowMessage)
 								{
-									// If the material can preload on this player, every loaded
-									// channel is listed for unloading; otherwise only this channel
-									// and its sync partner are listed.
-									var willBeUnload = players[0].CanLoadMaterial(material) == Playout.PreloadResult.Success
+									// If the material cannot play beside the loaded ones, every
+									// loaded channel is listed for unloading; otherwise only this
+									// channel and its sync partner are listed.
+									var willBeUnload = players[0].CanLoadMaterial(material) == Playout.PreloadResult.EmptyPlayout
 										? ansyncChannels : ansyncChannels.Where(p => p == ch || p == ch_pair);
 
 									// Lock and remote are checked on exactly the channels that
@@ -342,7 +342,7 @@ namespace Cytaria.UI.Graphics.Workstation
 						}
 					}
 				}
-				else if (!isAlphaMode && players[0].CanLoadMaterial(material) != Playout.PreloadResult.InvalidMaterial)
+				else if (!isAlphaMode && players[0].CanLoadMaterial(material) == Playout.PreloadResult.EmptyPlayout)
 				{
 					// １チャンネル再生データをプリロードできるが通常再生モードの場合（ロードできるが、再生できない）
 					if (isShowMessage)

@@ -274,6 +274,42 @@ namespace Cytaria.Tests.Workstation
             });
         }
 
+        /// <summary>
+        /// A clip loads into P1 (the bin's Load to P1) without a question while no other player
+        /// holds anything.
+        /// </summary>
+        [Fact]
+        public void LoadingAClipIntoP1AsksNothingWithNoOtherPlayerLoaded()
+        {
+            var clip = RecordClip("ws-load");
+            var p1 = Cytaria.UI.Manager.Instance.GetPlayer(ChannelType.P1);
+            _channels.OnUi(() =>
+            {
+                using (var form = new WorkstationAppForm())
+                {
+                    form.Show();
+                    var shown = false;
+                    // A message box is modal: a timer answers any that comes up.
+                    var timer = new Timer { Interval = 200 };
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (var dialog in System.Windows.Forms.Application.OpenForms.OfType<CynodorMessageDialogWindow>().ToList())
+                        {
+                            shown = true;
+                            dialog.DialogResult = DialogResult.OK;
+                        }
+                    };
+                    timer.Start();
+                    AfxGetApp.Player.Load(p1, clip.MaterialID, AfxGetApp.Player.LoadStartMode.Pause);
+                    timer.Stop();
+                    Assert.False(shown);
+                    form.Close();
+                }
+            });
+            ChannelFixture.WaitFor(() => p1.Status.CurrentMaterial?.MaterialID == clip.MaterialID, "the clip to load");
+            p1.Unload();
+        }
+
         private Cytaria.Contents.Database.Clip RecordClip(string name)
         {
             var r1 = Cytaria.UI.Manager.Instance.GetRecorder(ChannelType.R1);
