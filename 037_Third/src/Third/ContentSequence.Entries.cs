@@ -166,11 +166,11 @@ namespace Third
 
 				private void TearDown()
 				{
-					ContentItem item = m_gcItem;
-					m_gcItem = null;
-					if (item != null)
+					// The item stays set: a sequence builder finalized after this entry still reads
+					// it to dispose it, and disposing an item twice does nothing.
+					if (m_gcItem != null)
 					{
-						item.Dispose();
+						m_gcItem.Dispose();
 					}
 				}
 			}
