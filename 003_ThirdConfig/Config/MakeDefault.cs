@@ -28,7 +28,12 @@ var rules = new[] {
     new[] { @"/AutoExport/FolderPath$", home + "/Data/Export" },
     new[] { @"^Bin/WatchFolder/\w+/Path$", home + "/Data/Watch" },
     new[] { @"^BackupSync/(Server|Client)Folder$", home + "/Data/BackupSync" },
-    // The backup sync ports stay empty: the code then takes its own port numbers (52290...).
+    new[] { @"^Bin/(Current|\w+/TargetBin)$", "Default" },
+    new[] { @"^BackupSync/(UserName|Password)$", "sync" },
+    new[] { @"^BackupSync/MulticastAddress$", "239.255.52.92" },
+    new[] { @"^BackupSync/SearchServerPort$", "52292" },
+    new[] { @"^BackupSync/SearchClientPort$", "52293" },
+    // The other backup sync ports stay empty: the code then takes its own port numbers (52290...).
     new[] { @"^BackupSync/\w+Port\d?$", "" },
     new[] { @"^Transfer/Common/TemporaryFolder$", home + "/Data/Temp" },
     new[] { @"/DumpFolderPath$", home + "/Dump" },
@@ -68,6 +73,7 @@ var rules = new[] {
     new[] { @"/Relock/Frame/Off$", "0" },
     new[] { @"/(Internal|External)BinID$", "0" },
     new[] { @"/QualityCode$", "1" },
+    new[] { @"^Static/BitrateCategory/M(\d+)/", "$1" },
     new[] { @"HMS$", "00:00:10" },
     new[] { @"/(StartTime|PrerollTime|PreRecTime|CaptureMargin|FixedLengthTime|PlayPosition)$", "00:00:00:00" },
 };
@@ -100,6 +106,10 @@ foreach (var t in asm.GetTypes().Where(t => t.Namespace == "Third.Config").Order
     var numeric = t.GetMethods(BF).Any(m => m.Name == "SetValue" && (m.GetParameters()[0].ParameterType == typeof(int) || m.GetParameters()[0].ParameterType == typeof(double)));
     var rule = rules.FirstOrDefault(r => Regex.IsMatch(key, r[0]) && (table == null || table.Values.Cast<string>().Contains(Regex.Replace(Regex.Match(key, r[0]).Value, r[0], r[1]))));
     item.Value = rule != null ? Regex.Replace(Regex.Match(key, rule[0]).Value, rule[0], rule[1]) : table != null ? item.Candidates.FirstOrDefault(c => c == "Off" || c == "False") ?? item.Candidates.First() : numeric ? "0" : "";
+    // An HQX entry is Q:M as HqxParameters estimates them for a class named by its bitrate: Q 4
+    // (EstimateQ for a listed format), M EstimateM at that bitrate.
+    var hqx = Regex.Match(key, @"^Static/HQXParameter/M(\d+)/(.+)$");
+    if (hqx.Success) { item.Value = "4:" + Third.Common.Application.HqxParameters.EstimateM(int.Parse(hqx.Groups[1].Value), hqx.Groups[2].Value); }
     var range = ranges.FirstOrDefault(r => Regex.IsMatch(key, r[0]));
     if (range != null) { item.Range = new Range<int> { Lower = int.Parse(range[1]), Upper = int.Parse(range[2]) }; }
     GroupAt(names.Take(names.Length - 1).ToArray()).Items.Add(item);
