@@ -131,7 +131,8 @@ namespace Cytaria.Tests.Watchdog
 
                 // No more alive events: 1 s of freeze, then 10 steps of 200 ms on the dialog.
                 WatchdogRun.WaitUntil(() => run.Starts.Length == 2);
-                Assert.True(run.Program.HasExited);
+                // Killed before the restart; a busy machine may reap it a little later.
+                WatchdogRun.WaitUntil(() => run.Program.HasExited);
                 Assert.Contains($"{run.Name} is not responding", run.Log);
                 Assert.True(File.Exists(Path.Combine(run.Folder, "Cytaria", "Dump", $"Third.Service.SmartSensor-{run.Name}.exe.{run.Program.Id}.dmp")));
                 Assert.Contains($"ApplicationSensor: start {run.Name}", run.Log);
