@@ -547,14 +547,17 @@ namespace Cytaria.UI.Graphics.FrontPanel
         }
 
         /// <summary>
-        /// Lists the audio input types for the current video source. NDI drops nonpcm, and every
+        /// Lists the audio input types the setting can hold (its candidates), for the current
+        /// video source. NDI drops nonpcm, and every
         /// other source drops asiontsc. asio is moved to the end of the list. A type that is not
         /// offered is replaced by the first listed entry.
         /// </summary>
         private void SetupAudioInputType(Third.Config.RecordAudioInputType type)
         {
+            var accessor = Channel.GetConfigAccessor();
             var items = Enum.GetValues(typeof(Third.Config.RecordAudioInputType))
                 .Cast<Third.Config.RecordAudioInputType>()
+                .Where(x => accessor.Audio.InputType.TypedCandidates.Contains(x))
                 .Where(x => IsVideoInputTypeNdi ? x != Third.Config.RecordAudioInputType.SdiEmbedded : x != Third.Config.RecordAudioInputType.Ndi)
                 .ToList();
             if(items.Remove(Third.Config.RecordAudioInputType.ASIO))

@@ -475,13 +475,15 @@ namespace Cytaria.UI.Graphics.Workstation
         }
 
         /// <summary>
-        /// NDI video excludes Embedded audio, and any other video input excludes NDI audio. The
+        /// Only types the setting can hold (its candidates) are listed. NDI video excludes
+        /// Embedded audio, and any other video input excludes NDI audio. The
         /// ASIO entry is moved to the end of the list. A requested type that is not offered falls
         /// back to the first candidate.
         /// </summary>
         public void InitAudioInputType(RecordAudioInputType type)
         {
-            var candidates = Enum.GetValues(typeof(RecordAudioInputType)).Cast<RecordAudioInputType>().Where(x => this.IsVideoInputTypeNdi ? x != RecordAudioInputType.SdiEmbedded : x != RecordAudioInputType.Ndi).ToList();
+            dynamic cnf = this.Channel.GetConfigAccessor();
+            var candidates = Enum.GetValues(typeof(RecordAudioInputType)).Cast<RecordAudioInputType>().Where(x => cnf.Audio.InputType.TypedCandidates.Contains(x)).Where(x => this.IsVideoInputTypeNdi ? x != RecordAudioInputType.SdiEmbedded : x != RecordAudioInputType.Ndi).ToList();
             // Remove returns false when ASIO is not in the list, so it is re-added only if it was
             // there.
             if (candidates.Remove(RecordAudioInputType.ASIO))

@@ -120,8 +120,9 @@ namespace Cytaria.Tests.FrontPanel
 
         /// <summary>
         /// The config view as the front panel's Config button opens it (over the panel, loading
-        /// every page): OK saves a changed R1 input setting and a setting of another page to
-        /// current.xml, and leaves R1 a bitrate class the recorder's input-settings timer can read.
+        /// every page): R1's audio inputs are only those its setting can hold; OK saves a changed
+        /// R1 input setting and a setting of another page to current.xml, and leaves R1 a bitrate
+        /// class the recorder's input-settings timer can read.
         /// </summary>
         [Fact]
         public void TheConfigViewOpensAndSavesAChangedSetting()
@@ -140,6 +141,7 @@ namespace Cytaria.Tests.FrontPanel
                     var config = form.ConfigForm;
                     Exception error = null;
                     var shownAt = System.Drawing.Point.Empty;
+                    var audioInputs = new string[0];
                     // The view is modal: its changes and OK are made from its message loop; it closes either way.
                     config.Load += (s, e) => config.BeginInvoke((Action)(() =>
                     {
@@ -147,7 +149,9 @@ namespace Cytaria.Tests.FrontPanel
                         {
                             shownAt = config.Location;
                             var r1 = ((System.Collections.Generic.IReadOnlyDictionary<Third.Common.Application.ChannelType, FrontPanelConfigR1InputInfoForm>)Field(config, "_dicFormRecorderInputInfo"))[Third.Common.Application.ChannelType.R1];
-                            ((ComboBox)Field(r1, "cmbAudioInputType")).SelectedValue = Third.Config.RecordAudioInputType.ASIO;
+                            var audioInput = (ComboBox)Field(r1, "cmbAudioInputType");
+                            audioInputs = audioInput.Items.Cast<object>().Select(audioInput.GetItemText).ToArray();
+                            audioInput.SelectedValue = Third.Config.RecordAudioInputType.ASIO;
                             ((FrontPanelConfigGeneralHWInfoForm)Field(config, "_generalHwInfo")).InitVideoShift("12", "0");
                             Invoke(config, "btnOK_Click", null, EventArgs.Empty);
                         }
@@ -157,6 +161,8 @@ namespace Cytaria.Tests.FrontPanel
                     form.ShowConfig();
                     Assert.Null(error);
                     Assert.Equal(form.Location, shownAt);
+                    Assert.Contains("ASIO audio device", audioInputs);
+                    Assert.All(audioInputs, text => Assert.True(Third.Config.R1.Audio.InputType.TryParse(text, out _), text));
 
                     var saved = File.ReadAllText(Path.Combine(_channels.Folder, "current.xml"));
                     Assert.Contains("Key=\"InputType\" Value=\"ASIO audio device\"", saved);
