@@ -310,14 +310,7 @@ namespace Cytaria.Tests.Workstation
             p1.Unload();
         }
 
-        private Cytaria.Contents.Database.Clip RecordClip(string name)
-        {
-            var r1 = Cytaria.UI.Manager.Instance.GetRecorder(ChannelType.R1);
-            r1.RecControl = new Cytaria.UI.Record.RecordControlLength(ChannelType.R1, name, r1.NewTimeCode(10));
-            Assert.True(r1.Start(_channels.Bin, r1.RecControl), ChannelFixture.LogTail());
-            Cytaria.Contents.Database.Clip clip = null;
-            ChannelFixture.WaitFor(() => r1.Status.IsStop && (clip = Cytaria.Contents.Manager.Instance.Clip.Data().FirstOrDefault(c => c.MaterialName == name)) != null && !clip.IsRecording(), "the recorded clip");
-            return clip;
-        }
+        // As the channel tests record: returned once the post-record work has run.
+        private Cytaria.Contents.Database.Clip RecordClip(string name) => new Cytaria.Tests.UI.ChannelTests(_channels).RecordClip(name, 10);
     }
 }
