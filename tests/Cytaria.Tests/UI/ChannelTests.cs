@@ -141,6 +141,9 @@ namespace Cytaria.Tests.UI
             ChannelFixture.WaitFor(() => (clip = Cytaria.Contents.Manager.Instance.Clip.Data().FirstOrDefault(c => c.MaterialName == name)) != null && !clip.IsRecording(), "the recorded clip");
             // The post-record work (trimming the margins, auto load and export) has run.
             ChannelFixture.WaitFor(() => updated.IsSet, "the post-record work");
+            // The update that reported it (on the UI thread) lets the recorder's clip go only once
+            // it returns; until then a new start is refused (RecordAlreadyStart).
+            _f.OnUi(() => { });
             R1.MaterialUpdated -= onUpdated;
             return clip;
         }
