@@ -548,9 +548,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         /// <summary>
         /// Lists the audio input types the setting can hold (its candidates), for the current
-        /// video source. NDI drops nonpcm, and every
-        /// other source drops asiontsc. asio is moved to the end of the list. A type that is not
-        /// offered is replaced by the first listed entry.
+        /// video source. NDI drops nonpcm, and every other source drops asiontsc. asio is moved to
+        /// the end of the list. A type that is not offered is replaced by the first listed entry.
         /// </summary>
         private void SetupAudioInputType(Third.Config.RecordAudioInputType type)
         {

@@ -476,9 +476,9 @@ namespace Cytaria.UI.Graphics.Workstation
 
         /// <summary>
         /// Only types the setting can hold (its candidates) are listed. NDI video excludes
-        /// Embedded audio, and any other video input excludes NDI audio. The
-        /// ASIO entry is moved to the end of the list. A requested type that is not offered falls
-        /// back to the first candidate.
+        /// Embedded audio, and any other video input excludes NDI audio. The ASIO entry is moved to
+        /// the end of the list. A requested type that is not offered falls back to the first
+        /// candidate.
         /// </summary>
         public void InitAudioInputType(RecordAudioInputType type)
         {
