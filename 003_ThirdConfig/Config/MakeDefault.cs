@@ -64,6 +64,7 @@ var rules = new[] {
     new[] { @"^Property/Version/Revision$", "2" },
     new[] { @"^Bin/Columns/\d+/Width$", "100" },
     new[] { @"^Bin/Columns/(\d+)/DisplayIndex$", "$1" },
+    new[] { @"^Bin/Columns/\d+/Visible$", "On" },
     new[] { @"/BackColor/\w+/A$", "255" },
     new[] { @"/UpdateCycle$", "10" },
     new[] { @"MillisecondDuration$", "1000" },

@@ -310,6 +310,28 @@ namespace Cytaria.Tests.Workstation
             p1.Unload();
         }
 
+        /// <summary>
+        /// The bin's text view (View > its text view item) of the shipped store shows its columns,
+        /// the name column among them (without a visible column the grid draws no row).
+        /// </summary>
+        [Fact]
+        public void TheBinsTextViewShowsItsColumns()
+        {
+            _channels.OnUi(() =>
+            {
+                using (var form = new WorkstationAppForm())
+                {
+                    form.Show();
+                    const BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                    var detail = form.FormBinMain.FormBinDetail;
+                    typeof(WorkstationContentsBinDetailForm).GetMethod("contextMenuBinDetail_TextView_Click", flags).Invoke(detail, new object[] { null, EventArgs.Empty });
+                    var grid = (DataGridView)typeof(WorkstationContentsBinDetailForm).GetField("dataGridDetailListCtrl", flags).GetValue(detail);
+                    Assert.True(grid.Columns[(int)ContentsColumnIndex.Material_Name].Visible);
+                    form.Close();
+                }
+            });
+        }
+
         // As the channel tests record: returned once the post-record work has run.
         private Cytaria.Contents.Database.Clip RecordClip(string name) => new Cytaria.Tests.UI.ChannelTests(_channels).RecordClip(name, 10);
     }
