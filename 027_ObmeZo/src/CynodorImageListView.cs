@@ -21,6 +21,7 @@ namespace ObmeZo
         private const int THUMBNAIL_CELL_MARGIN = 6;
         private const int THUMBNAIL_TEXT_LINES = 2;
         private const int DRAG_START_DISTANCE = 4;
+        private const int WM_CONTEXTMENU = 0x007B;
         #endregion
 
         #region フィールド
@@ -572,6 +573,16 @@ namespace ObmeZo
             {
                 SetScrollValue(m_vScrollBar.Value - e.Delta / 120 * m_vScrollBar.SmallChange * 3);
             }
+        }
+
+        protected override void WndProc(ref Message m)
+        {
+            // 項目の上の右クリックは ItemClick で画面が項目のメニューを出すので, ContextMenuStrip は項目のない所でだけ開く
+            if (m.Msg == WM_CONTEXTMENU && GetItemIndexAt(PointToClient(MousePosition)) >= 0)
+            {
+                return;
+            }
+            base.WndProc(ref m);
         }
 
         protected override void OnMouseDown(MouseEventArgs e)

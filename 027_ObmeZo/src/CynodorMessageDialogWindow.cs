@@ -201,8 +201,9 @@ namespace ObmeZo
                 // message would leave the label no width there.
                 Size = new Size(Math.Max(Size.Width, MinimumSize.Width), Math.Max(Size.Height, MinimumSize.Height));
                 // Mono draws no line the label is too low for (the designer's 14 pixels, a line of
-                // its font 15 there).
-                labelMessage.Height = Math.Max(labelMessage.Height, (int)Math.Ceiling(newMessageSize.Height));
+                // its font 15 there), nor the lines that the label's width wraps a message into: the
+                // form grows until the label holds every line.
+                Height += Math.Max(0, (int)Math.Ceiling(g.MeasureString(text, labelMessage.Font, labelMessage.Width).Height) - labelMessage.Height);
             }
 
             // 横幅が足りなくノートパッドのメッセージで改行位置がおかしくなってしまう事があるので

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using ObmeZo;
@@ -206,6 +207,41 @@ namespace Cytaria.Tests.ObmeZoControls
                 Assert.Null(list.Items.FocusedItem);
             });
         }
+
+        /// <summary>
+        /// A right-click on an item leaves its menu to the ItemClick handler and opens no
+        /// ContextMenuStrip of the list; a right-click on the empty area opens it.
+        /// </summary>
+        [Fact]
+        public void ARightClickOnAnItemOpensNoContextMenuStripOfTheList()
+        {
+            Ui.Run(() =>
+            {
+                using (var form = new Form { ClientSize = new Size(400, 300) })
+                {
+                    var list = MakeList(("a", "", ""));
+                    list.Bounds = new Rectangle(0, 0, 400, 300);
+                    list.View = ViewMode.Thumbnails;
+                    list.ContextMenuStrip = new ContextMenuStrip();
+                    list.ContextMenuStrip.Items.Add("Paste");
+                    form.Controls.Add(list);
+                    form.Show();
+                    var wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+                    Func<Point, bool> rightClick = pt =>
+                    {
+                        Cursor.Position = list.PointToScreen(pt);
+                        var lParam = (IntPtr)(pt.X | pt.Y << 16);
+                        wndProc.Invoke(list, new object[] { Message.Create(list.Handle, 0x0204, (IntPtr)2, lParam) });
+                        wndProc.Invoke(list, new object[] { Message.Create(list.Handle, 0x0205, IntPtr.Zero, lParam) });
+                        var opened = list.ContextMenuStrip.Visible;
+                        list.ContextMenuStrip.Close();
+                        return opened;
+                    };
+                    Assert.False(rightClick(new Point(30, 30)));
+                    Assert.True(rightClick(new Point(300, 250)));
+                }
+            });
+        }
     }
 
     [Collection("WinForms")]
@@ -276,6 +312,39 @@ namespace Cytaria.Tests.ObmeZoControls
                     Assert.Equal(DialogResult.Yes, dialog.Show("Delete the clip?", "Bin", MessageBoxButtons.YesNo, MessageBoxIcon.Question));
                     dialog.Dispose();
                     form.Close();
+                }
+            });
+        }
+
+        /// <summary>
+        /// A message box's label is high enough for every line its width wraps the message into
+        /// (Mono draws no line the label is too low for).
+        /// </summary>
+        [Fact]
+        public void AMessageBoxsLabelHoldsEveryLineOfAWrappedMessage()
+        {
+            Ui.Run(() =>
+            {
+                using (var box = new CynodorMessageDialogWindow())
+                {
+                    var label = (Label)typeof(CynodorMessageDialogWindow).GetField("labelMessage", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                    var timer = new System.Windows.Forms.Timer { Interval = 200 };
+                    var lines = new SizeF();
+                    var line = new SizeF();
+                    timer.Tick += (s, e) =>
+                    {
+                        timer.Stop();
+                        using (var g = label.CreateGraphics())
+                        {
+                            lines = g.MeasureString(label.Text, label.Font, label.Width);
+                            line = g.MeasureString(label.Text, label.Font);
+                        }
+                        box.Close();
+                    };
+                    timer.Start();
+                    box.Show("Loaded or locked items cannot be deleted.", "Delete", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    Assert.True(lines.Height > line.Height, "the message wraps");
+                    Assert.True(label.Height >= Math.Ceiling(lines.Height), "label " + label.Height + " of " + lines.Height);
                 }
             });
         }
