@@ -123,10 +123,10 @@ namespace Cytaria.UI
 
         /// <summary>
         /// Opens the engine's players and recorders that the format setup of their channels left
-        /// closed: a board whose streams the product's terminal table does not name (the Test I/O
-        /// board), or a single-output board, on which the paired player format setup does not
-        /// run. Each is opened on its first stream, in the channel's configured video format when
-        /// the stream has one of that name, else in the stream's first format.
+        /// closed: a board whose streams the product's terminal table does not name, or a
+        /// single-output board, on which the paired player format setup does not run. Each is
+        /// opened on its first stream, in the channel's configured video format when the stream
+        /// has one of that name, else in the stream's first format.
         /// </summary>
         private void OpenClosedDevices(UiEngine engine)
         {

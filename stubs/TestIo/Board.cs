@@ -133,7 +133,9 @@ namespace TestIo
 			Name = name;
 			Kind = kind;
 			Index = index;
-			Streams = new List<BoardStream> { new BoardStream(kind == DeviceKind.Input ? "SDI In " + (index + 1) : "SDI Out " + (index + 1), board.Formats) };
+			Streams = new List<BoardStream>();
+			foreach (string stream in kind == DeviceKind.Input ? Board.InputStreamNames : Board.OutputStreamNames)
+				Streams.Add(new BoardStream(stream, board.Formats));
 			Preview = new Preview();
 		}
 
@@ -156,16 +158,48 @@ namespace TestIo
 		internal const string BoardName = "Test I/O";
 		internal const string RendererName = "Test I/O Renderer";
 
+		/// <summary>
+		/// The streams of each device, named as the product's Test I/O terminal table and the
+		/// recorder's video input setting (SDI_1-SDI_3) name them, the generic one first.
+		/// </summary>
+		internal static readonly string[] InputStreamNames = { "Input", "SDI_1", "SDI_2", "SDI_3" };
+		internal static readonly string[] OutputStreamNames = { "Output", "Output_3" };
+
+		/// <summary>
+		/// The formats of every stream, 1080i 59.94 first: each video format the settings offer,
+		/// named as they name it ("1280x720 59.94p"). "i" is interlaced at half the rate in frames;
+		/// PsF is progressive; a rate with decimals is N*1000/1001.
+		/// </summary>
+		private static readonly string[] FormatNames =
+		{
+			"1920x1080 59.94i", "1920x1080 60p", "1920x1080 59.94p", "1920x1080 50p", "1920x1080 30p", "1920x1080 29.97p",
+			"1920x1080 25p", "1920x1080 50i", "1920x1080 24p", "1920x1080 24PsF", "1920x1080 23.98p", "1920x1080 23.98PsF",
+			"1440x1080 59.94i", "1440x1080 29.97p", "1440x1080 50i", "1440x1080 25p", "1440x1080 24p", "1440x1080 24PsF",
+			"1440x1080 23.98p", "1440x1080 23.98PsF",
+			"1280x720 60p", "1280x720 59.94p", "1280x720 50p", "1280x720 30p", "1280x720 29.97p", "1280x720 25p",
+			"1280x720 24p", "1280x720 23.98p",
+			"720x486 59.94i", "720x480 59.94i", "720x576 50i",
+			"4096x2160 60p", "4096x2160 59.94p", "4096x2160 50p", "4096x2160 30p", "4096x2160 29.97p", "4096x2160 25p",
+			"4096x2160 24p", "4096x2160 23.98p",
+			"3840x2160 60p", "3840x2160 59.94p", "3840x2160 50p", "3840x2160 30p", "3840x2160 29.97p", "3840x2160 25p",
+			"3840x2160 24p", "3840x2160 23.98p",
+		};
+
 		private readonly int[] m_opened = new int[3];
 
 		internal Board()
 		{
-			Formats = new List<BoardFormat>
+			var formats = new List<BoardFormat>();
+			foreach (string name in FormatNames)
 			{
-				new BoardFormat("1080i59.94", 1920, 1080, 30000, 1001, true),
-				new BoardFormat("1080i50", 1920, 1080, 25, 1, true),
-				new BoardFormat("720p59.94", 1280, 720, 60000, 1001, false),
-			};
+				string[] parts = name.Split('x', ' ');
+				string rate = parts[2].TrimEnd('i', 'p', 'P', 's', 'F');
+				bool interlaced = parts[2].EndsWith("i");
+				bool fractional = rate.Contains(".");
+				uint rateN = (uint)Math.Round(double.Parse(rate, System.Globalization.CultureInfo.InvariantCulture)) * (fractional ? 1000u : 1u) / (interlaced ? 2u : 1u);
+				formats.Add(new BoardFormat(name, int.Parse(parts[0]), int.Parse(parts[1]), rateN, fractional ? 1001u : 1u, interlaced));
+			}
+			Formats = formats;
 			Params = new ParamStore();
 			Gpi = new Gpi();
 		}

@@ -153,7 +153,9 @@ namespace Third.Core
             bool removed;
             lock (this.m_gcLock)
             {
-                removed = this.m_gcStreams.Remove(gcStream);
+                // By reference: streams of different devices share a name ("Output"), and
+                // Stream.Equals compares names.
+                removed = this.m_gcStreams.RemoveAll(s => ReferenceEquals(s, gcStream)) > 0;
             }
             if (removed)
             {

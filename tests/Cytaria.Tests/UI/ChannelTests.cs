@@ -214,6 +214,24 @@ namespace Cytaria.Tests.UI
             ChannelFixture.WaitFor(() => P1.Status.IsStop, "stop");
         }
 
+        /// <summary>R1 set to 720p takes the board's format of that name and records a 720p clip, then goes back to 1080i.</summary>
+        [Fact]
+        public void R1SetTo720pRecordsAt720p()
+        {
+            var recorder = UiEngine.Instance.GetContentRecorder(ChannelType.R1);
+            Third.Config.R1.Video.InputFormat.SetValue("1280x720 59.94p");
+            try
+            {
+                ChannelFixture.WaitFor(() => recorder.CurrentFormat?.VideoInfo.Height == 720 && R1.Status.FrameRate.ToString() == "60000/1001", "R1 to run at 720p 59.94");
+                Assert.Equal(R1.Status.FrameRate.CommonFraction, RecordClip("720p", 10).FrameRate);
+            }
+            finally
+            {
+                Third.Config.R1.Video.InputFormat.SetValue("1920x1080 59.94i");
+                ChannelFixture.WaitFor(() => recorder.CurrentFormat?.VideoInfo.Height == 1080, "R1 to run at 1080i again");
+            }
+        }
+
         /// <summary>A clip played to its end plays again after a cue, without a reload.</summary>
         [Fact]
         public void AClipPlayedToItsEndPlaysAgainFromACue()
