@@ -3,10 +3,11 @@
 // transcodes through a converter), which is a mixed-mode assembly over native plug-ins that is not
 // available here. This stand-in reads what it can from real files: uncompressed AVI through its
 // RIFF headers (video and PCM audio streams, frames for thumbnails) and still images through
-// System.Drawing; it copies such files as the copy operation of the plug-in does. Every other
-// file opens as invalid media (no plug-in accepts it), and a render refuses as unsupported (no
-// encoder is here) unless it writes one whole medium to a file of its own kind (local or on an
-// FTP server): a copy.
+// System.Drawing; it copies such files as the copy operation of the plug-in does. No MXF plug-in
+// is here: an .mxf file is read as the Test I/O recorder stand-in writes it, an uncompressed AVI
+// under the .mxf name. Every other file opens as invalid media (no plug-in accepts it), and a
+// render refuses as unsupported (no encoder is here) unless it writes one whole medium to a file
+// of its own kind (local or on an FTP server): a copy.
 namespace Briteto.Engine
 {
     using System;
@@ -50,7 +51,7 @@ namespace Briteto.Engine
     }
 
     /// <summary>
-    /// The media manager: the AVI and still image plug-ins of this stand-in.
+    /// The media manager: the AVI (also read in .mxf files) and still image plug-ins of this stand-in.
     /// </summary>
     public sealed class TrsMediaManager : IMediaManager, IDisposable
     {
@@ -58,7 +59,7 @@ namespace Briteto.Engine
 
         public IEnumerable<string> Extensions
         {
-            get { return new[] { ".avi" }.Concat(StillExtensions); }
+            get { return new[] { ".avi", ".mxf" }.Concat(StillExtensions); }
         }
 
         public IMedia Open(string filePath)
@@ -70,7 +71,7 @@ namespace Briteto.Engine
             var extension = Path.GetExtension(filePath).ToLowerInvariant();
             try
             {
-                if (extension == ".avi")
+                if (extension == ".avi" || extension == ".mxf")
                 {
                     return new AviMedia(filePath);
                 }

@@ -1108,6 +1108,7 @@ namespace Cytaria.Contents.Database
                         {
                             using (var file = new Naming.File(Utils.GetMediaFileName(clipName, mediaType), binHelper))
                             {
+                                if (mediaType == MediaType.Mxf) CreateMxfFile(file.Path);
                                 var ID = CreateSubr(file.Path, clipName, binID, sourceClipID, markInFrame, playLength, true, true, metaData, imageFilePath);
                                 filePath = file.Path;
 
@@ -1129,6 +1130,7 @@ namespace Cytaria.Contents.Database
                 {
                     using (var file = new Naming.File(Utils.GetMediaFileName(clipName, mediaType), binHelper))
                     {
+                        if (mediaType == MediaType.Mxf) CreateMxfFile(file.Path);
                         var ID = CreateSubr(file.Path, clipName, binID, sourceClipID, markInFrame, playLength, forceUseMaterialNameFlag, true, metaData, imageFilePath);
                         filePath = file.Path;
 
@@ -1148,6 +1150,16 @@ namespace Cytaria.Contents.Database
                 Trace.Process.Debug(ex);
                 return -1;
             }
+        }
+
+        /// <summary>
+        /// Makes the (empty) MXF that a recording clip is made on, before the clip (see
+        /// CreateMxfRecording); the recorder then writes it.
+        /// </summary>
+        static void CreateMxfFile(string filePath)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(filePath));
+            System.IO.File.Create(filePath).Dispose();
         }
 
         int CreateSubr(string filePath, string clipName, int binID, int? sourceClipID, long markInFrame, long playLength, bool forceUseMaterialNameFlag, bool recordFlag, BritetoEngine.IMetaData metaData, params string[] imageFilePath)

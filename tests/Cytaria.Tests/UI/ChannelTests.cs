@@ -214,6 +214,34 @@ namespace Cytaria.Tests.UI
             ChannelFixture.WaitFor(() => P1.Status.IsStop, "stop");
         }
 
+        /// <summary>R1 set to an MXF codec records into an MXF file: the clip is in the database with its length, and plays.</summary>
+        [Fact]
+        public void AnMxfCodecRecordsAClipThatPlays()
+        {
+            // The recorder takes up a new codec a moment after it is set (its stream is opened again).
+            Action<RecordContainerCodec> setCodec = codec =>
+            {
+                Third.Config.R1.Compression.Format.SetValue(codec);
+                ChannelFixture.WaitFor(() => R1.CurrentInputSettings.CompressionFormat == Third.Config.R1.Compression.Format.Value, "the codec to be taken up");
+            };
+            setCodec(RecordContainerCodec.MxfXdcamHd422);
+            try
+            {
+                var clip = RecordClip("mxf", 25);
+                Assert.Equal(".mxf", Path.GetExtension(clip.GetMediaFilePath()));
+                Assert.InRange(clip.GetVideoLength(), 25L, 40L);
+                _f.OnUi(() => P1.Load(clip));
+                ChannelFixture.WaitFor(() => P1.Status.CurrentMaterial == clip, "the clip to load");
+                P1.Play();
+                ChannelFixture.WaitFor(() => P1.Status.PlayPosition.FrameCount > 2, "the position to move");
+                P1.Stop();
+            }
+            finally
+            {
+                setCodec(RecordContainerCodec.AviHqx);
+            }
+        }
+
         /// <summary>A clip played to its end plays again after a cue, without a reload.</summary>
         [Fact]
         public void AClipPlayedToItsEndPlaysAgainFromACue()
