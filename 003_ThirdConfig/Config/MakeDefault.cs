@@ -75,6 +75,14 @@ var rules = new[] {
     new[] { @"/QualityCode$", "1" },
     new[] { @"^Static/BitrateCategory/M(\d+)/", "$1" },
     new[] { @"HMS$", "00:00:10" },
+    // What the settings pages show for these (their standard value or least within range): a
+    // value outside their range reads back as a change, so OK with nothing changed saves.
+    new[] { @"/Postroll/Time$", "5" },
+    new[] { @"^Transfer/Import/StillImage/DurationSecond$", "5" },
+    new[] { @"^Bin/FtpServer/LimitOnRecPlay/RateKbps$", "1024" },
+    new[] { @"^GPI/Input/\d+/TriggerChannel$", "None" },
+    new[] { @"^GPI/Output/TriggerWindowMillisecond$", "10" },
+    new[] { @"^RS422/CustomStartDelay$", "7" },
     new[] { @"/(StartTime|PrerollTime|PreRecTime|CaptureMargin|FixedLengthTime|PlayPosition)$", "00:00:00:00" },
 };
 var ranges = new[] {

@@ -131,7 +131,7 @@ namespace Cytaria.UI.Graphics.Workstation
             AddNode(general.Nodes, RS.Str_Config_ConfigNodeGeneralShareFolder, _genShareFolderForm = new GeneralShareFolderForm(RS.Str_Config_ConfigNodeGeneralShareFolder));
             AddNode(general.Nodes, RS.Str_Config_ConfigNodeGeneralGui, _genGuiForm = new GeneralGUIForm(RS.Str_Config_ConfigNodeGeneralGui));
 
-            foreach (var ch in Cytaria.UI.Manager.Instance.GetAllRecorders().Select(x => x.Channel))
+            foreach (var ch in Cytaria.UI.Manager.Instance.GetCurrentRecorders().Select(x => x.Channel))
             {
                 var root = AddNode(nodes, ch.ToString(), null);
                 var input = new RecorderForm(RS.Str_Config_ConfigNodeR1Input, ch);
@@ -141,7 +141,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 AddNode(root.Nodes, RS.Str_Config_lbR1Remote, _dicFormRecorderOther[ch] = new RecorderOtherForm(RS.Str_Config_lbR1Remote, ch));
             }
 
-            foreach (var ch in Cytaria.UI.Manager.Instance.GetAllPlayers().Select(x => x.Channel))
+            foreach (var ch in Cytaria.UI.Manager.Instance.GetCurrentPlayers().Select(x => x.Channel))
             {
                 var root = AddNode(nodes, ch.ToString(), null);
                 var video = new PlayVideoForm(RC.Str_Config_Node_PlayerVideo, ch);

@@ -124,9 +124,9 @@ namespace Third.Common.Application
                         var compressionRatio = HqxParameters.GetEncodeParameters(Third.Config.R1.Compression.HQX.Video.BitrateClass.TypeValue, format).Item2;
                         var rate = 0.01 * compressionRatio;
                         // This is bytes per second: width * height * 10 bits * 2 samples per pixel
-                        // * frame rate * ratio percent. For example, 1920*1080*20*29.97*0.5 ≈ 621
-                        // million.
-                        bps  = (int)( videoProfile.FrameSize.Width * videoProfile.FrameSize.Height * 10 * 2 * videoProfile.FrameRate.AsDouble() * rate );
+                        // * frame rate * ratio percent / 8. For example, 1920*1080*20*29.97*0.5/8 ≈
+                        // 78 million.
+                        bps  = (int)( videoProfile.FrameSize.Width * videoProfile.FrameSize.Height * 10 * 2 * videoProfile.FrameRate.AsDouble() * rate / 8 );
                         // Audio bytes per second are added, e.g. 24 bits * 2 ch * 48000 / 8 =
                         // 288000.
                         bps += audioProfile.BitsPerSample * audioProfile.Channels * audioProfile.SamplesPerSecond / 8;

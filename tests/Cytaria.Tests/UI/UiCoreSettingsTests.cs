@@ -66,6 +66,8 @@ namespace Cytaria.Tests.UI
             Assert.True(Utility.GetHddRemainTime(Third.Common.Application.ChannelType.P1, out var time, out _, out _, out _, out var info));
             Assert.Equal(Third.Config.Static.DataDrive.Value, info.DataDrive);
             Assert.True(time > TimeSpan.Zero);
+            // The drive log line's time (HQX at 1080) agrees with the panel's.
+            Assert.InRange((time - Third.Common.Application.DataDrive.RemainTime).Duration(), TimeSpan.Zero, TimeSpan.FromMinutes(1));
         }
     }
 

@@ -100,7 +100,8 @@ namespace Cytaria.Tests.Workstation
 
         /// <summary>
         /// The settings dialog fills every page (the recorder, AVI export and GPI pages no longer
-        /// stop the load), so OK checks every page and closes; message boxes are answered Yes.
+        /// stop the load), so OK checks every page and closes; with nothing changed it asks nothing
+        /// (no page of a channel this mode lacks counts as changed); message boxes are answered Yes.
         /// </summary>
         [Fact]
         public void TheSettingsDialogLoadsEveryPageAndClosesWithOk()
@@ -110,16 +111,21 @@ namespace Cytaria.Tests.Workstation
                 using (var config = new ConfigurationForm())
                 {
                     config.Show();
+                    var asked = 0;
                     var timer = new Timer { Interval = 200 };
                     timer.Tick += (s, e) =>
                     {
                         foreach (var dialog in System.Windows.Forms.Application.OpenForms.OfType<CynodorMessageDialogWindow>().ToList())
+                        {
+                            asked++;
                             dialog.DialogResult = DialogResult.Yes;
+                        }
                     };
                     timer.Start();
                     typeof(ConfigurationForm).GetMethod("buttonOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(config, new object[] { null, EventArgs.Empty });
                     timer.Stop();
                     Assert.Equal(DialogResult.OK, config.DialogResult);
+                    Assert.Equal(0, asked);
                 }
             });
         }
