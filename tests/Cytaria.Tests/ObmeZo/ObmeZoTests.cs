@@ -237,8 +237,17 @@ namespace Cytaria.Tests.ObmeZoControls
                         list.ContextMenuStrip.Close();
                         return opened;
                     };
-                    Assert.False(rightClick(new Point(30, 30)));
-                    Assert.True(rightClick(new Point(300, 250)));
+                    // The pointer goes back: under Xvfb the keyboard goes to the window under it.
+                    var pointer = Cursor.Position;
+                    try
+                    {
+                        Assert.False(rightClick(new Point(30, 30)));
+                        Assert.True(rightClick(new Point(300, 250)));
+                    }
+                    finally
+                    {
+                        Cursor.Position = pointer;
+                    }
                 }
             });
         }
