@@ -77,6 +77,10 @@ var rules = new[] {
     new[] { @"^Static/BitrateCategory/M(\d+)/", "$1" },
     new[] { @"HMS$", "00:00:10" },
     new[] { @"/(StartTime|PrerollTime|PreRecTime|CaptureMargin|FixedLengthTime|PlayPosition)$", "00:00:00:00" },
+    // The channels' HD video format: the first interlaced candidate, which the settings pages
+    // show at 59.94 (IsInterlaceDefault). The first candidate, 1080 60p, is no 59.94 format, and
+    // without the HD-SDI features the licence turns it into 30p.
+    new[] { @"^[RP]\d/Video/(Input)?Format$", "1920x1080 59.94i" },
 };
 var ranges = new[] {
     new[] { @"MillisecondDuration$", "0", "10000" },

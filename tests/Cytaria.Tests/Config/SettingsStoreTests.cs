@@ -109,5 +109,19 @@ namespace Cytaria.Tests.Settings
             Assert.NotNull(Controller.Instance.GetItem("Static/HQNormalParam/1920x1080 59.94i"));
             Assert.Null(Controller.Instance.GetItem("Static.Database.Nothing"));
         }
+
+        /// <summary>
+        /// A fresh store set to 1in2outSDI at 59.94 opens R1 and P1 in their shipped HD format: the
+        /// licence here (no HD-SDI features) keeps it, and the settings pages show it at 59.94.
+        /// </summary>
+        [Fact]
+        public void TheShippedChannelFormatsStayWithoutTheHdSdiFeaturesAndRunAt5994()
+        {
+            var formats = new[] { R1.Video.InputFormat.Value, P1.Video.Format.Value };
+
+            Assert.True(Third.Common.Application.ProductSpecification.GetAccessor().ValidateConfiguration(typeof(R1.Video.InputFormat), formats[0]));
+            Assert.True(Third.Common.Application.ProductSpecification.GetAccessor().ValidateConfiguration(typeof(P1.Video.Format), formats[1]));
+            Assert.Equal(formats, Cytaria.UI.Graphics.IoModeSetting.GetFilteredVideoFormats(formats, "CommonFrameRate_5994_2997"));
+        }
     }
 }

@@ -42,9 +42,6 @@ namespace Cytaria.Tests.UI
             using (new ConfigTransaction())
             {
                 General.IOMode.IOTerminal.SetValue(IoTerminal.IoTerminal_1in2outSDI);
-                // A format of the board (the default 30p is one the contents cannot catalog).
-                Third.Config.R1.Video.InputFormat.SetValue("1920x1080 59.94i");
-                Third.Config.P1.Video.Format.SetValue("1920x1080 59.94i");
                 // The data drive, the database server (a folder) and the data folders, as the
                 // contents tests set them.
                 Set("Static/DataDrive", Folder);
