@@ -11,6 +11,7 @@ namespace Cytaria.Contents.Database
     using Cytaria.Contents.Marker;
     using Cytaria.Contents.Tools;
     using Third.Common;
+    using Third.Common.Application;
     using Third.Config;
     using Fraction = Third.Common.Fraction;
     using Logger = Third.Common.Logger;
@@ -320,6 +321,26 @@ namespace Cytaria.Contents.Database
         public override bool IsRecording()
         {
             return CManager.IsInitialized && State == ClipState.Recording;
+        }
+
+        /// <summary>
+        /// The format (a channel's profile string) shares a video profile with the clip's media.
+        /// </summary>
+        public override bool CheckProfile(string format)
+        {
+            IEnumerable<VideoProfile> profiles, mediaProfiles;
+            return Media != null && VideoProfile.TryParse(format, out profiles)
+                && VideoProfile.TryParse(((IVideo)Media.ContentProperty).VideoProfile, out mediaProfiles)
+                && profiles.Any(profile => mediaProfiles.Contains(profile));
+        }
+
+        /// <summary>
+        /// A pairing is allowed with a clip of the same profile.
+        /// </summary>
+        internal override bool CheckProfile(Material materialHelper)
+        {
+            var clip = materialHelper as Clip;
+            return clip?.Media != null && CheckProfile(((IVideo)clip.Media.ContentProperty).VideoProfile);
         }
 
         public override int Copy(int binId, bool keepPairingFlag)

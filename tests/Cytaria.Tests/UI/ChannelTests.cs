@@ -220,7 +220,10 @@ namespace Cytaria.Tests.UI
             try
             {
                 ChannelFixture.WaitFor(() => recorder.CurrentFormat?.VideoInfo.Height == 720 && R1.Status.FrameRate.ToString() == "60000/1001", "R1 to run at 720p 59.94");
-                Assert.Equal(R1.Status.FrameRate.CommonFraction, RecordClip("720p", 10).FrameRate);
+                var clip = RecordClip("720p", 10);
+                Assert.Equal(R1.Status.FrameRate.CommonFraction, clip.FrameRate);
+                // A player's format label shows this check: white for a 720p channel, red for 1080i.
+                Assert.True(clip.CheckProfile("1280x720 59.94p") && !clip.CheckProfile("1920x1080 59.94i"));
             }
             finally
             {
