@@ -264,12 +264,13 @@ namespace Cytaria.UI.Graphics.Workstation
                 _recorderItems[ch] = items;
 
                 input.InitVideoInputType((RecordStream)cfg.Video.InputType.TypeValue);
+                // The codec lists come before the format and category, whose choice shows the category's codec.
+                input.InitCaptureFormatCodecs(items.Codecs);
                 input.InitVideoFormatList(General.IOMode.IOTerminal.IsUhdCapture ? (Item)cfg.Video.InputFormatUHD.Item : (Item)cfg.Video.InputFormat.Item);
                 input.InitVideoAspectList((IEnumerable<string>)cfg.Video.Aspect.Candidates, (string)cfg.Video.Aspect.Value);
                 input.InitSDIQuadLink((Item)cfg.Video.SDIQuadLink.Item);
                 input.InitAudioInputType((RecordAudioInputType)cfg.Audio.InputType.TypeValue);
                 input.InitCaptureFormatCategory((RecordFormatCategory)cfg.Compression.RecordSetting.Category.TypeValue);
-                input.InitCaptureFormatCodecs(items.Codecs);
                 input.InitCaptureFileFormat((RecordContainerCodec)cfg.Compression.Format.TypeValue);
                 input.InitAudioFormatList(items.AudioFormats);
                 input.InitCaptureBitrateList(items.Bitrates);

@@ -131,6 +131,38 @@ namespace Cytaria.Tests.Workstation
         }
 
         /// <summary>
+        /// R1's capture format saved as ProRes (MXF) at 1080i 59.94, where XDCAM comes first in the
+        /// list: the dialog (shown, so its pages follow the frame rate set back) opens with R1's
+        /// ProRes codec shown.
+        /// </summary>
+        [Fact]
+        public void TheSettingsDialogShowsR1sSavedCodec()
+        {
+            // On the UI thread, as the dialog sets them: the forms that follow settings take them there.
+            _channels.OnUi(() =>
+            {
+                var rate = Third.Config.General.IOMode.CommonFrameRate.TypeValue;
+                var category = Third.Config.R1.Compression.RecordSetting.Category.TypeValue;
+                Third.Config.General.IOMode.CommonFrameRate.SetValue(Third.Config.CommonFrameRate.CommonFrameRate_5994_2997);
+                Third.Config.R1.Compression.RecordSetting.Category.SetValue(Third.Config.RecordFormatCategory.MxfProRes);
+                try
+                {
+                    using (var config = new ConfigurationForm())
+                    {
+                        config.Show();
+                        var input = ((Dictionary<ChannelType, RecorderForm>)typeof(ConfigurationForm).GetField("_dicFormRecorder", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(config))[ChannelType.R1];
+                        Assert.Equal(Third.Config.R1.Compression.RecordSetting.MXF_ProRes_.Codec.Value, input.GetCaptureFormatCodec(input.GetCaptureFormatCategory()));
+                    }
+                }
+                finally
+                {
+                    Third.Config.General.IOMode.CommonFrameRate.SetValue(rate);
+                    Third.Config.R1.Compression.RecordSetting.Category.SetValue(category);
+                }
+            });
+        }
+
+        /// <summary>
         /// The keyboard screen opens with the commands of its first page listed.
         /// </summary>
         [Fact]
