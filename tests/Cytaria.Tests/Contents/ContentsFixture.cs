@@ -43,7 +43,21 @@ namespace Cytaria.Tests.Contents
             File.Move(WriteAvi(name + ".avi", frames), media);
             var clipID = Manager.Clip.Create(media, name, bin.BinID);
             Assert.True(clipID > 0, Manager.Message);
+            WaitForThumbnails();
             return Manager.Clip.Get(clipID);
+        }
+
+        /// <summary>
+        /// Returns once the thumbnail thread has made the thumbnails queued so far: it reads the
+        /// database on the one data context that a test's next step reads too.
+        /// </summary>
+        public static void WaitForThumbnails()
+        {
+            Cytaria.Tests.UI.ChannelFixture.WaitFor(() => !ThumbnailManager.Manager.HasTasks, "the thumbnails");
+            // The thread takes a thumbnail off the queue and makes it under this lock.
+            lock (typeof(ThumbnailManager).GetField("SyncObject", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null))
+            {
+            }
         }
 
         /// <summary>

@@ -117,6 +117,7 @@ namespace Cytaria.Tests.Contents
             var bin = Manager.Bin.CreateGet("Pack", false, false);
             var clip = _contents.NewClip(bin, "packed", 3);
             var playlist = Manager.Playlist.Get(Manager.Playlist.Create(new List<PlaylistItem> { new PlaylistItem { Type = PlaylistItemType.Clip, Id = clip.ClipID } }, "packlist", bin.BinID, "1920x1080 29.97p"));
+            ContentsFixture.WaitForThumbnails();
             var twf = Path.Combine(_contents.Folder, "Source", "packlist.twf");
 
             var export = new ExportItem { MaterialHelper = playlist, DstFilePath = twf, TransferMode = TransferMode.Twf };

@@ -227,14 +227,16 @@ namespace Cytaria.Tests.ObmeZoControls
                     form.Controls.Add(list);
                     form.Show();
                     var wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+                    // The menu's opening is noted and cancelled: a menu shown takes the keyboard.
+                    var opened = false;
+                    list.ContextMenuStrip.Opening += (s, e) => { opened = true; e.Cancel = true; };
                     Func<Point, bool> rightClick = pt =>
                     {
+                        opened = false;
                         Cursor.Position = list.PointToScreen(pt);
                         var lParam = (IntPtr)(pt.X | pt.Y << 16);
                         wndProc.Invoke(list, new object[] { Message.Create(list.Handle, 0x0204, (IntPtr)2, lParam) });
                         wndProc.Invoke(list, new object[] { Message.Create(list.Handle, 0x0205, IntPtr.Zero, lParam) });
-                        var opened = list.ContextMenuStrip.Visible;
-                        list.ContextMenuStrip.Close();
                         return opened;
                     };
                     // The pointer goes back: under Xvfb the keyboard goes to the window under it.

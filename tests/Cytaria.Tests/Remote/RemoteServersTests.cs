@@ -275,11 +275,10 @@ namespace Cytaria.Tests.Remote
         {
             var pressed = new System.Threading.ManualResetEventSlim();
             System.Windows.Forms.Form form = null;
-            System.Windows.Forms.TextBox box = null;
             _fixture.OnUi(() =>
             {
                 form = new System.Windows.Forms.Form { KeyPreview = true };
-                box = new System.Windows.Forms.TextBox();
+                var box = new System.Windows.Forms.TextBox();
                 form.Controls.Add(box);
                 form.KeyDown += (s, e) => { if (e.KeyData == System.Windows.Forms.Keys.F1) pressed.Set(); };
                 form.Show();
@@ -287,23 +286,13 @@ namespace Cytaria.Tests.Remote
             });
             try
             {
-                ChannelFixture.WaitFor(() => { var focused = false; _fixture.OnUi(() => focused = box.Focused); return focused; }, "the box to have the focus");
                 using (var udp = new UdpClient())
                 {
-                    // Channels 1-4: P1's speed left at pause, channel 4 from low to high. Under Xvfb
-                    // the key event posted to the focused window is now and then lost: the edge is
-                    // sent again.
-                    for (var tries = 0; tries < 5 && !pressed.IsSet; tries++)
-                    {
-                        foreach (byte channel4 in new byte[] { 0, 255 })
-                        {
-                            var packet = Encoding.ASCII.GetBytes("Art-Net\0").Concat(new byte[] { 0x00, 0x50, 0x00, 0x0e, 0x00, 0x00, 0x00, 0x00, 0x00, 0x04, 128, 0, 0, channel4 }).ToArray();
-                            udp.Send(packet, packet.Length, "127.0.0.1", 6454);
-                        }
-                        pressed.Wait(TimeSpan.FromSeconds(2));
-                    }
+                    // Channels 1-4: P1's speed left at pause, channel 4 from low to high.
+                    var packet = Encoding.ASCII.GetBytes("Art-Net\0").Concat(new byte[] { 0x00, 0x50, 0x00, 0x0e, 0x00, 0x00, 0x00, 0x00, 0x00, 0x04, 128, 0, 0, 255 }).ToArray();
+                    udp.Send(packet, packet.Length, "127.0.0.1", 6454);
                 }
-                Assert.True(pressed.IsSet, "no F1");
+                Assert.True(pressed.Wait(TimeSpan.FromSeconds(10)), "no F1");
             }
             finally
             {
