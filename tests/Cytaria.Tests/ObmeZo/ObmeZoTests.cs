@@ -239,7 +239,7 @@ namespace Cytaria.Tests.ObmeZoControls
                         wndProc.Invoke(list, new object[] { Message.Create(list.Handle, 0x0205, IntPtr.Zero, lParam) });
                         return opened;
                     };
-                    // The pointer goes back: under Xvfb the keyboard goes to the window under it.
+                    // The pointer goes back where it was, for the windows of the tests after this one.
                     var pointer = Cursor.Position;
                     try
                     {
