@@ -58,10 +58,12 @@ namespace ContentsMedia
         /// <summary>Releases all resources used by the Encoders.</summary>
         unsafe public void Release()
         {
-            // Release is public and also runs from ReleaseResources, so both encoders go through
-            // PCodec.Release on every dispose.
+            // Release is public and also runs from ReleaseResources, so each pointer is cleared
+            // once released and a second call releases nothing.
             PCodec.Release(this.aviEncoder_);
+            this.aviEncoder_ = null;
             PCodec.Release(this.keyEncoder_);
+            this.keyEncoder_ = null;
         }
 
         /// <summary>Gets a value indicating whether the Encoders has been initialized.</summary>
