@@ -15,6 +15,7 @@ namespace ContentsMedia
 
         private int timeCode_;
         private bool timeCodeFlag_;
+        private bool disposed_ = false;
 
         protected unsafe Cytaria.Contents2.NativeModule.ATL.IVideoInfo* videoInfo_ = null;
         protected unsafe Cytaria.Contents2.NativeModule.ATL.IAudioInfo* audioInfo_ = null;
@@ -80,6 +81,10 @@ namespace ContentsMedia
 
         private unsafe void ReleaseResources()
         {
+            if (this.disposed_)
+                return;
+            this.disposed_ = true;
+
             // Close runs first so the importer is closed and the infos reset before their native
             // objects are destroyed. Release comes last so the shared statics outlive this
             // instance's own objects.
