@@ -33,6 +33,8 @@ namespace ContentsMedia
             // ReferenceCount_ is static and shared by every Utils instance. Only the last release,
             // when the count reaches zero, destroys the shared native pix map and colour space
             // converter.
+            if (Interlocked.Exchange(ref released_, 1) != 0)
+                return;
             long referenceCount = Interlocked.Decrement(ref ReferenceCount_);
 
             if (referenceCount == 0)
@@ -69,6 +71,7 @@ namespace ContentsMedia
         private static unsafe Cytaria.Contents2.NativeModule.ATL.IPixMap* PixMap_ = null;
         private static unsafe PColorSpaceConverter* colorSpaceConverter_ = null;
         private static int ReferenceCount_ = 0;
+        private int released_ = 0;
         private static bool Initialized_ = false;
     }
 }
