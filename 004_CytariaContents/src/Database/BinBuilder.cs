@@ -282,6 +282,7 @@ namespace Cytaria.Contents.Database {
                 // 9 == number of Steps
                 callback(num++, num2);
             }
+            List<Clip> clipsWithFreedMedia = new List<Clip>();
             using (KTTransactionGroup group = new KTTransactionGroup()) {
                 List<KT_Media> list = new List<KT_Media>();
                 List<Clip> clipHelpers = new List<Clip>((from obj in Query.GetRecycledClipList()
@@ -373,14 +374,14 @@ namespace Cytaria.Contents.Database {
                 }
                 foreach (Clip clip2 in clipHelpers) {
                     // Media is shared between clips by reference count. Only when the count hits
-                    // zero is the media row queued for deletion and its files removed; a failed
-                    // file delete is only logged and does not stop the run.
+                    // zero is the media row queued for deletion and its files removed once the
+                    // group completes; a failed file delete is only logged. The still image is
+                    // looked up now, while the media's property rows still exist.
                     clip2.Media.MediaObject.RefCount--;
                     if (clip2.Media.RefCount == 0) {
                         list.Add(clip2.Media.MediaObject);
-                        if (!clip2.DeleteFiles()) {
-                            Process.Warn("[FAILED] delete files for Clip {0}. This file will be deleted after a while.", clip2.MaterialName);
-                        }
+                        _ = (clip2.Media.Prop as Media.PropAVI)?.StillImageInfo;
+                        clipsWithFreedMedia.Add(clip2);
                     }
                     // Thumbnail and filmstrip files are removed for every clip, whether or not its
                     // media is still shared.
@@ -426,6 +427,11 @@ namespace Cytaria.Contents.Database {
                     callback(num, num2);
                 }
                 group.Complete();
+            }
+            foreach (Clip clip3 in clipsWithFreedMedia) {
+                if (!clip3.DeleteFiles()) {
+                    Process.Warn("[FAILED] delete files for Clip {0}. This file will be deleted after a while.", clip3.MaterialName);
+                }
             }
             this.OnDatabaseChanged(EventTable.Bin, EventCode.Empty, -1);
             this.OnUpdated(this, System.EventArgs.Empty);
