@@ -45,6 +45,11 @@ namespace Cytaria.Contents.Database
         {
             internal int Id { private get; set; }
             internal Type Type { private get; set; }
+
+            internal bool HasId(int id)
+            {
+                return Id == id;
+            }
         }
 
         /// <summary>
@@ -101,9 +106,17 @@ namespace Cytaria.Contents.Database
 
             lock (_syncObject)
             {
-                if (Cache.Contains(id))
+                var keys = new ArrayList();
+                foreach (CacheKey key in Cache.Keys)
                 {
-                    Cache.Remove(id);
+                    if (key.HasId(id))
+                    {
+                        keys.Add(key);
+                    }
+                }
+                foreach (var key in keys)
+                {
+                    Cache.Remove(key);
                 }
             }
         }
