@@ -1488,7 +1488,7 @@ namespace Cytaria.Contents.Database
             if (throwEventFlag)
             {
                 OnDatabaseChanged(EventTable.Event, EventCode.Copy, eventID);
-                OnCreated(this, new SubjectEventArgs(PlaylistHelper.PlaylistID, eventID));
+                OnCreated(this, new SubjectEventArgs(playlistHelper.PlaylistID, eventID));
             }
 
             var changedProp = new ChangedProperty<EventProperty>(EventProperty.EventID);
@@ -1509,8 +1509,8 @@ namespace Cytaria.Contents.Database
                     waitEvent.Set();
                 };
                 DoThumbnail(callback);
-                // This blocks the caller until the thumbnail manager, or the immediate
-                // playlist-event path, invokes the callback.
+                // This blocks the caller until the thumbnail manager, or one of the immediate
+                // paths in DoThumbnail, invokes the callback.
                 waitEvent.WaitOne();
             }
 
@@ -1609,6 +1609,10 @@ namespace Cytaria.Contents.Database
                             // because the extractor reads the source file directly.
                             Global.CManager.ThumbnailManager.Enqueue(src, dest, GetThumbnailFrame(fPS), callback, this);
                         }
+                        else if (callback != null)
+                        {
+                            callback(null);
+                        }
                     }
                     break;
                 case Type.PlaylistEvent:
@@ -1622,6 +1626,10 @@ namespace Cytaria.Contents.Database
                     break;
                 default:
                     Third.Common.Logger.Trace.Process.Error(string.Format("unknown EventType (EventID:{0})", EventID));
+                    if (callback != null)
+                    {
+                        callback(null);
+                    }
                     break;
             }
         }
