@@ -217,10 +217,12 @@ namespace Cytaria.Contents.Database {
                 this._progress.Execute();
             }
             if (evnetObjects.Any()) {
-                // A failed event insert is not reported as failure; the properties are still
+                // A failed event insert is reported as failure; the properties are then not
                 // attempted.
                 if (Global.DC.InsertAll(evnetObjects)) {
                     System.Threading.ThreadPool.QueueUserWorkItem(this.CreateEventThumbnail);
+                } else {
+                    return false;
                 }
             }
             this._progress.Execute();
