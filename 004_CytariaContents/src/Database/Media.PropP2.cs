@@ -61,9 +61,9 @@ namespace Cytaria.Contents.Database
                             if (File.Exists(path))
                                 _audioFilePathList.Add(path);
                             // Stops once the list holds more entries than AudioChannel. For
-                            // example, with 2 channels it stops after the third file. A null
-                            // MediaInfo throws here.
-                            if (_audioFilePathList.Count > MediaInfo.AudioChannel)
+                            // example, with 2 channels it stops after the third file. Without
+                            // MediaInfo, every suffix is probed.
+                            if (MediaInfo != null && _audioFilePathList.Count > MediaInfo.AudioChannel)
                                 break;
                         }
                     }
