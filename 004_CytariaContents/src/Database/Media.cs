@@ -743,7 +743,7 @@ namespace Cytaria.Contents.Database
                     else if (vf == "Calnorex DV"
                         || vf == "IxmeZo DV"
                         || vf == "MXF Type-D10 Video"
-                        || vf == "MXF MPEG2 Video Elementary Stream")
+                        || (media.HasAudio && vf == "MXF MPEG2 Video Elementary Stream"))
                         feature |= FeatureType.StandardXdcam;
 
                     // standard hq
