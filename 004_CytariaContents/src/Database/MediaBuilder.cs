@@ -235,9 +235,9 @@ namespace Cytaria.Contents.Database {
 
                 MediaType type = MediaType.Unknown;
                 if (fileExt == ".avi") {
-                    // A recording path with a plain .avi extension sets recordFlag but leaves type
-                    // Unknown. The switch below then picks no factory and null is returned.
+                    // A recording path with a plain .avi extension sets recordFlag and an Avi type.
                     recordFlag = true;
+                    type = MediaType.Avi;
                 } else {
                     // Matches names like "clip.mxf.~12~": group 2 is the container and group 3 the
                     // numeric "~n~" suffix. The match is case-insensitive.
@@ -256,7 +256,7 @@ namespace Cytaria.Contents.Database {
                 }
 
                 // recordFlag can also arrive true from the caller, but type is only set by the
-                // regex match.
+                // plain .avi check or the regex match.
                 if (recordFlag) {
                     // A recording file never gets a still-image factory, so an image path makes
                     // this branch give up.
