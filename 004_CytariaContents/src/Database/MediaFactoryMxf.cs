@@ -237,8 +237,11 @@ namespace Cytaria.Contents.Database
                 {
                     // For Blu-ray copies the root is everything before "BDMV", e.g.
                     // "D:\\Disc\\BDMV\\STREAM\\00001.m2ts" gives "D:\\Disc".
-                    int indexOfBdmv = FilePath.IndexOf("BDMV");
-                    rootFolderPath = FilePath.Substring(0, indexOfBdmv).TrimEnd('\\');
+                    int indexOfBdmv = FilePath.IndexOf("BDMV", StringComparison.OrdinalIgnoreCase);
+                    if (indexOfBdmv >= 0)
+                    {
+                        rootFolderPath = FilePath.Substring(0, indexOfBdmv).TrimEnd('\\');
+                    }
                 }
 
                 if (bitRate > 0 || false == string.IsNullOrWhiteSpace(rootFolderPath))
