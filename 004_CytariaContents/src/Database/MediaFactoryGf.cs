@@ -50,7 +50,17 @@ namespace Cytaria.Contents.Database
                     // Info is created before the property because the property constructor is
                     // handed mediaHelper.Info.
                     mediaHelper.Info = this.CreateMediaInfo(mediaHelper);
+                    if (mediaHelper.Info == null)
+                    {
+                        return false;
+                    }
+
                     mediaHelper.Prop = this.CreateProperty(mediaHelper);
+                    if (mediaHelper.Prop == null)
+                    {
+                        return false;
+                    }
+
                     isUpdated = true;
                 }
                 catch (Exception e)

@@ -49,7 +49,17 @@ namespace Cytaria.Contents.Database
                 try
                 {
                     mediaHelper.Info = this.CreateMediaInfo(mediaHelper);
+                    if (mediaHelper.Info == null)
+                    {
+                        return false;
+                    }
+
                     mediaHelper.Prop = this.CreateProperty(mediaHelper);
+                    if (mediaHelper.Prop == null)
+                    {
+                        return false;
+                    }
+
                     isUpdated = true;
                 }
                 catch (Exception e)
