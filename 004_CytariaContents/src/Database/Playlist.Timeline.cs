@@ -625,6 +625,10 @@ namespace Cytaria.Contents.Database
                         }
                         gaps.Insert(0, EventList[i + j]);
                     }
+                    while (i + 1 < EventList.Count && EventList[i + 1].EventType == Event.Type.GapEvent)
+                    {
+                        i++;
+                    }
 
                     var gap = gaps.First();
                     long tcFrame2 = (gap.EventIndex < EventList.Count)
