@@ -2078,10 +2078,10 @@ namespace Cytaria.Contents.Database
                 if (_eventList == null)
                 {
                     _eventList = new EventList(PlaylistID);
-                    // After a failed refresh the unsubscribed list stays cached, so later calls
-                    // return it without retrying.
+                    // After a failed refresh no list stays cached, so later calls retry.
                     if (!_eventList.Refresh(false))
                     {
+                        _eventList = null;
                         return false;
                     }
 
