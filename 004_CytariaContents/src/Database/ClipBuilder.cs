@@ -1498,19 +1498,46 @@ namespace Cytaria.Contents.Database
         async void OnMarkerAdded(object sender, MarkerEventArgs<Clip> e)
         {
             if (MarkerAdded != null)
-                await Task.Run(() => MarkerAdded(sender, e));
+            {
+                try
+                {
+                    await Task.Run(() => MarkerAdded(sender, e));
+                }
+                catch (Exception ex)
+                {
+                    Trace.Process.Error(ex);
+                }
+            }
         }
 
         async void OnMarkerRemoved(object sender, MarkerEventArgs<Clip> e)
         {
             if (MarkerRemoved != null)
-                await Task.Run(() => MarkerRemoved(sender, e));
+            {
+                try
+                {
+                    await Task.Run(() => MarkerRemoved(sender, e));
+                }
+                catch (Exception ex)
+                {
+                    Trace.Process.Error(ex);
+                }
+            }
         }
 
         async void OnMarkerUpdated(object sender, MarkerEventArgs<Clip> e)
         {
             if (MarkerUpdated != null)
-                await Task.Run(() => MarkerUpdated(sender, e));
+            {
+                try
+                {
+                    await Task.Run(() => MarkerUpdated(sender, e));
+                }
+                catch (Exception ex)
+                {
+                    Trace.Process.Error(ex);
+                }
+            }
         }
 
         void OnThumbnailCreated(object sender, EventArgs e)

@@ -231,26 +231,38 @@ namespace Cytaria.Contents.Database {
         /// <summary>
         /// Marker notifications are raised on a thread-pool task and awaited in an async void
         /// method, so the source event returns before listeners run, and an exception thrown by a
-        /// listener is not caught here.
+        /// listener is logged here.
         /// </summary>
         private async void OnMarkerAdded(object sender, Cytaria.Contents.Marker.MarkerEventArgs<Event> e) {
             System.EventHandler<Cytaria.Contents.Marker.MarkerEventArgs<Event>> handler = MarkerAdded;
             if (handler != null) {
-                await System.Threading.Tasks.Task.Run(() => handler(sender, e));
+                try {
+                    await System.Threading.Tasks.Task.Run(() => handler(sender, e));
+                } catch (System.Exception ex) {
+                    Third.Common.Logger.Trace.Process.Error(ex);
+                }
             }
         }
 
         private async void OnMarkerRemoved(object sender, Cytaria.Contents.Marker.MarkerEventArgs<Event> e) {
             System.EventHandler<Cytaria.Contents.Marker.MarkerEventArgs<Event>> handler = MarkerRemoved;
             if (handler != null) {
-                await System.Threading.Tasks.Task.Run(() => handler(sender, e));
+                try {
+                    await System.Threading.Tasks.Task.Run(() => handler(sender, e));
+                } catch (System.Exception ex) {
+                    Third.Common.Logger.Trace.Process.Error(ex);
+                }
             }
         }
 
         private async void OnMarkerUpdated(object sender, Cytaria.Contents.Marker.MarkerEventArgs<Event> e) {
             System.EventHandler<Cytaria.Contents.Marker.MarkerEventArgs<Event>> handler = MarkerUpdated;
             if (handler != null) {
-                await System.Threading.Tasks.Task.Run(() => handler(sender, e));
+                try {
+                    await System.Threading.Tasks.Task.Run(() => handler(sender, e));
+                } catch (System.Exception ex) {
+                    Third.Common.Logger.Trace.Process.Error(ex);
+                }
             }
         }
 

@@ -697,14 +697,21 @@ namespace Cytaria.Contents.Database
 
     /// <summary>
     /// async void runs the handler on the thread pool, so the order of marker notifications is not
-    /// guaranteed and exceptions from the handler are not caught here.
+    /// guaranteed and exceptions from the handler are logged here.
     /// </summary>
     private async void OnMarkerAdded(object sender, MarkerEventArgs<Event> e)
     {
       var handler = MarkerAdded;
       if (handler != null)
       {
-        await Task.Run(() => { handler(sender, e); });
+        try
+        {
+          await Task.Run(() => { handler(sender, e); });
+        }
+        catch (Exception ex)
+        {
+          Logger.Trace.Process.Error(ex);
+        }
       }
     }
 
@@ -713,7 +720,14 @@ namespace Cytaria.Contents.Database
       var handler = MarkerRemoved;
       if (handler != null)
       {
-        await Task.Run(() => { handler(sender, e); });
+        try
+        {
+          await Task.Run(() => { handler(sender, e); });
+        }
+        catch (Exception ex)
+        {
+          Logger.Trace.Process.Error(ex);
+        }
       }
     }
 
@@ -722,7 +736,14 @@ namespace Cytaria.Contents.Database
       var handler = MarkerUpdated;
       if (handler != null)
       {
-        await Task.Run(() => { handler(sender, e); });
+        try
+        {
+          await Task.Run(() => { handler(sender, e); });
+        }
+        catch (Exception ex)
+        {
+          Logger.Trace.Process.Error(ex);
+        }
       }
     }
     #endregion
