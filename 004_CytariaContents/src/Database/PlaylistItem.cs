@@ -173,8 +173,8 @@ namespace Cytaria.Contents.Database
               // When the playlist has no clip event directly, the search goes one level down into
               // the first event's playlist only.
               playlistHelper = playlistHelper.EventList.First().PlaylistHelper;
-              eventHelper = playlistHelper.EventList.FindClipEvent();
-              clipHelper = eventHelper.Material as Clip;
+              eventHelper = playlistHelper?.EventList.FindClipEvent();
+              clipHelper = eventHelper?.Material as Clip;
             }
             else
               return MediaProfileType.Any;
@@ -191,7 +191,7 @@ namespace Cytaria.Contents.Database
             {
               var playlistHelper = materialHelper as Playlist;
               var eventHelper = playlistHelper.EventList.FindClipEvent();
-              clipHelper = eventHelper.Material as Clip;
+              clipHelper = eventHelper?.Material as Clip;
             }
             else
             {
