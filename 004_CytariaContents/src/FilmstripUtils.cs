@@ -241,7 +241,10 @@ namespace Cytaria.Contents
                                                            FileMode.Open,
                                                            FileAccess.Read))
                         {
-                            images[i++] = new System.Drawing.Bitmap(stream);
+                            using (var loaded = new System.Drawing.Bitmap(stream))
+                            {
+                                images[i++] = new System.Drawing.Bitmap(loaded);
+                            }
                             isExists = true;
                         }
                     }
