@@ -910,13 +910,13 @@ namespace Cytaria.Contents
             try
             {
                 // Unlike Insert, there is no duplicate-key retry here. If SubmitChanges replaced
-                // the context, the queued batch is gone and the method still goes on to the Add
-                // pass.
+                // the context, the queued batch is gone and the method reports failure without
+                // the Add pass.
                 lock (SyncObject)
                 {
                     InsertAllOnSubmit(insertEntities);
 
-                    if (!SubmitChanges())
+                    if (!SubmitChanges() || _isRetry)
                     {
                         return false;
                     }
@@ -1033,7 +1033,7 @@ namespace Cytaria.Contents
 
                         // The old context is dropped together with all its tracked and pending
                         // changes, not only the duplicate. The method then returns true with
-                        // _isRetry set, and Insert is the only caller shown that checks this flag.
+                        // _isRetry set, and Insert and InsertAll are the only callers shown that check this flag.
                         _ktDataContext.Dispose();
                         _ktDataContext = null;
                         _ktDataContext = new KTDataContext(_connectionString);
