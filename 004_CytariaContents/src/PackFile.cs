@@ -1339,12 +1339,17 @@ namespace Cytaria.Contents
                     // directory.
                     if (rootFolderPath.StartsWith(mediaFolder, StringComparison.CurrentCultureIgnoreCase))
                     {
-                        // The loop ends only when the parent equals mediaFolder exactly, apart
-                        // from case. A root given with a different separator or a trailing
-                        // backslash would keep climbing until GetDirectoryName returns null.
-                        while (!string.Equals(Path.GetDirectoryName(rootFolderPath), mediaFolder, StringComparison.CurrentCultureIgnoreCase))
+                        // The loop ends when the parent equals mediaFolder apart from case and a
+                        // trailing separator, when the path is the media root itself, or when no
+                        // parent is left.
+                        var mediaRoot = mediaFolder.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
+                        var parentFolder = Path.GetDirectoryName(rootFolderPath);
+                        while (parentFolder != null
+                            && !string.Equals(rootFolderPath.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar), mediaRoot, StringComparison.CurrentCultureIgnoreCase)
+                            && !string.Equals(parentFolder.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar), mediaRoot, StringComparison.CurrentCultureIgnoreCase))
                         {
-                            rootFolderPath = Path.GetDirectoryName(rootFolderPath);
+                            rootFolderPath = parentFolder;
+                            parentFolder = Path.GetDirectoryName(rootFolderPath);
                         }
                     }
 
@@ -1488,9 +1493,13 @@ namespace Cytaria.Contents
                     }
 
                     this.PackedClip.TemporaryFlag = this.IsTemporary ? (byte?)1 : (byte?)0;
-                    // A null result from Create is not checked here. The marker loop and the later
-                    // helper lookup rely on it being non-null.
+                    // A null result from Create ends the restore before the marker loop and the
+                    // later helper lookup.
                     clipObject = this.PackedClip.Create(this.Cache, this.MaterialObject, mediaObject, null);
+                    if (clipObject == null)
+                    {
+                        return false;
+                    }
 
                     foreach (var packedMarkerData in this.PackedMarkerData)
                     {
@@ -1570,7 +1579,7 @@ namespace Cytaria.Contents
 
                 if (Directory.Exists(this.FilmstripFolderPath))
                 {
-                    foreach (var filmstripFilePath in Directory.GetFiles(this.FilmstripFolderPath).Where(f => File.Exists(f)))
+                    foreach (var filmstripFilePath in Directory.GetFiles(this.FilmstripFolderPath, string.Format("{0}_*.jpg", this.PackedClip.ClipID)).Where(f => File.Exists(f)))
                     {
                         try
                         {
@@ -1972,7 +1981,7 @@ namespace Cytaria.Contents
 
                 if (Directory.Exists(this.FilmstripFolderPath))
                 {
-                    foreach (var filmstripFilePath in Directory.GetFiles(this.FilmstripFolderPath).Where(f => File.Exists(f)))
+                    foreach (var filmstripFilePath in Directory.GetFiles(this.FilmstripFolderPath, string.Format("{0}_*.jpg", this.PackedPlaylist.PlaylistID)).Where(f => File.Exists(f)))
                     {
                         try
                         {
@@ -4468,7 +4477,7 @@ namespace Cytaria.Contents
                     if (File.Exists(sourcePath))
                     {
                         File.Move(sourcePath, destinationPath);
-                        this.MediaPath = Table.ConvertMediaFolder(mediaFolder, mediaPath);
+                        this.MediaPath = mediaPath;
                     }
 
                     var propStillImageObject = PropStillImage.CreateObject(propAviObject, this.MediaPath, this.VideoWidth, this.VideoHeight, this.VideoLength, this.Format);
