@@ -320,11 +320,18 @@ namespace Cytaria.Contents
 
                 private bool RemoveOldMedia()
                 {
-                    PathUtil.ForceDelete(_oldMediaHelper.MediaPath, true);
                     // Assumes the old media's Prop is an AVI property set with a still image; the
-                    // companion image file is deleted along with the video.
-                    PathUtil.ForceDelete(((Media.PropAVI)_oldMediaHelper.Prop).StillImageInfo.MediaPath, true);
-                    return DC.Delete(_oldMediaHelper.MediaObject);
+                    // companion image file is deleted along with the video. Both paths are read
+                    // before the row is deleted, which takes its property rows with it.
+                    var mediaPath      = _oldMediaHelper.MediaPath;
+                    var stillImagePath = ((Media.PropAVI)_oldMediaHelper.Prop).StillImageInfo.MediaPath;
+                    if(!DC.Delete(_oldMediaHelper.MediaObject))
+                    {
+                        return false;
+                    }
+                    PathUtil.ForceDelete(mediaPath, true);
+                    PathUtil.ForceDelete(stillImagePath, true);
+                    return true;
                 }
             }
 
