@@ -56,14 +56,31 @@ namespace Cytaria.Contents.Synchronize
         /// </summary>
         ~CommunicateServer()
         {
+            if (!IsInitialized)
+            {
+                return;
+            }
+
+            IsCanceled = true;
             _listener.Stop();
+            _receiverWaitEvent.Set();
             _receiverJoinEvent.WaitOne();
         }
 
         public void Dispose()
         {
+            if (IsInitialized)
+            {
+                IsInitialized = false;
+                IsCanceled = true;
+                _listener.Stop();
+                _receiverWaitEvent.Set();
+                _receiverJoinEvent.WaitOne();
+            }
+
             _receiverJoinEvent.Dispose();
             _receiverWaitEvent.Dispose();
+            GC.SuppressFinalize(this);
         }
 
         internal bool IsCanceled { get; private set; }
