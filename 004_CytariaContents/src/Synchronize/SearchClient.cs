@@ -113,6 +113,10 @@ namespace Cytaria.Contents.Synchronize
                             networkStream.Write(message, 0, message.Length);
                         }
                     }
+                    catch (SocketException e)
+                    {
+                        Trace.Process.Debug(e);
+                    }
                     finally
                     {
                         if (networkStream != null)
