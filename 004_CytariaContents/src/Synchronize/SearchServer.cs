@@ -215,10 +215,23 @@ namespace Cytaria.Contents.Synchronize
                     // the accept would throw.
                     if (tcpListener.Server.IsBound)
                     {
-                        tcpClient = tcpListener.EndAcceptTcpClient(ar);
+                        try
+                        {
+                            tcpClient = tcpListener.EndAcceptTcpClient(ar);
+                        }
+                        catch (Exception e) when (e is SocketException || e is ObjectDisposedException)
+                        {
+                            Trace.Process.Debug(e);
+                            _requestTimeouted.Set();
+                            break;
+                        }
+
                         IPEndPoint remote = (IPEndPoint)tcpClient.Client.RemoteEndPoint;
-                        // Several accept threads add here, and List is not synchronised.
-                        _clients.Add(remote.Address);
+                        // Several accept threads add here, so the list is locked.
+                        lock (_clients)
+                        {
+                            _clients.Add(remote.Address);
+                        }
                         timeOutCount = 0;
 
                         thread.Start(tcpClient);
