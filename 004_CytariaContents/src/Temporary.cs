@@ -352,11 +352,10 @@ namespace Cytaria.Contents
 
                 if (extension.Equals(".xml", StringComparison.CurrentCultureIgnoreCase))
                 {
-                    // The returned media is used without a null check, unlike GetUmid, which
-                    // checks for null.
+                    // The returned media is checked for null, as GetUmid does.
                     using (var tmp = MManager.GetMedia(mediaPath))
                     {
-                        if (!tmp.IsValid)
+                        if (tmp == null || !tmp.IsValid)
                             return string.Empty;
 
                         return tmp.FolderPath;
@@ -563,11 +562,11 @@ namespace Cytaria.Contents
 
         /// <summary>
         /// A lazy iterator: nothing runs, not even the trace, until it is enumerated. The trace
-        /// reads BinHelper before the null check, so a null Bin throws on the first MoveNext.
+        /// tolerates a null Bin, which then ends the enumeration at the null check.
         /// </summary>
         public IEnumerable<Material> GetClipHelperList(RootFolderType rootFolderType)
         {
-            CManager.TraceInformation(">>> GetClipHelperList ({0}) {1}", this.BinHelper.Guid, this.BinHelper.FolderPath);
+            CManager.TraceInformation(">>> GetClipHelperList ({0}) {1}", this.BinHelper?.Guid, this.BinHelper?.FolderPath);
 
             if (!CManager.IsInitialized)
                 yield break;
@@ -634,7 +633,7 @@ namespace Cytaria.Contents
             {
                 using (var tmp = MManager.GetMedia(mediaPath))
                 {
-                    if (!tmp.IsValid)
+                    if (tmp == null || !tmp.IsValid)
                         return RootFolderType.Unknown;
                     var folderPath = tmp.FolderPath;
                     if (string.IsNullOrWhiteSpace(folderPath))
@@ -730,11 +729,18 @@ namespace Cytaria.Contents
         private static void ForceDeleteComplete(IAsyncResult ar)
         {
             // The cast works only because the delegate was started with BeginInvoke. EndInvoke
-            // rethrows any exception from ForceDeleteMethod, and in that case DeleteFinishedEvent
-            // is never set.
-            var func = (Func<List<Bin>, bool>)((System.Runtime.Remoting.Messaging.AsyncResult)ar).AsyncDelegate;
-            func.EndInvoke(ar);
-            Logger.Process.Message("Finished deleting the previous temporary Bin(s) and temporary Clip(s).");
+            // rethrows any exception from ForceDeleteMethod; it is logged and DeleteFinishedEvent
+            // is still set.
+            try
+            {
+                var func = (Func<List<Bin>, bool>)((System.Runtime.Remoting.Messaging.AsyncResult)ar).AsyncDelegate;
+                func.EndInvoke(ar);
+                Logger.Process.Message("Finished deleting the previous temporary Bin(s) and temporary Clip(s).");
+            }
+            catch (Exception ex)
+            {
+                Logger.Trace.Process.Error(ex);
+            }
             DeleteFinishedEvent.Set();
         }
 
@@ -1133,12 +1139,15 @@ namespace Cytaria.Contents
         /// </summary>
         private IEnumerable<Material> Refresh(RootFolderType rootFolderType, bool isQueuingUpdate)
         {
-            CManager.TraceInformation(">>> Refresh ({0}) {1}", this.BinHelper.Guid, this.BinHelper.FolderPath);
+            CManager.TraceInformation(">>> Refresh ({0}) {1}", this.BinHelper?.Guid, this.BinHelper?.FolderPath);
 
             if (!CManager.IsInitialized)
                 yield break;
 
             if (!IsValid)
+                yield break;
+
+            if (BinHelper == null)
                 yield break;
 
             var newPseudoClipList = new List<PseudoClip>();
