@@ -27,8 +27,7 @@ namespace Cytaria.Contents
                 return;
             }
 
-            // Begin subscribes to both Updated and Progressed. End removes only the Updated
-            // handler, so Progressed keeps forwarding after End.
+            // Begin subscribes to both Updated and Progressed. End removes both handlers.
             _temporaryObject.Updated += TemporaryObjectOnUpdated;
             _temporaryObject.Progressed += TemporaryObjectOnProgressed;
         }
@@ -51,6 +50,7 @@ namespace Cytaria.Contents
             }
 
             _temporaryObject.Updated -= TemporaryObjectOnUpdated;
+            _temporaryObject.Progressed -= TemporaryObjectOnProgressed;
         }
 
         public override void Execute()
