@@ -119,7 +119,7 @@ namespace Cytaria.Contents
                 };
                 // Duplicates are tasks with the same media file path, frame and thumbnail path.
                 // The callback and helper are not compared.
-                if (!_task.Contains(task))
+                if (!_task.Any(queued => queued.IsEnabled && queued.Equals(task)))
                 {
                     _task.Enqueue(task);
                 }
@@ -258,7 +258,7 @@ namespace Cytaria.Contents
                         {
                             // The work event is manual-reset and stays signalled while items
                             // remain, so the loop keeps running until the queue is drained.
-                            if (_task.IsEmpty) _processEvent.Reset();
+                            if (_task.IsEmpty) { _processEvent.Reset(); if (!_task.IsEmpty) _processEvent.Set(); }
                             continue;
                         }
 
@@ -284,7 +284,7 @@ namespace Cytaria.Contents
                             // media is released whether creation succeeded, failed or threw.
                             item.Media.Dispose();
                             Interlocked.Exchange(ref _currentTask, null);
-                            if (_task.IsEmpty) _processEvent.Reset();
+                            if (_task.IsEmpty) { _processEvent.Reset(); if (!_task.IsEmpty) _processEvent.Set(); }
                         }
                     }
                 }
