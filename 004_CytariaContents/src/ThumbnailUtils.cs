@@ -191,10 +191,17 @@ namespace Cytaria.Contents
                                                            FileMode.Open,
                                                            FileAccess.Read))
                         {
-                            // The stream is disposed right after the Bitmap is built from it. GDI+
-                            // may keep reading a Bitmap's source stream lazily, so later use of
-                            // this image can depend on that.
-                            return stream.Length > 0 ? new Bitmap(stream) : null;
+                            // The decoded image is copied into a new Bitmap so the returned image
+                            // does not depend on the stream, which is disposed afterwards.
+                            if (stream.Length == 0)
+                            {
+                                return null;
+                            }
+
+                            using (var source = new Bitmap(stream))
+                            {
+                                return new Bitmap(source);
+                            }
                         }
                     }
                     catch (Exception exception)
