@@ -130,11 +130,16 @@ namespace Cytaria.Contents
 
         public virtual void Dispose()
         {
-            TransactionScope?.Dispose();
-
-            // Runs after the scope is disposed. If that dispose throws, for example because a
-            // transaction aborted, the lock is never released.
-            Monitor.Exit(KtDataContext.Lock);
+            try
+            {
+                TransactionScope?.Dispose();
+            }
+            finally
+            {
+                // Runs after the scope is disposed, even if that dispose throws, for example
+                // because a transaction aborted.
+                Monitor.Exit(KtDataContext.Lock);
+            }
         }
 
         internal virtual void Complete()
