@@ -1308,8 +1308,8 @@ namespace Cytaria.Contents.Transfer
                 IsDisposed = false;
                 Context = new ProcessContext();
 
-                // Subscribed for the life of the object. This handler is never removed in the code
-                // shown, so the static event keeps a reference to the process.
+                // Subscribed until the object is disposed; Dispose removes the handler from the
+                // static event.
                 RateController.ProcessorTimeUpdated += OnThrottle;
             }
 
@@ -1475,10 +1475,11 @@ namespace Cytaria.Contents.Transfer
                     var delPath = SourceFilePath;
 
                     // 削除対象が一つ下のフォルダになるまで繰り返し
-                    if (srcFolder != null && srcFolder.Contains(Config.Static.Folder.Media.Value))
+                    var mediaFolder = Config.Static.Folder.Media.Value.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
+                    if (srcFolder != null && srcFolder.StartsWith(mediaFolder + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase))
                     {
                         while (!string.IsNullOrEmpty(srcFolder) &&
-                               srcFolder != Config.Static.Folder.Media.Value)
+                               !string.Equals(srcFolder.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar), mediaFolder, StringComparison.OrdinalIgnoreCase))
                         {
                             delPath = srcFolder;
                             srcFolder = Path.GetDirectoryName(srcFolder);
@@ -1521,6 +1522,7 @@ namespace Cytaria.Contents.Transfer
                     // Both events are set before they are disposed, so no thread stays blocked on
                     // them.
                     IsDisposed = true;
+                    RateController.ProcessorTimeUpdated -= OnThrottle;
                     RunEvent.Set();
                     CancelEvent.Set();
                     RunEvent.Dispose();
