@@ -609,6 +609,7 @@ namespace Cytaria.Contents.Transfer
         {
             // Disposing the event while a thread waits in UpdateSize leaves that wait unreleased.
             _pauseEvent.Dispose();
+            GC.SuppressFinalize(this);
         }
         #endregion
 
