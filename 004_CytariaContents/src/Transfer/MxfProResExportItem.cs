@@ -15,8 +15,8 @@ namespace Cytaria.Contents.Transfer
         /// </summary>
         private readonly Dictionary<DefaultAudioFormat, AudioFormat> _audioFormatTable = new()
         {
-            { DefaultAudioFormat.PCM16Bit, ExportAudioFormat.MXF_AES3_PCM_24BIT },
-            { DefaultAudioFormat.PCM24Bit, ExportAudioFormat.MXF_MPEG_PCM_16BIT },
+            { DefaultAudioFormat.PCM16Bit, ExportAudioFormat.MXF_MPEG_PCM_16BIT },
+            { DefaultAudioFormat.PCM24Bit, ExportAudioFormat.MXF_AES3_PCM_24BIT },
         };
 
         /// <summary>
