@@ -318,7 +318,7 @@ namespace Cytaria.Contents.Transfer
                                     task.ExportParameter = new Third.Core.Export.MxfXdcamHd.Param
                                     {
                                         ClosedGop = false,
-                                        AudioFormat = (uint)(Item.Media.AudioChannels == 4 ? Third.Core.Export.MxfXdcamHd.AudioFmt.Format8 : Third.Core.Export.MxfXdcamHd.AudioFmt.Format4),
+                                        AudioFormat = (uint)(Item.Media.AudioChannels == 8 ? Third.Core.Export.MxfXdcamHd.AudioFmt.Format8 : Third.Core.Export.MxfXdcamHd.AudioFmt.Format4),
                                         Destination = Third.Core.Export.MxfXdcamHd.Destination.File,
                                         Quality = 1,
                                         Bitrate = (uint)bitrate
@@ -583,8 +583,8 @@ namespace Cytaria.Contents.Transfer
             }
 
             /// <summary>
-            /// The finally block subscribes again rather than removing the handlers; the
-            /// remove-then-add pattern only prevents duplicates.
+            /// The finally block removes the marker handlers, so later marker edits no longer
+            /// reach the task.
             /// </summary>
             protected override bool EndOperation(Briteto.IOperation operation)
             {
@@ -602,21 +602,15 @@ namespace Cytaria.Contents.Transfer
                         {
                             var clipHelper = importItem.SrcMaterialHelper as Clip;
                             clipHelper.MarkerAdded -= ClipOnMarkerAdded;
-                            clipHelper.MarkerAdded += ClipOnMarkerAdded;
                             clipHelper.MarkerRemoved -= ClipOnMarkerRemoved;
-                            clipHelper.MarkerRemoved += ClipOnMarkerRemoved;
                             clipHelper.MarkerUpdated -= ClipOnMarkerUpdated;
-                            clipHelper.MarkerUpdated += ClipOnMarkerUpdated;
                         }
                         else if (importItem.SrcMaterialHelper is Playlist)
                         {
                             var bin = importItem.SrcMaterialHelper as Playlist;
                             bin.MarkerAdded -= PlaylistOnMarkerAdded;
-                            bin.MarkerAdded += PlaylistOnMarkerAdded;
                             bin.MarkerRemoved -= PlaylistOnMarkerRemoved;
-                            bin.MarkerRemoved += PlaylistOnMarkerRemoved;
                             bin.MarkerUpdated -= PlaylistOnMarkerUpdated;
-                            bin.MarkerUpdated += PlaylistOnMarkerUpdated;
                         }
                     }
                 }
@@ -1168,7 +1162,7 @@ namespace Cytaria.Contents.Transfer
                                 {
                                     foreach (Event forEachEvent2 in ((Playlist)material).EventList)
                                     {
-                                        forEachEvent2.Material.OnUpdated(forEachEvent2.Material, new MaterialEventArgs(forEachEvent2.Material.MaterialID));
+                                        forEachEvent2.Material?.OnUpdated(forEachEvent2.Material, new MaterialEventArgs(forEachEvent2.Material.MaterialID));
                                     }
                                 }
                             }
