@@ -43,8 +43,8 @@ namespace Cytaria.Contents.Transfer
         /// </summary>
         private readonly Dictionary<DefaultAudioFormat, AudioFormat> _audioFormatTable = new()
         {
-            { DefaultAudioFormat.PCM16Bit, AudioFormat.MXF_AES3_PCM_24BIT },
-            { DefaultAudioFormat.PCM24Bit, AudioFormat.MXF_MPEG_PCM_16BIT },
+            { DefaultAudioFormat.PCM16Bit, AudioFormat.MXF_MPEG_PCM_16BIT },
+            { DefaultAudioFormat.PCM24Bit, AudioFormat.MXF_AES3_PCM_24BIT },
         };
 
         /// <summary>
