@@ -92,7 +92,7 @@ namespace Cytaria.Contents.Tools
             public static bool operator !=(Tuple<T1, T2, T3> tuple1, Tuple<T1, T2, T3> tuple2)
             {
                 if (object.ReferenceEquals(tuple1, tuple2)) { return false; }
-                if (object.ReferenceEquals(null, tuple1)) { return false; }
+                if (object.ReferenceEquals(null, tuple1)) { return true; }
 
                 return !tuple1.Equals(tuple2);
             }
@@ -294,7 +294,7 @@ namespace Cytaria.Contents.Tools
             string p = string.Empty;
             foreach (string d in paths)
             {
-                p = Path.Combine(p, d);
+                p = Path.Combine(p, d.EndsWith(":") ? d + "\\" : d);
                 if (Directory.Exists(p)) { continue; }
                 if (File.Exists(p)) { return false; }
                 try
@@ -504,10 +504,10 @@ namespace Cytaria.Contents.Tools
                     path2 = path2.TrimStart('.');
                 }
 
-                // A leading "/" would make path2 rooted, and Path.Combine would then drop path1.
-                if (path2.StartsWith(@"/"))
+                // A leading "/" or "\" would make path2 rooted, and Path.Combine would then drop path1.
+                if (path2.StartsWith(@"/") || path2.StartsWith(@"\"))
                 {
-                    path2 = path2.TrimStart('/');
+                    path2 = path2.TrimStart('/', '\\');
                 }
 
                 string p = Path.Combine(path1, path2);
