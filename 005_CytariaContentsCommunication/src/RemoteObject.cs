@@ -180,7 +180,7 @@ namespace Cytaria.Contents.Communication
             {
                 args.Id = id;
                 args.ResponseReport = new Report();
-                args.Property = new MediaProperty(Property);
+                args.Property = args.Property ?? new MediaProperty(Property);
                 CallReceived(args);
             }
         }
