@@ -102,7 +102,7 @@ namespace Cytaria.Contents.Subsystem
                         var hqAviProfile = profile;
                         // An input already ending in ".avi" would map onto itself, and overwriting
                         // the source is refused.
-                        if (hqAviProfile.AviFilePath == inputFile)
+                        if (string.Equals(hqAviProfile.AviFilePath, inputFile, StringComparison.OrdinalIgnoreCase))
                         {
                             return -1;
                         }
