@@ -38,7 +38,12 @@ public class GpiInputConfiguration : IDisposable {
 
 	protected virtual void Dispose(bool disposing) {
 		if (disposing) {
-			((IDisposable)m_spTalsadexHal).Dispose();
+			try {
+				foreach (GpiInputPin pin in m_pinList) pin.Dispose();
+				if (m_spTalsadexHal.op_Implicit() != null) m_spTalsadexHal.Release();
+			} finally {
+				((IDisposable)m_spTalsadexHal).Dispose();
+			}
 		}
 	}
 	public void Dispose() {
