@@ -408,7 +408,7 @@ internal partial class Module1
             }
             for (uint channel = 0; channel < channelCount; channel++)
             {
-                levels[(int)channel] = (int)(20d * Log10Single((float)(peaks[(int)channel] / 3.4028234663852886e+38)));
+                levels[(int)channel] = (int)(20d * Log10Single((float)(peaks[(int)channel] / 1d)));
             }
         }
         return levels;
