@@ -256,12 +256,12 @@ namespace Cytaria.Engine {
         private void ReleaseManaged() {
             m_gcShutdownEvent.Set();
             // Waits at most 5000 ms for the worker to leave its loop; disposal continues either
-            // way.
-            m_gcThread.Join(5000);
-            if (m_gcPutEvent != null) {
+            // way, but the wait handles are disposed only once the worker has left.
+            bool exited = m_gcThread.Join(5000);
+            if (exited && m_gcPutEvent != null) {
                 m_gcPutEvent.Dispose();
             }
-            if (m_gcShutdownEvent != null) {
+            if (exited && m_gcShutdownEvent != null) {
                 m_gcShutdownEvent.Dispose();
             }
             // Events still queued are dropped, not delivered.

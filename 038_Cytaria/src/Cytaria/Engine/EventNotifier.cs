@@ -36,15 +36,15 @@ namespace Cytaria.Engine
 			if (disposing)
 			{
 				// Signals the worker to exit before the wait handles it waits on are disposed; the
-				// join gives it up to five seconds.
+				// join gives it up to five seconds, and the handles are disposed only once it has left.
 				m_shutdownEvent.Set();
-				m_thread.Join(5 * 1000);
+				bool exited = m_thread.Join(5 * 1000);
 
-				if (m_putEvent != null)
+				if (exited && m_putEvent != null)
 				{
 					m_putEvent.Dispose();
 				}
-				if (m_shutdownEvent != null)
+				if (exited && m_shutdownEvent != null)
 				{
 					m_shutdownEvent.Dispose();
 				}
