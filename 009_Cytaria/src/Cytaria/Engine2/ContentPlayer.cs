@@ -635,14 +635,17 @@ namespace Cytaria.Engine2
             }
             finally
             {
-                // Rollback runs outside the lock. It also runs when a parameter check fails before
+                // Rollback runs under the lock. It also runs when a parameter check fails before
                 // anything was created, so each Term method must accept parts that were never
                 // initialized.
-                if (!m_activated)
+                lock (m_gcLockObject)
                 {
-                    this.TermEngine();
-                    this.TermRenderer();
-                    this.TermSource();
+                    if (!m_activated)
+                    {
+                        this.TermEngine();
+                        this.TermRenderer();
+                        this.TermSource();
+                    }
                 }
             }
         }
