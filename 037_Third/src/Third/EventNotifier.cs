@@ -24,6 +24,7 @@ namespace Third
 				m_gcShutdownEvent				= new ManualResetEvent( false );
 				m_gcPutEvent					= new ManualResetEvent( false );
 				m_gcThread						= new Thread( new ThreadStart( DoRunning ) );
+				m_gcThread.IsBackground		= true;
 				m_gcLockObject					= new Object();
 
 				m_gcThread.Start();

@@ -17,6 +17,7 @@ namespace Cytaria.Engine2
 			m_gcShutdownEvent = new ManualResetEvent(false);
 			m_gcPutEvent = new ManualResetEvent(false);
 			m_gcThread = new Thread(new ThreadStart(DoRunning));
+			m_gcThread.IsBackground = true;
 			m_gcLockObject = new object();
 			m_gcThread.Start();
 		}

@@ -28,6 +28,7 @@ namespace Cytaria.Engine
 			m_shutdownEvent	= new ManualResetEvent(false);
 			m_putEvent		= new ManualResetEvent(false);
 			m_thread		= new Thread(new ThreadStart(DoNotifying));
+			m_thread.IsBackground = true;
 			m_thread.Start();
 		}
 
