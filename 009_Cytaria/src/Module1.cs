@@ -134,9 +134,8 @@ internal class Module1
                 }
                 for (int i = 0; i < channelCount; i++)
                 {
-                    // The divisor is float.MaxValue, so levels are relative to that value rather
-                    // than to 1.0.
-                    levels[i] = (int)(20.0 * Module1.Log10Float((float)((double)peaks[i] / 3.4028234663852886E+38)));
+                    // Full scale is 1.0, so levels are relative to that value.
+                    levels[i] = (int)(20.0 * Module1.Log10Float((float)((double)peaks[i] / 1.0)));
                 }
             }
             return levels;
