@@ -104,17 +104,18 @@ namespace Cytaria.Log {
             while((match = regex.Match(_formatString)).Success) {
                 var head = match.Groups[1].Value;
                 var tail = match.Groups[4].Value;
+                var item = format;
                 // For %a, %A and %m the number adjusts the caller frame; for other keys it becomes
                 // part of the format, e.g. "%l:-5" gives {2,-5}.
                 if(match.Groups[3].Value != string.Empty) {
                     if(key == "%a" || key == "%A" || key == "%m") {
                         _methodCallerOffset = int.Parse(match.Groups[3].Value);
                     } else {
-                        tail = string.Format(":{0}{1}", match.Groups[3], tail);
+                        item = format.Replace("{2}", "{2}," + match.Groups[3].Value);
                     }
                 }
                 func?.Invoke();
-                _formatString = string.Format(format, head, tail, pos);
+                _formatString = string.Format(item, head, tail, pos);
             }
             pos++;
             return pos;
