@@ -287,8 +287,8 @@ namespace Cytaria.Log {
             if(!base.IsValid(level)) {
                 return false;
             }
-            // Warn also passes a Message threshold, which ranks below Warn.
-            if((level is None) || (level is Fatal) || (level is Error) || (level is Warn) || (level is Message)) {
+            // Warn passes only None, Fatal, Error or Warn thresholds; a Message threshold is refused.
+            if((level is None) || (level is Fatal) || (level is Error) || (level is Warn)) {
                 return true;
             }
             return false;
