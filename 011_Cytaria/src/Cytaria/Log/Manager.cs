@@ -152,7 +152,7 @@ namespace Cytaria.Log
 			}
 
 			// Every logger in the list is disposed, including those added through SetLogger.
-			foreach (var logger in Instance._loggerList)
+			foreach (var logger in _loggerList)
 			{
 				logger.Dispose();
 			}
