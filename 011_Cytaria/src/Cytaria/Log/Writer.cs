@@ -615,12 +615,12 @@ namespace Cytaria.Log
 				{
 					// A file time in the future is treated as one span ago, which puts the next
 					// rotation at the next boundary from now.
-					dt = System.DateTime.Now - _rotateSpan;
+					dt = _rotateSpan == TimeSpan.MaxValue ? dt : System.DateTime.Now - _rotateSpan;
 				}
 			}
 
 			// 切り替え時間を求める
-			_nextRotateTime = dt 
+			_nextRotateTime = _rotateSpan == TimeSpan.MaxValue ? DateTime.MaxValue : dt 
 							+ _rotateSpan 
 							- new System.TimeSpan(dt.Ticks%_rotateSpan.Ticks)
 							; 
@@ -714,7 +714,7 @@ namespace Cytaria.Log
 		{
 			// 切り替え時間を求める
 			System.DateTime dt = System.DateTime.Now;
-			_nextRotateTime = dt 
+			_nextRotateTime = _rotateSpan == TimeSpan.MaxValue ? DateTime.MaxValue : dt 
 							+ _rotateSpan 
 							- new System.TimeSpan(dt.Ticks%_rotateSpan.Ticks)
 							; 
