@@ -94,12 +94,12 @@ namespace Cytaria.Log
         public bool IsDebug { get; private set; }
 
         /// <summary>
-        /// Frame 2 with the extra one from FormatMessage points at the code that called this
+        /// Frame 1 with the extra one from FormatMessage points at the code that called this
         /// method; the formatting overloads call in through one more frame, so for them the
         /// reported location is the overload itself.
         /// </summary>
         public virtual void Debug(string message)
-            => Output(LogLevel.Debug, FormatMessage(2, 0, message, OutputLocation));
+            => Output(LogLevel.Debug, FormatMessage(1, 0, message, OutputLocation));
 
         public virtual void Debug(string format, object arg0)
             => Debug(string.Format(format, arg0));
@@ -163,7 +163,7 @@ namespace Cytaria.Log
             => Error(FormatExceptionObject(ex));
 
         public virtual void Info(string message)
-            => Output(LogLevel.Info, FormatMessage(2, 0, message, OutputLocation));
+            => Output(LogLevel.Info, FormatMessage(1, 0, message, OutputLocation));
 
         public virtual void Info(string format, object arg0)
             => Info(string.Format(format, arg0));
@@ -226,7 +226,7 @@ namespace Cytaria.Log
             => Output(LogLevel.Message, FormatMessage(2, 0, message, false));
 
         public virtual void Warn(string message)
-            => Output(LogLevel.Warning, FormatMessage(2, 0, message, OutputLocation));
+            => Output(LogLevel.Warning, FormatMessage(1, 0, message, OutputLocation));
 
         public event EventHandler Logged;
 
@@ -254,7 +254,7 @@ namespace Cytaria.Log
                 return message;
 
             // The extra one skips the FormatMessage frame itself, so frameIndex counts from the
-            // public logging method; frameIndex 2 becomes frame 3, which is the caller of Debug,
+            // public logging method; frameIndex 1 becomes frame 2, which is the caller of Debug,
             // Info or Warn.
             fixCount = ++fixCount;
             // Zero or a negative frameIndex asks for the whole stack trace instead of one caller
