@@ -153,13 +153,15 @@ namespace Cytaria.Mainte.ToolMain
                 ps.OutputDataReceived += new DataReceivedEventHandler(ps_OutputDataReceived);
                 ps.Start();
                 ps.BeginOutputReadLine();
-                // Polls every millisecond so an abort takes effect quickly. Kill may be called
-                // again on each pass until the process has exited.
-                while (!ps.WaitForExit(1))
+                // Polls at a short interval so an abort takes effect quickly. Kill is called
+                // only once, and the loop then waits for the process to exit.
+                bool killRequested = false;
+                while (!ps.WaitForExit(100))
                 {
                     //キャンセル
-                    if (p._abortFlag)
+                    if (p._abortFlag && !killRequested)
                     {
+                        killRequested = true;
                         ps.Kill();
                     }
                 }
