@@ -423,8 +423,9 @@ namespace Cytaria.Mainte.ToolMain
                 // ファイルへの書き込みを行います。
                 Controller.Instance.Save();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
