@@ -104,8 +104,8 @@ namespace Cytaria.Mainte.Utils
 
 		/// <summary>
 		/// Reads applicationSettings from this assembly's own .config file. GetField finds only
-		/// public fields, so the private Folder_ fields keep their Settings values. Any exception
-		/// is swallowed, and the steps after the failing one do not run.
+		/// public fields, so the private Folder_ fields keep their Settings values. An exception
+		/// while reading the file is swallowed, and the remaining setup still runs.
 		/// </summary>
 		public LogExporter()
 		{
@@ -130,6 +130,10 @@ namespace Cytaria.Mainte.Utils
                         }
                     }
                 }
+			}
+			catch
+			{
+			}
 				// Save's return value becomes the Result of RunWorkerCompleted.
 				this.DoWork += (s, e) => e.Result = Save();
 				// Default name: for host PC01 this is PC01-yyyyMMddlog.zip, written to My
@@ -140,10 +144,6 @@ namespace Cytaria.Mainte.Utils
 				// Cancel is static, so creating any exporter clears a cancel requested through
 				// another one.
 				ZipCtrl.Cancel = false;
-			}
-			catch
-			{
-			}
 		}
 
 		// Mono has no ProgramFiles folder (empty): there msinfo32 is the one on PATH, as SystemInfoForm runs it.
@@ -210,6 +210,8 @@ namespace Cytaria.Mainte.Utils
 			var sql_svc_status = ServiceControllerStatus.Stopped;
 			// The status before stopping is kept so that only a service that was not stopped gets
 			// restarted afterwards.
+			try
+			{
 			if (SqlServer)
 			{
                 // This setting names a single file, not a folder.
@@ -253,6 +255,9 @@ namespace Cytaria.Mainte.Utils
 				Directory.Delete(exportPath, true);
 			}
 
+			}
+			finally
+			{
 			// return SQL services initial status.
             if (SqlServer)
             {
@@ -267,6 +272,7 @@ namespace Cytaria.Mainte.Utils
                     }
                 }
             }
+			}
 			return this.Result;
 		}
 
