@@ -73,9 +73,9 @@ namespace Cytaria.UI
                 }
 
                 // Rows shorter than idxMax leave Item's fields unset, but FrameRate and
-                // ContainsEnd are still copied. Note that the comparison is >=, so a row of
-                // exactly idxMax columns passes even though column[idxMax] would be out of range.
-                if (column.Length >= idxMax)
+                // ContainsEnd are still copied. The comparison is >, so a row must hold
+                // column[idxMax] for its fields to be read.
+                if (column.Length > idxMax)
                 {
                     if (idxReel >= 0)
                     {
@@ -174,7 +174,7 @@ namespace Cytaria.UI
 
                     // Mode2 needs the name in column 11, so the row must have at least 12 columns.
                     // The Length >= 11 test lets an 11-column row through, and base.SetColumn then
-                    // skips the fields because 11 >= 11 is not caught, so Name stays null.
+                    // skips the fields because 11 > 11 is false, so Name stays null.
                     if (column.Length >= 11)
                     {
                         idxStart = -1;
@@ -289,7 +289,7 @@ namespace Cytaria.UI
                         FrameRate = new Fraction(25);
                         break;
                     case "720 50":
-                        FrameRate = new Fraction(60);
+                        FrameRate = new Fraction(50);
                         break;
                     case "1080 24":
                         FrameRate = new Fraction(30);
