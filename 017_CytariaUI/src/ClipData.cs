@@ -87,7 +87,7 @@ namespace Cytaria.UI
 
                 var pairedMaterial = Material.PairingMaterial;
                 var playRange = pairedMaterial.GetPlayRange(FrameRate);
-                var difference = Material.GetStartPosition(FrameRate) - StartFrame;
+                var difference = StartFrame - Material.GetStartPosition(FrameRate);
                 playRange.StartPosition += difference;
                 playRange.Duration -= difference;
                 if (playRange.Duration > Duration)
