@@ -42,7 +42,7 @@ namespace Cytaria.UI {
                 return string.Empty;
             }
             public bool ToBool() {
-                if (this.Item == null) {
+                if (this.IsNullOrEmpty) {
                     return false;
                 }
                 switch (this.Item.Value) {
@@ -256,7 +256,7 @@ namespace Cytaria.UI {
 
         /// <summary>
         /// Returns the named value from applicationSettings in the executable's .config file. Any
-        /// failure, including a missing node, returns "default.xml" rather than defVal.
+        /// failure, including a missing node, returns defVal, or "default.xml" when defVal is null.
         /// </summary>
         public static string GetAppSetting(string name, string defVal) {
             try {
@@ -277,7 +277,7 @@ namespace Cytaria.UI {
                     .FirstOrDefault(n => n.Name == "value").InnerText;
             }
             catch {
-                defVal = "default.xml";
+                defVal = defVal ?? "default.xml";
             }
             return defVal;
         }
