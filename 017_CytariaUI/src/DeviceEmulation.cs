@@ -141,9 +141,7 @@ namespace Cytaria.UI
                     result = TransportResult.UnknownException;
                 }
             }
-            HResult = result;
-
-            if (HResult == 0)
+            if (result == TransportResult.Success)
             {
                 // After a successful cue it waits up to one more second for the deck to report
                 // Pause; if the deck never does, the event is still set.
@@ -161,6 +159,7 @@ namespace Cytaria.UI
 
             // Set on every path, so waiters also wake after a failure; HResult tells them the
             // outcome.
+            HResult = result;
             cueUpEvent.Set();
             cueUpThread = null;
         }
