@@ -388,7 +388,8 @@ namespace Cytaria.UI.Internal
             this._playout.OnAudioUpdated(new AudioUpdatedEventArgs(array));
             foreach (var current in this._ctl)
             {
-                current.Invalidate();
+                if (current.IsHandleCreated)
+                    current.BeginInvoke(new Action(current.Invalidate));
             }
         }
 

@@ -114,8 +114,8 @@ namespace Cytaria.UI.Internal
 
         private void onvoutemu(object s)
         {
-            if(ctl!=null)
-                ctl.Invalidate();
+            if(ctl!=null && ctl.IsHandleCreated)
+                ctl.BeginInvoke(new Action(ctl.Invalidate));
 
             this.Timecode = record.NewTimeCode(this.Position).CommonTC;
             record.OnVideoUpdated(this.Timecode, this.Position);
@@ -142,8 +142,8 @@ namespace Cytaria.UI.Internal
             }
             record.OnAudioUpdated(new AudioUpdatedEventArgs(pcms));
 
-            // Recording stops once the record's position reaches Length; the timer keeps firing
-            // after that.
+            // Recording stops once the record's position reaches Length; Stop also releases the
+            // timer.
             if (Status.CurrentPosition.FrameCount >= Length)
             {
                 this.Stop();
@@ -210,6 +210,7 @@ namespace Cytaria.UI.Internal
             // period.
             if (Status.CurrentPosition.FrameCount< this.Length)
             {
+                this.timer?.Dispose();
                 this.timer = new System.Threading.Timer(this.onvoutemu, null, 1000, 30);
                 this.stopwatch.Start();
             }
@@ -217,6 +218,8 @@ namespace Cytaria.UI.Internal
 
         public void Stop()
         {
+            this.timer?.Dispose();
+            this.timer = null;
             this.stopwatch.Stop();
         }
     }
