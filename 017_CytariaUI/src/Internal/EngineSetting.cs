@@ -15,8 +15,8 @@ namespace Cytaria.UI.Internal
         public EngineSetting(ContentPlayer p)
         {
             _player = p;
-            // A copy is taken once here, so a write through the setter replaces the player's other
-            // buffer fields with the values held at construction.
+            // A copy is taken once here; the setter refreshes it from the player before writing,
+            // so the player's other buffer fields keep their current values.
             _bufferSetting = p.BufferSetting;
         }
 
@@ -28,6 +28,7 @@ namespace Cytaria.UI.Internal
             get { return _player.BufferSetting.TotalLength; }
             set
             {
+                _bufferSetting = _player.BufferSetting;
                 _bufferSetting.TotalLength = value;
                 _player.BufferSetting = _bufferSetting;
             }
