@@ -191,8 +191,8 @@ namespace Cytaria.UI
         }
 
         /// <summary>
-        /// Call after SetTarget: channels that are already targets are skipped, and Add throws if a
-        /// channel is already in the shut-channel table.
+        /// Call after SetTarget: channels that are already targets are skipped, and a channel already
+        /// in the shut-channel table keeps its recorded state.
         /// </summary>
         public void SetDisposeChannels( IoTerminal ioTerminal )
         {
@@ -202,7 +202,10 @@ namespace Cytaria.UI
                     ch => !_channelSettings.ContainsKey( ch ) ) )
                 {
                     _logger.TraceInformation( $"[Track IO mode] initialize dispose table {ch}" );
-                    _disposeChannels.Add( ch, false );
+                    if( !_disposeChannels.ContainsKey( ch ) )
+                    {
+                        _disposeChannels.Add( ch, false );
+                    }
                 }
             }
         }
