@@ -233,6 +233,11 @@ namespace Cytaria.UI {
                                 // NdiOutput の停止
                                 //
 
+                                if (oldSourceName != null
+                                    && oldSourceName != newSourceName) {
+                                    player.DisableNdiOutput(oldSourceName);
+                                }
+
                                 player.DisableNdiOutput(
                                     newSourceName);
                             }
@@ -268,6 +273,11 @@ namespace Cytaria.UI {
                                 //
                                 // NdiOutput の停止
                                 //
+
+                                if (oldSourceName != null
+                                    && oldSourceName != newSourceName) {
+                                    recorder.DisableNdiOutput(oldSourceName);
+                                }
 
                                 recorder.DisableNdiOutput(
                                     newSourceName);
