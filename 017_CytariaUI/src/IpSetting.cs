@@ -52,11 +52,14 @@ namespace Cytaria.UI
 
             public Output(Output outputSetting)
             {
+                _terminal = outputSetting._terminal;
+                _channel = outputSetting._channel;
+                this.MonitorOutputChannel = outputSetting.MonitorOutputChannel;
                 this.Enable = outputSetting.Enable;
                 this.Format = outputSetting.Format;
                 // The candidate list is copied so that edits to one instance's list do not reach
                 // the other.
-                this.FormatCandidates = new List<IpOutputFormat>(outputSetting.FormatCandidates);
+                this.FormatCandidates = outputSetting.FormatCandidates != null ? new List<IpOutputFormat>(outputSetting.FormatCandidates) : null;
                 this.SourceName = outputSetting.SourceName;
             }
 
@@ -105,7 +108,6 @@ namespace Cytaria.UI
                 {
                     var hashCode = (int)this.Enable;
                     hashCode = (hashCode * 397) ^ (int)this.Format;
-                    hashCode = (hashCode * 397) ^ (this.FormatCandidates != null ? this.FormatCandidates.GetHashCode() : 0);
                     hashCode = (hashCode * 397) ^ (this.SourceName != null ? this.SourceName.GetHashCode() : 0);
                     return hashCode;
                 }
