@@ -62,7 +62,7 @@ namespace Cytaria.UI
             SortedDictionary<Terminal, TerminalInfo> ret = new SortedDictionary<Terminal, TerminalInfo>(new SortTerminal());
 
             Third.Common.Application.ProductSpecification.TerminalAssignment[] assignments = GetTerminalAssignment(ioTerminal);
-            foreach (var i in assignments)
+            foreach (var i in assignments ?? new Third.Common.Application.ProductSpecification.TerminalAssignment[0])
             {
                 var ch = i.Channel;
                 if (ch.IsRecorderChannel() || ch.IsPlayerChannel())
@@ -473,7 +473,15 @@ namespace Cytaria.UI
                         return -1;
                     }
                 }
-                return -1;
+                if (left.Success)
+                {
+                    return -1;
+                }
+                if (right.Success)
+                {
+                    return 1;
+                }
+                return lhs.CompareTo(rhs);
             }
         }
 
