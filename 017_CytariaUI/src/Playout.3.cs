@@ -57,6 +57,7 @@ namespace Cytaria.UI
         internal void OnMaterialUpdated(object sender, EventArgs e)
         {
             var sw = System.Diagnostics.Stopwatch.StartNew();
+            lock (_lockObject)
             lock (Timeline)
             {
                 long toPos = -1;
