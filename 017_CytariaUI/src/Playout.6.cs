@@ -168,7 +168,7 @@ namespace Cytaria.UI
     {
       // Frames to milliseconds with integer division, which truncates. Example: 30 frames at
       // 30000/1001 gives 30 * 1001 * 1000 / 30000 = 1001 ms.
-      get => ContentPlayerWrapper.ContentPlayer.TransitionFrameCount * ContentPlayerWrapper.ContentPlayer.CurrentFormat.VideoInfo.FrameRate.D * 1000 / ContentPlayerWrapper.ContentPlayer.CurrentFormat.VideoInfo.FrameRate.N;
+      get => ContentPlayerWrapper.ContentPlayer.CurrentFormat == null ? 0 : ContentPlayerWrapper.ContentPlayer.TransitionFrameCount * ContentPlayerWrapper.ContentPlayer.CurrentFormat.VideoInfo.FrameRate.D * 1000 / ContentPlayerWrapper.ContentPlayer.CurrentFormat.VideoInfo.FrameRate.N;
       set
       {
         if (ContentPlayerWrapper.ContentPlayer.CurrentFormat == null) return;
