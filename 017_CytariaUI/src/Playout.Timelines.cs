@@ -230,7 +230,7 @@ namespace Cytaria.UI
           this.Show();
           return;
         }
-        else if (this._playout.CurrentPosition >= (this._preset.SeqPlayRange.EndPosition + this._preset.Last().PostRoll))
+        else if (this._preset.IsEmpty || this._playout.CurrentPosition >= (this._preset.SeqPlayRange.EndPosition + this._preset.Last().PostRoll))
         {
           this.SetPresetTimeline(value);
           this.Show();
