@@ -365,9 +365,9 @@ namespace Cytaria.UI
 					switch (v)
 					{
 						case Third.Config.AudioOutputMode.LTC_L:
-							// LTC_L maps to monitor Off; the LTC select below then still becomes
+							// LTC_L maps to monitor LTC_L; the LTC select below then still becomes
 							// Stereo because the mode is not OFF.
-							PlayerConfig.AudioMonitorChannel = MonitorChannel.Off;
+							PlayerConfig.AudioMonitorChannel = MonitorChannel.LTC_L;
 							break;
 						case Third.Config.AudioOutputMode.LTC_R:
 							PlayerConfig.AudioMonitorChannel = MonitorChannel.LTC_R;

@@ -73,6 +73,7 @@ namespace Third.Core
 		Mixed = 4,
 		LTC_R = 5,
 		LTC_RL = 6,
+		LTC_L = 7,
 	}
 
 	public enum MonitorOSD
