@@ -94,6 +94,7 @@ namespace Cytaria.UI
 				{
 					return;
 				}
+				_cuePos = null;
 				_device.SendRemoteControlEvent("VTR " + GetMethod().Name, MarkInTime.ToString());
 				lock (StatusChanged)
 				{
@@ -111,6 +112,7 @@ namespace Cytaria.UI
 				{
 					return;
 				}
+				_cuePos = null;
 				_device.SendRemoteControlEvent("VTR " + GetMethod().Name, MarkOutTime.ToString());
 				lock (StatusChanged)
 				{
@@ -124,6 +126,7 @@ namespace Cytaria.UI
 				{
 					return;
 				}
+				_cuePos = null;
 				_device.SendRemoteControlEvent("VTR " + GetMethod().Name, "");
 				lock (StatusChanged)
 				{
@@ -137,6 +140,7 @@ namespace Cytaria.UI
 				{
 					return;
 				}
+				_cuePos = null;
 				_device.SendRemoteControlEvent("VTR " + GetMethod().Name);
 				lock (StatusChanged)
 				{
@@ -168,7 +172,16 @@ namespace Cytaria.UI
 						{
 							DevEmu.Abort();
 						}
-						_waitCueUpThread.Join();
+						var lockObj = StatusChanged;
+						while (!_waitCueUpThread.Join(10))
+						{
+							// Lets the watcher take the event lock it needs to finish.
+							if (lockObj != null && Monitor.IsEntered(lockObj))
+							{
+								Monitor.Wait(lockObj, 10);
+							}
+						}
+						_vtrState = e.State;
 					}
 					// The flags are reset before the new thread starts, so WaitForCueupCompletion
 					// cannot see the result of the earlier cue-up.
@@ -226,7 +239,8 @@ namespace Cytaria.UI
 					// Without the emulator there is no completion signal, so the deck gets a fixed
 					// second to settle and then must sit on the exact target frame.
 					Thread.Sleep(1000);
-					cueupComplete = (_device.CurrentTimecode.FrameCount == _cuePos.FrameCount);
+					TimeCode target = _cuePos;
+					cueupComplete = target != null && (_device.CurrentTimecode.FrameCount == target.FrameCount);
 				}
 
 				if (cueupComplete)
@@ -309,6 +323,10 @@ namespace Cytaria.UI
 				if (oldThread != null && oldThread.ThreadState != System.Threading.ThreadState.Stopped)
 				{
 					_abortCueUp = true;
+					if (_device.IsVtrBvw)
+					{
+						DevEmu.Abort();
+					}
 					if (!oldThread.Join(1000))
 					{
 						return;
@@ -594,8 +612,12 @@ namespace Cytaria.UI
 				VideoInputType = settings.VideoInputType;
 				// The copy takes only the format of the current input type, not the whole table of
 				// formats for every input type.
-				_videoInputFormatTable[VideoInputType] = settings.VideoInputFormat;
+				if (VideoInputType != null)
+				{
+					_videoInputFormatTable[VideoInputType] = settings.VideoInputFormat;
+				}
 				SDIQuadLink = settings.SDIQuadLink;
+				YuvDepth = settings.YuvDepth;
 				_compressionFormat = settings._compressionFormat;
 				_bitrateClass = settings.BitrateClass;
 				QualityCode = settings.QualityCode;
