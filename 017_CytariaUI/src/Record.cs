@@ -300,7 +300,7 @@ o, bool recordedFlag)
                     };
                     this._contentRecorder.Target = target;
                     StringBuilder stringBuilder = new StringBuilder();
-                    stringBuilder.AppendFormat(string.Format("{0} Load {1}", (object)this.Channel, (object)material.GetFullPath()));
+                    stringBuilder.AppendFormat("{0} Load {1}", (object)this.Channel, (object)material.GetFullPath());
                     if (target.MediaFileName != string.Empty)
                         stringBuilder.AppendFormat(" {0}", (object)target.MediaFileName);
                     if (target.AncillaryFileName != string.Empty)
@@ -401,12 +401,12 @@ o, bool recordedFlag)
                                 current.CurrentPosition = TimeCode.Zero;
                                 current.CaptureMaterial = (Cytaria.Contents.Database.Material)null;
                                 // Each batch item is started by recursing with the single item's
-                                // control; the loop advances only while the item did not finish
-                                // with Success, another item exists and no reel change was flagged
-                                // by MoveNext.
+                                // control; the loop advances only while the item ended with a stop
+                                // state other than Unknown or Success, another item exists and no
+                                // reel change was flagged by MoveNext.
                                 flag = this.InternalStart(bin, current);
                             }
-                            while (current.StopState != ErrorCode.Success && controlBatchCapture.MoveNext() && !controlBatchCapture.ReelChange);
+                            while (current.StopState != ErrorCode.Unknown && current.StopState != ErrorCode.Success && controlBatchCapture.MoveNext() && !controlBatchCapture.ReelChange);
                             break;
                     }
                     break;
