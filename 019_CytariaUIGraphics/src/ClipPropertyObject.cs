@@ -177,10 +177,12 @@ namespace Cytaria.UI.Graphics
             {
                 StringBuilder sb = new StringBuilder();
 
-                // An int? remainder is null when either value is null, which fails this test and
-                // falls to the division branch; a VideoScale of 0 makes % throw
-                // DivideByZeroException.
-                if ((VideoRate % VideoScale) == 0)
+                // When either value is null or VideoScale is 0, no rate is written and only the
+                // scan letter follows.
+                if (VideoRate == null || VideoScale.GetValueOrDefault() == 0)
+                {
+                }
+                else if ((VideoRate % VideoScale) == 0)
                 {
                     sb.AppendFormat("{0}", (VideoRate / VideoScale));
                 }
