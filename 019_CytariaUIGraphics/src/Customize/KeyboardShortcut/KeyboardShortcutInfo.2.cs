@@ -187,9 +187,16 @@ namespace Cytaria.UI.Graphics.Customize.KeyboardShortcut
             }
 
             bool isWritingError = false;
-            // The writer is created outside the try, so a file that cannot be opened throws out of
-            // this method instead of returning false.
-            XmlTextWriter writer = new XmlTextWriter( file, Encoding.UTF8 );
+            // A file that cannot be opened returns false.
+            XmlTextWriter writer;
+            try
+            {
+                writer = new XmlTextWriter( file, Encoding.UTF8 );
+            }
+            catch( Exception )
+            {
+                return false;
+            }
             try
             {
                 // ファイルが存在しない場合のみXML宣言を追加する。
@@ -402,9 +409,8 @@ namespace Cytaria.UI.Graphics.Customize.KeyboardShortcut
         {
             string funcName = GetShortcutKeysFuncName( keys );
 
-            // An unbound key gives "", and nothing is invoked. Enable is not checked, so disabled
-            // entries still run here.
-            if( funcName != "" )
+            // An unbound key gives "", and nothing is invoked. Disabled entries are not run.
+            if( funcName != "" && GetShortcutKeysItem( keys ).Enable )
             {
                 Type type = obj.GetType();
                 // GetMethod(string) only finds public methods and throws AmbiguousMatchException
