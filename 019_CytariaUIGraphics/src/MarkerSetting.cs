@@ -132,14 +132,13 @@ namespace Cytaria.UI.Graphics {
                     // stable.
                     _itemShouldShowMarkerEditDialog.Value = ShouldShowMarkerEditDialog ? "True" : "False";
                     _itemShouldShowMarkersOnScrubBar.Value = ShouldShowMarkersOnScrubBar ? "True" : "False";
-                    // The thrown exception is caught below, so the returned task completes
-                    // normally whether or not the save succeeded.
+                    // A failed write is reported to the caller through the returned task.
                     if (!Cytaria.Config.Config.Util.Save()) {
                         throw new System.IO.IOException("Config");
                     }
                 });
             }
-            catch (Exception) { }
+            catch (Exception e) when (!(e is System.IO.IOException)) { }
         }
 
         #endregion
