@@ -254,6 +254,15 @@ namespace Cytaria.UI.Graphics
             return materialPlaylistObject;
         }
 
+        private static MaterialPlaylistObject GetRecycledPlaylistObjectFromMaterialID(int materialID)
+        {
+            var r = (from mRow in m_dbMan.Context.Material.Cast<KT_Material>()
+                     from pRow in m_dbMan.Context.Playlist.Cast<KT_Playlist>()
+                     select new { mRow, pRow }).Where(a => (a.mRow.MaterialID == a.pRow.MaterialID && a.mRow.MaterialID == materialID && a.mRow.RecycleFlag == 1));
+
+            return r.Any() ? new MaterialPlaylistObject(r.First().mRow, r.First().pRow) : null;
+        }
+
         public static List<MaterialObject> GetMaterialListBySearchingTag(string keyword, bool recycleFlag)
         {
             List<MaterialObject> materialList = new List<MaterialObject>();
@@ -271,9 +280,12 @@ namespace Cytaria.UI.Graphics
                     // and is skipped.
                     var materialObject = GetMaterialObject(materialID);
 
-                    // A material whose playlist row has RecycleFlag 1 already comes back null from
-                    // GetMaterialObject, so it is never added, even when recycleFlag is true.
-                    // Recycled clips do reach this XOR.
+                    if(materialObject == null && recycleFlag)
+                        materialObject = GetRecycledPlaylistObjectFromMaterialID(materialID);
+
+                    // A material whose playlist row has RecycleFlag 1 comes back null from
+                    // GetMaterialObject, so it is looked up separately when recycleFlag is true.
+                    // Recycled clips and playlists then reach this XOR.
                     if(materialObject != null && ((materialObject.RecycleFlag != 1) ^ recycleFlag))
                         materialList.Add(materialObject);
                 }
