@@ -38,7 +38,7 @@ namespace Cytaria.UI.Graphics
         #region Public Properties
 
         /// <summary>
-        /// Returns a read-only view over the live list, so a later Update changes what it shows.
+        /// Returns a read-only copy of the list taken under the lock; a later Update does not change it.
         /// </summary>
         public IReadOnlyCollection<string> ChannelNames => GetChannelNames();
 
@@ -49,7 +49,7 @@ namespace Cytaria.UI.Graphics
         public IReadOnlyCollection<string> GetChannelNames()
         {
             lock (Locker)
-                return _sources.Any() ? _sources.AsReadOnly() : _emptyList;
+                return _sources.Any() ? _sources.ToList().AsReadOnly() : _emptyList;
         }
 
         #endregion
