@@ -930,7 +930,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     menuItemProperties.Enabled          = (!Remote || LocalOperation) && !(bKeyMode);
                     menuItemRename.Enabled              = (!matLocked && (!Remote || LocalOperation))     && !(bKeyMode);
                     menuItemChangeThumbnail.Enabled     = (!matLocked && (!Remote || LocalOperation))     && !(bKeyMode);
-                    menuItemCreateStillClip.Enabled     = (!Remote || LocalOperation) && !(bKeyMode) && !clip.IsTemporary;
+                    menuItemCreateStillClip.Enabled     = (!Remote || LocalOperation) && !(bKeyMode) && clip != null && !clip.IsTemporary;
                     menuItemMarkerList.Enabled          = (!Remote || LocalOperation) && !(SyncPlay && bMonitorChannel) && !(bKeyMode);
 
                     // In sync play without paired-only, these rules replace the ones above. Only
@@ -945,7 +945,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         menuItemProperties.Enabled      = bTempEnabled;
                         menuItemRename.Enabled          = !matLocked & bTempEnabled;
                         menuItemChangeThumbnail.Enabled = !matLocked & bTempEnabled;
-                        menuItemCreateStillClip.Enabled = bTempEnabled && !clip.IsTemporary;
+                        menuItemCreateStillClip.Enabled = bTempEnabled && clip != null && !clip.IsTemporary;
                         menuItemMarkerList.Enabled      = bTempEnabled;
                     }
                 }
@@ -1001,7 +1001,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // When the menu's bottom would pass y 480, Y is reduced by the overflow before
                 // showing.
                 if (point.Y + rootMenu.Height > 480) {
-                    point = this.PointToScreen(new System.Drawing.Point(btnMenu.Right - rootMenu.Width, point.Y - (point.Y + rootMenu.Height - 480)));
+                    point = new System.Drawing.Point(point.X, point.Y - (point.Y + rootMenu.Height - 480));
                 }
 
                 var appFormRect = new System.Drawing.Rectangle(FrontPanelAppForm.AppForm.Location, FrontPanelAppForm.AppForm.Size);
