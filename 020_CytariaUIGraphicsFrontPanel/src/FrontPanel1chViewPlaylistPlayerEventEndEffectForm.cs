@@ -148,7 +148,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             bool isClip = (m is Clip);
 
             // Read by the two Update…EnabledSettings calls below, so it must be set before them.
-            cbxFadeOut.Enabled = cbxAction.Enabled = isClip && !isLocked && !SyncPlay;
+            cbxFadeOut.Enabled = cbxAction.Enabled = isClip && !isLocked && !SyncPlay && (dbevent.IsGapEvent == false);
 
             EventFadeProperty fadeProperty = dbevent.FadeOut();
             if (fadeProperty != null)
@@ -197,7 +197,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             UpdateFadeEnabledSettings();
             UpdateActionEnabledSettings();
 
-            cbxFadeOut.Enabled = cbxAction.Enabled = lblFadeTimeTitle.Enabled = lblFadeTimeUnit.Enabled = lblEndEffectAlphaModeMessage.Enabled = (dbevent.IsGapEvent == false);
+            lblFadeTimeTitle.Enabled = lblFadeTimeUnit.Enabled = lblEndEffectAlphaModeMessage.Enabled = (dbevent.IsGapEvent == false);
         }
 
         void UpdateFadeEnabledSettings()
