@@ -532,9 +532,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void UpdateAutoScroll()
         {
-            // The list view's auto scroll is the inverse of the setting: On turns the list's
-            // AutoScroll off, and any other value turns it on.
-            listView.AutoScroll = (Third.Config.General.AutoScroll.TypeValue == Third.Config.ToggleState.On) ? false : true;
+            // The list view's auto scroll follows the setting: On turns the list's
+            // AutoScroll on, and any other value turns it off.
+            listView.AutoScroll = (Third.Config.General.AutoScroll.TypeValue == Third.Config.ToggleState.On) ? true : false;
         }
 
         /// <summary>
