@@ -164,15 +164,15 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     this.TcControl = TimecodeControl.Label;
                     if (currentEvent != null && currentMaterial != null && eventTimeCode != null)
                     {
-                        // The in timecode is left without the high-rate flag.
+                        // The in, out and duration timecodes all take the high-rate flag.
                         TimeCode in_ = AfxGetApp.Database.GetEventTimeCodeMarkIn(currentEvent, timeCode, false);
                         TimeCode out_ = AfxGetApp.Database.GetEventTimeCodeMarkOut(currentEvent, timeCode, false);
                         TimeCode duration = AfxGetApp.Database.GetEventTimeCodeDuration(currentEvent, timeCode);
 
-                        // timeCode is not null at this point, because of the early return above.
-                        if (timeCode != null)
+                        // Each result may be null, so each is checked before the flag is set.
+                        if (in_ != null)
                         {
-                            timeCode.HighRateMode = highRateMode;
+                            in_.HighRateMode = highRateMode;
                         }
                         if (out_ != null)
                         {
