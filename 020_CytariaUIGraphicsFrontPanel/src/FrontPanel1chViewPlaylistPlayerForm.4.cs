@@ -149,7 +149,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             }
 
             // Seeking is blocked while trimming, so the event being edited stays current.
-            if (Playout.EditMode)
+            if (Playout == null || Playout.EditMode)
             {
                 return;
             }
