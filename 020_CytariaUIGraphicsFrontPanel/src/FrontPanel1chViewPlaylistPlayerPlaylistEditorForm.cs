@@ -45,13 +45,20 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             // The setting's change event is marshalled with BeginInvoke, so the raiser does not
             // wait for the list to redraw. The refresh then runs on the form's thread.
-            Third.Config.General.TimecodeDisplay.Mode.Item.ValueChanged += (s, e) =>
+            Third.Config.General.TimecodeDisplay.Mode.Item.ValueChanged += this.TimecodeDisplayMode_ValueChanged;
+        }
+
+        private void TimecodeDisplayMode_ValueChanged(object sender, EventArgs e)
+        {
+            // Without a handle there is no list to redraw; showing the form rebuilds it.
+            if (this.IsDisposed || !this.IsHandleCreated)
             {
-                this.BeginInvoke(new Action(() =>
-                {
-                    this.UpdateTimecodeDisplayMode();
-                }));
-            };
+                return;
+            }
+            this.BeginInvoke(new Action(() =>
+            {
+                this.UpdateTimecodeDisplayMode();
+            }));
         }
 
         /// <summary>
@@ -613,6 +620,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                Third.Config.General.TimecodeDisplay.Mode.Item.ValueChanged -= this.TimecodeDisplayMode_ValueChanged;
+            }
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
