@@ -962,7 +962,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
                         Playout.Seek(eventTc.New(seek), SeekOrigin.Begin);
                     }
-                    else
+                    else if (this.playlist != null)
                     {
                         if (currentEvent.EventIndex != this.playlist.EventList.Count)
                         {

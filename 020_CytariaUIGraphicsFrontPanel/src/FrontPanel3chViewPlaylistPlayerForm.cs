@@ -672,7 +672,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             var ev = this.Playout?.Status?.CurrentEvent;
 
-            if (ev != null)
+            if (ev != null && playlist != null)
             {
                 var shows = new TimeCode(ev, frameRateConv.FrameRateTo);
                 // EventIndex counts from 1, so it equals the event count only on the last event.
