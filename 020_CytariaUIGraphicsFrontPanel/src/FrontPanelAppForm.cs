@@ -1628,11 +1628,11 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 }
             }
 
-            // Rename is attempted only after CanRename accepts the name. A failed Rename leaves
-            // isSuccess true, so the return value reflects only the CanRename check.
-            if (isSuccess && material.Rename(materialName))
+            // Rename is attempted only after CanRename accepts the name. A failed Rename sets
+            // isSuccess false, so the return value reflects the actual rename.
+            if (isSuccess && !material.Rename(materialName))
             {
-                isSuccess = true;
+                isSuccess = false;
             }
 
             return isSuccess;
