@@ -712,7 +712,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 FrontPanelAppForm.AppForm.FolderSelectionPopup;
             // Show
             if (popup.Show(_strFolderSelectionCreateConnection,
-                           FrontPanelFolderSelectionPopupForm.FolderType.FtpServer,
+                           FrontPanelFolderSelectionPopupForm.FolderType.MyComputer,
                            false, ImportExport.GetIgnoreDrives(";", true)) == DialogResult.OK)
             {
                 string folderPath = popup.CurrentFolderPath;
