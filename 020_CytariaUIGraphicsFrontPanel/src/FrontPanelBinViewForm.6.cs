@@ -490,6 +490,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             // Only temporary browse bins can be removed here. Other nodes return without any
             // change.
+            if (_browseFolderListView.SelectedNode == null) return;
             BrowseBinTemporary selectedBin = (_browseFolderListView.SelectedNode.Tag as BrowseBinTemporary);
             if (selectedBin == null) return;
 
