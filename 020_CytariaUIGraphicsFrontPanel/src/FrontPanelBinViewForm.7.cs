@@ -225,9 +225,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
                   }
                   catch
                   {
-                    // One oversized number anywhere in the bin cancels the whole import, not only
-                    // that clip.
-                    return;
+                    // A clip whose number cannot be parsed is left out of the sequence.
+                    continue;
                   }
                   if (String.Compare(baseFileName, baseName, true) == 0)
                   {
