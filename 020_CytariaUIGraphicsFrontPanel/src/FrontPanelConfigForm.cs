@@ -182,8 +182,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
             if (!SaveProc())
                 return;
 
-            // DialogResult is not set here, so the caller sees whatever result the form already
-            // had on close.
+            // DialogResult is set to OK so the caller sees a successful save.
+            DialogResult = DialogResult.OK;
             Close();
         }
 
@@ -364,20 +364,30 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // A terminal mode change can alter which channels exist. Relabel and re-enable the
             // buttons first, then reload values, then refresh the Apply state from the reloaded
             // data.
-            Third.Config.General.IOMode.IOTerminal.Item.ValueChanged += (s, e) =>
-            {
-                this.UpdateButtons();
-                this.LoadConfig();
-                this.SetbtnApply();
-            };
+            Third.Config.General.IOMode.IOTerminal.Item.ValueChanged += OnIOTerminalValueChanged;
 
             // A frame rate change does not affect the channel layout, so the buttons are not
             // updated, only the values and Apply.
-            Third.Config.General.IOMode.CommonFrameRate.Item.ValueChanged += (s, e) =>
+            Third.Config.General.IOMode.CommonFrameRate.Item.ValueChanged += OnCommonFrameRateValueChanged;
+
+            this.Disposed += (s, e) =>
             {
-                this.LoadConfig();
-                this.SetbtnApply();
+                Third.Config.General.IOMode.IOTerminal.Item.ValueChanged -= OnIOTerminalValueChanged;
+                Third.Config.General.IOMode.CommonFrameRate.Item.ValueChanged -= OnCommonFrameRateValueChanged;
             };
+        }
+
+        private void OnIOTerminalValueChanged(object sender, EventArgs e)
+        {
+            this.UpdateButtons();
+            this.LoadConfig();
+            this.SetbtnApply();
+        }
+
+        private void OnCommonFrameRateValueChanged(object sender, EventArgs e)
+        {
+            this.LoadConfig();
+            this.SetbtnApply();
         }
 
         /// <summary>
