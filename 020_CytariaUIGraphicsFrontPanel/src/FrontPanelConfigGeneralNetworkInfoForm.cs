@@ -679,9 +679,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
             FrontPanelAppForm.AppForm.Keypad.OkButtonClicked += new FrontPanelKeypadForm.OkButtonClickedEventHander(tbIpAddress_Keypad_OkButtonClicked);
             if (FrontPanelAppForm.AppForm.Keypad.ShowNumericMode(strInput) == DialogResult.OK)
             {
-                // strInput holds the text from before editing. The edited text reaches the box
-                // through the OK handler, and TextChanged then updates curIpAddress.
-                curIpAddress = strInput;
+                // The edited text reaches the box through the OK handler, and curIpAddress takes
+                // it from the box, not the pre-edit strInput.
+                curIpAddress = tbIpAddress.TextBox.Text;
             }
             FrontPanelAppForm.AppForm.Keypad.OkButtonClicked -= new FrontPanelKeypadForm.OkButtonClickedEventHander(tbIpAddress_Keypad_OkButtonClicked);
         }
