@@ -200,9 +200,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
 				}
 			}
 			// Selection falls back in a fixed order: the bin the watch folder currently targets,
-			// then the database default bin, then the first entry. With an empty bin list this
-			// still sets SelectedIndex to 0 or -1, so the list must not be empty when it reaches
-			// here.
+			// then the database default bin, then the first entry. With an empty bin list
+			// SelectedIndex is set to -1, so nothing is selected.
 			if (num < 0)
 			{
 				if (i >= 0)
@@ -211,7 +210,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 				}
 				else
 				{
-					num = 0;
+					num = (this.comboImportBin.Items.Count > 0) ? 0 : -1;
 				}
 			}
 			this.comboImportBin.SelectedIndex = num;

@@ -201,14 +201,13 @@ namespace Cytaria.UI.Graphics.Workstation {
                 }
             }
             // The running target bin comes first, then the database default bin, then the first
-            // row. With an empty combo this still sets SelectedIndex to 0, which WinForms rejects
-            // with an out-of-range exception.
+            // row. With an empty combo SelectedIndex is set to -1, so nothing is selected.
             if (comboIndex < 0) {
                 if (defaultComboIndex >= 0) {
                     comboIndex = defaultComboIndex;
                 }
                 else {
-                    comboIndex = 0;
+                    comboIndex = (this.comboImportBin.Items.Count > 0) ? 0 : -1;
                 }
             }
             // Setting SelectedIndex raises SelectedIndexChanged, which already updates
