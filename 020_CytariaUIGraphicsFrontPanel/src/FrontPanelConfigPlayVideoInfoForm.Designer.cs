@@ -10,6 +10,11 @@ namespace Cytaria.UI.Graphics.FrontPanel
             {
                 components.Dispose();
             }
+            if( disposing )
+            {
+                Third.Config.General.IOMode.CommonFrameRate.Item.ValueChanged -= ConfigGeneralIoModeCommonFrameRateValueChanged;
+                Third.Config.General.IOMode.IOTerminal.Item.ValueChanged -= ConfigGeneralIoModeIoTerminalValueChanged;
+            }
             base.Dispose( disposing );
         }
 

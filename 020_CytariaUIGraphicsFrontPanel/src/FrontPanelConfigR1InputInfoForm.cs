@@ -444,7 +444,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
             // Assigning the index raises SelectedIndexChanged, which rebuilds the codec list for
             // the chosen category.
             int index = Math.Max(0, selectedItem != null ? comboCaptureFormatCategory.Items.IndexOf(selectedItem) : 0);
-            comboCaptureFormatCategory.SelectedIndex = index;
+            if (comboCaptureFormatCategory.Items.Count > 0)
+            {
+                comboCaptureFormatCategory.SelectedIndex = index;
+            }
         }
 
         public void InitSDIQuadLink(Item item)
@@ -880,6 +883,12 @@ namespace Cytaria.UI.Graphics.FrontPanel
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                ((Item)Channel.GetConfigAccessor().Video.InputType.Item).ValueChanged -= VideoInputType_ValueChanged;
+                Third.Config.General.IOMode.CommonFrameRate.Item.ValueChanged -= IoModeCommonFrameRate_ValueChanged;
+                Third.Config.General.IOMode.IOTerminal.Item.ValueChanged -= IOTerminal_ValueChanged;
             }
             base.Dispose(disposing);
         }

@@ -445,7 +445,9 @@ namespace Cytaria.UI.Graphics.Workstation
 
             // IndexOf returns -1 for a category that is no longer offered, and Math.Max turns that
             // into the first entry.
-            this.comboCaptureFormatCategory.SelectedIndex = Math.Max(0, last_category != null ? this.comboCaptureFormatCategory.Items.IndexOf(last_category) : 0);
+            if (this.comboCaptureFormatCategory.Items.Count > 0) {
+                this.comboCaptureFormatCategory.SelectedIndex = Math.Max(0, last_category != null ? this.comboCaptureFormatCategory.Items.IndexOf(last_category) : 0);
+            }
         }
 
         /// <summary>

@@ -420,7 +420,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
             }
 
             // Keeps the previous category if it is still offered, otherwise selects the first one.
-            this.comboCaptureFormatCategory.SelectedIndex = Math.Max(0, oldItem != null ? this.comboCaptureFormatCategory.Items.IndexOf(oldItem) : 0);
+            if (this.comboCaptureFormatCategory.Items.Count > 0)
+            {
+                this.comboCaptureFormatCategory.SelectedIndex = Math.Max(0, oldItem != null ? this.comboCaptureFormatCategory.Items.IndexOf(oldItem) : 0);
+            }
         }
 
         /// <summary>
