@@ -390,6 +390,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             this.comboStillImageScalingMethod.Size = new Size(180, 24);
             this.comboStillImageScalingMethod.SkinGetMode = default(SkinGetType);
             this.comboStillImageScalingMethod.TabIndex = 11;
+            this.comboStillImageScalingMethod.SelectedIndexChanged += new EventHandler(this.comboStillImageScalingMethod_SelectedIndexChanged);
             // 
             // comboStillImageFormat
             // 
@@ -407,6 +408,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             this.comboStillImageFormat.Size = new Size(180, 24);
             this.comboStillImageFormat.SkinGetMode = default(SkinGetType);
             this.comboStillImageFormat.TabIndex = 9;
+            this.comboStillImageFormat.SelectedIndexChanged += new EventHandler(this.comboStillImageFormat_SelectedIndexChanged);
             // 
             // lbStillImageClipImport
             // 
