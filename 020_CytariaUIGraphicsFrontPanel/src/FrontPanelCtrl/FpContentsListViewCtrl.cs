@@ -612,7 +612,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
                 }
                 else if (currentValue > max + 1 - largeChange)
                 {
-                    currentValue = max;
+                    currentValue = max + 1 - largeChange;
                 }
             }
             else
@@ -631,7 +631,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
                 }
                 else if (currentValue > max + 1 - largeChange)
                 {
-                    currentValue = max;
+                    currentValue = max + 1 - largeChange;
                 }
             }
             VScrollBar.SetAllParam(currentValue, min, max, smallChange, largeChange);
