@@ -696,7 +696,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
                 }
                 else if (valueValue > valueMaximum + 1 - valueLargeChange)
                 {
-                    valueValue = valueMaximum;
+                    valueValue = valueMaximum + 1 - valueLargeChange;
                 }
             }
             else
@@ -714,7 +714,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
                 }
                 else if (valueValue > valueMaximum + 1 - valueLargeChange)
                 {
-                    valueValue = valueMaximum;
+                    valueValue = valueMaximum + 1 - valueLargeChange;
                 }
             }
             vScrollBar.SetAllParam(valueValue, valueMinimum, valueMaximum, valueSmallChange, valueLargeChange);
