@@ -636,17 +636,12 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
                 renderer.Renderer(graphics, bound);
             }
 
-            Bitmap preImage = null;
-            // The new bitmap is published under the item's lock. The old one is disposed only
-            // after it has been swapped out, so readers of Thumbnail never get a half-built image.
+            // The new bitmap is published under the item's lock, so readers of Thumbnail never get
+            // a half-built image. The old one is not disposed here: the UI thread may still be
+            // drawing it, so the garbage collector releases it.
             lock (this)
             {
-                preImage = thumbImage;
                 thumbImage = newImage;
-            }
-            if (preImage != null)
-            {
-                preImage.Dispose();
             }
             // bitmap is set only when material.Thumbnail() was used. The shared resource images
             // are never disposed here.
