@@ -361,7 +361,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
             // Example: ActualWidth 200 gives a step of 20 pixels.
             hScrollBar.SmallChange = ActualWidth / 10;
             // Example: content 1000 wide and ActualWidth 200 give 1000 / 200 + 200 = 205.
-            hScrollBar.LargeChange = hScrollBar.Maximum / ActualWidth + ActualWidth;
+            hScrollBar.LargeChange = hScrollBar.Maximum / (ActualWidth == 0 ? 1 : ActualWidth) + ActualWidth;
 
             // Visibility depends on Maximum, and Maximum was only just refreshed. If the state
             // read on entry no longer matches, the layout runs again until the two agree.
@@ -387,7 +387,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
             vScrollBar.Maximum = dataGridView.Rows.GetRowsHeight(DataGridViewElementStates.Visible);
             vScrollBar.SmallChange = ActualHeight / 10;
             // Example: 1050 of rows and ActualHeight 279 give 1050 / 279 + 279 = 282.
-            vScrollBar.LargeChange = vScrollBar.Maximum / ActualHeight + ActualHeight;
+            vScrollBar.LargeChange = vScrollBar.Maximum / (ActualHeight == 0 ? 1 : ActualHeight) + ActualHeight;
 
             if (prevIsVisible != IsVisibleVerticalScrollBar)
                 ChangedVerticalScrollBar();
