@@ -636,7 +636,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
                 if (value < left || right - left + 1 <= largeChange)
                     value = left;
                 else if (value > right + 1 - largeChange)
-                    value = right;
+                    value = right + 1 - largeChange;
             }
             vScrollBar.SetAllParam(value, left, right, smallChange, largeChange);
         }
