@@ -433,7 +433,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
 			}
 			else if (value > (max + 1 - largeChange))
 			{
-				value = max;
+				value = max + 1 - largeChange;
 			}
 
 			vScrollBar.SetAllParam(value, min, max, smallChange, largeChange);
@@ -456,7 +456,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
 			}
 			else if (value > (max + 1 - largeChange))
 			{
-				value = max;
+				value = max + 1 - largeChange;
 			}
 			hScrollBar.SetAllParam(value, min, max, smallChange, largeChange);
 			#endregion Set HScrollBar parameter
@@ -753,7 +753,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
 						this.items[itemIndex].StringWidth = (int)Math.Ceiling(g.MeasureString(this.items[itemIndex].Text, this.Font).Width);
 					}
 
-					if (tempMaxStringWidth == stringMaxWidth)
+					if (tempMaxStringWidth == stringMaxWidth || this.items[itemIndex].StringWidth > this.stringMaxWidth)
 					{
 						this.stringMaxWidth = 0;
 
