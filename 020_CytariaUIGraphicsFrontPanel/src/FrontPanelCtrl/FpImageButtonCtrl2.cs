@@ -206,27 +206,27 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
             base.OnPaint(pe);
             if (this.TextsTopLeft != null && this.TextsTopLeft.Count() > 0)
             {
-                var size = this.GetTextsSize(this.TextsTopLeft, this.FontTopLeftTexts);
+                var size = this.GetTextsSize(this.TextsTopLeft, this.FontTopLeftTexts ?? this.Font);
                 Rectangle rctText = new Rectangle(this.OffsetTopLeftTexts.Width, this.OffsetTopLeftTexts.Height, size.Width, size.Height);
-                this.DrawTexts(pe.Graphics, this.TextsTopLeft, this.FontTopLeftTexts, rctText);
+                this.DrawTexts(pe.Graphics, this.TextsTopLeft, this.FontTopLeftTexts ?? this.Font, rctText);
             }
             if (this.TextsTopRight != null && this.TextsTopRight.Count() > 0)
             {
-                var size = this.GetTextsSize(this.TextsTopRight, this.FontTopRightTexts);
+                var size = this.GetTextsSize(this.TextsTopRight, this.FontTopRightTexts ?? this.Font);
                 Rectangle rctText = new Rectangle(this.Width - this.OffsetTopRightTexts.Width - size.Width, this.OffsetTopRightTexts.Height, size.Width, size.Height);
-                this.DrawTexts(pe.Graphics, this.TextsTopRight, this.FontTopRightTexts, rctText);
+                this.DrawTexts(pe.Graphics, this.TextsTopRight, this.FontTopRightTexts ?? this.Font, rctText);
             }
             if (this.TextsBottomLeft != null && this.TextsBottomLeft.Count() > 0)
             {
-                var size = this.GetTextsSize(this.TextsBottomLeft, this.FontBottomLeftTexts);
+                var size = this.GetTextsSize(this.TextsBottomLeft, this.FontBottomLeftTexts ?? this.Font);
                 Rectangle rctText = new Rectangle(this.OffsetBottomLeftTexts.Width, this.Height - this.OffsetBottomLeftTexts.Height - size.Height, size.Width, size.Height);
-                this.DrawTexts(pe.Graphics, this.TextsBottomLeft, this.FontBottomLeftTexts, rctText);
+                this.DrawTexts(pe.Graphics, this.TextsBottomLeft, this.FontBottomLeftTexts ?? this.Font, rctText);
             }
             if (this.TextsBottomRight != null && this.TextsBottomRight.Count() > 0)
             {
-                var size = this.GetTextsSize(this.TextsBottomRight, this.FontBottomRightTexts);
+                var size = this.GetTextsSize(this.TextsBottomRight, this.FontBottomRightTexts ?? this.Font);
                 Rectangle rctText = new Rectangle(this.Width - this.OffsetBottomRightTexts.Width - size.Width, this.Height - this.OffsetBottomRightTexts.Height - size.Height, size.Width, size.Height);
-                this.DrawTexts(pe.Graphics, this.TextsBottomRight, this.FontBottomRightTexts, rctText);
+                this.DrawTexts(pe.Graphics, this.TextsBottomRight, this.FontBottomRightTexts ?? this.Font, rctText);
             }
         }
 
