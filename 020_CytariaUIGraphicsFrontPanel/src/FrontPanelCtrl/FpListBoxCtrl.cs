@@ -697,7 +697,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
                 }
                 else if (value > maximum + 1 - largeChange)
                 {
-                    value = maximum;
+                    value = maximum + 1 - largeChange;
                 }
 
                 this.vScrollBar.SetAllParam(value, minimum, maximum, smallChange, largeChange);
@@ -730,7 +730,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
                 }
                 else if (value > maximum + 1 - largeChange)
                 {
-                    value = maximum;
+                    value = maximum + 1 - largeChange;
                 }
 
                 this.hScrollBar.SetAllParam(value, minimum, maximum, smallChange, largeChange);
@@ -1174,8 +1174,12 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
                         this.items[itemIndex].StringWidth = (int)Math.Ceiling(g.MeasureString(this.items[itemIndex].Text, this.Font).Width);                        
                     }
 
+                    if (this.items[itemIndex].StringWidth > this.stringMaxWidth)
+                    {
+                        this.stringMaxWidth = this.items[itemIndex].StringWidth;
+                    }
                     // A full rescan runs only when the edited item had held the maximum width.
-                    if (oldStringWidth == this.stringMaxWidth)
+                    else if (oldStringWidth == this.stringMaxWidth)
                     {
                         this.stringMaxWidth = 0;
 
