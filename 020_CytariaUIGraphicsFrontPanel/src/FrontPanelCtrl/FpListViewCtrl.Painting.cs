@@ -510,7 +510,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
                 }
                 else if (value > maximum + 1 - viewPortHeight)
                 {
-                    value = maximum;
+                    value = maximum + 1 - viewPortHeight;
                 }
 
                 // Update the Vertical-Scroll-Bar
@@ -542,7 +542,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
                 }
                 else if (value > maximum + 1 - viewPortWidth)
                 {
-                    value = maximum;
+                    value = maximum + 1 - viewPortWidth;
                 }
 
                 // Update the Horizontal-Scroll-Bar
