@@ -505,7 +505,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
             }
             else if (newValue > max + 1 - largeChange)
             {
-                newValue = max;
+                newValue = max + 1 - largeChange;
             }
 
             this.vScrollBar.SetAllParam(newValue, min, max, smallChange, largeChange);
@@ -527,7 +527,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
             }
             else if (newValue > max + 1 - largeChange)
             {
-                newValue = max;
+                newValue = max + 1 - largeChange;
             }
 
             this.hScrollBar.SetAllParam(newValue, min, max, smallChange, largeChange);
