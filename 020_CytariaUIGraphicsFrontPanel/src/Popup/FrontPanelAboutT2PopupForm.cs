@@ -114,6 +114,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 			{
 				// Information from host.
 				var currentProperties = Third.Common.Application.HostInformation.GetAccessor()?.GetProperties();
+				if (currentProperties != null)
 				foreach (var property in currentProperties)
 				{
 					// A key can carry several values, and each value gets its own row with the key
