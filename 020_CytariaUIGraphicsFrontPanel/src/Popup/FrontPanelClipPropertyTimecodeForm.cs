@@ -105,8 +105,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                     if (clip.TimeCodeSource == TimeCodeSource.Source)
                     {
                         var tc = AfxGetApp.Database.GetClipTimeCodeMarkIn(clip);
-                        if (tc != null)
-                            startTc = tc;
+                        startTc = tc;
                     }
                     else
                     {
