@@ -799,6 +799,7 @@ namespace Cytaria.UI.Graphics.Workstation
 				// After a successful sync the pickers jump to the corrected clock, without marking
 				// them as user edits.
 				UpdatePickerDateTimeByNow();
+				m_updatedSpecifiedDateTimeChangeFlag = false;
 			}
 		}
 

@@ -281,6 +281,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                 // Runs outside the marshalled block; UpdatePickerDateTimeByNow does its own Invoke
                 // checks and clears any pending manual edit shown in the pickers.
                 UpdatePickerDateTimeByNow();
+                m_updatedSpecifiedDateTimeChangeFlag = false;
             }
         }
 
