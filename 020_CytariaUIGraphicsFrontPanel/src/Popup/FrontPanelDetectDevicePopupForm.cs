@@ -217,6 +217,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
         private void OnTimerAutoClose_Tick(object sender, System.EventArgs e)
         {
             // 버튼 취소한 것으로 보고 폼을 닫는다.
+            this.result = Result.Cancel;
             DialogResult = DialogResult.Cancel;
             // Close stops and detaches the timer, so this tick fires at most once per showing.
             this.Close();
