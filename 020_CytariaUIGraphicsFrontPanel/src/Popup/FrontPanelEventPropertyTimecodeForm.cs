@@ -106,6 +106,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                 if (dbevent.TimeCodeSource == Database.TimeCodeSource.Source)
                 {
                     TimeCode tc = AfxGetApp.Database.GetEventTimeCodeMarkIn(dbevent);
+                    startTc = null;
                     if (tc != null)
                     {
                         startTc = tc;                        
