@@ -137,7 +137,12 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup {
             // opens; holding it later has no effect. The flag is re-evaluated on every Load, so a
             // reopened form hides the option again.
             _showListExitApp = ((ModifierKeys & Keys.Control) == Keys.Control) && ((ModifierKeys & Keys.Shift) == Keys.Shift);
-            if (!_showListExitApp) return;
+            if (!_showListExitApp) {
+                if (cmbExitType.Items.Count > 2) {
+                    cmbExitType.Items.RemoveAt(2);
+                }
+                return;
+            }
 
             cmbExitType.Items.Clear();
             cmbExitType.Items.Add(Resources.Str_ExitPopup_Shutdown);
