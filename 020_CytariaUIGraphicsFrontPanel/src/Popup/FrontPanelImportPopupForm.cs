@@ -403,7 +403,9 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup {
                     key == FrontPanelConfigHelper.ConfigKey.Transfer_Import_Mxf_Transcode ||
                     key == FrontPanelConfigHelper.ConfigKey.Transfer_Import_QuickTime_Transcode) {
                     // 項目変更時はリストビュー更新
+                    this.materialList = Enumerable.Range(0, this.listView.ItemCount).Select(i => ((ImportInfo)this.listView.GetItem(i).Tag).Material).ToList();
                     this.UpdateListView();
+                    this.UpdateButtons();
                 }
             }
         }
