@@ -153,6 +153,8 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             bsIoTerminalCandidates.DataSource = _setting.IoTerminalCandidates;
             bsCommonFrameRateCandidates.DataSource = _setting.CommonFrameRateCandidates;
             bsIoModeSetting.DataSource = _setting;
+            _setting.PropertyChanged -= ioModeSetting_PropertyChanged;
+            _setting.PropertyChanged += ioModeSetting_PropertyChanged;
 
             var productSpecification = ProductSpecification.GetAccessor();
 
@@ -175,6 +177,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             // Pointing the source back at the type detaches the controls from the shared setting,
             // so later changes to it no longer reach this closed form.
             bsIoModeSetting.DataSource = typeof(IoModeSetting);
+            _setting.PropertyChanged -= ioModeSetting_PropertyChanged;
         }
 
         private void iconNotifyInfo_Click(object sender, EventArgs e)
