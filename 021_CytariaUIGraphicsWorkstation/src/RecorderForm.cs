@@ -705,7 +705,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 {
                     return;
                 }
-                if (!f.Sources.IsDirty)
+                if (f.Sources == null || !f.Sources.IsDirty)
                 {
                     return;
                 }

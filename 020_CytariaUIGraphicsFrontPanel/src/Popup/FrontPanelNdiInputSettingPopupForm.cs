@@ -63,8 +63,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             try
             {
                 // If no recorder matches the channel, CurrentRecorder is null and this throws; the
-                // empty catch then leaves Sources null, so later refresh or selection handlers
-                // would throw.
+                // empty catch then leaves Sources null, which the refresh handler checks for.
                 Sources = new NdiSources(UI.Manager.Instance.FindNdiSources(), CurrentRecorder.GetNdiSource());
                 comboNdiSourceName.DataSource = Sources.GetChannelNames();
                 comboNdiSourceName.Enabled = Sources.Any();
@@ -114,6 +113,10 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 
         private void btnRefresh_Click(object sender, EventArgs e)
         {
+            if (Sources == null)
+            {
+                return;
+            }
             Sources.Update(UI.Manager.Instance.FindNdiSources());
             // Enabled is reset after each scan so an empty result disables the combo.
             comboNdiSourceName.Enabled = Sources.Any();

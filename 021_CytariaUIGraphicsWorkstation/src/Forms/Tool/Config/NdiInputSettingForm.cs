@@ -114,8 +114,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.Config
 
         private void btnRefresh_Click(object sender, EventArgs e)
         {
-            // Runs without the try in Load, so it throws if loading failed and Sources is still
-            // null.
+            // Does nothing if loading failed and Sources is still null.
+            if (Sources == null)
+            {
+                return;
+            }
             Sources.Update(Manager.Instance.FindNdiSources());
             comboNdiSourceName.Enabled = Sources.Any();
         }

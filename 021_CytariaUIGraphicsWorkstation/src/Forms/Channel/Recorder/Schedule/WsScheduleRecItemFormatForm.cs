@@ -660,7 +660,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
         {
             NdiInputSettingForm inputForm = new NdiInputSettingForm(_channel);
             {
-                if (inputForm.ShowDialog() == DialogResult.OK)
+                if (inputForm.ShowDialog() == DialogResult.OK && inputForm.Sources != null)
                 {
                     // The NDI source name is stored only when that dialog returns OK.
                     Config.Settings.NdiSourceName = inputForm.Sources.CurrentSourceName;
