@@ -331,7 +331,6 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             Third.Common.Logger.Operation.Info("FrontPanelPlaylistPropertyPopupForm::OnApplyButtonClicked");
             if (UpdateSettings())
             {
-                UpdateSettings();
                 UpdateInfo(false);
             }
         }
