@@ -176,6 +176,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             this.lblBinFolder.Text = (this.targetBin != null) ? this.targetBin.FolderName : "";
             this.tbxUserName.TextBox.Text = strUserName;
             this.tbxPassword.TextBox.Text = strPassword;
+            this.UpdateEnabledSettings();
 
             // FrontPanelPopupForm.ShowDialog
             return base.ShowDialog();
