@@ -68,16 +68,17 @@ namespace Cytaria.UI.Graphics.FrontPanel.Transfer
                 Cytaria.UI.Graphics.Transfer.FolderListItem listItems = Cytaria.UI.Graphics.Transfer.DirectoryList(SourceFolderPath, null);
                                
                 DirectoryInfo info = null;
-                if (listItems.Dirs.Count > 0)
+                if (listItems.Dirs != null && listItems.Dirs.Count > 0)
                     info = Directory.GetParent(listItems.Dirs[0]);
                 // The parent-folder row is added when the list is empty or its first entry has a
                 // parent. A drive root such as "C:\" has no parent, so a list of drives gets no
                 // such row.
-                if (listItems.Dirs.Count == 0 || (info != null && info.Name != string.Empty))
+                if (listItems.Dirs == null || listItems.Dirs.Count == 0 || (info != null && info.Name != string.Empty))
                 {
                     FpListBoxItem item = new FpListBoxItem(Cytaria.Resource.Common.Resources.Str_Transfer_ParentFolder_Label, 0, Cytaria.Resource.Common.Resources.Str_Transfer_ParentFolder_Label);
                     folderListBox.AddItem(item);
                 }
+                if (listItems.Dirs != null)
                 foreach (string di in listItems.Dirs)
                 {
                     // These rows carry no tag. Directory mode reads only the row text.

@@ -72,15 +72,16 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Transfer
                 // has a non-empty name; entries whose parent is a root with an empty name get no
                 // parent entry.
                 DirectoryInfo parentDir = null;
-                if (folderListItem.Dirs.Count > 0)
+                if (folderListItem.Dirs != null && folderListItem.Dirs.Count > 0)
                 {
                     parentDir = System.IO.Directory.GetParent(folderListItem.Dirs[0]);
                 }
-                if (folderListItem.Dirs.Count == 0 || (parentDir != null && parentDir.Name != string.Empty))
+                if (folderListItem.Dirs == null || folderListItem.Dirs.Count == 0 || (parentDir != null && parentDir.Name != string.Empty))
                 {
                     this.folderListBox.ListBox.Items.Add(Cytaria.Resource.Common.Resources.Str_Transfer_ParentFolder_Label);
                 }
 
+                if (folderListItem.Dirs != null)
                 foreach (string dir in folderListItem.Dirs)
                 {
                     this.folderListBox.ListBox.Items.Add(dir);
