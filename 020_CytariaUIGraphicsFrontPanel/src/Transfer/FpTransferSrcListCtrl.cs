@@ -414,6 +414,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Transfer
                             FolderText = String.Empty;
                             UpdateSourceList(sourceFolderPath, null);
                         }
+                        break;
                     }
                 }
             }

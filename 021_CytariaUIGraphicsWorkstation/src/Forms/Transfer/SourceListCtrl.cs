@@ -347,6 +347,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Transfer
 								this.FolderText = String.Empty;
 								this.UpdateSourceList(this.sourceFolderPath, null);
 							}
+							break;
 						}
 						else {
 							// パスがファイルアイコン
