@@ -151,6 +151,7 @@ namespace Cytaria.UI.Graphics.Workstation
                     // Any exception is written to the console together with the database's last
                     // message.
                     System.Console.WriteLine(AfxGetApp.Instance.Db.Message);
+                    ret = false;
                 }
             }
             return ret;
