@@ -940,10 +940,12 @@ namespace Cytaria.UI.Graphics.Workstation
 
                 // イベント登録
                 var form = dlg as Form;
-                // Shown and FormClosing are added each time this runs, including from Apply, and
-                // MarkerProperty_FormClosing removes each of them once.
+                // Shown and FormClosing are kept to a single subscription each, including when
+                // this runs again from Apply, and MarkerProperty_FormClosing removes them.
                 if (form != null)
                 {
+                    form.Shown -= new EventHandler(MarkerProperty_FormShown);
+                    form.FormClosing -= new FormClosingEventHandler(MarkerProperty_FormClosing);
                     form.Shown += new EventHandler(MarkerProperty_FormShown);
                     form.FormClosing += new FormClosingEventHandler(MarkerProperty_FormClosing);
                 }
