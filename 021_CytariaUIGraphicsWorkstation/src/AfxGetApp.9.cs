@@ -266,11 +266,18 @@ namespace Cytaria.UI.Graphics.Workstation
 
                     try
                     {
-                        comboBox.DataSource = GetItem(this.Channel + "/TimecodeChase/Freewheel/Mode").Candidates.ConvertAll(item => new { Display = item, Value = item }).ToArray();
-                        comboBox.DataSource = new[] { 
-                            new { Display = "Infinite",  Value = CRC.Str_Config_Player_TCChase_FreeWheel_Infinite },
-                            new { Display = "Specified", Value = CRC.Str_Config_Player_TCChase_FreeWheel_Specified },
-                        };
+                        var candidates = GetItem(this.Channel + "/TimecodeChase/Freewheel/Mode").Candidates;
+                        if (candidates.Any())
+                        {
+                            comboBox.DataSource = candidates.ConvertAll(item => new { Display = item, Value = item }).ToArray();
+                        }
+                        else
+                        {
+                            comboBox.DataSource = new[] { 
+                                new { Display = "Infinite",  Value = CRC.Str_Config_Player_TCChase_FreeWheel_Infinite },
+                                new { Display = "Specified", Value = CRC.Str_Config_Player_TCChase_FreeWheel_Specified },
+                            };
+                        }
                     }
                     catch
                     {
