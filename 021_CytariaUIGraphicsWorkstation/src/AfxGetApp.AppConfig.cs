@@ -74,9 +74,9 @@ namespace Cytaria.UI.Graphics.Workstation
             /// <param name="targetExtensions">ターゲットとなる適用ファイル拡張子</param>
             internal static bool IsTargetExtension(string mediaPath, string[] targetExtensions)
             {
-                // Only paths that IsFtpPath accepts can match; every other path returns false
-                // whatever its extension.
-                if (!mediaPath.IsFtpPath())
+                // Paths that IsFtpPath accepts return false whatever their extension; every other
+                // path is checked by its extension.
+                if (mediaPath.IsFtpPath())
                     return false;
 
                 // GetExtension includes the leading dot, so the entries in targetExtensions must
