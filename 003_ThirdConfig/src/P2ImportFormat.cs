@@ -13,8 +13,5 @@ namespace Third.Config
         Mxf_Op1a,
         [Alias("HQ")]
         AviHqx,
-        // Members of another version of these settings that 021 names: no _table holds them, so no settings file stores them.
-        [Alias("GoneProxy")]
-        GoneProxy,
     }
 }

@@ -256,7 +256,7 @@ namespace Cytaria.UI.Graphics.Workstation
                             {
                                 return ImportTransferKind.TranscodeWeb;
                             }
-                            else if (Third.Config.Transfer.Import.P2.Transcode.TypeValue != P2ImportFormat.GoneProxy && (capabilities & CapabilityFlags.Proxy) != 0)
+                            else if (Third.Config.Transfer.Import.P2.Transcode.TypeValue != P2ImportFormat.AviHqx && (capabilities & CapabilityFlags.Proxy) != 0)
                             {
                                 return ImportTransferKind.None;
                             }
