@@ -119,7 +119,7 @@ namespace Cytaria.UI.Graphics.Workstation
 				}
 				// check remote
 				else if ((IsRemoteOn(device) && !Config.IsLocalOperationEnabled(device)) ||
-					(isSync && IsRemoteOn(players[0]) && !Config.IsLocalOperationEnabled(players[0])) ||
+					(isSync && IsRemoteOn(players[1]) && !Config.IsLocalOperationEnabled(players[1])) ||
 					(isDeltaAlpha && ((IsRemoteOn(players[0]) && !Config.IsLocalOperationEnabled(players[0])) ||
 					(IsRemoteOn(players[1]) && !Config.IsLocalOperationEnabled(players[1])))) ||
 					(limitPlayOutNum == 1 && GetPlayerDeviceList(players[0]).Any() &&
