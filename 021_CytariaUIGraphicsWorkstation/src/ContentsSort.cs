@@ -34,7 +34,7 @@ namespace Cytaria.UI.Graphics.Workstation
         /// <summary>
         /// 昇順降順向き判定用
         /// </summary>
-        private static int m_sortOrderModifier = 1;
+        private int m_sortOrderModifier = 1;
 
         /// <summary>
         /// Only Descending sets the modifier to -1 and only Ascending sets it to 1. None leaves the
