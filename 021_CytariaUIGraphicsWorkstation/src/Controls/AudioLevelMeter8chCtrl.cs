@@ -339,9 +339,9 @@ namespace Cytaria.UI.Graphics.Workstation.Controls
             Color border = Color.FromArgb(73, 73, 73);
 
             // Bright red marks an overload and dark red marks idle. The brush and pen are created
-            // on every paint call.
-            g.FillEllipse(isOverDraw ? new SolidBrush(on) : new SolidBrush(off), drawRect);
-            g.DrawEllipse(new Pen(border, 1), drawRect);
+            // and disposed on every paint call.
+            using (var brush = new SolidBrush(isOverDraw ? on : off)) g.FillEllipse(brush, drawRect);
+            using (var pen = new Pen(border, 1)) g.DrawEllipse(pen, drawRect);
         }
 
         #endregion

@@ -242,6 +242,8 @@ namespace Cytaria.UI.Graphics.Workstation.Controls
                 g.DrawString(strGainLabel, font, gainLabelbrush, gainLabelRect, sf);
                 gainLabelbrush.Dispose();
             }
+            sf.Dispose();
+            font.Dispose();
         }
 
         /// <summary>
@@ -407,14 +409,14 @@ namespace Cytaria.UI.Graphics.Workstation.Controls
             if (isOverDraw == true)
             {
 
-                g.FillEllipse(new SolidBrush(overOnColor), drawRect);
+                using (var brush = new SolidBrush(overOnColor)) g.FillEllipse(brush, drawRect);
             }
             else
             {
 
-                g.FillEllipse(new SolidBrush(overOffColor), drawRect);
+                using (var brush = new SolidBrush(overOffColor)) g.FillEllipse(brush, drawRect);
             }
-            g.DrawEllipse(new Pen(borderColor, 1.0f), drawRect);
+            using (var pen = new Pen(borderColor, 1.0f)) g.DrawEllipse(pen, drawRect);
         }
 
         /// <summary>
