@@ -102,8 +102,22 @@ namespace Cytaria.UI.Graphics.Workstation.Controls
 		{
 			base.OnTextChanged(e);
 
-			// Only text changes mark the cell dirty, so a Checked change that does not change Text
-			// does not reach the grid by this path.
+			// A text change marks the cell dirty here; a click that toggles Checked does in OnClick.
+			EditingControlValueChanged = true;
+			if (EditingControlDataGridView != null)
+			{
+				this.EditingControlDataGridView.NotifyCurrentCellDirty(true);
+			}
+		}
+
+		/// <summary>
+		/// クリック（チェック切替）
+		/// </summary>
+		/// <param name="e"></param>
+		protected override void OnClick(EventArgs e)
+		{
+			base.OnClick(e);
+
 			EditingControlValueChanged = true;
 			if (EditingControlDataGridView != null)
 			{
