@@ -26,8 +26,7 @@ namespace Cytaria.UI.Graphics.Workstation.Controls
 
 		/// <summary>
 		/// Each cell owns one renderer, and every property below reads or writes straight through
-		/// to it, so a clone or template copy that does not carry this instance loses those
-		/// settings.
+		/// to it, so Clone copies those settings into the new cell's renderer.
 		/// </summary>
 		CynodorImageThumbnailRenderer _render = new CynodorImageThumbnailRenderer();
 
@@ -40,6 +39,24 @@ namespace Cytaria.UI.Graphics.Workstation.Controls
 			// The field defaults to Clip, so a new cell starts with the outer line off until
 			// DrawStyle is assigned.
 			this.UpdateDrawStyle();
+		}
+
+		/// 複製
+		public override object Clone()
+		{
+			DataGridViewIconViewCell cell = (DataGridViewIconViewCell)base.Clone();
+			cell.m_validCell = m_validCell;
+			cell.DrawStyle = m_drawStyle;
+			cell._render.OuterLineInterval = _render.OuterLineInterval;
+			cell._render.ShowText = _render.ShowText;
+			cell._render.ShowOuterLine = _render.ShowOuterLine;
+			cell.LineColor = this.LineColor;
+			cell.Text = this.Text;
+			cell.TextColor = this.TextColor;
+			cell.TextFont = this.TextFont;
+			cell.TextLines = this.TextLines;
+			cell.SelectDrawColor = this.SelectDrawColor;
+			return cell;
 		}
 
 		protected override void Paint
