@@ -20,7 +20,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 		public override bool Equals(object obj)
 		{
 			MarkerListItem item = obj as MarkerListItem;
-			return item != null && this.Marker.Equals(item.Marker);
+			return item != null && object.Equals(this.Marker, item.Marker);
 		}
 
 		public override int GetHashCode ()
