@@ -1026,6 +1026,12 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing)
+			{
+				if (this.m_device != null)
+					this.m_device.StatusChanged -= new Cytaria.UI.StatusChangedEventHandler(OnDevice_StatusChanged);
+				AfxGetApp.MarkerManager.GetManager(this.m_device).Updated -= new EventHandler(this.Marker_Updated);
+			}
 			if (disposing && (components != null))
 			{
 				components.Dispose();
