@@ -76,13 +76,14 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 
 			InitVarSpeed_Minus2toPlus2();
 
-			// When a drag ends, any pending debounced speed is dropped before the slider re-syncs
-			// from the player. Without this, a late tick could send an older drag value after
-			// release.
+			// When a drag ends, a pending debounced speed is still sent by the timer, which then
+			// re-syncs the slider. With nothing pending, the slider re-syncs from the player here.
 			this.sliderSpeedBar.EndDragging += ( _s, _e ) =>
 			{
-				this.CancelSetDelayPlaySpeed();
-				this.UpdateSliderValueToPlaySpeed();
+				if ( this.listPlaySpeed.Count <= 0 )
+				{
+					this.UpdateSliderValueToPlaySpeed();
+				}
 			};
 
 			//他のコントロールから再生速度が変更されたときにスライダーバーを更新
