@@ -332,14 +332,17 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 		}
 
 		/// <summary>
-		/// The playlist length is recomputed on every change. The event area refreshes only when
+		/// The playlist length is recomputed on every change to the loaded playlist. The event area refreshes only when
 		/// the changed IDs include the event shown now.
 		/// </summary>
 		private void SyncCurrentEventForm( int playlistID, List<int> eventIDList )
 		{
 			// Playlist再読込し、時間を再計算する。
-			Playlist pl = AfxGetApp.Database.GetPlaylistP( playlistID );
-			this.UpdatePlaylistLength( pl );
+			if( playlistID == this.m_loadedMaterialID )
+			{
+				Playlist pl = AfxGetApp.Database.GetPlaylistP( playlistID );
+				this.UpdatePlaylistLength( pl );
+			}
 			if( eventIDList != null )
 			{
 				int eventID = -1;
@@ -885,6 +888,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 					baseTC = this.m_parentPlayerMainForm.PlayoutDev.NewTimeCode( 0 );
 				}
 			}
+			if( baseTC == null ) return;
 			baseTC.HighRateMode = this.HighRateMode;
 			//baseTC の値でtryparseしている
 			var tmpInfo = new AfxGetApp.General.TCInOutDurChangeItem()
@@ -899,9 +903,9 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 
 			// Playerの状態から足りない分を補い、重複チェックを行う。
 			var playerTC = AfxGetApp.Player.GetPlayerTimeCode( this.m_parentPlayerMainForm.PlayoutDev );
-			playerTC.HighRateMode = tmpInfo.BaseTimeCode.HighRateMode;
 			if( playerTC != null )
 			{
+				playerTC.HighRateMode = tmpInfo.BaseTimeCode.HighRateMode;
 				// This fills the side the operator did not type so the In/Out/Dur update has both
 				// ends. Editing In with Out empty sets Out to the event's mark-in frame plus its
 				// play length, both at the player's frame rate.
@@ -983,6 +987,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 			if( form != null )
 			{
 				var ev = AfxGetApp.Database.GetEvent( this.m_currentEventID );
+				if( ev == null ) return;
 
 				//エレメントがTimelineの場合
 				if( ( ev != null ) && ( ev.IsTimelineEvent ) )
