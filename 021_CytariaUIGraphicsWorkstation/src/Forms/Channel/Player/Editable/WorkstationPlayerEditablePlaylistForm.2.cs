@@ -56,7 +56,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                 }
 
                 // With nothing selected, the dialog is anchored on the last event. An empty
-                // timeline gives -1 here, and indexing EventList with it below would throw.
+                // timeline gives -1 here, and the dialog then gets no anchor event.
                 int pasteToIndex = playlist.EventList.Count - 1;
                 if (listViewPlaylist.SelectedItems.Count > 0)
                 {
@@ -77,7 +77,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 
                 // On a timeline the start timecode is chosen in this dialog, and the dialog
                 // performs the paste, so this path does no insertion itself.
-                using (PropertyEventStartTCCopyEventForm form = new PropertyEventStartTCCopyEventForm(m_playerTc, playlist, copyEvents, playlist.EventList[pasteToIndex]))
+                using (PropertyEventStartTCCopyEventForm form = new PropertyEventStartTCCopyEventForm(m_playerTc, playlist, copyEvents, pasteToIndex >= 0 ? playlist.EventList[pasteToIndex] : null))
                 {
                     form.ShowDialog();
                 }
