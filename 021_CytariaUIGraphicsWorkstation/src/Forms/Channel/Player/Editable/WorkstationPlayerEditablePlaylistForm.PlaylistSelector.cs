@@ -39,6 +39,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 			listViewPlaylist.ShowProgressRateAllClear();
 
 			int nCurrentEventListIndex = -1;
+			m_currentItem = null;
 			foreach (CynodorImageListViewItem item in listViewPlaylist.Items)
 			{
 				if (item != null && item.Tag != null)
