@@ -461,8 +461,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 }
 
                 scrubberBarCtrl.SubBarStartValue = min;
-                // In this branch the sub-bar gets the range end, max, as its length.
-                scrubberBarCtrl.SubBarLength = max;
+                // In this branch the sub-bar spans the whole range, so its length is max minus min.
+                scrubberBarCtrl.SubBarLength = max - min;
             }
             else
             {
