@@ -457,7 +457,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
                 }
 
                 // Zoom stays disabled on gap events even when zoom is otherwise allowed.
-                checkScrubberBarZoom.Enabled = m_isZoomEnabled && (false == (evt.IsGapEvent));
+                checkScrubberBarZoom.Enabled = m_isZoomEnabled && (null == evt || false == (evt.IsGapEvent));
             }
         }
 
