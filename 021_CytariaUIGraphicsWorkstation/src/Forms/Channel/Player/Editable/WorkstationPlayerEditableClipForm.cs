@@ -461,6 +461,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
             if (m_lastMaterialID != materialID)
             {
                 InitEditableInfo(isDBOnlyInit);
+                m_lastTagName = "";
             }
 
             Clip loadedClip = AfxGetApp.Database.GetClip(materialID);

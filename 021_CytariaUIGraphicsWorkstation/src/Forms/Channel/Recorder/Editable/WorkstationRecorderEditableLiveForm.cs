@@ -212,13 +212,14 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
 		/// <param name="materialID">Materials ID to be updated</param>
 		public void UpdateEditFormFromMaterial(int materialID)
 		{
-			// A different material clears the edit fields first; the cached name and lock state
-			// are reset so the new clip's values are always written to the controls.
+			// A different material clears the edit fields first; the cached name, tag and lock
+			// state are reset so the new clip's values are always written to the controls.
 			if (m_lastMaterialID != materialID)
 			{
 				InitEditableInfo();
 
 				m_lastClipName = "";
+				m_lastTagName = "";
 				m_lastLocked = false;
 			}
 

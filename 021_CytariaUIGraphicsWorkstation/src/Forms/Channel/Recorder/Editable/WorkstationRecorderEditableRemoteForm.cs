@@ -180,12 +180,13 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
         /// <param name="materialID">アイテムID</param>
         public void UpdateEditFormFromMaterial(int materialID)
         {
-            // Switching to another material clears the boxes and forgets the last name, so the new
-            // name is always written below.
+            // Switching to another material clears the boxes and forgets the last name and tag, so
+            // the new ones are always written below.
             if (this.m_lastMaterialID != materialID)
             {
                 this.InitEditableInfo();
                 this.m_lastClipName = "";
+                this.m_lastTagName = "";
             }
 
             var clip = AfxGetApp.Database.GetClip(materialID);

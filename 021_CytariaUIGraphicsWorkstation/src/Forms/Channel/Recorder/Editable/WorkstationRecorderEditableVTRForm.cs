@@ -261,6 +261,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
             {
                 //UI部分の情報を初期化
                 InitEditableInfo();
+                m_lastTagName = "";
             }
 
             Clip pClip = AfxGetApp.Database.GetClip(materialID);
