@@ -89,6 +89,33 @@ namespace Cytaria.Tests.Contents
         }
 
         /// <summary>
+        /// An event copied into another playlist is announced for the playlist that received it.
+        /// </summary>
+        [Fact]
+        public void EventCopiedIntoAnotherPlaylistIsAnnouncedForThatPlaylist()
+        {
+            var bin = Manager.Bin.CreateGet("Copy event", false, false);
+            var clip = _contents.NewClip(bin, "copied", 3);
+            var items = new List<PlaylistItem> { new PlaylistItem { Type = PlaylistItemType.Clip, Id = clip.ClipID } };
+            var source = Manager.Playlist.Get(Manager.Playlist.Create(items, "from", bin.BinID, "1920x1080 29.97p"));
+            var target = Manager.Playlist.Get(Manager.Playlist.Create(items, "to", bin.BinID, "1920x1080 29.97p"));
+            var announced = new List<int>();
+            EventHandler created = (sender, e) => announced.Add(((SubjectEventArgs)e).SenderId);
+
+            Manager.Event.Created += created;
+            try
+            {
+                Assert.True(source.EventList.First().Copy(2, target) > 0, Manager.Message);
+            }
+            finally
+            {
+                Manager.Event.Created -= created;
+            }
+
+            Assert.Equal(new[] { target.PlaylistID }, announced);
+        }
+
+        /// <summary>
         /// A playlist made for a 30p player (its format, aspect and scaling, as the player's
         /// insert gives them) takes that rate and two clips.
         /// </summary>
