@@ -64,6 +64,23 @@ namespace Cytaria.Tests.Contents
             }
         }
 
+        /// <summary>
+        /// A slave disposed while still enabled disposes its message server without Close; the
+        /// port is free again afterwards.
+        /// </summary>
+        [Fact]
+        public void DisposedMessageServerFreesItsPort()
+        {
+            var port = int.Parse(FreePort());
+            var communicateServer = new CommunicateServer(port);
+            Assert.True(communicateServer.IsInitialized);
+            communicateServer.Dispose();
+
+            var listener = new TcpListener(IPAddress.Any, port);
+            listener.Start();
+            listener.Stop();
+        }
+
         private static string FreePort()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
