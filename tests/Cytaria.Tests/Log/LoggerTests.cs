@@ -110,6 +110,19 @@ namespace Cytaria.Tests.Log
         }
 
         [Fact]
+        public void RotatingWriterWithASizeAndNoPeriodWritesItsLines()
+        {
+            var group = new Group { Name = "RotateFileWriter" };
+            foreach (var item in new[] { "Writer=RotateFile", "Level=Info", "Format=%s", "FilePath=" + Path.Combine(_log.Folder, "SizeOnly.log"), "Size=1KB", "Generation=2", "Interval=0" })
+                group.Items.Add(new Item { Key = item.Split('=')[0], Value = item.Substring(item.IndexOf('=') + 1) });
+
+            var writer = WriterBuilder.Writer(group);
+            writer.Write(new Cytaria.Log.Logger.WriteInfo(Info.Level, "size only", false));
+
+            Assert.Contains("size only", _log.Read("SizeOnly.log"));
+        }
+
+        [Fact]
         public void LogsOlderThanTheirPeriodAreDeletedWhenTheManagerStarts()
         {
             Logger.Process.Info("started");

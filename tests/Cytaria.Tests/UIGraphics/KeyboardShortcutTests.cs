@@ -83,5 +83,16 @@ namespace Cytaria.Tests.UIGraphics
             Assert.False(info.InvokeShortcutKeyMethod(screen, Keys.X));
             Assert.False(info.InvokeShortcutKeyMethod(screen, Keys.Q));
         }
+
+        [Fact]
+        public void DisabledShortcutCallsNothing()
+        {
+            var info = new KeyboardShortcutInfo("Player");
+            info.SetShortcutKeys(Keys.P, false, "KS_Play");
+            var screen = new Screen();
+
+            Assert.False(info.InvokeShortcutKeyMethod(screen, Keys.P));
+            Assert.Null(screen.Called);
+        }
     }
 }
