@@ -172,6 +172,37 @@ namespace Cytaria.Tests.FrontPanel
             });
         }
 
+        /// <summary>
+        /// The popup of a detected drive, as the window keeps one for every drive: after the
+        /// operator took Import for one drive, a later drive left alone until the popup closes
+        /// itself is cancelled, not imported again.
+        /// </summary>
+        [Fact]
+        public void ADriveLeftAloneAfterAnImportIsCancelled()
+        {
+            EnterProgram();
+            _channels.OnUi(() =>
+            {
+                using (var form = new FrontPanelAppForm(false))
+                {
+                    var popup = form.DetectDevicePopup;
+                    var answer = "btnImport_ButtonClicked";
+                    EventHandler shown = (s, e) =>
+                    {
+                        if (popup.Visible)
+                            popup.BeginInvoke((Action)(() => Invoke(popup, answer, null, EventArgs.Empty)));
+                    };
+                    popup.VisibleChanged += shown;
+                    Assert.Equal(Cytaria.UI.Graphics.FrontPanel.Popup.FrontPanelDetectDevicePopupForm.Result.Import, popup.Show("E:\\", true));
+
+                    // The auto-close timer's tick stands for the 15 seconds passing.
+                    answer = "OnTimerAutoClose_Tick";
+                    Assert.Equal(Cytaria.UI.Graphics.FrontPanel.Popup.FrontPanelDetectDevicePopupForm.Result.Cancel, popup.Show("F:\\", true));
+                    popup.VisibleChanged -= shown;
+                }
+            });
+        }
+
         private static object Field(object target, string name) =>
             target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
 
