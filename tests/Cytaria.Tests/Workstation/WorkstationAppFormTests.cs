@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Cytaria.Tests.UI;
 using Cytaria.UI.Graphics.Workstation;
 using Cytaria.UI.Graphics.Workstation.Forms;
+using Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable;
 using Cytaria.UI.Graphics.Workstation.Forms.Contents;
 using Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin;
 using Cytaria.UI.Graphics.Workstation.Forms.Tool.Customize;
@@ -365,6 +366,37 @@ namespace Cytaria.Tests.Workstation
                     typeof(WorkstationContentsBinDetailForm).GetMethod("contextMenuBinDetail_TextView_Click", flags).Invoke(detail, new object[] { null, EventArgs.Empty });
                     var grid = (DataGridView)typeof(WorkstationContentsBinDetailForm).GetField("dataGridDetailListCtrl", flags).GetValue(detail);
                     Assert.True(grid.Columns[(int)ContentsColumnIndex.Material_Name].Visible);
+                    form.Close();
+                }
+            });
+        }
+
+        /// <summary>
+        /// The live recorder's edit area shows the tag of each clip it is given, also the tag of
+        /// a clip whose tag equals that of the clip shown before it.
+        /// </summary>
+        [Fact]
+        public void TheLiveEditAreaShowsTheTagOfTheNextClipWithTheSameTag()
+        {
+            var first = RecordClip("ws-tag-first");
+            var second = RecordClip("ws-tag-second");
+            Assert.True(first.Tag("news"));
+            Assert.True(second.Tag("news"));
+            _channels.OnUi(() =>
+            {
+                using (var form = new WorkstationAppForm())
+                {
+                    form.Show();
+                    using (var live = new WorkstationRecorderEditableLiveForm(form.FormMain.GetRecorderForm(ChannelType.R1)))
+                    {
+                        const BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                        var tag = (CynodorTagTextBoxWrapCtrl)typeof(WorkstationRecorderEditableLiveForm).GetField("textTagWrapTag", flags).GetValue(live);
+                        live.UpdateEditFormFromMaterial(first.MaterialID);
+                        var shown = tag.TagTextBox.Text;
+                        Assert.Contains("news", shown);
+                        live.UpdateEditFormFromMaterial(second.MaterialID);
+                        Assert.Equal(shown, tag.TagTextBox.Text);
+                    }
                     form.Close();
                 }
             });
