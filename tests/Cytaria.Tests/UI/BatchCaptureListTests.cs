@@ -80,6 +80,19 @@ namespace Cytaria.Tests.UI
         }
 
         [Fact]
+        public void AnAleRowWithoutItsLastFieldKeepsTheRowsAfterIt()
+        {
+            var path = Write("short.ale",
+                "Heading\nFIELD_DELIM\tTABS\nVIDEO_FORMAT\t720\nFPS\t50\n\n" +
+                "Column\nName\tTape\tStart\tEnd\tDuration\n\n" +
+                "Data\nshot1\tR1\t10:00:00:00\t10:00:05:00\t00:00:05:00\nshot2\tR1\t10:01:00:00\t10:01:02:00\n" +
+                "shot3\tR1\t10:02:00:00\t10:02:01:00\t00:00:01:00\n");
+            var reader = new BatchCaptureListReader(path, BatchListFormat.Unknown);
+            Assert.Contains("shot3", reader.CaptureItemList.Select(i => i.Name));
+            Assert.Equal(new Fraction(50), reader.CaptureItemList[0].FrameRate);
+        }
+
+        [Fact]
         public void FinalCutListsInAnyOfTheirLanguages()
         {
             var path = Write("list.fcl",

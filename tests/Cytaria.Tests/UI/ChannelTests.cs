@@ -375,6 +375,31 @@ namespace Cytaria.Tests.UI
                 Manager.Instance.RemoteControlEvent -= handler;
             }
         }
+
+        /// <summary>A second cue of a deck without the emulator, while the first is still being checked, returns.</summary>
+        [Fact]
+        public void ASecondVtrCueDuringTheCheckOfTheFirstReturns()
+        {
+            var item = Cytaria.Config.Config.Util.GetItem("R1/RemoteControl");
+            var old = item.Value;
+            item.Value = "AMP";
+            try
+            {
+                var vtr = new Record.ExternalVtrControl(R1);
+                var cues = new Thread(() =>
+                {
+                    vtr.CueNextEvent();
+                    vtr.CueNextEvent();
+                    vtr.WaitForCueupCompletion(5000);
+                }) { IsBackground = true };
+                cues.Start();
+                Assert.True(cues.Join(TimeSpan.FromSeconds(10)), "the second cue did not return");
+            }
+            finally
+            {
+                item.Value = old;
+            }
+        }
     }
 
     /// <summary>
