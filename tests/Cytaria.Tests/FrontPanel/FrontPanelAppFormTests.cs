@@ -119,6 +119,26 @@ namespace Cytaria.Tests.FrontPanel
         }
 
         /// <summary>
+        /// A rename that the content refuses (the clip is locked) is reported as failed, so the
+        /// keyboard stays open instead of closing on a rename that never happened.
+        /// </summary>
+        [Fact]
+        public void RenamingALockedClipReportsFailure()
+        {
+            EnterProgram();
+            var clip = new ChannelTests(_channels).RecordClip("front panel locked", 25);
+            Assert.True(clip.Lock());
+            _channels.OnUi(() =>
+            {
+                using (var form = new FrontPanelAppForm(false))
+                {
+                    Assert.False(form.RenameMaterial(clip, "front panel renamed"));
+                    Assert.Equal("front panel locked", clip.MaterialName);
+                }
+            });
+        }
+
+        /// <summary>
         /// The config view as the front panel's Config button opens it (over the panel, loading
         /// every page): R1's audio inputs are only those its setting can hold; OK saves a changed
         /// R1 input setting and a setting of another page to current.xml, and leaves R1 a bitrate

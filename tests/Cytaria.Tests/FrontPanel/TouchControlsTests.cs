@@ -131,4 +131,26 @@ namespace Cytaria.Tests.FrontPanel
             Assert.Equal("00:00:10:00", Enter("00:00:10:00", true, "OK"));
         }
     }
+
+    /// <summary>
+    /// The front panel's data grid (the transfer source list): made so low that no row fits below
+    /// its column headers, it still lays out its scroll bars.
+    /// </summary>
+    [Collection("WinForms")]
+    public sealed class DataGridTests
+    {
+        [Fact]
+        public void AGridWithNoRoomBelowItsHeadersStillLaysOut()
+        {
+            PanelUi.Run(() =>
+            {
+                using (var grid = new FpDataGridViewCtrl())
+                {
+                    grid.DataGridView.Columns.Add("name", "Name");
+                    grid.Height = grid.DataGridView.ColumnHeadersHeight;
+                    Assert.Equal(grid.DataGridView.ColumnHeadersHeight, grid.DataGridView.Height);
+                }
+            });
+        }
+    }
 }
