@@ -1033,7 +1033,7 @@ namespace Cytaria.Contents
 
                         // The old context is dropped together with all its tracked and pending
                         // changes, not only the duplicate. The method then returns true with
-                        // _isRetry set, and Insert and InsertAll are the only callers shown that check this flag.
+                        // _isRetry set; only Insert and InsertAll, of the callers shown, check it.
                         _ktDataContext.Dispose();
                         _ktDataContext = null;
                         _ktDataContext = new KTDataContext(_connectionString);

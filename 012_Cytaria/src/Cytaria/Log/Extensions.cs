@@ -17,7 +17,7 @@ namespace Cytaria.Log
 				{
 					// The obj argument is never read, so the call also succeeds on a null ILog
 					// reference and returns the same logger as Log.PD.
-					return (ProcessDiagnostics)ProcessDiagnostics.Instance;
+					return ProcessDiagnostics.Instance;
 				}
 				/// <summary>
 				/// OperationDiagnostics 를 리턴합니다.
@@ -26,7 +26,7 @@ namespace Cytaria.Log
 				/// <returns>Return OperationDiagnostics</returns>
 				public static Diagnostics OLogger(this ILog obj)
 				{
-					return (OperationDiagnostics)OperationDiagnostics.Instance;
+					return OperationDiagnostics.Instance;
 				}
 
 				/// <summary>
@@ -38,7 +38,7 @@ namespace Cytaria.Log
 				{
 					// PMessenger and OMessenger match Log.PM and Log.OM; if Log changes which
 					// instance it returns, change these as well.
-					return (ProcessMessage)ProcessMessage.Instance;
+					return ProcessMessage.Instance;
 				}
 				/// <summary>
 				/// OperationMessage 를 리턴합니다.
@@ -47,7 +47,7 @@ namespace Cytaria.Log
 				/// <returns>Return OperationMessage</returns>
 				public static Diagnostics OMessenger(this ILog obj)
 				{
-					return (OperationMessage)OperationMessage.Instance;
+					return OperationMessage.Instance;
 				}
     }
 }

@@ -332,8 +332,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 		}
 
 		/// <summary>
-		/// The playlist length is recomputed on every change to the loaded playlist. The event area refreshes only when
-		/// the changed IDs include the event shown now.
+		/// The playlist length is recomputed on every change to the loaded playlist. The event area
+		/// refreshes only when the changed IDs include the event shown now.
 		/// </summary>
 		private void SyncCurrentEventForm( int playlistID, List<int> eventIDList )
 		{
