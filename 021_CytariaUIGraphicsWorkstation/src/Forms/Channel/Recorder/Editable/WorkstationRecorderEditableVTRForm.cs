@@ -879,12 +879,12 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
                 isClipNameEnable = false;
                 propertyEnable = false;
                 isClipTagEnable = false;
-                timeVTRInTCEnable = true;
-                timeVTROutTCEnable = true;
+                timeVTRInTCEnable = false;
+                timeVTROutTCEnable = false;
                 timeRecLengthTCEnable = false;
-                checkFixedLengthRecEnable = true;
-                destSettingEnable = true;
-                setIngestNextClipNameEnable = true;
+                checkFixedLengthRecEnable = false;
+                destSettingEnable = false;
+                setIngestNextClipNameEnable = false;
             }
             else if (recStatus == RecorderStatus.RecStart)
             {
