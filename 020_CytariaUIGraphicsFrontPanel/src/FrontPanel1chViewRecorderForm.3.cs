@@ -645,6 +645,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && m_timecodeDisplayModeItem != null)
+            {
+                m_timecodeDisplayModeItem.ValueChanged -= this.TimecodeDisplayMode_ValueChanged;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

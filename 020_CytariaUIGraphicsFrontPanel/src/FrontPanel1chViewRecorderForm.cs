@@ -84,6 +84,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         private const string DEFAULT_BIN_NAME = "Default";
 
         private TimeCode tcFixedLength;
+        private Item m_timecodeDisplayModeItem;
 
         private IContainer components;
         private FpImageToggleButtonCtrl btnMenu;
@@ -134,6 +135,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
         #endregion
 
         #region Method
+
+        private void TimecodeDisplayMode_ValueChanged(object sender, EventArgs e) => this.BeginInvoke((Action)(() => this.UpdateTimecodeDisplayMode()));
 
         /// <summary>
         /// 使用するタイムコード入力モードを設定・更新する
@@ -319,7 +322,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 {
                     // The update is marshalled with BeginInvoke because ValueChanged may be raised
                     // off the UI thread.
-                    timecodeDisp.ValueChanged += (s, e) => this.BeginInvoke((Action)(() => this.UpdateTimecodeDisplayMode()));
+                    m_timecodeDisplayModeItem = timecodeDisp;
+                    timecodeDisp.ValueChanged += this.TimecodeDisplayMode_ValueChanged;
                 }
             }
             catch (Exception) { }

@@ -29,6 +29,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
         #region Construction
         protected override void Dispose(bool disposing)
         {
+            if (disposing && m_timecodeDisplayModeItem != null)
+            {
+                m_timecodeDisplayModeItem.ValueChanged -= this.OnTimecodeDisplayModeValueChanged;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

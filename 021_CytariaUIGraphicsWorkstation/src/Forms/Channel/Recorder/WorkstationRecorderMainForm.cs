@@ -87,6 +87,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
         private TimeCode tcLastElapsed;
         private Panel recorderPanelFullScreenBack;
         private bool m_isFullScreen;
+        private Cytaria.Config.Item m_timecodeDisplayModeItem;
 
         #endregion
 
@@ -216,15 +217,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
                     if (RecorderDev.Channel.GetConfigAccessor()?.TimecodeDisplay.Mode.Item
                         is Cytaria.Config.Item item)
                     {
-                        item.ValueChanged += (object s, EventArgs e) =>
-                        {
-                            // The config item may raise ValueChanged off the UI thread, so the
-                            // label refresh is marshalled with BeginInvoke.
-                            this.BeginInvoke(new Action(() =>
-                            {
-                                this.UpdateTimecodeDisplayMode();
-                            }));
-                        };
+                        m_timecodeDisplayModeItem = item;
+                        item.ValueChanged += this.OnTimecodeDisplayModeValueChanged;
                     }
                 }
                 catch (Exception)
@@ -320,6 +314,16 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
         {
             this.SetCurrentTimecodeLabel(tcLastCurrent);
             this.SetElapsedTimecodeLabel(tcLastElapsed);
+        }
+
+        private void OnTimecodeDisplayModeValueChanged(object s, EventArgs e)
+        {
+            // The config item may raise ValueChanged off the UI thread, so the
+            // label refresh is marshalled with BeginInvoke.
+            this.BeginInvoke(new Action(() =>
+            {
+                this.UpdateTimecodeDisplayMode();
+            }));
         }
 
         /// <summary>
