@@ -126,7 +126,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin.Extend
 
         #region Private Methods
         /// <summary>
-        /// Reloads the last material queued while the worker was busy; if nothing was ever queued,
+        /// Reloads the last requested material; if nothing was ever requested,
         /// the panel is left as it is.
         /// </summary>
         private void UpdateTimecodeDisplayMode()
@@ -140,11 +140,12 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin.Extend
         private readonly BackgroundWorker m_getDetailBackgroundWorker = new BackgroundWorker();
         private readonly RowDataItem m_detailItem = new RowDataItem();
         /// <summary>
-        /// Holds the material requested while the worker was busy; it is loaded once the current
-        /// run finishes.
+        /// Holds the latest requested material; if it was requested while the worker was busy, it
+        /// is loaded once the current run finishes.
         /// </summary>
         private Material m_materialReEntry = null;
         private bool m_isReEntryFlag = false;
+        private bool m_isListUpdating = false;
         #endregion
 
         #region EventHandler
@@ -202,9 +203,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin.Extend
                 {
                     // These awaits return to the UI thread while BeginUpdate is still active, so
                     // EndUpdate below closes the same batch.
+                    this.m_isListUpdating = true;
                     bitrate = await clip.GetBitrateAsync();
                     bitDepth = await clip.GetYUVDepthAsync();
                     colorDescription = await clip.GetColorDescriptionAsync();
+                    this.m_isListUpdating = false;
                 }
 
                 bool isPlayList = material.IsPlaylist();
@@ -297,6 +300,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin.Extend
 
                 listMediaInfoWrap.ListView.AutoResizeColumns(ColumnHeaderAutoResizeStyle.HeaderSize);
                 listMediaInfoWrap.ListView.EndUpdate();
+                if (this.m_isReEntryFlag)
+                {
+                    this.m_isReEntryFlag = false;
+                    m_getDetailBackgroundWorker.RunWorkerAsync(this.m_materialReEntry);
+                }
             }
         }
 
@@ -308,7 +316,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin.Extend
         public void SetPropetyListView(int materialID)
         {
             Material material = AfxGetApp.Database.GetMaterial(materialID);
-            if (this.m_getDetailBackgroundWorker.IsBusy)
+            if (this.m_getDetailBackgroundWorker.IsBusy || this.m_isListUpdating)
             {
                 this.m_isReEntryFlag = true;
                 this.m_materialReEntry = material;
@@ -316,6 +324,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin.Extend
             else
             {
                 this.m_isReEntryFlag = false;
+                this.m_materialReEntry = material;
                 this.m_getDetailBackgroundWorker.RunWorkerAsync(material);
 
             }
