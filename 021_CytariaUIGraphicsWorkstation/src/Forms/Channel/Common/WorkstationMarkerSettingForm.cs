@@ -676,7 +676,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
 				else if (e.Clicks > 1)
 				{ //double click
 					if (!mouse.IsCustomDoubleClick)
-						return true;
+						return false;
 
 					m_lastDoubleClick_ListViewItemClickEventArgs = e;
 				}

@@ -567,7 +567,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 
 					if (cell != null)
 					{
-						var newName = (string)cell.Value;
+						var newName = Convert.ToString(cell.Value);
 
 						// IDs of zero or below are treated as not editable.
 						if (selectedMaterialID > 0)
@@ -688,7 +688,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 					if( mouseInfo.IsCustomDoubleClick == false )
 					{
 						/// はい、終了。
-						return true;
+						return false;
 					}
 				}
 

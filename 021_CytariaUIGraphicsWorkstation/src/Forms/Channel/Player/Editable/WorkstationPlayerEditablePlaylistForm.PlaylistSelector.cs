@@ -863,7 +863,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 				{
 					if (!customplaylist.IsCustomDoubleClick)
 					{
-						return true;
+						return false;
 					}
 
 					m_lastDoubleClick_ListViewItemClickEventArgs = e;
