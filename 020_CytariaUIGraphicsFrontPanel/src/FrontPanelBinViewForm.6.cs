@@ -442,6 +442,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     TransferMode = Cytaria.Contents.Transfer.TransferMode.MxfOp1a,
                     ClipName = material.MaterialName
                 };
+                AfxGetApp.Transfer.SetImportItemByConfig(item);
                 // A failed conversion is logged with the item's result detail, or an empty string
                 // when there is none, and the loop continues.
                 if (Import.Engine.Execute(item) != Cytaria.Contents.Transfer.Item.Status.Done)

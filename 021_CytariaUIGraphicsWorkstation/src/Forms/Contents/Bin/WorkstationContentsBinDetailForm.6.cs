@@ -751,6 +751,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                     importItem.BinHelper = AfxGetApp.Database.GetBin(AfxGetApp.BinContents.CurrentBinID);
                     importItem.TransferMode = Cytaria.Contents.Transfer.TransferMode.MxfOp1a;
                     importItem.ClipName = clip.MaterialName;
+                    AfxGetApp.Transfer.SetImportItemByConfig(importItem);
 
                     // The conversion runs synchronously per clip, and a failure is only logged.
                     if (Cytaria.Contents.Transfer.Import.Engine.Execute(importItem) != Cytaria.Contents.Transfer.Item.Status.Done)
