@@ -616,20 +616,23 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         /// <param name="boolPriority">拡張内容</param>
         public void Add(int index, BoolPriority boolPriority)
         {
-            if (m_isUpdateNeedList == null)
+            lock (GetLockObject())
             {
-                return;
-            }
+                if (m_isUpdateNeedList == null)
+                {
+                    return;
+                }
 
-            // index may equal Count, which appends at the end.
-            if (index < 0 || index > m_isUpdateNeedList.Count)
-            {
-                return;
-            }
+                // index may equal Count, which appends at the end.
+                if (index < 0 || index > m_isUpdateNeedList.Count)
+                {
+                    return;
+                }
 
-            // Only the two flags are copied. The two-argument constructor sets the type to All, so
-            // an inserted row is always fully refreshed.
-            m_isUpdateNeedList.Insert(index, new BoolPriority(boolPriority.NeedUpdate, boolPriority.PriorityHigh));
+                // Only the two flags are copied. The two-argument constructor sets the type to All, so
+                // an inserted row is always fully refreshed.
+                m_isUpdateNeedList.Insert(index, new BoolPriority(boolPriority.NeedUpdate, boolPriority.PriorityHigh));
+            }
         }
 
         /// <summary>更新要否リストから指定された位置の要素を削除する</summary>
