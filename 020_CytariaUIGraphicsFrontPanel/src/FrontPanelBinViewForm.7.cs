@@ -853,6 +853,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
     ///<param name="disposing">マネージ リソースを破棄する場合は true を渡は。false を渡して Windows コンポーネント デザイナにより生成されたメソッド</param>
     protected override void Dispose(bool disposing)
     {
+      if (disposing)
+      {
+        Third.Config.General.TimecodeDisplay.Mode.Item.ValueChanged -= OnTimecodeDisplayModeChanged;
+      }
       if (disposing && (components != null))
       {
         components.Dispose();

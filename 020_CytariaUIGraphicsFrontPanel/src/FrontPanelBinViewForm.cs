@@ -479,8 +479,14 @@ namespace Cytaria.UI.Graphics.FrontPanel
             };
 
             // TimecodeDisplayModeの表示切り替えを反映する
-            Third.Config.General.TimecodeDisplay.Mode.Item.ValueChanged += (s, e) =>
-                BeginInvoke(new Action(() => UpdateTimecodeDisplayMode()));
+            Third.Config.General.TimecodeDisplay.Mode.Item.ValueChanged += OnTimecodeDisplayModeChanged;
+        }
+
+        private void OnTimecodeDisplayModeChanged(object sender, EventArgs e)
+        {
+            if (IsDisposed || !IsHandleCreated)
+                return;
+            BeginInvoke(new Action(() => UpdateTimecodeDisplayMode()));
         }
 
         /// <summary>

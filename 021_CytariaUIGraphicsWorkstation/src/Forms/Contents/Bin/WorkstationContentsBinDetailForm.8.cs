@@ -1456,6 +1456,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
         /// </param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                Third.Config.General.TimecodeDisplay.Mode.Item.ValueChanged -= OnTimecodeDisplayModeChanged;
+            }
             // Only the designer container is disposed here; the lazily created extend forms are
             // child controls of the split panel.
             if (disposing && (components != null))

@@ -330,14 +330,21 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
             _bgWorkerUpdateListByMaterial.RunWorkerCompleted += OnBgWorkerUpdateListByMaterial_RunWorkerCompleted;
             // The timecode mode event may be raised off the UI thread, so the column refresh is
             // queued to the form's thread with BeginInvoke. BeginInvoke needs the form's window
-            // handle to exist when the event fires.
-            Third.Config.General.TimecodeDisplay.Mode.Item.ValueChanged += (s, e) => BeginInvoke(new Action(() => UpdateTimecodeDisplayMode()));
+            // handle, so the handler does nothing before it exists or after the form is disposed.
+            Third.Config.General.TimecodeDisplay.Mode.Item.ValueChanged += OnTimecodeDisplayModeChanged;
 
             // Export í¼ì— ê°€ì‹œí™”ë˜ëŠ” ê¸°ëŠ¥ì»´í¬ë„ŒíŠ¸ ì»¬ë ‰ì…˜
             _expandAreaCheckBoxes = new List<CheckBox> {checkShowCommandArea_Export, checkShowCommandArea_Import, checkShowMediaInfoArea };
             // This call follows the checkbox list assignment, because the readonly list is only
             // set on the line above.
             UpdateExpandArea(); //ì „ì²´ ë¬´íš¨(["ê°€ì‹œí™” ì•ˆí•¨"]) ìƒíƒœë¡œ ì´ˆê¸°í™”
+        }
+
+        private void OnTimecodeDisplayModeChanged(object sender, EventArgs e)
+        {
+            if (IsDisposed || !IsHandleCreated)
+                return;
+            BeginInvoke(new Action(() => UpdateTimecodeDisplayMode()));
         }
 
         private void UpdateTimecodeDisplayMode()
