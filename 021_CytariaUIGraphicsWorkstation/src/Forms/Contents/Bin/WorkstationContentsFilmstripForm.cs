@@ -117,6 +117,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 
 		private void UpdateViewFilmstrip(int materialID, int index)
 		{			
+			if(materialID != m_targetMaterialID) return;
 			Material material = AfxGetApp.Database.GetMaterial(materialID);
 			// Unlike the initial draw, event updates also skip materials whose MaterialObject is
 			// null.
