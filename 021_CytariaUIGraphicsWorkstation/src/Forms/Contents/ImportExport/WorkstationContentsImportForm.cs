@@ -15,8 +15,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.ImportExport
     {
         private IMPORT_MODE m_importMode;
         /// <summary>
-        /// This is replaced by the caller's list in the constructor, so removing or reordering rows
-        /// changes only the ListView and never this list.
+        /// This is replaced by a copy of the caller's list in the constructor. Removing or reordering
+        /// rows is copied back into this list before the rows are rebuilt.
         /// </summary>
         private readonly List<MediaItem> m_importMediaPathList = new List<MediaItem>();
         private int m_importBinID = -1;
@@ -61,13 +61,16 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.ImportExport
 
             // 初期値設定
             this.UpdateComboImprotBin();
-            this.comboImportBin.SelectedIndex = 0;
+            if (this.comboImportBin.Items.Count > 0)
+            {
+                this.comboImportBin.SelectedIndex = 0;
+            }
             AfxGetApp.Config.Instance.ValueChanged += OnConfigValueChanged;
 
             // The list is only stored here and rows are built in OnLoad, so the caller can set
             // ImportMode and BinID after construction and still have them affect the rows and the
             // selected bin.
-            this.m_importMediaPathList = mediaPathList;
+            this.m_importMediaPathList = mediaPathList != null ? new List<MediaItem>(mediaPathList) : null;
         }
 
         private void WorkstationContentsImportForm_FormClosed(object sender, FormClosedEventArgs e)
@@ -711,6 +714,18 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.ImportExport
                      (args.Path != "Transfer/Import/QuickTime/Transcode") &&
                      (args.Path != "Transfer/Import/Xavc/Transcode")))
                 {
+                    if (this.m_importMediaPathList != null)
+                    {
+                        this.m_importMediaPathList.Clear();
+                        foreach (ListViewItem item in this.importItemListViewWrap.ListView.Items)
+                        {
+                            MediaItem mediaItem = item.Tag as MediaItem;
+                            if (mediaItem != null)
+                            {
+                                this.m_importMediaPathList.Add(mediaItem);
+                            }
+                        }
+                    }
                     this.UpdateImportItemList();
                 }
             }
