@@ -231,7 +231,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
 			Bin myBin = AfxGetApp.Database.GetBin(myClip.MaterialObject.BinID);
 			// A missing bin also stops loading here, so the format, time code and media fields
 			// stay blank.
-			if( myBin == null || myBin.BinObject == null )	return;
+			if( myBin == null || myBin.BinObject == null )
+			{
+				ModifiedFlagOff();
+				return;
+			}
 			textBin.Text = myBin.BinObject.FolderName;
 
 			//--------------
@@ -538,7 +542,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
 			//--------------
 			//　クリップデュレーション（静止画のみ）
 			//--------------
-			if( myClip.IsStill )
+			if( myClip.IsStill && !myClip.IsTemporary )
 			{
 				TimeCode curTimeCode = new TimeCode(myClip);
 				long duration = 0;
