@@ -20,6 +20,8 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
         private Cytaria.UI.TimeCode startPlusTc;
         private Cytaria.UI.TimeCode endMinusTc;
 
+        public Third.Common.Application.ChannelType Channel;
+
         public event EventHandler GpiSettingChanged;
 
         public FrontPanelEventPropertyGpiForm()
@@ -335,7 +337,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             // closes.
             FrontPanelAppForm.AppForm.Keypad.OkButtonClicked += tbxStartPlus_Keypad_OkButtonClicked;
 
-            bool isHighRateMode = Cytaria.UI.Manager.Instance.IsHighRateMode(Third.Common.Application.ChannelType.P1);
+            bool isHighRateMode = Cytaria.UI.Manager.Instance.IsHighRateMode(this.Channel);
             var result = FrontPanelAppForm.AppForm.Keypad.ShowTimecodeMode(tbxStartPlus.TextBox.Text, num, den, df, isHighRateMode);
             if (result == DialogResult.OK)
             {
@@ -383,7 +385,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             // result.
             FrontPanelAppForm.AppForm.Keypad.OkButtonClicked += tbxEndMinus_Keypad_OkButtonClicked;
 
-            bool isHighRateMode = Cytaria.UI.Manager.Instance.IsHighRateMode(Third.Common.Application.ChannelType.P1);
+            bool isHighRateMode = Cytaria.UI.Manager.Instance.IsHighRateMode(this.Channel);
             var result = FrontPanelAppForm.AppForm.Keypad.ShowTimecodeMode(tbxEndMinus.TextBox.Text, num, den, df, isHighRateMode);
             if (result == DialogResult.OK)
             {

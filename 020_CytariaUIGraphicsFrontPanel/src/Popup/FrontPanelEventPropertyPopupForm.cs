@@ -228,6 +228,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
 			// The channel is set before UpdateInfo so the end effect page has it when it loads the
 			// event.
 			endEffectTabPage.Channel = ch;
+			gpiTabPage.Channel = ch;
 			UpdateInfo();
 			UpdatePreviousNextButtons();
 

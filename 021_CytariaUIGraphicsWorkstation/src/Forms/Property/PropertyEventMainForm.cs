@@ -50,7 +50,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
         private bool m_settingValue = false; //設定中フラグ
 
         /// <summary>
-        /// Used only to decide whether the alpha-mode note on the End Effect tab is shown.
+        /// Decides whether the alpha-mode note on the End Effect tab is shown and which channel's
+        /// high-rate mode is used for timecodes.
         /// </summary>
         private readonly ChannelType Channel;
 
@@ -425,7 +426,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
                     Clip material = AfxGetApp.Database.GetClip( materialID );
 
                     //ハイレートモードフラグ
-                    bool highRateMode = Manager.Instance.IsHighRateMode( default( ChannelType ) );
+                    bool highRateMode = Manager.Instance.IsHighRateMode( this.Channel );
 
                     //EventInfo
                     string eventName = eventObj.EventObject.EventName;
@@ -550,13 +551,16 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
                     this.timeCodeStartPlus.HighRateMode = this.timeCodeEndMinus.HighRateMode = highRateMode;
 
                     TimeCode tcTemp = AfxGetApp.Database.GetEventTimeCodeMarkIn( eventObj );
-                    // The result of GetEventTimeCodeMarkIn is used here without a null check,
-                    // unlike the mark-in read earlier in this method.
-                    tcTemp.HighRateMode = highRateMode;
-                    // Both offset boxes start at zero, formatted in the event's timecode mode. A
-                    // stored offset below replaces this.
-                    this.timeCodeStartPlus.UpdateText = AfxGetApp.Database.GetTimeCodeString( tcTemp.New( 0 ), tcTemp );
-                    this.timeCodeEndMinus.UpdateText = AfxGetApp.Database.GetTimeCodeString( tcTemp.New( 0 ), tcTemp );
+                    // Like the mark-in read earlier in this method, the result may be null and
+                    // is then skipped.
+                    if ( tcTemp != null )
+                    {
+                        tcTemp.HighRateMode = highRateMode;
+                        // Both offset boxes start at zero, formatted in the event's timecode mode. A
+                        // stored offset below replaces this.
+                        this.timeCodeStartPlus.UpdateText = AfxGetApp.Database.GetTimeCodeString( tcTemp.New( 0 ), tcTemp );
+                        this.timeCodeEndMinus.UpdateText = AfxGetApp.Database.GetTimeCodeString( tcTemp.New( 0 ), tcTemp );
+                    }
 
                     // A missing GPI number is read as 0, and 0 means no GPI output. The same value
                     // is written on save when the trigger is turned off.
