@@ -171,6 +171,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
 			radioRepTCSource.Enabled = isEnable;
 			radioRepTCSpecify.Enabled = isEnable;
 			timeRepTCStart.Enabled = isEnable;
+			checkRepTCDropFrame.Enabled = isEnable;
 		}
 
 		//-------------------------------------------

@@ -203,6 +203,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Property
             this.radioRepTCSpecify.Enabled                  = isEnable;
             this.radioRepTCEventSetting.Enabled             = isEnable;
             this.timeTCStart.Enabled                        = isEnable;
+            this.checkTCDropFrame.Enabled                   = isEnable;
         }
 
         /// <summary>
