@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Cytaria.UI.Graphics.Workstation.Model;
@@ -92,19 +93,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.App
 				// Apply stays disabled until the value differs from the loaded one.
 				this.btnApply.Enabled = false;
 
-				// This handler is added on every Load and is never removed. Because the parameter
-				// is static, handlers from closed forms stay attached.
-				CurrentParameter.PropertyChanged += ( o, args ) =>
-				{
-					try
-					{
-						this.btnApply.Enabled = CurrentParameter.IsChanged;
-					}
-					catch( Exception ex )
-					{
-						AfxUtility.TraceCaller( this, ex.ToString(), nameof( EventJumpTransitionDurationSettingForm_Load ) );
-					}
-				};
+				// This handler is added on Load and removed when the form is disposed, because the
+				// parameter is static and would otherwise keep the form attached.
+				CurrentParameter.PropertyChanged += this.CurrentParameter_PropertyChanged;
+				this.Disposed += ( o, args ) => CurrentParameter.PropertyChanged -= this.CurrentParameter_PropertyChanged;
 
 			}
 			catch( Exception ex )
@@ -112,6 +104,18 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.App
 				AfxUtility.TraceCaller( this, ex.ToString(), nameof( EventJumpTransitionDurationSettingForm_Load ) );
 			}
 		}
+		private void CurrentParameter_PropertyChanged( object o, PropertyChangedEventArgs args )
+		{
+			try
+			{
+				this.btnApply.Enabled = CurrentParameter.IsChanged;
+			}
+			catch( Exception ex )
+			{
+				AfxUtility.TraceCaller( this, ex.ToString(), nameof( EventJumpTransitionDurationSettingForm_Load ) );
+			}
+		}
+
 		#region =メソッド=
 		private void LoadSetting()
 		{
