@@ -81,11 +81,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.App
             }
             else
             {
-                // The enum's numeric value is used directly as the list position, so it only lines
-                // up with the order the items were added, which changes when the ExitApp entry is
-                // hidden. A value that fails the bound leaves nothing selected.
-                if ((int)(this.comboExitType.Items.Count) > ((int)this.m_selectFirstExitType + 1))
-                    this.comboExitType.SelectedIndex = (int)this.m_selectFirstExitType;
+                // The item is found by its Tag, so the preset lines up whether or not the ExitApp
+                // entry is shown. A type that is not in the list leaves nothing selected.
+                ExitItem preset = this.comboExitType.Items.Cast<ExitItem>().FirstOrDefault(x => x.Tag == this.m_selectFirstExitType);
+                if (preset != null)
+                    this.comboExitType.SelectedItem = preset;
             }
         }
 
