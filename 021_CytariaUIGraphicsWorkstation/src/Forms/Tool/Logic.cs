@@ -25,7 +25,16 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool
         {
             // DriveInfo takes the drive from the path's root. IsReady is false for an empty card
             // reader or a drive that is offline, and DriveFormat would throw there.
-            var drive = new DriveInfo(path);
+            DriveInfo drive;
+            try
+            {
+                drive = new DriveInfo(path);
+            }
+            catch (ArgumentException)
+            {
+                // A network share or relative path has no drive letter, so there is nothing to check.
+                return;
+            }
             if (!drive.IsReady)
             {
                 return;
