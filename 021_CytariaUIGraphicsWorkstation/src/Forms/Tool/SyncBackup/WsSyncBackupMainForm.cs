@@ -143,11 +143,25 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Tool.SyncBackup
 			{
 				if (this.m_objServer != null)
 				{
+					this.m_objServer.StatusChanged -= this.OnServer_StatusChanged;
+					this.m_objServer.Began -= this.OnServer_Began;
+					this.m_objServer.Updated -= this.OnServer_Updated;
+					this.m_objServer.Finished -= this.OnServer_Finished;
+					this.m_objServer.FileTransferBegan -= this.OnServer_FileTransferBegan;
+					this.m_objServer.FileTransferUpdated -= this.OnServer_FileTransferUpdated;
+					this.m_objServer.FileTransferFinished -= this.OnServer_FileTransferFinished;
 					this.m_objServer.Stop();
 					this.m_objServer.Disable();
 				}
 				if (this.m_objClient != null)
 				{
+					this.m_objClient.StatusChanged -= this.OnClient_StatusChanged;
+					this.m_objClient.Began -= this.OnClient_Began;
+					this.m_objClient.Updated -= this.OnClient_Updated;
+					this.m_objClient.Finished -= this.OnClient_Finished;
+					this.m_objClient.FileTransferBegan -= this.OnClient_FileTransferBegan;
+					this.m_objClient.FileTransferUpdated -= this.OnClient_FileTransferUpdated;
+					this.m_objClient.FileTransferFinished -= this.OnClient_FileTransferFinished;
 					this.m_objClient.Stop();
 					this.m_objClient.Disable();
 				}
