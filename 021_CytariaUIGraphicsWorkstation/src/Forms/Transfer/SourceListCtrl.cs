@@ -387,6 +387,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Transfer
 					if (!Directory.Exists(destFolder)) {
 						this.exportDialog.ExportView.ViewBase.Dst.DestinationFolderPath = String.Empty;
 						this.exportDialog.ExportView.EnableOkButton(false);
+						destFolder = String.Empty;
 					}
 				}
 
