@@ -93,6 +93,9 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Transfer
         #region The methods of Transfer Monitor
         private void Monitor_OnQueued(object sender, EventArgs e)
         {
+            // Checked before marshalling, because Invoke on a disposed control throws.
+            if (this.IsDisposed == true)
+                return;
             // Only ItemEventArgs carry an Item; any other args are ignored.
             if (!(e is ItemEventArgs))
             {
@@ -432,6 +435,12 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Transfer
         # region Dispose / InitializeComponent
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                this.transfer.Monitor.OnQueued -= new EventHandler(this.Monitor_OnQueued);
+                this.transfer.Monitor.OnChanged -= new EventHandler(this.Monitor_OnChangedOrFinished);
+                this.transfer.Monitor.OnFinished -= new EventHandler(this.Monitor_OnChangedOrFinished);
+            }
             if (disposing && (components != null))
                 components.Dispose();
             base.Dispose(disposing);
