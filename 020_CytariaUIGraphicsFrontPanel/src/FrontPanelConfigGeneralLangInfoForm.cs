@@ -231,8 +231,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
         {
             Operation.Info("FrontPanelConfigGeneralLangInfoForm::buttonDateAndTime_ButtonClicked()");
 
-            var dform = new FrontPanelDateTimeSettingPopupForm();
-            dform.ShowDialog();
+            using (var dform = new FrontPanelDateTimeSettingPopupForm())
+            {
+                dform.ShowDialog();
+            }
         }
 
         private void checkAllowMountNoPairedOnSyncMode_CheckedChanged(object sender, EventArgs e)

@@ -21,8 +21,8 @@ namespace Cytaria.UI.Graphics.Workstation
 		private bool m_updatedTimezoneFlag = false; // タイムゾーン 更新フラグ
 
 		/// <summary>
-		/// Drives both the current-time label and the auto-follow of the time picker. It runs for
-		/// as long as the form exists and is never stopped here.
+		/// Drives both the current-time label and the auto-follow of the time picker. It runs
+		/// until the form is disposed.
 		/// </summary>
 		private readonly Timer m_curTimeTimer = new Timer(); // 現在時刻ラベルリフレッシュ用
 
@@ -817,6 +817,13 @@ namespace Cytaria.UI.Graphics.Workstation
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
+
+			if (disposing)
+			{
+				m_curTimeTimer.Stop();
+				m_curTimeTimer.Dispose();
+				Schedule.Resynced -= OnSchedule_DateTimeResynced;
+			}
 
 			if (disposing && (components != null))
 			{

@@ -113,9 +113,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
         {
             Operation.Info("WorkstationAppForm::labelNowTime_MouseClick()");
 
-            var form = new GeneralDateTimeSettingForm();
-
-            form.ShowDialog();
+            using (var form = new GeneralDateTimeSettingForm())
+            {
+                form.ShowDialog();
+            }
         }
 
         #region ファイル転送アイコン＆イベントハンドラー
