@@ -393,7 +393,7 @@ namespace Cytaria.UI.Graphics.Workstation
 
         private void btnASIOSetting_Click(object sender, EventArgs e)
         {
-            using (var setting = new AsioAudioDeviceSettingForm(IoMode.Output))
+            using (var setting = new AsioAudioDeviceSettingForm(IoMode.All))
             {
                 // The availability check happens after the settings form is constructed, so the
                 // form is built and disposed even when only the message is shown.

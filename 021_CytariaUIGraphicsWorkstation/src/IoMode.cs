@@ -5,14 +5,14 @@ namespace Cytaria.UI.Graphics.Workstation {
     /// </summary>
     [Flags] public enum IoMode {
         /// <summary>
-        /// Input is 0, so it has no bit, and HasFlag(Input) is always true.
+        /// Input has its own bit, so HasFlag(Input) is true only when input is set.
         /// </summary>
-        Input = 0,  //初期の入力モードはINPUTです
+        Input = 1 << 0,  //初期の入力モードはINPUTです
         Output = 1 << 1,    //出力モード
         /// <summary>
-        /// All equals Output, because Input adds no bit to combine.
+        /// All combines the Input and Output bits.
         /// </summary>
-        All = Output,
+        All = Input | Output,
     }
 
 }
