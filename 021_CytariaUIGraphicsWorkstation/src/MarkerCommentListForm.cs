@@ -128,7 +128,7 @@ namespace Cytaria.UI.Graphics.Workstation
 			Operation.Debug(@"{0}::dataGridView_KeyPress() {1}", Name, e.KeyChar);
 			int numInput;
 			// Only a digit key parses, giving 0 to 9. Pressing 3 selects the row at index 3.
-			if (int.TryParse(e.KeyChar.ToString(), out numInput))
+			if (int.TryParse(e.KeyChar.ToString(), out numInput) && numInput < this.dataGridView.Rows.Count)
 			{
 				this.dataGridView.ClearSelection();
 				this.dataGridView.Rows[numInput].Selected		= true;
@@ -164,7 +164,7 @@ namespace Cytaria.UI.Graphics.Workstation
 						this.buttonDown.Enabled = true;
 					}
 				}
-				string text = currRow.Cells[1].Value as string;
+				string text = currRow.Cells[1].Value as string ?? string.Empty;
 				this.textWrapComment.Enabled		= !currRow.ReadOnly;
 				this.textWrapComment.TextBox.Text	= text;
 				this.textWrapComment.TextBox.Select(0, text.Length);
