@@ -100,7 +100,9 @@ namespace Cytaria.UI.Graphics.Workstation
                     }
 
                     // 最大表示範囲
-                    this.MaxPosition    = this.Event.GetPlayLength(commonFrameRate);
+                    if (playlist.TimeCodeSource == TimeCodeSource.Source) {
+                        this.MaxPosition    = this.Event.GetPlayLength(commonFrameRate);
+                    }
                     
                     // Display number is 1-based and zero-padded to three digits; index 0 gives
                     // "001" and index 41 gives "042".
