@@ -286,8 +286,9 @@ namespace Cytaria.UI.Graphics.Workstation {
             if (captureFileFormatList != null) {
                 comboCaptureFileFormat.Items.AddRange(captureFileFormatList.ToArray());
             }
-            comboCaptureFileFormat.SelectedIndex = Math.Max(0,
-                (selectedFormat != null) ? comboCaptureFileFormat.Items.IndexOf(selectedFormat) : 0);
+            if (comboCaptureFileFormat.Items.Count > 0)
+                comboCaptureFileFormat.SelectedIndex = Math.Max(0,
+                    (selectedFormat != null) ? comboCaptureFileFormat.Items.IndexOf(selectedFormat) : 0);
 
             comboCaptureFileFormat.EndUpdate();
         }
