@@ -98,9 +98,13 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 SetStartTcFormat(isDrop, frameRateN, frameRateD);
 
                 // The displayed text is written back so it is redrawn in the new rate and
-                // drop-frame format. This also resets the stored initial start time to that text,
-                // so a format change alone does not mark the page dirty.
+                // drop-frame format. An unedited start time takes that text as its initial value,
+                // so a format change alone does not mark the page dirty; an edited one keeps its
+                // initial value, so IsDirty still sees the edit.
+                bool edited = GetStartTime() != iniStartTime;
+                string baseline = iniStartTime;
                 SetStartTime(GetStartTime());
+                if (edited) iniStartTime = baseline;
             }
             catch (Exception)
             {

@@ -102,7 +102,12 @@ namespace Cytaria.UI.Graphics.Workstation
 				// against the new rate and drop mode.
 				SetStartTcFormat(drop, rate, scale);
 				// タイムコードの値を更新して、現時点でニューメリックのドロップアウトに該当する値を設定しないようにする
+				// An edited start time keeps its baseline, so IsDirty still sees the edit; an unedited
+				// one takes the redrawn text, so a format change alone does not mark the page dirty.
+				bool edited = GetStartTime() != iniStartTime;
+				string baseline = iniStartTime;
 				SetStartTime(GetStartTime());
+				if (edited) iniStartTime = baseline;
 			}
 			catch (Exception)
 			{
