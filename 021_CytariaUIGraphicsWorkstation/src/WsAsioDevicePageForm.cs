@@ -164,7 +164,7 @@ namespace Cytaria.UI.Graphics.Workstation
             foreach (IAsioChannel.DeviceType type in devTypes)
             {
                 //入出力チャンネルが出力の場合は出力用チャンネルのみ、入力の場合は入力用のみ登録する
-                if (type != IAsioChannel.DeviceType.NA && InOutMode == IoMode.Input && !IsRecordChannel(type))
+                if (type != IAsioChannel.DeviceType.NA && (InOutMode == IoMode.Input) != IsRecordChannel(type))
                 {
                     continue;
                 }
