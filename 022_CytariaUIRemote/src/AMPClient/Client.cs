@@ -120,6 +120,7 @@ namespace Cytaria.UI.Remote.AMPClient
             {
                 Third.Common.Logger.Process.Warn("AMP Connect: {0}", e.Message);
                 Third.Common.Logger.Process.Debug(e.StackTrace);
+                if (serial != null && !serial.IsOpen) { serial.Dispose(); serial = null; }
                 return;
             }
 
@@ -714,7 +715,7 @@ namespace Cytaria.UI.Remote.AMPClient
             string resp = string.Empty;
             try
             {
-                serial.Read(bcmd, 0, 2);
+                for (int got = 0; got < 2; ) got += serial.Read(bcmd, got, 2 - got);
                 resp += bcmd[0].ToString("x2") + bcmd[1].ToString("x2");
                 sum  += (byte)(bcmd[0] + bcmd[1]);
                 int reslen;
@@ -722,7 +723,7 @@ namespace Cytaria.UI.Remote.AMPClient
                 // the low nibble of the first byte counts the data bytes.
                 if (bcmd[0] == 0x82 || bcmd[0] == 0x8a)
                 {
-                    serial.Read(bcmd, 0, 2);
+                    for (int got = 0; got < 2; ) got += serial.Read(bcmd, got, 2 - got);
                     resp  += bcmd[0].ToString("x2") + bcmd[1].ToString("x2");
                     sum   += (byte)(bcmd[0] + bcmd[1]);
                     reslen = bcmd[0] * 256 + bcmd[1];
@@ -738,7 +739,8 @@ namespace Cytaria.UI.Remote.AMPClient
                 if (reslen > 0)
                 {
                     bcmd = new byte[reslen+1];
-                    serial.Read(bcmd, 0, reslen+1);
+                    int got = 0;
+                    while (got < reslen + 1) got += serial.Read(bcmd, got, reslen + 1 - got);
                     resp += ((HexString)bcmd).ToString(reslen);
                     timeout  = bcmd[reslen];
                     sum     += (byte)(bcmd.Sum(b => (int)b) - timeout);
@@ -764,7 +766,8 @@ namespace Cytaria.UI.Remote.AMPClient
                 streamwriter.Flush();
                 if (!this.IsConnected) return (string)response;
                 char[] cbuf = new char[4];
-                streamreader.Read(cbuf, 0, cbuf.Length);
+                int n = 0, r;
+                while (n < cbuf.Length && (r = streamreader.Read(cbuf, n, cbuf.Length - n)) > 0) n += r;
                 response = (HexString)new string(cbuf);
                 // The first two hex characters are the command byte. For 0x82 and 0x8a the next
                 // four characters hold a 16-bit data length. Otherwise the low nibble of that byte
@@ -773,7 +776,7 @@ namespace Cytaria.UI.Remote.AMPClient
                 int reslen;
                 if (str == "82" || str == "8a")
                 {
-                    streamreader.Read(cbuf, 0, cbuf.Length);
+                    for (n = 0; n < cbuf.Length && (r = streamreader.Read(cbuf, n, cbuf.Length - n)) > 0; ) n += r;
                     response = (HexString)((string)response + new string(cbuf));
                     reslen = Convert.ToInt32(response.Substring(4), 16);
                     // The reported length for this reply is reduced by two before reading.
