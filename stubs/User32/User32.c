@@ -43,11 +43,12 @@ extern MonoMethod *mono_object_get_virtual_method(MonoObject *obj, MonoMethod *m
 #define VK_CONTROL 0x11
 #define VK_MENU 0x12
 
-/* Layout of INPUT with the keyboard member: type at 0, wVk at 4, dwFlags at 8. */
+/* Layout of INPUT with the keyboard member: type at 0, then the union at the pointer size (wVk at 4
+ * in a 32-bit process, at 8 in a 64-bit one), dwFlags 4 bytes after wVk. */
 typedef struct
 {
 	int32_t type;
-	uint16_t wVk;
+	uint16_t wVk __attribute__((aligned(sizeof(uintptr_t))));
 	uint16_t wScan;
 	int32_t dwFlags;
 } KEYBOARD_INPUT;

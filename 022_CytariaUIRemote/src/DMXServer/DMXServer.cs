@@ -335,7 +335,16 @@ namespace Cytaria.UI.Remote.DMXServer
             Logger.Process.Info("DMX Art-Net server Net:{0} SubNet:{1} Universe:{2} Reply:{3}",
                 PortAddress / 256, (PortAddress >> 4) & 15, (PortAddress >> 0) & 15, ReplyArtPoll);
 
-            var client = new UdpClient(6454);
+            UdpClient client;
+            try
+            {
+                client = new UdpClient(6454);
+            }
+            catch (Exception x)
+            {
+                Logging.Error(x);
+                return;
+            }
 
             while (true)
             {
@@ -398,17 +407,23 @@ namespace Cytaria.UI.Remote.DMXServer
     internal class User32
     {
         /// <summary>
-        /// type sits at offset 0, with keyboard and mouse data overlaid at offset 4 as in the
-        /// native union.
+        /// type sits at offset 0, with keyboard and mouse data overlaid after it, aligned as in
+        /// the native union.
         /// </summary>
-        [StructLayout(LayoutKind.Explicit)]
+        [StructLayout(LayoutKind.Sequential)]
         private struct INPUT
         {
-            [FieldOffset(0)]
             public int type;
-            [FieldOffset(4)]
+            private INPUTUNION u;
+            public KEYBDINPUT ki { get { return u.ki; } set { u.ki = value; } }
+            public MOUSEINPUT mi { get { return u.mi; } set { u.mi = value; } }
+        }
+        [StructLayout(LayoutKind.Explicit)]
+        private struct INPUTUNION
+        {
+            [FieldOffset(0)]
             public KEYBDINPUT ki;
-            [FieldOffset(4)]
+            [FieldOffset(0)]
             public MOUSEINPUT mi;
         }
         private struct KEYBDINPUT
@@ -417,7 +432,7 @@ namespace Cytaria.UI.Remote.DMXServer
             public short wScan;
             public int dwFlags;
             public int time;
-            public int dwExtraInfo;
+            public IntPtr dwExtraInfo;
         }
         private struct MOUSEINPUT
         {
@@ -426,7 +441,7 @@ namespace Cytaria.UI.Remote.DMXServer
             public int mouseData;
             public int dwFlags;
             public int time;
-            public int dwExtraInfo;
+            public IntPtr dwExtraInfo;
         }
 
         private const int INPUT_KEYBOARD = 1;
