@@ -50,6 +50,9 @@ namespace Cytaria.UI.Remote
             foreach (var server in _servers)
                 server.Stop();
 
+            _webServer?.Stop();
+            _webServer = null;
+
             base.Stop();
 
             AppDomain.CurrentDomain.ProcessExit -= ProcessExit;
@@ -59,7 +62,7 @@ namespace Cytaria.UI.Remote
         {
             Stop();
 
-            _webServer.Stop();
+            _webServer?.Stop();
         }
 
         protected override void Initialize()
