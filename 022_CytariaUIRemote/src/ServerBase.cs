@@ -18,6 +18,7 @@ namespace Cytaria.UI.Remote
         {
             Initialize();
 
+            Cytaria.UI.Manager.Instance.RemoteControlEvent -= RemoteControlEventHandler;
             Cytaria.UI.Manager.Instance.RemoteControlEvent += RemoteControlEventHandler;
 
             Cytaria.UI.Manager.Instance.IoModeChanging -= InstanceOnIoModeChanging;
