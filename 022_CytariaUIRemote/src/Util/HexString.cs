@@ -378,7 +378,10 @@ namespace Cytaria.UI.Remote.Util
 
         public static HexString ToNameFormat(string s)
         {
-            return (HexString)encoding.GetBytes(s.PadRight(8).Substring(0, 8));
+            var t = s.PadRight(8).Substring(0, 8);
+            while (encoding.GetByteCount(t) > 8)
+                t = t.Substring(0, t.Length - 1);
+            return (HexString)encoding.GetBytes(t.PadRight(t.Length + 8 - encoding.GetByteCount(t)));
         }
 
         #endregion
