@@ -245,8 +245,8 @@ namespace Cytaria.UI.Remote.AMPServer
         {
             try
             {
-                if (materialList == null) return;
-
+                lock (materialListLock)
+                if (materialList != null)
                 switch (item.ChangedType)
                 {
                     case Server.ChangedItem.Type.Create:
@@ -688,11 +688,11 @@ namespace Cytaria.UI.Remote.AMPServer
 
         private string ListFirstID()
         {
-            if (materialList == null)
-                UpdateClipCache();
-
             lock (materialListLock)
             {
+                if (materialList == null)
+                    UpdateClipCache();
+
                 clipList = materialList.Select(m => m.MaterialName).ToList();
             }
 
@@ -708,11 +708,11 @@ namespace Cytaria.UI.Remote.AMPServer
 
         private string ListFirstIDExt()
         {
-            if (materialList == null)
-                UpdateClipCache();
-
             lock (materialListLock)
             {
+                if (materialList == null)
+                    UpdateClipCache();
+
                 clipList = materialList.Select(m => m.MaterialName).ToList();
             }
 
@@ -936,11 +936,11 @@ namespace Cytaria.UI.Remote.AMPServer
 
         public override string IDCountRequest(AmpMsg msg)
         {
-            if (materialList == null)
-                UpdateClipCache();
-
             lock (materialListLock)
             {
+                if (materialList == null)
+                    UpdateClipCache();
+
                 return "82260002" + (HexString) materialList.Count;
             }
         }
@@ -1561,16 +1561,15 @@ namespace Cytaria.UI.Remote.AMPServer
 
         private string EraseID()
         {
+            // The delete runs on the UI thread, which raises the clip change that takes the cache
+            // lock, so the lock is not held here.
             EnterBusy.Set();
-            lock (materialListLock)
+            var materials =
+                Cytaria.Contents.Manager.Instance.Material.Find(m => m.RecycleFlag != 1 && m.Lock != 1).ToList();
+            GuiTransaction.Exec(() =>
             {
-                var materials =
-                    Cytaria.Contents.Manager.Instance.Material.Find(m => m.RecycleFlag != 1 && m.Lock != 1).ToList();
-                GuiTransaction.Exec(() =>
-                {
-                    foreach (var m in materials) DeleteMaterial(m);
-                });
-            }
+                foreach (var m in materials) DeleteMaterial(m);
+            });
 
             return ACK;
         }
@@ -1581,13 +1580,10 @@ namespace Cytaria.UI.Remote.AMPServer
             if (clip != null && clip.Locked == false)
             {
                 EnterBusy.Set();
-                lock (materialListLock)
+                GuiTransaction.Exec(() =>
                 {
-                    GuiTransaction.Exec(() =>
-                    {
-                        DeleteMaterial(clip);
-                    });
-                }
+                    DeleteMaterial(clip);
+                });
             }
 
             return ACK;

@@ -325,6 +325,7 @@ namespace Cytaria.UI.Remote.VdcpServer
 		{
 			try
 			{
+				lock (materialListLock)
 				if (materialList != null)
 					switch (item.ChangedType)
 					{
@@ -358,6 +359,7 @@ namespace Cytaria.UI.Remote.VdcpServer
 
 		private void AddToDeletedItems(string folderName, string clipName)
 		{
+			lock (DeletedItems)
 			if (DeletedItems.ContainsKey(folderName))
 			{
 				DeletedItems[folderName].Add(clipName);
@@ -370,6 +372,7 @@ namespace Cytaria.UI.Remote.VdcpServer
 
 		private void AddToAddedItems(string folderName, string clipName)
 		{
+			lock (AddedItems)
 			if (AddedItems.ContainsKey(folderName))
 			{
 				AddedItems[folderName].Add(clipName);
@@ -623,11 +626,11 @@ namespace Cytaria.UI.Remote.VdcpServer
 
 		public override string IDList(VdcpMsg msg)
 		{
-			if (materialList == null)
-				UpdateClipCache();
-
 			lock (materialListLock)
 			{
+				if (materialList == null)
+					UpdateClipCache();
+
 				// The sort mode is applied when the list is taken. Setting the mode does not
 				// reorder a list already being paged.
 				clipList = _isAlphabeticSortMode
@@ -834,11 +837,14 @@ namespace Cytaria.UI.Remote.VdcpServer
 				//VDCP 4.4.1 TRemain: Returns the remaining recording time in timecode HH:MM:SS format.
 				if (Utility.GetHddRemainTime(Channel, out var ts, out var minutesLeftForGivenUsageRate, out _, out _, out _))
 				{
-					TimeCode tc = new TimeCode((uint)ts.Hours, (uint)ts.Minutes, (uint)ts.Seconds, 0);
+					// TimeCode holds a time of day and wraps at 24 hours, so the BCD bytes are written
+					// here as it writes them: frames (0), seconds, minutes, hours (at most 99).
+					Func<int, byte> bcd = v => (byte)((v / 10 << 4) | (v % 10));
+					HexString tc = new byte[] { 0, bcd(ts.Seconds), bcd(ts.Minutes), bcd(Math.Min((int)ts.TotalHours, 99)) };
 
 					//VDCP 4.4.18 TMinutes: Returns the remaining recording time the same as TRemain, phrased as a range of (00:00:00:00 - 24:00:00:00).
-					TimeCode tc24 = ts.Hours > 24
-										? new TimeCode(24, 0, 0, 0)
+					HexString tc24 = ts.TotalHours > 24
+										? new byte[] { 0, 0, 0, 0x24 }
 										: tc;
 
 					// The extended form pads each timecode with two zero bytes.
@@ -859,12 +865,12 @@ namespace Cytaria.UI.Remote.VdcpServer
 
 			if (ss.HasFlag(SystemStatusBitmap.SystemStatus2))
 			{
-				if (materialList == null)
-					UpdateClipCache();
-
 				int count = 0;
 				lock (materialListLock)
 				{
+					if (materialList == null)
+						UpdateClipCache();
+
 					count = materialList.Count;
 				}
 
@@ -1065,14 +1071,13 @@ namespace Cytaria.UI.Remote.VdcpServer
 				return ACK;
 			}
 
+			// The delete runs on the UI thread, which raises the clip change that takes the cache
+			// lock, so the lock is not held here.
 			EnterBusy.Set();
-			lock (materialListLock)
+			GuiTransaction.Exec(() =>
 			{
-				GuiTransaction.Exec(() =>
-				{
-					DeleteMaterial(m);
-				});
-			}
+				DeleteMaterial(m);
+			});
 
 			return ACK;
 		}
@@ -1318,7 +1323,7 @@ namespace Cytaria.UI.Remote.VdcpServer
 					var ps3Ex = GetExStatus3();
 					// The first byte of the extended status 3 block repeats the first status 3
 					// byte, holding the system error, disk full and wrong port type bits.
-					ps3Ex[2] = ps3[0];
+					ps3Ex[0] = ps3[0];
 					hex.Append((HexString)ps3Ex);
 				}
 			}
