@@ -32,9 +32,8 @@ namespace Cytaria.UI.Remote.VdcpServer
                 { "A225", str =>  str.GetString(6) },
             };
 
-            // Keys are the first four characters of the frame, upper-cased before lookup; the
-            // lower-case "x" in each key must therefore already be upper case in the frame, or the
-            // lookup misses.
+            // Keys are the first four characters of the frame, upper-cased, with the second one (the
+            // low digit of CMD-1) replaced by the lower-case "x" before lookup.
             cmdName = new Dictionary<string, string>()
             {
                 { "0x0C", "Local Disable" },
@@ -126,7 +125,7 @@ namespace Cytaria.UI.Remote.VdcpServer
                 else
                     cmd = cmd.Substring(8);
             }
-            var c = cmd.Substring(0, 4).ToUpper();
+            var c = cmd.Substring(0, 1) + "x" + cmd.Substring(2, 2).ToUpper();
             return cmdName.ContainsKey(c) ? cmdName[c] : "UNK:" + cmd;
         }
 
