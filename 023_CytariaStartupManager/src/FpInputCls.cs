@@ -291,7 +291,7 @@ namespace Cytaria.StartupManager
 					IntPtr.Zero, 0, out nBufferSize, IntPtr.Zero)) {       // デバイス詳細情報を取得の試み
 					// デバイス IDの取得 
 					IntPtr pDevInfoDetail = Marshal.AllocHGlobal(nBufferSize); 
-					Marshal.WriteInt32(pDevInfoDetail, IntPtr.Size);               // 詳細情報を格納するための領域確保
+					Marshal.WriteInt32(pDevInfoDetail, IntPtr.Size == 8 ? 8 : 6);  // 詳細情報を格納するための領域確保
 
 					if (SetupDiGetDeviceInterfaceDetail(hInfo, ref DeviceInterfaceData, 
 						pDevInfoDetail, nBufferSize, out nBufferSize, IntPtr.Zero)) { // デバイスの詳細情報を取得
