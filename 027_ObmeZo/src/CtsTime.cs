@@ -1085,7 +1085,7 @@ namespace ObmeZo
             // are folded into canonical form.
             m_cfFrame = ChangeTimeToFrame(m_hour, m_minute, m_second, m_frame, m_field, m_frameRate, m_df, HighRateMode);
             m_tcTimeCode = ChangeFrameToTimeCode(m_cfFrame, m_frameRate, m_df);
-            ChangeFrameToTime(m_cfFrame, ref m_hour,ref m_minute,ref m_second,ref m_frame, m_frameRate,m_df);
+            ChangeFrameToFields();
         }
 
         /// <summary>
@@ -1115,7 +1115,7 @@ namespace ObmeZo
                 return;
             }
 
-            ChangeFrameToTime(m_cfFrame, ref m_hour ,ref m_minute ,ref m_second ,ref m_frame ,m_frameRate , m_df);
+            ChangeFrameToFields();
             m_tcTimeCode = ChangeFrameToTimeCode(m_cfFrame, m_frameRate, m_df);
         }
 
@@ -1129,7 +1129,17 @@ namespace ObmeZo
 
             // The drop-frame flag is taken from m_df and not from the timecode bit.
             m_cfFrame = CtsTimeCodeToFrame(m_tcTimeCode, m_frameRate);
+            ChangeFrameToFields();
+        }
+
+        private void ChangeFrameToFields()
+        {
+            int tc = CtsFrameToTimeCode(m_cfFrame, m_frameRate,
+                m_df ? CtsTimeCodeFormatConst.CtsTimeCodeFormatConstDropFrame : CtsTimeCodeFormatConst.CtsTimeCodeFormatConstNonDropFrame);
             ChangeFrameToTime(m_cfFrame, ref m_hour, ref m_minute, ref m_second, ref m_frame, m_frameRate, m_df);
+            // In high-rate mode the frame field holds the full-rate frame, with the field bit as the low bit.
+            if (tc != -1 && HighRateMode && IsHighFrameRate(m_frameRate))
+                m_frame = m_frame * 2 + ((tc >> 15) & 1);
         }
 
         #endregion // クラス プロテクト インタフェイス
@@ -1195,11 +1205,10 @@ namespace ObmeZo
         /// <returns>時分秒の表記</returns>
         public override string ToString()
         {
-            // In high-rate mode the stored frame is half-rate and is doubled back with the field
-            // bit. Without it, '.' or ',' marks the odd field.
-            bool b_uhfr = HighRateMode && IsHighFrameRate(m_frameRate);
+            // In high-rate mode the stored frame is already full-rate. Without it, '.' or ','
+            // marks the odd field.
             int odd = (m_tcTimeCode & 0x00008000) >> 15;
-            int frame = b_uhfr ? GetFrame() * 2 + odd : GetFrame();
+            int frame = GetFrame();
             string s_df = m_df ? (HighRateMode == false && odd != 0 ? "," : ";") : (HighRateMode == false && odd !=0 ? "." : ":");
 
             return string.Format("{0:00}:{1:00}:{2:00}{3}{4:00}", GetHour(), GetMinute(), GetSecond(), s_df, frame);
