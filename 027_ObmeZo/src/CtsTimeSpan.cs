@@ -104,13 +104,17 @@ namespace ObmeZo
 
         public static bool operator ==(CtsTimeSpan span1, CtsTimeSpan span2)
         {
-            // Compares by frame count only, whatever the rate. A null operand throws.
+            // Compares by frame count only, whatever the rate. A null operand equals only null.
+            if (ReferenceEquals(span1, span2))
+                return true;
+            if (ReferenceEquals(span1, null) || ReferenceEquals(span2, null))
+                return false;
             return span1.nSpan == span2.nSpan;
         }
 
         public static bool operator !=(CtsTimeSpan span1, CtsTimeSpan span2)
         {
-            return !(span1.nSpan == span2.nSpan);
+            return !(span1 == span2);
         }
 
         public static bool operator <(CtsTimeSpan span1, CtsTimeSpan span2)
@@ -301,12 +305,12 @@ namespace ObmeZo
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return nSpan.GetHashCode();
         }
 
         public override bool Equals(object obj)
         {
-            // The cast throws for other types, and a null obj reaches == and fails there.
+            // The cast throws for other types, and a null obj compares unequal.
             return this == (CtsTimeSpan)(obj);
 
         }
