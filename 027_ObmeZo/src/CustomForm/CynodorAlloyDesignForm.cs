@@ -66,7 +66,7 @@ namespace ObmeZo.CustomForm
                 if (this.m_skinGetType != value)
                 {
                     this.m_skinGetType = value;
-                    UpdateCtrlColor();
+                    ChangeColorTable(CynodorCtrlManage.GetSkin(value).colorTable);
                     Invalidate();
                 }
             }
