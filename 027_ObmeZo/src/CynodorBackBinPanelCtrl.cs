@@ -233,7 +233,7 @@ namespace ObmeZo
             {
                 if (m_spaceAreaWidth != value)
                 {
-                    if (m_spaceAreaWidth < 0)
+                    if (value < 0)
                         throw new ArgumentOutOfRangeException("SpaceAreaWidth");
 
                     m_spaceAreaWidth = value;
@@ -252,7 +252,7 @@ namespace ObmeZo
             {
                 if (m_spaceAreaHeight != value)
                 {
-                    if (m_spaceAreaHeight < 0)
+                    if (value < 0)
                         throw new ArgumentOutOfRangeException("SpaceAreaHeight");
 
                     m_spaceAreaHeight = value;
