@@ -216,14 +216,14 @@ namespace ObmeZo
 
             string txt = e.Index > -1 ? this.Items[e.Index].ToString() : this.Text;
 
-            // When DisplayMember is set, the row text is read from that property by reflection. A
-            // value that is not a string gives null text.
+            // When DisplayMember is set, the row text is read from that member through the
+            // list control's item text formatting.
             if (this.DisplayMember != string.Empty)
             {
                 object selectlTemObject = e.Index > -1 ? Items[e.Index] : null;
                 if (selectlTemObject != null)
                 {
-                    txt = selectlTemObject.GetType().GetProperty(this.DisplayMember).GetValue(selectlTemObject, null) as string;
+                    txt = GetItemText(selectlTemObject);
                 }
             }
 
