@@ -417,7 +417,7 @@ namespace ObmeZo
                 // Each word is cast to short so that positions left of or above the primary
                 // monitor stay negative. For example, a low word of 0xFFF6 gives X = -10, not
                 // 65526.
-                Point vPoint = new Point((short)((int)m.LParam & 0xFFFF), (short)((int)m.LParam >> 16 & 0xFFFF));
+                Point vPoint = new Point((short)(m.LParam.ToInt64() & 0xFFFF), (short)(m.LParam.ToInt64() >> 16 & 0xFFFF));
                 vPoint = PointToClient(vPoint);
                 // Corners are tested inside the left and right bands, so a point within 5 pixels
                 // of two edges gets the diagonal code.
