@@ -643,6 +643,17 @@ namespace ObmeZo
                 // click. When AutoCheck is false a click leaves the state alone.
                 this.Checked = !this.Checked;
             }
+            // The base toggle is held off while the Click event is raised.
+            bool autoCheck = this.AutoCheck;
+            this.AutoCheck = false;
+            try
+            {
+                base.OnClick(e);
+            }
+            finally
+            {
+                this.AutoCheck = autoCheck;
+            }
         }
 
         protected override void OnMouseDown(MouseEventArgs mevent)
