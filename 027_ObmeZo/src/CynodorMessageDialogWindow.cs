@@ -18,6 +18,7 @@ namespace ObmeZo
         /// </summary>
         private Button m_defaultButton;
         private SkinGetType m_skinGetType;
+        private int m_widenWidth;
 
         private System.ComponentModel.IContainer components;
         private PictureBox imageIcon;
@@ -184,6 +185,7 @@ namespace ObmeZo
             Text = caption;
 
             // 前回のメッセージによるサイズ変更を元に戻す
+            Width -= m_widenWidth;
             using (Graphics g = Graphics.FromHwnd(labelMessage.Handle))
             {
                 // Must be measured before labelMessage.Text is replaced, because the old text is
@@ -208,7 +210,9 @@ namespace ObmeZo
 
             // 横幅が足りなくノートパッドのメッセージで改行位置がおかしくなってしまう事があるので
             // 若干広げる
-            Size = new Size((int)(Size.Width * 1.05), Size.Height);
+            int baseWidth = Size.Width;
+            Size = new Size((int)(baseWidth * 1.05), Size.Height);
+            m_widenWidth = Size.Width - baseWidth;
 
             // テキストをセットする
             labelMessage.Text = text;
