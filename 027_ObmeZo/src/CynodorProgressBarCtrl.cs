@@ -166,8 +166,8 @@ namespace ObmeZo
 
             // 1. set Progress Percent
             double per = 0;
-            if (Value <= Maximum)
-                per = (double)Value / (double)Maximum;
+            if (Value <= Maximum && Maximum > Minimum)
+                per = (double)(Value - Minimum) / (double)(Maximum - Minimum);
             else if (Value >= Maximum)
                 per = 1.0;
 
