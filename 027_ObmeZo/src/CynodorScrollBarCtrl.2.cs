@@ -789,7 +789,10 @@ namespace ObmeZo
             //그릴 표면 만들기
             Graphics g = this.CreateGraphics();
 
-            // As in OnMouseLeave, uses the last hover area to clear the shaft flags.
+            // Clears both shaft flags whatever the last hover area was.
+            isShaftMovingUp = false;
+            isShaftMovingDown = false;
+
             switch (currentMouseAreaType)
             {
                 //위치가 이동버튼의 위쪽영역이었으므로 Mouse Down Up핸들러
