@@ -1226,8 +1226,8 @@ namespace ObmeZo
             // Inverse of ValueToClientPos for the knob's pixel. With Minimum 0, Maximum 100 and a
             // 7..191 track, x = 99 gives (92 / 184) * 100 = 50. m_knobPos is already clamped to
             // the track, so the ratio stays within 0..1.
-            return (int)(ratio *
-                   (Math.Abs(m_maximum) - Math.Abs(m_minimum)));
+            return m_minimum + (int)(ratio *
+                   (m_maximum - m_minimum));
         }
 
         /// <summary>

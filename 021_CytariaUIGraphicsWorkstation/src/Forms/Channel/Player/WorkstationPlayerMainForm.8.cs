@@ -237,10 +237,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             }
             else
             {
-                // With no current event, the scrubber value is an offset from the valid mark-in,
-                // so it is added to StartFrame. For example, StartFrame 900 and scrubber value 150
-                // seek to frame 1050.
-                long clipFrame = DataManager.ValidMarkInOut.StartFrame + scrubberBarCtrl.Value;
+                // With no current event, the scrubber value's offset from Minimum is an offset from
+                // the valid mark-in, so it is added to StartFrame. For example, StartFrame 900,
+                // Minimum 900 and scrubber value 1050 seek to frame 1050.
+                long clipFrame = DataManager.ValidMarkInOut.StartFrame + scrubberBarCtrl.Value - scrubberBarCtrl.Minimum;
                 var toTime = PlayoutDev.Status.CurrentPosition.New(clipFrame);
                 Seek(toTime, SeekOrigin.Begin);
             }
