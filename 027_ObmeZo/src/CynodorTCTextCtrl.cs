@@ -80,7 +80,7 @@ namespace ObmeZo
                 if (this.m_skinGetType != value)
                 {
                     this.m_skinGetType = value;
-                    this.UpdateCtrlColor();
+                    this.ChangeColorTable(CynodorCtrlManage.GetSkin(value).colorTable);
                     this.Invalidate();
                 }
             }
