@@ -1319,10 +1319,20 @@ namespace ObmeZo
                     {
                         // The text saved at entry is restored and parsed again before edit mode
                         // ends. Ending edit mode then commits those restored values as a CtrlValue
-                        // update, which raises the change events with the old value.
+                        // update, which raises the change events with the old value. A saved null
+                        // timecode is restored as the null form instead, and only onTimeCodeChanged
+                        // is raised.
                         this.Text = m_undoTimecodeText;
-                        UpdateTimeCodeCharText();
-                        InputMode = false;
+                        if (IsNullTimeCodeCheck(m_undoTimecodeText))
+                        {
+                            m_isInputMode = false;
+                            UpdateTextEx = m_undoTimecodeText;
+                        }
+                        else
+                        {
+                            UpdateTimeCodeCharText();
+                            InputMode = false;
+                        }
                     }
                     break;
                 case Keys.Up:
