@@ -57,10 +57,10 @@ namespace ObmeZo
         [StructLayout(LayoutKind.Sequential)]
         public struct MSG
         {
-            public int HWnd;
+            public IntPtr HWnd;
             public int Msg;
-            public int WParam;
-            public int LParam;
+            public IntPtr WParam;
+            public IntPtr LParam;
             public int Time;
             public POINTAPI Pt;
         }
