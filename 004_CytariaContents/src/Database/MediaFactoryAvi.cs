@@ -133,7 +133,7 @@ namespace Cytaria.Contents.Database
 				Match matchVideoFormat = regexVideoFormat.Match(profile);
 				if (matchVideoFormat.Success)
 				{
-					double frameRate = double.Parse(matchVideoFormat.Groups[3].Value);
+					double frameRate = double.Parse(matchVideoFormat.Groups[3].Value, System.Globalization.CultureInfo.InvariantCulture);
 					int denominator = 1;
 					// Scales the rate up until it is whole, giving an exact fraction: "59.94"
 					// becomes 5994/100 and "25" stays 25/1. The 0.001 tolerance absorbs binary

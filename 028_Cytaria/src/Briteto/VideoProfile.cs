@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Cytaria.Contents.Common;
@@ -302,9 +303,9 @@ namespace Briteto
             // "29.97" equal 30000/1001 (29.970...), and the first table entry within it wins.
             Fraction GetFrameRate(string fr, FieldOrder order)
             {
-                // Uses the current culture, so under a culture with a comma decimal separator
-                // "29.97" may not parse as intended.
-                if (false == double.TryParse(fr, out var rate))
+                // Uses the invariant culture, so a period is always read as the decimal
+                // separator.
+                if (false == double.TryParse(fr, NumberStyles.Float, CultureInfo.InvariantCulture, out var rate))
                 {
                     return Fraction.Zero;
                 }
