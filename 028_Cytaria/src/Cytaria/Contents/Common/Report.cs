@@ -90,10 +90,10 @@ namespace Cytaria.Contents.Common
             // path.
             if (rhs == null)
                 return;
-            // Details and GroupDetails are shared with the source, not copied; only the
-            // InnerReport chain is cloned below.
-            Details = rhs.Details;
-            GroupDetails = rhs.GroupDetails;
+            // Details and GroupDetails are copied from the source, and the InnerReport chain is
+            // cloned below.
+            Details = rhs.Details == null ? null : new List<string>(rhs.Details);
+            GroupDetails = rhs.GroupDetails == null ? null : rhs.GroupDetails.ToDictionary(p => p.Key, p => new List<string>(p.Value));
             ErrorCode = rhs.ErrorCode;
             InnerReport = rhs.InnerReport;
             IsUseFileInfo = rhs.IsUseFileInfo;
@@ -179,8 +179,8 @@ namespace Cytaria.Contents.Common
 
             if (ErrorCode == Code.None)
             {
-                Details = rhs.Details;
-                GroupDetails = rhs.GroupDetails;
+                Details = rhs.Details == null ? null : new List<string>(rhs.Details);
+                GroupDetails = rhs.GroupDetails == null ? null : rhs.GroupDetails.ToDictionary(p => p.Key, p => new List<string>(p.Value));
                 ErrorCode = rhs.ErrorCode;
                 InnerReport = rhs.InnerReport;
                 IsUseFileInfo = rhs.IsUseFileInfo;
