@@ -338,12 +338,16 @@ namespace Cytaria.UI {
         if (!File.Exists(media + ".index")) {
           return false;
         }
-        linkMediaPath[link + ".index"] = media + ".index";
-        Win32.CreateHardLink(link + ".index", media + ".index", IntPtr.Zero);
+        if (Win32.CreateHardLink(link + ".index", media + ".index", IntPtr.Zero)) {
+          linkMediaPath[link + ".index"] = media + ".index";
+        }
+      }
+      // Hard links need source and link on the same volume; the result is the Win32 success flag.
+      if (!Win32.CreateHardLink(link, media, IntPtr.Zero)) {
+        return false;
       }
       linkMediaPath[link] = media;
-      // Hard links need source and link on the same volume; the result is the Win32 success flag.
-      return Win32.CreateHardLink(link, media, IntPtr.Zero);
+      return true;
     }
 
     /// <summary>
