@@ -290,7 +290,7 @@ namespace Cytaria
                     Application.DoEvents();
                     // The workstation goes to the first screen whose bounds differ from the front
                     // panel window; First throws if every screen matches it.
-                    var rc = Screen.AllScreens.First(s => s.Bounds != _formFrontPanel.DesktopBounds).Bounds;
+                    var rc = Screen.AllScreens.First(s => _formFrontPanel == null || s.Bounds != _formFrontPanel.DesktopBounds).Bounds;
                     CytariaEnvironment.WorkstationBounds = rc;
                     AfxUtility.ClippingMouseCursorIntoWorkstation();
                     _formWorkstation.MoveWindow(rc);
