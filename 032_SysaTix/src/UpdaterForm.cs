@@ -438,7 +438,8 @@ namespace SysaTix
         /// <summary>
         /// This runs on the pool thread when LoadThread ends, whatever it returned, so an
         /// interactive user can always exit. EndInvoke rethrows any exception LoadThread let
-        /// escape. In silent mode Exit stays disabled and the wait cursor stays.
+        /// escape. In silent mode Exit stays disabled and the wait cursor stays; a load that does
+        /// not return 0 closes the form.
         /// </summary>
         private void LoadCallback(IAsyncResult ar)
         {
@@ -451,6 +452,10 @@ namespace SysaTix
             LoadDelegate dg = ((LoadDelegate) ar.AsyncState);
             var result = dg.EndInvoke(ar);
             Trace.TraceInformation("LoadThread ret={0}", result);
+            if (_silentUpdating && result != 0)
+            {
+                Invoke((MethodInvoker) delegate { Close(); });
+            }
         }
 
         private delegate void SetTextDelegate(string s);
@@ -752,8 +757,8 @@ namespace SysaTix
                         // start cmd
                         WriteLog(dgSetText, "...Cmd:" + extCmdProcInfo.FileName + " " + extCmdProcInfo.Arguments);
                         ShowBottomOfListBox();
-                        // A start failure lands in the catch below, which logs it and moves on to
-                        // the next command.
+                        // A start failure lands in the catch below, which logs it and aborts the
+                        // update.
                         Process extProc = Process.Start(extCmdProcInfo);
                         extProc.WaitForExit();
 
@@ -770,8 +775,8 @@ namespace SysaTix
                             // is only logged and the command counts as done.
                             if (!string.IsNullOrEmpty(cmd.ExitCodeSuccess))
                             {
-                                // int.Parse throws on an entry such as "1;2". The catch below only
-                                // logs that, error stays null, and the next command still runs.
+                                // int.Parse throws on an entry such as "1;2". The catch below logs
+                                // that and sets error, so the update stops.
                                 if (cmd.ExitCodeSuccess.Split(',').Select(int.Parse).Contains(extProc.ExitCode))
                                 {
                                     // do nothing
@@ -865,6 +870,7 @@ namespace SysaTix
                     catch (Exception x)
                     {
                         WriteLog(dgSetText, "   ! Update exec<" + cmd.AppName + "> failed. " + x.Message);
+                        error = "Update exec<" + cmd.AppName + "> failed. " + x.Message;
                     }
 
                     // This is thrown outside the inner try so that it reaches the outer catch. The
@@ -1004,6 +1010,13 @@ namespace SysaTix
 
         protected override void OnClosing(CancelEventArgs e)
         {
+            // A running update cannot be closed; the silent close after success is let through.
+            if (backgroundWorker1.IsBusy && !_needRestart)
+            {
+                e.Cancel = true;
+                return;
+            }
+
             // Shutdown takes priority over restart. Unlike the restart prompt, this one is shown
             // even in silent mode. Failures of shutdown.exe are swallowed and the form closes
             // normally.
