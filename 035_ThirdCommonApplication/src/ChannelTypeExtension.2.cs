@@ -62,6 +62,9 @@ namespace Third.Common.Application
 				case ChannelType.R2:
 					return typeof(R2);
 
+				case ChannelType.R3:
+					return typeof(R3);
+
 				case ChannelType.P1:
 					return typeof(P1);
 
