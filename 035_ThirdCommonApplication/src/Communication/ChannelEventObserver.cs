@@ -62,10 +62,24 @@ namespace Third.Common.Application.Communication
                 // セッションの開始。
                 Task.Run(() =>
                 {
-                    using (session)
+                    try
                     {
-                        session.Source.Process();
-                        _session = null;
+                        using (session)
+                        {
+                            session.Source.Process();
+                        }
+                    }
+                    catch (Exception e)
+                    {
+                        Logger.Trace.Process.Error(e);
+                    }
+                    finally
+                    {
+                        lock (SyncObject)
+                        {
+                            if (_session == session)
+                                _session = null;
+                        }
                     }
                 });
                 _session = session;
