@@ -208,8 +208,12 @@ namespace Third.Common.Application
                     configAccessor.Compression.Format.TypeValue == RecordContainerCodec.MxfHqx)
                 {
                     var recordVideoFormat = channel.GetRecordVideoFormat();
-                    defaultValue = Convert.ToDouble(GetEncodeParameters(channel.GetBitrateClass(),
-                        recordVideoFormat.ToString()).Item2) * 0.01;
+                    var m = GetEncodeParameters(channel.GetBitrateClass(),
+                        recordVideoFormat.ToString()).Item2;
+                    if (m != 0)
+                    {
+                        defaultValue = Convert.ToDouble(m) * 0.01;
+                    }
                 }
             }
             catch (Exception)
