@@ -156,11 +156,15 @@ namespace Third.Common.Application
 
                 if (Directory.Exists(path))
                 {
-                    // DeleteDirectory swallows its own errors, so this catch is not reached for
-                    // delete failures and true is still returned.
+                    // DeleteDirectory swallows its own errors, so a directory that still exists
+                    // afterwards is treated as a failed delete here.
                     try
                     {
                         DeleteDirectory(path);
+                        if (Directory.Exists(path))
+                        {
+                            throw new IOException(path);
+                        }
                     }
                     catch (Exception e)
                     {
@@ -249,8 +253,11 @@ namespace Third.Common.Application
 
             path = UnifiedPathSeparator(path);  // Path는 하나의 시스템에서 동일한 구분자를 사용해야 한다.
 
-            string[] dirs = path.Split('\\');
-            string newDir = string.Empty;
+            string root = System.IO.Path.GetPathRoot(path);
+            if (string.IsNullOrEmpty(root) || root.Contains(":"))
+                root = string.Empty;
+            string[] dirs = path.Substring(root.Length).Split('\\');
+            string newDir = root;
 
             foreach (string dir in dirs)
             {
