@@ -1978,7 +1978,7 @@ namespace Third.Common.Application
                     q = "ASSOCIATORS OF {Win32_DiskPartition.DeviceID='" + (p["DeviceID"])?.ToString() + "'} WHERE AssocClass = Win32_LogicalDiskToPartition";
                     foreach (ManagementObject l in new ManagementObjectSearcher(q).Get())
                     {
-                        string volumeName = l["VolumeName"].ToString();
+                        string volumeName = l["VolumeName"]?.ToString() ?? string.Empty;
 
                         if (driveLetter == l["Name"].ToString())
                         {
