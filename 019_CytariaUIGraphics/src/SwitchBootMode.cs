@@ -222,7 +222,10 @@ namespace Cytaria.UI.Graphics
                 }
 
                 // Keep backup.
-                File.Copy(currentConfig, backupConfig, true);
+                if (File.Exists(currentConfig))
+                {
+                    File.Copy(currentConfig, backupConfig, true);
+                }
                 // Replace file.
                 File.Copy(configFilePath, currentConfig, true);
 

@@ -192,8 +192,8 @@ namespace Third.Common.Application
             // 2. 起動設定ファイルの作成
             try
             {
-                // The current config is backed up before it is overwritten, so the .bak always
-                // holds the previous startup config.
+                // The current config, if there is one, is backed up before it is overwritten, so
+                // the .bak holds the previous startup config.
                 var configFile = Settings.Default.CurrentConfigFilePath;
                 var backupFile = configFile + ".bak";
 
@@ -213,7 +213,10 @@ namespace Third.Common.Application
                 }
 
                 // バックアップ.
-                File.Copy(configFile, backupFile, true);
+                if (File.Exists(configFile))
+                {
+                    File.Copy(configFile, backupFile, true);
+                }
 
                 // ファイルを上書きコピー
                 File.Copy(configFilePath, configFile, true);
