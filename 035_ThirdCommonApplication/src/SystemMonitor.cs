@@ -995,32 +995,32 @@ namespace Third.Common.Application
         /// <summary>
         /// Gets the network 1 name.
         /// </summary>
-        public static string Network1_Name => networkName[0];
+        public static string Network1_Name => networkName.ElementAtOrDefault(0);
 
         /// <summary>
         /// Gets the current rate of network 1 sent.
         /// </summary>
-        public static long Network1_BytesSent => (long)(networkBytesSent[0]?.NextValue() ?? 0);
+        public static long Network1_BytesSent => (long)(networkBytesSent.ElementAtOrDefault(0)?.NextValue() ?? 0);
 
         /// <summary>
         /// Gets the current rate of network 1 received.
         /// </summary>
-        public static long Network1_BytesReceived => (long)(networkBytesReceived[0]?.NextValue() ?? 0);
+        public static long Network1_BytesReceived => (long)(networkBytesReceived.ElementAtOrDefault(0)?.NextValue() ?? 0);
 
         /// <summary>
         /// Gets the network 2 name.
         /// </summary>
-        public static string Network2_Name => networkName[1];
+        public static string Network2_Name => networkName.ElementAtOrDefault(1);
 
         /// <summary>
         /// Gets the current rate of network 2 sent.
         /// </summary>
-        public static long Network2_BytesSent => (long)(networkBytesSent[1]?.NextValue() ?? 0);
+        public static long Network2_BytesSent => (long)(networkBytesSent.ElementAtOrDefault(1)?.NextValue() ?? 0);
 
         /// <summary>
         /// Gets the current rate of network 2 received.
         /// </summary>
-        public static long Network2_BytesReceived => (long)(networkBytesReceived[1]?.NextValue() ?? 0);
+        public static long Network2_BytesReceived => (long)(networkBytesReceived.ElementAtOrDefault(1)?.NextValue() ?? 0);
 
         #endregion
 
@@ -1206,12 +1206,13 @@ namespace Third.Common.Application
         /// </summary>
         public static async void WriteCurrentDiskInfoAsync(string path)
         {
-            // Empty, FTP and rootless paths are ignored without logging.
+            // Empty, FTP, rootless and network share paths are ignored without logging.
             if (path.IsNullOrEmpty()) return;
             if (path.IsFtpPath()) return;
 
             var root = System.IO.Path.GetPathRoot(path);
             if (root.IsNullOrEmpty()) return;
+            if (root.StartsWith(@"\\")) return;
 
             await Task.Factory.StartNew(() =>
             {
