@@ -29,8 +29,8 @@ namespace Third.Common.Application
             _cts = new CancellationTokenSource();
             _dispatcher = Task.Factory.StartNew(() =>
             {
-                // The loop ends only on cancellation. Items still queued after shutdown are never
-                // run, and their tasks never complete.
+                // The loop ends only on cancellation. Items still queued at shutdown are not
+                // run; their tasks are cancelled.
                 while (_cts.IsCancellationRequested == false)
                 {
                     try
@@ -54,6 +54,10 @@ namespace Third.Common.Application
                         // exits.
                         Third.Common.Logger.Process.Info($"{nameof(TaskDispatcher)} ({name}) is shutting down. Remain tasks ({_queue.Count})");
                     }
+                }
+                while (_queue.TryTake(out var pending))
+                {
+                    pending.Source.TrySetCanceled();
                 }
             }, TaskCreationOptions.LongRunning);
         }
