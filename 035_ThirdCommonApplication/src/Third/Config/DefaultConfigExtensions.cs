@@ -727,7 +727,7 @@ namespace Third.Config
                     Text = f,
                     Info = VideoProfile.ExtractVideoProfileString(f),
                 })
-                .Where(x => x.Info != null && commonFrameRate.ToFrameRate().Any(f => x.Info.FrameRate.IsEquivalent(f)))
+                .Where(x => x.Info != null && (commonFrameRate.ToFrameRate() ?? new Fraction[0]).Any(f => x.Info.FrameRate.IsEquivalent(f)))
                 .Select(x => new
                 {
                     Text = x.Text,
