@@ -136,10 +136,10 @@ namespace Third.Common.Application
                             mp.SetPropertyValue(@"Volume", @"C:");
                             using (var mbo = item.InvokeMethod(@"GetOverlayFiles", mp, null))
                             {
-                                if (mbo != null)
+                                if (mbo != null && mbo.Properties[@"OverlayFiles"].Value != null)
                                 {
-                                    // This cast assumes OverlayFiles is a non-null array; a null
-                                    // value would throw here.
+                                    // OverlayFiles is null when the overlay holds no files; the
+                                    // check above skips the loop then.
                                     foreach (var objFiles in (ManagementBaseObject[])mbo.Properties[@"OverlayFiles"].Value)
                                     {
                                         var file = new Overlay.File((string)objFiles.GetPropertyValue(@"FileName"), (ulong)objFiles.GetPropertyValue(@"FileSize"));
