@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
 
@@ -453,7 +454,7 @@ namespace Third.Common.Application
             // it down to about 29.97.
             Fraction GetFrameRate(string s, FieldOrder order)
             {
-                if (!double.TryParse(s, out double d))
+                if (!double.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out double d))
                 {
                     return Fraction.Zero;
                 }
