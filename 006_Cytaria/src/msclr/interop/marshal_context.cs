@@ -131,6 +131,7 @@ namespace msclr.interop
 				if (this._ip != IntPtr.Zero)
 				{
 					Marshal.FreeHGlobal(this._ip);
+					this._ip = IntPtr.Zero;
 				}
 			}
 			else

@@ -117,11 +117,12 @@ namespace Interop.Handles.interop
 
 		private void FreeString()
 		{
-			// Skips freeing when no buffer was allocated; the field is not reset after freeing, so
-			// a repeated call frees the same block again.
+			// Skips freeing when no buffer was allocated; the field is reset after freeing, so
+			// a repeated call does nothing.
 			if (_ip != IntPtr.Zero)
 			{
 				Marshal.FreeHGlobal(_ip);
+				_ip = IntPtr.Zero;
 			}
 		}
 
