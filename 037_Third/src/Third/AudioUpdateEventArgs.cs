@@ -33,7 +33,7 @@ namespace Third
 			{
 				get
 				{
-					return Array.AsReadOnly<int>(m_peeks);
+					return Array.AsReadOnly<int>(m_peeks ?? new int[0]);
 				}
 			}
 			#endregion
