@@ -239,6 +239,10 @@ namespace Third.Core
 				ClearRecorders();
 				ClearConverters();
 
+				m_playerNames.Clear();
+				m_recorderNames.Clear();
+				m_converterNames.Clear();
+
 				DeviceConfiguration.Instance.Terminate();
 
 				//	clear any circular references in the object graph;
