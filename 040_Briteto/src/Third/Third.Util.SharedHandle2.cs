@@ -9,12 +9,12 @@ namespace Third
 	{
 		private long AddRef()
 		{
-			return Interlocked.Increment(ref this.m_count);
+			return Interlocked.Increment(ref this.m_shared.Value);
 		}
 
 		private long Release()
 		{
-			long num = Interlocked.Decrement(ref this.m_count);
+			long num = Interlocked.Decrement(ref this.m_shared.Value);
 			// Only reaching exactly zero disposes the value; a count that started at 0 drops to -1
 			// and never disposes it.
 			if (num == 0L)
@@ -24,7 +24,7 @@ namespace Third
 				{
 					disposable.Dispose();
 				}
-				num = Interlocked.Exchange(ref this.m_count, 0L);
+				num = Interlocked.Exchange(ref this.m_shared.Value, 0L);
 			}
 			return num;
 		}
@@ -32,20 +32,20 @@ namespace Third
 		public SharedHandle2()
 		{
 			this.m_handle = default(T);
-			this.m_count = 0L;
+			this.m_shared = new StrongBox<long>(0L);
 		}
 
 		public SharedHandle2(T handle)
 		{
 			this.m_handle = handle;
-			this.m_count = 1L;
+			this.m_shared = new StrongBox<long>(1L);
 		}
 
 		public SharedHandle2(SharedHandle2<T> rHandle)
 		{
 			this.m_handle = rHandle.m_handle;
-			this.m_count = rHandle.m_count;
-			Interlocked.Increment(ref this.m_count);
+			this.m_shared = rHandle.m_shared;
+			Interlocked.Increment(ref this.m_shared.Value);
 		}
 
 		private void ReleaseHandle()
@@ -58,10 +58,10 @@ namespace Third
 		{
 			// Incrementing the source first keeps self-assignment from disposing the value: a
 			// count of 1 goes to 2, then Release brings it back to 1.
-			Interlocked.Increment(ref rHandle.m_count);
+			Interlocked.Increment(ref rHandle.m_shared.Value);
 			this.Release();
 			this.m_handle = rHandle.m_handle;
-			this.m_count = rHandle.m_count;
+			this.m_shared = rHandle.m_shared;
 			return this;
 		}
 
@@ -71,7 +71,7 @@ namespace Third
 			this.Release();
 			this.m_handle = handle;
 			// A raw value starts a fresh count of one.
-			this.m_count = 1L;
+			this.m_shared = new StrongBox<long>(1L);
 			return this;
 		}
 
@@ -101,6 +101,6 @@ namespace Third
 
 		private T m_handle;
 
-		private long m_count;
+		private StrongBox<long> m_shared;
 	}
 }
