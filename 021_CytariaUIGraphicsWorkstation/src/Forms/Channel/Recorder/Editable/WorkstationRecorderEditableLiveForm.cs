@@ -253,6 +253,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
 						this.textTagWrapTag.TagTextBox.Text = tmpTag;
 					}
 					m_lastTagName = tmpTag;
+					m_tagLastInputDataLoad = tmpTag;
 				}
 				catch (Exception)
 				{
@@ -801,8 +802,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
 		{
 			string tagString = textTagWrapTag.TagTextBox.Text;
 
-			// Only a tag that differs from the last one saved from this box is written to the
-			// clip.
+			// Only a tag that differs from the last one loaded or saved from this box is written
+			// to the clip.
 			if (m_tagLastInputDataLoad != tagString)
 			{
 				Cytaria.Contents.Database.Clip clip = AfxGetApp.Database.GetClip(m_recordMaterialID);

@@ -223,6 +223,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
                         this.textTagWrapTag.TagTextBox.Text = tag;
                     }
                     this.m_lastTagName = tag;
+                    this.m_tagLastInputDataLoad = tag;
                 }
                 catch (Exception)
                 {
@@ -587,7 +588,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
         private void OnTextTagWrapTagTextBox_Leave(object sender, EventArgs e)
         {
             var tagName = this.textTagWrapTag.TagTextBox.Text;
-            // Compared against the last tag written successfully, not the loaded tag. This skips
+            // Compared against the last tag loaded or written successfully. This skips
             // writes when the operator leaves without changing anything.
             if (this.m_tagLastInputDataLoad != tagName)
             {
@@ -813,6 +814,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
         /// <param name="disposing">マネージ リソースを破棄する場合は true</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                ClipBuilder.Instance.Updated -= this.OnClipBuilder_Updated;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -294,6 +294,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
                         textTagWrapTag.TagTextBox.Text = tagname;
                     }
                     m_lastTagName = tagname;
+                    m_tagLastInputDataLoad = tagname;
                 }
                 catch (Exception)
                 {
@@ -1080,7 +1081,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
         private void OnTextTagWrapTagTextBox_Leave(object sender, EventArgs e)
         {
             string newTagText = textTagWrapTag.TagTextBox.Text;
-            // The tag is written only when the text differs from the last tag this panel wrote.
+            // The tag is written only when the text differs from the last tag this panel loaded or
+            // wrote.
             if (m_tagLastInputDataLoad != newTagText)
             {
                 Clip clip = AfxGetApp.Database.GetClip(m_recordMaterialID);
