@@ -402,6 +402,66 @@ namespace Cytaria.Tests.Workstation
             });
         }
 
+        /// <summary>
+        /// A double click on a row of the bin's list is left to the list's own load into the
+        /// current player when the mouse profile binds no double click.
+        /// </summary>
+        [Fact]
+        public void ABinListDoubleClickWithNoMouseCommandIsLeftToTheLoad()
+        {
+            var table = typeof(AfxGetApp.KeyAndMouse).GetProperty("MouseCustom_Contentslist");
+            var saved = table.GetValue(null);
+            _channels.OnUi(() =>
+            {
+                using (var form = new WorkstationAppForm())
+                {
+                    form.Show();
+                    const BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                    var detail = form.FormBinMain.FormBinDetail;
+                    var grid = (DataGridView)typeof(WorkstationContentsBinDetailForm).GetField("dataGridDetailListCtrl", flags).GetValue(detail);
+                    try
+                    {
+                        table.SetValue(null, new Cytaria.UI.Graphics.Customize.Mouse.MouseCustomInfo(AfxGetApp.KeyAndMouse.TARGET_CONTENTSLIST));
+                        var doubleClick = new DataGridViewCellMouseEventArgs(0, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+                        Assert.False((bool)typeof(WorkstationContentsBinDetailForm).GetMethod("CallFuncMouseCustomize", flags).Invoke(detail, new object[] { grid, doubleClick }));
+                    }
+                    finally
+                    {
+                        table.SetValue(null, saved);
+                    }
+                    form.Close();
+                }
+            });
+        }
+
+        /// <summary>
+        /// The remote recorder's edit area writes a tag the operator cleared back to the clip it
+        /// loaded, so the clip loses its old tag.
+        /// </summary>
+        [Fact]
+        public void TheRemoteEditAreaClearsTheTagOfItsClip()
+        {
+            var clip = RecordClip("ws-tag-cleared");
+            Assert.True(clip.Tag("news"));
+            _channels.OnUi(() =>
+            {
+                using (var form = new WorkstationAppForm())
+                {
+                    form.Show();
+                    using (var remote = new WorkstationRecorderEditableRemoteForm(form.FormMain.GetRecorderForm(ChannelType.R1)))
+                    {
+                        const BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                        var tag = (CynodorTagTextBoxWrapCtrl)typeof(WorkstationRecorderEditableRemoteForm).GetField("textTagWrapTag", flags).GetValue(remote);
+                        remote.UpdateEditFormFromMaterial(clip.MaterialID);
+                        tag.TagTextBox.Text = "";
+                        typeof(WorkstationRecorderEditableRemoteForm).GetMethod("OnTextTagWrapTagTextBox_Leave", flags).Invoke(remote, new object[] { tag.TagTextBox, EventArgs.Empty });
+                    }
+                    form.Close();
+                }
+            });
+            Assert.Equal("", clip.Tag());
+        }
+
         // As the channel tests record: returned once the post-record work has run.
         private Cytaria.Contents.Database.Clip RecordClip(string name) => new Cytaria.Tests.UI.ChannelTests(_channels).RecordClip(name, 10);
     }
