@@ -174,6 +174,16 @@ namespace Cytaria.Tests.Workstation
             }
         }
 
+        /// <summary>
+        /// An external bin on a network share has no drive letter: the file-system check of its
+        /// folder is skipped instead of throwing out of the recording dialog's OK.
+        /// </summary>
+        [Fact]
+        public void ABinFolderOnANetworkShareIsNotCheckedForItsDrive()
+        {
+            Assert.Null(Record.Exception(() => Cytaria.UI.Graphics.Workstation.Forms.Tool.Logic.CheckBinFolderPath(@"\\server\share\Media")));
+        }
+
         [Fact]
         public void LinksDotsAndInputDialogReachTheirActions()
         {
