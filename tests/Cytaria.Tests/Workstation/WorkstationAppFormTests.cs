@@ -164,6 +164,41 @@ namespace Cytaria.Tests.Workstation
         }
 
         /// <summary>
+        /// A start timecode typed on R1's Other page, then R1's input format changed while the
+        /// dialog is open: the page still counts as changed, so OK saves the typed timecode.
+        /// </summary>
+        [Fact]
+        public void AStartTimecodeTypedBeforeTheInputFormatChangesIsSaved()
+        {
+            _channels.OnUi(() =>
+            {
+                var format = Third.Config.General.IOMode.IOTerminal.IsUhdCapture ? Third.Config.R1.Video.InputFormatUHD.Item : Third.Config.R1.Video.InputFormat.Item;
+                var savedFormat = format.Value;
+                var savedStart = Third.Config.R1.Timecode.StartTime.Value;
+                try
+                {
+                    using (var config = new ConfigurationForm())
+                    {
+                        config.Show();
+                        var other = ((Dictionary<ChannelType, RecorderOtherForm>)typeof(ConfigurationForm).GetField("_dicFormRecorderOther", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(config))[ChannelType.R1];
+                        ((CynodorTimeCodeCtrl)other.Controls.Find("tbStartTimecode", true)[0]).UpdateText = "01:00:00:00";
+                        var typed = other.GetStartTime();
+                        Assert.NotEqual(savedStart, typed);
+                        format.Value = format.Candidates.First(x => x != savedFormat);
+                        Assert.True(other.IsDirty());
+                        typeof(ConfigurationForm).GetMethod("buttonOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(config, new object[] { null, EventArgs.Empty });
+                        Assert.Equal(typed, Third.Config.R1.Timecode.StartTime.Value);
+                    }
+                }
+                finally
+                {
+                    format.Value = savedFormat;
+                    Third.Config.R1.Timecode.StartTime.SetValue(savedStart);
+                }
+            });
+        }
+
+        /// <summary>
         /// The keyboard screen opens with the commands of its first page listed.
         /// </summary>
         [Fact]
