@@ -1,5 +1,8 @@
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
 using Cytaria.NetshUtil;
 using Third.Common;
 using Third.Common.Application;
@@ -47,6 +50,22 @@ namespace Cytaria.Tests.Application
             Assert.Equal(VideoScalingMethod.Cropping, scaling);
             Assert.All(profiles, p => Assert.Equal(FieldOrder.Progressive, p.FieldOrder));
         }
+
+        [Fact]
+        public void RateIsReadUnderACultureWithDecimalComma()
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.True(VideoProfile.TryParse("1920x1080 59.94i", out var profiles));
+                Assert.NotEmpty(profiles);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
     }
 
     public class PathAndDriveTests
@@ -74,6 +93,29 @@ namespace Cytaria.Tests.Application
             // Each call probes the drives again (with a time limit), so the lists are checked by rule.
             Assert.All(DriveList.ExportableDrives, d => Assert.DoesNotContain(d.Name[0], "CDV"));
             Assert.All(DriveList.SnfsDrives, d => Assert.Matches("^(SNFS|cvfs|default|gvfs.*)$", d.DriveFormat));
+        }
+    }
+
+    public class TaskDispatcherTests
+    {
+        [Fact]
+        public void ShutdownCancelsTheActionsStillQueued()
+        {
+            var dispatcher = new TaskDispatcher(nameof(TaskDispatcherTests));
+            var running = new ManualResetEventSlim();
+            var release = new ManualResetEventSlim();
+            var first = dispatcher.Add(() => { running.Set(); release.Wait(); return 1; });
+            Assert.True(running.Wait(10000));
+            var queued = dispatcher.Add(() => 2);
+
+            var shutdown = dispatcher.Shutdown();
+            release.Set();
+
+            Assert.True(shutdown.Wait(10000));
+            Assert.Equal(1, first.Result);
+            // The queued action is not run, and a caller waiting for it is not left hanging.
+            Assert.Same(queued, Task.WhenAny(queued, Task.Delay(10000)).Result);
+            Assert.True(queued.IsCanceled);
         }
     }
 
