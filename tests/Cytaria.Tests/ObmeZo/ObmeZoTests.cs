@@ -281,6 +281,38 @@ namespace Cytaria.Tests.ObmeZoControls
     }
 
     [Collection("WinForms")]
+    public class ScrubberBarTests
+    {
+        private class Bar : CynodorScrubberBarCtrl
+        {
+            public void Press(int x) => OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, x, Height / 2, 0));
+            public void Release(int x) => OnMouseUp(new MouseEventArgs(MouseButtons.Left, 1, x, Height / 2, 0));
+        }
+
+        /// <summary>
+        /// A click on the variable-speed slider (-200..+200, -2x to +2x) gives the value under the
+        /// cursor, not 0 (stop) wherever it lands.
+        /// </summary>
+        [Fact]
+        public void AClickOnASliderWithANegativeMinimumGivesTheValueUnderTheCursor()
+        {
+            Ui.Run(() =>
+            {
+                using (var bar = new Bar { Width = 348, Minimum = -200, Maximum = 200 })
+                {
+                    bar.Value = 0;
+                    bar.Press(bar.ValueToClientPos(200));
+                    bar.Release(bar.ValueToClientPos(200));
+                    Assert.Equal(200, bar.Value);
+                    bar.Press(bar.ValueToClientPos(-200));
+                    bar.Release(bar.ValueToClientPos(-200));
+                    Assert.Equal(-200, bar.Value);
+                }
+            });
+        }
+    }
+
+    [Collection("WinForms")]
     public class ControlsFormTests
     {
         [Fact]
