@@ -127,6 +127,32 @@ namespace Cytaria.Tests.ObmeZoControls
                 Assert.Equal("00:00:12.34", ctrl.GetTimeCodeCharText("00:00:12:34", out _, out _, out _, out _, out _));
             });
         }
+
+        private class Entry : CynodorTimeCodeCtrl
+        {
+            public void Type(char c) => OnChar(new KeyPressEventArgs(c));
+            public void Press(Keys key) => OnKeyDown(new KeyEventArgs(key));
+        }
+
+        /// <summary>
+        /// Escape after typing into an empty time code (an unset mark) leaves it empty, not
+        /// 00:00:00:00.
+        /// </summary>
+        [Fact]
+        public void EscapeAfterTypingIntoAnEmptyTimeCodeLeavesItEmpty()
+        {
+            Ui.Run(() =>
+            {
+                var ctrl = new Entry { FrameRate = Ntsc, DropFrame = false };
+                ctrl.UpdateText = "";
+                Assert.True(ctrl.IsNullTimeCode);
+                string empty = ctrl.Text;
+                ctrl.Type('1');
+                ctrl.Press(Keys.Escape);
+                Assert.Equal(empty, ctrl.Text);
+                Assert.True(ctrl.IsNullTimeCode);
+            });
+        }
     }
 
     [Collection("WinForms")]
