@@ -70,5 +70,21 @@ namespace Cytaria.Tests.Programs
             Assert.Equal("0,3010", cmds[0].ExitCodeSuccess);
             Assert.Equal(528040, cmds[1].DotNetFxRelease);
         }
+
+        /// <summary>A silent run in a folder holding no update ends by itself.</summary>
+        [Fact]
+        public void SilentRunWithNothingToUpdateEnds()
+        {
+            var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SysaTix.exe");
+            using (var updater = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" /silent") { WorkingDirectory = dir, UseShellExecute = false }))
+            {
+                var exited = updater.WaitForExit(60000);
+                if (!exited)
+                    updater.Kill();
+                Assert.True(exited, "the silent updater did not end");
+            }
+            Directory.Delete(dir, true);
+        }
     }
 }
