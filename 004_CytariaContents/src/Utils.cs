@@ -290,9 +290,8 @@ namespace Cytaria.Contents.Tools
             // Separators are unified first so that forward slashes also split into levels.
             path = Utils.UnifiedPathSeparator(path);
 
-            string p = Path.GetPathRoot(path);
-            if (string.IsNullOrEmpty(p) || p.Contains(":")) { p = string.Empty; }
-            string[] paths = path.Substring(p.Length).Split('\\');
+            string[] paths = path.Split('\\');
+            string p = string.Empty;
             foreach (string d in paths)
             {
                 p = Path.Combine(p, d.EndsWith(":") ? d + "\\" : d);
@@ -831,7 +830,6 @@ namespace Cytaria.Contents.Tools
                     try
                     {
                         DeleteDirectory(path);
-                        if (Directory.Exists(path)) { throw new IOException(path); }
                     }
                     catch (Exception e)
                     {

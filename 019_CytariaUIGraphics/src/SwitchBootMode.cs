@@ -222,10 +222,7 @@ namespace Cytaria.UI.Graphics
                 }
 
                 // Keep backup.
-                if (File.Exists(currentConfig))
-                {
-                    File.Copy(currentConfig, backupConfig, true);
-                }
+                File.Copy(currentConfig, backupConfig, true);
                 // Replace file.
                 File.Copy(configFilePath, currentConfig, true);
 

@@ -662,15 +662,15 @@ namespace Cytaria.UI.Internal
         public static float DiskQueueWrite { get { return (diskQueueWrite != null) ? diskQueueWrite.NextValue() : 0; } }
 
         /// <summary>
-        /// The first segment up to a space or '[' is used as a short adapter name; a missing
-        /// network instance reads as no name and 0.
+        /// The first segment up to a space or '[' is used as a short adapter name; fewer than two
+        /// network instances makes index 1 throw.
         /// </summary>
-        public static string Network1_Name { get { var n = networkName.ElementAtOrDefault(0); return (n == null) ? null : n.Split(new[] { ' ', '[' }).FirstOrDefault(); } }
-        public static long Network1_BytesSent { get { return (networkBytesSent.ElementAtOrDefault(0) != null) ? (long)networkBytesSent[0].NextValue() : 0; } }
-        public static long Network1_BytesReceived { get { return (networkBytesReceived.ElementAtOrDefault(0) != null) ? (long)networkBytesReceived[0].NextValue() : 0; } }
-        public static string Network2_Name { get { var n = networkName.ElementAtOrDefault(1); return (n == null) ? null : n.Split(new[] { ' ', '[' }).FirstOrDefault(); } }
-        public static long Network2_BytesSent { get { return (networkBytesSent.ElementAtOrDefault(1) != null) ? (long)networkBytesSent[1].NextValue() : 0; } }
-        public static long Network2_BytesReceived { get { return (networkBytesReceived.ElementAtOrDefault(1) != null) ? (long)networkBytesReceived[1].NextValue() : 0; } }
+        public static string Network1_Name { get { var n = networkName[0]; return (n == null) ? null : n.Split(new[] { ' ', '[' }).FirstOrDefault(); } }
+        public static long Network1_BytesSent { get { return (networkBytesSent[0] != null) ? (long)networkBytesSent[0].NextValue() : 0; } }
+        public static long Network1_BytesReceived { get { return (networkBytesReceived[0] != null) ? (long)networkBytesReceived[0].NextValue() : 0; } }
+        public static string Network2_Name { get { var n = networkName[1]; return (n == null) ? null : n.Split(new[] { ' ', '[' }).FirstOrDefault(); } }
+        public static long Network2_BytesSent { get { return (networkBytesSent[1] != null) ? (long)networkBytesSent[1].NextValue() : 0; } }
+        public static long Network2_BytesReceived { get { return (networkBytesReceived[1] != null) ? (long)networkBytesReceived[1].NextValue() : 0; } }
 
         public static long VirtualMemorySize64 { get { return process.VirtualMemorySize64; } }
         public static long PeakVirtualMemorySize64 { get { return process.PeakVirtualMemorySize64; } }

@@ -152,7 +152,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             int rowNo = -1;
             // A single key char parses only as a digit, so keys 0 to 9 select the row with that
             // index, e.g. '3' selects Rows[3].
-            if (int.TryParse(e.KeyChar.ToString(), out rowNo) && rowNo < this.dataGridView.Rows.Count)
+            if (int.TryParse(e.KeyChar.ToString(), out rowNo))
             {
                 this.dataGridView.ClearSelection();
                 this.dataGridView.Rows[rowNo].Selected = true;
@@ -183,7 +183,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                     }
                 }
 
-                string comment = selectedRow.Cells[1].Value as string ?? string.Empty;
+                string comment = selectedRow.Cells[1].Value as string;
                 // Row 0 is fixed, so its comment is shown but cannot be edited.
                 this.textWrapComment.Enabled = (selectedRow.Index != 0);
                 this.textWrapComment.TextBox.Text = comment;

@@ -162,7 +162,6 @@ namespace msclr {
                 // A zero handle from a null source string is not passed to FreeHGlobal.
                 if (_ip != IntPtr.Zero) {
                     Marshal.FreeHGlobal(_ip);
-                    _ip = IntPtr.Zero;
                 }
             }
 
