@@ -1,6 +1,0 @@
-using Third.Common;
-using Cytaria.Contents.Database;
-
-namespace Cytaria.Contents.Database
-{
-}

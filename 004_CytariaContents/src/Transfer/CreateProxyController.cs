@@ -1,5 +1,0 @@
-using Third.Common;
-
-namespace Cytaria.Contents.Transfer
-{
-}

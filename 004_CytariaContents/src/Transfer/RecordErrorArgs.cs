@@ -1,6 +1,0 @@
-using Cytaria.Contents.Common;
-using Third.Config;
-
-namespace Cytaria.Contents.Transfer
-{
-}

@@ -1,5 +1,0 @@
-using Third.Config;
-
-namespace Cytaria.Contents.Transfer
-{
-}
