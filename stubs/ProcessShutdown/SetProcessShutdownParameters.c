@@ -4,7 +4,7 @@
  * (level 0x3ff) and without the retry dialog (SHUTDOWN_NORETRY) when the session ends. Linux
  * has no shutdown order of processes to set: this keeps the level and flags of the process as
  * Windows does, refusing what Windows refuses (a level outside 0x000-0x4ff, an unknown flag).
- * Built as libProcessShutdown.so by 031_Cytaria/Cytaria.csproj; Cytaria.Library.dll.config maps
+ * Built as libProcessShutdown.so by Cytaria/Cytaria.csproj; Cytaria.Library.dll.config maps
  * only this entry of kernel32 to it.
  */
 #include <errno.h>
