@@ -51,7 +51,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
 		/// Applies the same start channel to the on-screen meters and then to the front-panel
 		/// display, both for this player's _channel, so the two views stay in step.
 		/// </summary>
-		private void oc(int audioChannel)
+		private void SetAudioMeterStartChannel(int audioChannel)
 		{
 			m_parentMainForm.AppForm.SetDisplayStartChannel(_channel, audioChannel);
 			m_parentMainForm.AppForm.SetFPDisplayStartChannel(_channel, audioChannel);

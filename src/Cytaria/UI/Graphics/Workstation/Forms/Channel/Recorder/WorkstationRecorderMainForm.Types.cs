@@ -53,7 +53,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder
         /// front panel, so the two show the same channel group. With no recorder device bound,
         /// nothing changes.
         /// </summary>
-        private void pb(int audioChannel)
+        private void SetAudioMeterStartChannel(int audioChannel)
         {
             if (RecorderDev != null)
             {
