@@ -146,7 +146,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
             // for.
             var formats = RecordInputInfo.GetCapturableFileFormats(ChannelType.R1, videoFormat);
 
-            bool bnd<T>() where T : struct
+            bool MatchesCodec<T>() where T : struct
             {
                 var convert = typeof(EnumExtensions).GetMethod("ToAlias");
                 // A value matches only if its ToAlias text equals src and some capturable format's
@@ -156,7 +156,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
             }
 
             // A codec entry stays visible if it matches in any of the four codec enums.
-            return bnd<CodecXdcam>() || bnd<RecordCodecDnxhd>() || bnd<CodecProRes>() || bnd<CodecXavc>();
+            return MatchesCodec<CodecXdcam>() || MatchesCodec<RecordCodecDnxhd>() || MatchesCodec<CodecProRes>() || MatchesCodec<CodecXavc>();
         }
 
 
