@@ -204,10 +204,10 @@ namespace Cytaria.UI.Graphics.Workstation {
                                 if (!changed.TryGetValue(dev.Name, out var device))
                                     continue;
                                 foreach (var ch in dev.Channels) {
-                                    if (!device.TryGetValue(ch.Name, out var chignfo))
+                                    if (!device.TryGetValue(ch.Name, out var channelInfo))
                                         continue;
-                                    ch.PlayerRecorder = chignfo.type;
-                                    ch.AudioChannel = chignfo.number;
+                                    ch.PlayerRecorder = channelInfo.type;
+                                    ch.AudioChannel = channelInfo.number;
                                 }
                             }
                         }

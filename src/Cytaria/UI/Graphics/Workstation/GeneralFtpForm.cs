@@ -223,7 +223,7 @@ namespace Cytaria.UI.Graphics.Workstation
 			numFtpRateLimitKbps.Enabled = (labelRateUnit.Enabled = checkFTPTransferLimit.Checked);
 		}
 
-		private void OnToggleFtpStartCheckedChanging(object sernder, CancelEventArgs e)
+		private void OnToggleFtpStartCheckedChanging(object sender, CancelEventArgs e)
 		{
 			// When the server already runs, the toggle is allowed to change without starting it
 			// again.

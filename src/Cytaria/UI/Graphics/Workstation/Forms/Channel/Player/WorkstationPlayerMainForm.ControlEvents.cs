@@ -250,9 +250,9 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
         {
             DelaySeek(tc, org);
         }
-        private void Seek(TimeCode tc, int enentInde)
+        private void Seek(TimeCode tc, int eventIndex)
         {
-            DelaySeek(tc, eventIndex:enentInde);
+            DelaySeek(tc, eventIndex:eventIndex);
         }
         /// <summary>
         /// Delay Seek
