@@ -158,7 +158,7 @@ namespace Cytaria.UI.Graphics.Workstation
     }
     private void ComboVdcpRemoteTransport_SelectValueChanged(object sender, EventArgs e)
     {
-      var value = (object)comboVdcpRemoteTransport.SelectedValue;
+      var value = comboVdcpRemoteTransport.SelectedValue;
       // The port controls are enabled only for TCP or Serial; any other or empty selection
       // disables them.
       var hasPortNumber = (value is VdcpRemoteTransport) && (((VdcpRemoteTransport)value == VdcpRemoteTransport.TcpIp) || ((VdcpRemoteTransport)value == VdcpRemoteTransport.Rs422));

@@ -160,11 +160,10 @@ namespace Cytaria.UI.Graphics.Workstation
 		/// </summary>
 		private void UpdateLayout( bool bInit )
 		{
-			var c = (Control)this;
 			if ( bInit )
 			{
 				layouts.Clear( );
-				GuiLayoutHelper.SaveLayout( c, ref layouts, terminalAssignmentIndicator.Controls.Cast<Control>( ).ToList( ) );
+				GuiLayoutHelper.SaveLayout( this, ref layouts, terminalAssignmentIndicator.Controls.Cast<Control>( ).ToList( ) );
 			}
 
 			if ( layouts.Count == 0 )
@@ -178,13 +177,13 @@ namespace Cytaria.UI.Graphics.Workstation
 			{
 				if ( Is12G )
 				{
-                    GuiLayoutHelper.RemoveControls( c, new List<Control> { lbSDILevel, comboSDILevel } );
+                    GuiLayoutHelper.RemoveControls( this, new List<Control> { lbSDILevel, comboSDILevel } );
                 }
 			}
 			else
 			{
                 // Without UHD playout, quad link does not apply.
-                GuiLayoutHelper.RemoveControls( c, new List<Control> { lbSDIQuadLink, comboSDIQuadLink } );
+                GuiLayoutHelper.RemoveControls( this, new List<Control> { lbSDIQuadLink, comboSDIQuadLink } );
 			}
 		}
 
@@ -194,8 +193,7 @@ namespace Cytaria.UI.Graphics.Workstation
 		/// </summary>
 		private void UpdateVideoFormat( Item item )
 		{
-			var tmpVal = InitVideoFormatList( item );
-			item.Value = tmpVal;
+			item.Value = InitVideoFormatList( item );
 			Controller.Instance.Save( );
 		}
 

@@ -679,7 +679,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 
 				List<int> eventIndexes = new List<int>(e.FromIndexes);
 				int eventIndexSelectedCount = eventIndexes.Count;
-				int eventIndexMax = (int)playlistList.Count;
+				int eventIndexMax = playlistList.Count;
 
 				int toEventIndex = e.ToIndex;
 				int eventIndexMaxOffset = toEventIndex;
