@@ -536,7 +536,7 @@ namespace Cytaria.UI.Graphics.Workstation
         }
         // A playlist may hold at most 999 events; for example 995 existing events plus 5 new items
         // reaches 1000 and is refused with a message. A missing playlist counts as zero events.
-        if ((nowEventCount + count) >= 1000)
+        if ((nowEventCount + count) >= DefineData.PLAYLIST_EVENT_MAX)
         {
           string msg = Cytaria.Resource.Workstation.Resources.Str_Playlist_MaxOver_Message;
           string caption = Cytaria.Resource.Workstation.Resources.Str_Playlist_MaxOver_Caption;

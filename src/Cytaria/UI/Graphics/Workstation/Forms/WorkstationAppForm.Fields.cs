@@ -413,7 +413,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
                 }
                 // This registers 100 load items numbered 00 to 99, which is zero-based unlike the
                 // cue-up items below that run 001 to 100.
-                for (int i = 0; i < 100; i++)
+                for (int i = 0; i < MAX_SHORTCUT_COUNT; i++)
                 {
                     string funcName = string.Format(funcName_Format, i);
                     // The item number fills {0} and the channel fills {1}. The selected-channel
@@ -438,7 +438,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
                 string strChannel = ch.ToString();
                 // i runs 1 to 100 and {i:d3} gives "001" to "100", which meets the regex's minimum
                 // of three digits.
-                for (int i = 1; i <= 100; i++)
+                for (int i = 1; i <= MAX_SHORTCUT_COUNT; i++)
                 {
                     // The fixed-channel texts are built first and kept for P1-P3. The Unknown case
                     // overwrites them with selected-channel texts that take no channel name.
@@ -481,7 +481,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
 
                 // The Pause block mirrors the plain block. Its names insert "Pause" right after
                 // "EventCueup", which is the position the regex's Action group expects.
-                for (int i = 1; i <= 100; i++)
+                for (int i = 1; i <= MAX_SHORTCUT_COUNT; i++)
                 {
                     string funcDesc =
                         string.Format(Cytaria.Resource.Workstation.Resources.Str_KS_Gen_PxCh_EventCueupPause_Item, i, strChannel);
@@ -520,7 +520,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
                 }
 
                 // The Play block follows the same pattern with "Play" as the Action part.
-                for (int i = 1; i <= 100; i++)
+                for (int i = 1; i <= MAX_SHORTCUT_COUNT; i++)
                 {
                     string funcDesc =
                         string.Format(Cytaria.Resource.Workstation.Resources.Str_KS_Gen_PxCh_EventCueupPlay_Item, i, strChannel);
@@ -678,7 +678,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms
                 // Items run 1 to 100. "{0:d3}" puts the number before any Pause/Play suffix, e.g.
                 // "KS_Gen_P1Ch_MarkerCueup_042Play". These names contain MarkerCueup, so the
                 // EventCueup regex above does not match them.
-                for (int i = 1; i <= 100; i++)
+                for (int i = 1; i <= MAX_SHORTCUT_COUNT; i++)
                 {
                     string funcName = string.Format(item.funcBaseName, i);
                     string funcDesc = string.Format(item.descBase, i, channelName);

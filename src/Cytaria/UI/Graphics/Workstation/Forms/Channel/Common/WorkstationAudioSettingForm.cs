@@ -676,7 +676,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Common
                 // Example: the third meter on the Ch. 9-16 page gives ch 2 + 8 = 10. The result is
                 // only written back when it falls in 0-15.
                 var index = ch + displayStartChannel;
-                if (index >= 0 && index < 16) {
+                if (index >= 0 && index < AfxGetApp.Config.AudioSettingItem.AUDIO_CHANNEL_NUM) {
                     AudioConfigItem.GainValues[index] = _levelMeters[ch].GetAudioGainByTrackBar();
                     AfxGetApp.Config.SaveAudioGain(AudioConfigItem);
                 }
