@@ -1182,10 +1182,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
                 bool listRefreshing = false;
                 AfxGetApp.StatusBar.ProgressBar_SetValue(1, 0, 3, listRefreshing);
                 AfxGetApp.StatusBar.ProgressBar_SetValue(2, 0, 3, listRefreshing);
-                TemporaryForBrowseChangeFolder temporarySearchResultGetList = Tag as TemporaryForBrowseChangeFolder;
-                if (temporarySearchResultGetList != null && temporarySearchResultGetList.Temporary.Temporary != null && temporarySearchResultGetList.Temporary.Temporary.IsValid)
+                TemporaryForBrowseChangeFolder browseChangeFolder = Tag as TemporaryForBrowseChangeFolder;
+                if (browseChangeFolder != null && browseChangeFolder.Temporary.Temporary != null && browseChangeFolder.Temporary.Temporary.IsValid)
                 {
-                    m_temporaryContents = temporarySearchResultGetList.Temporary.Temporary;
+                    m_temporaryContents = browseChangeFolder.Temporary.Temporary;
                     if (m_temporaryContents != null)
                     {
                         CurrentBin = m_temporaryContents.BinHelper;
@@ -1197,18 +1197,18 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin
 
                         // The cached clip list is used unless the request or the temporary
                         // contents asks for a refresh.
-                        if (!temporarySearchResultGetList.Refresh && !temporarySearchResultGetList.Temporary.NeedsToRefresh)
+                        if (!browseChangeFolder.Refresh && !browseChangeFolder.Temporary.NeedsToRefresh)
                         {
-                            MaterialList = AfxGetApp.Database.SortMaterialList(m_temporaryContents.GetClipHelperList(ConvertFolderType(temporarySearchResultGetList.FolderType, m_temporaryContents)).ToList(), sortCondition);
+                            MaterialList = AfxGetApp.Database.SortMaterialList(m_temporaryContents.GetClipHelperList(ConvertFolderType(browseChangeFolder.FolderType, m_temporaryContents)).ToList(), sortCondition);
                         }
                         else
                         {
                             MaterialList =
-                                AfxGetApp.Database.SortMaterialList(m_temporaryContents.Refresh(ConvertFolderType(temporarySearchResultGetList.FolderType, m_temporaryContents)).ToList(), sortCondition);
+                                AfxGetApp.Database.SortMaterialList(m_temporaryContents.Refresh(ConvertFolderType(browseChangeFolder.FolderType, m_temporaryContents)).ToList(), sortCondition);
                             // Both refresh flags are cleared only after a successful reload, so
                             // the next change of folder uses the cache.
-                            temporarySearchResultGetList.Temporary.NeedsToRefresh = false;
-                            temporarySearchResultGetList.Refresh = false;
+                            browseChangeFolder.Temporary.NeedsToRefresh = false;
+                            browseChangeFolder.Refresh = false;
                         }
 
                         m_title = m_temporaryContents.BinHelper.FolderName;
