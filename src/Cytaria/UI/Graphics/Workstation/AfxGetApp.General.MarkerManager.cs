@@ -42,8 +42,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 /// ****************************************************************************************<P></P>
                 public  ApplicationItem GetApplicationItem()
                 {
-                    ApplicationItem item = GetFileVersionInfo(GetFullName());
-                    return item;
+                    return GetFileVersionInfo(GetFullName());
                 }
 
                 /// <summary>

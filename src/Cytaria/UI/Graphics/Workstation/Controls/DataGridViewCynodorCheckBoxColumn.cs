@@ -18,8 +18,7 @@ namespace Cytaria.UI.Graphics.Workstation.Controls
 
 		public override object Clone()
 		{
-			DataGridViewCynodorCheckBoxColumn gvtc = (DataGridViewCynodorCheckBoxColumn)base.Clone();
-			return gvtc;
+			return (DataGridViewCynodorCheckBoxColumn)base.Clone();
 		}
 
 		/// <summary>

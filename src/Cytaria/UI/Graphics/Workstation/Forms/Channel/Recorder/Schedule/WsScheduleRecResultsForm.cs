@@ -272,8 +272,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
 		private bool AddScheduleResultToGUIList(RecScheduleResult result)
 		{
 			// Passing -1 always appends at the end of the list.
-			bool result2 = this.AddScheduleItemToGUIList(result, -1);
-			return result2;
+			return this.AddScheduleItemToGUIList(result, -1);
 		}
 
 		/// <summary>
