@@ -667,7 +667,7 @@ namespace Cytaria.Log
 		/// </summary>
 		/// <param name="writeInfo">出力情報</param>
 		protected override void WriteLine(Logger.WriteInfo writeInfo) {
-			bool	flg = false;
+			bool	rotate = false;
 
 			// ファイルサイズで指定されている場合
 			if (_swRotate.ElapsedMilliseconds >= Interval) {
@@ -680,7 +680,7 @@ namespace Cytaria.Log
 					// A Size of 0 means no size was configured, so size-based rotation is off.
 					if (thisSize > 0) {
 						if (thisSize <= fi.Length) {
-							flg = true;
+							rotate = true;
 						}
 					}
 				}
@@ -697,11 +697,11 @@ namespace Cytaria.Log
 								- new System.TimeSpan(dt.Ticks%_rotateSpan.Ticks)
 								; 
 
-				flg = true;
+				rotate = true;
 			}
 
 			// ローテート実行
-			if (flg) {
+			if (rotate) {
 				RotateFile();
 			}
 

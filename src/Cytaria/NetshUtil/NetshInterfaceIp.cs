@@ -628,8 +628,8 @@ namespace Cytaria.NetshUtil
                 // Host part of the address. With mask 0xFFFFFF00 and address ...0A it is 0x0A;
                 // 0x00 would be the network address and 0xFF the broadcast address, and both are
                 // rejected.
-                uint tmp = ((~maskInt) & addrInt);
-                if (tmp == 0 || tmp == ~maskInt)
+                uint hostPart = ((~maskInt) & addrInt);
+                if (hostPart == 0 || hostPart == ~maskInt)
                 {
                     // should not be the same
                     return false;

@@ -1069,7 +1069,7 @@ namespace Third.Common.Application
             }
         }
 
-        private static int _temp;
+        private static int _temperature;
 
         public static int Temperature
         {
@@ -1079,7 +1079,7 @@ namespace Third.Common.Application
                 {
                     // Once the reading has become -1, later calls return -1 without querying WMI
                     // again.
-                    if (_temp >= 0)
+                    if (_temperature >= 0)
                     {
                         var c = new ManagementClass(
                             @"Root\WMI",
@@ -1098,7 +1098,7 @@ namespace Third.Common.Application
                                 {
                                     // Byte 5 of the temperature record is taken as the current
                                     // temperature in degrees.
-                                    _temp = values[i + 5];
+                                    _temperature = values[i + 5];
                                     break;
                                 }
                             }
@@ -1110,12 +1110,12 @@ namespace Third.Common.Application
                 }
 
                 // A reading of 0, or no temperature record at all, becomes -1 and stays -1.
-                if (_temp == 0)
+                if (_temperature == 0)
                 {
-                    _temp = -1;
+                    _temperature = -1;
                 }
 
-                return _temp;
+                return _temperature;
             }
         }
 
