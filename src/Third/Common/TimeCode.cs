@@ -89,10 +89,10 @@ namespace Third.Common
             {
                 uint mask = (Is50Hz ? 0x8000_0000u : 0x0000_8000u);
                 // tens
-                uint qhrt = value / 10;
+                uint tens = value / 10;
                 // The mask keeps the other fields and the field bit for the current rate, but
                 // clears bit 30 and the field bit of the other rate.
-                m_code = ((m_code & (mask | 0x007f_7f7fu)) | ((value - qhrt * 10) << 24)) | (qhrt << 28);
+                m_code = ((m_code & (mask | 0x007f_7f7fu)) | ((value - tens * 10) << 24)) | (tens << 28);
             }
         }
 
@@ -110,8 +110,8 @@ namespace Third.Common
             {
                 uint mask = (Is50Hz ? 0x8000_0000u : 0x0000_8000u);
                 // tens
-                uint qmin = value / 10;
-                m_code = ((m_code & (mask | 0x3f00_7f7fu)) | ((value - qmin * 10) << 16)) | (qmin << 20);
+                uint tens = value / 10;
+                m_code = ((m_code & (mask | 0x3f00_7f7fu)) | ((value - tens * 10) << 16)) | (tens << 20);
             }
         }
 
@@ -129,10 +129,10 @@ namespace Third.Common
             {
                 uint mask = (Is50Hz ? 0x8000_0000u : 0x0000_8000u);
                 // tens
-                uint qsec = value / 10;
-                var wk = value - qsec * 10;
+                uint tens = value / 10;
+                var wk = value - tens * 10;
 
-                m_code = ((m_code & (mask | 0x3f7f_007fu)) | (wk << 8) | (qsec << 12));
+                m_code = ((m_code & (mask | 0x3f7f_007fu)) | (wk << 8) | (tens << 12));
             }
         }
 
@@ -150,11 +150,11 @@ namespace Third.Common
             {
                 uint mask = (Is50Hz ? 0x8000_0000u : 0x0000_8000u);
                 // tens
-                uint qframes = value / 10;
+                uint tens = value / 10;
 
                 // 0x40 keeps the drop flag; bit 7 and the top bit of frames tens are cleared
                 // before the new value goes in.
-                m_code = ((m_code & (mask | 0x3f7f_7f40u)) | ((value - qframes * 10)) | (qframes << 4));
+                m_code = ((m_code & (mask | 0x3f7f_7f40u)) | ((value - tens * 10)) | (tens << 4));
             }
         }
 
