@@ -130,9 +130,8 @@ namespace Third.Common
                 uint mask = (Is50Hz ? 0x8000_0000u : 0x0000_8000u);
                 // tens
                 uint tens = value / 10;
-                var wk = value - tens * 10;
 
-                m_code = ((m_code & (mask | 0x3f7f_007fu)) | (wk << 8) | (tens << 12));
+                m_code = ((m_code & (mask | 0x3f7f_007fu)) | ((value - tens * 10) << 8) | (tens << 12));
             }
         }
 
