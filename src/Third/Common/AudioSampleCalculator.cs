@@ -31,7 +31,7 @@ namespace Third.Common
 
 			// At 48000 Hz this gives 48000 × 1001 / 30000 = 1601.6 samples per frame, which is not
 			// a whole number.
-			m_samplingRate		= (uint)48000;
+			m_samplingRate		= 48000;
 
 			m_sequenceType		= AudioSequenceType.SDI;
 		}
