@@ -97,12 +97,9 @@ namespace Cytaria.Contents.Subsystem
                             AudioSamplesPerSecond = input.AudioSamplesPerSec,
                             AviFilePath = Path.ChangeExtension(inputFile, ".avi")
                         };
-                        // Both names refer to the same object, so changes below also alter
-                        // profile.
-                        var hqAviProfile = profile;
                         // An input already ending in ".avi" would map onto itself, and overwriting
                         // the source is refused.
-                        if (string.Equals(hqAviProfile.AviFilePath, inputFile, StringComparison.OrdinalIgnoreCase))
+                        if (string.Equals(profile.AviFilePath, inputFile, StringComparison.OrdinalIgnoreCase))
                         {
                             return -1;
                         }
@@ -110,30 +107,30 @@ namespace Cytaria.Contents.Subsystem
                         // A stale output is removed first. If it cannot be deleted, for example
                         // because it is locked, the error is swallowed and a fresh GUID name in
                         // the input's folder is used, so an existing file is never written over.
-                        if (File.Exists(hqAviProfile.AviFilePath))
+                        if (File.Exists(profile.AviFilePath))
                         {
                             try
                             {
-                                File.Delete(hqAviProfile.AviFilePath);
+                                File.Delete(profile.AviFilePath);
                             }
                             catch (Exception)
                             {
                             }
 
                             // 失敗したらファイル名を "guid.avi" にする。
-                            if (File.Exists(hqAviProfile.AviFilePath))
+                            if (File.Exists(profile.AviFilePath))
                             {
-                                hqAviProfile.AviFilePath = Path.Combine(Path.GetDirectoryName(inputFile), string.Format("{0}.avi", Guid.NewGuid()));
+                                profile.AviFilePath = Path.Combine(Path.GetDirectoryName(inputFile), string.Format("{0}.avi", Guid.NewGuid()));
                             }
                         }
 
                         // Fixed values for command-line conversion. In daemon mode they come from
                         // the caller's profile.
-                        hqAviProfile.MaxSizePercent = 30;
-                        hqAviProfile.Quality = 5;
+                        profile.MaxSizePercent = 30;
+                        profile.Quality = 5;
 
                         // コンバーターへの入力と出力プロファイルを渡して、コンバーターを取得する。
-                        var converter = input.GetConverter(hqAviProfile);
+                        var converter = input.GetConverter(profile);
                         if (converter == null)
                         {
                             return -1;
