@@ -136,8 +136,8 @@ namespace Cytaria
             {
                 // AllScreens order is not guaranteed to put the primary first, so this picks index
                 // 1 when index 0 is primary, else index 0.
-                var primary = Screen.AllScreens[0].Primary ? 1 : 0;         // プライマリ以外のスクリーン
-                secondaryScreenBound = Screen.AllScreens[primary].Bounds;
+                var secondary = Screen.AllScreens[0].Primary ? 1 : 0;         // プライマリ以外のスクリーン
+                secondaryScreenBound = Screen.AllScreens[secondary].Bounds;
             }
 
             AfxUtility.IsUiAutomation = CytariaEnvironment.CytariaCommandLine.IsUiAutomation;
