@@ -584,11 +584,10 @@ namespace SysaTix
             }
             catch (Exception x)
             {
-                Exception ex = x;
                 InvokeMethod(() =>
                 {
                     progressBar1.Visible = false;
-                    System.Windows.Forms.MessageBox.Show(ex.Message, "Error",
+                    System.Windows.Forms.MessageBox.Show(x.Message, "Error",
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
                     btnCancel.Enabled = true;
                 });
@@ -885,11 +884,10 @@ namespace SysaTix
             }
             catch (Exception x)
             {
-                Exception ex = x;
                 InvokeMethod(() =>
                 {
                     progressBar1.Visible = false;
-                    System.Windows.Forms.MessageBox.Show(ex.Message, "Error",
+                    System.Windows.Forms.MessageBox.Show(x.Message, "Error",
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
                     btnCancel.Enabled = true;
                 });
