@@ -220,10 +220,10 @@ namespace ObmeZo
             // list control's item text formatting.
             if (this.DisplayMember != string.Empty)
             {
-                object selectlTemObject = e.Index > -1 ? Items[e.Index] : null;
-                if (selectlTemObject != null)
+                object item = e.Index > -1 ? Items[e.Index] : null;
+                if (item != null)
                 {
-                    txt = GetItemText(selectlTemObject);
+                    txt = GetItemText(item);
                 }
             }
 

@@ -73,9 +73,9 @@ namespace ObmeZo
         {
             Graphics g = e.Graphics;
             Rectangle bgRect = new Rectangle(0, 0, this.Size.Width, this.Size.Height);
-            Brush bglogBrush = new SolidBrush(_colorTable.TabControlBackColor);
-            g.FillRectangle(bglogBrush, bgRect);
-            bglogBrush.Dispose();
+            Brush bgBrush = new SolidBrush(_colorTable.TabControlBackColor);
+            g.FillRectangle(bgBrush, bgRect);
+            bgBrush.Dispose();
 
             ImageItemInfo imageItemInfo = CynodorCtrlManage.GetSkin(m_skinGetType);
 
@@ -113,10 +113,10 @@ namespace ObmeZo
                     StringFormat sf = new StringFormat();
                     sf.Alignment = StringAlignment.Center;
                     sf.LineAlignment = StringAlignment.Center;
-                    Brush txlBrush = new SolidBrush(_colorTable.TabControlForeColor);
+                    Brush textBrush = new SolidBrush(_colorTable.TabControlForeColor);
                     // Each title uses its own page's Font, centred in its tab rectangle.
-                    g.DrawString(title, TabPages[i].Font, txlBrush, itemRect, sf);
-                    txlBrush.Dispose();
+                    g.DrawString(title, TabPages[i].Font, textBrush, itemRect, sf);
+                    textBrush.Dispose();
                 }
 
             }
