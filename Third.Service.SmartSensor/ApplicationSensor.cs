@@ -68,7 +68,7 @@ namespace Third.Service.SmartSensor
             _triggerDurationForNotFoundInMsec = (int)SoftwareWatchdogTimer.TimeoutForCrash.Item.RawValue * 1000;
             // An action of 0 disables the sensor. Start then never runs the timer, and observed
             // events are ignored.
-            _isEnabled = SoftwareWatchdogTimer.Action.TypeValue != 0;
+            _isEnabled = SoftwareWatchdogTimer.Action.TypeValue != SoftwareWatchdogTimerAction.None;
             _action = SoftwareWatchdogTimer.Action.TypeValue;
 
             var criteriaMessageBuilder = new StringBuilder();
@@ -97,8 +97,8 @@ namespace Third.Service.SmartSensor
                     if (!_isEnabled) return;
                     switch ((int)e.Data.ID)
                     {
-                        case 1:
-                        case 2:
+                        case ChannelEventSource.EventId.CloseBeginEvent:
+                        case ChannelEventSource.EventId.CloseEndEvent:
                             {
                                 // IDs 1 and 2 carry an exit code string in payload 0. It replaces
                                 // the configured action, so later sensor events use it. An
@@ -121,7 +121,7 @@ namespace Third.Service.SmartSensor
                                 }
                                 break;
                             }
-                        case 4:
+                        case ChannelEventSource.EventId.AliveEvent:
                             // IsApplicationResponding needs this stamp to be no older than one
                             // polling interval.
                             _aliveTimeStamp = DateTime.Now;
