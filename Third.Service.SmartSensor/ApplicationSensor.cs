@@ -205,18 +205,18 @@ namespace Third.Service.SmartSensor
 
             // Builds the suffix used in the prompt and label, e.g. Reboot gives the label "Reboot
             // the system".
-            var any = e.Action == SoftwareWatchdogTimerAction.Restart
+            var target = e.Action == SoftwareWatchdogTimerAction.Restart
                 ? " T2 application"
                 : e.Action == SoftwareWatchdogTimerAction.Reboot || e.Action == SoftwareWatchdogTimerAction.Shutdown
                     ? " the system"
                     : "";
-            var cancel = ApplicationNotRespondingCallback?.Invoke(
+            var accepted = ApplicationNotRespondingCallback?.Invoke(
                 $"{ApplicationName} is not responding",
-                $"{ApplicationName} may respond again if you wait. Do you want to {e.Action.ToString().ToLower()}{any} according to the software watchdog timer settings?",
-                $"{e.Action}{any}"
+                $"{ApplicationName} may respond again if you wait. Do you want to {e.Action.ToString().ToLower()}{target} according to the software watchdog timer settings?",
+                $"{e.Action}{target}"
             ) ?? default(bool?);
 
-            if (cancel != null && !(bool)cancel)
+            if (accepted != null && !(bool)accepted)
             {
                 e.IsCancel = true;
                 return;
