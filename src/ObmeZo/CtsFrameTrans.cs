@@ -44,56 +44,56 @@ namespace ObmeZo {
         CtsTimeCodeConstNoInfo         = unchecked((int)(0xFFFFFFFF)),
         #region <TimeCode Components各係数取得用定数>
         //時
-        CtsTimeCodeConstHoursMask      = (int)(0x3F000000),
+        CtsTimeCodeConstHoursMask      = 0x3F000000,
         /// <summary>
         /// In each pair the Bits value is the shift that moves the masked field down to bit 0.
         /// Hours are read as (tc &amp; HoursMask) &gt;&gt; 24, with the tens digit in two bits and
         /// the units digit in four bits.
         /// </summary>
-        CtsTimeCodeConstHoursBits      =  (int)(24),
-        CtsTimeCodeConstHTensMask      = (int)(0x30000000),
-        CtsTimeCodeConstHTensBits      =  (int)(28),
-        CtsTimeCodeConstHUnitsMask     = (int)(0x0F000000),
-        CtsTimeCodeConstHUnitsBits     =  (int)(24),
+        CtsTimeCodeConstHoursBits      =  24,
+        CtsTimeCodeConstHTensMask      = 0x30000000,
+        CtsTimeCodeConstHTensBits      =  28,
+        CtsTimeCodeConstHUnitsMask     = 0x0F000000,
+        CtsTimeCodeConstHUnitsBits     =  24,
         //分
-        CtsTimeCodeConstMinutesMask    = (int)(0x007F0000),
+        CtsTimeCodeConstMinutesMask    = 0x007F0000,
         /// <summary>
         /// Minutes tens have three bits (0x70 &gt;&gt; 4). For example, 0x00350000 gives a tens
         /// digit of 3 and a units digit of 5.
         /// </summary>
-        CtsTimeCodeConstMinutesBits    =  (int)(16),
-        CtsTimeCodeConstMTensMask      = (int)(0x00700000),
-        CtsTimeCodeConstMTensBits      =  (int)(20),
-        CtsTimeCodeConstMUnitsMask     = (int)(0x000F0000),
-        CtsTimeCodeConstMUnitsBits     =  (int)(16),
+        CtsTimeCodeConstMinutesBits    =  16,
+        CtsTimeCodeConstMTensMask      = 0x00700000,
+        CtsTimeCodeConstMTensBits      =  20,
+        CtsTimeCodeConstMUnitsMask     = 0x000F0000,
+        CtsTimeCodeConstMUnitsBits     =  16,
         //秒
-        CtsTimeCodeConstSecondsMask    = (int)(0x00007F00),
+        CtsTimeCodeConstSecondsMask    = 0x00007F00,
         /// <summary>
         /// Bit 15 inside this byte holds the field flag, so SecondsMask stops at 0x7F00.
         /// </summary>
-        CtsTimeCodeConstSecondsBits    =  (int)(8),
-        CtsTimeCodeConstSTensMask      = (int)(0x00007000),
-        CtsTimeCodeConstSTensBits      =  (int)(12),
-        CtsTimeCodeConstSUnitsMask     = (int)(0x00000F00),
-        CtsTimeCodeConstSUnitsBits     =  (int)(8),
+        CtsTimeCodeConstSecondsBits    =  8,
+        CtsTimeCodeConstSTensMask      = 0x00007000,
+        CtsTimeCodeConstSTensBits      =  12,
+        CtsTimeCodeConstSUnitsMask     = 0x00000F00,
+        CtsTimeCodeConstSUnitsBits     =  8,
         //フレーム
-        CtsTimeCodeConstFramesMask     = (int)(0x0000003F),
+        CtsTimeCodeConstFramesMask     = 0x0000003F,
         /// <summary>
         /// Frames use only six bits, because bit 6 (0x40) is the drop-frame flag.
         /// </summary>
-        CtsTimeCodeConstFramesBits     =  (int)(0),
-        CtsTimeCodeConstFTensMask      = (int)(0x00000030),
-        CtsTimeCodeConstFTensBits      =  (int)(4),
-        CtsTimeCodeConstFUnitsMask     = (int)(0x0000000F),
-        CtsTimeCodeConstFUnitsBits     =  (int)(0),
+        CtsTimeCodeConstFramesBits     =  0,
+        CtsTimeCodeConstFTensMask      = 0x00000030,
+        CtsTimeCodeConstFTensBits      =  4,
+        CtsTimeCodeConstFUnitsMask     = 0x0000000F,
+        CtsTimeCodeConstFUnitsBits     =  0,
         //フィールドフラグ
-        CtsTimeCodeConstFieldMask      = (int)(0x00008000),
+        CtsTimeCodeConstFieldMask      = 0x00008000,
         /// <summary>
         /// The field flag sits in the top bit of the seconds byte.
         /// </summary>
-        CtsTimeCodeConstFieldBits      =  (int)(15),
+        CtsTimeCodeConstFieldBits      =  15,
         //ドロップフレームフラグ
-        CtsTimeCodeConstDropFrameMask  = (int)(0x00000040),
+        CtsTimeCodeConstDropFrameMask  = 0x00000040,
         #endregion <TimeCode Components各係数取得用定数>
     }
     #endregion CTS_TIME_CODE_COMPONENTSのC#と親和性を持たせるもの
