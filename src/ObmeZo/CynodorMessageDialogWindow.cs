@@ -223,19 +223,19 @@ namespace ObmeZo
             // shares Asterisk's, so each pair shows the same icon.
             if (icon == MessageBoxIcon.Hand)
             {
-                imageIcon.Image = (Image)skin.dialog_icon_error.img;
+                imageIcon.Image = skin.dialog_icon_error.img;
             }
             else if (icon == MessageBoxIcon.Exclamation)
             {
-                imageIcon.Image = (Image)skin.dialog_icon_exclamation.img;
+                imageIcon.Image = skin.dialog_icon_exclamation.img;
             }
             else if (icon == MessageBoxIcon.Asterisk)
             {
-                imageIcon.Image = (Image)skin.dialog_icon_information.img;
+                imageIcon.Image = skin.dialog_icon_information.img;
             }
             else if (icon == MessageBoxIcon.Question)
             {
-                imageIcon.Image = (Image)skin.dialog_icon_question.img;
+                imageIcon.Image = skin.dialog_icon_question.img;
             }
             else
             {
