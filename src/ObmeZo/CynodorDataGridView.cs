@@ -640,12 +640,12 @@ namespace ObmeZo
                                     {
                                         // Rowの場合、scroll offsetがcellがかぶると、
                                         // currentかぶった右部分は、全体が選択行色になっていく。
-                                        var ccc = this.Rows[cell.RowIndex].Cells[this.CurrentCell.ColumnIndex];
+                                        var rowCell = this.Rows[cell.RowIndex].Cells[this.CurrentCell.ColumnIndex];
                                         bool change = true;
-                                        if (ccc != null && this.CurrentCell != null)
+                                        if (rowCell != null && this.CurrentCell != null)
                                         {
-                                            if (ccc.RowIndex == this.CurrentCell.RowIndex &&
-                                              ccc.ColumnIndex == this.CurrentCell.ColumnIndex)
+                                            if (rowCell.RowIndex == this.CurrentCell.RowIndex &&
+                                              rowCell.ColumnIndex == this.CurrentCell.ColumnIndex)
                                             {
                                                 change = false;
                                             }
@@ -653,7 +653,7 @@ namespace ObmeZo
                                         if (change == true)
                                         {
                                             int offset = this.HorizontalScrollingOffset;
-                                            this.CurrentCell = ccc;
+                                            this.CurrentCell = rowCell;
                                             this.HorizontalScrollingOffset = offset;
                                         }
                                     }
@@ -1289,10 +1289,10 @@ namespace ObmeZo
                                          | DataGridViewPaintParts.Border
                                          | DataGridViewPaintParts.SelectionBackground
                                          );
-                    var ppp = e.PaintParts & ~pp;
+                    var otherParts = e.PaintParts & ~pp;
 
 
-                    e.Paint(e.ClipBounds, ppp);
+                    e.Paint(e.ClipBounds, otherParts);
                     e.Handled = true;
                     return;
                 }
@@ -1346,10 +1346,10 @@ namespace ObmeZo
                                      | DataGridViewPaintParts.Border
                                      | DataGridViewPaintParts.SelectionBackground
                                      );
-            var pppParts = e.PaintParts & ~pParts;
+            var remainingParts = e.PaintParts & ~pParts;
 
 
-            e.Paint(e.ClipBounds, pppParts);
+            e.Paint(e.ClipBounds, remainingParts);
             e.Handled = true;
         }
 
