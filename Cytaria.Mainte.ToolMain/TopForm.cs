@@ -314,11 +314,11 @@ namespace Cytaria.Mainte.ToolMain
             // the time zone and daylight saving items are refreshed from Windows.
             if (!IsConfigChanged)
             {
-                string tifKey = @"SYSTEM\CurrentControlSet\Services\W32Time\Parameters";
+                string w32TimeKey = @"SYSTEM\CurrentControlSet\Services\W32Time\Parameters";
 
                 // CreateSubKey opens the key writable and creates it if absent, so this needs
                 // administrator rights.
-                using (var subKey = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(tifKey))
+                using (var subKey = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(w32TimeKey))
                 {
                     var svrList = (string)subKey.GetValue("NtpServer");
                     // W32Time keeps NtpServer as a space-separated list with optional flags. The
@@ -330,10 +330,10 @@ namespace Cytaria.Mainte.ToolMain
                     }
                     ntp.Value = svrList;
 
-                    var tif = (string)subKey.GetValue("Type");
+                    var syncType = (string)subKey.GetValue("Type");
                     // Only the type "NoSync" reads as Off. Any other type, such as "NTP", reads as
                     // On.
-                    atj.Value = tif == "NoSync" ? "Off" : "On";
+                    atj.Value = syncType == "NoSync" ? "Off" : "On";
                 }
             }
 
@@ -348,8 +348,8 @@ namespace Cytaria.Mainte.ToolMain
 
         private void btnWatchdog_Click(object sender, EventArgs e)
         {
-            WatchdogTimerSettingForm xForm = new WatchdogTimerSettingForm();
-            xForm.ShowDialog(this);
+            WatchdogTimerSettingForm watchdogForm = new WatchdogTimerSettingForm();
+            watchdogForm.ShowDialog(this);
         }
     }
 }
