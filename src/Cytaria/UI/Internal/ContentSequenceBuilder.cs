@@ -986,7 +986,7 @@ namespace Cytaria.UI.Internal
         {
             // プレイリストのイベントの再生。
             var yuyvBlack =       isKey ? Yuyv.KeyBlack : Yuyv.Black ;
-            var yuyvColorBlack  = isKey ? 0x80FF80FFu        : 0x80EB80EBu ;
+            var yuyvColorBlack  = isKey ? Yuyv.KeyWhite      : Yuyv.White ;
 
             var clip = ev.Material as Clip;
             var inPosition = ev.GetPlayRange( rate );

@@ -104,7 +104,7 @@ namespace Cytaria.UI.Internal
             RemoteConfiguration.DeviceExtension = this;
             using (var sf = new SolidFrameItem()) // NG Paint method GS=10bit
             {
-                sf.FillYuyv = 0x80108010; // Yuyvで塗りつぶす
+                sf.FillYuyv = Yuyv.Black; // Yuyvで塗りつぶす
                 // One entry of length 1. This matches the Range(0, 1) bound that Source sets when
                 // it swaps this filler in.
                 _seqUnload.Add(new ContentSequence.Entry(sf, 1));
