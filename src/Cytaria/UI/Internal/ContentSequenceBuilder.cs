@@ -986,7 +986,7 @@ namespace Cytaria.UI.Internal
         {
             // プレイリストのイベントの再生。
             var yuyvBlack =       isKey ? Yuyv.KeyBlack : Yuyv.Black ;
-            var yuyvColorBlack  = isKey ? Yuyv.KeyWhite      : Yuyv.White ;
+            var yuyvWhite =       isKey ? Yuyv.KeyWhite : Yuyv.White ;
 
             var clip = ev.Material as Clip;
             var inPosition = ev.GetPlayRange( rate );
@@ -1034,7 +1034,7 @@ namespace Cytaria.UI.Internal
                     flColor    = yuyvBlack;
                     break;
                 case EventFadeColor.White:
-                    flColor    = yuyvColorBlack;
+                    flColor    = yuyvWhite;
                     break;
                 default:
                     break;
@@ -1055,7 +1055,7 @@ namespace Cytaria.UI.Internal
                     flColorOut = yuyvBlack;
                     break;
                 case EventFadeColor.White:
-                    flColorOut = yuyvColorBlack;
+                    flColorOut = yuyvWhite;
                     break;
                 default:
                     break;
