@@ -112,7 +112,7 @@ namespace Cytaria.UI.Internal
         
         private System.Threading.Timer timer;
 
-        private void onvoutemu(object s)
+        private void OnVideooutEmu(object s)
         {
             if(ctl!=null && ctl.IsHandleCreated)
                 ctl.BeginInvoke(new Action(ctl.Invalidate));
@@ -211,7 +211,7 @@ namespace Cytaria.UI.Internal
             if (Status.CurrentPosition.FrameCount< this.Length)
             {
                 this.timer?.Dispose();
-                this.timer = new System.Threading.Timer(this.onvoutemu, null, 1000, 30);
+                this.timer = new System.Threading.Timer(this.OnVideooutEmu, null, 1000, 30);
                 this.stopwatch.Start();
             }
         }
