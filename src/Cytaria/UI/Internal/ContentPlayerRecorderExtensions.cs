@@ -27,7 +27,7 @@ namespace Cytaria.UI.Internal
         if (condition(ch)) return ch;
       }
       // No match falls back to the enum value 0.
-      return (ChannelType)0;
+      return ChannelType.None;
     }
   }
 }
