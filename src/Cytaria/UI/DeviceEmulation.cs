@@ -20,8 +20,8 @@ namespace Cytaria.UI
 
         internal DeviceEmulation(Third.Core.ContentRecorder contentRecorder)
         {
-            _channel = ((ContentRecorder)contentRecorder).Channel;
-            _remoteConfiguration = ((ContentRecorder)contentRecorder).RemoteConfiguration;
+            _channel = contentRecorder.Channel;
+            _remoteConfiguration = contentRecorder.RemoteConfiguration;
         }
 
         private IDeviceEmulation Target

@@ -50,7 +50,7 @@ namespace Cytaria.UI
                     {
                         return;
                     }
-                    _recorderGpiConfiguration = ((Cytaria.Engine.ContentRecorder)recorder).GpiConfiguration;
+                    _recorderGpiConfiguration = recorder.GpiConfiguration;
                     _recorderGpiConfiguration.Source = this;
                     // Recorder calls are queued on the UI engine, while the player calls
                     // CompleteInput directly.

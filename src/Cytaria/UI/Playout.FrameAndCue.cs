@@ -667,8 +667,8 @@ namespace Cytaria.UI
             {
                 var playerA = UiEngine.Instance.GetContentPlayer(ChannelType.P1);
                 var playerB = UiEngine.Instance.GetContentPlayer(ChannelType.P2);
-                if (((TalsadexHalConfiguration) playerA.PlayerConfiguration).NeedFormatReset &&
-                    ((TalsadexHalConfiguration) playerB.PlayerConfiguration).NeedFormatReset &&
+                if (playerA.PlayerConfiguration.NeedFormatReset &&
+                    playerB.PlayerConfiguration.NeedFormatReset &&
                     playerA.CurrentFormat != null && playerB.CurrentFormat != null)
                 {
                     Logger.Process.Info(Channel);

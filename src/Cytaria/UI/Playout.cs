@@ -567,7 +567,7 @@ namespace Cytaria.UI
 			}
 		}
 
-		internal override bool NeedFormatReset => ((TalsadexHalConfiguration)PlayerConfig).NeedFormatReset;
+		internal override bool NeedFormatReset => PlayerConfig.NeedFormatReset;
 		private bool ShouldIncludeMarkersToEditPoint
 			=> Cytaria.UI.Config.FindItemEx("General/Marker/ShouldShowMarkersOnScrubBar").ToString() == "True"
 			&& Cytaria.UI.Config.FindItemEx("General/Marker/BehaviorWhenMovingToEditPoint").ToString() == "CueingUpOnMarkers";

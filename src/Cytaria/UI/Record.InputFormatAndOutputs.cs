@@ -139,7 +139,7 @@ namespace Cytaria.UI
 
     internal override void FormatReset()
     {
-      if (DeviceConfig != null && NeedFormatReset && ((Cytaria.Engine.ContentRecorder)_contentRecorder.Device).CurrentFormat != null)
+      if (DeviceConfig != null && NeedFormatReset && _contentRecorder.Device.CurrentFormat != null)
       {
         Logger.Process.Info(Channel);
         // The empty block is intended. The reset comes entirely from constructing and disposing
@@ -152,17 +152,17 @@ namespace Cytaria.UI
 
     public void EnableNdiOutput(string sourceName)
     {
-      ((Cytaria.Engine.ContentRecorder)_contentRecorder.Device).EnableNdiOutput(sourceName, false);
+      _contentRecorder.Device.EnableNdiOutput(sourceName, false);
     }
 
     public void DisableNdiOutput(string sourceName)
     {
-      ((Cytaria.Engine.ContentRecorder)_contentRecorder.Device).DisableNdiOutput(sourceName);
+      _contentRecorder.Device.DisableNdiOutput(sourceName);
     }
 
     public void DisableAllNdiOutput()
     {
-      ((Cytaria.Engine.ContentRecorder)_contentRecorder.Device).DisableAllNdiOutput();
+      _contentRecorder.Device.DisableAllNdiOutput();
     }
 
     #region IDisposable Members
@@ -228,27 +228,27 @@ namespace Cytaria.UI
     {
       // Enabling re-applies the stored source through SetNdiSource. Because of the dynamic access,
       // a missing config member fails only at runtime.
-      SetNdiSource(((dynamic)Channel.GetConfigAccessor()).Ndi.Input.Source.Value);
+      SetNdiSource(Channel.GetConfigAccessor().Ndi.Input.Source.Value);
     }
 
     public void DisableNdiInput()
     {
-      ((Cytaria.Engine.ContentRecorder)_contentRecorder.Device).DisableNdiInput();
+      _contentRecorder.Device.DisableNdiInput();
     }
 
     public void SetNdiSource(string name)
     {
-      ((dynamic)Channel.GetConfigAccessor()).Ndi.Input.Source.Item.SetValue(name, true);
+      Channel.GetConfigAccessor().Ndi.Input.Source.Item.SetValue(name, true);
     }
 
     public string GetNdiSource()
     {
-      return ((dynamic)Channel.GetConfigAccessor()).Ndi.Input.Source.Value;
+      return Channel.GetConfigAccessor().Ndi.Input.Source.Value;
     }
 
     public void SetNdiBandwidth(NdiBandwidth bandwidth)
     {
-      ((dynamic)Channel.GetConfigAccessor()).Ndi.Input.Bandwidth.SetValue(bandwidth);
+      Channel.GetConfigAccessor().Ndi.Input.Bandwidth.SetValue(bandwidth);
     }
     #endregion
 

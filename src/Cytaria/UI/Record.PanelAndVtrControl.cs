@@ -90,13 +90,13 @@ namespace Cytaria.UI
         {
           // The resize is marshalled through UiEngine, and the size is set only when it differs,
           // so repeated layout passes don't resize the pane again.
-          UiEngine.DoAction( (Action)(() =>
+          UiEngine.DoAction( () =>
             {
               if (_preview != null && _preview.Size != value)
               {
                 _preview.Size = value;
               }
-            })
+            }
           );
         }
       }
@@ -110,7 +110,7 @@ namespace Cytaria.UI
             // With no preview pane the cycle reads as 0, even if a value was set earlier through
             // base.UpdateCycle.
             return UiEngine.DoFunc<uint>
-              ( (Func<uint>)(() => _preview.UpdateCycle) );
+              ( () => _preview.UpdateCycle );
           }
           else return 0;
         }
@@ -119,7 +119,7 @@ namespace Cytaria.UI
           base.UpdateCycle = value;
           if (_preview != null)
           {
-            UiEngine.DoAction( (Action)(() =>
+            UiEngine.DoAction( () =>
               {
                 // A failure while applying the cycle to the pane is swallowed; the base value set
                 // above is kept either way.
@@ -131,7 +131,7 @@ namespace Cytaria.UI
                 {
                   // Nop
                 } // try-catch
-              })
+              }
             );
           } // if
         }
@@ -167,7 +167,7 @@ namespace Cytaria.UI
         // background doesn't draw over the video.
         if (_preview != null)
         {
-          UiEngine.DoAction( (Action)(() => _preview.Repaint()) );
+          UiEngine.DoAction( () => _preview.Repaint() );
         }
         else
         {
@@ -206,7 +206,7 @@ namespace Cytaria.UI
         _preview = null;
         if (p != null)
         {
-          UiEngine.DoAction( (Action)(() => p.Dispose()) );
+          UiEngine.DoAction( () => p.Dispose() );
         }
       }
       #endregion // Method -- Private

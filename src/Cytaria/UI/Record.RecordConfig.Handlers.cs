@@ -52,24 +52,24 @@ namespace Cytaria.UI
               // The reference is written to both the stored configuration and the running device
               // so the two stay in step.
               RecorderConfig.TimeCodeReference = Engine.TimeCodeReference.Ltc;
-              ((Cytaria.Engine.ContentRecorder)ContentRecorder.Device).TimeCodeReference = Engine.TimeCodeReference.Ltc;
+              ContentRecorder.Device.TimeCodeReference = Engine.TimeCodeReference.Ltc;
               break;
 
             case RecordTimecodeSource.Sdi_Vitc:
               RecorderConfig.TimeCodeReference = Engine.TimeCodeReference.Vitc;
-              ((Cytaria.Engine.ContentRecorder)ContentRecorder.Device).TimeCodeReference = Engine.TimeCodeReference.Vitc;
+              ContentRecorder.Device.TimeCodeReference = Engine.TimeCodeReference.Vitc;
               break;
 
             default:
               RecorderConfig.TimeCodeReference = Engine.TimeCodeReference.InternalSystem;
-              ((Cytaria.Engine.ContentRecorder)ContentRecorder.Device).TimeCodeReference = Engine.TimeCodeReference.InternalSystem;
+              ContentRecorder.Device.TimeCodeReference = Engine.TimeCodeReference.InternalSystem;
               break;
           }
         }
         else
         {
           RecorderConfig.TimeCodeReference = Engine.TimeCodeReference.InternalSystem;
-          ((Cytaria.Engine.ContentRecorder)ContentRecorder.Device).TimeCodeReference = Engine.TimeCodeReference.InternalSystem;
+          ContentRecorder.Device.TimeCodeReference = Engine.TimeCodeReference.InternalSystem;
         }
 
         // The format is reset after the reference changes, including on the fallback path.
@@ -140,8 +140,8 @@ namespace Cytaria.UI
         if (NdiExtensions.TryParseNdiSource(sourceName, out NdiSource source))
         {
           Third.Core.ContentRecorder device = parent._contentRecorder.Device;
-          ((Cytaria.Engine.ContentRecorder)device).SetNdiSource(source.Machine, source.Channel);
-          ((Cytaria.Engine.ContentRecorder)device).GetNdiSource();
+          device.SetNdiSource(source.Machine, source.Channel);
+          device.GetNdiSource();
           Logger.Process.Info($"{Channel} Set NDI source to {sourceName}.");
         }
         else

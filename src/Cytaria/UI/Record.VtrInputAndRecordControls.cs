@@ -332,7 +332,7 @@ namespace Cytaria.UI
 						return;
 					}
 				}
-				var tc = (TimeCode)position.New();
+				var tc = position.New();
 				// A field-flagged timecode is moved back one frame, and high-rate mode is cleared,
 				// so the target is in the plain frame form the deck is sent and the watcher
 				// compares against.

@@ -21,7 +21,7 @@ namespace Cytaria.UI
         {
             if (this.RecControl != null)
                 this.RecControl.DataDropped = true;
-            Logger.Process.Warn("{0} DataDropped {1}({2}) {3}", (object)this.Channel, (object)e.PrevTimeCode, (object)this.CurrentPosition, (object)this.Material?.MaterialName);
+            Logger.Process.Warn("{0} DataDropped {1}({2}) {3}", this.Channel, e.PrevTimeCode, this.CurrentPosition, this.Material?.MaterialName);
         }
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace Cytaria.UI
             if (material.Media.RefCount <= this._lastRefCount || material.PlayLength <= 0L)
                 return;
             this._lastRefCount = material.Media.RefCount;
-            this.UpdateInfo((object)null, false);
+            this.UpdateInfo(null, false);
         }
 
         private void OnClipBuilderUpdated(object sender, System.EventArgs e)
@@ -63,7 +63,7 @@ namespace Cytaria.UI
             PostRecInfo pri = PostRecInfo.Remove(this.Channel, c);
             if (pri == null)
                 return;
-            GuiTransaction.Exec((System.Action)(() => pri.Do()));
+            GuiTransaction.Exec(() => pri.Do());
         }
 
         private void OnClipBuilderDeleted(object sender, System.EventArgs e)
@@ -72,7 +72,7 @@ namespace Cytaria.UI
             PostRecInfo pri = PostRecInfo.Remove(this.Channel, c);
             if (pri == null)
                 return;
-            GuiTransaction.Exec((System.Action)(() => pri.Do()));
+            GuiTransaction.Exec(() => pri.Do());
         }
 
         private void UpdateInfo(object 
@@ -83,7 +83,7 @@ o, bool recordedFlag)
                 if (!this.UpdateMediaProperty)
                     return;
             }
-            GuiTransaction.Exec((System.Action)(() => this._updateInfo(o, recordedFlag)));
+            GuiTransaction.Exec(() => this._updateInfo(o, recordedFlag));
             // Blocks the caller until queued post-record work for this channel drains, waiting at
             // most 120 seconds.
             PostRecInfo.WaitEmpty(this.Channel, 120000);
@@ -107,7 +107,7 @@ o, bool recordedFlag)
                     // Interim updates are skipped until enough frames exist: UpdateInfoDelay (ms)
                     // times frame rate times 0.00095 is roughly 95% of the frames expected in that
                     // delay. For example 2000 ms at 30 fps needs at least 57 frames.
-                    if (!recordedFlag && (double)recordedLength < this.UpdateInfoDelay * (double)this.Status.FrameRate * 0.00095)
+                    if (!recordedFlag && recordedLength < this.UpdateInfoDelay * (double)this.Status.FrameRate * 0.00095)
                         return;
                     // The final update after recording adds one frame so the last captured frame
                     // is counted in the clip length.
@@ -133,7 +133,7 @@ o, bool recordedFlag)
                                 // Clearing _recMaterial means later timer ticks ignore this clip;
                                 // the queued item runs when the clip builder reports the update
                                 // or deletion.
-                                this._recMaterial = (Cytaria.Contents.Database.Material)null;
+                                this._recMaterial = null;
                             }
                             else
                             {
@@ -187,13 +187,13 @@ o, bool recordedFlag)
                     // Batch capture is left out of the Unload notification so the batch flow keeps
                     // control of the material state.
                     if (!(this.RecControl is RecordControlBatchCapture))
-                        GuiTransaction.Exec((System.Action)(() => this.OnStatusChanged((object)this, (StatusChangedEventArgs)new CurrentMaterialChangedEventArgs(this.Material, "Unload", this.Channel))));
+                        GuiTransaction.Exec(() => this.OnStatusChanged(this, new CurrentMaterialChangedEventArgs(this.Material, "Unload", this.Channel)));
                 }
                 else
                 {
                     this.Stop(ErrorCode.RecordNoData);
                     this.OnError(ErrorCode.RecordNoData);
-                    this._recMaterial = (Cytaria.Contents.Database.Material)null;
+                    this._recMaterial = null;
                 }
             }
         }
@@ -227,8 +227,8 @@ o, bool recordedFlag)
             if (this.Material == null)
                 return;
             List<ChannelType> autoLoad = this.Config.AutoLoad.ToList<ChannelType>();
-            Playout[] array = autoLoad.Select<ChannelType, Playout>((System.Func<ChannelType, Playout>)(p => this.Manager.GetPlayer(p))).ToArray<Playout>();
-            if (!((IEnumerable<Playout>)array).Any<Playout>())
+            Playout[] array = autoLoad.Select<ChannelType, Playout>(p => this.Manager.GetPlayer(p)).ToArray<Playout>();
+            if (!array.Any<Playout>())
                 return;
             List<Playout> playouts = new List<Playout>(array);
             if (m is Clip clip)
@@ -241,7 +241,7 @@ o, bool recordedFlag)
             }
             // With several targets, when the last player already holds material the order is
             // reversed so that player is loaded first.
-            if (autoLoad.Count != 1 && ((IEnumerable<Playout>)playouts).Last<Playout>().Material != null)
+            if (autoLoad.Count != 1 && playouts.Last<Playout>().Material != null)
                 playouts.Reverse();
             if (this.DevP1.SyncMode != 0)
             {
@@ -257,11 +257,11 @@ o, bool recordedFlag)
                     }
                     else if ((bool)playout.Config.Lock)
                     {
-                        Logger.Process.Warn("Auto load failed. {0} is locked.", (object)playout.Channel);
+                        Logger.Process.Warn("Auto load failed. {0} is locked.", playout.Channel);
                     }
                     else if (playout.RemoteControl && !(bool)playout.Config.LocalOperation)
                     {
-                        Logger.Process.Warn("Auto load failed. {0} local operation is not enabled.", (object)playout.Channel);
+                        Logger.Process.Warn("Auto load failed. {0} local operation is not enabled.", playout.Channel);
                     }
                     else
                     {
@@ -269,7 +269,7 @@ o, bool recordedFlag)
                         // A slave player holding a 1-out clip blocks loading into its master.
                         if (currentMaterial != null && currentMaterial.UsableOutputDeviceCount == 1)
                         {
-                            Logger.Process.Warn("Auto load failed. {0} is 1out clip.", (object)playout.SlavePlayout.Channel);
+                            Logger.Process.Warn("Auto load failed. {0} is 1out clip.", playout.SlavePlayout.Channel);
                         }
                         else
                         {
@@ -287,11 +287,11 @@ o, bool recordedFlag)
             this.LoadClip(material);
             this.MaterialDuration = this.MaterialDuration.New(this.DFMode, this.CurrentVideoRate);
             // A null duration means an open-ended recording, capped at MaxValue frames.
-            this.MaterialDuration = !(duration != (TimeCode)null) ? MaterialDuration.MaxValue : this.MaterialDuration.New(duration);
-            this._isOpenEnd = duration == (TimeCode)null;
+            this.MaterialDuration = !(duration != null) ? MaterialDuration.MaxValue : this.MaterialDuration.New(duration);
+            this._isOpenEnd = duration == null;
             if (this._contentRecorder.Device != null)
             {
-                Cytaria.UI.Internal.UiEngine.DoAction((System.Action)(() =>
+                Cytaria.UI.Internal.UiEngine.DoAction(() =>
                 {
                     FileClip target = new FileClip()
                     {
@@ -300,16 +300,16 @@ o, bool recordedFlag)
                     };
                     this._contentRecorder.Target = target;
                     StringBuilder stringBuilder = new StringBuilder();
-                    stringBuilder.AppendFormat("{0} Load {1}", (object)this.Channel, (object)material.GetFullPath());
+                    stringBuilder.AppendFormat("{0} Load {1}", this.Channel, material.GetFullPath());
                     if (target.MediaFileName != string.Empty)
-                        stringBuilder.AppendFormat(" {0}", (object)target.MediaFileName);
+                        stringBuilder.AppendFormat(" {0}", target.MediaFileName);
                     if (target.AncillaryFileName != string.Empty)
-                        stringBuilder.AppendFormat(" {0}", (object)target.AncillaryFileName);
+                        stringBuilder.AppendFormat(" {0}", target.AncillaryFileName);
                     Logger.Process.Info(stringBuilder.ToString());
                     this._contentRecorder.Length = this.MaterialDuration.FrameCount;
-                }));
+                });
             }
-            GuiTransaction.Exec((System.Action)(() => this.OnStatusChanged((object)this, (StatusChangedEventArgs)new CurrentMaterialChangedEventArgs(material, "Load", this.Channel))));
+            GuiTransaction.Exec(() => this.OnStatusChanged(this, new CurrentMaterialChangedEventArgs(material, "Load", this.Channel)));
         }
 
         public bool Start(Cytaria.Contents.Database.Bin bin, Cytaria.UI.Record.RecordControl recControl)
@@ -337,17 +337,17 @@ o, bool recordedFlag)
             switch (recControl)
             {
                 case null:
-                    flag = this.Start(bin, (string)null, true, (TimeCode)null, (TimeCode)null, (TimeCode)null, (string)null);
+                    flag = this.Start(bin, null, true, null, null, null, null);
                     break;
                 case Cytaria.UI.Record.RecordControlLength lengthControl:
-                    flag = this.Start(bin, lengthControl.ClipName, true, lengthControl.Length, (TimeCode)null, (TimeCode)null, lengthControl.RecTimecode);
+                    flag = this.Start(bin, lengthControl.ClipName, true, lengthControl.Length, null, null, lengthControl.RecTimecode);
                     break;
                 case Cytaria.UI.Record.RecordControlInOut inOutControl:
-                    flag = this.Start(bin, inOutControl.ClipName, true, (TimeCode)null, inOutControl.MarkIn, inOutControl.MarkOut, inOutControl.RecTimecode);
+                    flag = this.Start(bin, inOutControl.ClipName, true, null, inOutControl.MarkIn, inOutControl.MarkOut, inOutControl.RecTimecode);
                     break;
                 case Cytaria.UI.Record.RecordControlInLength _:
                     RecordControlInLength inLengthControl = (RecordControlInLength)recControl;
-                    flag = !inLengthControl.InOutCapture ? this.Start(bin, inLengthControl.ClipName, true, inLengthControl.Length, inLengthControl.MarkIn, (TimeCode)null, inLengthControl.RecTimecode) : this.Start(bin, inLengthControl.ClipName, true, (TimeCode)null, inLengthControl.MarkIn, inLengthControl.MarkOut, inLengthControl.RecTimecode);
+                    flag = !inLengthControl.InOutCapture ? this.Start(bin, inLengthControl.ClipName, true, inLengthControl.Length, inLengthControl.MarkIn, null, inLengthControl.RecTimecode) : this.Start(bin, inLengthControl.ClipName, true, null, inLengthControl.MarkIn, inLengthControl.MarkOut, inLengthControl.RecTimecode);
                     break;
                 case Cytaria.UI.Record.RecordControlBatchCapture _:
                     RecordControlBatchCapture controlBatchCapture = (RecordControlBatchCapture)recControl;
@@ -357,10 +357,10 @@ o, bool recordedFlag)
                             this.OnError(ErrorCode.RecordAlreadyStart);
                             return false;
                         default:
-                            this.RecControl = (Cytaria.UI.Record.RecordControl)controlBatchCapture;
+                            this.RecControl = controlBatchCapture;
                             // An empty batch list is an invalid operation; RecControl is still set
                             // first so the stop state is written to it.
-                            if (!((IEnumerable<Cytaria.UI.Record.RecordControl>)controlBatchCapture.ControlList).Any<Cytaria.UI.Record.RecordControl>())
+                            if (!controlBatchCapture.ControlList.Any<Cytaria.UI.Record.RecordControl>())
                             {
                                 this.Stop(ErrorCode.InvalidOperation, "(ControlList is Empty)");
                                 return false;
@@ -368,13 +368,13 @@ o, bool recordedFlag)
                             if (controlBatchCapture.ReelChange)
                             {
                                 controlBatchCapture.ReelChange = false;
-                                string reel = ((IEnumerable<Cytaria.UI.Record.RecordControl>)controlBatchCapture.ControlList).First<Cytaria.UI.Record.RecordControl>().Reel;
+                                string reel = controlBatchCapture.ControlList.First<Cytaria.UI.Record.RecordControl>().Reel;
                                 // A mixed-reel list stops here and reports ReelChange while
                                 // returning true, because it is a pause for the operator rather
                                 // than a failure.
-                                if (((IEnumerable<Cytaria.UI.Record.RecordControl>)controlBatchCapture.ControlList).Any<Cytaria.UI.Record.RecordControl>((System.Func<Cytaria.UI.Record.RecordControl, bool>)(rc => rc.Reel != reel)))
+                                if (controlBatchCapture.ControlList.Any<Cytaria.UI.Record.RecordControl>(rc => rc.Reel != reel))
                                 {
-                                    GuiTransaction.Exec((System.Action)(() => this.OnStatusChanged((object)this, (StatusChangedEventArgs)new StateChangedStopEventArgs(ErrorCode.ReelChange, this.Channel))));
+                                    GuiTransaction.Exec(() => this.OnStatusChanged(this, new StateChangedStopEventArgs(ErrorCode.ReelChange, this.Channel)));
                                     return true;
                                 }
                             }
@@ -383,7 +383,7 @@ o, bool recordedFlag)
                                 // When every item already ended in Success there is nothing left
                                 // to capture, so the batch ends with EndOfBatchCapture instead of
                                 // recording again.
-                                if (((IEnumerable<Cytaria.UI.Record.RecordControl>)controlBatchCapture.ControlList).All<Cytaria.UI.Record.RecordControl>((System.Func<Cytaria.UI.Record.RecordControl, bool>)(rc => rc.StopState == ErrorCode.Success)))
+                                if (controlBatchCapture.ControlList.All<Cytaria.UI.Record.RecordControl>(rc => rc.StopState == ErrorCode.Success))
                                 {
                                     this.Stop(ErrorCode.EndOfBatchCapture);
                                     return true;
@@ -399,7 +399,7 @@ o, bool recordedFlag)
                                 current = controlBatchCapture.Current;
                                 current.StopState = ErrorCode.Unknown;
                                 current.CurrentPosition = TimeCode.Zero;
-                                current.CaptureMaterial = (Cytaria.Contents.Database.Material)null;
+                                current.CaptureMaterial = null;
                                 // Each batch item is started by recursing with the single item's
                                 // control; the loop advances only while the item ended with a stop
                                 // state other than Unknown or Success, another item exists and no
@@ -419,11 +419,11 @@ o, bool recordedFlag)
             if (bin == null)
                 throw new System.ArgumentNullException(nameof(bin));
             string msg = bin.FolderName + "/" + name;
-            if (markIn != (TimeCode)null)
+            if (markIn != null)
                 msg = msg + " MarkIn:" + (string)markIn;
-            if (markOut != (TimeCode)null)
+            if (markOut != null)
                 msg = msg + " MarkOut:" + (string)markOut;
-            if (duration != (TimeCode)null)
+            if (duration != null)
                 msg = msg + " Length:" + (string)duration;
             Logger.Operation.Info(this.Channel, msg);
             if (this.DeviceState.IsRecording())
@@ -456,12 +456,12 @@ o, bool recordedFlag)
             }
             // A zero length, or a mark-in equal to the mark-out, would produce an empty clip, so
             // both are rejected as RecordLengthZero.
-            if (duration != (TimeCode)null && (long)duration == 0L)
+            if (duration != null && (long)duration == 0L)
             {
                 this.Stop(ErrorCode.RecordLengthZero);
                 return false;
             }
-            if (markIn != (TimeCode)null && markOut != (TimeCode)null && markIn == markOut)
+            if (markIn != null && markOut != null && markIn == markOut)
             {
                 this.Stop(ErrorCode.RecordLengthZero);
                 return false;
@@ -501,7 +501,7 @@ o, bool recordedFlag)
             if (create)
             {
                 this._recBinChanged = false;
-                Clip clip = (Clip)null;
+                Clip clip = null;
                 GuiTransaction.Exec((System.Action)(() => clip = this.CreateRecordClip(bin, name, recTimecode)));
                 if (clip == null)
                 {
@@ -511,12 +511,12 @@ o, bool recordedFlag)
             }
             else
             {
-                this.MaterialDuration = duration != (TimeCode)null ? this.MaterialDuration.New(duration) : MaterialDuration.MaxValue;
+                this.MaterialDuration = duration != null ? this.MaterialDuration.New(duration) : MaterialDuration.MaxValue;
                 this._contentRecorder.Length = this.MaterialDuration.FrameCount;
             }
             if (this.IsVtrMode && this.DeviceState == DeviceState.STOP)
             {
-                if (markIn != (TimeCode)null)
+                if (markIn != null)
                 {
                     if (this.CurrentTimecode.IsNoinfo)
                     {
@@ -533,14 +533,14 @@ o, bool recordedFlag)
                     TimeCode capMarkIn = (markIn - this.MarkInMargin).NormalizedValue;
                     TimeCode capMarkOut = markOut;
                     TimeCode cueUpPosition = (capMarkIn - this.PrerollTime).NormalizedValue;
-                    if (capMarkOut != (TimeCode)null)
+                    if (capMarkOut != null)
                     {
                         this._markOutMargin = this.CaptureMargin.FrameCount;
                         capMarkOut = capMarkOut + this._markOutMargin;
                     }
                     // For a length capture the length grows by the margin at both ends, so the
                     // wanted span is kept whole inside the file.
-                    if (duration != (TimeCode)null)
+                    if (duration != null)
                     {
                         this._markOutMargin = this.CaptureMargin.FrameCount;
                         duration = duration.New(this.DFMode, this.CurrentVideoRate);
@@ -548,14 +548,14 @@ o, bool recordedFlag)
                         duration = duration + this._markOutMargin;
                     }
                     this._cueupCanceled = false;
-                    GuiTransaction.Exec((System.Action)(() => this.OnCueUpStarted(duration)));
+                    GuiTransaction.Exec(() => this.OnCueUpStarted(duration));
                     this._vtrControl.CueUp(cueUpPosition);
                     // Capture continues on a separate thread after cue-up so Start returns without
                     // waiting for the deck to reach its position.
-                    new System.Threading.Thread(new System.Threading.ParameterizedThreadStart(state => this.CaptureAfterCueUp(state, bin, name, duration, capMarkIn, capMarkOut, recTimecode))).Start((object)this);
+                    new System.Threading.Thread(new System.Threading.ParameterizedThreadStart(state => this.CaptureAfterCueUp(state, bin, name, duration, capMarkIn, capMarkOut, recTimecode))).Start(this);
                     return true;
                 }
-                if (markOut != (TimeCode)null)
+                if (markOut != null)
                 {
                     // Without a mark-in the deck just plays, and only the out side is padded by
                     // the capture margin.
@@ -565,28 +565,28 @@ o, bool recordedFlag)
                 this._vtrControl.Play();
             }
             if (this._contentRecorder.RecorderConfiguration != null)
-                Cytaria.UI.Internal.UiEngine.DoAction((System.Action)(() => this.ApplyRecorderConfiguration()));
+                Cytaria.UI.Internal.UiEngine.DoAction(() => this.ApplyRecorderConfiguration());
             if (this._contentRecorder.Device != null)
-                Cytaria.UI.Internal.UiEngine.DoAction((System.Action)(() => this.ApplyDeviceConfiguration()));
+                Cytaria.UI.Internal.UiEngine.DoAction(() => this.ApplyDeviceConfiguration());
             this._contentRecorder.Record();
-            GuiTransaction.Exec((System.Action)(() => this.OnRecordStarted(duration, markOut)));
+            GuiTransaction.Exec(() => this.OnRecordStarted(duration, markOut));
             return true;
         }
 
         private void OnErrorEvent(object sender, System.EventArgs e)
         {
-            GuiTransaction.Exec((System.Action)(() =>
+            GuiTransaction.Exec(() =>
             {
-                this.OnStatusChanged((object)this, (StatusChangedEventArgs)new DeviceStateChangedEventArgs(DeviceState.STOP, this.Channel));
-            }));
+                this.OnStatusChanged(this, new DeviceStateChangedEventArgs(DeviceState.STOP, this.Channel));
+            });
             this.Unload();
         }
 
         public void Preview()
         {
-            Logger.Operation.Info((ChannelType)this.Channel);
+            Logger.Operation.Info(this.Channel);
             if (this.Material == null || this.Material.PlayLength == 0L)
-                Logging.Warning("{0} Preview No recording clip", (object)this.Name);
+                Logging.Warning("{0} Preview No recording clip", this.Name);
             else
                 this.DevP1.Load(this.Material);
         }
@@ -600,7 +600,7 @@ o, bool recordedFlag)
 
         public override void Stop()
         {
-            Logger.Operation.Info((ChannelType)this.Channel);
+            Logger.Operation.Info(this.Channel);
             this.Stop(ErrorCode.UserCancel);
         }
 
@@ -624,16 +624,16 @@ o, bool recordedFlag)
                     this._contentRecorder.Stop();
                     if (this.RecControl != null)
                         this.RecControl.StopState = err;
-                    GuiTransaction.Exec((System.Action)(() =>
+                    GuiTransaction.Exec(() =>
                     {
                         this._updateTimer.Stop();
-                        this.OnStatusChanged((object)this, (StatusChangedEventArgs)new StateChangedStopEventArgs(err, this.Channel));
-                    }));
+                        this.OnStatusChanged(this, new StateChangedStopEventArgs(err, this.Channel));
+                    });
                     // The clip takes its recorded length and becomes a normal clip, once the stop
                     // is reported (a timed recording ends when its clip is updated after the stop).
                     // This runs on a worker: the update waits for the post-record work, which runs
                     // on the UI thread.
-                    ThreadPool.QueueUserWorkItem(_ => this.UpdateInfo((object)null, true));
+                    ThreadPool.QueueUserWorkItem(_ => this.UpdateInfo(null, true));
                     if (this.IsVtrMode)
                     {
                         this._vtrControl.Stop();
@@ -650,10 +650,10 @@ o, bool recordedFlag)
                     {
                         if (this.RecControl != null)
                             this.RecControl.StopState = err;
-                        GuiTransaction.Exec((System.Action)(() =>
+                        GuiTransaction.Exec(() =>
                         {
-                            this.OnStatusChanged((object)this, (StatusChangedEventArgs)new StateChangedStopEventArgs(err, this.Channel));
-                        }));
+                            this.OnStatusChanged(this, new StateChangedStopEventArgs(err, this.Channel));
+                        });
                         if (err != ErrorCode.EndOfBatchCapture)
                             this.OnError(err, message);
                     }
@@ -664,10 +664,10 @@ o, bool recordedFlag)
                         this._cueupCanceled = true;
                         if (this.RecControl != null)
                             this.RecControl.StopState = err;
-                        GuiTransaction.Exec((System.Action)(() =>
+                        GuiTransaction.Exec(() =>
                         {
-                            this.OnStatusChanged((object)this, (StatusChangedEventArgs)new StateChangedStopEventArgs(err, this.Channel));
-                        }));
+                            this.OnStatusChanged(this, new StateChangedStopEventArgs(err, this.Channel));
+                        });
                         break;
                     }
                     break;
@@ -679,16 +679,16 @@ o, bool recordedFlag)
 
         public override void Eject()
         {
-            Logger.Operation.Info((ChannelType)this.Channel);
+            Logger.Operation.Info(this.Channel);
             if (!this.DeviceState.IsStop())
                 this.Stop(ErrorCode.UserCancel);
             this.UnloadClip();
-            this.RecControl = (Cytaria.UI.Record.RecordControl)null;
+            this.RecControl = null;
             this.Manager.UpdatePreviewCycle();
-            GuiTransaction.Exec((System.Action)(() =>
+            GuiTransaction.Exec(() =>
             {
-                this.OnStatusChanged((object)this, (StatusChangedEventArgs)new CurrentMaterialChangedEventArgs(this.Material, "Unload", this.Channel));
-            }));
+                this.OnStatusChanged(this, new CurrentMaterialChangedEventArgs(this.Material, "Unload", this.Channel));
+            });
         }
 
         public override void Play(Fraction rate, SpeedMode mode)
@@ -783,7 +783,7 @@ o, bool recordedFlag)
             this._controlMode = Cytaria.UI.Record.Mode.Live;
             try
             {
-                this.Start(this.RecordBin, (Cytaria.UI.Record.RecordControl)null);
+                this.Start(this.RecordBin, null);
             }
             finally
             {
@@ -811,8 +811,8 @@ o, bool recordedFlag)
                 return;
             this.Stop(ErrorCode.UserCancel);
             this.UnloadClip();
-            this.RecControl = (Cytaria.UI.Record.RecordControl)null;
-            GuiTransaction.Exec((System.Action)(() => this.OnStatusChanged((object)this, (StatusChangedEventArgs)new CurrentMaterialChangedEventArgs(this.Material, "Unload", this.Channel))));
+            this.RecControl = null;
+            GuiTransaction.Exec(() => this.OnStatusChanged(this, new CurrentMaterialChangedEventArgs(this.Material, "Unload", this.Channel)));
         }
 
         private (int audioBit, int audioChannel) ToAudioFormat(string audioInputFormat)

@@ -224,7 +224,7 @@ namespace Cytaria.UI
             return new TimeCode(0L, etc.DropFrame, rate).New(etc);
         }
 
-        private static int RoundedRate(Fraction rate) => rate.D == 0 ? 0 : (int)((rate.N + rate.D / 2) / rate.D);
+        private static int RoundedRate(Fraction rate) => rate.D == 0 ? 0 : (rate.N + rate.D / 2) / rate.D;
 
         private static bool IsHighRate(Fraction rate) => RoundedRate(rate) >= 50;
 

@@ -26,11 +26,11 @@ namespace Cytaria.UI.Base
       if (groupName == null)
         return;
       groupBase = Cytaria.Config.Controller.Instance.FindGroup(groupName);
-      if (groupBase == (Cytaria.Config.Group)null)
+      if (groupBase == null)
         return;
       // Every registered key starting with the group name is bound; the name and its separator
       // character are cut off, so "Grp.Item" becomes "Item".
-      foreach (string str in Config.Keys.FindAll((System.Predicate<string>)(k => k.StartsWith(groupName))))
+      foreach (string str in Config.Keys.FindAll(k => k.StartsWith(groupName)))
       {
         string key = str.Substring(groupName.Length + 1);
         this.AddItem(key, new System.Action<Cytaria.Config.Item>(OnConfigValChanged));
@@ -44,7 +44,7 @@ namespace Cytaria.UI.Base
       get
       {
         // A missing key gives an ItemEx wrapping null rather than throwing.
-        return new Config.ItemEx(this.table.ContainsKey(index) ? this.table[index] : (Cytaria.Config.Item)null);
+        return new Config.ItemEx(this.table.ContainsKey(index) ? this.table[index] : null);
       }
     }
 
@@ -74,8 +74,8 @@ namespace Cytaria.UI.Base
       {
         // With no base group the first segment is looked up from the root; later segments are
         // looked up inside the group found so far.
-        group = group == (Cytaria.Config.Group)null ? Cytaria.Config.Controller.Instance.FindGroup(strArray[index]) : group.FindGroup(strArray[index]);
-        if (group == (Cytaria.Config.Group)null)
+        group = group == null ? Cytaria.Config.Controller.Instance.FindGroup(strArray[index]) : group.FindGroup(strArray[index]);
+        if (group == null)
         {
           Logging.Warning("Invalid group: {0}", key);
           return;
@@ -83,7 +83,7 @@ namespace Cytaria.UI.Base
       }
       // A single-segment key with no base group reaches here with a null group.
       Cytaria.Config.Item item = group.FindItem(strArray.Last());
-      if (item == (Cytaria.Config.Item)null)
+      if (item == null)
       {
         Logging.Warning("Invalid key:{0}", key);
       }
@@ -94,7 +94,7 @@ namespace Cytaria.UI.Base
         // run did not throw.
         if (action == null || !OnValueChanged(action, item))
           return;
-        item.ValueChanged += (System.EventHandler)((s, e) => OnValueChanged(action, item));
+        item.ValueChanged += (s, e) => OnValueChanged(action, item);
       }
     }
 

@@ -115,7 +115,7 @@ namespace Cytaria.UI.Base
       this.Channel = channel;
       this.CurrentVideoRate = new Fraction(30);
       this.MaterialDuration = TimeCode.Zero;
-      this.VideoEventArgs = new VideoUpdatedEventArgs((DeviceBase) this);
+      this.VideoEventArgs = new VideoUpdatedEventArgs(this);
 
       this._timer.Tick += new EventHandler(this.OnIdle);
       // With a 20 ms tick, OnIdle and the Idle event fire at most about 50 times a second on the
@@ -154,7 +154,7 @@ namespace Cytaria.UI.Base
     {
       bool isDropFrame = this.MaterialDuration.IsDropFrame;
       if (tc.FrameRate != 0)
-        tc = new TimeCode(tc.FrameCount * (this.CurrentVideoRate / (Fraction) tc.FrameRate));
+        tc = new TimeCode(tc.FrameCount * (this.CurrentVideoRate / tc.FrameRate));
       return tc.New(isDropFrame, this.CurrentVideoRate);
     }
 
@@ -162,7 +162,7 @@ namespace Cytaria.UI.Base
 
     public void GpiInputSetting(int no, Gpi.InputSetting setting) => this.GpiControl.GpiInputSetting(no, setting);
 
-    protected void SendRemoteControlEvent(RemoteControlEventArgs e) => this.Manager.SendRemoteControlEvent((DeviceBase) this, e);
+    protected void SendRemoteControlEvent(RemoteControlEventArgs e) => this.Manager.SendRemoteControlEvent(this, e);
 
 		protected void SendRemoteControlEvent(string command)
 		{
@@ -186,7 +186,7 @@ namespace Cytaria.UI.Base
     {
       if (this.Material != null)
         this.Material.ResetActiveChannel(this.Channel);
-      this.Material = (Material) null;
+      this.Material = null;
       this.MaterialDuration = TimeCode.Zero.New(TimeCode.DFMode, this.CurrentVideoRate);
     }
 
@@ -228,7 +228,7 @@ namespace Cytaria.UI.Base
 			var cycle = (uint)group.FindItemEx("UpdateCycle");
 			// A disabled update forces a cycle of 0; the manager is only told to update once every
 			// player and recorder exists.
-			ManualPreviewUpdateCycle = (uint)(enabled ?  cycle : 00);
+			ManualPreviewUpdateCycle = enabled ?  cycle : 00;
 			if (Manager.GetAllRecorders().All(x => x != null)) {
 				if (Manager.GetAllPlayers().All(x => x != null)) {
 					Manager.UpdatePreviewCycle();
@@ -300,7 +300,7 @@ namespace Cytaria.UI.Base
       Third.Common.Logger.Operation.Error(message);
     }
 
-    internal void OnError(ErrorCode err) => OnError(err, (string) null);
+    internal void OnError(ErrorCode err) => OnError(err, null);
 
     internal void OnError(object sender, CoreErrorEventArgs e) => OnError((UiEngine.ErrorCode) e.ErrorCode);
 
@@ -314,14 +314,14 @@ namespace Cytaria.UI.Base
       if (LastErrorCode == UiEngine.ErrorCode.DiskFull)
       {
         Third.Common.Logger.Process.Warn("{0} EngineError {1}({2})",
-          (object) this.Channel, (object) str, (object) err);
+          this.Channel, str, err);
       }
       else
       {
         // The hex code gets its enum name appended only when the value is defined, e.g.
         // "1f(Name)".
-        if (Enum.IsDefined(typeof(UiEngine.ErrorCode), (object) err))
-          str += string.Format("({0})", (object) err);
+        if (Enum.IsDefined(typeof(UiEngine.ErrorCode), err))
+          str += string.Format("({0})", err);
         this.OnError(ErrorCode.EngineError, str);
       }
     }
@@ -329,14 +329,14 @@ namespace Cytaria.UI.Base
     protected void MethodNotImplemented()
     {
       // Frame 1 is the caller, so the log names the transport method that is not supported.
-      MethodBase method = (MethodBase) new StackFrame(1).GetMethod();
+      MethodBase method = new StackFrame(1).GetMethod();
 			Logging.Warning("{0} {1} not implemented", Channel, method.Name);
     }
 
     protected void MethodNotSupport()
     {
-      MethodBase method = (MethodBase) new StackFrame(1).GetMethod();
-      Logging.Warning("{0} {1} not support", (object) this.Channel, (object) method.Name);
+      MethodBase method = new StackFrame(1).GetMethod();
+      Logging.Warning("{0} {1} not support", this.Channel, method.Name);
     }
 
     public virtual void Play() => this.MethodNotSupport();

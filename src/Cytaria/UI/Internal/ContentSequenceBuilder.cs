@@ -1248,7 +1248,7 @@ namespace Cytaria.UI.Internal
                     var duration  = length - range.Duration;
                     // The cut entry's remain offset is shifted by the number of frames cut.
                     var timecode  = remainingTimecode.New( item.Item.RemainOffset );
-                    timecode -= (long)duration;
+                    timecode -= duration;
                     sequence[ index ] = new ContentSequence.Entry( item.Item, item.Duration - duration );
                     sequence[ index ].Item.RemainOffset = timecode.CommonTC;
                     length -= duration;

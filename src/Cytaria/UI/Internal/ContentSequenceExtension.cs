@@ -128,7 +128,7 @@ namespace Cytaria.UI.Internal
             // A fade-out ending on a background colour makes that colour the closing frame.
             if (0L < item2.VideoFadeOut.FrameCount)
             {
-                contentItem = new SolidFrameItem { FillYuyv = (UInt32)item2.VideoFadeOut.BackYuyv };
+                contentItem = new SolidFrameItem { FillYuyv = item2.VideoFadeOut.BackYuyv };
             }
             else
             {

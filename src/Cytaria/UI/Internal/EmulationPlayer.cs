@@ -101,7 +101,7 @@ namespace Cytaria.UI.Internal
                 }
                 // Example: base 100, 2000 ms elapsed, speed 1, rate 30 gives 100 + 2 * 1 * 30 =
                 // 160.
-                var num2 = (long)((double)this._basetime + (double)this._stopwatch.ElapsedMilliseconds / 1000.0 * (double)this.SpeedRatio * num);
+                var num2 = (long)(this._basetime + this._stopwatch.ElapsedMilliseconds / 1000.0 * (double)this.SpeedRatio * num);
                 if (num2 < 0L)
                 {
                     num2 = 0L;
@@ -121,7 +121,7 @@ namespace Cytaria.UI.Internal
                 // Resetting the stopwatch makes the new value the sole base; elapsed time from
                 // before is discarded.
                 this._stopwatch.Reset();
-                this._basetime = (long)value;
+                this._basetime = value;
                 // The stopwatch only runs while speed is nonzero, so a paused player stays on the
                 // assigned frame.
                 if (0 != this._speedRatio.N)
@@ -129,7 +129,7 @@ namespace Cytaria.UI.Internal
                     this._stopwatch.Start();
                 }
                 this.ShowStill();
-                this._playout.OnStatusChange(new CurrentPositionChangedEventArgs(String.Format("{0}", (object)value),
+                this._playout.OnStatusChange(new CurrentPositionChangedEventArgs(String.Format("{0}", value),
                     this.Channel));
             }
         }
@@ -302,7 +302,7 @@ namespace Cytaria.UI.Internal
                 return;
             }
             this._stopwatch.Stop();
-            this._basetime = (long)this.CurrentPosition;
+            this._basetime = this.CurrentPosition;
             this._stopwatch.Reset();
             if (0 == this.SpeedRatio.N)
             {
@@ -400,7 +400,7 @@ namespace Cytaria.UI.Internal
         private void InternalStop(long position)
         {
             this._stopwatch.Stop();
-            this._basetime = (long)this.CurrentPosition;
+            this._basetime = this.CurrentPosition;
             this._stopwatch.Reset();
             this._timer.Change(-1, -1);
             this._speedRatio = Fraction.Zero;

@@ -144,7 +144,7 @@ namespace Cytaria.UI.Internal
                     {
                         return;
                     }
-                    if (!(bool)((Task<object>)_dispatcher.Add(() => (object)SetSpeedRatioCommand(value))).ConfigureAwait(false).GetAwaiter().GetResult())
+                    if (!(bool)_dispatcher.Add(() => SetSpeedRatioCommand(value)).ConfigureAwait(false).GetAwaiter().GetResult())
                     {
                         Logger.Process.Debug("SpeedRatio failed");
                     }
@@ -157,7 +157,7 @@ namespace Cytaria.UI.Internal
                     {
                         return PlayoutSpeeds.Stop;
                     }
-                    return (Fraction)((Task<object>)_dispatcher.Add(() => (object)GetSpeedRatioCommand())).ConfigureAwait(false).GetAwaiter().GetResult();
+                    return (Fraction)_dispatcher.Add(() => GetSpeedRatioCommand()).ConfigureAwait(false).GetAwaiter().GetResult();
                 }
             }
 
@@ -169,7 +169,7 @@ namespace Cytaria.UI.Internal
                     {
                         return;
                     }
-                    if (!(bool)((Task<object>)_dispatcher.Add(() => (object)SetSequenceCommand(value))).ConfigureAwait(false).GetAwaiter().GetResult())
+                    if (!(bool)_dispatcher.Add(() => SetSequenceCommand(value)).ConfigureAwait(false).GetAwaiter().GetResult())
                     {
                         Logger.Process.Debug("Sequence failed");
                     }
@@ -184,7 +184,7 @@ namespace Cytaria.UI.Internal
                     {
                         return;
                     }
-                    if (!(bool)((Task<object>)_dispatcher.Add(() => (object)SetBoundCommand(value))).ConfigureAwait(false).GetAwaiter().GetResult())
+                    if (!(bool)_dispatcher.Add(() => SetBoundCommand(value)).ConfigureAwait(false).GetAwaiter().GetResult())
                     {
                         Logger.Process.Debug("Bound failed");
                     }
@@ -199,7 +199,7 @@ namespace Cytaria.UI.Internal
                     {
                         return;
                     }
-                    if (!(bool)((Task<object>)_dispatcher.Add(() => (object)SetEndFrameCommand(value))).ConfigureAwait(false).GetAwaiter().GetResult())
+                    if (!(bool)_dispatcher.Add(() => SetEndFrameCommand(value)).ConfigureAwait(false).GetAwaiter().GetResult())
                     {
                         Logger.Process.Debug("EndFrame failed");
                     }
@@ -214,7 +214,7 @@ namespace Cytaria.UI.Internal
                     {
                         return;
                     }
-                    if (!(bool)((Task<object>)_dispatcher.Add(() => (object)SetLoopCommand(value))).ConfigureAwait(false).GetAwaiter().GetResult())
+                    if (!(bool)_dispatcher.Add(() => SetLoopCommand(value)).ConfigureAwait(false).GetAwaiter().GetResult())
                     {
                         Logger.Process.Debug("Loop failed");
                     }
@@ -229,7 +229,7 @@ namespace Cytaria.UI.Internal
                     {
                         return;
                     }
-                    if (!(bool)((Task<object>)_dispatcher.Add(() => (object)SetAudioFadeLengthCommand(value))).ConfigureAwait(false).GetAwaiter().GetResult())
+                    if (!(bool)_dispatcher.Add(() => SetAudioFadeLengthCommand(value)).ConfigureAwait(false).GetAwaiter().GetResult())
                     {
                         Logger.Process.Debug("AudioFadeLength failed");
                     }
@@ -242,7 +242,7 @@ namespace Cytaria.UI.Internal
                 {
                     return;
                 }
-                if (!(bool)((Task<object>)_dispatcher.Add(() => (object)StartCommand())).ConfigureAwait(false).GetAwaiter().GetResult())
+                if (!(bool)_dispatcher.Add(() => StartCommand()).ConfigureAwait(false).GetAwaiter().GetResult())
                 {
                     Logger.Process.Debug("Start failed");
                 }
@@ -254,7 +254,7 @@ namespace Cytaria.UI.Internal
                 {
                     return;
                 }
-                if (!(bool)((Task<object>)_dispatcher.Add(() => (object)StopCommand())).ConfigureAwait(false).GetAwaiter().GetResult())
+                if (!(bool)_dispatcher.Add(() => StopCommand()).ConfigureAwait(false).GetAwaiter().GetResult())
                 {
                     Logger.Process.Debug("Stop failed");
                 }
@@ -266,7 +266,7 @@ namespace Cytaria.UI.Internal
                 {
                     return;
                 }
-                if (!(bool)((Task<object>)_dispatcher.Add(() => (object)SeekCommand(position, field))).ConfigureAwait(false).GetAwaiter().GetResult())
+                if (!(bool)_dispatcher.Add(() => SeekCommand(position, field)).ConfigureAwait(false).GetAwaiter().GetResult())
                 {
                     Logger.Process.Debug("Seek failed");
                 }
@@ -278,7 +278,7 @@ namespace Cytaria.UI.Internal
                 {
                     return;
                 }
-                if (!(bool)((Task<object>)_dispatcher.Add(() => (object)ShowStillCommand())).ConfigureAwait(false).GetAwaiter().GetResult())
+                if (!(bool)_dispatcher.Add(() => ShowStillCommand()).ConfigureAwait(false).GetAwaiter().GetResult())
                 {
                     Logger.Process.Debug("ShowStill failed");
                 }
