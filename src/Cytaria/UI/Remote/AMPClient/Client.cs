@@ -684,7 +684,7 @@ namespace Cytaria.UI.Remote.AMPClient
                 if (vtr != null)
                 {
                     vtr.ProcessMsg();
-                    return (string)vtr.Result;
+                    return vtr.Result;
                 }
             }
             finally
@@ -743,7 +743,7 @@ namespace Cytaria.UI.Remote.AMPClient
                     while (got < reslen + 1) got += serial.Read(bcmd, got, reslen + 1 - got);
                     resp += ((HexString)bcmd).ToString(reslen);
                     timeout  = bcmd[reslen];
-                    sum     += (byte)(bcmd.Sum(b => (int)b) - timeout);
+                    sum     += (byte)(bcmd.Sum(b => b) - timeout);
                 }
                 else
                 {

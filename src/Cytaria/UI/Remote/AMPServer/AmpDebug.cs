@@ -65,7 +65,7 @@ namespace Cytaria.UI.Remote.AMPServer
                     return "ACK";
             }
 
-            return (string)msg.Result;
+            return msg.Result;
         }
 
 

@@ -60,7 +60,7 @@ namespace Cytaria.UI.Remote.AMPServer {
                             device=Manager.Instance.GetRecorder(c);
                             // The config accessor type differs per channel, so dynamic is used to
                             // reach Remote.LocalOperation.Item on it.
-                            localOperationItem=((dynamic)c.GetConfigAccessor()).Remote.LocalOperation.Item;
+                            localOperationItem=c.GetConfigAccessor().Remote.LocalOperation.Item;
                             break;
                         }
                     }
@@ -68,7 +68,7 @@ namespace Cytaria.UI.Remote.AMPServer {
                     foreach(var c in ChannelTypeExtension.GetPlayerChannels()) {
                         if(name==c.ToChannelName()) {
                             device=Manager.Instance.GetPlayer(c);
-                            localOperationItem=((dynamic)c.GetConfigAccessor()).Remote.LocalOperation.Item;
+                            localOperationItem=c.GetConfigAccessor().Remote.LocalOperation.Item;
                             break;
                         }
                     }

@@ -56,7 +56,7 @@ namespace Cytaria.UI.Remote.AMPServer
         {
             if (msg.ByteCount == "4")
             {
-                PlayerDevice.SeekRelativeFrame(direction * (long)msg.Data.ToUInt32(0));
+                PlayerDevice.SeekRelativeFrame(direction * msg.Data.ToUInt32(0));
                 return ACK;
             }
 

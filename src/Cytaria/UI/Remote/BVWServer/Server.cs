@@ -60,8 +60,8 @@ namespace Cytaria.UI.Remote.BVWServer
 
             // The recorder is checked first. A channel that is neither gets null, and its commands
             // are ignored.
-            var transport = (ChannelTypeExtension.IsRecorderChannel(device.Channel) ? UiManager.GetRecorder(device.Channel) as ITransportControl :
-                ChannelTypeExtension.IsPlayerChannel(device.Channel) ? UiManager.GetPlayer(device.Channel) as ITransportControl : null) as ITransportControl;
+            var transport = ChannelTypeExtension.IsRecorderChannel(device.Channel) ? UiManager.GetRecorder(device.Channel) as ITransportControl :
+                ChannelTypeExtension.IsPlayerChannel(device.Channel) ? UiManager.GetPlayer(device.Channel) as ITransportControl : null;
 
             if (!_enabledChannels[device.Channel]) transport = null;
 

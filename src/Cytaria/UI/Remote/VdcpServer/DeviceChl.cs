@@ -881,7 +881,7 @@ namespace Cytaria.UI.Remote.VdcpServer
 					 * If switch bit set to "0", return int16 as VDCP protocol
 					 * else if bit set to "1", return long32 (VDCP implement this just for Cytaria)
 					 */
-					hex.Append((int)count);
+					hex.Append(count);
 				}
 				else
 				{

@@ -81,7 +81,7 @@ namespace Cytaria.UI.Remote.VdcpServer
             }
             // Bytes are taken as plain numbers, not hex digits, so data 0x05 0x02 gives 2 seconds
             // 5 frames.
-            preRoll = new TimeCode(0, 0, (uint)msg.Data[1], (uint)msg.Data[0]);
+            preRoll = new TimeCode(0, 0, msg.Data[1], msg.Data[0]);
             return ACK;
         }
 
