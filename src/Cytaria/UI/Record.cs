@@ -144,8 +144,8 @@ o, bool recordedFlag)
                                 // milliseconds. If that total is within UpdateInfoDelay it loads
                                 // now, otherwise the timer fires after the remainder, e.g. 3000 +
                                 // 500 - 2000 = 1500 ms.
-                                int num = (int)this.Config.AutoLoadDelay * 1000;
-                                int interval = num + (int)recMaterial.GetMarkInFrame(new Fraction(1000, 1));
+                                int autoLoadDelay = (int)this.Config.AutoLoadDelay * 1000;
+                                int interval = autoLoadDelay + (int)recMaterial.GetMarkInFrame(new Fraction(1000, 1));
                                 if (interval <= this.UpdateInfoDelay)
                                     this.AutoLoad(recMaterial);
                                 else
@@ -227,17 +227,17 @@ o, bool recordedFlag)
             if (this.Material == null)
                 return;
             List<ChannelType> autoLoad = this.Config.AutoLoad.ToList<ChannelType>();
-            Playout[] array = autoLoad.Select<ChannelType, Playout>(p => this.Manager.GetPlayer(p)).ToArray<Playout>();
-            if (!array.Any<Playout>())
+            Playout[] players = autoLoad.Select<ChannelType, Playout>(p => this.Manager.GetPlayer(p)).ToArray<Playout>();
+            if (!players.Any<Playout>())
                 return;
-            List<Playout> playouts = new List<Playout>(array);
+            List<Playout> playouts = new List<Playout>(players);
             if (m is Clip clip)
             {
                 // Players beyond the clip's usable output count are dropped, so a 1-out clip goes
                 // to the first configured player only.
-                int num = playouts.Count - clip.UsableOutputDeviceCount;
-                if (num > 0)
-                    playouts.RemoveRange(clip.UsableOutputDeviceCount, num);
+                int excess = playouts.Count - clip.UsableOutputDeviceCount;
+                if (excess > 0)
+                    playouts.RemoveRange(clip.UsableOutputDeviceCount, excess);
             }
             // With several targets, when the last player already holds material the order is
             // reversed so that player is loaded first.
@@ -333,21 +333,21 @@ o, bool recordedFlag)
 
         private bool InternalStart(Cytaria.Contents.Database.Bin bin, Cytaria.UI.Record.RecordControl recControl)
         {
-            bool flag = true;
+            bool started = true;
             switch (recControl)
             {
                 case null:
-                    flag = this.Start(bin, null, true, null, null, null, null);
+                    started = this.Start(bin, null, true, null, null, null, null);
                     break;
                 case Cytaria.UI.Record.RecordControlLength lengthControl:
-                    flag = this.Start(bin, lengthControl.ClipName, true, lengthControl.Length, null, null, lengthControl.RecTimecode);
+                    started = this.Start(bin, lengthControl.ClipName, true, lengthControl.Length, null, null, lengthControl.RecTimecode);
                     break;
                 case Cytaria.UI.Record.RecordControlInOut inOutControl:
-                    flag = this.Start(bin, inOutControl.ClipName, true, null, inOutControl.MarkIn, inOutControl.MarkOut, inOutControl.RecTimecode);
+                    started = this.Start(bin, inOutControl.ClipName, true, null, inOutControl.MarkIn, inOutControl.MarkOut, inOutControl.RecTimecode);
                     break;
                 case Cytaria.UI.Record.RecordControlInLength _:
                     RecordControlInLength inLengthControl = (RecordControlInLength)recControl;
-                    flag = !inLengthControl.InOutCapture ? this.Start(bin, inLengthControl.ClipName, true, inLengthControl.Length, inLengthControl.MarkIn, null, inLengthControl.RecTimecode) : this.Start(bin, inLengthControl.ClipName, true, null, inLengthControl.MarkIn, inLengthControl.MarkOut, inLengthControl.RecTimecode);
+                    started = !inLengthControl.InOutCapture ? this.Start(bin, inLengthControl.ClipName, true, inLengthControl.Length, inLengthControl.MarkIn, null, inLengthControl.RecTimecode) : this.Start(bin, inLengthControl.ClipName, true, null, inLengthControl.MarkIn, inLengthControl.MarkOut, inLengthControl.RecTimecode);
                     break;
                 case Cytaria.UI.Record.RecordControlBatchCapture _:
                     RecordControlBatchCapture controlBatchCapture = (RecordControlBatchCapture)recControl;
@@ -404,14 +404,14 @@ o, bool recordedFlag)
                                 // control; the loop advances only while the item ended with a stop
                                 // state other than Unknown or Success, another item exists and no
                                 // reel change was flagged by MoveNext.
-                                flag = this.InternalStart(bin, current);
+                                started = this.InternalStart(bin, current);
                             }
                             while (current.StopState != ErrorCode.Unknown && current.StopState != ErrorCode.Success && controlBatchCapture.MoveNext() && !controlBatchCapture.ReelChange);
                             break;
                     }
                     break;
             }
-            return flag;
+            return started;
         }
 
         private bool Start(Cytaria.Contents.Database.Bin bin, string name, bool create, TimeCode duration, TimeCode markIn, TimeCode markOut, string recTimecode)

@@ -122,29 +122,29 @@ namespace Cytaria.UI.Internal
                 return item;
             }
 
-            var item2 = s[s.Count - 1].Item;
-            var num = s[s.Count - 1].Duration;
+            var lastItem = s[s.Count - 1].Item;
+            var lastDuration = s[s.Count - 1].Duration;
             ContentItem contentItem = null;
             // A fade-out ending on a background colour makes that colour the closing frame.
-            if (0L < item2.VideoFadeOut.FrameCount)
+            if (0L < lastItem.VideoFadeOut.FrameCount)
             {
-                contentItem = new SolidFrameItem { FillYuyv = item2.VideoFadeOut.BackYuyv };
+                contentItem = new SolidFrameItem { FillYuyv = lastItem.VideoFadeOut.BackYuyv };
             }
             else
             {
-                string text = null;
-                var num2 = 0L;
+                string mediaFilePath = null;
+                var position = 0L;
                 var originIgnore = false;
-                switch (item2.ItemType)
+                switch (lastItem.ItemType)
                 {
                     case ContentItemType.Movie:
-                        var movieItem = item2 as MovieItem;
+                        var movieItem = lastItem as MovieItem;
                         if (null != movieItem)
                         {
-                            text = movieItem.MediaFilePath;
+                            mediaFilePath = movieItem.MediaFilePath;
                             // Last frame of the movie's local range: start 10, duration 5 gives
                             // frame 14.
-                            num2 = movieItem.LocalRange.StartPosition + num - 1L;
+                            position = movieItem.LocalRange.StartPosition + lastDuration - 1L;
                             originIgnore = movieItem.OriginIgnore;
                         }
                         else
@@ -153,11 +153,11 @@ namespace Cytaria.UI.Internal
                         }
                         break;
                     case ContentItemType.FrozenFrame:
-                        var frozenFrameItem = item2 as FrozenFrameItem;
+                        var frozenFrameItem = lastItem as FrozenFrameItem;
                         if (null != frozenFrameItem)
                         {
-                            text = frozenFrameItem.MediaFilePath;
-                            num2 = frozenFrameItem.Position;
+                            mediaFilePath = frozenFrameItem.MediaFilePath;
+                            position = frozenFrameItem.Position;
                             originIgnore = frozenFrameItem.OriginIgnore;
                         }
                         else
@@ -166,11 +166,11 @@ namespace Cytaria.UI.Internal
                         }
                         break;
                 }
-                if (null != text)
+                if (null != mediaFilePath)
                 {
-                    contentItem = new FrozenFrameItem(text, String.Empty, originIgnore)
+                    contentItem = new FrozenFrameItem(mediaFilePath, String.Empty, originIgnore)
                     {
-                        Position = num2,
+                        Position = position,
                         FieldMode = false
                     };
                 }
@@ -181,12 +181,12 @@ namespace Cytaria.UI.Internal
             {
                 contentItem = new SolidFrameItem { FillYuyv = 2148565008u };
             }
-            contentItem.ElapseOffset = item2.ElapseOffset;
-            if (item2.ElapseOffset != Third.Common.TimeCode.Invalid)
+            contentItem.ElapseOffset = lastItem.ElapseOffset;
+            if (lastItem.ElapseOffset != Third.Common.TimeCode.Invalid)
             {
                 // Elapse offset is moved forward by the last entry's duration, so elapsed time
                 // continues past the end of the sequence.
-                var timeCode = new TimeCode(0L).New(false, rate).New(item2.ElapseOffset) + num;
+                var timeCode = new TimeCode(0L).New(false, rate).New(lastItem.ElapseOffset) + lastDuration;
                 contentItem.ElapseOffset = timeCode.NormalizedValue.CommonTC;
             }
             // The remaining-time offset is always cleared on the closing frame.
@@ -196,13 +196,13 @@ namespace Cytaria.UI.Internal
 
         public static long GetLength(this ContentSequence fs)
         {
-            long num = 0;
-            for (uint num2 = 0; num2 < fs.Count; num2 += 1u)
+            long length = 0;
+            for (uint i = 0; i < fs.Count; i += 1u)
             {
-                ContentSequence.Entry entry = fs[num2];
-                num += entry.Duration;
+                ContentSequence.Entry entry = fs[i];
+                length += entry.Duration;
             }
-            return num;
+            return length;
         }
 
         public static void AddRange(this ContentSequence fs, ContentSequence.Entry[] items)

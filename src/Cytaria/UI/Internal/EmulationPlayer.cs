@@ -94,27 +94,27 @@ namespace Cytaria.UI.Internal
             {
                 // Falls back to 30 frames per second when there is no material duration to read a
                 // rate from.
-                double num = 30.0;
+                double frameRate = 30.0;
                 if (null != this.Duration)
                 {
-                    num = (double)this.Duration.FrameRate;
+                    frameRate = (double)this.Duration.FrameRate;
                 }
                 // Example: base 100, 2000 ms elapsed, speed 1, rate 30 gives 100 + 2 * 1 * 30 =
                 // 160.
-                var num2 = (long)(this._basetime + this._stopwatch.ElapsedMilliseconds / 1000.0 * (double)this.SpeedRatio * num);
-                if (num2 < 0L)
+                var position = (long)(this._basetime + this._stopwatch.ElapsedMilliseconds / 1000.0 * (double)this.SpeedRatio * frameRate);
+                if (position < 0L)
                 {
-                    num2 = 0L;
+                    position = 0L;
                 }
                 // Last playable frame is inclusive: start 0, duration 100 clamps to 99.
-                long num3 = this.Bound.StartPosition + this.Bound.Duration - 1L;
-                if (num3 < num2)
+                long lastPosition = this.Bound.StartPosition + this.Bound.Duration - 1L;
+                if (lastPosition < position)
                 {
-                    num2 = num3;
+                    position = lastPosition;
                 }
                 // Reading the position also refreshes CurrentTimecode as a side effect.
-                this.CurrentTimecode = this._playout.NewTimeCode(num2).CommonTC;
-                return num2;
+                this.CurrentTimecode = this._playout.NewTimeCode(position).CommonTC;
+                return position;
             }
             set
             {
@@ -219,38 +219,38 @@ namespace Cytaria.UI.Internal
                     {
                         graphics.FillEllipse(Brushes.LightGray, 10, 30, 60, 60);
 
-                        var num = (long)this._playout.Status.PlayPosition;
-                        var num2 = (long)this._playout.Status.PlayDuration;
+                        var position = (long)this._playout.Status.PlayPosition;
+                        var duration = (long)this._playout.Status.PlayDuration;
                         // Guards against division by zero when the duration is zero.
-                        if (num2 > 0L)
+                        if (duration > 0L)
                         {
                             graphics.FillPie(Brushes.Green, 12, 32, 56, 56, -90.0f,
-                                (360 * num) / (float)num2);
+                                (360 * position) / (float)duration);
                         }
                     }
 
                     if (0L < (long)this._playout.Status.MediaDuration)
                     {
-                        var num = (long)this._playout.Status.MediaPosition;
-                        var num2 = (long)this._playout.Status.MediaDuration;
+                        var position = (long)this._playout.Status.MediaPosition;
+                        var duration = (long)this._playout.Status.MediaDuration;
 
                         graphics.FillEllipse(Brushes.LightGray, 15, 35, 50, 50);
-                        if (num2 > 0L)
+                        if (duration > 0L)
                         {
                             graphics.FillPie(Brushes.Goldenrod, 15, 35, 50, 50, -90.0f,
-                                (360 * num) / (float)num2);
+                                (360 * position) / (float)duration);
                         }
                     }
 
                     if (0L < (long)this._playout.Status.PlayDuration)
                     {
-                        var num = (long)this._playout.Status.ClipPosition;
-                        var num2 = (long)this._playout.Status.ClipDuration;
+                        var position = (long)this._playout.Status.ClipPosition;
+                        var duration = (long)this._playout.Status.ClipDuration;
 
                         graphics.FillEllipse(Brushes.LightGray, 20, 40, 40, 40);
-                        if (num2 > 0L)
+                        if (duration > 0L)
                         {
-                            graphics.FillPie(Brushes.Blue, 20, 40, 40, 40, -90.0f, (360 * num) / (float)num2);
+                            graphics.FillPie(Brushes.Blue, 20, 40, 40, 40, -90.0f, (360 * position) / (float)duration);
                         }
                     }
 
@@ -364,28 +364,28 @@ namespace Cytaria.UI.Internal
                 }
             }
             this._playout.OnVideoUpdated(this.CurrentTimecode, this.CurrentPosition);
-            var array = new Double[8];
+            var pcms = new Double[8];
             // Phase grows by 2π every 30 frames, so the fake levels cycle once per second at 30
             // fps.
-            var num = this.CurrentPosition * 2L * 3.141592653589793 / 30.0;
-            var num2 = 1.0;
+            var theta = this.CurrentPosition * 2L * 3.141592653589793 / 30.0;
+            var gain = 1.0;
             for (int i = 0; i < 4; i++)
             {
                 // Mix of three sines scaled to 16-bit full scale; absolute value keeps the sample
                 // non-negative.
-                int num3 = (int)(32767.0 * Math.Abs(0.5 * Math.Sin(2.0 * num) + 0.25 * Math.Sin(3.0 * num) +
-                                                    0.25 * Math.Sin(4.0 * num)));
+                int v = (int)(32767.0 * Math.Abs(0.5 * Math.Sin(2.0 * theta) + 0.25 * Math.Sin(3.0 * theta) +
+                                                    0.25 * Math.Sin(4.0 * theta)));
                 // Converts to dBFS; a zero sample gives negative infinity.
-                array[i * 2] = 20.0 * Math.Log10(num3 / 32767.0 / num2);
+                pcms[i * 2] = 20.0 * Math.Log10(v / 32767.0 / gain);
                 // A small phase step separates the two channels of a pair; the step of π below
                 // moves to the next pair.
-                num += 0.19634954084936207;
-                num3 = (int)(32767.0 * Math.Abs(0.5 * Math.Sin(2.0 * num) + 0.25 * Math.Sin(3.0 * num) +
-                                                0.25 * Math.Sin(4.0 * num)));
-                array[i * 2 + 1] = 20.0 * Math.Log10(num3 / 32767.0 / num2);
-                num += 3.141592653589793;
+                theta += 0.19634954084936207;
+                v = (int)(32767.0 * Math.Abs(0.5 * Math.Sin(2.0 * theta) + 0.25 * Math.Sin(3.0 * theta) +
+                                                0.25 * Math.Sin(4.0 * theta)));
+                pcms[i * 2 + 1] = 20.0 * Math.Log10(v / 32767.0 / gain);
+                theta += 3.141592653589793;
             }
-            this._playout.OnAudioUpdated(new AudioUpdatedEventArgs(array));
+            this._playout.OnAudioUpdated(new AudioUpdatedEventArgs(pcms));
             foreach (var current in this._ctl)
             {
                 if (current.IsHandleCreated)
