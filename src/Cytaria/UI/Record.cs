@@ -243,7 +243,7 @@ o, bool recordedFlag)
             // reversed so that player is loaded first.
             if (autoLoad.Count != 1 && playouts.Last<Playout>().Material != null)
                 playouts.Reverse();
-            if (this.DevP1.SyncMode != 0)
+            if (this.DevP1.SyncMode != Playout.Sync.Off)
             {
                 Logger.Process.Warn("Auto load failed. 3D Sync or Fill/Key mode.");
             }
