@@ -118,7 +118,7 @@ namespace Cytaria.UI.Internal
             // An empty sequence yields a fixed solid fill.
             if (0L == s.Count)
             {
-                var item = new SolidFrameItem { FillYuyv = 2148565008u };
+                var item = new SolidFrameItem { FillYuyv = Yuyv.Black };
                 return item;
             }
 
@@ -179,7 +179,7 @@ namespace Cytaria.UI.Internal
             // sequence.
             if (null == contentItem)
             {
-                contentItem = new SolidFrameItem { FillYuyv = 2148565008u };
+                contentItem = new SolidFrameItem { FillYuyv = Yuyv.Black };
             }
             contentItem.ElapseOffset = lastItem.ElapseOffset;
             if (lastItem.ElapseOffset != Third.Common.TimeCode.Invalid)
