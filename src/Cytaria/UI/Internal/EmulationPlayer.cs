@@ -367,7 +367,7 @@ namespace Cytaria.UI.Internal
             var pcms = new Double[8];
             // Phase grows by 2π every 30 frames, so the fake levels cycle once per second at 30
             // fps.
-            var theta = this.CurrentPosition * 2L * 3.141592653589793 / 30.0;
+            var theta = this.CurrentPosition * 2L * Math.PI / 30.0;
             var gain = 1.0;
             for (int i = 0; i < 4; i++)
             {
@@ -383,7 +383,7 @@ namespace Cytaria.UI.Internal
                 v = (int)(32767.0 * Math.Abs(0.5 * Math.Sin(2.0 * theta) + 0.25 * Math.Sin(3.0 * theta) +
                                                 0.25 * Math.Sin(4.0 * theta)));
                 pcms[i * 2 + 1] = 20.0 * Math.Log10(v / 32767.0 / gain);
-                theta += 3.141592653589793;
+                theta += Math.PI;
             }
             this._playout.OnAudioUpdated(new AudioUpdatedEventArgs(pcms));
             foreach (var current in this._ctl)
