@@ -13,7 +13,7 @@ namespace Cytaria.Contents
     internal static KT_Playlist GetKTPlaylist(int playlistID)
     {
       if (playlistID <= 0)
-        return (KT_Playlist) null;
+        return null;
       // Up to ten attempts with a 100 ms pause after each InvalidOperationException, so a
       // persistently busy database costs about one second before null is returned.
       int accessRetryCount = 10;
@@ -26,14 +26,14 @@ namespace Cytaria.Contents
             // Materialised inside the lock so the query runs while the shared data context is
             // held; the lock only covers the read, not callers' later use of the entity.
             KT_Playlist[] array = Query.PlaylistWherePlaylistID(Query.DataContext, playlistID).ToArray<KT_Playlist>();
-            if (!((IEnumerable<KT_Playlist>) array).Any<KT_Playlist>())
+            if (!array.Any<KT_Playlist>())
             {
-              Third.Common.Logger.Trace.Process.Debug("no such Playlist({0})", (object) playlistID);
-              return (KT_Playlist) null;
+              Third.Common.Logger.Trace.Process.Debug("no such Playlist({0})", playlistID);
+              return null;
             }
             // Single throws InvalidOperationException if the ID matches more than one row, which
             // the catch below treats as a busy database and retries.
-            return ((IEnumerable<KT_Playlist>) array).Single<KT_Playlist>();
+            return array.Single<KT_Playlist>();
           }
         }
         catch (InvalidOperationException ex)
@@ -41,18 +41,18 @@ namespace Cytaria.Contents
           // InvalidOperationException is taken as a transient access conflict and retried; any
           // other exception ends the call at once with null.
           Third.Common.Logger.Trace.Process.DebugWithStackTrace(ex.Message);
-          Third.Common.Logger.Trace.Process.Info("retry to get KT_Playlist {0}", (object) playlistID);
+          Third.Common.Logger.Trace.Process.Info("retry to get KT_Playlist {0}", playlistID);
           Thread.Sleep(100);
         }
         catch (Exception ex)
         {
           Third.Common.Logger.Trace.Process.Error(ex);
-          return (KT_Playlist) null;
+          return null;
         }
       }
       // Reached only after every attempt threw InvalidOperationException.
-      Third.Common.Logger.Trace.Process.Error("failed to get KT_Playlist {0}", (object) playlistID);
-      return (KT_Playlist) null;
+      Third.Common.Logger.Trace.Process.Error("failed to get KT_Playlist {0}", playlistID);
+      return null;
     }
 
     /// <summary>
@@ -67,10 +67,10 @@ namespace Cytaria.Contents
         {
           lock (KtDataContext.Lock)
           {
-            IEnumerable<KT_Bin> temporaryBinListWhereRecycleFlag = Query.TemporaryBinListWhereRecycleFlag(Query.DataContext, (byte) 1);
+            IEnumerable<KT_Bin> temporaryBinListWhereRecycleFlag = Query.TemporaryBinListWhereRecycleFlag(Query.DataContext, 1);
             // The list is built inside the lock so no deferred query escapes it; null is passed
             // through if the helper returns none.
-            return temporaryBinListWhereRecycleFlag != null ? (IEnumerable<KT_Bin>) temporaryBinListWhereRecycleFlag.ToList<KT_Bin>() : (IEnumerable<KT_Bin>) null;
+            return temporaryBinListWhereRecycleFlag != null ? temporaryBinListWhereRecycleFlag.ToList<KT_Bin>() : null;
           }
         }
         catch (InvalidOperationException ex)
@@ -82,11 +82,11 @@ namespace Cytaria.Contents
         catch (Exception ex)
         {
           Third.Common.Logger.Trace.Process.Error(ex);
-          return (IEnumerable<KT_Bin>) null;
+          return null;
         }
       }
       Third.Common.Logger.Trace.Process.Error("failed to get Temporary KT_Bin List");
-      return (IEnumerable<KT_Bin>) null;
+      return null;
     }
 
     internal static List<KT_Clip> GetRecycledTemporaryKTClipListInternal()
@@ -98,8 +98,8 @@ namespace Cytaria.Contents
         {
           lock (KtDataContext.Lock)
           {
-            IEnumerable<KT_Clip> temporaryClipListWhereRecycleFlag = Query.TemporaryClipListWhereRecycleFlag(Query.DataContext, (byte) 1);
-            return temporaryClipListWhereRecycleFlag != null ? temporaryClipListWhereRecycleFlag.ToList<KT_Clip>() : (List<KT_Clip>) null;
+            IEnumerable<KT_Clip> temporaryClipListWhereRecycleFlag = Query.TemporaryClipListWhereRecycleFlag(Query.DataContext, 1);
+            return temporaryClipListWhereRecycleFlag != null ? temporaryClipListWhereRecycleFlag.ToList<KT_Clip>() : null;
           }
         }
         catch (InvalidOperationException ex)
@@ -111,11 +111,11 @@ namespace Cytaria.Contents
         catch (Exception ex)
         {
           Third.Common.Logger.Trace.Process.Error(ex);
-          return (List<KT_Clip>) null;
+          return null;
         }
       }
       Third.Common.Logger.Trace.Process.Error("failed to get Temporary KT_Clip List");
-      return (List<KT_Clip>) null;
+      return null;
     }
 
     /// <summary>
@@ -129,33 +129,33 @@ namespace Cytaria.Contents
       {
         try
         {
-          KT_Bin binWithKtBin = (KT_Bin) null;
+          KT_Bin binWithKtBin = null;
           lock (KtDataContext.Lock)
           {
             // The guid filter is added to the query before ToList, so it is part of the database
             // query rather than applied in memory.
-            List<KT_Bin> list = Query.TemporaryBinWhereFolderName(Query.DataContext, folderName).Where<KT_Bin>((Expression<Func<KT_Bin, bool>>) (obj => obj.Guid == guid)).ToList<KT_Bin>();
-            if (((IEnumerable<KT_Bin>) list).Any<KT_Bin>())
-              binWithKtBin = ((IEnumerable<KT_Bin>) list).SingleOrDefault<KT_Bin>();
+            List<KT_Bin> list = Query.TemporaryBinWhereFolderName(Query.DataContext, folderName).Where<KT_Bin>(obj => obj.Guid == guid).ToList<KT_Bin>();
+            if (list.Any<KT_Bin>())
+              binWithKtBin = list.SingleOrDefault<KT_Bin>();
           }
           // CManager.Bin.Get runs after the lock is released, so it is not serialised with other
           // readers.
-          return binWithKtBin != null ? Query.CManager.Bin.Get(binWithKtBin) : (Bin) null;
+          return binWithKtBin != null ? Query.CManager.Bin.Get(binWithKtBin) : null;
         }
         catch (InvalidOperationException ex)
         {
           Third.Common.Logger.Trace.Process.DebugWithStackTrace(ex.Message);
-          Third.Common.Logger.Trace.Process.Info("retry to get Temporary Bin {0}", (object) folderName);
+          Third.Common.Logger.Trace.Process.Info("retry to get Temporary Bin {0}", folderName);
           Thread.Sleep(100);
         }
         catch (Exception ex)
         {
           Third.Common.Logger.Trace.Process.Error(ex);
-          return (Bin) null;
+          return null;
         }
       }
-      Third.Common.Logger.Trace.Process.Error("failed to get Temporary Bin {0}", (object) folderName);
-      return (Bin) null;
+      Third.Common.Logger.Trace.Process.Error("failed to get Temporary Bin {0}", folderName);
+      return null;
     }
 
     internal static IEnumerable<KT_Bin> GetTemporaryKTBinListInternal()
@@ -167,8 +167,8 @@ namespace Cytaria.Contents
         {
           lock (KtDataContext.Lock)
           {
-            IEnumerable<KT_Bin> temporaryBinListWhereRecycleFlag = Query.TemporaryBinListWhereRecycleFlag(Query.DataContext, (byte) 0);
-            return temporaryBinListWhereRecycleFlag != null ? (IEnumerable<KT_Bin>) temporaryBinListWhereRecycleFlag.ToList<KT_Bin>() : (IEnumerable<KT_Bin>) null;
+            IEnumerable<KT_Bin> temporaryBinListWhereRecycleFlag = Query.TemporaryBinListWhereRecycleFlag(Query.DataContext, 0);
+            return temporaryBinListWhereRecycleFlag != null ? temporaryBinListWhereRecycleFlag.ToList<KT_Bin>() : null;
           }
         }
         catch (InvalidOperationException ex)
@@ -180,11 +180,11 @@ namespace Cytaria.Contents
         catch (Exception ex)
         {
           Third.Common.Logger.Trace.Process.Error(ex);
-          return (IEnumerable<KT_Bin>) null;
+          return null;
         }
       }
       Third.Common.Logger.Trace.Process.Error("failed to get Temporary KT_Bin List");
-      return (IEnumerable<KT_Bin>) null;
+      return null;
     }
 
     /// <summary>
@@ -197,14 +197,14 @@ namespace Cytaria.Contents
       {
         lock (KtDataContext.Lock)
         {
-          IEnumerable<KT_Clip> clipWhereRecycleFlag = Query.TemporaryClipListWhereRecycleFlag(Query.DataContext, (byte) 0);
-          return clipWhereRecycleFlag != null ? clipWhereRecycleFlag.ToList<KT_Clip>() : (List<KT_Clip>) null;
+          IEnumerable<KT_Clip> clipWhereRecycleFlag = Query.TemporaryClipListWhereRecycleFlag(Query.DataContext, 0);
+          return clipWhereRecycleFlag != null ? clipWhereRecycleFlag.ToList<KT_Clip>() : null;
         }
       }
       catch (Exception ex)
       {
         Third.Common.Logger.Trace.Process.Error(ex);
-        return (List<KT_Clip>) null;
+        return null;
       }
     }
 
@@ -214,19 +214,19 @@ namespace Cytaria.Contents
     internal static IEnumerable<KT_Clip> GetTemporaryKTClipListInternal(int binID)
     {
       if (binID <= 0)
-        return (IEnumerable<KT_Clip>) null;
+        return null;
       try
       {
         lock (KtDataContext.Lock)
         {
           IEnumerable<KT_Clip> clipWhereBinId = Query.TemporaryClipListWhereBinID(Query.DataContext, binID);
-          return clipWhereBinId != null ? (IEnumerable<KT_Clip>) clipWhereBinId.ToList<KT_Clip>() : (IEnumerable<KT_Clip>) null;
+          return clipWhereBinId != null ? clipWhereBinId.ToList<KT_Clip>() : null;
         }
       }
       catch (Exception ex)
       {
         Third.Common.Logger.Trace.Process.Error(ex);
-        return (IEnumerable<KT_Clip>) null;
+        return null;
       }
     }
 
@@ -236,37 +236,37 @@ namespace Cytaria.Contents
     private static Bin GetBinInternal(int binID, bool recycleFlag = false)
     {
       if (binID <= 0)
-        return (Bin) null;
+        return null;
       int accessRetryCount = 10;
       while (accessRetryCount-- > 0)
       {
         try
         {
-          KT_Bin binWithKtBin = (KT_Bin) null;
+          KT_Bin binWithKtBin = null;
           lock (KtDataContext.Lock)
           {
             // ToArray runs the query while holding the lock; only the resulting entity is passed
             // out.
             KT_Bin[] array = Query.BinWhereBinIDAndRecycleFlag(Query.DataContext, binID, recycleFlag ? (byte) 1 : (byte) 0).ToArray<KT_Bin>();
-            if (((IEnumerable<KT_Bin>) array).Any<KT_Bin>())
-              binWithKtBin = ((IEnumerable<KT_Bin>) array).SingleOrDefault<KT_Bin>();
+            if (array.Any<KT_Bin>())
+              binWithKtBin = array.SingleOrDefault<KT_Bin>();
           }
-          return binWithKtBin != null ? Query.CManager.Bin.Get(binWithKtBin) : (Bin) null;
+          return binWithKtBin != null ? Query.CManager.Bin.Get(binWithKtBin) : null;
         }
         catch (InvalidOperationException ex)
         {
           Third.Common.Logger.Trace.Process.DebugWithStackTrace(ex.Message);
-          Third.Common.Logger.Trace.Process.Info("retry to get KT_Bin {0}", (object) binID);
+          Third.Common.Logger.Trace.Process.Info("retry to get KT_Bin {0}", binID);
           Thread.Sleep(100);
         }
         catch (Exception ex)
         {
           Third.Common.Logger.Trace.Process.Error(ex);
-          return (Bin) null;
+          return null;
         }
       }
-      Third.Common.Logger.Trace.Process.Error("failed to get KT_Bin {0}", (object) binID);
-      return (Bin) null;
+      Third.Common.Logger.Trace.Process.Error("failed to get KT_Bin {0}", binID);
+      return null;
     }
 
     /// <summary>
@@ -287,29 +287,29 @@ namespace Cytaria.Contents
       {
         try
         {
-          KT_Bin binWithKtBin = (KT_Bin) null;
+          KT_Bin binWithKtBin = null;
           lock (KtDataContext.Lock)
           {
             KT_Bin[] array = Query.BinWhereFolderNameAndRecycleFlag(Query.DataContext, folderName, recycleFlag ? (byte) 1 : (byte) 0).ToArray<KT_Bin>();
-            if (((IEnumerable<KT_Bin>) array).Any<KT_Bin>())
-              binWithKtBin = ((IEnumerable<KT_Bin>) array).SingleOrDefault<KT_Bin>();
+            if (array.Any<KT_Bin>())
+              binWithKtBin = array.SingleOrDefault<KT_Bin>();
           }
-          return binWithKtBin != null ? Query.CManager.Bin.Get(binWithKtBin) : (Bin) null;
+          return binWithKtBin != null ? Query.CManager.Bin.Get(binWithKtBin) : null;
         }
         catch (InvalidOperationException ex)
         {
           Third.Common.Logger.Trace.Process.DebugWithStackTrace(ex.Message);
-          Third.Common.Logger.Trace.Process.Info("retry to get KT_Bin {0}", (object) folderName);
+          Third.Common.Logger.Trace.Process.Info("retry to get KT_Bin {0}", folderName);
           Thread.Sleep(100);
         }
         catch (Exception ex)
         {
           Third.Common.Logger.Trace.Process.Error(ex);
-          return (Bin) null;
+          return null;
         }
       }
-      Third.Common.Logger.Trace.Process.Error("failed to get KT_Bin {0}", (object) folderName);
-      return (Bin) null;
+      Third.Common.Logger.Trace.Process.Error("failed to get KT_Bin {0}", folderName);
+      return null;
     }
 
     /// <summary>
@@ -318,7 +318,7 @@ namespace Cytaria.Contents
     /// </summary>
     private static IEnumerable<Bin> GetBinListInternal(bool recycleFlag = false)
     {
-      List<KT_Bin> ktBinListInternal = (List<KT_Bin>) null;
+      List<KT_Bin> ktBinListInternal = null;
       int accessRetryCount = 10;
       while (accessRetryCount-- > 0)
       {
@@ -359,7 +359,7 @@ namespace Cytaria.Contents
 
     private static IEnumerable<Clip> GetClipListInternal(bool recycleFlag = false)
     {
-      List<KT_Clip> ktClipListInternal = (List<KT_Clip>) null;
+      List<KT_Clip> ktClipListInternal = null;
       int accessRetryCount = 10;
       while (accessRetryCount-- > 0)
       {
@@ -400,7 +400,7 @@ namespace Cytaria.Contents
     {
       if (binID <= 0)
         yield break;
-      List<KT_Clip> ktClipListInternal = (List<KT_Clip>) null;
+      List<KT_Clip> ktClipListInternal = null;
       int accessRetryCount = 10;
       while (accessRetryCount-- > 0)
       {
@@ -446,7 +446,7 @@ namespace Cytaria.Contents
           lock (KtDataContext.Lock)
           {
             IEnumerable<KT_Bin> source = Query.BinWhereRecycleFlag(Query.DataContext, recycleFlag ? (byte) 1 : (byte) 0);
-            return source != null ? source.ToList<KT_Bin>() : (List<KT_Bin>) null;
+            return source != null ? source.ToList<KT_Bin>() : null;
           }
         }
         catch (InvalidOperationException ex)
@@ -458,11 +458,11 @@ namespace Cytaria.Contents
         catch (Exception ex)
         {
           Third.Common.Logger.Trace.Process.Error(ex);
-          return (List<KT_Bin>) null;
+          return null;
         }
       }
       Third.Common.Logger.Trace.Process.Error("failed to get KT_Bin List");
-      return (List<KT_Bin>) null;
+      return null;
     }
 
     /// <summary>
@@ -472,22 +472,22 @@ namespace Cytaria.Contents
     private static Material GetMaterialInternal(int binID, string materialName, bool recycleFlag = false, bool supressDebugMessage = false)
     {
       if (binID <= 0)
-        return (Material) null;
+        return null;
       try
       {
-        KT_Material ktMaterial = (KT_Material) null;
+        KT_Material ktMaterial = null;
         lock (KtDataContext.Lock)
         {
           KT_Material[] array = Query.MaterialWhereBinIDAndMaterialNameAndRecycleFlag(Query.DataContext, binID, materialName, recycleFlag ? (byte) 1 : (byte) 0).ToArray<KT_Material>();
-          if (((IEnumerable<KT_Material>) array).Any<KT_Material>())
-            ktMaterial = ((IEnumerable<KT_Material>) array).SingleOrDefault<KT_Material>();
+          if (array.Any<KT_Material>())
+            ktMaterial = array.SingleOrDefault<KT_Material>();
         }
-        return ktMaterial != null ? Query.CManager.Material.Get(ktMaterial) : (Material) null;
+        return ktMaterial != null ? Query.CManager.Material.Get(ktMaterial) : null;
       }
       catch (Exception ex)
       {
         Third.Common.Logger.Trace.Process.Error(ex);
-        return (Material) null;
+        return null;
       }
     }
 
@@ -504,7 +504,7 @@ namespace Cytaria.Contents
       {
         // Single attempt: any exception gives an empty sequence.
         lock (KtDataContext.Lock)
-          list = Query.MaterialListWhereBinIDAndRecycleFlag(Query.DataContext, binID, recycleFlag ? (byte) 1 : (byte) 0).Where<KT_Material>((Expression<Func<KT_Material, bool>>) (obj => obj.Condition != 4)).ToList<KT_Material>();
+          list = Query.MaterialListWhereBinIDAndRecycleFlag(Query.DataContext, binID, recycleFlag ? (byte) 1 : (byte) 0).Where<KT_Material>(obj => obj.Condition != 4).ToList<KT_Material>();
       }
       catch (Exception ex)
       {
@@ -578,23 +578,23 @@ namespace Cytaria.Contents
     internal static KT_MarkerData GetMarkerData(int markerDataID)
     {
       if (markerDataID <= 0)
-        return (KT_MarkerData) null;
+        return null;
       try
       {
         lock (KtDataContext.Lock)
         {
           // The query is built against the shared context and run twice, once for Any and once for
           // Single, both under the same lock.
-          IQueryable<KT_MarkerData> source = Query.DataContext.KT_MarkerData.Where<KT_MarkerData>((Expression<Func<KT_MarkerData, bool>>) (e => e.MarkerDataID == markerDataID));
+          IQueryable<KT_MarkerData> source = Query.DataContext.KT_MarkerData.Where<KT_MarkerData>(e => e.MarkerDataID == markerDataID);
           if (source.Any<KT_MarkerData>())
             return source.Single<KT_MarkerData>();
         }
-        return (KT_MarkerData) null;
+        return null;
       }
       catch (Exception ex)
       {
         Third.Common.Logger.Trace.Process.Error(ex);
-        return (KT_MarkerData) null;
+        return null;
       }
     }
 
@@ -604,20 +604,20 @@ namespace Cytaria.Contents
     internal static IEnumerable<KT_TransferFile> GetTransferFiles(int sourceType)
     {
       if (sourceType < 0)
-        return (IEnumerable<KT_TransferFile>) null;
+        return null;
       try
       {
         lock (KtDataContext.Lock)
         {
           IEnumerable<KT_TransferFile> transferFiles = Query.TransferFiles(Query.DataContext, sourceType);
           // ToArray runs the query before the lock is released so callers get a fixed snapshot.
-          return transferFiles != null ? (IEnumerable<KT_TransferFile>) transferFiles.ToArray<KT_TransferFile>() : (IEnumerable<KT_TransferFile>) null;
+          return transferFiles != null ? transferFiles.ToArray<KT_TransferFile>() : null;
         }
       }
       catch (Exception ex)
       {
         Third.Common.Logger.Trace.Process.Error(ex);
-        return (IEnumerable<KT_TransferFile>) null;
+        return null;
       }
     }
 
@@ -631,13 +631,13 @@ namespace Cytaria.Contents
         lock (KtDataContext.Lock)
         {
           IEnumerable<KT_TransferFile> transferFiles = Query.TransferFilesByFullPath(Query.DataContext, folderPath, fileName);
-          return transferFiles != null ? (IEnumerable<KT_TransferFile>) transferFiles.ToArray<KT_TransferFile>() : (IEnumerable<KT_TransferFile>) null;
+          return transferFiles != null ? transferFiles.ToArray<KT_TransferFile>() : null;
         }
       }
       catch (Exception ex)
       {
         Third.Common.Logger.Trace.Process.Error(ex);
-        return (IEnumerable<KT_TransferFile>) null;
+        return null;
       }
     }
   }
