@@ -30,7 +30,7 @@ namespace Cytaria.Contents.Database {
             return ((System.Collections.Generic.IEnumerable<KT_Event>)Cytaria.Contents.Tools.Global.DC.Event)
                 .Where(obj => obj.Enable == 1)
                 .Select(obj => Get(obj.EventID))
-                .Where(evt => (object)evt != null);
+                .Where(evt => evt != null);
         }
 
         public System.Collections.Generic.IEnumerable<Event> Find(System.Predicate<KT_Event> match) {
@@ -43,7 +43,7 @@ namespace Cytaria.Contents.Database {
             return Cytaria.Contents.Tools.Utils.Select<KT_Event>(Cytaria.Contents.Tools.Global.DC.Event, match)
                 .Where(obj => obj.Enable == 1)
                 .Select(obj => Get(obj.EventID))
-                .Where(evt => (object)evt != null);
+                .Where(evt => evt != null);
         }
 
         public Event Get(int eventID) {
@@ -70,7 +70,7 @@ namespace Cytaria.Contents.Database {
             }
             bool cached;
             Event evt = this.Get<Event>(eventObject.EventID, out cached);
-            if ((object)evt == null) {
+            if (evt == null) {
                 return null;
             }
             // A cached event already has these handlers attached; subscribing again would deliver
@@ -103,11 +103,11 @@ namespace Cytaria.Contents.Database {
             if (string.IsNullOrEmpty(eventName)) {
                 return -1;
             }
-            if ((object)Query.GetPlaylist(playlistID) == null) {
+            if (Query.GetPlaylist(playlistID) == null) {
                 return -1;
             }
             Material material = Query.GetMaterial(sourceMaterialID);
-            if ((object)material == null) {
+            if (material == null) {
                 return -1;
             }
             // A null GPI setting is treated as a default setting rather than rejected.
@@ -135,7 +135,7 @@ namespace Cytaria.Contents.Database {
                     DetailedAudioLevel = (double)audioLevel,
                     TimeCodeSource = (byte)material.TimeCodeSource,
                     TimeCodeFrame = material.TimeCodeFrame,
-                    ColorDescription = (object)clip != null ? clip.GetColorDescription() : string.Empty
+                    ColorDescription = clip != null ? clip.GetColorDescription() : string.Empty
                 };
                 // Insert takes the row by ref, so eventObject carries the database-assigned
                 // EventID after this call; Get below and the marker copy both depend on that key.
@@ -143,7 +143,7 @@ namespace Cytaria.Contents.Database {
                     return -1;
                 }
                 evt = Cytaria.Contents.Tools.Global.CManager.Event.Get(eventObject);
-                if ((object)evt == null) {
+                if (evt == null) {
                     return -1;
                 }
                 if (fadeInSetting != null && !evt.FadeInSilent(fadeInSetting)) {
@@ -169,7 +169,7 @@ namespace Cytaria.Contents.Database {
                 }
                 // Marker data is copied only from Clip material, and within the transaction, so a
                 // failed copy also undoes the insert.
-                if ((object)clip != null && !Cytaria.Contents.Marker.MarkerData<KT_Event>.CopyData(Cytaria.Contents.Tools.Global.DC, eventObject, clip.ClipObject.MarkerData)) {
+                if (clip != null && !Cytaria.Contents.Marker.MarkerData<KT_Event>.CopyData(Cytaria.Contents.Tools.Global.DC, eventObject, clip.ClipObject.MarkerData)) {
                     return -1;
                 }
                 transaction.Complete();
@@ -181,7 +181,7 @@ namespace Cytaria.Contents.Database {
             Clip sourceClip = material as Clip;
             // A clip that is still recording gets no thumbnail here; any other material, or a clip
             // in another state, gets one at once.
-            if ((object)sourceClip == null || sourceClip.State != ClipState.Recording) {
+            if (sourceClip == null || sourceClip.State != ClipState.Recording) {
                 evt.CreateThumbnail();
             }
             ChangedProperty<EventProperty> property = new ChangedProperty<EventProperty>(EventProperty.EventID) { NewValue = evt.EventID };
