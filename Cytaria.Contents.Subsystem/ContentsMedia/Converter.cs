@@ -46,11 +46,11 @@ namespace ContentsMedia
             {
                 // Total is the work estimate in passes per frame: three with alpha, two without.
                 // For example, a VideoLength of 100 gives 300 with alpha and 200 without.
-                this.counter_.Total = (long)(this.media_.VideoLength * 3);
+                this.counter_.Total = this.media_.VideoLength * 3;
             }
             else
             {
-                this.counter_.Total = (long)(this.media_.VideoLength * 2);
+                this.counter_.Total = this.media_.VideoLength * 2;
             }
             // The event arguments share this same Counter, so progress updates show up in Updated
             // events without reassigning it.

@@ -123,7 +123,7 @@ namespace msclr {
             private unsafe sbyte* _ptr;
 
             private unsafe void FreeBuffer() {
-                NativeHeap.Delete((void*)_ptr);
+                NativeHeap.Delete(_ptr);
             }
 
             protected virtual void Dispose(bool disposing) {

@@ -168,7 +168,7 @@ namespace Cytaria.Contents
                                 break;
                             }
                             TraceInformation("Retry to open file. {0}", path);
-                            ((IDisposable)m).Dispose();
+                            m.Dispose();
                             m = _manager.Open(path);
                             if (!isWaitFlush)
                             {

@@ -21,7 +21,7 @@ namespace Third.Core
                 global::Module1.il(pDriverInfoList);
                 // The field is nulled after the 24-byte delete so that repeated Dispose calls
                 // never free the list twice.
-                global::Module1.delete((void*)pDriverInfoList, 24ul);
+                global::Module1.delete(pDriverInfoList, 24ul);
                 this.m_pDriverInfoList = null;
             }
             return;

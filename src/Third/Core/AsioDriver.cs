@@ -27,7 +27,7 @@ namespace Third.Core
                 // im is given the list before its 24-byte block is deleted, so keep this order.
                 // Nulling the field afterwards makes a second release do nothing.
                 global::Module1.im(pChannelInfoList);
-                global::Module1.delete((void*)pChannelInfoList, 24ul);
+                global::Module1.delete(pChannelInfoList, 24ul);
                 this.m_pChannelInfoList = null;
             }
             return;

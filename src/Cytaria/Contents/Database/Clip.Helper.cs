@@ -330,7 +330,7 @@ namespace Cytaria.Contents.Database
         {
             IEnumerable<VideoProfile> profiles, mediaProfiles;
             return Media != null && VideoProfile.TryParse(format, out profiles)
-                && VideoProfile.TryParse(((IVideo)Media.ContentProperty).VideoProfile, out mediaProfiles)
+                && VideoProfile.TryParse(Media.ContentProperty.VideoProfile, out mediaProfiles)
                 && profiles.Any(profile => mediaProfiles.Contains(profile));
         }
 
@@ -340,7 +340,7 @@ namespace Cytaria.Contents.Database
         internal override bool CheckProfile(Material materialHelper)
         {
             var clip = materialHelper as Clip;
-            return clip?.Media != null && CheckProfile(((IVideo)clip.Media.ContentProperty).VideoProfile);
+            return clip?.Media != null && CheckProfile(clip.Media.ContentProperty.VideoProfile);
         }
 
         public override int Copy(int binId, bool keepPairingFlag)

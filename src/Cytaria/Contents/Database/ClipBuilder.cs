@@ -1306,7 +1306,7 @@ namespace Cytaria.Contents.Database
                     {
                         // Markers are copied from the root source clip, because sourceClip was
                         // moved to the root by the loop above.
-                        if (!MarkerData<KT_Clip>.CopyData(DC, clipObject, ((Clip)sourceClip).ClipObject.MarkerData))
+                        if (!MarkerData<KT_Clip>.CopyData(DC, clipObject, sourceClip.ClipObject.MarkerData))
                             return -1;                        
                     }
                     else

@@ -142,7 +142,7 @@ namespace Cytaria.Contents.Database
 
             public bool HasAlpha { get { return _helper.Info.HasAlpha; } }
 
-            public Third.Common.FieldOrder VideoFieldOrder { get { return (Third.Common.FieldOrder)_helper.Info.FieldOrder; } }
+            public Third.Common.FieldOrder VideoFieldOrder { get { return _helper.Info.FieldOrder; } }
 
             public Third.Common.Fraction VideoFrameRate { get { return new Third.Common.Fraction(_helper.Info.FrameRateNumerator, _helper.Info.FrameRateDenominator); } }
 

@@ -892,7 +892,7 @@ namespace Cytaria.Contents.Database
             // check.
             var eventProfileStrings = ContentPairs
                 .Where(obj => !obj.Item1.IsPlaceHolderOrGapEvent)
-                .Select(obj => ((IVideo)obj.Item2.Media.ContentProperty).VideoProfile);
+                .Select(obj => obj.Item2.Media.ContentProperty.VideoProfile);
             foreach (string eventProfileString in eventProfileStrings)
             {
                 IEnumerable<VideoProfile> eventProfiles;
@@ -1013,7 +1013,7 @@ namespace Cytaria.Contents.Database
                     return false;
                 }
 
-                if (!ForceDelete((Material)this))
+                if (!ForceDelete(this))
                 {
                     return false;
                 }
@@ -1169,7 +1169,7 @@ namespace Cytaria.Contents.Database
                 return InhibitPairingReason.NoPairingCapability;
             }
 
-            if (((IVideo)ContentProperty).HasAlpha || ((IVideo)playlist.ContentProperty).HasAlpha)
+            if (ContentProperty.HasAlpha || playlist.ContentProperty.HasAlpha)
             {
                 return InhibitPairingReason.HasAlpha;
             }

@@ -196,15 +196,15 @@ namespace Cytaria.Contents.Database
         {
           MaterialID = materialID,
           Timecode = 2,
-          VideoRate = videoProfile == null ? 0 : (int)videoProfile.FrameRate.N,
-          VideoScale = videoProfile == null ? 0 : (int)videoProfile.FrameRate.D,
-          InternalVideoRate = videoProfile == null ? 0 : (int)videoProfile.FrameRate.N,
-          InternalVideoScale = videoProfile == null ? 0 : (int)videoProfile.FrameRate.D,
-          VideoWidth = videoProfile == null ? 0 : (int)videoProfile.VideoWidth,
-          VideoHeight = videoProfile == null ? 0 : (int)videoProfile.VideoHeight,
+          VideoRate = videoProfile == null ? 0 : videoProfile.FrameRate.N,
+          VideoScale = videoProfile == null ? 0 : videoProfile.FrameRate.D,
+          InternalVideoRate = videoProfile == null ? 0 : videoProfile.FrameRate.N,
+          InternalVideoScale = videoProfile == null ? 0 : videoProfile.FrameRate.D,
+          VideoWidth = videoProfile == null ? 0 : videoProfile.VideoWidth,
+          VideoHeight = videoProfile == null ? 0 : videoProfile.VideoHeight,
           VideoInterlace = interlaceValue,
-          DisplayAspectNumerator = videoProfile == null ? 0 : (int)videoProfile.DisplayAspect.N,
-          DisplayAspectDenominator = videoProfile == null ? 0 : (int)videoProfile.DisplayAspect.D,
+          DisplayAspectNumerator = videoProfile == null ? 0 : videoProfile.DisplayAspect.N,
+          DisplayAspectDenominator = videoProfile == null ? 0 : videoProfile.DisplayAspect.D,
           AspectConversionMethod = ascalingValue,
           ThumbnailEventID = null
         };

@@ -436,7 +436,7 @@ namespace Cytaria.Contents.Database
                                                     RootFolderPath = string.Empty,
                                                     ClipName = string.Empty,
                                                     MediaFilePath = string.Empty,
-                                                    BitRate = (long)bitRate,
+                                                    BitRate = bitRate,
                                                 };
                                                 if (DC.Insert(ref media) == false)
                                                 {
@@ -550,7 +550,7 @@ namespace Cytaria.Contents.Database
                                                 RootFolderPath = Path.GetDirectoryName(inputFile.FolderPath),
                                                 ClipName = inputFile.ClipName,
                                                 ClipNumber = inputFile.ClipNumber,
-                                                BitRate = (long)inputFile.BitRate
+                                                BitRate = inputFile.BitRate
                                             };
                                             if (DC.Insert(ref media) == false)
                                             {

@@ -60,11 +60,11 @@ namespace Cytaria.Contents.Tools
             switch (value)
             {
                 case TimeCodeSource.Source:
-                    return (byte)1;
+                    return 1;
                 case TimeCodeSource.Direct:
-                    return (byte)2;
+                    return 2;
                 case TimeCodeSource.Derived:
-                    return (byte)3;
+                    return 3;
             }
             return null;
         }
@@ -137,9 +137,9 @@ namespace Cytaria.Contents.Tools
             switch (value)
             {
                 case TrsTimeCodeFormat.DropFrame:
-                    return (byte)1;
+                    return 1;
                 case TrsTimeCodeFormat.NonDropFrame:
-                    return (byte)2;
+                    return 2;
             }
             return null;
         }

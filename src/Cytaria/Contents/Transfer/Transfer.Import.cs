@@ -119,7 +119,7 @@ namespace Cytaria.Contents.Transfer
             protected VideoProfile ConvertVideoProfileString(string profile, DisplayAspectT aspect, VideoScalingMethod scaling)
             {
                 var str = $"{profile} {scaling}";
-                var p = (global::Third.Common.Application.VideoProfile)ConvertVideoProfileString(str);
+                var p = ConvertVideoProfileString(str);
 
                 if (p == null)
                 {
@@ -269,7 +269,7 @@ namespace Cytaria.Contents.Transfer
                                     var lastSet = param.Collections.Where(obj => obj.ItemType == Third.Core.ContentItemType.Movie).Select(obj => obj as Third.Core.MovieItem);
                                     foreach (var clip in lastSet)
                                     {
-                                        clip.LocalRange = new Third.Common.Range(0, (long)param.Duration);
+                                        clip.LocalRange = new Third.Common.Range(0, param.Duration);
                                     }
                                 }
                             }
