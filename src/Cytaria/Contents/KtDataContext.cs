@@ -291,7 +291,7 @@ namespace Cytaria.Contents
                 {
                     // collect material common part, except discarded materials
                     return CQuery<KT_Material>.Table(_ktDataContext).Where(obj =>
-                        obj.Condition != 4).ToList();
+                        obj.Condition != (int)Database.MaterialCondition.Invisible).ToList();
                 }
             }
         }

@@ -504,7 +504,7 @@ namespace Cytaria.Contents
       {
         // Single attempt: any exception gives an empty sequence.
         lock (KtDataContext.Lock)
-          list = Query.MaterialListWhereBinIDAndRecycleFlag(Query.DataContext, binID, recycleFlag ? (byte) 1 : (byte) 0).Where<KT_Material>(obj => obj.Condition != 4).ToList<KT_Material>();
+          list = Query.MaterialListWhereBinIDAndRecycleFlag(Query.DataContext, binID, recycleFlag ? (byte) 1 : (byte) 0).Where<KT_Material>(obj => obj.Condition != InvisibleCondition).ToList<KT_Material>();
       }
       catch (Exception ex)
       {
