@@ -17,11 +17,11 @@ namespace Third.Core
 
         private void DisposeManaged()
         {
-            // pv and the flag change happen under one lock, so IsDisposed never reports true while
-            // pv is still running.
+            // ReleaseNativeDevice and the flag change happen under one lock, so IsDisposed never reports true while
+            // ReleaseNativeDevice is still running.
             lock (this.m_gcLockObject)
             {
-                this.pv();
+                this.ReleaseNativeDevice();
                 this.m_disposed = true;
             }
             return;
@@ -59,9 +59,9 @@ namespace Third.Core
             }
             else
             {
-                // The finalizer path calls pv without the lock and leaves m_disposed unchanged. By
+                // The finalizer path calls ReleaseNativeDevice without the lock and leaves m_disposed unchanged. By
                 // then no other reference to the object exists.
-                this.pv();
+                this.ReleaseNativeDevice();
             }
             return;
         }

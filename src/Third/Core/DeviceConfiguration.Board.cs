@@ -189,7 +189,7 @@ namespace Third.Core
             }
         }
 
-        private unsafe void pv()
+        private unsafe void ReleaseNativeDevice()
         {
             TestIo.NativeInterface.Release(this.m_pCHal);
             this.m_pCHal = null;
@@ -252,7 +252,7 @@ namespace Third.Core
             return this.ToString().GetHashCode();
         }
 
-        private unsafe void rl()
+        private unsafe void ReleaseNativeStream()
         {
             if (this.m_pStream != null)
             {
@@ -271,7 +271,7 @@ namespace Third.Core
             this.m_pStreamDataFlow = pStreamDataFlow;
         }
 
-        private unsafe void ts()
+        private unsafe void ReleaseNativeStreamDataFlow()
         {
             TestIo.NativeInterface.Release(this.m_pStreamDataFlow);
             this.m_pStreamDataFlow = null;
@@ -306,7 +306,7 @@ namespace Third.Core
             return this.ToString().GetHashCode();
         }
 
-        private unsafe void sj()
+        private unsafe void ReleaseNativeFormat()
         {
             TestIo.NativeInterface.Release(this.m_pFormat);
             this.m_pFormat = null;

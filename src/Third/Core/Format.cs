@@ -19,9 +19,9 @@ namespace Third.Core
         {
             lock (this.m_gcLockObject)
             {
-                // sj and the flag change happen under one lock, so IsDisposed and Clone see either
+                // ReleaseNativeFormat and the flag change happen under one lock, so IsDisposed and Clone see either
                 // the live state or the released state, never something in between.
-                this.sj();
+                this.ReleaseNativeFormat();
                 this.m_disposed = true;
             }
             return;
@@ -86,7 +86,7 @@ namespace Third.Core
             }
             else
             {
-                this.sj();
+                this.ReleaseNativeFormat();
             }
             return;
         }

@@ -17,11 +17,11 @@ namespace Third.Core
 
         private void DisposeManaged()
         {
-            // rl and the flag change happen under one lock, so IsDisposed never reads true while
-            // rl is still running.
+            // ReleaseNativeStream and the flag change happen under one lock, so IsDisposed never reads true while
+            // ReleaseNativeStream is still running.
             lock (this.m_gcLockObject)
             {
-                this.rl();
+                this.ReleaseNativeStream();
                 this.m_disposed = true;
             }
             return;
@@ -72,9 +72,9 @@ namespace Third.Core
             }
             else
             {
-                // The finalizer path calls rl without the lock and leaves m_disposed unchanged. No
+                // The finalizer path calls ReleaseNativeStream without the lock and leaves m_disposed unchanged. No
                 // other reference exists by then.
-                this.rl();
+                this.ReleaseNativeStream();
             }
             return;
         }

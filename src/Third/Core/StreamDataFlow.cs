@@ -17,11 +17,11 @@ namespace Third.Core
 
         private void DisposeManaged()
         {
-            // ts and the flag change happen under one lock, so IsDisposed never reads true while
-            // ts is still running.
+            // ReleaseNativeStreamDataFlow and the flag change happen under one lock, so IsDisposed never reads true while
+            // ReleaseNativeStreamDataFlow is still running.
             lock (this.m_gcLockObject)
             {
-                this.ts();
+                this.ReleaseNativeStreamDataFlow();
                 this.m_disposed = true;
             }
             return;
@@ -48,9 +48,9 @@ namespace Third.Core
             }
             else
             {
-                // The finalizer path calls ts without taking the lock and leaves m_disposed
+                // The finalizer path calls ReleaseNativeStreamDataFlow without taking the lock and leaves m_disposed
                 // unchanged, because no other reference exists by then.
-                this.ts();
+                this.ReleaseNativeStreamDataFlow();
             }
             return;
         }
