@@ -8,10 +8,10 @@ using System.Threading;
 internal static unsafe class Module1
 {
 	/// <summary>Destroys the elements of a native driver-info list (std::list).</summary>
-	internal static void il(std.i* list) { }
+	internal static void DestroyDriverInfoList(std.DriverInfoList* list) { }
 
 	/// <summary>Destroys the elements of a native channel-info list (std::list).</summary>
-	internal static void im(std.h* list) { }
+	internal static void DestroyChannelInfoList(std.ChannelInfoList* list) { }
 
 	internal static void delete(void* p, ulong size)
 	{

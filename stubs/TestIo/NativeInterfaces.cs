@@ -108,8 +108,8 @@ namespace ATL
 
 namespace std
 {
-	internal struct h { private long m_reserved; }
-	internal struct i { private long m_reserved; }
+	internal struct ChannelInfoList { private long m_reserved; }
+	internal struct DriverInfoList { private long m_reserved; }
 }
 
 internal struct ITalsadexHal

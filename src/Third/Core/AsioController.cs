@@ -4,7 +4,7 @@ namespace Third.Core
     public sealed class AsioController : System.IDisposable
     {
 
-        internal unsafe std.i* m_pDriverInfoList;
+        internal unsafe std.DriverInfoList* m_pDriverInfoList;
 
         private readonly Third.Core.Device m_gcDevice;
 
@@ -15,10 +15,10 @@ namespace Third.Core
 
         private unsafe void ReleaseDriverInfoList()
         {
-            std.i* pDriverInfoList = this.m_pDriverInfoList;
+            std.DriverInfoList* pDriverInfoList = this.m_pDriverInfoList;
             if (pDriverInfoList != null)
             {
-                global::Module1.il(pDriverInfoList);
+                global::Module1.DestroyDriverInfoList(pDriverInfoList);
                 // The field is nulled after the 24-byte delete so that repeated Dispose calls
                 // never free the list twice.
                 global::Module1.delete(pDriverInfoList, 24ul);

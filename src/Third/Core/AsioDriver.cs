@@ -10,7 +10,7 @@ namespace Third.Core
 
         internal unsafe global::ITalsadexAsio.tagDriverInfo* m_pDriverInfo;
 
-        internal unsafe std.h* m_pChannelInfoList;
+        internal unsafe std.ChannelInfoList* m_pChannelInfoList;
 
         private Third.Core.Device m_gcDevice;
 
@@ -21,12 +21,12 @@ namespace Third.Core
 
         private unsafe void ReleaseChannelInfoList()
         {
-            std.h* pChannelInfoList = this.m_pChannelInfoList;
+            std.ChannelInfoList* pChannelInfoList = this.m_pChannelInfoList;
             if (pChannelInfoList != null)
             {
-                // im is given the list before its 24-byte block is deleted, so keep this order.
+                // DestroyChannelInfoList is given the list before its 24-byte block is deleted, so keep this order.
                 // Nulling the field afterwards makes a second release do nothing.
-                global::Module1.im(pChannelInfoList);
+                global::Module1.DestroyChannelInfoList(pChannelInfoList);
                 global::Module1.delete(pChannelInfoList, 24ul);
                 this.m_pChannelInfoList = null;
             }
