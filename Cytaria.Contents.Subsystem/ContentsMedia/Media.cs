@@ -351,14 +351,12 @@ namespace ContentsMedia
         {
             // A new converter is returned on every call. It is IDisposable and belongs to the
             // caller.
-            Converter converter = new HqAviConverter(this);
-            return converter;
+            return new HqAviConverter(this);
         }
 
         public Converter GetConverter(Cytaria.Contents.Common.HqAviProfile profile)
         {
-            Converter converter = new HqAviConverter(this, profile);
-            return converter;
+            return new HqAviConverter(this, profile);
         }
     }
 }

@@ -97,8 +97,7 @@ namespace Cytaria.Contents.Database {
 
         public IEnumerable<Bin> Data() {
             if (!Global.CManager.IsInitialized) {
-                IEnumerable<Bin> list = new List<Bin>();
-                return list;
+                return new List<Bin>();
             }
             return from helper in Query.GetBinList() where helper != null select helper;
         }

@@ -214,8 +214,7 @@ namespace Cytaria.Contents.Database
             {
                 if (!Global.CManager.IsInitialized)
                 {
-                    IEnumerable<Event> list = new List<Event>();
-                    return list;
+                    return new List<Event>();
                 }
                 return Query.GetEventList(this).Where(helper => helper != null);
             }

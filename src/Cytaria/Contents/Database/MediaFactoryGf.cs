@@ -169,8 +169,7 @@ namespace Cytaria.Contents.Database
                     return null;
                 }
 
-                Media.PropGf prop = new Media.PropGf(p2, mediaHelper.Info);
-                return prop;
+                return new Media.PropGf(p2, mediaHelper.Info);
             }
         }
 

@@ -196,8 +196,7 @@ namespace Cytaria.Contents.Database
                         return null;
                     }
 
-                    MediaInfo mediaInfo = new MediaInfo(videoInfo, audioInfo);
-                    return mediaInfo;
+                    return new MediaInfo(videoInfo, audioInfo);
                 }
             }
             catch (Exception e)
@@ -260,8 +259,7 @@ namespace Cytaria.Contents.Database
                         return null;
                     }
 
-                    Media.PropXdcam prop = new Media.PropXdcam(p2, mediaHelper.Info);
-                    return prop;
+                    return new Media.PropXdcam(p2, mediaHelper.Info);
                 }
 
                 return mediaHelper.Prop;

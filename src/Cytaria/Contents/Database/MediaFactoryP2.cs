@@ -133,8 +133,7 @@ namespace Cytaria.Contents.Database
                     return null;
                 }
 
-                Media.PropP2 prop = new Media.PropP2(p2, mediaHelper.Info);
-                return prop;
+                return new Media.PropP2(p2, mediaHelper.Info);
             }
         }
     }

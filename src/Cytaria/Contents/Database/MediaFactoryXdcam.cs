@@ -175,8 +175,7 @@ namespace Cytaria.Contents.Database
                     return null;
                 }
 
-                Media.PropXdcam prop = new Media.PropXdcam(p2, mediaHelper.Info);
-                return prop;
+                return new Media.PropXdcam(p2, mediaHelper.Info);
             }
         }
 
