@@ -98,10 +98,10 @@ namespace Cytaria.UI.Graphics
                             // source.
                             wItem.ToImportItem.SrcFilePath = eargs.Item.FileName; // Transfer 완료된 파일로 SrcFileName 변경
 
-                            Item.Status importExecResult = Import.Engine.Execute((ImportItem)wItem.ToImportItem);
+                            Item.Status importExecResult = Import.Engine.Execute(wItem.ToImportItem);
                             if (importExecResult != Item.Status.Done)
                             {
-                                Cytaria.Log.Manager.Warn(((ImportItem)wItem.ToImportItem).ResultDetail);
+                                Cytaria.Log.Manager.Warn(wItem.ToImportItem.ResultDetail);
                             }
 
                             // Removed whether or not the import succeeded. A failure is only

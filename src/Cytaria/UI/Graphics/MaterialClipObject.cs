@@ -143,7 +143,7 @@ namespace Cytaria.UI.Graphics
             bool result = false;
             try
             {
-                result = ((Material)m_dbMan.Clip.Get(ClipID)).Rename(newName);
+                result = m_dbMan.Clip.Get(ClipID).Rename(newName);
             }
             catch (Exception e)
             {
@@ -164,7 +164,7 @@ namespace Cytaria.UI.Graphics
             int materialID = -1;
             try
             {
-                materialID = ((Material)m_dbMan.Clip.Get(ClipID)).Copy(binID);
+                materialID = m_dbMan.Clip.Get(ClipID).Copy(binID);
             }
             catch (Exception e)
             {
@@ -190,7 +190,7 @@ namespace Cytaria.UI.Graphics
             bool result = false;
             try
             {
-                result = ((Material)m_dbMan.Clip.Get(ClipID)).Move(binID);
+                result = m_dbMan.Clip.Get(ClipID).Move(binID);
             }
             catch (Exception e)
             {
@@ -214,11 +214,11 @@ namespace Cytaria.UI.Graphics
                 // can bring it back.
                 if (isForceDelete)
                 {
-                    result = ((Material)m_dbMan.Clip.Get(ClipID)).ForceDelete();
+                    result = m_dbMan.Clip.Get(ClipID).ForceDelete();
                 }
                 else
                 {
-                    result = ((Material)m_dbMan.Clip.Get(ClipID)).Delete();
+                    result = m_dbMan.Clip.Get(ClipID).Delete();
                 }
             }
             catch (Exception e)
@@ -237,7 +237,7 @@ namespace Cytaria.UI.Graphics
             bool result = false;
             try
             {
-                result = ((Material)m_dbMan.Clip.Get(ClipID)).CheckRestoreConflict();
+                result = m_dbMan.Clip.Get(ClipID).CheckRestoreConflict();
             }
             catch (Exception e)
             {
@@ -255,7 +255,7 @@ namespace Cytaria.UI.Graphics
             bool result = false;
             try
             {
-                result = ((Material)m_dbMan.Clip.Get(ClipID)).Restore();
+                result = m_dbMan.Clip.Get(ClipID).Restore();
             }
             catch (Exception e)
             {
@@ -273,7 +273,7 @@ namespace Cytaria.UI.Graphics
             bool result = false;
             try
             {
-                result = ((Material)m_dbMan.Clip.Get(ClipID)).Lock();
+                result = m_dbMan.Clip.Get(ClipID).Lock();
             }
             catch (Exception e)
             {
@@ -291,7 +291,7 @@ namespace Cytaria.UI.Graphics
             bool result = false;
             try
             {
-                result = ((Material)m_dbMan.Clip.Get(ClipID)).Unlock();
+                result = m_dbMan.Clip.Get(ClipID).Unlock();
             }
             catch (Exception e)
             {

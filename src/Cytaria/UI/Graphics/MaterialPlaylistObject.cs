@@ -290,7 +290,7 @@ namespace Cytaria.UI.Graphics
             bool result = false;
             try
             {
-                result = ((Material)m_dbMan.Playlist.Get(this.PlaylistID)).Rename(newName);
+                result = m_dbMan.Playlist.Get(this.PlaylistID).Rename(newName);
             }
             catch (Exception e)
             {
@@ -309,7 +309,7 @@ namespace Cytaria.UI.Graphics
             int materialID = -1;
             try
             {
-                materialID = ((Material)m_dbMan.Playlist.Get(PlaylistID)).Copy(binID);
+                materialID = m_dbMan.Playlist.Get(PlaylistID).Copy(binID);
             }
             catch (Exception e)
             {
@@ -333,7 +333,7 @@ namespace Cytaria.UI.Graphics
             bool result = false;
             try
             {
-                result = ((Material)m_dbMan.Playlist.Get(this.PlaylistID)).Move(binID);
+                result = m_dbMan.Playlist.Get(this.PlaylistID).Move(binID);
             }
             catch (Exception e)
             {
@@ -357,11 +357,11 @@ namespace Cytaria.UI.Graphics
                 // Restore can bring it back.
                 if (isForceDelete)
                 {
-                    result = ((Material)m_dbMan.Playlist.Get(this.PlaylistID)).ForceDelete();
+                    result = m_dbMan.Playlist.Get(this.PlaylistID).ForceDelete();
                 }
                 else
                 {
-                    result = ((Material)m_dbMan.Playlist.Get(this.PlaylistID)).Delete();
+                    result = m_dbMan.Playlist.Get(this.PlaylistID).Delete();
                 }
             }
             catch (Exception e)
@@ -380,7 +380,7 @@ namespace Cytaria.UI.Graphics
             bool result = false;
             try
             {
-                result = ((Material)m_dbMan.Playlist.Get(this.PlaylistID)).CheckRestoreConflict();
+                result = m_dbMan.Playlist.Get(this.PlaylistID).CheckRestoreConflict();
             }
             catch (Exception e)
             {
@@ -398,7 +398,7 @@ namespace Cytaria.UI.Graphics
             bool result = false;
             try
             {
-                result = ((Material)m_dbMan.Playlist.Get(this.PlaylistID)).Restore();
+                result = m_dbMan.Playlist.Get(this.PlaylistID).Restore();
             }
             catch (Exception e)
             {
@@ -416,7 +416,7 @@ namespace Cytaria.UI.Graphics
             bool result = false;
             try
             {
-                result = ((Material)m_dbMan.Playlist.Get(this.PlaylistID)).Lock();
+                result = m_dbMan.Playlist.Get(this.PlaylistID).Lock();
             }
             catch (Exception e)
             {
@@ -434,7 +434,7 @@ namespace Cytaria.UI.Graphics
             bool result = false;
             try
             {
-                result = ((Material)m_dbMan.Playlist.Get(this.PlaylistID)).Unlock();
+                result = m_dbMan.Playlist.Get(this.PlaylistID).Unlock();
             }
             catch (Exception e)
             {
