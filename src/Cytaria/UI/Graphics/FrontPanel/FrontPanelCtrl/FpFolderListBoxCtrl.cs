@@ -326,48 +326,48 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
 			Rectangle dstRect = new Rectangle(destinationRect.X, destinationRect.Y, fixedImageEdgeLeft, fixedImageEdgeTop);
 			g.DrawImage(image, dstRect, srcRect, GraphicsUnit.Pixel);
 
-			srcRect = new Rectangle((int)sourceRect.X + fixedImageEdgeLeft, (int)sourceRect.Y,
-							(int)sourceRect.Width - fixedImageEdgeLeft - fixedImageEdgeRight, (int)fixedImageEdgeTop);
-			dstRect = new Rectangle((int)destinationRect.X + fixedImageEdgeLeft, (int)destinationRect.Y,
-							(int)destinationRect.Width - fixedImageEdgeLeft - fixedImageEdgeRight, (int)fixedImageEdgeTop);
+			srcRect = new Rectangle(sourceRect.X + fixedImageEdgeLeft, sourceRect.Y,
+							sourceRect.Width - fixedImageEdgeLeft - fixedImageEdgeRight, fixedImageEdgeTop);
+			dstRect = new Rectangle(destinationRect.X + fixedImageEdgeLeft, destinationRect.Y,
+							destinationRect.Width - fixedImageEdgeLeft - fixedImageEdgeRight, fixedImageEdgeTop);
 
 			g.DrawImage(image, dstRect, srcRect, GraphicsUnit.Pixel);
 
-			srcRect = new Rectangle((int)sourceRect.X + sourceRect.Width - fixedImageEdgeRight, (int)sourceRect.Y,
-							(int)fixedImageEdgeRight, (int)fixedImageEdgeTop);
-			dstRect = new Rectangle((int)destinationRect.X + destinationRect.Width - fixedImageEdgeRight, (int)destinationRect.Y,
-							(int)fixedImageEdgeRight, (int)fixedImageEdgeTop);
+			srcRect = new Rectangle(sourceRect.X + sourceRect.Width - fixedImageEdgeRight, sourceRect.Y,
+							fixedImageEdgeRight, fixedImageEdgeTop);
+			dstRect = new Rectangle(destinationRect.X + destinationRect.Width - fixedImageEdgeRight, destinationRect.Y,
+							fixedImageEdgeRight, fixedImageEdgeTop);
 
 			g.DrawImage(image, dstRect, srcRect, GraphicsUnit.Pixel);
 
-			srcRect = new Rectangle((int)sourceRect.X + sourceRect.Width - fixedImageEdgeRight, (int)sourceRect.Y + fixedImageEdgeTop,
-							fixedImageEdgeRight, (int)sourceRect.Height - fixedImageEdgeTop - fixedImageEdgeBottom);
-			dstRect = new Rectangle((int)destinationRect.X + destinationRect.Width - fixedImageEdgeRight, (int)destinationRect.Y + fixedImageEdgeTop,
-							fixedImageEdgeRight, (int)destinationRect.Height - fixedImageEdgeTop - fixedImageEdgeBottom);
+			srcRect = new Rectangle(sourceRect.X + sourceRect.Width - fixedImageEdgeRight, sourceRect.Y + fixedImageEdgeTop,
+							fixedImageEdgeRight, sourceRect.Height - fixedImageEdgeTop - fixedImageEdgeBottom);
+			dstRect = new Rectangle(destinationRect.X + destinationRect.Width - fixedImageEdgeRight, destinationRect.Y + fixedImageEdgeTop,
+							fixedImageEdgeRight, destinationRect.Height - fixedImageEdgeTop - fixedImageEdgeBottom);
 			g.DrawImage(image, dstRect, srcRect, GraphicsUnit.Pixel);
 
-			srcRect = new Rectangle((int)sourceRect.X + sourceRect.Width - fixedImageEdgeRight, (int)sourceRect.Y + sourceRect.Height - fixedImageEdgeBottom,
+			srcRect = new Rectangle(sourceRect.X + sourceRect.Width - fixedImageEdgeRight, sourceRect.Y + sourceRect.Height - fixedImageEdgeBottom,
 							fixedImageEdgeRight, fixedImageEdgeBottom);
-			dstRect = new Rectangle((int)destinationRect.X + destinationRect.Width - fixedImageEdgeRight, (int)destinationRect.Y + destinationRect.Height - fixedImageEdgeBottom,
+			dstRect = new Rectangle(destinationRect.X + destinationRect.Width - fixedImageEdgeRight, destinationRect.Y + destinationRect.Height - fixedImageEdgeBottom,
 							fixedImageEdgeRight, fixedImageEdgeBottom);
 			g.DrawImage(image, dstRect, srcRect, GraphicsUnit.Pixel);
 
-			srcRect = new Rectangle((int)sourceRect.X + fixedImageEdgeLeft, (int)sourceRect.Y + sourceRect.Height - fixedImageEdgeBottom,
-							(int)sourceRect.Width - fixedImageEdgeLeft - fixedImageEdgeRight, fixedImageEdgeBottom);
-			dstRect = new Rectangle((int)destinationRect.X + fixedImageEdgeLeft, (int)destinationRect.Y + destinationRect.Height - fixedImageEdgeBottom,
-							(int)destinationRect.Width - fixedImageEdgeLeft - fixedImageEdgeRight, fixedImageEdgeBottom);
+			srcRect = new Rectangle(sourceRect.X + fixedImageEdgeLeft, sourceRect.Y + sourceRect.Height - fixedImageEdgeBottom,
+							sourceRect.Width - fixedImageEdgeLeft - fixedImageEdgeRight, fixedImageEdgeBottom);
+			dstRect = new Rectangle(destinationRect.X + fixedImageEdgeLeft, destinationRect.Y + destinationRect.Height - fixedImageEdgeBottom,
+							destinationRect.Width - fixedImageEdgeLeft - fixedImageEdgeRight, fixedImageEdgeBottom);
 			g.DrawImage(image, dstRect, srcRect, GraphicsUnit.Pixel);
 
-			srcRect = new Rectangle((int)sourceRect.X, (int)sourceRect.Y + sourceRect.Height - fixedImageEdgeBottom,
+			srcRect = new Rectangle(sourceRect.X, sourceRect.Y + sourceRect.Height - fixedImageEdgeBottom,
 							fixedImageEdgeLeft, fixedImageEdgeBottom);
-			dstRect = new Rectangle((int)destinationRect.X, (int)destinationRect.Y + destinationRect.Height - fixedImageEdgeBottom,
+			dstRect = new Rectangle(destinationRect.X, destinationRect.Y + destinationRect.Height - fixedImageEdgeBottom,
 							fixedImageEdgeLeft, fixedImageEdgeBottom);
 			g.DrawImage(image, dstRect, srcRect, GraphicsUnit.Pixel);
 
-			srcRect = new Rectangle((int)sourceRect.X, (int)sourceRect.Y + fixedImageEdgeTop,
-							fixedImageEdgeLeft, (int)sourceRect.Height - fixedImageEdgeTop - fixedImageEdgeBottom);
-			dstRect = new Rectangle((int)destinationRect.X, (int)destinationRect.Y + fixedImageEdgeTop,
-							fixedImageEdgeLeft, (int)destinationRect.Height - fixedImageEdgeTop - fixedImageEdgeBottom);
+			srcRect = new Rectangle(sourceRect.X, sourceRect.Y + fixedImageEdgeTop,
+							fixedImageEdgeLeft, sourceRect.Height - fixedImageEdgeTop - fixedImageEdgeBottom);
+			dstRect = new Rectangle(destinationRect.X, destinationRect.Y + fixedImageEdgeTop,
+							fixedImageEdgeLeft, destinationRect.Height - fixedImageEdgeTop - fixedImageEdgeBottom);
 			g.DrawImage(image, dstRect, srcRect, GraphicsUnit.Pixel);
 		}
 		#endregion
