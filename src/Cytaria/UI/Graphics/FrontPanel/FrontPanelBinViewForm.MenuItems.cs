@@ -316,13 +316,12 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // selected bin. A failure is only logged, and the loop continues.
                 if (clip != null)
                 {
-                    var aviClip = clip as Clip;
                     var item = new MaterialImportItem
                     {
-                        SrcMaterialHelper = aviClip,
+                        SrcMaterialHelper = clip,
                         BinHelper = SelectedBin,
                         TransferMode = Cytaria.Contents.Transfer.TransferMode.MxfHqx,
-                        ClipName = aviClip.MaterialName
+                        ClipName = clip.MaterialName
                     };
                     AfxGetApp.Transfer.SetImportItemByConfig(item);
 

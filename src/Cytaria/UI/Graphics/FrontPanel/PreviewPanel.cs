@@ -44,9 +44,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
 			if (ChannelTypeExtension.IsRecorderChannel(ch))
 			{
-				Record record2 = record;
-				Init(record2.Panel, ch);
-				((DeviceBase)record2).VideoUpdated += Record_VideoUpdated;
+				Init(record.Panel, ch);
+				record.VideoUpdated += Record_VideoUpdated;
 			}
 		}
 
@@ -63,9 +62,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
 			if (ChannelTypeExtension.IsPlayerChannel(ch))
 			{
-				Playout playout2 = playout;
-				Init(playout2.Panel, ch);
-				((DeviceBase)playout2).StatusChanged += Playout_StatusChanged;
+				Init(playout.Panel, ch);
+				playout.StatusChanged += Playout_StatusChanged;
 			}
 		}
 
