@@ -1452,11 +1452,11 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
         private void menuItemProperties_ItemSelected(object sender, EventArgs e) {
             Operation.Info("FrontPanel1chViewClipPlayerForm::menuItemProperties_ItemSelected()");
-            ((Form)FrontPanelAppForm.AppForm.MarkerList).TopMost = false;
+            FrontPanelAppForm.AppForm.MarkerList.TopMost = false;
             // The marker list is taken out of topmost while the property popup is open, then set
             // topmost again whatever it was before.
             FrontPanelAppForm.AppForm.ClipPropertyPopup.Show(clip);
-            ((Form)FrontPanelAppForm.AppForm.MarkerList).TopMost = true;
+            FrontPanelAppForm.AppForm.MarkerList.TopMost = true;
         }
 
         private void menuItemRename_ItemSelected(object sender, EventArgs e) {

@@ -216,8 +216,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
             this.listView.SelectedItemChanged += new System.EventHandler(this.listView_SelectedItemChanged);
             this.listView.ItemDoubleClicked += new System.EventHandler(this.listView_ItemDoubleClicked);
 
-            ((Cytaria.Contents.Database.Base)PlaylistBuilder.Instance).Updated += this.Playlist_Updated;
-            ((Cytaria.Contents.Database.Base)ClipBuilder.Instance).Created += this.Clip_Created;
+            PlaylistBuilder.Instance.Updated += this.Playlist_Updated;
+            ClipBuilder.Instance.Created += this.Clip_Created;
             // The thumbnails are refreshed only when one of the changed playlists is the playlist
             // currently loaded in this form.
             PlaylistBuilder.Instance.Changed += (s, e) =>

@@ -745,7 +745,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             // The marker list is lowered so the property popup can appear above it. It is then set
             // to TopMost again whatever its earlier state was.
-            Form markerListForm = (Form)FrontPanelAppForm.AppForm.MarkerList;
+            Form markerListForm = FrontPanelAppForm.AppForm.MarkerList;
             markerListForm.TopMost = false;
 
             FrontPanelAppForm.AppForm.ClipPropertyPopup.Show(this.clip);

@@ -627,7 +627,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 if (contentsListView.SelectedIndices.Count() == 1 && IsFtpClip(item) == false) {
                     // ファイル名の末尾に数字を含んでいるか
                     if (item.Tag is Clip clip &&
-                        !((Material)clip).Recycled &&
+                        !clip.Recycled &&
                         clip.IsTemporary &&
                         clip.Media != null &&
                         ImportExport.IsSupportStillImage(clip.Media.MediaPath) &&
@@ -636,7 +636,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         // "img012" matches with base "img" and number "012", while "img" does not
                         // match.
                         Regex r = new Regex(@"(?<base>.*)(?<number>[0-9]+$)", RegexOptions.IgnoreCase | RegexOptions.RightToLeft);
-                        var m = r.Match(((Material)clip).MaterialName);
+                        var m = r.Match(clip.MaterialName);
                         isEnableSequence = m.Success;
                     }
                 }

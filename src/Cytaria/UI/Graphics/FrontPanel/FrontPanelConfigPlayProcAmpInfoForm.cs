@@ -571,9 +571,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
 		private void SetApplybtn()
 		{
-			if ((FrontPanelConfigForm)((object)this.ParentForm) != null)
+			if ((FrontPanelConfigForm)this.ParentForm != null)
 			{
-				((FrontPanelConfigForm)((object)this.ParentForm)).SetbtnApply();
+				((FrontPanelConfigForm)this.ParentForm).SetbtnApply();
 			}
 		}
 

@@ -70,7 +70,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 {
                     // On a 12G board the label stays enabled; otherwise it is dimmed when the
                     // current format has no quad link value.
-                    lbSDIQuadLink.Enabled = Is12G || !String.IsNullOrEmpty((string)GetSDIQuadLink());
+                    lbSDIQuadLink.Enabled = Is12G || !String.IsNullOrEmpty(GetSDIQuadLink());
                 };
             }
 

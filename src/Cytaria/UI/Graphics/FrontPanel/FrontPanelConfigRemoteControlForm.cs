@@ -70,7 +70,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 			iniComboRemoteDelayMode = string.Empty;
 			foreach (string item in ls)
 			{
-				int index = comboRemoteDelayMode.Items.Add((object)AfxGetApp.Config.ConvertConfigToGui_RemoteDelayMode(item));
+				int index = comboRemoteDelayMode.Items.Add(AfxGetApp.Config.ConvertConfigToGui_RemoteDelayMode(item));
 				if (item == init)
 				{
 					// Setting SelectedIndex here raises SelectedIndexChanged before the initial

@@ -551,7 +551,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
                 clip = material as Clip;
 
                 // isBroken is written only for clips. For a playlist it keeps its previous value.
-                isBroken = clip != null && (clip as Clip).State == ClipState.Broken;
+                isBroken = clip != null && clip.State == ClipState.Broken;
             }
 
             // An item counts as offline when the material condition is OFFLINE, except for a clip

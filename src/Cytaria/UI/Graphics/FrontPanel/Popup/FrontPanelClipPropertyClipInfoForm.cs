@@ -257,8 +257,8 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                     // A negative frame position wraps into the previous day: OneDay plus the
                     // value, so one day minus 10 frames for -10; non-negative positions are
                     // formatted directly.
-                    lblIn.Text = (rsNewIn >= 0) ? rsTc.New((Int64)rsNewIn).ToString() : (rsTc.OneDay + rsNewIn).ToString();
-                    lblOut.Text = (rsNewOut >= 0) ? rsTc.New((Int64)rsNewOut).ToString() : (rsTc.OneDay + rsNewOut).ToString();
+                    lblIn.Text = (rsNewIn >= 0) ? rsTc.New(rsNewIn).ToString() : (rsTc.OneDay + rsNewIn).ToString();
+                    lblOut.Text = (rsNewOut >= 0) ? rsTc.New(rsNewOut).ToString() : (rsTc.OneDay + rsNewOut).ToString();
 
                     // Only a non-temporary still clip gets the editable duration box; every other
                     // clip shows a read-only label in the same table cell.
@@ -310,7 +310,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                     referencedPlaylists.Add(d.PlaylistHelper);
                 }
             }
-            lblRefCount.Text = ((int)referencedPlaylists.Distinct().Count()).ToString();
+            lblRefCount.Text = referencedPlaylists.Distinct().Count().ToString();
 
             // Pairing clip 정보
             var pairingClip = _clip.PairingMaterial;

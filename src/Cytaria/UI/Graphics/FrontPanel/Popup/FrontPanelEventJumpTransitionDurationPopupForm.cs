@@ -144,12 +144,12 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             if (milliSecond < this.CurrentParameter.DurationRange.Lower)
             {
                 value = this.CurrentParameter.DurationRange.Lower / 1000.0;
-                milliSecond = (int)this.CurrentParameter.DurationRange.Lower;
+                milliSecond = this.CurrentParameter.DurationRange.Lower;
             }
             else if (milliSecond > this.CurrentParameter.DurationRange.Upper)
             {
                 value = this.CurrentParameter.DurationRange.Upper / 1000.0;
-                milliSecond = (int)this.CurrentParameter.DurationRange.Upper;
+                milliSecond = this.CurrentParameter.DurationRange.Upper;
             }
 
             // Text is rounded to one decimal while Tag keeps full millisecond precision, so 1.25

@@ -179,7 +179,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Transfer
                 if (tmp.State.Equals(ClipState.Normal) == false)
                     continue;
 
-                AddMaterialRow(tmp as Clip);
+                AddMaterialRow(tmp);
             }
 
             this.sourceDataView.ResumeLayout();
