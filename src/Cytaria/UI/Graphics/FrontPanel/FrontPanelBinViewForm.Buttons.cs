@@ -183,7 +183,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
         //----------------------------------------------------------------------
         public void DeleteSelectedItem() {
             //「ビン」が選択状態の場合
-            if (tabFolder.SelectedTabIndex == 0) {
+            if (tabFolder.SelectedTabIndex == (int)FrontPanelTab.BinFolder) {
                 // Tab 0 is the bin tab. Rows whose item lookup returns null are skipped, and an
                 // empty result means nothing is deleted.
                 var materials = contentsListView.SelectedIndices.Select(index => contentsListView.GetItem(index))
@@ -546,7 +546,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             Operation.Info("FrontPanelBinViewForm::btnRestore_Click()");
 
             //「ごみ箱」が選択状態の場合
-            if (tabFolder.SelectedTabIndex == 2) {
+            if (tabFolder.SelectedTabIndex == (int)FrontPanelTab.RecycleBinFolder) {
                 var materials = contentsListView.SelectedIndices.Select(index => contentsListView.GetItem(index))
                                 .Where(item => item != null)
                                 .Select(item => (Material)item.Tag)
@@ -742,12 +742,12 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             // Tab 1 is the browse tab with its own menu; both the bin tab and the recycle bin tab
             // use the root menu.
-            if (tabFolder.SelectedTabIndex != 1) {       // ビン
+            if (tabFolder.SelectedTabIndex != (int)FrontPanelTab.BrowseFolder) {       // ビン
                 _menuItemViewIcon.Enabled = isListView;
                 _menuItemViewDetails.Enabled = !isListView;
 
                 // フォルダの名前変更／削除メニュー制御
-                if (tabFolder.SelectedTabIndex == 0) {
+                if (tabFolder.SelectedTabIndex == (int)FrontPanelTab.BinFolder) {
 
                     Bin bin = _binFolderListView.GetItemTag(_binFolderListView.SelectedIndex) as Bin;
                     // No folder selected and the default bin are treated alike: neither can be
@@ -774,7 +774,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 if (isNeedToDisplayConvertMenu) {
                     // Conversion is enabled only on the bin tab, so items in the recycle bin
                     // cannot be converted.
-                    bool isEnableConvert = (tabFolder.SelectedTabIndex == 0);
+                    bool isEnableConvert = (tabFolder.SelectedTabIndex == (int)FrontPanelTab.BinFolder);
                     _menuItemConvert.Enabled = isEnableConvert;
                     if (isEnableConvert) {
 

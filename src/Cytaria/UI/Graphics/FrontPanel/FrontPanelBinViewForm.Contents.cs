@@ -42,7 +42,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             switch (tabFolder.SelectedTabIndex)
             {
-                case 0:
+                case (int)FrontPanelTab.BinFolder:
                     // With an empty folder list, Update(null, ...) clears the view, so no
                     // GetItemTag call is made on an empty list.
                     if (_binFolderListView.ItemCount != 0)
@@ -57,7 +57,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
                     break;
 
-                case 1:
+                case (int)FrontPanelTab.BrowseFolder:
                     // If no browse node is selected, the method returns without updating, so the
                     // previous contents stay on screen.
                     FpTreeViewCtrl.FpTreeViewNode selectedNode = _browseFolderListView.SelectedNode;

@@ -582,7 +582,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
     {
       // Tab 1 is the browse-folder tab, which shows no playlists, so playlist events are ignored
       // while it is open.
-      if (tabFolder.SelectedTabIndex == 1) { return; }
+      if (tabFolder.SelectedTabIndex == (int)FrontPanelTab.BrowseFolder) { return; }
       SenderEventArgs args = e as SenderEventArgs;
       if (args != null)
       {
@@ -606,7 +606,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
       UpdateRecycleBinFolderListView();
       // The recycle bin list is refreshed before the tab check, because deleted playlists appear
       // there whichever tab is showing.
-      if (tabFolder.SelectedTabIndex == 1) { return; }
+      if (tabFolder.SelectedTabIndex == (int)FrontPanelTab.BrowseFolder) { return; }
 
       SenderEventArgs args = e as SenderEventArgs;
       if (args != null)
@@ -629,7 +629,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
     void PlaylistUpdated(object sender, EventArgs e)
     {
       UpdateRecycleBinFolderListView();
-      if (tabFolder.SelectedTabIndex == 1) { return; }
+      if (tabFolder.SelectedTabIndex == (int)FrontPanelTab.BrowseFolder) { return; }
 
       Playlist playlist = null;
 
@@ -661,7 +661,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
     /// <param name="e">e</param>
     void PlaylistThumbnailUpdated(object sender, EventArgs e)
     {
-      if (tabFolder.SelectedTabIndex == 1) { return; }
+      if (tabFolder.SelectedTabIndex == (int)FrontPanelTab.BrowseFolder) { return; }
       SenderEventArgs args = e as SenderEventArgs;
       if (args != null)
       {
@@ -715,7 +715,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
       // Recycle bin selection only drives the contents list when tab 2, the recycle bin tab, is
       // active.
-      if (tabFolder.SelectedTabIndex == 2)
+      if (tabFolder.SelectedTabIndex == (int)FrontPanelTab.RecycleBinFolder)
       {
         UpdateContentsListView(true, false, false);
         UpdateButtons();
@@ -731,7 +731,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
     {
       if (GuiCommonRes.GetInstance().SelectMode != GuiSelectMode.FrontPanelMode) { return; } // フロントパネルモードでなければ、何もせず抜ける
 
-      if (tabFolder.SelectedTabIndex == 1)
+      if (tabFolder.SelectedTabIndex == (int)FrontPanelTab.BrowseFolder)
       {
         string strLogHeader = "FrontPanelBinViewForm::" + MethodBase.GetCurrentMethod().Name + "()";
         Logger.Operation.Info((e.Node.Tag as BrowseBinTemporary) != null ? string.Format("{0} type={1}, id={2} selected={3}", strLogHeader, (e.Node.Tag as BrowseBinTemporary).FolderType, (e.Node.Tag as BrowseBinTemporary).Bin.BinID, (e.Node.Tag as BrowseBinTemporary).Bin.FolderPath) : strLogHeader);

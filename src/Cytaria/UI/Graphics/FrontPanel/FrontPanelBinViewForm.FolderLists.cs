@@ -25,9 +25,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
 			btnImport.Text = Cytaria.Resource.FrontPanel.Resources.Str_Button_Import;
 			btnExport2.Text = Cytaria.Resource.FrontPanel.Resources.Str_Button_Export;
 
-			tabFolder.TabInfo[0].Text = Cytaria.Resource.FrontPanel.Resources.Str_Bin_BinFolderTab;
-			tabFolder.TabInfo[1].Text = Cytaria.Resource.FrontPanel.Resources.Str_Bin_BrowseFolderTab;
-			tabFolder.TabInfo[2].Text = Cytaria.Resource.FrontPanel.Resources.Str_Bin_RecycleBinFolderTab;
+			tabFolder.TabInfo[(int)FrontPanelTab.BinFolder].Text = Cytaria.Resource.FrontPanel.Resources.Str_Bin_BinFolderTab;
+			tabFolder.TabInfo[(int)FrontPanelTab.BrowseFolder].Text = Cytaria.Resource.FrontPanel.Resources.Str_Bin_BrowseFolderTab;
+			tabFolder.TabInfo[(int)FrontPanelTab.RecycleBinFolder].Text = Cytaria.Resource.FrontPanel.Resources.Str_Bin_RecycleBinFolderTab;
 
 			_browseFolderListViewNodeRemovableMedia.Text = Cytaria.Resource.FrontPanel.Resources.Str_Bin_BrowseFolderListViewNode_RemovableMedia;
 			_browseFolderListViewNodeXdcam.Text = Cytaria.UI.Graphics.Workstation.AfxGetApp.XdcamXavcString.BrowseFolderNode;

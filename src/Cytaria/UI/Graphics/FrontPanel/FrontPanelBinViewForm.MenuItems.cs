@@ -39,7 +39,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             btnMenu.Checked = false;
 
             Bin selectedBin;
-            if (tabFolder.SelectedTabIndex == 0)
+            if (tabFolder.SelectedTabIndex == (int)FrontPanelTab.BinFolder)
             {
                 selectedBin = (Bin)(_binFolderListView.GetItemTag(_binFolderListView.SelectedIndex));
                 if (selectedBin == null) return;
@@ -63,7 +63,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
             bool ret = false;
 
             Bin selectedBin = null;
-            if (tabFolder.SelectedTabIndex == 0)
+            if (tabFolder.SelectedTabIndex == (int)FrontPanelTab.BinFolder)
             {
                 selectedBin = (Bin)(_binFolderListView.GetItemTag(_binFolderListView.SelectedIndex));
                 // The selection is read again rather than carried over from the menu handler, so
