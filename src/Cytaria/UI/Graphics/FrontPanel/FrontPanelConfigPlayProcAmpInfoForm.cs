@@ -429,7 +429,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 		{
 			// Loading a value sets both the initial and the current copy, so CheckDirty reports no
 			// change right after any Set call.
-			int num = this.Text2Int(s, this.trackVideoGain.Minimum, this.trackVideoGain.Maximum, 128);
+			int num = this.Text2Int(s, this.trackVideoGain.Minimum, this.trackVideoGain.Maximum, VIDEO_GAIN_DEFAULT);
 			this.trackVideoGain.Value = num;
 			this.lbVideoGainValue.Text = num.ToString();
 			this.iniVideoGain = num.ToString();
@@ -438,7 +438,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
 		public void SetChromaGain(string s)
 		{
-			int num = this.Text2Int(s, this.trackChromaGain.Minimum, this.trackChromaGain.Maximum, 128);
+			int num = this.Text2Int(s, this.trackChromaGain.Minimum, this.trackChromaGain.Maximum, CHROMA_GAIN_DEFAULT);
 			this.trackChromaGain.Value = num;
 			this.lbChromaGainValue.Text = num.ToString();
 			this.iniChromaGain = num.ToString();
@@ -449,7 +449,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 		{
 			// The chroma phase slider starts at 1, so an incoming "0" is out of range and becomes
 			// 128.
-			int num = this.Text2Int(s, this.trackChromaPhase.Minimum, this.trackChromaPhase.Maximum, 128);
+			int num = this.Text2Int(s, this.trackChromaPhase.Minimum, this.trackChromaPhase.Maximum, CHROMA_PHASE_DEFAULT);
 			this.trackChromaPhase.Value = num;
 			this.lbChromaPhaseValue.Text = num.ToString();
 			this.iniChromaPhase = num.ToString();
@@ -460,7 +460,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 		{
 			// The black level slider spans -15..30, so a negative string such as "-5" is kept as
 			// is.
-			int num = this.Text2Int(s, this.trackBlackLevel.Minimum, this.trackBlackLevel.Maximum, 0);
+			int num = this.Text2Int(s, this.trackBlackLevel.Minimum, this.trackBlackLevel.Maximum, BLACK_LEVEL_DEFAULT);
 			this.trackBlackLevel.Value = num;
 			this.lbBlackLevelValue.Text = num.ToString();
 			this.iniBlackLevel = num.ToString();
@@ -469,7 +469,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
 		public void SetVideoOutputLevel(string s)
 		{
-			int num = this.Text2Int(s, this.trackVideoOuputLevel.Minimum, this.trackVideoOuputLevel.Maximum, 0);
+			int num = this.Text2Int(s, this.trackVideoOuputLevel.Minimum, this.trackVideoOuputLevel.Maximum, VIDEO_OUTPUT_LEVEL_DEFAULT);
 			this.trackVideoOuputLevel.Value = num;
 			this.lbVideoOutputLevelValue.Text = num.ToString();
 			this.iniVideoOutputLevel = num.ToString();
@@ -557,15 +557,15 @@ namespace Cytaria.UI.Graphics.FrontPanel
 		/// </summary>
 		private void btnRestoreDefault_Click(object sender, EventArgs e)
 		{
-			this.SetVideoGain(128.ToString());
+			this.SetVideoGain(VIDEO_GAIN_DEFAULT.ToString());
 			this.UpdateVideoGain();
-			this.SetChromaGain(128.ToString());
+			this.SetChromaGain(CHROMA_GAIN_DEFAULT.ToString());
 			this.UpdateChromaGain();
-			this.SetChromaPhase(128.ToString());
+			this.SetChromaPhase(CHROMA_PHASE_DEFAULT.ToString());
 			this.UpdateChromaPhase();
-			this.SetBlackLevel(0.ToString());
+			this.SetBlackLevel(BLACK_LEVEL_DEFAULT.ToString());
 			this.UpdateBlackLevel();
-			this.SetVideoOutputLevel(0.ToString());
+			this.SetVideoOutputLevel(VIDEO_OUTPUT_LEVEL_DEFAULT.ToString());
 			this.UpdateVideoOutput();
 		}
 
