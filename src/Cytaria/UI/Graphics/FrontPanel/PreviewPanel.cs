@@ -76,7 +76,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 				ForeColor = System.Drawing.Color.White,
 				Font = FrontPanelFontManager.ChannelViewProfileLabelFont,
 				AutoSize = true,
-				Left = 5
+				Left = MARGIN_X
 			};
 
 			if (ChannelTypeExtension.IsPlayerChannel(ch))
