@@ -176,50 +176,50 @@ namespace Cytaria.UI.Graphics.FrontPanel
 			// snapshots.
 			this.m_isInitilizing = true;
 			this.InitComboImportBin();
-			int num = -1;
+			int selectedIndex = -1;
 			Bin targetBin = Cytaria.WatchFolder.Instance.TargetBin;
-			Bin bin = AfxGetApp.Database.GetDefaultBin();
-			int i = -1;
-			int j = 0;
+			Bin defaultBin = AfxGetApp.Database.GetDefaultBin();
+			int defaultBinIndex = -1;
+			int index = 0;
 			foreach (FrontPanelConfigGeneralShareFolderForm.ImportBinInfo importBinInfo in this.comboImportBin.Items)
 			{
 				if (importBinInfo != null && importBinInfo.ImportBin != null)
 				{
 					if (targetBin != null && targetBin.BinID == importBinInfo.ImportBin.BinID)
 					{
-						num = j;
+						selectedIndex = index;
 					}
-					// Only the first entry matching the default bin is kept, because i stops
+					// Only the first entry matching the default bin is kept, because defaultBinIndex stops
 					// changing once it is set; the target bin has no such guard, so the last match
 					// wins.
-					if (bin != null && i < 0 && importBinInfo.ImportBin.BinID == bin.BinID)
+					if (defaultBin != null && defaultBinIndex < 0 && importBinInfo.ImportBin.BinID == defaultBin.BinID)
 					{
-						i = j;
+						defaultBinIndex = index;
 					}
-					j++;
+					index++;
 				}
 			}
 			// Selection falls back in a fixed order: the bin the watch folder currently targets,
 			// then the database default bin, then the first entry. With an empty bin list
 			// SelectedIndex is set to -1, so nothing is selected.
-			if (num < 0)
+			if (selectedIndex < 0)
 			{
-				if (i >= 0)
+				if (defaultBinIndex >= 0)
 				{
-					num = i;
+					selectedIndex = defaultBinIndex;
 				}
 				else
 				{
-					num = (this.comboImportBin.Items.Count > 0) ? 0 : -1;
+					selectedIndex = (this.comboImportBin.Items.Count > 0) ? 0 : -1;
 				}
 			}
-			this.comboImportBin.SelectedIndex = num;
+			this.comboImportBin.SelectedIndex = selectedIndex;
 			// If no item could be selected, m_ini and m_cur keep their earlier values, so IsDirty
 			// compares against whatever they held before.
-			FrontPanelConfigGeneralShareFolderForm.ImportBinInfo importBinInfo2 = this.comboImportBin.SelectedItem as FrontPanelConfigGeneralShareFolderForm.ImportBinInfo;
-			if (importBinInfo2 != null && importBinInfo2.ImportBin != null)
+			FrontPanelConfigGeneralShareFolderForm.ImportBinInfo selectedInfo = this.comboImportBin.SelectedItem as FrontPanelConfigGeneralShareFolderForm.ImportBinInfo;
+			if (selectedInfo != null && selectedInfo.ImportBin != null)
 			{
-				this.m_iniComboImportBinValue = importBinInfo2.ImportBin.BinID;
+				this.m_iniComboImportBinValue = selectedInfo.ImportBin.BinID;
 				this.m_curComboImportBinValue = this.m_iniComboImportBinValue;
 			}
 			this.checkEnableWatchFolder_Internal.Checked = (Cytaria.WatchFolder.Instance.InternalMode == WatchFolderMode.On);
@@ -250,7 +250,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 			// passes, because IsNullOrEmpty does not trim.
 			if (this.GetEnableWatchFolder_External() && string.IsNullOrEmpty(text))
 			{
-				string text2 = string.Format("{0}({1}/{2}/{3})", new object[]
+				string message = string.Format("{0}({1}/{2}/{3})", new object[]
 				{
 					FrontPanelResources.Str_Error_InvalidInputValue,
 					WorkstationResources.Str_Config_ConfigNodeGeneralRoot,
@@ -261,7 +261,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 						'：'
 					}).Trim()
 				});
-				new CynodorMessageDialogWindow().Show(text2, WorkstationResources.Str_Config_MSG_Caption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				new CynodorMessageDialogWindow().Show(message, WorkstationResources.Str_Config_MSG_Caption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				this.hasError = true;
 			}
 		}
