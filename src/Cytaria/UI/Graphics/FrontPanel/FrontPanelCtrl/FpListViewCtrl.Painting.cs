@@ -432,39 +432,38 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
             // Basic Variables
             int listViewBaseLeft = BACK_EDGE_MARGIN;
             int listViewBaseTop = BACK_EDGE_MARGIN;
-            // Despite the name, this holds a width: Width - 2 - bar width. For example, 300 - 2 -
+            // Width - 2 - bar width. For example, 300 - 2 -
             // 16 = 282.
-            int listViewBaseRight = this.Width - BACK_EDGE_MARGIN * 2 - vScrollBar.Width;
-            int listViewBaseBottom = this.Height - BACK_EDGE_MARGIN * 2;
+            int listViewBaseWidth = this.Width - BACK_EDGE_MARGIN * 2 - vScrollBar.Width;
+            int listViewBaseHeight = this.Height - BACK_EDGE_MARGIN * 2;
             int vScrollBarLeft = this.Width - BACK_EDGE_MARGIN - vScrollBar.Width;
             int vScrollBarTop = BACK_EDGE_MARGIN;
-            // This also holds a width, passed straight to Size.
-            int vScrollBarRight = vScrollBar.Width;
-            int vScrollBarBottom = Height - BACK_EDGE_MARGIN * 2;
+            int vScrollBarWidth = vScrollBar.Width;
+            int vScrollBarHeight = Height - BACK_EDGE_MARGIN * 2;
 
             // Caption
             if (CaptionVisible)
             {
                 listViewBaseTop += CAPTION_HEIGHT;
-                listViewBaseBottom -= CAPTION_HEIGHT;
+                listViewBaseHeight -= CAPTION_HEIGHT;
                 vScrollBarTop += CAPTION_HEIGHT;
-                vScrollBarBottom -= CAPTION_HEIGHT;
+                vScrollBarHeight -= CAPTION_HEIGHT;
             }
 
             // Column Header
             if (ColumnHeaderVisible)
             {
                 listViewBaseTop += FpListViewColumnHeader.Height;
-                listViewBaseBottom -= FpListViewColumnHeader.Height;
+                listViewBaseHeight -= FpListViewColumnHeader.Height;
                 vScrollBarTop += FpListViewColumnHeader.Height;
-                vScrollBarBottom -= FpListViewColumnHeader.Height;
+                vScrollBarHeight -= FpListViewColumnHeader.Height;
             }
 
             // Horizontal Scroller-Bar
             if (HScrollBarVisible)
             {
-                listViewBaseBottom -= hScrollBar.Height;
-                vScrollBarBottom -= hScrollBar.Height;
+                listViewBaseHeight -= hScrollBar.Height;
+                vScrollBarHeight -= hScrollBar.Height;
                 hScrollBar.Location = new Point(
                     BACK_EDGE_MARGIN,
                     this.Height - hScrollBar.Height - BACK_EDGE_MARGIN);
@@ -477,11 +476,11 @@ namespace Cytaria.UI.Graphics.FrontPanel.FrontPanelCtrl
 
             // List View
             listViewBase.Location = new Point(listViewBaseLeft, listViewBaseTop);
-            listViewBase.Size = new Size(listViewBaseRight, listViewBaseBottom);
+            listViewBase.Size = new Size(listViewBaseWidth, listViewBaseHeight);
 
             // Vertical Scroll Bar
             vScrollBar.Location = new Point(vScrollBarLeft, vScrollBarTop);
-            vScrollBar.Size = new Size(vScrollBarRight, vScrollBarBottom);
+            vScrollBar.Size = new Size(vScrollBarWidth, vScrollBarHeight);
         }
 
 
