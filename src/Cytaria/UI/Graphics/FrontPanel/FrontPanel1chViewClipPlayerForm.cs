@@ -1633,12 +1633,12 @@ namespace Cytaria.UI.Graphics.FrontPanel
             string invalidTimecode = tc != null ? (string)tc.InvalidValue : AfxGetApp.Database.GetTimeCodeString(null, null);
 
             if (Playout?.Status != null && clip != null && property != null) {
-                // Despite the name, true here means editing is blocked: the channel or clip is
+                // True here means editing is blocked: the channel or clip is
                 // locked, remote without local operation, or key alpha mode.
-                bool bClipNameChangingEnabled = Locked || clip.Locked || (Remote && !LocalOperation) || (AlphaMode == AlphaMode.Key);
+                bool bClipNameChangingDisabled = Locked || clip.Locked || (Remote && !LocalOperation) || (AlphaMode == AlphaMode.Key);
                 
                 ClipName = Playout.Status.ClipName;
-                ClipNameChangingEnabled = !bClipNameChangingEnabled;
+                ClipNameChangingEnabled = !bClipNameChangingDisabled;
 
                 // In sync play the mark and duration fields show the invalid text and cannot be
                 // edited, and error colouring is cleared.
@@ -1756,7 +1756,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     }
 
                     // Editable or Not
-                    if (bClipNameChangingEnabled) {
+                    if (bClipNameChangingDisabled) {
                         // Editing is allowed or blocked for all three fields together, by the same
                         // rule as the clip name.
                         MarkInTimecodeChangingEnabled = false;
