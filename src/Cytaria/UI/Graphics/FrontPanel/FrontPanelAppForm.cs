@@ -933,11 +933,11 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 // 変更前のメディアのチェック
                 var ret = playout.CanLoadMaterial(material, false);
 
-                // upload
-                Func<bool> upload = () =>
+                // unload outside the pair
+                Func<bool> unloadOutsidePair = () =>
                 {
                     // On EmptyPlayout (other channels hold material that leaves no output for this one), every playout outside the pair is unloaded, so only the paired
-                    // channels keep material. Despite its name, upload never loads anything
+                    // channels keep material. unloadOutsidePair never loads anything
                     // itself; the actual load happens later in the player-control block.
                     if (ret == Playout.PreloadResult.EmptyPlayout)
                     {
@@ -970,7 +970,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                         {
                             uiManager.GetPlayer(channel).Unload();
                         }
-                        upload();
+                        unloadOutsidePair();
                     }
                     else if (ret == Playout.PreloadResult.EmptyPlayout)
                     {
@@ -979,7 +979,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                             return false;
                         }
 
-                        upload();
+                        unloadOutsidePair();
                     }
                 }
                 else
@@ -1003,7 +1003,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
                             }
                         }
 
-                        upload();
+                        unloadOutsidePair();
                     }
                 }
             }
