@@ -216,25 +216,25 @@ namespace Cytaria.UI.Graphics.FrontPanel
                     // entries, and the alpha check is not applied.
                     if (SyncPlay && !isSyncPairedOnly)
                     {
-                        bool flag = true;
+                        bool enabled = true;
                         if (Channel == ChannelType.P2 || (Remote && !LocalOperation))
                         {
-                            flag = false;
+                            enabled = false;
                         }
 
-                        menuItemUnload.Enabled = flag;
-                        menuItemProperties.Enabled = flag;
-                        menuItemRename.Enabled = !locked && flag;
-                        menuItemCreateStillClip.Enabled = flag;
-                        menuItemMarkerList.Enabled = flag;
+                        menuItemUnload.Enabled = enabled;
+                        menuItemProperties.Enabled = enabled;
+                        menuItemRename.Enabled = !locked && enabled;
+                        menuItemCreateStillClip.Enabled = enabled;
+                        menuItemMarkerList.Enabled = enabled;
 
                         // Event properties also need a selected event.
                         if (listView.SelectedEvent == null)
                         {
-                            flag = false;
+                            enabled = false;
                         }
 
-                        menuItemEventProperties.Enabled = flag;
+                        menuItemEventProperties.Enabled = enabled;
                     }
                 }
                 else

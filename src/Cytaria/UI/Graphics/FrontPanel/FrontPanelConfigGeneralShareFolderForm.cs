@@ -268,9 +268,9 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
 		private void UpdateEnableInternalCtrls()
 		{
-			bool flag = this.GetEnableWatchFolder_Internal();
-			this.labelInternalWatchFolderTitle_SharedName.Enabled = flag;
-			this.labelInternalWatchFolder_SharedName.Enabled = flag;
+			bool enabled = this.GetEnableWatchFolder_Internal();
+			this.labelInternalWatchFolderTitle_SharedName.Enabled = enabled;
+			this.labelInternalWatchFolder_SharedName.Enabled = enabled;
 		}
 
 		private void UpdateEnableExternalCtrls()
@@ -290,10 +290,10 @@ namespace Cytaria.UI.Graphics.FrontPanel
 			// Direct access only works on the Elite model. On other models the whole group is
 			// disabled whatever the stored mode is, and the share name and limit option follow the
 			// mode checkbox only on Elite.
-			bool flag = this.m_isElite && this.GetDirectAccess_Mode();
-			this.labelDirectAccessTitle_SharedName.Enabled = flag;
-			this.labelDirectAccess_SharedName.Enabled = flag;
-			this.checkEnableLimitOperationInDirectAccess.Enabled = flag;
+			bool enabled = this.m_isElite && this.GetDirectAccess_Mode();
+			this.labelDirectAccessTitle_SharedName.Enabled = enabled;
+			this.labelDirectAccess_SharedName.Enabled = enabled;
+			this.checkEnableLimitOperationInDirectAccess.Enabled = enabled;
 		}
 
 		public Bin GetImportBin()
