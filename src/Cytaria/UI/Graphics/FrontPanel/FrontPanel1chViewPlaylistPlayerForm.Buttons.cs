@@ -179,7 +179,6 @@ namespace Cytaria.UI.Graphics.FrontPanel
                 {
                     InitializeMenu();
                 }
-                var alphaMode = AlphaMode;
                 bool alphaChannel = (AlphaMode != UI.AlphaMode.Off);
 
                 var isSyncPairedOnly = Cytaria.UI.Graphics.Workstation.AfxGetApp.Config.IsSyncPairedOnly(Channel);
