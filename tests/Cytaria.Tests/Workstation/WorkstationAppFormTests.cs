@@ -170,12 +170,13 @@ namespace Cytaria.Tests.Workstation
         [Fact]
         public void AStartTimecodeTypedBeforeTheInputFormatChangesIsSaved()
         {
-            _channels.OnUi(() =>
+            var r1 = Cytaria.UI.Manager.Instance.GetRecorder(ChannelType.R1);
+            var format = Third.Config.General.IOMode.IOTerminal.IsUhdCapture ? Third.Config.R1.Video.InputFormatUHD.Item : Third.Config.R1.Video.InputFormat.Item;
+            var savedFormat = format.Value;
+            var savedStart = Third.Config.R1.Timecode.StartTime.Value;
+            try
             {
-                var format = Third.Config.General.IOMode.IOTerminal.IsUhdCapture ? Third.Config.R1.Video.InputFormatUHD.Item : Third.Config.R1.Video.InputFormat.Item;
-                var savedFormat = format.Value;
-                var savedStart = Third.Config.R1.Timecode.StartTime.Value;
-                try
+                _channels.OnUi(() =>
                 {
                     using (var config = new ConfigurationForm())
                     {
@@ -189,13 +190,20 @@ namespace Cytaria.Tests.Workstation
                         typeof(ConfigurationForm).GetMethod("buttonOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(config, new object[] { null, EventArgs.Empty });
                         Assert.Equal(typed, Third.Config.R1.Timecode.StartTime.Value);
                     }
-                }
-                finally
+                });
+                // R1 takes up a new format a moment after it is set (its stream is opened again):
+                // the next recording must not start while that runs.
+                ChannelFixture.WaitFor(() => r1.CurrentInputSettings.VideoInputFormat == format.Value, "R1 to take up the new format");
+            }
+            finally
+            {
+                _channels.OnUi(() =>
                 {
                     format.Value = savedFormat;
                     Third.Config.R1.Timecode.StartTime.SetValue(savedStart);
-                }
-            });
+                });
+                ChannelFixture.WaitFor(() => r1.CurrentInputSettings.VideoInputFormat == savedFormat, "R1 to take up its format again");
+            }
         }
 
         /// <summary>
