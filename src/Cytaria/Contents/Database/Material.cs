@@ -826,6 +826,10 @@ namespace Cytaria.Contents.Database
             // ends the loop.
             foreach (var eventObject in MaterialObject.Event)
             {
+                if (eventObject.Playlist == null)
+                {
+                    continue;
+                }
                 if (Transfer.Export.Engine.History.Find(obj =>
                     obj.ExportItem.MaterialHelper.MaterialID == eventObject.Playlist.Material.MaterialID &&
                     (obj.CurrentStatus == Item.Status.Waiting ||
@@ -840,14 +844,8 @@ namespace Cytaria.Contents.Database
                 }
 
 
-                // The export check above has already dereferenced eventObject.Playlist by this
-                // point.
-                if (eventObject.Playlist == null)
-                {
-                    continue;
-                }
                 if (eventObject.Playlist.Material.Event.Any(
-                    derivedEventObject => Transfer.Export.Engine.History.Find(obj =>
+                    derivedEventObject => derivedEventObject.Playlist != null && Transfer.Export.Engine.History.Find(obj =>
                         obj.ExportItem.MaterialHelper.MaterialID == derivedEventObject.Playlist.Material.MaterialID &&
                             (obj.CurrentStatus == Item.Status.Waiting ||
                             obj.CurrentStatus == Item.Status.Processing ||
