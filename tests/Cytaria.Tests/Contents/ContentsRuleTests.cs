@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using Cytaria.Contents;
 using Cytaria.Contents.Database;
+using Cytaria.Contents.Transfer;
 using Xunit;
 
 namespace Cytaria.Tests.Contents
@@ -64,6 +65,36 @@ namespace Cytaria.Tests.Contents
             Assert.True(Manager.Playlist.Get(playlist.PlaylistID).Recycled);
             Assert.Equal(new[] { "used" }, Query.GetRecycledClipList(bin.BinID).Select(m => m.MaterialName));
             Assert.Contains(Query.GetRecycledPlaylistList(bin.BinID), p => p.PlaylistID == playlist.PlaylistID);
+        }
+
+        /// <summary>
+        /// A clip that waits for its export is not recycled, and Delete says so; the check of
+        /// another clip passes over its event that has no playlist yet.
+        /// </summary>
+        [Fact]
+        public void ClipWaitingForItsExportIsNotDeleted()
+        {
+            var bin = Manager.Bin.CreateGet("Exporting", false, false);
+            var exported = _contents.NewClip(bin, "exported", 2);
+            var other = _contents.NewClip(bin, "other", 2);
+            var export = new ExportItem { MaterialHelper = exported, DstFilePath = Path.Combine(_contents.Folder, "Source", "exported.twf"), TransferMode = TransferMode.Twf };
+            var unplaced = new KT_Event();
+            Export.Engine.PauseFlag = true;
+            try
+            {
+                Assert.Equal(Item.Status.Done, Export.Engine.Execute(export));
+                Assert.False(exported.Delete());
+                Assert.False(Manager.Clip.Get(exported.ClipID).Recycled);
+
+                other.MaterialObject.Event.Add(unplaced);
+                Assert.Equal(CmResult.Success, other.CanDelete());
+            }
+            finally
+            {
+                other.MaterialObject.Event.Remove(unplaced);
+                export.InnerItem.Delete();
+                Export.Engine.PauseFlag = false;
+            }
         }
 
         [Fact]

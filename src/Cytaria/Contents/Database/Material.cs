@@ -1862,11 +1862,11 @@ namespace Cytaria.Contents.Database
                 Logger.Process.Debug("The material {0} (ID:{1}) is locked.", MaterialName, MaterialID);
                 return false;
             }
-            // A failed deletability check returns true, not false. A material still in transfer is
-            // therefore skipped without reporting failure to the caller or to the cascade.
+            // A failed deletability check (a material still in transfer) reports failure to the
+            // caller and to the cascade.
             if (CanDelete().IsFail())
             {
-                return true;
+                return false;
             }
             var pm = new ChangedProperty<MaterialProperty>(MaterialProperty.Recycle)
                     {
