@@ -219,6 +219,22 @@ namespace Cytaria.Tests.Subsystem
                     Assert.True(proxy.Convert(profile, _sample.File, Guid.NewGuid(), out report));
                     Assert.True(File.Exists(converted));
 
+                    // A cancel takes its own reply only, not the reply of the conversion it
+                    // cancels (the same id, with the conversion's property) that comes first.
+                    var cancelled = Guid.NewGuid();
+                    RemoteObject.RemoteEventHandler conversionEnds = e =>
+                    {
+                        var args = e as RemoteContents.ProxyEventArgs;
+                        if (args != null && args.Id == cancelled && args.Property == null)
+                        {
+                            proxy.Contents.SendData(cancelled, false, new MediaProperty(), new Report());
+                            Thread.Sleep(500);
+                        }
+                    };
+                    proxy.Contents.OnReceived += conversionEnds;
+                    Assert.True(proxy.Cancel(cancelled, out report));
+                    proxy.Contents.OnReceived -= conversionEnds;
+
                     proxy.Shutdown();
                     Assert.True(daemon.WaitForExit(30000), "the daemon did not stop");
                     Assert.Equal(0, daemon.ExitCode);

@@ -328,12 +328,12 @@ namespace Cytaria.Contents.Communication
                             if (e != null && (e is RemoteContents.ProxyEventArgs))
                             {
                                 var proxyArgs = (RemoteContents.ProxyEventArgs)e;
-                                if (proxyArgs.Id == id)
+                                if (proxyArgs.Property == null && proxyArgs.Id == id)
                                 {
                                     isSuccess = proxyArgs.Response;
+                                    tmpReport = new Report(proxyArgs.ResponseReport);
+                                    waitEvent.Set();
                                 }
-                                tmpReport = new Report(proxyArgs.ResponseReport);
-                                waitEvent.Set();
                             }
                         };
                     lock (SyncObject)
