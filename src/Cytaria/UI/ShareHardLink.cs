@@ -355,11 +355,6 @@ namespace Cytaria.UI {
     /// </summary>
     public static bool DeleteLink(string path) {
       File.Delete(path);
-      if (
-        Path.GetExtension(path) == ".index" &&
-        File.Exists(linkMediaPath[path])) {
-        File.Delete(linkMediaPath[path]);
-      }
       // The cache entry is dropped so a later CreateLink recreates the link.
       linkMediaPath.Remove(path);
       return true;

@@ -118,4 +118,29 @@ namespace Cytaria.Tests.UI
             Assert.Equal(ParamState.Valid, state & ParamState.Duplicated);
         }
     }
+
+    /// <summary>The hard links of the clips in the shared folder.</summary>
+    public sealed class ShareHardLinkTests
+    {
+        /// <summary>
+        /// The sync sweeps the index link of a recording that has ended; the recording's own index
+        /// file stays.
+        /// </summary>
+        [Fact]
+        public void AStaleIndexLinkIsSweptAndTheRecordingsIndexStays()
+        {
+            var folder = Path.Combine(TestSettings.Folder, "share-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            var index = Path.Combine(folder, "take.mpg.index");
+            var link = Path.Combine(folder, "take-link.mpg.index");
+            File.WriteAllText(index, "index");
+            File.Copy(index, link);
+            var links = (Dictionary<string, string>)typeof(DatabaseExt).GetField("linkMediaPath", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+            links[link] = index;
+
+            Assert.True(DatabaseExt.DeleteLink(link));
+            Assert.False(File.Exists(link));
+            Assert.True(File.Exists(index));
+        }
+    }
 }
