@@ -428,9 +428,6 @@ namespace Cytaria.Contents
                 string umid;
                 if (IsXdcamFamRoot(folderPath, out umid))
                     return RootFolderType.XdcamFam;
-                // Both this and the FAM probe list the Clip folder and look for the XdcamFAM
-                // plug-in, so any folder this would accept has already matched XdcamFam. XdcamSam
-                // is therefore not reached.
                 if (IsXdcamSamRoot(folderPath, out umid))
                     return RootFolderType.XdcamSam;
                 if (IsXdcamExRoot(folderPath, out umid))
@@ -929,7 +926,7 @@ namespace Cytaria.Contents
             umid = string.Empty;
             try
             {
-                foreach (string filePath in XdcamFamMetaFileList(folderPath))
+                foreach (string filePath in XdcamSamMetaFileList(folderPath))
                 {
                     using (var media = MManager.GetMedia(filePath))
                     {
