@@ -206,11 +206,10 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                     else
                         this.rbnStartPlus.Checked = true;
 
-                    // Reached only when the event's GPI number is a configured output, but this.tc
-                    // may still be null if the TimeCode constructor threw above; the (startPlusTc
-                    // != null) checks below imply a null TimeCode is expected here.
-                    startPlusTc = this.tc.New(dbevent.GPIOutOffset);
-                    endMinusTc  = this.tc.New(0);
+                    // this.tc is null if the TimeCode constructor threw above; both offsets then
+                    // stay null and the boxes below show the invalid value.
+                    startPlusTc = this.tc?.New(dbevent.GPIOutOffset);
+                    endMinusTc  = this.tc?.New(0);
                 }
                 else
                 {
@@ -219,8 +218,8 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
                     else
                         this.rbnEndMinus.Checked = true;
 
-                    startPlusTc = this.tc.New(0);
-                    endMinusTc = this.tc.New(dbevent.GPIOutOffset);
+                    startPlusTc = this.tc?.New(0);
+                    endMinusTc = this.tc?.New(dbevent.GPIOutOffset);
                 }
 
                 this.tbxStartPlus.TextBox.Text = (startPlusTc != null) ? (string)startPlusTc : strInvalidTcValue;
