@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Cytaria.UI.Graphics.FrontPanel;
@@ -129,6 +130,32 @@ namespace Cytaria.Tests.FrontPanel
         public void ARefusedOkKeepsTheKeypadOpenAndNothingTypedKeepsTheFirstText()
         {
             Assert.Equal("00:00:10:00", Enter("00:00:10:00", true, "OK"));
+        }
+    }
+
+    /// <summary>
+    /// The list box popup shows the body text it is given above its list.
+    /// </summary>
+    [Collection("WinForms")]
+    public sealed class ListBoxPopupTests
+    {
+        [Fact]
+        public void ItShowsItsMessageAboveTheList()
+        {
+            PanelUi.Run(() =>
+            {
+                using (var popup = new Cytaria.UI.Graphics.FrontPanel.Popup.FrontPanelListBoxPopupForm())
+                {
+                    bool shown = false;
+                    popup.Shown += (s, e) =>
+                    {
+                        shown = popup.Controls.Cast<Control>().Any(c => c.Visible && c.Text == "Choose a clip to load" && c.Bottom <= popup.ListBox.Top);
+                        popup.CancelClose();
+                    };
+                    popup.Show("Choose a clip to load", MessageBoxButtons.OKCancel);
+                    Assert.True(shown);
+                }
+            });
         }
     }
 

@@ -25,6 +25,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
         private FpImageButtonCtrl btnCenter;
         private FpImageButtonCtrl btnRight;
         private FpListBoxCtrl listBox;
+        private ObmeZo.CynodorLabelCtrl lblText;
 
         /// <summary>
         /// コンストラクタ
@@ -174,6 +175,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
         /// <returns>DialogResult列挙体の値</returns>
         public DialogResult Show(string text, MessageBoxButtons buttons)
         {
+            this.lblText.Text = text;
             // 指定ボタンの有効化
             this.buttons = buttons;
             // The right button is always the last choice of the set, so a one-button set puts OK
@@ -331,6 +333,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             this.btnCenter = new FpImageButtonCtrl();
             this.btnRight = new FpImageButtonCtrl();
             this.listBox = new FpListBoxCtrl();
+            this.lblText = NewLabel("", new Rectangle(50, 9, 417, 50));
             this.SuspendLayout();
             // 
             // btnLeft
@@ -422,6 +425,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Popup
             this.AutoScaleMode = AutoScaleMode.None;
             this.ClientSize = new Size(500, 400);
             this.Controls.Add(this.listBox);
+            this.Controls.Add(this.lblText);
             this.Controls.Add(this.btnRight);
             this.Controls.Add(this.btnCenter);
             this.Controls.Add(this.btnLeft);
