@@ -248,20 +248,20 @@ namespace ObmeZo
             }
 
             int widthResized = m_fixWindowWidth;
-            // MainWindow puts the divider at client.Width - FixWindowWidth, so the section right
-            // of it keeps the fixed width. AudioWindow puts it at FixWindowWidth, so the left
-            // section is fixed. With a client width of 800 and the default 500, the divider lands
-            // at x 300 or 500. Nothing clamps the value, so in MainWindow mode a client narrower
-            // than FixWindowWidth gives a negative position.
+            // MainWindow puts the divider at FixWindowWidth, so the main (left) section keeps the
+            // fixed width. AudioWindow puts it at client.Width - FixWindowWidth, so the audio
+            // meter section right of it is fixed. With a client width of 800 and the default 500,
+            // the divider lands at x 500 or 300. Nothing clamps the value, so in AudioWindow mode
+            // a client narrower than FixWindowWidth gives a negative position.
             if (m_resizeStyle == ResizeMode.MainWindow)
             {
                 // メイン側を固定表示幅に変更
-                widthResized = client.Width - m_fixWindowWidth;
+                widthResized = m_fixWindowWidth;
             }
             else if (m_resizeStyle == ResizeMode.AudioWindow)
             {
                 // オーディオメータ側を固定表示幅に変更
-                widthResized = m_fixWindowWidth;
+                widthResized = client.Width - m_fixWindowWidth;
             }
 
             //------------------------------------------------
@@ -503,13 +503,13 @@ namespace ObmeZo
                 if (m_resizeStyle == ResizeMode.MainWindow)
                 {
                     // Both branches center the control image in the left section, from 0 to
-                    // widthResized. With width 800 and 500 fixed, MainWindow gives 150 - 141 = 9
-                    // and AudioWindow gives 250 - 141 = 109.
-                    xPos = ((client.Width - m_fixWindowWidth) / 2) - (CONTROLIMAGE_RECT.Width / 2);
+                    // widthResized. With width 800 and 500 fixed, MainWindow gives 250 - 141 = 109
+                    // and AudioWindow gives 150 - 141 = 9.
+                    xPos = (m_fixWindowWidth / 2) - (CONTROLIMAGE_RECT.Width / 2);
                 }
                 else if (m_resizeStyle == ResizeMode.AudioWindow)
                 {
-                    xPos = (m_fixWindowWidth / 2) - (CONTROLIMAGE_RECT.Width / 2);
+                    xPos = ((client.Width - m_fixWindowWidth) / 2) - (CONTROLIMAGE_RECT.Width / 2);
                 }
             }
 

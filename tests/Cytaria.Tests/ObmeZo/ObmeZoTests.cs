@@ -419,6 +419,27 @@ namespace Cytaria.Tests.ObmeZoControls
         }
 
         /// <summary>
+        /// The preview panel with its audio meter in MainWindow mode keeps the main (left)
+        /// section at FixWindowWidth: its back pattern runs to that width, not to the panel's
+        /// width less it.
+        /// </summary>
+        [Fact]
+        public void APreviewPanelInMainWindowModeKeepsItsMainSectionAtTheFixedWidth()
+        {
+            Ui.Run(() =>
+            {
+                using (var panel = new CynodorPreviewPanelCtrl { Size = new Size(800, 300), BackColor = Color.Magenta, ShowAudioMeter = true, ResizeStyle = CynodorPreviewPanelCtrl.ResizeMode.MainWindow, FixWindowWidth = 500 })
+                using (var bitmap = new Bitmap(800, 300))
+                {
+                    panel.DrawToBitmap(bitmap, new Rectangle(0, 0, 800, 300));
+                    var pattern = ObmeZo.Properties.Resources.AlloyPlayer_BackPattern.GetPixel(0, 0).ToArgb();
+                    Assert.Equal(pattern, bitmap.GetPixel(450, 100).ToArgb());
+                    Assert.NotEqual(pattern, bitmap.GetPixel(600, 100).ToArgb());
+                }
+            });
+        }
+
+        /// <summary>
         /// A click on a toggle reaches the click tracker before the toggle is checked, so its
         /// CheckedChanged handlers (the player's view switch) see it as the user's click.
         /// </summary>
