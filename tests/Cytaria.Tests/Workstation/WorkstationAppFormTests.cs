@@ -505,6 +505,17 @@ namespace Cytaria.Tests.Workstation
             Assert.Equal("", clip.Tag());
         }
 
+        /// <summary>
+        /// A recorded clip's detail shows its audio format as the audio codec.
+        /// </summary>
+        [Fact]
+        public void AClipsDetailShowsItsAudioFormat()
+        {
+            var clip = RecordClip("ws-detail");
+            Assert.NotEqual(clip.Media.VideoFormat, clip.Media.Info.AudioFormat);
+            Assert.Equal(clip.Media.Info.AudioFormat, new AfxGetApp.Database.AudioItem(clip).Audio_Codec);
+        }
+
         // As the channel tests record: returned once the post-record work has run.
         private Cytaria.Contents.Database.Clip RecordClip(string name) => new Cytaria.Tests.UI.ChannelTests(_channels).RecordClip(name, 10);
     }

@@ -312,9 +312,9 @@ namespace Cytaria.UI.Graphics.Workstation
 				{
 					get
 					{
-						// The audio codec text is the media's VideoFormat field; null media or
+						// The audio codec text is the media's AudioFormat field; null media or
 						// format gives an empty string.
-						return ( m_media != null && m_media.VideoFormat != null ) ? m_media.VideoFormat : string.Empty;
+						return ( m_media != null && m_media.AudioFormat != null ) ? m_media.AudioFormat : string.Empty;
 					}
 				}
 
