@@ -506,14 +506,26 @@ namespace Cytaria.Tests.Workstation
         }
 
         /// <summary>
-        /// A recorded clip's detail shows its audio format as the audio codec.
+        /// A recorded clip's detail shows its audio format as the audio codec; the container
+        /// format of a still clip whose media holds no AVI property is empty, not a crash.
         /// </summary>
         [Fact]
-        public void AClipsDetailShowsItsAudioFormat()
+        public void AClipsDetailShowsItsAudioFormatAndAStillWithoutAviPropertyNoContainer()
         {
             var clip = RecordClip("ws-detail");
             Assert.NotEqual(clip.Media.VideoFormat, clip.Media.Info.AudioFormat);
             Assert.Equal(clip.Media.Info.AudioFormat, new AfxGetApp.Database.AudioItem(clip).Audio_Codec);
+
+            var media = clip.Media;
+            try
+            {
+                clip.Media = new Cytaria.Contents.Database.Media(new Cytaria.Contents.KT_Media { MediaID = media.MediaID, MediaType = (int)Cytaria.Contents.Database.MediaType.StillImage });
+                Assert.Equal("", AfxGetApp.Database.GetClipContainerFormatString(clip));
+            }
+            finally
+            {
+                clip.Media = media;
+            }
         }
 
         // As the channel tests record: returned once the post-record work has run.

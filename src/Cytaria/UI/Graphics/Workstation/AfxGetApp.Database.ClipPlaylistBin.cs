@@ -109,6 +109,7 @@ namespace Cytaria.UI.Graphics.Workstation
                 string strContainer = "";
                 if (clip.Media.MediaType == MediaType.StillImage)
                 {
+                    if (clip.Media.Prop is PropAVI)
                     {
                         PropStillImage info = (clip.Media.Prop as PropAVI).StillImageInfo;
                         if (info != null)
