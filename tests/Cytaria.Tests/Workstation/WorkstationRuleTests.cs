@@ -184,6 +184,27 @@ namespace Cytaria.Tests.Workstation
             Assert.Null(Record.Exception(() => Cytaria.UI.Graphics.Workstation.Forms.Tool.Logic.CheckBinFolderPath(@"\\server\share\Media")));
         }
 
+        /// <summary>
+        /// The check box editor of a grid's text cell hands back what the cell parses (its check
+        /// state as text) and takes the cell's text back.
+        /// </summary>
+        [Fact]
+        public void ACheckBoxCellsEditorHandsBackTextItsCellParses()
+        {
+            using (var grid = new DataGridView())
+            using (var box = new DataGridViewCynodorCheckBoxEditingControl { Checked = true })
+            {
+                grid.Columns.Add(new DataGridViewCynodorCheckBoxColumn());
+                grid.Rows.Add();
+                var cell = grid.Rows[0].Cells[0];
+                cell.Value = cell.ParseFormattedValue(box.GetEditingControlFormattedValue(DataGridViewDataErrorContexts.Commit), cell.InheritedStyle, null, null);
+                Assert.Equal("True", cell.Value);
+                box.Checked = false;
+                box.EditingControlFormattedValue = cell.FormattedValue;
+                Assert.True(box.Checked);
+            }
+        }
+
         [Fact]
         public void LinksDotsAndInputDialogReachTheirActions()
         {

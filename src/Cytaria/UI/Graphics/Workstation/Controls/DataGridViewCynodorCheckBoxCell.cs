@@ -45,8 +45,8 @@ namespace Cytaria.UI.Graphics.Workstation.Controls
 		{
 			get
 			{
-				// Object lets a bool or any other value be stored; the editing control returns a
-				// bool.
+				// Object lets a bool or any other value be stored; the editing control returns its
+				// check state as text.
 				return typeof(System.Object);
 			}
 		}

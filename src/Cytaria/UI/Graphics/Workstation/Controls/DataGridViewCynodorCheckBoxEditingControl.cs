@@ -21,7 +21,8 @@ namespace Cytaria.UI.Graphics.Workstation.Controls
 
 		public object GetEditingControlFormattedValue(DataGridViewDataErrorContexts context)
 		{
-			return this.Checked;
+			// The hosting text-box cell formats its value as text, so the check state goes as text.
+			return this.Checked.ToString();
 		}
 
 		public object EditingControlFormattedValue
@@ -32,9 +33,9 @@ namespace Cytaria.UI.Graphics.Workstation.Controls
 			}
 			set
 			{
-				// Throws InvalidCastException unless the value is a boxed bool, so a null or a
-				// string formatted value fails.
-				this.Checked = (bool)value;
+				// The cell's formatted value is text; text that does not read as true leaves
+				// the box unchecked.
+				this.Checked = bool.TryParse(Convert.ToString(value), out bool isChecked) && isChecked;
 			}
 		}
 
