@@ -240,7 +240,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
                 };
                 // Only the long-GOP XAVC codecs get a closed-GOP entry. Dictionary.Add throws on a
                 // duplicate key, as it does above.
-                mxfCodecList.Where(x => x.IsLongGop()).ToList().ForEach(p => dic_ClosedGop.Add(p, ChannelType.R1.GetConfigAccessor(p).Audio.Format.Item));
+                mxfCodecList.Where(x => x.IsLongGop()).ToList().ForEach(p => dic_ClosedGop.Add(p, ChannelType.R1.GetConfigAccessor(p).Video.ClosedGOP.Item));
                 _ClosedGopData.InitItemList(dic_ClosedGop, defCodec);
 
                 // Load設定
