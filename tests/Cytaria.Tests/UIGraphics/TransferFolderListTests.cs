@@ -1,11 +1,13 @@
 using System;
 using System.IO;
 using Cytaria.UI.Graphics;
+using Cytaria.UI.Graphics.FrontPanel.Transfer;
 using Xunit;
 
 namespace Cytaria.Tests.UIGraphics
 {
     /// <summary>The folder lists of the transfer screens (source list and folder picker).</summary>
+    [Collection("WinForms")]
     public sealed class TransferFolderListTests
     {
         [Fact]
@@ -33,6 +35,19 @@ namespace Cytaria.Tests.UIGraphics
             finally
             {
                 Directory.Delete(root, true);
+            }
+        }
+
+        /// <summary>The front panel's folder picker, shown, goes through its form's load (its Load event is raised).</summary>
+        [Fact]
+        public void FolderPickerRaisesItsLoadWhenShown()
+        {
+            using (var picker = new FpTransferSelectFolderForm { Type = SelectFolderType.Directory, SourceFolderPath = Path.GetTempPath() })
+            {
+                var loaded = false;
+                picker.Load += (s, e) => loaded = true;
+                picker.Show();
+                Assert.True(loaded);
             }
         }
     }

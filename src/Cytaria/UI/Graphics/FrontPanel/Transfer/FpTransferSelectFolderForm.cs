@@ -52,6 +52,7 @@ namespace Cytaria.UI.Graphics.FrontPanel.Transfer
 
         protected override void OnLoad(EventArgs e)
         {
+            base.OnLoad(e);
             if (folderListBox == null)
                 return;
             folderListBox.ClearItems();

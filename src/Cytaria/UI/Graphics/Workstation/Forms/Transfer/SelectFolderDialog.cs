@@ -50,6 +50,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Transfer
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
+            base.OnLoad(e);
             if (folderListBox == null)
             {
                 return;
