@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Cytaria.Tests.UI;
 using Cytaria.UI.Graphics.Workstation;
 using Cytaria.UI.Graphics.Workstation.Forms;
+using Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable;
 using Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable;
 using Cytaria.UI.Graphics.Workstation.Forms.Contents;
 using Cytaria.UI.Graphics.Workstation.Forms.Contents.Bin;
@@ -526,6 +527,46 @@ namespace Cytaria.Tests.Workstation
             {
                 clip.Media = media;
             }
+        }
+
+        /// <summary>
+        /// The player's playlist editor, shown in its player and then disposed with it (an
+        /// embedded form is never closed), leaves no handler on the keyboard, channel, playout,
+        /// timecode setting or database builder events.
+        /// </summary>
+        [Fact]
+        public void ADisposedPlaylistEditorLeavesNoHandlerOnTheSharedEvents()
+        {
+            const BindingFlags flags = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic;
+            var p1 = Cytaria.UI.Manager.Instance.GetPlayer(ChannelType.P1);
+            var events = new (object Owner, Type Type, string Field)[]
+            {
+                (null, typeof(AfxGetApp.KeyAndMouse), "onKeyboardSettingChanged"),
+                (null, typeof(AfxGetApp.Channel), "onCurrentChannelChanged"),
+                (p1, typeof(Cytaria.UI.Playout), "StatusChangedEvent"),
+                ((Cytaria.Config.Item)ChannelType.P1.GetConfigAccessor().TimecodeDisplay.Mode.Item, typeof(Cytaria.Config.Item), "ValueChanged"),
+                (Cytaria.Contents.Database.PlaylistBuilder.Instance, typeof(Cytaria.Contents.Database.PlaylistBuilder), "Changed"),
+                (Cytaria.Contents.Database.EventBuilder.Instance, typeof(Cytaria.Contents.Database.EventBuilder), "ThumbnailCreated"),
+            };
+            Func<object, string[]> held = editor => events
+                .Where(x => ((Delegate)x.Type.GetField(x.Field, flags).GetValue(x.Owner))?.GetInvocationList().Any(d => d.Target == editor) == true)
+                .Select(x => x.Field).ToArray();
+            _channels.OnUi(() =>
+            {
+                using (var form = new WorkstationAppForm())
+                {
+                    form.Show();
+                    form.FormMain.SelectChannel(ChannelType.P1);
+                    var player = form.FormMain.GetPlayerForm(ChannelType.P1);
+                    var editor = new WorkstationPlayerEditablePlaylistForm(player) { TopLevel = false };
+                    player.Controls.Add(editor);
+                    editor.Show();
+                    Assert.Equal(events.Select(x => x.Field), held(editor));
+                    editor.Dispose();
+                    Assert.Empty(held(editor));
+                    form.Close();
+                }
+            });
         }
 
         // As the channel tests record: returned once the post-record work has run.

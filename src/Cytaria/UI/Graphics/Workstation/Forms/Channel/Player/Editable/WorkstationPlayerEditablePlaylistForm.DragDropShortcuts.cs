@@ -493,6 +493,21 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing)
+			{
+				AfxGetApp.KeyAndMouse.onKeyboardSettingChanged -= this.OnKeyAndMouseKeyboardSettingChanged;
+				AfxGetApp.Channel.onCurrentChannelChanged -= this.OnCurrentChannelChanged;
+				AfxGetApp.Config.Instance.ValueChanged -= this.OnConfigValueChanged;
+				UI.Manager.Instance.EvalPlayouts(p => p.StatusChanged -= this.m_playoutStatusChanged);
+				if (this.m_timecodeDisplayItem != null)
+				{
+					this.m_timecodeDisplayItem.ValueChanged -= this.m_timecodeDisplayChanged;
+				}
+				Cytaria.Contents.Database.PlaylistBuilder.Instance.Changed -= this.OnPlaylistBuilder_Changed;
+				Cytaria.Contents.Database.EventBuilder.Instance.ThumbnailCreated -= this.OnEventBuilder_ThumbnailCreated;
+				Cytaria.Contents.Database.EventBuilder.Instance.ThumbnailUpdated -= this.OnEventBuilder_ThumbnailUpdated;
+				Cytaria.Contents.Database.ClipBuilder.Instance.Created -= this.OnClipBuilder_Created;
+			}
 			if (disposing && components != null) {
 				components.Dispose();
 			}

@@ -57,6 +57,12 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 
         private readonly PlaylistChangedEventTarget m_changedEventTarget = new PlaylistChangedEventTarget();
 
+        // The handlers this form puts on the playouts and on the channel's timecode display
+        // setting, kept so that Dispose can take them off again.
+        private readonly UI.StatusChangedEventHandler m_playoutStatusChanged;
+        private Cytaria.Config.Item m_timecodeDisplayItem;
+        private EventHandler m_timecodeDisplayChanged;
+
         #region Controls
 
         private IContainer components;
@@ -211,23 +217,21 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
             this.m_timerDoubleClick.Tick += this.OnDoubleClickTimer_Tick;
             this.m_timerDoubleClick.Stop();
 
-            UI.Manager.Instance.EvalPlayouts(p =>
+            this.m_playoutStatusChanged = (s, e) =>
             {
-                p.StatusChanged += (s, e) =>
+                // A refresh is only queued when a playlist is loaded and the status change is
+                // a command select. BeginInvoke moves the work onto the UI thread, because the
+                // playout may raise this event from another thread.
+                if (this.m_loadedMaterialID > 0 && e.Updated == UI.UpdatedStatus.CurrentEvent)
                 {
-                    // A refresh is only queued when a playlist is loaded and the status change is
-                    // a command select. BeginInvoke moves the work onto the UI thread, because the
-                    // playout may raise this event from another thread.
-                    if (this.m_loadedMaterialID > 0 && e.Updated == UI.UpdatedStatus.CurrentEvent)
-                    {
-                        this.BeginInvoke(
-                            new System.Action(() =>
-                            {
-                                this.UpdateEditableControlState(this.lastCtrlState);
-                            }));
-                    }
-                };
-            });
+                    this.BeginInvoke(
+                        new System.Action(() =>
+                        {
+                            this.UpdateEditableControlState(this.lastCtrlState);
+                        }));
+                }
+            };
+            UI.Manager.Instance.EvalPlayouts(p => p.StatusChanged += this.m_playoutStatusChanged);
 
             #endregion EventHandler Regist
 
@@ -251,7 +255,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                     if (channelConfig != null &&
                         ((dynamic)channelConfig).TimecodeDisplay.Mode.Item as Cytaria.Config.Item is Cytaria.Config.Item config)
                     {
-                        config.ValueChanged += (s, e) =>
+                        this.m_timecodeDisplayItem = config;
+                        this.m_timecodeDisplayChanged = (s, e) =>
                         {
                             // Config changes may arrive off the UI thread, so the view update is
                             // posted to the form.
@@ -260,6 +265,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                                 this.UpdateTimecodeDisplayMode();
                             }));
                         };
+                        config.ValueChanged += this.m_timecodeDisplayChanged;
                     }
                 }
                 catch (Exception)
@@ -286,8 +292,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
         /// </summary>
         private void WorkstationPlayerEditablePlaylistForm_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // Only the config subscription is removed here. The other handlers attached in the
-            // constructor and in OnLoad stay attached.
+            // Only the config subscription is removed here. An embedded form is never closed, so
+            // Dispose takes off every handler attached in the constructor and in OnLoad.
             AfxGetApp.Config.Instance.ValueChanged -= this.OnConfigValueChanged;
         }
 
