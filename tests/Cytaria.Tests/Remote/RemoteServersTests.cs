@@ -349,6 +349,14 @@ namespace Cytaria.Tests.Remote
             {
                 using (var web = new WebClient())
                 {
+                    // Without the account of App.config, or with a wrong password, nothing is requested.
+                    var refused = Assert.Throws<WebException>(() => web.UploadString("http://127.0.0.1:9000/v1/system/shutdown?reason=test&delay=0", ""));
+                    Assert.Equal(401, (int)((HttpWebResponse)refused.Response).StatusCode);
+                    web.Credentials = new NetworkCredential("remote", "wrong");
+                    refused = Assert.Throws<WebException>(() => web.UploadString("http://127.0.0.1:9000/v1/system/shutdown?reason=test&delay=0", ""));
+                    Assert.Equal(401, (int)((HttpWebResponse)refused.Response).StatusCode);
+
+                    web.Credentials = new NetworkCredential("remote", "remote-test");
                     var reply = web.UploadString("http://127.0.0.1:9000/v1/system/reboot?reason=test&boot_mode=MaintenanceMode&delay=0", "");
                     Assert.Contains("\"reason\":\"test\"", reply);
                     var error = Assert.Throws<WebException>(() => web.UploadString("http://127.0.0.1:9000/v1/system/reboot", ""));

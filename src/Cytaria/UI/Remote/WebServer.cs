@@ -16,7 +16,7 @@ namespace Cytaria.UI.Remote
         {
             _listener = new Lazy<HttpListener>(() =>
             {
-                var listener = new HttpListener();
+                var listener = new HttpListener { AuthenticationSchemes = AuthenticationSchemes.Basic };
 
                 // A configured address (WebServer.Address in appSettings) is used as it is.
                 var address = AppConfigHelper.GetValue<string>("WebServer.Address");
@@ -114,6 +114,17 @@ namespace Cytaria.UI.Remote
                     Logger.Process.Info($"HTTP: {request.RemoteEndPoint} -> {request.LocalEndPoint}");
                     Logger.Process.Info("HTTP: " + request.UserAgent);
                     Logger.Process.Info($"HTTP: {request.Url} {request.HttpMethod}");
+
+                    // Only the account of WebServer.UserName and WebServer.Password (appSettings) may
+                    // shut the machine down or restart it; without a password set no client may.
+                    var identity = context.User?.Identity as HttpListenerBasicIdentity;
+                    var password = AppConfigHelper.GetValue<string>("WebServer.Password");
+                    if (identity == null || string.IsNullOrEmpty(password)
+                        || identity.Name != AppConfigHelper.GetValue<string>("WebServer.UserName") || identity.Password != password)
+                    {
+                        SendError(response, 401, "Unauthorized");
+                        return;
+                    }
 
                     if (request.HttpMethod != "POST")
                     {
