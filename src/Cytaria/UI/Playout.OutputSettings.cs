@@ -106,15 +106,15 @@ namespace Cytaria.UI
       {
         if (disposing)
         {
-          // dispose managed state (managed objects)
+          // dispose managed state (managed objects): the timelines and the player too, which the
+          // finalizer leaves alone.
           this._doublePushTimer.Dispose();
+          this.Timeline.Dispose();
+          this.Timeline = null;
+          (this.ContentPlayerWrapper as IDisposable)?.Dispose();
+          this.ContentPlayerWrapper = null;
         }
 
-        // free unmanaged resources (unmanaged objects) and override a finalizer below.
-        this.Timeline.Dispose();
-        this.Timeline = null;
-        (this.ContentPlayerWrapper as IDisposable)?.Dispose();
-        this.ContentPlayerWrapper = null;
         this._lastCueEvent = null;
 
         // set large fields to null.

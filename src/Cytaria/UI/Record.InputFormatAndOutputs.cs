@@ -175,11 +175,11 @@ namespace Cytaria.UI
 
     private void Dispose(bool disposing)
     {
-      // Runs on both the Dispose and finalizer paths. Only the event and timer cleanup is limited
-      // to an explicit Dispose.
-      ReleaseUnmanagedResources();
+      // The recorder, the events and the timers are managed, so only an explicit Dispose releases
+      // them; the finalizer leaves them alone.
       if (disposing)
       {
+        ReleaseUnmanagedResources();
         Third.Config.General.IOMode.IOTerminal.Item.ValueChanged -= ItemOnValueChanged;
         _autoLoadTimer?.Dispose();
         _updateTimer?.Dispose();
