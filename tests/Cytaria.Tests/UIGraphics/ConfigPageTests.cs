@@ -91,7 +91,7 @@ namespace Cytaria.Tests.UIGraphics
             string path = Environment.GetEnvironmentVariable("PATH");
             string netsh = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/netsh"));
             var adapter = ConfigNetworkPageForm.GetNetworkInterfaces().First();
-            string adapterSetting = Nic.AdapterDescription.Value;
+            string adapterSetting = Nic.AdapterDescription.Value, dnsSetting = Nic.DnsSource.Value;
             Environment.SetEnvironmentVariable("PATH", netsh + Path.PathSeparator + path);
             try
             {
@@ -117,11 +117,24 @@ namespace Cytaria.Tests.UIGraphics
                 Assert.Equal(0, page.Failures);
                 Assert.Equal("DHCP", Nic.AddressSource.Value);
                 Assert.Equal("192.168.10.21", Nic.IPAddress.Value);
+
+                // Static DNS: a preferred server netsh does not take fails the update even when the
+                // alternate is set; a blank alternate is not added.
+                page.DnsSource = "Static";
+                page.PrefDns = "dns.example";
+                page.AltDns = "192.168.10.2";
+                Assert.False(page.SaveSettings());
+                Assert.Equal(1, page.Failures);
+                page.PrefDns = "192.168.10.1";
+                page.AltDns = "";
+                Assert.True(page.SaveSettings());
+                Assert.Equal(1, page.Failures);
             }
             finally
             {
                 Environment.SetEnvironmentVariable("PATH", path);
                 Nic.AdapterDescription.SetValue(adapterSetting);
+                Nic.DnsSource.SetValue(dnsSetting);
             }
         }
     }

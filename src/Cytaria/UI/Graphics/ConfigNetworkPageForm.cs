@@ -236,14 +236,16 @@ namespace Cytaria.UI.Graphics
                 else
                 {
                     dnsSource = NetshInterfaceIp.SetAddressSource.STATIC;
-                    // In static mode the preferred server is set first, then the alternate is
-                    // added after it.
+                    // In static mode the preferred server is set first, then the alternate, when
+                    // one is given, is added after it.
                     success = NetshInterfaceIp.SetDns(name, dnsSource, main, NetshInterfaceIp.DnsRegister.primary);
-                    success = NetshInterfaceIp.AddDns(name, alternate);
+                    if (success && !string.IsNullOrEmpty(alternate))
+                    {
+                        success = NetshInterfaceIp.AddDns(name, alternate);
+                    }
                 }
 
-                // Only the last SetDns or AddDns result decides whether the DNS failure dialog is
-                // shown.
+                // A failed SetDns or AddDns shows the DNS failure dialog.
                 if (!success)
                 {
                     ShowDnsConfigFailedDlg(dnsSource, main, alternate);
