@@ -118,11 +118,11 @@ namespace Cytaria.UI
                 {
                     Logging.Error(ex);
                 }
-                return CalcRemainTime(bitPerSecond * 8);
+                return CalcRemainTime(bitPerSecond * 8L);
             }
         }
 
-        public static TimeSpan CalcRemainTime(int bitPerSecond)
+        public static TimeSpan CalcRemainTime(long bitPerSecond)
         {
             if (0 != bitPerSecond)
             {

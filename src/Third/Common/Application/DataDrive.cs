@@ -138,7 +138,7 @@ namespace Third.Common.Application
                 }
                 // Multiplying by 8 converts to bits per second. If the profiles are missing, bps
                 // stays 0 and the remaining time is zero.
-                return CalcRemainTime(bps * 8);
+                return CalcRemainTime(bps * 8L);
             }
         }
 
@@ -152,7 +152,7 @@ namespace Third.Common.Application
             }
         }
 
-        public static TimeSpan CalcRemainTime(int bitPerSecond)
+        public static TimeSpan CalcRemainTime(long bitPerSecond)
         {
             // A zero rate reports no remaining time instead of dividing by zero.
             if (bitPerSecond == 0) return TimeSpan.Zero;
