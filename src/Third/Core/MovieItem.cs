@@ -85,8 +85,8 @@ namespace Third.Core
 		{
 			get
 			{
-				// Returns the live list rather than a copy, so callers enumerating it race with
-				// the setter once the lock is released.
+				// Returns the live list rather than a copy; the setter puts a new list in its
+				// place.
 				lock (m_gcLock)
 				{
 					return m_gcMarkers;
@@ -96,10 +96,9 @@ namespace Third.Core
 			{
 				lock (m_gcLock)
 				{
-					// Replaces the contents in place; a null value throws after the list has
-					// already been cleared, leaving it empty.
-					m_gcMarkers.Clear();
-					m_gcMarkers.AddRange(value);
+					// A copy of the value, so the item's own list can be assigned back; a null
+					// value throws and leaves the markers as they were.
+					m_gcMarkers = new List<IMarkerData>(value);
 				}
 			}
 		}

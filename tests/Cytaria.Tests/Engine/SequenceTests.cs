@@ -36,6 +36,19 @@ namespace Cytaria.Tests.Engine
         }
 
         [Fact]
+        public void MovieItemKeepsItsMarkersWhenGivenThemBackOrNull()
+        {
+            using (var movie = new MovieItem("a.mxf", "", "", false))
+            {
+                movie.Markers = new[] { new Briteto.Common.MarkerData(10, 1, "a") };
+                movie.Markers = movie.Markers;
+                Assert.Single(movie.Markers);
+                Assert.Throws<ArgumentNullException>(() => movie.Markers = null);
+                Assert.Single(movie.Markers);
+            }
+        }
+
+        [Fact]
         public void EntryRefusesEmptyOrTooLongDurations()
         {
             using (var solid = new SolidFrameItem())
