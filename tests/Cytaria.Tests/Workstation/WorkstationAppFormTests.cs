@@ -530,12 +530,12 @@ namespace Cytaria.Tests.Workstation
         }
 
         /// <summary>
-        /// The player's playlist editor, shown in its player and then disposed with it (an
-        /// embedded form is never closed), leaves no handler on the keyboard, channel, playout,
-        /// timecode setting or database builder events.
+        /// The player's playlist, clip and current event editors, shown in their player and then
+        /// disposed with it (an embedded form is never closed), leave no handler on the keyboard,
+        /// channel, playout, timecode setting, tag list or database builder events.
         /// </summary>
         [Fact]
-        public void ADisposedPlaylistEditorLeavesNoHandlerOnTheSharedEvents()
+        public void ADisposedPlayerEditorLeavesNoHandlerOnTheSharedEvents()
         {
             const BindingFlags flags = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic;
             var p1 = Cytaria.UI.Manager.Instance.GetPlayer(ChannelType.P1);
@@ -547,10 +547,13 @@ namespace Cytaria.Tests.Workstation
                 ((Cytaria.Config.Item)ChannelType.P1.GetConfigAccessor().TimecodeDisplay.Mode.Item, typeof(Cytaria.Config.Item), "ValueChanged"),
                 (Cytaria.Contents.Database.PlaylistBuilder.Instance, typeof(Cytaria.Contents.Database.PlaylistBuilder), "Changed"),
                 (Cytaria.Contents.Database.EventBuilder.Instance, typeof(Cytaria.Contents.Database.EventBuilder), "ThumbnailCreated"),
+                (Cytaria.Contents.Database.PlaylistBuilder.Instance, typeof(Cytaria.Contents.Database.PlaylistBuilder), "Updated"),
+                (Cytaria.Contents.Database.ClipBuilder.Instance, typeof(Cytaria.Contents.Database.Base), "Updated"),
+                (null, typeof(AfxGetApp.General), "onTagTextBoxPopupItemUpdated"),
             };
             Func<object, string[]> held = editor => events
                 .Where(x => ((Delegate)x.Type.GetField(x.Field, flags).GetValue(x.Owner))?.GetInvocationList().Any(d => d.Target == editor) == true)
-                .Select(x => x.Field).ToArray();
+                .Select(x => x.Type.Name + "." + x.Field).ToArray();
             _channels.OnUi(() =>
             {
                 using (var form = new WorkstationAppForm())
@@ -558,12 +561,21 @@ namespace Cytaria.Tests.Workstation
                     form.Show();
                     form.FormMain.SelectChannel(ChannelType.P1);
                     var player = form.FormMain.GetPlayerForm(ChannelType.P1);
-                    var editor = new WorkstationPlayerEditablePlaylistForm(player) { TopLevel = false };
-                    player.Controls.Add(editor);
-                    editor.Show();
-                    Assert.Equal(events.Select(x => x.Field), held(editor));
-                    editor.Dispose();
-                    Assert.Empty(held(editor));
+                    foreach (var (editor, holds) in new (Form, string[])[]
+                    {
+                        (new WorkstationPlayerEditablePlaylistForm(player), new[] { "KeyAndMouse.onKeyboardSettingChanged", "Channel.onCurrentChannelChanged",
+                            "Playout.StatusChangedEvent", "Item.ValueChanged", "PlaylistBuilder.Changed", "EventBuilder.ThumbnailCreated" }),
+                        (new WorkstationPlayerEditableClipForm(player), new[] { "Item.ValueChanged", "Base.Updated", "General.onTagTextBoxPopupItemUpdated" }),
+                        (new WorkstationPlayerEditableCurrentEventForm(player), new[] { "Item.ValueChanged", "PlaylistBuilder.Updated", "General.onTagTextBoxPopupItemUpdated" }),
+                    })
+                    {
+                        editor.TopLevel = false;
+                        player.Controls.Add(editor);
+                        editor.Show();
+                        Assert.Equal(holds, held(editor));
+                        editor.Dispose();
+                        Assert.Empty(held(editor));
+                    }
                     form.Close();
                 }
             });

@@ -45,6 +45,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
         private int m_lastMaterialID = -1;
         private string m_lastClipName = "";
         private string m_lastTagName = "";
+        // The handler this form puts on the channel's timecode display setting, kept so that
+        // Dispose can take it off again.
+        private Cytaria.Config.Item m_timecodeDisplayItem;
+        private EventHandler m_timecodeDisplayChanged;
         #endregion // member
 
         #region constructor related methods
@@ -132,13 +136,15 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
                 // is queued with BeginInvoke.
                 if (Channel.GetConfigAccessor()?.TimecodeDisplay.Mode.Item is Cytaria.Config.Item item)
                 {
-                    item.ValueChanged += (s, e) =>
+                    m_timecodeDisplayItem = item;
+                    m_timecodeDisplayChanged = (s, e) =>
                     {
                         BeginInvoke(new Action(() =>
                         {
                             UpdateTimecodeDisplayMode();
                         }));
                     };
+                    item.ValueChanged += m_timecodeDisplayChanged;
                 }
             }
             catch (Exception)
@@ -998,6 +1004,15 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                ClipBuilder.Instance.Updated -= OnClipBuilder_Updated;
+                AfxGetApp.General.onTagTextBoxPopupItemUpdated -= OnTagTextBoxCtrl_PopupUpdated;
+                if (m_timecodeDisplayItem != null)
+                {
+                    m_timecodeDisplayItem.ValueChanged -= m_timecodeDisplayChanged;
+                }
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

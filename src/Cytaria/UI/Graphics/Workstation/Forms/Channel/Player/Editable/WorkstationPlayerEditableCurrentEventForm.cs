@@ -37,6 +37,12 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 		/// 選択Event 
 		/// </summary>
 		private int m_currentEventID = -1;
+		/// <summary>
+		/// The handler this form puts on the channel's timecode display setting, kept so that
+		/// Dispose can take it off again.
+		/// </summary>
+		private Cytaria.Config.Item m_timecodeDisplayItem;
+		private EventHandler m_timecodeDisplayChanged;
 		#endregion
 
 		#region Member Variables
@@ -146,12 +152,14 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 				var timecodeItem = configAccessor?.TimecodeDisplay.Mode.Item as Cytaria.Config.Item;
 				if( timecodeItem != null )
 				{
-					timecodeItem.ValueChanged += ( EventHandler )( ( s, e ) =>
+					this.m_timecodeDisplayItem = timecodeItem;
+					this.m_timecodeDisplayChanged = ( s, e ) =>
 					{
 						// ValueChanged may arrive off the UI thread, so the refresh is marshalled
 						// back with BeginInvoke.
 						this.BeginInvoke( ( Action )( () => this.UpdateTimecodeDisplayMode() ) );
-					} );
+					};
+					timecodeItem.ValueChanged += this.m_timecodeDisplayChanged;
 				}
 			}
 			catch( Exception )
@@ -1086,6 +1094,15 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player.Editable
 		/// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
 		protected override void Dispose( bool disposing )
 		{
+			if( disposing )
+			{
+				PlaylistBuilder.Instance.Updated -= this.OnPlaylistBuilder_Updated;
+				AfxGetApp.General.onTagTextBoxPopupItemUpdated -= this.OnTagTextBoxCtrl_PopupUpdated;
+				if( this.m_timecodeDisplayItem != null )
+				{
+					this.m_timecodeDisplayItem.ValueChanged -= this.m_timecodeDisplayChanged;
+				}
+			}
 			if( disposing && ( components != null ) )
 			{
 				components.Dispose();
