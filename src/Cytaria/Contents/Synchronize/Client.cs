@@ -1398,7 +1398,9 @@ namespace Cytaria.Contents.Synchronize
                 }
             }
 
-            if (this._fsWatcher != null)
+            // The watcher is managed and may be finalized already, so only an explicit Dispose
+            // stops it.
+            if (disposing && this._fsWatcher != null)
             {
                 this._fsWatcher.EnableRaisingEvents = false;
             }
