@@ -85,8 +85,8 @@ namespace Third.Core
 		{
 			get
 			{
-				// Returns the live list rather than a copy; the setter puts a new list in its
-				// place.
+				// Returns the live list rather than a copy, so callers enumerating it race with
+				// the setter once the lock is released.
 				lock (m_gcLock)
 				{
 					return m_gcMarkers;
@@ -96,9 +96,12 @@ namespace Third.Core
 			{
 				lock (m_gcLock)
 				{
-					// A copy of the value, so the item's own list can be assigned back; a null
-					// value throws and leaves the markers as they were.
-					m_gcMarkers = new List<IMarkerData>(value);
+					// Replaces the contents in place from a copy of the value, so the item's own
+					// list can be assigned back; a null value throws and leaves the markers as
+					// they were.
+					var markers = new List<IMarkerData>(value);
+					m_gcMarkers.Clear();
+					m_gcMarkers.AddRange(markers);
 				}
 			}
 		}
