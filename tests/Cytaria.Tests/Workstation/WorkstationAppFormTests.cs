@@ -530,12 +530,13 @@ namespace Cytaria.Tests.Workstation
         }
 
         /// <summary>
-        /// The player's playlist, clip and current event editors, shown in their player and then
-        /// disposed with it (an embedded form is never closed), leave no handler on the keyboard,
-        /// channel, playout, timecode setting, tag list or database builder events.
+        /// The player's playlist, clip and current event editors and the recorder's live, VTR, VTR
+        /// batch and remote editors, shown in their player or recorder and then disposed with it
+        /// (an embedded form is never closed), leave no handler on the keyboard, channel, config,
+        /// playout, timecode setting, tag list or database builder events.
         /// </summary>
         [Fact]
-        public void ADisposedPlayerEditorLeavesNoHandlerOnTheSharedEvents()
+        public void ADisposedPlayerOrRecorderEditorLeavesNoHandlerOnTheSharedEvents()
         {
             const BindingFlags flags = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic;
             var p1 = Cytaria.UI.Manager.Instance.GetPlayer(ChannelType.P1);
@@ -550,6 +551,8 @@ namespace Cytaria.Tests.Workstation
                 (Cytaria.Contents.Database.PlaylistBuilder.Instance, typeof(Cytaria.Contents.Database.PlaylistBuilder), "Updated"),
                 (Cytaria.Contents.Database.ClipBuilder.Instance, typeof(Cytaria.Contents.Database.Base), "Updated"),
                 (null, typeof(AfxGetApp.General), "onTagTextBoxPopupItemUpdated"),
+                ((Cytaria.Config.Item)ChannelType.R1.GetConfigAccessor().TimecodeDisplay.Mode.Item, typeof(Cytaria.Config.Item), "ValueChanged"),
+                (AfxGetApp.Config.Instance, typeof(Cytaria.Config.Controller), "ValueChanged"),
             };
             Func<object, string[]> held = editor => events
                 .Where(x => ((Delegate)x.Type.GetField(x.Field, flags).GetValue(x.Owner))?.GetInvocationList().Any(d => d.Target == editor) == true)
@@ -561,16 +564,21 @@ namespace Cytaria.Tests.Workstation
                     form.Show();
                     form.FormMain.SelectChannel(ChannelType.P1);
                     var player = form.FormMain.GetPlayerForm(ChannelType.P1);
-                    foreach (var (editor, holds) in new (Form, string[])[]
+                    var recorder = form.FormMain.GetRecorderForm(ChannelType.R1);
+                    foreach (var (parent, editor, holds) in new (Form, Form, string[])[]
                     {
-                        (new WorkstationPlayerEditablePlaylistForm(player), new[] { "KeyAndMouse.onKeyboardSettingChanged", "Channel.onCurrentChannelChanged",
-                            "Playout.StatusChangedEvent", "Item.ValueChanged", "PlaylistBuilder.Changed", "EventBuilder.ThumbnailCreated" }),
-                        (new WorkstationPlayerEditableClipForm(player), new[] { "Item.ValueChanged", "Base.Updated", "General.onTagTextBoxPopupItemUpdated" }),
-                        (new WorkstationPlayerEditableCurrentEventForm(player), new[] { "Item.ValueChanged", "PlaylistBuilder.Updated", "General.onTagTextBoxPopupItemUpdated" }),
+                        (player, new WorkstationPlayerEditablePlaylistForm(player), new[] { "KeyAndMouse.onKeyboardSettingChanged", "Channel.onCurrentChannelChanged",
+                            "Playout.StatusChangedEvent", "Item.ValueChanged", "PlaylistBuilder.Changed", "EventBuilder.ThumbnailCreated", "Controller.ValueChanged" }),
+                        (player, new WorkstationPlayerEditableClipForm(player), new[] { "Item.ValueChanged", "Base.Updated", "General.onTagTextBoxPopupItemUpdated" }),
+                        (player, new WorkstationPlayerEditableCurrentEventForm(player), new[] { "Item.ValueChanged", "PlaylistBuilder.Updated", "General.onTagTextBoxPopupItemUpdated" }),
+                        (recorder, new WorkstationRecorderEditableLiveForm(recorder), new[] { "Base.Updated", "General.onTagTextBoxPopupItemUpdated", "Item.ValueChanged", "Controller.ValueChanged" }),
+                        (recorder, new WorkstationRecorderEditableVTRForm(recorder), new[] { "Base.Updated", "General.onTagTextBoxPopupItemUpdated", "Item.ValueChanged", "Controller.ValueChanged" }),
+                        (recorder, new WorkstationRecorderEditableVTRBatchForm(recorder), new[] { "Item.ValueChanged", "Controller.ValueChanged" }),
+                        (recorder, new WorkstationRecorderEditableRemoteForm(recorder), new[] { "Base.Updated", "General.onTagTextBoxPopupItemUpdated", "Controller.ValueChanged" }),
                     })
                     {
                         editor.TopLevel = false;
-                        player.Controls.Add(editor);
+                        parent.Controls.Add(editor);
                         editor.Show();
                         Assert.Equal(holds, held(editor));
                         editor.Dispose();

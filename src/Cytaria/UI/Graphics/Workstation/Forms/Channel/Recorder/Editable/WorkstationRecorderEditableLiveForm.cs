@@ -32,6 +32,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
 
 		private string m_lastTagName = "";
 
+		// The handler this form puts on the channel's timecode display setting, kept so that
+		// Dispose can take it off again.
+		private Cytaria.Config.Item m_timecodeDisplayItem;
+		private EventHandler m_timecodeDisplayChanged;
+
 		private ChannelType Channel
 		{
 			get { return this.m_parentRecorderMainForm?.RecorderDev?.Channel ?? default(ChannelType); }
@@ -133,7 +138,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
 
 				if ((configTimecode != null))
 				{
-					configTimecode.ValueChanged += delegate
+					this.m_timecodeDisplayItem = configTimecode;
+					this.m_timecodeDisplayChanged = delegate
 					{
 						// The config event can arrive off the UI thread, so the refresh is
 						// marshalled with BeginInvoke.
@@ -142,6 +148,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
 							this.UpdateTimecodeDisplayMode();
 						}));
 					};
+					configTimecode.ValueChanged += this.m_timecodeDisplayChanged;
 				}
 			}
 			catch (Exception)
@@ -1001,6 +1008,16 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
 
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing)
+			{
+				AfxGetApp.Config.Instance.ValueChanged -= OnConfigValueChanged;
+				ClipBuilder.Instance.Updated -= OnClipBuilder_Updated;
+				AfxGetApp.General.onTagTextBoxPopupItemUpdated -= OnTagTextBoxCtrl_PopupUpdated;
+				if (this.m_timecodeDisplayItem != null)
+				{
+					this.m_timecodeDisplayItem.ValueChanged -= this.m_timecodeDisplayChanged;
+				}
+			}
 			if (disposing && (components != null))
 			{
 				components.Dispose();

@@ -816,7 +816,9 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
         {
             if (disposing)
             {
+                AfxGetApp.Config.Instance.ValueChanged -= this.OnConfigValueChanged;
                 ClipBuilder.Instance.Updated -= this.OnClipBuilder_Updated;
+                AfxGetApp.General.onTagTextBoxPopupItemUpdated -= this.OnTagTextBoxCtrl_PopupUpdated;
             }
             if (disposing && (components != null))
             {

@@ -64,6 +64,13 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
         private Cytaria.UI.Record Recorder { get { return m_parentRecorderMainForm?.RecorderDev; } }
         private ChannelType Channel { get { return Recorder?.Channel ?? ChannelType.None; } }
 
+        /// <summary>
+        /// The handler this form puts on the channel's timecode display setting, kept so that
+        /// Dispose can take it off again.
+        /// </summary>
+        private Cytaria.Config.Item m_timecodeDisplayItem;
+        private EventHandler m_timecodeDisplayChanged;
+
         private IContainer components;
         private CynodorImageButtonCtrl btnDelete;
         private CynodorLabelCtrl labelBatchCount;
@@ -118,8 +125,9 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
             this.listViewBatch.SortComparer = new MyItemComparer(ColumnType.TimecodeInLocal, SortOrder.Ascending);
             this.listViewBatch.ContextMenuStrip = contextMenuBatchCaptureItem;
 
-            // This subscribes to a global config object. The handler is removed in FormClosed so
-            // the singleton does not keep this form alive.
+            // This subscribes to a global config object. The handler is removed in FormClosed, and
+            // in Dispose for an embedded form, which is never closed, so the singleton does not
+            // keep this form alive.
             AfxGetApp.Config.Instance.ValueChanged += new EventHandler(OnConfigValueChanged);
             this.contextMenuBatchCaptureItem.Opening += new System.ComponentModel.CancelEventHandler(this.OnContextMenuBatchCaptureItem_Opening);
 
@@ -134,7 +142,9 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
                 {
                     // The config change may arrive on a non-UI thread. BeginInvoke marshals the
                     // refresh onto the form's thread.
-                    item.ValueChanged += (s, e) => { this.BeginInvoke(new Action(() => { this.UpdateTimecodeDisplayMode(); })); };
+                    this.m_timecodeDisplayItem = item;
+                    this.m_timecodeDisplayChanged = (s, e) => { this.BeginInvoke(new Action(() => { this.UpdateTimecodeDisplayMode(); })); };
+                    item.ValueChanged += this.m_timecodeDisplayChanged;
                 }
             }
             catch (Exception)
@@ -1448,6 +1458,14 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
         /// <param name="disposing">マネージ リソースを破棄する場合は true を指定し、その他の場合は false を指定します。</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                AfxGetApp.Config.Instance.ValueChanged -= new EventHandler(OnConfigValueChanged);
+                if (this.m_timecodeDisplayItem != null)
+                {
+                    this.m_timecodeDisplayItem.ValueChanged -= this.m_timecodeDisplayChanged;
+                }
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

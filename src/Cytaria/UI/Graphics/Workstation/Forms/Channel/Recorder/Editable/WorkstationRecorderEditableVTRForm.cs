@@ -36,6 +36,11 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
         private string m_lastClipName = "";                             // 最後に更新していたClip名(Cliptypeの場合).
         private string m_lastTagName = "";                              // 最後に更新していたTag名(Cliptypeの場合).
 
+        // The handler this form puts on the channel's timecode display setting, kept so that
+        // Dispose can take it off again.
+        private Cytaria.Config.Item m_timecodeDisplayItem;
+        private EventHandler m_timecodeDisplayChanged;
+
 
         private ChannelType Channel
         {
@@ -162,7 +167,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
                 // panel keeps the mode it read at construction.
                 if (this.Channel.GetConfigAccessor()?.TimecodeDisplay.Mode.Item is Cytaria.Config.Item configItem)
                 {
-                    configItem.ValueChanged += (s, e) =>
+                    m_timecodeDisplayItem = configItem;
+                    m_timecodeDisplayChanged = (s, e) =>
                     {
                         // The config event can arrive off the UI thread, so the update is
                         // marshalled with BeginInvoke.
@@ -171,6 +177,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
                             this.UpdateTimecodeDisplayMode();
                         }));
                     };
+                    configItem.ValueChanged += m_timecodeDisplayChanged;
                 }
             }
             catch (Exception)
@@ -1387,6 +1394,16 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                AfxGetApp.Config.Instance.ValueChanged -= OnConfigValueChanged;
+                ClipBuilder.Instance.Updated -= OnClipBuilder_Updated;
+                AfxGetApp.General.onTagTextBoxPopupItemUpdated -= OnTagTextBoxCtrl_PopupUpdated;
+                if (m_timecodeDisplayItem != null)
+                {
+                    m_timecodeDisplayItem.ValueChanged -= m_timecodeDisplayChanged;
+                }
+            }
             if(disposing && (components != null))
             {
                 components.Dispose();
