@@ -387,10 +387,9 @@ namespace Cytaria.Contents.Subsystem
                     }
                     catch (Exception error)
                     {
-                        // Returning here skips SendData, so the caller gets no reply when an
-                        // exception is thrown.
+                        // The exception becomes part of the report, and the reply below is still
+                        // sent, as Convert does.
                         report.SetReport(error);
-                        return;
                     }
                 }
             }

@@ -2,7 +2,9 @@ using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using ContentsMedia;
 using Cytaria.Contents.Common;
 using Cytaria.Contents.Communication;
@@ -213,6 +215,15 @@ namespace Cytaria.Tests.Subsystem
                     {
                         Assert.Equal(new Size(512, 288), bitmap.Size);
                     }
+
+                    // A damaged file (a negative width) makes the thumbnail throw: a failure still comes back.
+                    var damaged = Path.Combine(_sample.Folder, "damaged.avi");
+                    var bytes = File.ReadAllBytes(_sample.File);
+                    BitConverter.GetBytes(-64).CopyTo(bytes, Encoding.ASCII.GetString(bytes).IndexOf("strf") + 12);
+                    File.WriteAllBytes(damaged, bytes);
+                    var reply = Task.Run(() => proxy.CreateThumbnail(damaged, thumbnail, 0, out report));
+                    Assert.True(reply.Wait(30000), "no reply");
+                    Assert.False(reply.Result);
 
                     var converted = Path.Combine(_sample.Folder, "converted.avi");
                     var profile = new HqAviProfile { AviFilePath = converted, VideoFrameRate = new Third.Common.Fraction(30000, 1001) };
