@@ -2,6 +2,8 @@ using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
+using System.Runtime.Remoting.Channels;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
@@ -258,6 +260,17 @@ namespace Cytaria.Tests.Subsystem
                     }
                 }
             }
+        }
+
+        [Fact]
+        public void AServerWhoseChannelIsNotRegisteredFinalizesQuietly()
+        {
+            // As when the registration failed in the constructor.
+            var server = new Server<RemoteContents>("cytaria-test-" + Guid.NewGuid().ToString("N"), "Cytaria.Tests.Unregistered");
+            var channel = (IChannel)typeof(Server<RemoteContents>).GetField("_channel", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(server);
+            ChannelServices.UnregisterChannel(channel);
+            GC.SuppressFinalize(server);
+            typeof(Server<RemoteContents>).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(server, null);
         }
     }
 }

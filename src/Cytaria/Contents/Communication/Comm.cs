@@ -99,7 +99,9 @@ namespace Cytaria.Contents.Communication
 
         ~Server()
         {
-            if (_channel == null)
+            // A channel whose registration failed in the constructor is not unregistered: that
+            // throws a RemotingException, which would end the process as below.
+            if (_channel == null || !ChannelServices.RegisteredChannels.Contains(_channel))
             {
                 return;
             }
