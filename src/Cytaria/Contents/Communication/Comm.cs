@@ -100,7 +100,7 @@ namespace Cytaria.Contents.Communication
         ~Server()
         {
             // A channel whose registration failed in the constructor is not unregistered: that
-            // throws a RemotingException, which would end the process as below.
+            // throws a RemotingException on the finalizer thread, which ends the process.
             if (_channel == null || !ChannelServices.RegisteredChannels.Contains(_channel))
             {
                 return;
