@@ -138,6 +138,28 @@ namespace Cytaria.Tests.Contents
             Assert.Equal(1, playlist.PlaylistObject.VideoScale);
         }
 
+        /// <summary>
+        /// An insert whose moving of the later events the database refuses reports failure.
+        /// </summary>
+        [Fact]
+        public void InsertFailsWhenTheDatabaseRefusesToMoveTheLaterEvents()
+        {
+            var bin = Manager.Bin.CreateGet("Refused", false, false);
+            var first = _contents.NewClip(bin, "later", 2);
+            var second = _contents.NewClip(bin, "inserted", 2);
+            var playlist = Manager.Playlist.Get(Manager.Playlist.Create(new List<PlaylistItem> { new PlaylistItem { Type = PlaylistItemType.Clip, Id = first.ClipID } }, "refused", bin.BinID, "1920x1080 29.97p"));
+            Manager.DC.ExecuteCommand("CREATE TRIGGER RefuseMove BEFORE UPDATE OF EventIndex ON KT_Event BEGIN SELECT RAISE(ABORT, 'refused'); END");
+            try
+            {
+                Assert.False(playlist.EventList.Insert(1, new PlaylistItem { Type = PlaylistItemType.Clip, Id = second.ClipID }));
+            }
+            finally
+            {
+                Manager.DC.ExecuteCommand("DROP TRIGGER RefuseMove");
+                Manager.DC.SubmitChanges();
+            }
+        }
+
         [Fact]
         public void PlaylistIsPackedAndUnpackedIntoAnotherBin()
         {

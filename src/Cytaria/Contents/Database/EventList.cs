@@ -175,7 +175,14 @@ namespace Cytaria.Contents.Database
                 return false;
             }
 
-            ControllObject.Flush();
+            if (!ControllObject.Flush())
+            {
+                lock (_lockObject)
+                {
+                    _eventIDs.Clear();
+                }
+                return false;
+            }
 
             OnUpdated(this, new PlaylistEventArgs(_id, _eventIDs));
 
@@ -351,7 +358,14 @@ namespace Cytaria.Contents.Database
                 return false;
             }
 
-            ControllObject.Flush();
+            if (!ControllObject.Flush())
+            {
+                lock (_lockObject)
+                {
+                    _eventIDs.Clear();
+                }
+                return false;
+            }
 
             OnUpdated(this, new PlaylistEventArgs(_id, _eventIDs));
 
@@ -526,7 +540,7 @@ namespace Cytaria.Contents.Database
                 transactionGroup.Complete();
             }
 
-            ControllObject.Flush();
+            if (!ControllObject.Flush()) return false;
 
             foreach (var eventId in eventIdList)
             {
@@ -841,7 +855,7 @@ namespace Cytaria.Contents.Database
                 }
             }
 
-            internal void Flush()
+            internal bool Flush()
             {
                 if (_pos <= 0)
                 {
@@ -850,6 +864,7 @@ namespace Cytaria.Contents.Database
                         _reserveList.Clear();
                         _pos = 0;
                     }
+                    return true;
                 }
                 else
                 {
@@ -880,7 +895,9 @@ namespace Cytaria.Contents.Database
                             if (!DC.SubmitChanges())
                             {
                                 Logger.Process.Info("[FAILED] database commitment in EventList.Reserver");
+                                return false;
                             }
+                            return true;
                         }
                         finally
                         {
