@@ -700,13 +700,20 @@ namespace SysaTix
                                 string result = sqlCmdProcess.StandardOutput.ReadLine();
                                 WriteLog(dgSetText, "   > " + result);
                             }
+                            if (sqlCmdProcess != null && sqlCmdProcess.ExitCode != 0)
+                            {
+                                throw new Exception(string.Format("{0} {1} failed with exit code:{2}",
+                                    sqlCmdProcessInfo.FileName, sqlCmdProcessInfo.Arguments, sqlCmdProcess.ExitCode));
+                            }
                         }
                     }
                     catch (Exception x)
                     {
-                        // Any failure stops the remaining scripts but is only logged. The update
-                        // goes on with the external commands.
+                        // Any failure, a script that sqlcmd ends with an error code included,
+                        // stops the remaining scripts, is logged and goes on to the outer catch,
+                        // which reports it and skips the external commands and the restart.
                         WriteLog(dgSetText, "   ! " + x.Message);
+                        throw;
                     }
                 }
 
