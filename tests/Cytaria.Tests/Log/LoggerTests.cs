@@ -109,6 +109,20 @@ namespace Cytaria.Tests.Log
             Assert.DoesNotContain(Manager.WarningOrErrorLoggedEventQueue, a => a.Level == typeof(Info) || a.Level == typeof(Message));
         }
 
+        /// <summary>
+        /// The system monitor hooks its load snapshot on errors although part of its start-up
+        /// information (the S.M.A.R.T. data, whose WMI namespace this machine lacks) cannot be read.
+        /// </summary>
+        [Fact]
+        public void ProcessErrorAfterTheSystemMonitorStartedIsFollowedByALoadSnapshot()
+        {
+            Assert.True(Third.Common.Application.SystemMonitor.CommittedMemory >= 0);
+            // at most one snapshot a second, counted from the monitor's start
+            Thread.Sleep(1100);
+            Logger.Process.Error("after the monitor started");
+            LogSettingsFixture.WaitUntil(() => _log.Read("Process.log").Contains("CPU:"));
+        }
+
         [Fact]
         public void RotatingWriterWithASizeAndNoPeriodWritesItsLines()
         {

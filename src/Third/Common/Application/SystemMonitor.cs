@@ -179,9 +179,9 @@ namespace Third.Common.Application
                     networkBytesReceived[i] = GetPerformanceCounter(@"\Network Interface({0})\Bytes Received/sec", networkName[i]);
                 }
 
-                // Any exception in this block skips everything after it, including hooking
-                // Logger.Process.Logged and starting the PnP watchers; the rest of the constructor
-                // still runs.
+                // An exception in this block skips the rest of the system information and is
+                // logged; hooking Logger.Process.Logged and starting the PnP watchers follow in
+                // their own block, and the rest of the constructor still runs.
                 try
                 {
                     var spec = ProductSpecification.GetAccessor();
@@ -325,7 +325,14 @@ namespace Third.Common.Application
                             }
                         }
                     }
+                }
+                catch (Exception ex)
+                {
+                    Logger.Process.Warn("System information: {0}", ex.Message);
+                }
 
+                try
+                {
                     Logger.Process.Message("system time:{0}ms ", Environment.TickCount);
                     // From here on every logged error or warning can trigger a load snapshot
                     // through OnErrorOrWarn.
@@ -343,8 +350,9 @@ namespace Third.Common.Application
                         nicStopEvent.Start();
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    Logger.Process.Warn("PnP watchers: {0}", ex.Message);
                 }
 
 
