@@ -22,13 +22,14 @@ namespace Cytaria.Contents.Transfer
         };
 
         /// <summary>
-        /// Only HQX, HQ and LB are accepted. Other ConvertVideoFormat values, including the MOV
-        /// DNxHR ones, make Param throw.
+        /// Only HQX, HQ, SQ and LB are accepted. Other ConvertVideoFormat values, including the
+        /// MOV DNxHR ones, make Param throw.
         /// </summary>
         private readonly Dictionary<ConvertVideoFormat, VideoCompression> _videoCompressionTable = new()
         {
             { ConvertVideoFormat.DNxHR_HQX, VideoCompression.MXF_HQX },
             { ConvertVideoFormat.DNxHR_HQ, VideoCompression.MXF_HQ },
+            { ConvertVideoFormat.DNxHR_SQ, VideoCompression.MXF_SQ },
             { ConvertVideoFormat.DNxHR_LB, VideoCompression.MXF_LB },
         };
 
