@@ -19,14 +19,14 @@ namespace Cytaria.Contents.Transfer
         };
 
         /// <summary>
-        /// The MOV set holds LB, SQ and HQ. It differs from the MXF DNxHR set, which has HQX
-        /// instead of SQ.
+        /// The MOV set holds LB, SQ, HQ and HQX, as the MXF DNxHR set does.
         /// </summary>
         private readonly Dictionary<ConvertVideoFormat, VideoCompression> _videoCompressionTable = new()
         {
             { ConvertVideoFormat.MOV_DNxHR_LB, VideoCompression.MXF_LB },
             { ConvertVideoFormat.MOV_DNxHR_SQ, VideoCompression.MXF_SQ },
             { ConvertVideoFormat.MOV_DNxHR_HQ, VideoCompression.MXF_HQ },
+            { ConvertVideoFormat.MOV_DNxHR_HQX, VideoCompression.MXF_HQX },
         };
 
         private bool Validate()
