@@ -276,6 +276,21 @@ namespace Cytaria.Tests.UI
             P1.Stop();
         }
 
+        /// <summary>The stand-in player of a channel without a board plays slowly forward from the first frame of its range.</summary>
+        [Fact]
+        public void TheEmulationPlayerPlaysSlowlyOnFromTheFirstFrame()
+        {
+            var playout = new Playout(Manager.Instance, ChannelType.P2, p => new EmulationPlayer(p), p => new Gpi.Control(p, (Third.Core.ContentPlayer)null)) { Material = RecordClip("emulated", 5) };
+            var player = (EmulationPlayer)playout.ContentPlayerWrapper;
+            player.Source = new Third.Core.ContentSequence();
+            player.Bound = new Third.Common.Range(0L, 10L);
+            player.SpeedRatio = new Fraction(1, 10);
+            Thread.Sleep(1000);
+            Assert.Equal(Third.Core.PlayerState.Play, player.CurrentState);
+            Assert.InRange(player.CurrentPosition, 1L, 9L);
+            player.SpeedRatio = Fraction.Zero;
+        }
+
         /// <summary>With Loop on, a clip plays through its end and on from its start, again and again.</summary>
         [Fact]
         public void ALoopingClipPlaysThroughItsEndThreeTimes()

@@ -346,8 +346,10 @@ namespace Cytaria.UI.Internal
             this.Duration.New(currentPosition);
             if (!DeviceStateExtension.IsStop(this._playout.Status.PlayerState))
             {
-                // Range end check is skipped when the playout already reports a stopped state.
-                if (this.Bound.StartPosition + this.Bound.Duration - 1L <= this.CurrentPosition)
+                // Range end check is skipped when the playout already reports a stopped state. Only
+                // the end the player moves towards stops it: slow forward play from the first frame
+                // has not left it on the first tick, nor slow reverse play the last frame.
+                if (0 <= this._speedRatio.N && this.Bound.StartPosition + this.Bound.Duration - 1L <= this.CurrentPosition)
                 {
                     if (this._repeat)
                     {
@@ -358,7 +360,7 @@ namespace Cytaria.UI.Internal
                         this.InternalStop(this.Bound.StartPosition + this.Bound.Duration - 1L);
                     }
                 }
-                else if (this.CurrentPosition <= this.Bound.StartPosition)
+                else if (this._speedRatio.N <= 0 && this.CurrentPosition <= this.Bound.StartPosition)
                 {
                     this.InternalStop(this.Bound.StartPosition);
                 }
