@@ -193,15 +193,15 @@ namespace Cytaria.UI.Graphics
                     if (IsValidIpAddress(ipAddress))
                     {
                         var ipAddressIpaddress = IPAddress.Parse(ipAddress);
-                        // Takes the first IPv4 unicast address on the adapter; First throws when
-                        // there is none, and the outer catch turns that into the exception dialog.
+                        // Takes the first IPv4 unicast address on the adapter; an adapter with none
+                        // gives null, so any entered address counts as a change.
                         var interfaceIpaddress =
-                            networkInterface.GetIPProperties().UnicastAddresses.First(
-                                ip => ip.Address.AddressFamily == AddressFamily.InterNetwork).Address;
+                            networkInterface.GetIPProperties().UnicastAddresses.FirstOrDefault(
+                                ip => ip.Address.AddressFamily == AddressFamily.InterNetwork)?.Address;
                         // The conflict ping runs only when the address actually changes, so
                         // re-applying the current address is never reported as a conflict with the
                         // adapter itself.
-                        if (ipAddressIpaddress.ToString() != interfaceIpaddress.ToString())
+                        if (ipAddressIpaddress.ToString() != interfaceIpaddress?.ToString())
                         {
                             // A conflict stops the whole update before anything is written, so
                             // neither the address nor DNS is changed.
@@ -285,12 +285,13 @@ namespace Cytaria.UI.Graphics
                                 subnetMask = ui.IPv4Mask.ToString();
 
                                 var localUnicast1 =
-                                    networkInterface.GetIPProperties().UnicastAddresses.First(
+                                    networkInterface.GetIPProperties().UnicastAddresses.FirstOrDefault(
                                         ip => ip.Address.AddressFamily == AddressFamily.InterNetwork);
                                 // Compares the address now read back with the one captured from
-                                // the interface before the change; when they match, the method
-                                // returns here and leaves the on-screen fields unchanged.
-                                if (ipAddress == localUnicast1.Address.ToString())
+                                // the interface before the change (none when it had no IPv4
+                                // address); when they match, the method returns here and leaves
+                                // the on-screen fields unchanged.
+                                if (ipAddress == localUnicast1?.Address.ToString())
                                     return true;
 
                                 break;
