@@ -480,13 +480,16 @@ namespace Cytaria.Tests.Workstation
 
         /// <summary>
         /// The remote recorder's edit area writes a tag the operator cleared back to the clip it
-        /// loaded, so the clip loses its old tag.
+        /// loaded, so the clip loses its old tag. Loading the clip's name is no edit: the recorder
+        /// keeps its control mode and next clip.
         /// </summary>
         [Fact]
         public void TheRemoteEditAreaClearsTheTagOfItsClip()
         {
             var clip = RecordClip("ws-tag-cleared");
             Assert.True(clip.Tag("news"));
+            var r1 = Cytaria.UI.Manager.Instance.GetRecorder(ChannelType.R1);
+            var mode = r1.ControlMode;
             _channels.OnUi(() =>
             {
                 using (var form = new WorkstationAppForm())
@@ -496,7 +499,11 @@ namespace Cytaria.Tests.Workstation
                     {
                         const BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
                         var tag = (CynodorTagTextBoxWrapCtrl)typeof(WorkstationRecorderEditableRemoteForm).GetField("textTagWrapTag", flags).GetValue(remote);
+                        var next = r1.RecControl = new Cytaria.UI.Record.RecordControlLength(ChannelType.R1, "next", null);
                         remote.UpdateEditFormFromMaterial(clip.MaterialID);
+                        Assert.Equal(mode, r1.ControlMode);
+                        Assert.Same(next, r1.RecControl);
+                        r1.RecControl = null;
                         tag.TagTextBox.Text = "";
                         typeof(WorkstationRecorderEditableRemoteForm).GetMethod("OnTextTagWrapTagTextBox_Leave", flags).Invoke(remote, new object[] { tag.TagTextBox, EventArgs.Empty });
                     }

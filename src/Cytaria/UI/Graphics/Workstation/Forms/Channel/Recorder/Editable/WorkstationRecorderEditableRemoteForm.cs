@@ -35,7 +35,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
         /// </summary>
         private bool m_allCtrlEnableFalse = false;
 
-        /// <summary>UpdateByRecordSettingsの実行中フラグ</summary>
+        /// <summary>UpdateByRecordSettingsの実行中フラグ (also set while UpdateEditFormFromMaterial loads a material's name)</summary>
         private bool isInUpdatingByRecordSettings = false;
 
         private System.ComponentModel.IContainer components = null;
@@ -180,6 +180,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
         /// <param name="materialID">アイテムID</param>
         public void UpdateEditFormFromMaterial(int materialID)
         {
+            // Loading the material's name is no operator edit, so TextChanged must not push it to
+            // the recorder. UpdateByRecordSettings calls in with the flag set, so it is put back.
+            var updating = this.isInUpdatingByRecordSettings;
+            this.isInUpdatingByRecordSettings = true;
             // Switching to another material clears the boxes and forgets the last name and tag, so
             // the new ones are always written below.
             if (this.m_lastMaterialID != materialID)
@@ -230,6 +234,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
                 }
 
             }
+            this.isInUpdatingByRecordSettings = updating;
         }
 
         public void UpdateAtRecStart(int materialID)
@@ -306,8 +311,8 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
             var recorder = Manager.Instance.GetRecorder(this.m_parentRecorderMainForm.RecorderDev.Channel);
             // While the recorder is recording, edits to the clip name are never pushed to it.
             if (recorder?.Status == null || recorder.Status.RecorderState == DeviceState.RECORD) { return; }
-            // Returns while UpdateByRecordSettings is filling the text box, so its own writes are
-            // not echoed back.
+            // Returns while UpdateByRecordSettings or UpdateEditFormFromMaterial is filling the text
+            // box, so the form's own writes are not echoed back.
             if (this.isInUpdatingByRecordSettings) { return; }
 
             // Any local edit switches the recorder to network control before the pending clip name
