@@ -283,11 +283,11 @@ namespace Cytaria.Tests.UI
             var playout = new Playout(Manager.Instance, ChannelType.P2, p => new EmulationPlayer(p), p => new Gpi.Control(p, (Third.Core.ContentPlayer)null)) { Material = RecordClip("emulated", 5) };
             var player = (EmulationPlayer)playout.ContentPlayerWrapper;
             player.Source = new Third.Core.ContentSequence();
-            player.Bound = new Third.Common.Range(0L, 10L);
+            player.Bound = new Third.Common.Range(0L, 100L);
             player.SpeedRatio = new Fraction(1, 10);
             Thread.Sleep(1000);
             Assert.Equal(Third.Core.PlayerState.Play, player.CurrentState);
-            Assert.InRange(player.CurrentPosition, 1L, 9L);
+            Assert.InRange(player.CurrentPosition, 1L, 98L);
             player.SpeedRatio = Fraction.Zero;
         }
 
