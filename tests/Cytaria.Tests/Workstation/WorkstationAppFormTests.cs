@@ -393,6 +393,35 @@ namespace Cytaria.Tests.Workstation
             p1.Unload();
         }
 
+        /// <summary>The variable speed key (VAR up) plays the selected player slowly forward.</summary>
+        [Fact]
+        public void AVariableSpeedKeyPlaysTheSelectedPlayerSlowly()
+        {
+            var clip = RecordClip("ws-var");
+            var p1 = Cytaria.UI.Manager.Instance.GetPlayer(ChannelType.P1);
+            WorkstationAppForm form = null;
+            _channels.OnUi(() =>
+            {
+                form = new WorkstationAppForm();
+                form.Show();
+                AfxGetApp.Player.Load(p1, clip.MaterialID, AfxGetApp.Player.LoadStartMode.Pause);
+            });
+            ChannelFixture.WaitFor(() => p1.Status.CurrentMaterial?.MaterialID == clip.MaterialID, "the clip to load");
+            var common = Cytaria.UI.Graphics.GuiCommonRes.GetInstance();
+            var mode = common.SelectMode;
+            _channels.OnUi(() =>
+            {
+                // The workstation's transport works in its own mode only (as the start sets it).
+                common.SelectMode = Cytaria.UI.Graphics.GuiSelectMode.Workstation;
+                form.KS_Gen_Com_SelectP1Channel();
+                form.KS_Gen_SelCh_VarUp();
+            });
+            ChannelFixture.WaitFor(() => p1.Status.IsPlaying, "slow play");
+            p1.Stop();
+            _channels.OnUi(() => { common.SelectMode = mode; form.Dispose(); });
+            p1.Unload();
+        }
+
         /// <summary>
         /// The bin's text view (View > its text view item) of the shipped store shows its columns,
         /// the name column among them (without a visible column the grid draws no row).

@@ -194,9 +194,9 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             Fraction speed;
             if (m_curVARSpeed.Get(out speed) == true)
             {
-                // The variable speed is sent with SpeedMode.Fixed, and this method has no
+                // The variable speed is sent with SpeedMode.Variable, and this method has no
                 // button-enabled check.
-                PlayoutDev.Play(speed, SpeedMode.Normal);
+                PlayoutDev.Play(speed, SpeedMode.Variable);
             }
         }
         #endregion
@@ -210,7 +210,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             Fraction speed;
             if (m_curVARSpeed.Get(out speed) == true)
             {
-                PlayoutDev.Play(speed, SpeedMode.Normal);
+                PlayoutDev.Play(speed, SpeedMode.Variable);
             }
         }
         #endregion
@@ -226,7 +226,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             Fraction speed;
             if (m_curVARSpeed.Get(out speed) == true)
             {
-                PlayoutDev.Play(speed, SpeedMode.Normal);
+                PlayoutDev.Play(speed, SpeedMode.Variable);
             }
         }
         #endregion
@@ -240,7 +240,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             Fraction speed;
             if (m_curVARSpeed.Get(out speed) == true)
             {
-                PlayoutDev.Play(speed, SpeedMode.Normal);
+                PlayoutDev.Play(speed, SpeedMode.Variable);
             }
         }
         #endregion
@@ -255,7 +255,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             Fraction speed;
             if (m_curVARSpeed.Get(out speed) == true)
             {
-                PlayoutDev.Play(speed, SpeedMode.Normal);
+                PlayoutDev.Play(speed, SpeedMode.Variable);
             }
         }
         #endregion
@@ -269,7 +269,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Player
             Fraction speed;
             if (m_curVARSpeed.Get(out speed) == true)
             {
-                PlayoutDev.Play(speed, SpeedMode.Normal);
+                PlayoutDev.Play(speed, SpeedMode.Variable);
             }
         }
         #endregion
