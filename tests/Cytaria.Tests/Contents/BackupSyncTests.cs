@@ -65,6 +65,22 @@ namespace Cytaria.Tests.Contents
         }
 
         /// <summary>
+        /// The master's overall percentage sums the slaves' totals on each read: 0 before any,
+        /// and a slave added later counts.
+        /// </summary>
+        [Fact]
+        public void OverallProgressFollowsTheSlavesTotals()
+        {
+            var list = new SyncInfoList();
+            Assert.Equal(0, list.Current);
+            list.Add(new SyncInfo { Status = Status.Synchronizing, Total = 200, Current = 50 });
+            Assert.Equal(100, list.Total);
+            Assert.Equal(25, list.Current);
+            list.Add(new SyncInfo { Status = Status.Synchronizing, Total = 300 });
+            Assert.Equal(10, list.Current);
+        }
+
+        /// <summary>
         /// A slave disposed while still enabled disposes its message server without Close; the
         /// port is free again afterwards.
         /// </summary>

@@ -17,20 +17,20 @@ namespace Cytaria.Contents.Synchronize
 
         /// <summary>
         /// Percentage of the summed totals already done; entries still Queuing are left out.
-        /// Example: totals 200 and 300, done 50 and 0, gives 50 / 500 * 100 = 10. Read Total first,
-        /// or _total stays zero and the division yields infinity or NaN.
+        /// Example: totals 200 and 300, done 50 and 0, gives 50 / 500 * 100 = 10. The totals are
+        /// summed anew on each read; with none yet the result is 0.
         /// </summary>
         public int Current
         {
             get
             {
-                return (int)((float)this.Where(info => info.Status != Status.Queuing).Sum(info => info.Current) / _total * 100d);
+                _total = this.Sum(info => info.Total);
+                return _total == 0 ? 0 : (int)((float)this.Where(info => info.Status != Status.Queuing).Sum(info => info.Current) / _total * 100d);
             }
         }
 
         /// <summary>
-        /// Always returns 100; the real sum is cached in _total on first read and not refreshed
-        /// when items are added later.
+        /// Always returns 100, the scale of Current, which sums the real totals itself.
         /// </summary>
         public int Total
         {
