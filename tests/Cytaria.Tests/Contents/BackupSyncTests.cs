@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using System.Threading;
 using Cytaria.Contents.Synchronize;
 using Xunit;
@@ -94,6 +95,37 @@ namespace Cytaria.Tests.Contents
 
             var listener = new TcpListener(IPAddress.Any, port);
             listener.Start();
+            listener.Stop();
+        }
+
+        /// <summary>
+        /// A reply that arrives in two parts is read whole, up to the server's close.
+        /// </summary>
+        [Fact]
+        public void MessageClientReadsAReplySentInParts()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var server = new Thread(() =>
+            {
+                using (var peer = listener.AcceptTcpClient())
+                {
+                    var stream = peer.GetStream();
+                    stream.Read(new byte[256], 0, 256);
+                    stream.Write(Encoding.UTF8.GetBytes("DiskSpace:"), 0, 10);
+                    Thread.Sleep(300);
+                    stream.Write(Encoding.UTF8.GetBytes("1234"), 0, 4);
+                }
+            });
+            server.Start();
+
+            using (var client = new CommunicateClient(IPAddress.Loopback, ((IPEndPoint)listener.LocalEndpoint).Port))
+            {
+                Assert.True(client.SendMessage(CommunicatorProtocol.DiskSpace));
+                Assert.Equal("1234", client.Response.Values.Single());
+            }
+
+            server.Join();
             listener.Stop();
         }
 

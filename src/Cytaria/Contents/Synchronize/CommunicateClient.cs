@@ -191,13 +191,15 @@ namespace Cytaria.Contents.Synchronize
 
                     MemoryStream outputStream = new MemoryStream();
                     byte[] inputBuffer = new byte[256];
+                    int length;
                     do
                     {
                         try
                         {
-                            // Zero bytes means the server closed without replying.
-                            int length = _networkStream.Read(inputBuffer, 0, inputBuffer.Length);
-                            if (length == 0)
+                            // The server closes the connection once it has replied, so the reply
+                            // ends at zero bytes; zero bytes first means it closed without replying.
+                            length = _networkStream.Read(inputBuffer, 0, inputBuffer.Length);
+                            if (length == 0 && outputStream.Length == 0)
                             {
                                 Trace.Process.Info("The server is closed.");
                                 IsEnabled = false;
@@ -214,7 +216,7 @@ namespace Cytaria.Contents.Synchronize
                             return false;
                         }
                     }
-                    while (_networkStream.DataAvailable);
+                    while (length > 0);
 
                     receivedRawMessage = _encoder.GetString(outputStream.ToArray());
                     outputStream.Close();
