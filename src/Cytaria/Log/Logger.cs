@@ -189,7 +189,7 @@ namespace Cytaria.Log
                 // call. Join must not run again on a thread that has already ended.
                 if (_busy.SafeWaitHandle.IsClosed) { return; }
                 // Cancel comes before Set, so the woken thread sees the request and leaves the
-                // loop rather than taking another entry.
+                // loop once it has written the entries still queued.
                 _cts.Cancel();
                 _busy.Set();
                 // Waits until the thread has left its loop before the event it waits on is
@@ -222,9 +222,9 @@ namespace Cytaria.Log
                         // Blocks while the event is reset. It stays set as long as the queue holds
                         // entries, so the loop drains one entry per pass without waiting again.
                         _busy.WaitOne();
-                        // Cancellation is checked before the queue, so entries still queued when
-                        // Dispose runs are never written.
-                        if (_cts.Token.IsCancellationRequested) { break; }
+                        // Cancellation ends the loop only once the queue is empty, so entries still
+                        // queued when Dispose runs are written first.
+                        if (_cts.Token.IsCancellationRequested && _writeEventQueue.Count == 0) { break; }
                         WriteInfo e;
                         lock (_writeEventQueue)
                         {

@@ -146,6 +146,19 @@ namespace Cytaria.Tests.Log
         }
 
         [Fact]
+        public void DisposeWritesTheEntriesStillQueued()
+        {
+            var written = 0;
+            var logger = new Cytaria.Log.Logger("Drain");
+            logger.Logged += (s, e) => { Thread.Sleep(20); written++; };
+            for (var i = 0; i < 10; i++)
+                logger.Info("entry");
+            logger.Dispose();
+
+            Assert.Equal(10, written);
+        }
+
+        [Fact]
         public void SyslogWriterSendsToTheConfiguredHostWithFacilityAndSeverity()
         {
             Logger.Event.Warn("fan stopped");
