@@ -407,18 +407,21 @@ namespace Cytaria.Tests.Workstation
                 AfxGetApp.Player.Load(p1, clip.MaterialID, AfxGetApp.Player.LoadStartMode.Pause);
             });
             ChannelFixture.WaitFor(() => p1.Status.CurrentMaterial?.MaterialID == clip.MaterialID, "the clip to load");
+            // The workstation's transport works in its own mode only, which the start sets (set
+            // here without the change event, which the earlier tests' windows still hear).
+            var mode = typeof(Cytaria.UI.Graphics.GuiCommonRes).GetField("_selectMode", BindingFlags.NonPublic | BindingFlags.Instance);
             var common = Cytaria.UI.Graphics.GuiCommonRes.GetInstance();
-            var mode = common.SelectMode;
+            var before = mode.GetValue(common);
+            mode.SetValue(common, Cytaria.UI.Graphics.GuiSelectMode.Workstation);
             _channels.OnUi(() =>
             {
-                // The workstation's transport works in its own mode only (as the start sets it).
-                common.SelectMode = Cytaria.UI.Graphics.GuiSelectMode.Workstation;
                 form.KS_Gen_Com_SelectP1Channel();
                 form.KS_Gen_SelCh_VarUp();
             });
             ChannelFixture.WaitFor(() => p1.Status.IsPlaying, "slow play");
             p1.Stop();
-            _channels.OnUi(() => { common.SelectMode = mode; form.Dispose(); });
+            mode.SetValue(common, before);
+            _channels.OnUi(() => form.Dispose());
             p1.Unload();
         }
 
