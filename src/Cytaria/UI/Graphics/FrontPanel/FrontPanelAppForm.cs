@@ -2021,8 +2021,8 @@ namespace Cytaria.UI.Graphics.FrontPanel
         {
             // Exit is refused while any recorder is recording, while backup sync runs, or while
             // bin transfers wait. The FTP check comes before the transfer check, so a user who
-            // confirms disconnecting FTP clients has already stopped the server even if the
-            // transfer check then refuses the exit.
+            // confirms disconnecting FTP clients has already stopped the server; when the transfer
+            // check then refuses the exit, the server is started again as at the form's start.
             if (uiManager.GetAllRecorders().Any(p => p?.Status?.RecorderState == DeviceState.RECORD))
             {
                 this.MessagePopupForExitProcess.Show(strErrorFailedToExitBecauseOfRecording, MessageBoxButtons.OK);
@@ -2044,6 +2044,7 @@ namespace Cytaria.UI.Graphics.FrontPanel
 
             if (AfxGetApp.Database.IsBinTransferWaiting())
             {
+                AutoStartFtpServer();
                 this.MessagePopupForExitProcess.Show(strErrorFailedToExitBecauseOfTransfer, MessageBoxButtons.OK);
                 return false;
             }
