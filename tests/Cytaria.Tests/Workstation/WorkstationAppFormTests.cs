@@ -628,6 +628,47 @@ namespace Cytaria.Tests.Workstation
             });
         }
 
+        /// <summary>
+        /// Exit refused while a transfer waits: the bin form has stopped the FTP server it started
+        /// before that check, and starts it again (the refusal's message box is answered).
+        /// </summary>
+        [Fact]
+        public void AnExitRefusedForAWaitingTransferLeavesTheFtpServerRunning()
+        {
+            var server = Cytaria.FtpServer.Instance;
+            typeof(Cytaria.FtpServer).GetField("listen_port", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(server, (ushort)0);
+            var waiting = new Cytaria.Contents.Transfer.Item();
+            typeof(Cytaria.Contents.Transfer.Item).GetProperty("CurrentStatus").SetValue(waiting, Cytaria.Contents.Transfer.Item.Status.Waiting);
+            _channels.OnUi(() =>
+            {
+                new AfxGetApp.Config.FtpServerInfo { Item = { FtpUserName = "cytaria", FtpPassword = "secret", Enabled = true } }.SaveConfig();
+                try
+                {
+                    using (var form = new WorkstationAppForm())
+                    using (var timer = new Timer { Interval = 200 })
+                    {
+                        form.Show();
+                        Assert.True(server.IsEnabled);
+                        Cytaria.Contents.Transfer.Import.Engine.History.Add(waiting);
+                        timer.Tick += (s, e) => System.Windows.Forms.Application.OpenForms.OfType<CynodorMessageDialogWindow>().ToList().ForEach(d => d.DialogResult = DialogResult.OK);
+                        timer.Start();
+                        var cancel = false;
+                        form.FormBinMain.UnloadPrepare(ref cancel);
+                        var running = server.IsEnabled;
+                        server.Disable();
+                        form.Close();
+                        Assert.True(cancel);
+                        Assert.True(running);
+                    }
+                }
+                finally
+                {
+                    Cytaria.Contents.Transfer.Import.Engine.History.Remove(waiting);
+                    new AfxGetApp.Config.FtpServerInfo { Item = { Enabled = false } }.SaveConfig();
+                }
+            });
+        }
+
         // As the channel tests record: returned once the post-record work has run.
         private Cytaria.Contents.Database.Clip RecordClip(string name) => new Cytaria.Tests.UI.ChannelTests(_channels).RecordClip(name, 10);
     }

@@ -277,9 +277,10 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Contents
             // ファイル転送中は終了しない
             if (AfxGetApp.Database.IsBinTransferWaiting())
             {
-                // This check runs after the FTP server has already been stopped. When exit is
-                // refused here, the server stays stopped.
+                // This check runs after the FTP server has already been stopped, so refusing exit
+                // here starts it again as the form does when it is built.
                 isCancelFlag = true;
+                AfxGetApp.Ftp.AutoStartFtpServer();
 
                 string message = Cytaria.Resource.Workstation.Resources.Str_Application_NotExit_Transfering_Message;
                 string caption = Cytaria.Resource.Workstation.Resources.Str_Application_NotExit_Transfering_Caption;
