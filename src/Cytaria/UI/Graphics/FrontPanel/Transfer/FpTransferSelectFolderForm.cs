@@ -167,11 +167,11 @@ namespace Cytaria.UI.Graphics.FrontPanel.Transfer
         private void UpdateSourceList(string path, string previousSelectedFolder)
         {
             Cytaria.UI.Graphics.Transfer.FolderListItem listItems = Cytaria.UI.Graphics.Transfer.DirectoryList(path, previousSelectedFolder);
-            this.FolderText = listItems.DisplayText;
-            // When Dirs is null, the list and SourceFolderPath keep their old values, but
-            // FolderText has already been replaced.
+            // When Dirs is null, the list, SourceFolderPath and FolderText keep their old values,
+            // so FolderText still goes with the selected row.
             if (listItems.Dirs == null)
                 return;
+            this.FolderText = listItems.DisplayText;
             // At the top level the display text equals the My Computer label, and no parent-folder
             // row is offered.
             bool atRootFolder = FolderText == Cytaria.Resource.Common.Resources.Str_Transfer_MyComputer_Label;

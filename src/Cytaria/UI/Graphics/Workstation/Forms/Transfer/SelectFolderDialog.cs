@@ -94,13 +94,13 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Transfer
         private void UpdateSourceList(string path, string previousSelectedFolder)
         {
             Cytaria.UI.Graphics.Transfer.FolderListItem folderListItem = Cytaria.UI.Graphics.Transfer.DirectoryList(path, previousSelectedFolder);
-            this.FolderText = folderListItem.DisplayText; 
-            // A null Dirs leaves the list and SourceFolderPath unchanged, but FolderText has
-            // already taken the new display text.
+            // A null Dirs leaves the list, SourceFolderPath and FolderText unchanged, so FolderText
+            // still goes with the selected entry.
             if (folderListItem.Dirs == null)
             {
                 return;
             }
+            this.FolderText = folderListItem.DisplayText; 
 
             this.folderListBox.ListBox.BeginUpdate();
             this.folderListBox.ListBox.Items.Clear();
