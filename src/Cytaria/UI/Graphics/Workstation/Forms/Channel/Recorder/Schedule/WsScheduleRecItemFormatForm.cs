@@ -228,7 +228,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
                     { RecordContainerCodec.MxfProRes422Proxy  , R1.Compression.MXF_Apple_ProRes_422_Proxy_.Audio.Format.Item },
                 };
                 // The XAVC codecs are added to the fixed map. A codec that is already a key makes
-                // Add throw, and the empty catch then skips the rest of the setup, including
+                // Add throw, and the catch then logs it and skips the rest of the setup, including
                 // loading the saved settings.
                 mxfCodecList.ToList().ForEach(p => dic_audio.Add(p, ChannelType.R1.GetConfigAccessor(p).Audio.Format.Item));
                 _AudioFormatData.InitItemList(dic_audio, defCodec);
@@ -250,8 +250,9 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
                 // combos would have nothing to select.
                 this.SetControlsValue(info);
             }
-            catch
+            catch (Exception ex)
             {
+                Logger.Process.Error("{0}\r\n{1}", ex.Message, ex.StackTrace);
             }
         }
 
@@ -533,11 +534,13 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Schedule
                 this.Config.Settings.ClosedGOP = this._ClosedGopData.GetItemValue(fileFormat);
 
                 // DialogResult is set only if every step succeeded. After an exception the dialog
-                // stays open.
+                // stays open and says the settings could not be saved.
                 this.DialogResult = DialogResult.OK;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Logger.Process.Error("{0}\r\n{1}", ex.Message, ex.StackTrace);
+                new CynodorMessageDialogWindow().Show(Workstation.Str_Config_MSG_SaveFailed, Workstation.Str_Config_MSG_Caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
