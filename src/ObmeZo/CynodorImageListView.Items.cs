@@ -247,10 +247,11 @@ namespace ObmeZo
         }
 
         /// <summary>
-        /// 並べ替えの比較. SortComparer に渡す.
+        /// 並べ替えの比較. SortComparer に渡す. 並べ替えのたびに一覧の SortColumn・SortOrder を受け取る.
         /// </summary>
         public interface ICynodorImageListViewItemComparer : IComparer<CynodorImageListViewItem>
         {
+            void SetSortCondition(ColumnType sortColumn, SortOrder order);
         }
 
         /// <summary>

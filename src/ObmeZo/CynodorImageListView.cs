@@ -218,7 +218,7 @@ namespace ObmeZo
             set { m_allowDrag = value; }
         }
 
-        /// <summary>並べ替えの列 (SortComparer がないとき)</summary>
+        /// <summary>並べ替えの列 (SortComparer があるときはそれに渡す)</summary>
         public ColumnType SortColumn
         {
             get { return m_sortColumn; }
@@ -233,7 +233,7 @@ namespace ObmeZo
             set { m_sortOrder = value; }
         }
 
-        /// <summary>並べ替えの比較. あるときは SortColumn・SortOrder より先に使う.</summary>
+        /// <summary>並べ替えの比較. あるときは SortColumn・SortOrder を渡してそれで並べる.</summary>
         public ICynodorImageListViewItemComparer SortComparer
         {
             get { return m_sortComparer; }
@@ -250,7 +250,7 @@ namespace ObmeZo
 
         #region 公開メソッド
         /// <summary>
-        /// 項目を並べ替える. SortComparer があればそれで, なければ SortOrder が None でないとき SortColumn の文字列で.
+        /// 項目を並べ替える. SortComparer があれば SortColumn・SortOrder を渡してそれで, なければ SortOrder が None でないとき SortColumn の文字列で.
         /// 同じ順位の項目は元の順のまま. 終わると SortCompleted.
         /// </summary>
         public void Sort()
@@ -258,6 +258,7 @@ namespace ObmeZo
             Comparison<CynodorImageListViewItem> compare = null;
             if (m_sortComparer != null)
             {
+                m_sortComparer.SetSortCondition(m_sortColumn, m_sortOrder);
                 compare = m_sortComparer.Compare;
             }
             else if (m_sortOrder != SortOrder.None)

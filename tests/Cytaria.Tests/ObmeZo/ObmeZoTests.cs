@@ -164,6 +164,10 @@ namespace Cytaria.Tests.ObmeZoControls
             {
                 return string.Compare(x.ItemReel, y.ItemReel, StringComparison.Ordinal);
             }
+
+            public void SetSortCondition(ColumnType sortColumn, SortOrder order)
+            {
+            }
         }
 
         private static CynodorImageListView MakeList(params (string name, string reel, string tcIn)[] rows)

@@ -669,6 +669,62 @@ namespace Cytaria.Tests.Workstation
             });
         }
 
+        /// <summary>
+        /// The VTR batch list: the first segment added by hand goes to the recorder at once, and a
+        /// list opened from a file is put in reel order, the capture order (the file dialog is
+        /// answered with the list's path).
+        /// </summary>
+        [Fact]
+        public void TheVtrBatchListHandsItsSegmentsToTheRecorderInReelOrder()
+        {
+            var folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "batch-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(folder);
+            var path = System.IO.Path.Combine(folder, "list.csv");
+            System.IO.File.WriteAllText(path, "# EDIUS Batch capture list\nA,30000/1001,01:00:00;00,01:00:10;00,a1\n" +
+                "B,30000/1001,01:00:20;00,01:00:30;00,b1\nA,30000/1001,01:00:40;00,01:00:50;00,a2\n");
+            var r1 = Cytaria.UI.Manager.Instance.GetRecorder(ChannelType.R1);
+            var mode = r1.ControlMode;
+            const BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            _channels.OnUi(() =>
+            {
+                using (var form = new WorkstationAppForm())
+                using (var timer = new Timer { Interval = 200 })
+                {
+                    form.Show();
+                    try
+                    {
+                        var batch = new WorkstationRecorderEditableVTRBatchForm(form.FormMain.GetRecorderForm(ChannelType.R1));
+                        r1.RecControl = null;
+                        var markIn = r1.NewTimeCode(0L).Parse("01:00:00:00");
+                        Assert.True(batch.InsertToBatchList(markIn, markIn + 300L));
+                        Assert.Single(Assert.IsType<Cytaria.UI.Record.RecordControlBatchCapture>(r1.RecControl).ControlList);
+
+                        timer.Tick += (s, e) =>
+                        {
+                            var dialog = System.Windows.Forms.Application.OpenForms.OfType<Cytaria.UI.Graphics.Workstation.Forms.Tool.Common.CommonFileSelectForm>().FirstOrDefault();
+                            if (dialog == null)
+                                return;
+                            ((CynodorTextBoxWrapCtrl)dialog.GetType().GetField("textWrapFileName", flags).GetValue(dialog)).TextBox.Text = path;
+                            dialog.GetType().GetMethod("buttonOK_Click", flags).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                        };
+                        timer.Start();
+                        typeof(WorkstationRecorderEditableVTRBatchForm).GetMethod("btnOpen_Click", flags).Invoke(batch, new object[] { null, EventArgs.Empty });
+                        var list = (CynodorImageListView)typeof(WorkstationRecorderEditableVTRBatchForm).GetField("listViewBatch", flags).GetValue(batch);
+                        Assert.Equal(new[] { "A", "A", "B" }, list.Items.Select(i => i.ItemReel));
+                        Assert.Equal(new[] { "A", "A", "B" }, ((Cytaria.UI.Record.RecordControlBatchCapture)r1.RecControl).ControlList.Select(c => c.Reel));
+                        batch.Dispose();
+                    }
+                    finally
+                    {
+                        r1.RecControl = null;
+                        r1.ControlMode = mode;
+                        form.Close();
+                    }
+                }
+            });
+            System.IO.Directory.Delete(folder, true);
+        }
+
         // As the channel tests record: returned once the post-record work has run.
         private Cytaria.Contents.Database.Clip RecordClip(string name) => new Cytaria.Tests.UI.ChannelTests(_channels).RecordClip(name, 10);
     }

@@ -1012,6 +1012,7 @@ namespace Cytaria.UI.Graphics.Workstation.Forms.Channel.Recorder.Editable
                 List<RecordControl> recCtrlList = new List<RecordControl>();
                 recCtrlList.Add(recConInOut);
                 m_batchCaptureManager = new RecordControlBatchCapture(Recorder.Channel, recCtrlList);
+                UpdateRecordSettings();
             }
             else
             {
